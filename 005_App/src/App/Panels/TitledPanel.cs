@@ -1,0 +1,8 @@
+using DevExpress.XtraEditors;
+
+namespace App.Panels
+{
+    public sealed partial class TitledPanel : PanelControl
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Storage
+{
+    /// <summary>
+    /// Handler for item change notifications.
+    /// </summary>
+    public delegate void ItemEventHandler(object sender, ChangeEventArgs e);
+}

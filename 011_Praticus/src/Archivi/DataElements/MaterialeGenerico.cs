@@ -1,0 +1,147 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Praticus.Common.DataElements;
+using Solrozo.Archivio;
+using Praticus.Archivi.Common;
+using Solrozo.Common.Interfaces;
+using Microsoft.EntityFrameworkCore;
+using Praticus.Archivi.Models;
+
+namespace Praticus.Archivi.DataElements
+{
+    /// <summary>
+    /// A generic material held in a manufacturer archive; identity for lookup is Codice plus Marca,
+    /// while row equality also compares Serie, Descrizione, Modello and Marchiatura.
+    /// </summary>
+    public class MaterialeGenerico : DataElement
+    {
+        public MaterialeGenerico() : base()
+        {
+        }
+
+        /// <summary>
+        /// Copies a stored row into a new element, keeping the row's Id so later removal can find
+        /// the same row.
+        /// </summary>
+        public MaterialeGenerico(MaterialeGenericoRow materialeGenericoRow) : base()
+        {
+            base.Id = materialeGenericoRow.Id;
+            ((DataElement)this).Codice = materialeGenericoRow.Codice;
+            ((DataElement)this).Marca = materialeGenericoRow.Marca;
+            ((DataElement)this).Descrizione = materialeGenericoRow.Descrizione;
+            ((DataElement)this).Serie = materialeGenericoRow.Serie;
+            Modello = materialeGenericoRow.Modello;
+            Marchiatura = materialeGenericoRow.Marchiatura;
+
+
+        }
+
+        /// <summary>
+        /// Lets the base class create an empty element of this concrete type.
+        /// </summary>
+        protected override DataElement GetInstance()
+        {
+            return (DataElement)new MaterialeGenerico();
+        }
+
+        /// <summary>
+        /// Looks only in the in-memory list of the document's archive, not in the database, so Load
+        /// must have run first.
+        /// </summary>
+        public override DataElement FindDataElementByCodiceAndMarca(IDocumento documento, string codice, string marca)
+        {
+            return ((ArchivioPraticus)documento.Archivio).FindDataElement(typeof(MaterialeGenerico), codice, marca);    
+        }
+
+        /// <summary>
+        /// Match relies on Equals(object), which this class does not override, so it follows the
+        /// base class rule.
+        /// </summary>
+        protected override DataElement FindDataElement(IDocumento documento)
+        {
+            return ((ArchivioPraticus)documento.Archivio).ListaDataElement.Find((Predicate<MaterialeGenerico>)((MaterialeGenerico x) => x.Equals((object)this)));
+        }
+
+        protected override void RemoveDataElement(IDocumento documento)
+        {
+            bool bb = ((ArchivioPraticus)documento.Archivio).ListaDataElement.Remove(this);
+        }
+
+        /// <summary>
+        /// FindRowById returns null when no row has this Id, and that null is passed to Remove.
+        /// </summary>
+        protected override void RemoveRow(DbContext dbContext)
+        {
+            var bb = ((DBContext)(object)dbContext).MaterialeGenerico.Remove(this.FindRowById(dbContext, this.Id) as MaterialeGenericoRow);
+        }
+
+        protected override IRow FindRowById(DbContext dbContext, string id)
+        {
+            // SingleOrDefault throws if two rows share the same Id.
+            return ((DBContext)(object)dbContext).MaterialeGenerico.SingleOrDefault((MaterialeGenericoRow x) => x.Id == id);
+        }
+
+        /// <summary>
+        /// New rows get a fresh GUID string as Id; Codice and the other fields stay unset until
+        /// CopiaDataElementA fills them.
+        /// </summary>
+        public override IRow GetNewRow()
+        {
+            return (IRow)new MaterialeGenericoRow()
+            {
+                Id = Guid.NewGuid().ToString()
+            };
+        }
+
+        public override void AddDataElement(IDocumento documento)
+        {
+            ((ArchivioPraticus)documento.Archivio).ListaDataElement.Add(this);
+        }
+
+        protected override void AddRow(DbContext dbContext, IRow row)
+        {
+            var bb = ((DBContext)(object)dbContext).MaterialeGenerico.Add((MaterialeGenericoRow)row);
+        }
+
+        /// <summary>
+        /// Field-by-field comparison with a stored row, using ordinal string equality, so a
+        /// difference in case alone counts as a change.
+        /// </summary>
+        public override bool Equals(IRow row)
+        {
+            MaterialeGenericoRow row2 = row as MaterialeGenericoRow;
+            if (row2 != null)
+                return row2.Codice == ((DataElement)this).Codice && row2.Marca == ((DataElement)this).Marca && row2.Serie == ((DataElement)this).Serie && row2.Descrizione == ((DataElement)this).Descrizione && row2.Modello == Modello && row2.Marchiatura == Marchiatura;
+            return false;
+        }
+
+        /// <summary>
+        /// Writes every compared field onto the row; row must be a MaterialeGenericoRow.
+        /// </summary>
+        public override void CopiaDataElementA(IRow row)
+        {
+            MaterialeGenericoRow materialeGenericoRow = row as MaterialeGenericoRow;
+            ((MaterialeGenericoRow)materialeGenericoRow).Codice = ((DataElement)this).Codice;
+            ((MaterialeGenericoRow)materialeGenericoRow).Marca = ((DataElement)this).Marca;
+            ((MaterialeGenericoRow)materialeGenericoRow).Serie = ((DataElement)this).Serie;
+            ((MaterialeGenericoRow)materialeGenericoRow).Descrizione = ((DataElement)this).Descrizione;
+            ((MaterialeGenericoRow)materialeGenericoRow).Modello = Modello;
+            ((MaterialeGenericoRow)materialeGenericoRow).Marchiatura = Marchiatura;
+        }
+
+        /// <summary>
+        /// Sums the field hashes, so Marca, Modello, Marchiatura and Descrizione must not be null,
+        /// or GetHashCode throws.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            int hash = codice.GetHashCode();
+            hash += ((DataElement)this).Marca.GetHashCode();
+            hash += Modello.GetHashCode();
+            hash += Marchiatura.GetHashCode();
+            hash += ((DataElement)this).Descrizione.GetHashCode();
+            return hash;
+        }
+    }
+}

@@ -1,0 +1,16 @@
+namespace Praticus.Common
+{
+    /// <summary>
+    /// Summary description for DatiGenerali.
+    /// </summary>
+    public class DatiGenerali : DatoConfiguratore
+    {
+        public DatiGenerali()
+        {
+        }
+
+
+    }
+
+
+}

@@ -1,0 +1,412 @@
+using Praticus.Common;
+using Praticus.Common.Enums;
+using Praticus.Common.Impianti;
+using Praticus.Global;
+using Praticus.Global.Core.Controls;
+using Praticus.Global.Core.Impianti;
+
+namespace Praticus.EditorArchivioSimboli
+{
+    /// <summary>
+    /// Form che gestisce la vectordraw.
+    /// </summary>
+    internal static class FrmVdrawManager
+    {
+        #region Elettrico
+        #region Archivio Programma Elettrico
+        /// <summary>
+        /// Stays null until the first Get call; after that the same form and its loaded document
+        /// are reused for the life of the process.
+        /// </summary>
+        private static FrmVDraw frmVectorDrawArchivioProgrammaElettrico = null;
+        internal static FrmVDraw GetFrmVdrawArchivioProgrammaElettrico()
+        {
+            // The load result is dropped, so a form whose file failed to open is still returned
+            // and cached, and it is never opened again.
+            bool res = CaricaFrmVdrawArchivioProgrammaElettrico();
+            return frmVectorDrawArchivioProgrammaElettrico;
+        }
+        #endregion
+
+        #region Archivio Utente elettrico
+        private static FrmVDraw frmVectorDrawArchivioUtenteElettrico = null;
+        internal static FrmVDraw GetFrmVdrawArchivioUtenteElettrico()
+        {
+            bool res = CaricaFrmVdrawArchivioUtenteElettrico();
+            return frmVectorDrawArchivioUtenteElettrico;
+        }
+        #endregion
+
+        #region Archivio Documento elettrico
+        private static FrmVDraw frmVectorDrawArchivioDocumentoElettrico = null;
+
+        /// <summary>
+        /// The document's path is read only on the first call; later calls return the form already
+        /// loaded, even for another Documento.
+        /// </summary>
+        internal static FrmVDraw GetFrmVdrawArchivioDocumentoElettrico(Documento documento)
+        {
+            bool res = CaricaFrmVdrawArchivioDocumentoElettrico(documento.FilePathArchivioSimboliElettriciVDCL);
+            return frmVectorDrawArchivioDocumentoElettrico;
+        }
+        #endregion
+        #region metodi privati
+        /// <summary>
+        /// Creates and opens only when the cache is empty; a later call returns false and leaves
+        /// the already loaded form unchanged.
+        /// </summary>
+        private static bool CaricaFrmVdrawArchivioProgrammaElettrico()
+        {
+            bool loaded = false;
+            if (frmVectorDrawArchivioProgrammaElettrico == null)
+            {
+                frmVectorDrawArchivioProgrammaElettrico = new FrmVDraw();
+                // Opening needs an active document, so one is made if the new control has none.
+                if(frmVectorDrawArchivioProgrammaElettrico.VDraw.ActiveDocument == null)frmVectorDrawArchivioProgrammaElettrico.VDraw.EnsureDocument();
+                loaded = frmVectorDrawArchivioProgrammaElettrico.VDraw.ActiveDocument.Open(PathManagerArchivioProgramma.FilePathArchivioSimboliProgrammaElettricoVDCL);
+            }
+            return loaded;
+        }
+
+        private static bool CaricaFrmVdrawArchivioUtenteElettrico()
+        {
+            bool loaded = false;
+            if (frmVectorDrawArchivioUtenteElettrico == null)
+            {
+                frmVectorDrawArchivioUtenteElettrico = new FrmVDraw();
+                if (frmVectorDrawArchivioUtenteElettrico.VDraw.ActiveDocument == null) frmVectorDrawArchivioUtenteElettrico.VDraw.EnsureDocument();
+                loaded = frmVectorDrawArchivioUtenteElettrico.VDraw.ActiveDocument.Open(PathManagerArchivioUtente.FilePathArchivioSimboliUtenteElettricoVDCL);
+            }
+            return loaded;
+
+        }
+
+        /// <summary>
+        /// The path is used only when the form is first built, so a later path is ignored once the
+        /// form exists.
+        /// </summary>
+        private static bool CaricaFrmVdrawArchivioDocumentoElettrico(string filePathArchivioSimboliElettricoDocumento)
+        {
+            bool loaded = false;
+            if (frmVectorDrawArchivioDocumentoElettrico == null)
+            {
+                frmVectorDrawArchivioDocumentoElettrico = new FrmVDraw();
+                if (frmVectorDrawArchivioDocumentoElettrico.VDraw.ActiveDocument == null) frmVectorDrawArchivioDocumentoElettrico.VDraw.EnsureDocument();
+                loaded = frmVectorDrawArchivioDocumentoElettrico.VDraw.ActiveDocument.Open(filePathArchivioSimboliElettricoDocumento);
+            }
+            return loaded;
+
+        }
+        #endregion
+        #endregion
+        #region Gas
+        #region Archivio Programma Gas
+        /// <summary>
+        /// Gas forms follow the same rule as the electrical ones: made once, never reloaded, load
+        /// failures not reported.
+        /// </summary>
+        private static FrmVDraw frmVectorDrawArchivioProgrammaGas = null;
+        internal static FrmVDraw GetFrmVdrawArchivioProgrammaGas()
+        {
+            bool res = CaricaFrmVdrawArchivioProgrammaGas();
+            return frmVectorDrawArchivioProgrammaGas;
+        }
+        #endregion
+
+        #region Archivio Utente Gas
+        private static FrmVDraw frmVectorDrawArchivioUtenteGas = null;
+        internal static FrmVDraw GetFrmVdrawArchivioUtenteGas()
+        {
+            bool res = CaricaFrmVdrawArchivioUtenteGas();
+            return frmVectorDrawArchivioUtenteGas;
+        }
+        #endregion
+
+        #region Archivio Documento Gas
+        private static FrmVDraw frmVectorDrawArchivioDocumentoGas = null;
+
+        /// <summary>
+        /// The first Documento passed decides which gas library file stays loaded.
+        /// </summary>
+        internal static FrmVDraw GetFrmVdrawArchivioDocumentoGas(Documento documento)
+        {
+            bool res = CaricaFrmVdrawArchivioDocumentoGas(documento.FilePathArchivioSimboliGasVDCL);
+            return frmVectorDrawArchivioDocumentoGas;
+        }
+        #endregion
+        #region metodi privati
+        private static bool CaricaFrmVdrawArchivioProgrammaGas()
+        {
+            bool loaded = false;
+            if (frmVectorDrawArchivioProgrammaGas == null)
+            {
+                frmVectorDrawArchivioProgrammaGas = new FrmVDraw();
+                if (frmVectorDrawArchivioProgrammaGas.VDraw.ActiveDocument == null)
+                    frmVectorDrawArchivioProgrammaGas.VDraw.EnsureDocument();
+                loaded = frmVectorDrawArchivioProgrammaGas.VDraw.ActiveDocument.Open(PathManagerArchivioProgramma.FilePathArchivioSimboliProgrammaGasVDCL);
+            }
+            return loaded;
+        }
+
+        private static bool CaricaFrmVdrawArchivioUtenteGas()
+        {
+            bool loaded = false;
+            if (frmVectorDrawArchivioUtenteGas == null)
+            {
+                frmVectorDrawArchivioUtenteGas = new FrmVDraw();
+                if (frmVectorDrawArchivioUtenteGas.VDraw.ActiveDocument == null) frmVectorDrawArchivioUtenteGas.VDraw.EnsureDocument();
+                loaded = frmVectorDrawArchivioUtenteGas.VDraw.ActiveDocument.Open(PathManagerArchivioUtente.FilePathArchivioSimboliUtenteGasVDCL);
+            }
+            return loaded;
+
+        }
+
+        private static bool CaricaFrmVdrawArchivioDocumentoGas(string filePathArchivioSimboliGasDocumento)
+        {
+            bool loaded = false;
+            if (frmVectorDrawArchivioDocumentoGas == null)
+            {
+                frmVectorDrawArchivioDocumentoGas = new FrmVDraw();
+                if (frmVectorDrawArchivioDocumentoGas.VDraw.ActiveDocument == null) frmVectorDrawArchivioDocumentoGas.VDraw.EnsureDocument();
+                loaded = frmVectorDrawArchivioDocumentoGas.VDraw.ActiveDocument.Open(filePathArchivioSimboliGasDocumento);
+            }
+            return loaded;
+
+        }
+        #endregion
+        #endregion
+
+        #region Idraulico
+        #region Archivio Programma Idraulico
+        /// <summary>
+        /// Plumbing forms are cached in the same way and are never reloaded once made.
+        /// </summary>
+        private static FrmVDraw frmVectorDrawArchivioProgrammaIdraulico = null;
+        internal static FrmVDraw GetFrmVdrawArchivioProgrammaIdraulico()
+        {
+            bool res = CaricaFrmVdrawArchivioProgrammaIdraulico();
+            return frmVectorDrawArchivioProgrammaIdraulico;
+        }
+        #endregion
+
+        #region Archivio Utente Idraulico
+        private static FrmVDraw frmVectorDrawArchivioUtenteIdraulico = null;
+        internal static FrmVDraw GetFrmVdrawArchivioUtenteIdraulico()
+        {
+            bool res = CaricaFrmVdrawArchivioUtenteIdraulico();
+            return frmVectorDrawArchivioUtenteIdraulico;
+        }
+        #endregion
+
+        #region Archivio Documento Idraulico
+        private static FrmVDraw frmVectorDrawArchivioDocumentoIdraulico = null;
+
+        /// <summary>
+        /// Only the first call's Documento path is opened; other documents get the form already
+        /// loaded.
+        /// </summary>
+        internal static FrmVDraw GetFrmVdrawArchivioDocumentoIdraulico(Documento documento)
+        {
+            bool res = CaricaFrmVdrawArchivioDocumentoIdraulico(documento.FilePathArchivioSimboliIdraulicoVDCL);
+            return frmVectorDrawArchivioDocumentoIdraulico;
+        }
+        #endregion
+        #region metodi privati
+        private static bool CaricaFrmVdrawArchivioProgrammaIdraulico()
+        {
+            bool loaded = false;
+            if (frmVectorDrawArchivioProgrammaIdraulico == null)
+            {
+                frmVectorDrawArchivioProgrammaIdraulico = new FrmVDraw();
+                if (frmVectorDrawArchivioProgrammaIdraulico.VDraw.ActiveDocument == null)
+                    frmVectorDrawArchivioProgrammaIdraulico.VDraw.EnsureDocument();
+                loaded = frmVectorDrawArchivioProgrammaIdraulico.VDraw.ActiveDocument.Open(PathManagerArchivioProgramma.FilePathArchivioSimboliProgrammaIdraulicoVDCL);
+            }
+            return loaded;
+        }
+
+        private static bool CaricaFrmVdrawArchivioUtenteIdraulico()
+        {
+            bool loaded = false;
+            if (frmVectorDrawArchivioUtenteIdraulico == null)
+            {
+                frmVectorDrawArchivioUtenteIdraulico = new FrmVDraw();
+                if (frmVectorDrawArchivioUtenteIdraulico.VDraw.ActiveDocument == null) frmVectorDrawArchivioUtenteIdraulico.VDraw.EnsureDocument();
+                loaded = frmVectorDrawArchivioUtenteIdraulico.VDraw.ActiveDocument.Open(PathManagerArchivioUtente.FilePathArchivioSimboliUtenteIdraulicoVDCL);
+            }
+            return loaded;
+
+        }
+
+        private static bool CaricaFrmVdrawArchivioDocumentoIdraulico(string filePathArchivioSimboliIdraulicoDocumento)
+        {
+            bool loaded = false;
+            if (frmVectorDrawArchivioDocumentoIdraulico == null)
+            {
+                frmVectorDrawArchivioDocumentoIdraulico = new FrmVDraw();
+                if (frmVectorDrawArchivioDocumentoIdraulico.VDraw.ActiveDocument == null) frmVectorDrawArchivioDocumentoIdraulico.VDraw.EnsureDocument();
+                loaded = frmVectorDrawArchivioDocumentoIdraulico.VDraw.ActiveDocument.Open(filePathArchivioSimboliIdraulicoDocumento);
+            }
+            return loaded;
+
+        }
+        #endregion
+        #endregion
+        #region Antincendio
+        #region Archivio Documento Antincendio
+
+        private static FrmVDraw frmVectorDrawArchivioDocumentoAntincendio = null;
+
+        /// <summary>
+        /// Only the first call's Documento path is opened for the fire-safety library; later calls
+        /// reuse that form.
+        /// </summary>
+        internal static FrmVDraw GetFrmVdrawArchivioDocumentoAntincendio(Documento documento)
+        {
+            bool res = CaricaFrmVdrawArchivioDocumentoAntincendio(documento.FilePathArchivioSimboliAntincendioVDCL);
+            return frmVectorDrawArchivioDocumentoAntincendio;
+        }
+
+        #endregion
+        #region Archivio Programma Antincendio
+        /// <summary>
+        /// Fire-safety program and user forms keep the same create-once rule as the other plan
+        /// types.
+        /// </summary>
+        private static FrmVDraw frmVectorDrawArchivioProgrammaAntincendio = null;
+        internal static FrmVDraw GetFrmVdrawArchivioProgrammaAntincendio()
+        {
+            bool res = CaricaFrmVdrawArchivioProgrammaAntincendio();
+            return frmVectorDrawArchivioProgrammaAntincendio;
+        }
+        #endregion
+
+        #region Archivio Utente Antincendio
+        private static FrmVDraw frmVectorDrawArchivioUtenteAntincendio = null;
+        internal static FrmVDraw GetFrmVdrawArchivioUtenteAntincendio()
+        {
+            bool res = CaricaFrmVdrawArchivioUtenteAntincendio();
+            return frmVectorDrawArchivioUtenteAntincendio;
+        }
+        #endregion
+
+
+        #region metodi privati
+        private static bool CaricaFrmVdrawArchivioProgrammaAntincendio()
+        {
+            bool loaded = false;
+            if (frmVectorDrawArchivioProgrammaAntincendio == null)
+            {
+                frmVectorDrawArchivioProgrammaAntincendio = new FrmVDraw();
+                if (frmVectorDrawArchivioProgrammaAntincendio.VDraw.ActiveDocument == null)
+                    frmVectorDrawArchivioProgrammaAntincendio.VDraw.EnsureDocument();
+                loaded = frmVectorDrawArchivioProgrammaAntincendio.VDraw.ActiveDocument.Open(PathManagerArchivioProgramma.FilePathArchivioSimboliProgrammaAntincendioVDCL);
+            }
+            return loaded;
+        }
+
+        private static bool CaricaFrmVdrawArchivioUtenteAntincendio()
+        {
+            bool loaded = false;
+            if (frmVectorDrawArchivioUtenteAntincendio == null)
+            {
+                frmVectorDrawArchivioUtenteAntincendio = new FrmVDraw();
+                if (frmVectorDrawArchivioUtenteAntincendio.VDraw.ActiveDocument == null) frmVectorDrawArchivioUtenteAntincendio.VDraw.EnsureDocument();
+                loaded = frmVectorDrawArchivioUtenteAntincendio.VDraw.ActiveDocument.Open(PathManagerArchivioUtente.FilePathArchivioSimboliUtenteAntincendioVDCL);
+            }
+            return loaded;
+
+        }
+
+        private static bool CaricaFrmVdrawArchivioDocumentoAntincendio(string filePathArchivioSimboliAntincendioDocumento)
+        {
+            bool loaded = false;
+            if (frmVectorDrawArchivioDocumentoAntincendio == null)
+            {
+                frmVectorDrawArchivioDocumentoAntincendio = new FrmVDraw();
+                if (frmVectorDrawArchivioDocumentoAntincendio.VDraw.ActiveDocument == null) frmVectorDrawArchivioDocumentoAntincendio.VDraw.EnsureDocument();
+                loaded = frmVectorDrawArchivioDocumentoAntincendio.VDraw.ActiveDocument.Open(filePathArchivioSimboliAntincendioDocumento);
+            }
+            return loaded;
+
+        }
+        #endregion
+        #endregion
+        #region Architettonico
+        #region Archivio Programma Architettonico
+        /// <summary>
+        /// Architectural forms follow the same one-time load; the returned form may hold no library
+        /// if the open failed.
+        /// </summary>
+        private static FrmVDraw frmVectorDrawArchivioProgrammaArchitettonico = null;
+        internal static FrmVDraw GetFrmVdrawArchivioProgrammaArchitettonico()
+        {
+            bool res = CaricaFrmVdrawArchivioProgrammaArchitettonico();
+            return frmVectorDrawArchivioProgrammaArchitettonico;
+        }
+        #endregion
+
+        #region Archivio Utente Architettonico
+        private static FrmVDraw frmVectorDrawArchivioUtenteArchitettonico = null;
+        internal static FrmVDraw GetFrmVdrawArchivioUtenteArchitettonico()
+        {
+            bool res = CaricaFrmVdrawArchivioUtenteArchitettonico();
+            return frmVectorDrawArchivioUtenteArchitettonico;
+        }
+        #endregion
+
+        #region Archivio Documento Architettonico
+        private static FrmVDraw frmVectorDrawArchivioDocumentoArchitettonico = null;
+
+        /// <summary>
+        /// The architectural document library is fixed by the first Documento given.
+        /// </summary>
+        internal static FrmVDraw GetFrmVdrawArchivioDocumentoArchitettonico(Documento documento)
+        {
+            bool res = CaricaFrmVdrawArchivioDocumentoArchitettonico(documento.FilePathArchivioSimboliArchitettonicoVDCL);
+            return frmVectorDrawArchivioDocumentoArchitettonico;
+        }
+        #endregion
+        #region metodi privati
+        private static bool CaricaFrmVdrawArchivioProgrammaArchitettonico()
+        {
+            bool loaded = false;
+            if (frmVectorDrawArchivioProgrammaArchitettonico == null)
+            {
+                frmVectorDrawArchivioProgrammaArchitettonico = new FrmVDraw();
+                if (frmVectorDrawArchivioProgrammaArchitettonico.VDraw.ActiveDocument == null)
+                    frmVectorDrawArchivioProgrammaArchitettonico.VDraw.EnsureDocument();
+                loaded = frmVectorDrawArchivioProgrammaArchitettonico.VDraw.ActiveDocument.Open(PathManagerArchivioProgramma.FilePathArchivioSimboliProgrammaArchitettonicoVDCL);
+            }
+            return loaded;
+        }
+
+        private static bool CaricaFrmVdrawArchivioUtenteArchitettonico()
+        {
+            bool loaded = false;
+            if (frmVectorDrawArchivioUtenteArchitettonico == null)
+            {
+                frmVectorDrawArchivioUtenteArchitettonico = new FrmVDraw();
+                if (frmVectorDrawArchivioUtenteArchitettonico.VDraw.ActiveDocument == null) frmVectorDrawArchivioUtenteArchitettonico.VDraw.EnsureDocument();
+                loaded = frmVectorDrawArchivioUtenteArchitettonico.VDraw.ActiveDocument.Open(PathManagerArchivioUtente.FilePathArchivioSimboliUtenteArchitettonicoVDCL);
+            }
+            return loaded;
+
+        }
+
+        private static bool CaricaFrmVdrawArchivioDocumentoArchitettonico(string filePathArchivioSimboliArchitettonicoDocumento)
+        {
+            bool loaded = false;
+            if (frmVectorDrawArchivioDocumentoArchitettonico == null)
+            {
+                frmVectorDrawArchivioDocumentoArchitettonico = new FrmVDraw();
+                if (frmVectorDrawArchivioDocumentoArchitettonico.VDraw.ActiveDocument == null) frmVectorDrawArchivioDocumentoArchitettonico.VDraw.EnsureDocument();
+                loaded = frmVectorDrawArchivioDocumentoArchitettonico.VDraw.ActiveDocument.Open(filePathArchivioSimboliArchitettonicoDocumento);
+            }
+            return loaded;
+
+        }
+        #endregion
+        #endregion
+    }
+}

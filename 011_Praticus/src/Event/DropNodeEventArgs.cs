@@ -1,0 +1,34 @@
+using Praticus.Biz;
+
+namespace Praticus.Event
+{
+    /// <summary>
+    /// Records the source and target tree nodes, the dropped data, the regulation file and the
+    /// document manager the drag started from.
+    /// </summary>
+    public class DropNodeEventArgs : System.EventArgs
+    {
+        private object datoDropped = null;
+        private TreeNodeStateIcon nodoDestinazione = null;
+        private string fileNormativa = string.Empty;
+        private TreeNodeStateIcon nodoSorgente = null;
+        private Praticus.Biz.DocManager dragginFromDocManager = null;
+
+        public DropNodeEventArgs(Praticus.Biz.DocManager dragginFromDocManager, TreeNodeStateIcon node, object datoDropped, string fileNormativa,
+            TreeNodeStateIcon nodoSorgente)
+        {
+            this.dragginFromDocManager = dragginFromDocManager;
+            nodoDestinazione = node;
+            this.datoDropped = datoDropped;
+            this.fileNormativa = fileNormativa;
+            this.nodoSorgente = nodoSorgente;
+        }
+
+        public TreeNodeStateIcon Node { get { return nodoDestinazione; } }
+
+        public TreeNodeStateIcon SourceNode {  get { return nodoSorgente; } }
+        public object DatoDropped { get { return datoDropped; } }
+        public string FileNormativa { get { return fileNormativa; } }
+        public DocManager DocManager { get { return dragginFromDocManager; } }
+    }
+}

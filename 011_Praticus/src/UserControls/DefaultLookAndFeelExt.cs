@@ -1,0 +1,74 @@
+using Solrozo.ControlStyles;
+using DevExpress.Utils;
+using System.Drawing;
+
+namespace Praticus.UserControls
+{
+    /// <summary>
+    /// Specific appearance class for DevExpress.
+    /// </summary>
+    internal sealed class DefaultLookAndFeelExt : DevExpress.LookAndFeel.DefaultLookAndFeel
+    {
+        #region Private variabiles
+        /// <summary>
+        /// Labels font value.
+        /// </summary>
+        private static string font;
+        /// <summary>
+        /// Labels font size value.
+        /// </summary>
+        private static float size;
+        #endregion
+
+        #region Constructors
+        /// <summary>
+        /// Constructor overload #1.
+        /// </summary>
+        public DefaultLookAndFeelExt()
+        {
+            SetDefaultStyle();
+        }
+
+        /// <summary>
+        /// Constructor overload #2
+        /// </summary>
+        /// <param name="container">Underlying component container.</param>
+        public DefaultLookAndFeelExt(System.ComponentModel.IContainer container) : base(container)
+        {
+            SetDefaultStyle();
+        }
+        #endregion
+
+        #region Private methods
+        /// <summary>
+        /// Applies a specific appearance to the DevExpress controls.
+        /// </summary>
+        private static void SetDefaultStyle()
+        {
+            // Must run before any styled control is created, since the static settings are read
+            // when controls build their appearance.
+            StyleSettings.UseDefaultStylePanelEx = true;
+            StyleSettings.PanelTitleForeColor = Color.FromArgb(0, 126, 131);
+            StyleSettings.PanelLineBackColor = Color.FromArgb(0, 126, 131);
+            
+            StyleSettings.HeaderTitleForeColor = Color.FromArgb(0, 126, 131);
+            StyleSettings.LblNoticeForeColor = Color.FromArgb(0, 103, 108);
+
+            StyleSettings.FontSizePanelTitle = 8.25f;
+            StyleSettings.FontStylePanelTitle = FontStyle.Bold;
+            StyleSettings.LblTitleLocation = new Point(0, 0);
+            StyleSettings.LblTitleSize = new Size(196, 16);
+            StyleSettings.PanelTitleHAlignment = HorzAlignment.Far;
+
+            // Both constructors call this, so each instance reassigns the global fonts and
+            // replaces the shared title style controller.
+            DevExpress.XtraEditors.WindowsFormsSettings.DefaultFont = new System.Drawing.Font("Tahoma", 8.25F);
+            DevExpress.XtraEditors.WindowsFormsSettings.DefaultMenuFont = new System.Drawing.Font("Tahoma", 8.25F);
+            DevExpress.Utils.AppearanceObject.DefaultFont = new System.Drawing.Font("Tahoma", 8.25F);
+
+            // Each call installs a new controller that every title using the global style shares.
+            GlobalStyles.GlobalTitleStyleController = new StyleControllerEx();
+        }
+        #endregion
+    }
+}

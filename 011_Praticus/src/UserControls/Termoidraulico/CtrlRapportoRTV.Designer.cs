@@ -1,0 +1,125 @@
+namespace Praticus.UserControls.Termoidraulico
+{
+    partial class CtrlRapportoRTV
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.tabControl = new DevExpress.XtraTab.XtraTabControl();
+            this.tabPageDati = new DevExpress.XtraTab.XtraTabPage();
+            this.ctrlDatiRTV = new Praticus.UserControls.Termoidraulico.CtrlDatiRapportoTecnicoVerifica();
+            this.tabPageRelazione = new DevExpress.XtraTab.XtraTabPage();
+            this.ctrlStampaDocumento1 = new Praticus.UserControls.CtrlStampaDocumento();
+            ((System.ComponentModel.ISupportInitialize)(this.pnlMain)).BeginInit();
+            this.pnlMain.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.tabControl)).BeginInit();
+            this.tabControl.SuspendLayout();
+            this.tabPageDati.SuspendLayout();
+            this.tabPageRelazione.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // Titolo
+            // 
+            this.Titolo = "Rapporto tecnico di verifica";
+            // 
+            // pnlMain
+            // 
+            this.pnlMain.Appearance.BackColor = System.Drawing.Color.White;
+            this.pnlMain.Appearance.Options.UseBackColor = true;
+            this.pnlMain.Controls.Add(this.tabControl);
+            this.pnlMain.Size = new System.Drawing.Size(815, 531);
+            // 
+            // tabControl
+            // 
+            this.tabControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControl.HeaderLocation = DevExpress.XtraTab.TabHeaderLocation.Bottom;
+            this.tabControl.Location = new System.Drawing.Point(0, 0);
+            this.tabControl.Name = "tabControl";
+            this.tabControl.SelectedTabPage = this.tabPageDati;
+            this.tabControl.Size = new System.Drawing.Size(815, 531);
+            this.tabControl.TabIndex = 0;
+            this.tabControl.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
+            this.tabPageDati,
+            this.tabPageRelazione});
+            this.tabControl.SelectedPageChanged += new DevExpress.XtraTab.TabPageChangedEventHandler(this.tabControl_SelectedPageChanged);
+            // 
+            // tabPageDati
+            // 
+            this.tabPageDati.Controls.Add(this.ctrlDatiRTV);
+            this.tabPageDati.Name = "tabPageDati";
+            this.tabPageDati.Size = new System.Drawing.Size(813, 504);
+            this.tabPageDati.Text = "Dati";
+            // 
+            // ctrlDatiRTV
+            // 
+            this.ctrlDatiRTV.AutoScroll = true;
+            this.ctrlDatiRTV.AutoScrollMinSize = new System.Drawing.Size(490, 258);
+            this.ctrlDatiRTV.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.ctrlDatiRTV.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ctrlDatiRTV.HeaderVisible = false;
+            this.ctrlDatiRTV.Location = new System.Drawing.Point(0, 0);
+            this.ctrlDatiRTV.Name = "ctrlDatiRTV";
+            this.ctrlDatiRTV.ReadOnly = false;
+            this.ctrlDatiRTV.Size = new System.Drawing.Size(813, 504);
+            this.ctrlDatiRTV.TabIndex = 0;
+            this.ctrlDatiRTV.Titolo = "Empty";
+            // 
+            // tabPageRelazione
+            // 
+            this.tabPageRelazione.Controls.Add(this.ctrlStampaDocumento1);
+            this.tabPageRelazione.Name = "tabPageRelazione";
+            this.tabPageRelazione.Size = new System.Drawing.Size(798, 554);
+            this.tabPageRelazione.Text = "Stampa del documento";
+            // 
+            // ctrlStampaDocumento1
+            // 
+            this.ctrlStampaDocumento1.AutoScroll = true;
+            this.ctrlStampaDocumento1.AutoScrollMinSize = new System.Drawing.Size(400, 208);
+            this.ctrlStampaDocumento1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.ctrlStampaDocumento1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.ctrlStampaDocumento1.HeaderVisible = false;
+            this.ctrlStampaDocumento1.Location = new System.Drawing.Point(0, 0);
+            this.ctrlStampaDocumento1.Name = "ctrlStampaDocumento1";
+            this.ctrlStampaDocumento1.ReadOnly = false;
+            this.ctrlStampaDocumento1.Size = new System.Drawing.Size(798, 554);
+            this.ctrlStampaDocumento1.StampaDocumento = null;
+            this.ctrlStampaDocumento1.TabIndex = 0;
+            this.ctrlStampaDocumento1.Titolo = "Empty";
+            // 
+            // CtrlRapportoRTV
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.AutoScrollMinSize = new System.Drawing.Size(796, 540);
+            this.Name = "CtrlRapportoRTV";
+            this.Size = new System.Drawing.Size(815, 558);
+            this.Titolo = "Rapporto tecnico di verifica";
+            ((System.ComponentModel.ISupportInitialize)(this.pnlMain)).EndInit();
+            this.pnlMain.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.tabControl)).EndInit();
+            this.tabControl.ResumeLayout(false);
+            this.tabPageDati.ResumeLayout(false);
+            this.tabPageRelazione.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+        #endregion
+        private DevExpress.XtraTab.XtraTabControl tabControl;
+        private DevExpress.XtraTab.XtraTabPage tabPageDati;
+        private DevExpress.XtraTab.XtraTabPage tabPageRelazione;
+        private Praticus.UserControls.Termoidraulico.CtrlDatiRapportoTecnicoVerifica ctrlDatiRTV;
+        private Praticus.UserControls.CtrlStampaDocumento ctrlStampaDocumento1;
+
+    }
+}

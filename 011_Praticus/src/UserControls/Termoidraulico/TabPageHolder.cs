@@ -1,0 +1,13 @@
+using DevExpress.XtraTab;
+using static Praticus.UserControls.Termoidraulico.ucTermoidraulico;
+
+namespace Praticus.UserControls.Termoidraulico
+{
+    public class TabPageHolder
+    {
+        /// <summary>
+        /// Stays null until a tab page fails validation.
+        /// </summary>
+        public XtraTabPage TabNotValid = null;     
+    }
+}
