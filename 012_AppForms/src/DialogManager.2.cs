@@ -6,7 +6,7 @@ namespace App.Forms
     /// Caches one instance of each dialog so later calls reuse the same object and its state;
     /// Initialize must run first, because the getters read _pClassConfig without checking for null.
     /// </summary>
-    public sealed class DialogManager
+    public sealed partial class DialogManager
     {
         #region dichiarazioni
         ExportSettings _pClassConfig;

@@ -12,7 +12,7 @@ namespace App.Forms
     /// Wraps a single editor so callers can show it in a modal dialog without building the form
     /// themselves.
     /// </summary>
-    public sealed class DialogManager
+    public sealed partial class DialogManager
     {
         #region Member Variables
 

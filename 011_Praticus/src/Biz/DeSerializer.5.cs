@@ -11,7 +11,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace Praticus.Biz
 {
-    public class DeSerializer
+    public partial class DeSerializer
     {
         private static void ConvertiCaratteristicheTecnicheAntincendio(CertificazioneImpianto impianto, SezioneInput cat, CaratteristicheTecnicheAntincendio ctAntincendio)
         {

@@ -123,7 +123,6 @@ namespace Praticus.EditorArchivioSimboli
         int indiceRicercaCorrente = -1;
         List<Blocco> collectionRicercaCorrente = null;
 
-        private System.ComponentModel.IContainer components = null;
 
 
         #region Costruttore

@@ -166,7 +166,6 @@ namespace Praticus.UserControls {
         private TreeNode nodoRaccoltaR = null;
         private UserControl currentControl = null;
         private UserControlFactory ucFactory = new UserControlFactory();
-        private IContainer components = null;
         public CtrlDati() {
             // InitializeComponent must run first. It creates imageCollection, tvDocumento and the
             // bar items that the rest of the constructor fills in and configures.

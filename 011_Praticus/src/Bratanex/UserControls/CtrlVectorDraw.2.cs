@@ -33,43 +33,43 @@ using VectorDraw.Professional.vdPrimaries;
 using VectorDraw.Render;
 using VectorDraw.Serialize;
 using VectorDraw.Tools;
-using BratanexBiz.ManagerNames;
-using Bratanex.CADHistory;
-using Bratanex.Biz;
-using Bratanex.Common;
-using Bratanex.Common.CAD;
-using Bratanex.Common.Enums;
-using Bratanex.Common.FiltriListe;
-using Bratanex.Common.Tavole;
-using Bratanex.Common.Util;
-using Bratanex.Core.BusinessManager;
-using Bratanex.DB.EntityFramework.Entities;
-using Bratanex.DrawState.Disegno;
-using Bratanex.DrawState.Disegno.ComandiInterattivi;
-using Bratanex.Event;
-using Bratanex.Exceptions;
-using Bratanex.FiltroTestata;
-using Bratanex.Forms;
-using Bratanex.Language;
-using Bratanex.BratanexEnums;
-using Bratanex.Stampa;
-using Bratanex.Util;
-using Bratanex.VectorDraw.CustomCursor;
-using static Bratanex.Biz.Services.EditRendering.CA.SchemaConfigManagerService;
-using static Bratanex.Biz.ReportInterventiConElementi;
-using Bratanex.Common.Extensions;
-using Bratanex.Disegno;
-using static Bratanex.Common.Extensions.ExtensionMethods;
-using VectorDrawExtensions = Bratanex.VectorDraw.Extensions.VectorDrawExtensions;
-using Bratanex.VectorDraw.Extensions;
-using static Bratanex.DrawState.Disegno.BaseDrawStateBratanex;
-using TBase = Bratanex.Common.TabellaDictionaryComponenti.TabellaDictionaryComponenti;
+using PraticusBiz.ManagerNames;
+using Praticus.CADHistory;
+using Praticus.Biz;
+using Praticus.Common;
+using Praticus.Common.CAD;
+using Praticus.Common.Enums;
+using Praticus.Common.FiltriListe;
+using Praticus.Common.Tavole;
+using Praticus.Common.Util;
+using Praticus.Core.BusinessManager;
+using Praticus.DB.EntityFramework.Entities;
+using Praticus.DrawState.Disegno;
+using Praticus.DrawState.Disegno.ComandiInterattivi;
+using Praticus.Event;
+using Praticus.Exceptions;
+using Praticus.FiltroTestata;
+using Praticus.Forms;
+using Praticus.Language;
+using Praticus.PraticusEnums;
+using Praticus.Stampa;
+using Praticus.Util;
+using Praticus.VectorDraw.CustomCursor;
+using static Praticus.Biz.Services.EditRendering.CA.SchemaConfigManagerService;
+using static Praticus.Biz.ReportInterventiConElementi;
+using Praticus.Common.Extensions;
+using Praticus.Disegno;
+using static Praticus.Common.Extensions.ExtensionMethods;
+using VectorDrawExtensions = Praticus.VectorDraw.Extensions.VectorDrawExtensions;
+using Praticus.VectorDraw.Extensions;
+using static Praticus.DrawState.Disegno.BaseDrawStatePraticus;
+using TBase = Praticus.Common.TabellaDictionaryComponenti.TabellaDictionaryComponenti;
 using DevExpress.XtraNavBar;
-using Bratanex.UserControls.CtrlEditor.Resources;
+using Praticus.UserControls.CtrlEditor.Resources;
 
-namespace Bratanex.UserControls
+namespace Praticus.UserControls
 {
-    public partial class CtrlVectorDraw : CtrlBaseBratanex, IDrawableContainer
+    public partial class CtrlVectorDraw : CtrlBasePraticus, IDrawableContainer
     {
         private void tbLayers_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -385,7 +385,7 @@ namespace Bratanex.UserControls
         {
             if (currentDrawState != null)
             {
-                currentDrawState.DoAction(BaseDrawStateBratanex.Action.DELETE);
+                currentDrawState.DoAction(BaseDrawStatePraticus.Action.DELETE);
             }
             haModificatoQualcosaVectorDraw = true;
         }
@@ -466,13 +466,13 @@ namespace Bratanex.UserControls
         {
             using (CtrlPersonalizzaColori ctrl = new CtrlPersonalizzaColori())
             {
-                using (FrmBaseDialogCtrlADFBratanex frmDial = new FrmBaseDialogCtrlADFBratanex())
+                using (FrmBaseDialogCtrlADFPraticus frmDial = new FrmBaseDialogCtrlADFPraticus())
                 {
                     ctrl.SetData(ctrlWrapperVDraw.VectorDraw.ActiveDocument);
                     ctrl.SetData(tavola);
                     frmDial.SetCtrl(ctrl);
                     frmDial.Text = "Personalizza colori elementi";
-                    frmDial.SetMode(FrmBaseDialogCtrlADFBratanex.Mode.Edit);
+                    frmDial.SetMode(FrmBaseDialogCtrlADFPraticus.Mode.Edit);
                     var ris = frmDial.ShowDialog();
                     // Set regardless of how the colour dialog was closed.
                     haModificatoQualcosaVectorDraw = true;
@@ -504,12 +504,12 @@ namespace Bratanex.UserControls
         private void tbCopiaProprieta_ItemClick(object sender, ItemClickEventArgs e)
         {
             ctrlWrapperVDraw.VectorDraw.SetCustomMousePointer(CursorHandler.GetCursor(Cursori.CONTAGOCCE));
-            UpdateState(tbCopiaProprieta.Tag as BaseDrawStateBratanex);
+            UpdateState(tbCopiaProprieta.Tag as BaseDrawStatePraticus);
         }
 
         private void tbGenerico_ItemClick(object sender, ItemClickEventArgs e)
         {
-            UpdateState(e.Item.Tag as BaseDrawStateBratanex);
+            UpdateState(e.Item.Tag as BaseDrawStatePraticus);
         }
 
         private void Tb1_ItemPress(object sender, ItemClickEventArgs e)

@@ -4,42 +4,42 @@ using DevExpress.Utils;
 using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.EntityFrameworkCore;
-using Bratanex.Resources;
+using Praticus.Resources;
 using System.IO;
 using DevExpress.XtraEditors;
-using Bratanex.Language;
-using Bratanex.Common.Schemi;
-using Bratanex.Common.Enums;
-using Schema = Bratanex.Common.Schemi.Schema;
-using Bratanex.DrawState.Disegno;
-using Bratanex.Event;
+using Praticus.Language;
+using Praticus.Common.Schemi;
+using Praticus.Common.Enums;
+using Schema = Praticus.Common.Schemi.Schema;
+using Praticus.DrawState.Disegno;
+using Praticus.Event;
 using VectorDraw.Professional.vdPrimaries;
 using VectorDraw.Professional.vdObjects;
 using VectorDraw.Professional.vdFigures;
 using VectorDraw.Geometry;
-using Bratanex.Biz;
-using Bratanex.Common;
-using Bratanex.Common.Presentatori;
-using Bratanex.Disegno;
-using Bratanex.Planimetria;
+using Praticus.Biz;
+using Praticus.Common;
+using Praticus.Common.Presentatori;
+using Praticus.Disegno;
+using Praticus.Planimetria;
 using VectorDraw.Serialize;
 using System.Linq;
-using Bratanex.Global.Core;
+using Praticus.Global.Core;
 using VectorDraw.Professional.UndoRedo;
-using Bratanex.Common.DatiCliente;
-using Bratanex.CADHistory;
-using Bratanex.CommandDesign;
-using Bratanex.Certification;
-using Bratanex.Global.Persistency.Certificazione;
+using Praticus.Common.DatiCliente;
+using Praticus.CADHistory;
+using Praticus.CommandDesign;
+using Praticus.Certification;
+using Praticus.Global.Persistency.Certificazione;
 using VectorDraw.Render;
 using VectorDraw.Professional.ImageObjects.ImageSelfLoader.Filters;
-using Bratanex.Persister;
-using Bratanex.EditorArchivioSimboli;
-using Bratanex.Disegno.ActionsSave;
+using Praticus.Persister;
+using Praticus.EditorArchivioSimboli;
+using Praticus.Disegno.ActionsSave;
 
-namespace Bratanex.UserControls
+namespace Praticus.UserControls
 {
-    public partial class CtrlVectorDraw : CtrlBaseBratanex, IDrawableContainer
+    public partial class CtrlVectorDraw : CtrlBasePraticus, IDrawableContainer
     {
         #region Private Methods
 
@@ -79,11 +79,11 @@ namespace Bratanex.UserControls
                 s.SetTavola(this.tavola.Clone() as Tavola);
                 s.Titolo = DataStoreManager.SchemiUtente.GetNextNomeSchema();
 
-                using (FrmBaseDialogCtrlADFBratanex form = new FrmBaseDialogCtrlADFBratanex())
+                using (FrmBaseDialogCtrlADFPraticus form = new FrmBaseDialogCtrlADFPraticus())
                 {
                     CtrlSpecificaNomeSchema ctrl = new CtrlSpecificaNomeSchema(s.Titolo);
                     form.SetCtrl(ctrl);
-                    form.SetMode(FrmBaseDialogCtrlADFBratanex.Mode.Edit);
+                    form.SetMode(FrmBaseDialogCtrlADFPraticus.Mode.Edit);
                     form.Text = "Personalizza il nome dello schema";
                     DialogResult res = form.ShowDialog();
                     if (form.DialogResult == DialogResult.OK) s.Titolo = ctrl.GetNomeInserito();
@@ -263,7 +263,7 @@ namespace Bratanex.UserControls
                     case Keys.Delete:
                         hasCommandChanged = true;
                         this.hasCommandChanged = true;
-                        this.currentDrawState.DoAction(BaseDrawStateBratanex.Action.DELETE);
+                        this.currentDrawState.DoAction(BaseDrawStatePraticus.Action.DELETE);
                         break;
                     case Keys.Escape:
                         this.ExitCurrentState();
@@ -459,7 +459,7 @@ namespace Bratanex.UserControls
 
         private void CtrlVectorDraw_HelpRequested(object sender, HelpEventArgs hlpevent)
         {
-            Forms.FrmHelp.WriteInCHM(Bratanex.Resources.HelpFiles.AggiungiTavola);
+            Forms.FrmHelp.WriteInCHM(Praticus.Resources.HelpFiles.AggiungiTavola);
         }
 
         #region ActiveDocument EventHandlers
@@ -638,7 +638,7 @@ namespace Bratanex.UserControls
 
         private void tbPan_ItemClick(object sender, ItemClickEventArgs e)
         {
-            this.UpdateState(this.tbPan.Tag as BaseDrawStateBratanex);
+            this.UpdateState(this.tbPan.Tag as BaseDrawStatePraticus);
         }
 
         private void tbEsporta_ItemClick(object sender, ItemClickEventArgs e)

@@ -4,20 +4,20 @@ using VectorDraw.Professional.Constants;
 using VectorDraw.Professional.Control;
 using VectorDraw.Professional.vdFigures;
 using VectorDraw.Professional.vdPrimaries;
-using Bratanex.Common;
-using Bratanex.Common.Enums;
-using Bratanex.Disegno;
-using Bratanex.Disegno.PersonalizzazioniDisegno;
-using Bratanex.Event;
+using Praticus.Common;
+using Praticus.Common.Enums;
+using Praticus.Disegno;
+using Praticus.Disegno.PersonalizzazioniDisegno;
+using Praticus.Event;
 using System.Windows.Forms;
-using Bratanex.UserControls;
+using Praticus.UserControls;
 
-namespace Bratanex.DrawState.Disegno
+namespace Praticus.DrawState.Disegno
 {
     /// <summary>
     /// Classe che permette l'inserimento di un'immagine nell'area del disegno.
     /// </summary>
-    public class DrawStateImage : BaseDrawStateBratanex, IDisposable
+    public class DrawStateImage : BaseDrawStatePraticus, IDisposable
     {
         #region Attributi
         /// <summary>
@@ -146,7 +146,7 @@ namespace Bratanex.DrawState.Disegno
                 vdImage.Display = VdConstImg.VdImgFrame | VdConstImg.VdImageFit;
                 vdImage.Update();
                 vdImage.Invalidate();
-                vdImage.Layer = vdraw.ActiveDocument.Layers.FindName(Bratanex.Language.StringheLayer.LayerImmagini);
+                vdImage.Layer = vdraw.ActiveDocument.Layers.FindName(Praticus.Language.StringheLayer.LayerImmagini);
                 // The ID XProperty links the vdImage to the Immagine object added to
                 // tavola.Immagine below.
                 vdImage.XProperties.Add(StringheDisegno.ID).PropValue = immagine.Id;

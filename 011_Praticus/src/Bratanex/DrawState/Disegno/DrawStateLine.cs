@@ -7,19 +7,19 @@ using VectorDraw.Professional.Control;
 using VectorDraw.Professional.vdFigures;
 using VectorDraw.Professional.vdPrimaries;
 using VectorDraw.Render;
-using Bratanex.Common;
-using Bratanex.Common.Enums;
-using Bratanex.Disegno;
-using Bratanex.Disegno.PersonalizzazioniDisegno;
+using Praticus.Common;
+using Praticus.Common.Enums;
+using Praticus.Disegno;
+using Praticus.Disegno.PersonalizzazioniDisegno;
 using System.Windows.Forms;
-using Bratanex.Event;
+using Praticus.Event;
 
-namespace Bratanex.DrawState.Disegno
+namespace Praticus.DrawState.Disegno
 {
     /// <summary>
     /// Classe per il disegno di una linea
     /// </summary>
-    public class DrawStateLine : BaseDrawStateBratanex
+    public class DrawStateLine : BaseDrawStatePraticus
     {
         #region Attributi
         /// <summary>
@@ -32,7 +32,7 @@ namespace Bratanex.DrawState.Disegno
         private gPoint firstPoint = null;
         private gPoint startPoint = null;
 
-        //Con questo campo tengo traccia da parte di Bratanex dello spessore impostato all'utente, perchè vdraw.ActiveDocument.ActiveLineWeight viene reimpostato alla chiusura dalla classica primary.
+        //Con questo campo tengo traccia da parte di Praticus dello spessore impostato all'utente, perchè vdraw.ActiveDocument.ActiveLineWeight viene reimpostato alla chiusura dalla classica primary.
         private double spessoreLinea = 0;
         /// <summary>
         /// Multiplier for spessoreLinea; nothing in this class changes it, so the thickness values

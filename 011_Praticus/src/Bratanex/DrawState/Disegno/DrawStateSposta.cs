@@ -7,17 +7,17 @@ using VectorDraw.Professional.vdCollections;
 using VectorDraw.Professional.vdFigures;
 using VectorDraw.Professional.vdObjects;
 using VectorDraw.Professional.vdPrimaries;
-using Bratanex.Common;
-using Bratanex.Disegno;
-using Bratanex.Disegno.PersonalizzazioniDisegno;
-using Bratanex.Event;
+using Praticus.Common;
+using Praticus.Disegno;
+using Praticus.Disegno.PersonalizzazioniDisegno;
+using Praticus.Event;
 
-namespace Bratanex.DrawState.Disegno
+namespace Praticus.DrawState.Disegno
 {
     /// <summary>
     /// Classe dei comandi per lo spostamento di un elemento selezionato..
     /// </summary>
-    internal sealed class DrawStateSposta : BaseDrawStateBratanex
+    internal sealed class DrawStateSposta : BaseDrawStatePraticus
     {
         #region Attributi
         private Rettangolo rettangolo = null;

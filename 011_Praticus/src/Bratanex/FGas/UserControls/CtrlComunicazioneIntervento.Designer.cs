@@ -1,4 +1,4 @@
-namespace Bratanex.FGas.UserControls
+namespace Praticus.FGas.UserControls
 {
     partial class CtrlComunicazioneIntervento
     {
@@ -30,9 +30,9 @@ namespace Bratanex.FGas.UserControls
         {
             this.xtraTabControl1 = new DevExpress.XtraTab.XtraTabControl();
             this.pageApparecchiatura = new DevExpress.XtraTab.XtraTabPage();
-            this.ctrlApparecchiatura = new Bratanex.FGas.UserControls.CtrlApparecchiatura();
+            this.ctrlApparecchiatura = new Praticus.FGas.UserControls.CtrlApparecchiatura();
             this.pageInterventoBase = new DevExpress.XtraTab.XtraTabPage();
-            this.ctrlIntervento = new Bratanex.FGas.UserControls.CtrlIntervento();
+            this.ctrlIntervento = new Praticus.FGas.UserControls.CtrlIntervento();
             ((System.ComponentModel.ISupportInitialize)(this.pnlMain)).BeginInit();
             this.pnlMain.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.styleTitolo)).BeginInit();
@@ -257,8 +257,8 @@ namespace Bratanex.FGas.UserControls
 
         private global::DevExpress.XtraTab.XtraTabControl xtraTabControl1;
         private global::DevExpress.XtraTab.XtraTabPage pageApparecchiatura;
-        private global::Bratanex.FGas.UserControls.CtrlApparecchiatura ctrlApparecchiatura;
+        private global::Praticus.FGas.UserControls.CtrlApparecchiatura ctrlApparecchiatura;
         private global::DevExpress.XtraTab.XtraTabPage pageInterventoBase;
-        private global::Bratanex.FGas.UserControls.CtrlIntervento ctrlIntervento;
+        private global::Praticus.FGas.UserControls.CtrlIntervento ctrlIntervento;
     }
 }

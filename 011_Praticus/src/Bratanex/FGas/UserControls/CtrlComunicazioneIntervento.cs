@@ -1,17 +1,17 @@
-using Bratanex.Common.Entities;
-using Bratanex.FGas.Common;
-using Bratanex.UserControls;
+using Praticus.Common.Entities;
+using Praticus.FGas.Common;
+using Praticus.UserControls;
 using System.Windows.Forms;
-using Bratanex;
-using Bratanex.Common.Utils;
-using Bratanex.Common.DTO;
-using Bratanex.FGas.DataAccess;
-using Bratanex.FGas.CustomEntities;
+using Praticus;
+using Praticus.Common.Utils;
+using Praticus.Common.DTO;
+using Praticus.FGas.DataAccess;
+using Praticus.FGas.CustomEntities;
 using System.Linq.Expressions;
 
-namespace Bratanex.FGas.UserControls
+namespace Praticus.FGas.UserControls
 {
-    public partial class CtrlComunicazioneIntervento : CtrlBaseBratanex
+    public partial class CtrlComunicazioneIntervento : CtrlBasePraticus
     {
         #region Costruttore
         public CtrlComunicazioneIntervento()
@@ -22,7 +22,7 @@ namespace Bratanex.FGas.UserControls
 
         #region Properties
 
-        public Bratanex.FGas.Common.Intervento Intervento { get; set; }
+        public Praticus.FGas.Common.Intervento Intervento { get; set; }
 
         #endregion
 
@@ -32,9 +32,9 @@ namespace Bratanex.FGas.UserControls
         {
             // Any object that is not an Intervento is ignored, leaving the previous job and both
             // tabs unchanged.
-            if (obj is Bratanex.FGas.Common.Intervento)
+            if (obj is Praticus.FGas.Common.Intervento)
             {
-                Intervento = obj as Bratanex.FGas.Common.Intervento;
+                Intervento = obj as Praticus.FGas.Common.Intervento;
 
                 // *********************
                 // APPARECCHIATURA
