@@ -1,0 +1,60 @@
+// Stand-in for DevExpress.XtraEditors.SimpleButton and SimpleButtonImageOptions: a Windows Forms Button
+// with appearance, image options and tooltips.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+
+namespace DevExpress.XtraEditors
+{
+    public partial class SimpleButtonImageOptions
+    {
+        readonly ButtonBase owner;
+        internal SimpleButtonImageOptions(ButtonBase owner) { this.owner = owner; }
+        public Image Image { get => owner.Image; set => owner.Image = value; }
+        public ImageLocation Location { get; set; }
+        public object ImageList { get => owner.ImageList; set => owner.ImageList = value as ImageList ?? (value as ImageCollection)?.ImageList; }
+        public int ImageIndex { get => owner.ImageIndex; set { if (owner.ImageList != null) owner.ImageIndex = value; } }
+        public ImageAlignToText ImageToTextAlignment { get; set; }
+        public int ImageToTextIndent { get; set; }
+        public object SvgImage { get; set; }
+        public Size SvgImageSize { get; set; }
+    }
+
+    public partial class SimpleButton : Button, ISupportInitialize
+    {
+        IStyleController styleController;
+        string toolTip;
+        SuperToolTip superTip;
+
+        public SimpleButton()
+        {
+            ImageOptions = new SimpleButtonImageOptions(this);
+            Appearance.Changed += (s, e) => Appearance.ApplyTo(this, null);
+            UseVisualStyleBackColor = true;
+        }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
+        public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
+        public SimpleButtonImageOptions ImageOptions { get; }
+        public ImageLocation ImageLocation { get => ImageOptions.Location; set => ImageOptions.Location = value; }
+        public new object ImageList { get => ImageOptions.ImageList; set => ImageOptions.ImageList = value; }
+        public BorderStyles ButtonStyle { get; set; }
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public IStyleController StyleController { get => styleController; set { styleController = value; value?.Appearance.ApplyTo(this, null); } }
+        public bool AllowFocus { get => GetStyle(ControlStyles.Selectable); set => SetStyle(ControlStyles.Selectable, value); }
+        public bool AllowHtmlDraw { get; set; }
+        public bool AutoWidthInLayoutControl { get; set; }
+        public string ToolTip { get => toolTip; set { toolTip = value; BaseControl.SetTip(this, toolTip, superTip); } }
+        public SuperToolTip SuperTip { get => superTip; set { superTip = value; BaseControl.SetTip(this, toolTip, superTip); } }
+        public ToolTipController ToolTipController { get; set; }
+        public string ToolTipTitle { get; set; }
+        public ToolTipIconType ToolTipIconType { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}
