@@ -162,6 +162,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         GridColumn editColumn;
         int editRow = InvalidRowHandle, expandedRow = InvalidRowHandle;
         string columnsKey;
+        bool clickOnFocused;
 
         public GridView() { }
         public GridView(GridControl gridControl) { GridControl = gridControl; }
@@ -213,6 +214,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             t.CellValueNeeded += OnCellValueNeeded;
             t.CurrentCellChanged += (s, e) => OnTableCurrentCellChanged();
             t.SelectionChanged += (s, e) => { if (!Syncing) SetSelectionFromTable(t.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index)); };
+            t.CellMouseDown += (s, e) =>
+            {
+                clickOnFocused = e.RowIndex == FocusedRowHandle && ColumnOf(e.ColumnIndex) == FocusedColumn;
+                if (e.RowIndex < 0 || clickOnFocused) return;
+                CloseEditor();
+                if (ColumnOf(e.ColumnIndex) is GridColumn c) FocusedColumn = c;
+                FocusedRowHandle = e.RowIndex;
+            };
             t.CellMouseClick += OnCellMouseClick;
             t.CellMouseDoubleClick += OnCellMouseDoubleClick;
             t.CellFormatting += OnCellFormatting;
@@ -368,7 +377,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             RowClick?.Invoke(this, r);
             if (rc.Handled || r.Handled || e.Button != MouseButtons.Left || c == null) return;
             if (IsCheck(c)) { if (CanEdit(c) && RaiseShowingEditor()) SetRowCellValue(e.RowIndex, c, !(GetRowCellValue(e.RowIndex, c) is bool b && b)); }
-            else if (e.RowIndex == FocusedRowHandle) ShowEditor();
+            else if (clickOnFocused) ShowEditor();
         }
         void OnCellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
