@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.XtraGrid.Columns.GridColumn, GridColumnCollection, OptionsColumn,
-// OptionsColumnFilter, FixedStyle and AutoFilterCondition: a grid column shows the FieldName value of
+// OptionsColumnFilter and FixedStyle: a grid column shows the FieldName value of
 // each row, with its ColumnEdit (repository editor) for display text and editing. Look values are stored.
 using System;
 using System.Collections.Generic;
@@ -11,7 +11,6 @@ using DevExpress.XtraGrid.Views.Base;
 namespace DevExpress.XtraGrid.Columns
 {
     public enum FixedStyle { None, Left, Right }
-    public enum AutoFilterCondition { Default, Like, Equals, Contains, BeginsWith }
 
     public partial class OptionsColumn
     {
@@ -33,7 +32,6 @@ namespace DevExpress.XtraGrid.Columns
     {
         public bool AllowFilter { get; set; } = true;
         public bool AllowFilterEditor { get; set; } = true;
-        public AutoFilterCondition AutoFilterCondition { get; set; }
     }
 
     public partial class GridColumn : Component
