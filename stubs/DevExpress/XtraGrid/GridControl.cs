@@ -38,7 +38,7 @@ namespace DevExpress.XtraGrid
                 if (value == null) return;
                 if (!ViewCollection.Contains(value)) ViewCollection.Add(value);
                 value.GridControl = this;
-                if (value is GridView gv) { gv.Table.Dock = DockStyle.Fill; Controls.Add(gv.Table); gv.Table.BringToFront(); }
+                if (value is GridView gv) { gv.Table.Dock = DockStyle.Fill; Hook(gv.Table); Controls.Add(gv.Table); gv.Table.BringToFront(); }
                 value.RefreshData();
             }
         }
@@ -81,8 +81,36 @@ namespace DevExpress.XtraGrid
             if (detail == null) { FocusedView = mainView; return; }
             detail.Table.Dock = DockStyle.Bottom;
             detail.Table.Height = Math.Max(60, Height / 2);
+            Hook(detail.Table);
             Controls.Add(detail.Table);
             if (mainView is GridView gv) gv.Table.BringToFront();
+        }
+        readonly HashSet<DataGridView> hooked = new HashSet<DataGridView>();
+        /// <summary>The mouse, key and drag events of a view's table reach the grid control's own handlers.</summary>
+        void Hook(DataGridView t)
+        {
+            if (!hooked.Add(t)) return;
+            t.AllowDrop = AllowDrop;
+            MouseEventArgs M(MouseEventArgs e) => new MouseEventArgs(e.Button, e.Clicks, e.X + t.Left, e.Y + t.Top, e.Delta);
+            t.MouseDown += (s, e) => OnMouseDown(M(e));
+            t.MouseUp += (s, e) => OnMouseUp(M(e));
+            t.MouseMove += (s, e) => OnMouseMove(M(e));
+            t.MouseClick += (s, e) => OnMouseClick(M(e));
+            t.MouseDoubleClick += (s, e) => OnMouseDoubleClick(M(e));
+            t.Click += (s, e) => OnClick(e);
+            t.DoubleClick += (s, e) => OnDoubleClick(e);
+            t.KeyDown += (s, e) => OnKeyDown(e);
+            t.KeyUp += (s, e) => OnKeyUp(e);
+            t.KeyPress += (s, e) => OnKeyPress(e);
+            t.DragEnter += (s, e) => OnDragEnter(e);
+            t.DragOver += (s, e) => OnDragOver(e);
+            t.DragDrop += (s, e) => OnDragDrop(e);
+            t.DragLeave += (s, e) => OnDragLeave(e);
+        }
+        public override bool AllowDrop
+        {
+            get => base.AllowDrop;
+            set { base.AllowDrop = value; foreach (var t in hooked) t.AllowDrop = value; }
         }
         protected override void OnGotFocus(EventArgs e)
         {
