@@ -117,7 +117,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         // ---- data ----
         /// <summary>The rows this view shows: the grid's DataSource, or for a detail view its master row's list.</summary>
-        internal object DataSource => detailSourceSet ? detailSource : GridControl?.DataSource;
+        internal object DataSource => detailSourceSet ? detailSource : GridControl?.MainView == this ? GridControl.DataSource : null;
         internal void SetDetailSource(object source) { detailSource = source; detailSourceSet = true; RefreshData(); }
         internal IList List => list;
         internal bool AutoPopulate { get; set; } = true;
@@ -222,6 +222,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal virtual void UpdateFocusInTable() { }
         internal virtual void UpdateSelectionInTable() { }
 
+        internal Type FieldType(GridColumn column) => column == null ? null : Prop(column.FieldName)?.PropertyType;
         PropertyDescriptor Prop(string field) => props?.Find(field, false) ?? props?.Find(field, true);
         internal object GetListValue(object row, GridColumn column)
         {

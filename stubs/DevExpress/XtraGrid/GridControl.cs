@@ -37,6 +37,7 @@ namespace DevExpress.XtraGrid
                 mainView = value;
                 if (value == null) return;
                 if (!ViewCollection.Contains(value)) ViewCollection.Add(value);
+                FocusedView = value;
                 value.GridControl = this;
                 if (value is GridView gv) { gv.Table.Dock = DockStyle.Fill; Hook(gv.Table); Controls.Add(gv.Table); gv.Table.BringToFront(); }
                 value.RefreshData();

@@ -249,7 +249,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             foreach (DataGridViewColumn dc in table.Columns) if (dc.Tag == c) return dc.Index;
             return -1;
         }
-        static bool IsCheck(GridColumn c) => c.ColumnEdit?.EditorTypeName == "CheckEdit";
+        bool IsCheck(GridColumn c) => c != null && (c.ColumnEdit == null ? FieldType(c) == typeof(bool) : c.ColumnEdit.EditorTypeName == "CheckEdit");
 
         internal override void OnColumnsChanged() { if (!Syncing) base.OnColumnsChanged(); }
         internal override void UpdateTable()

@@ -188,9 +188,9 @@ namespace DevExpress.XtraTreeList
         public string ParentFieldName { get; set; } = "ParentID";
         public object RootValue { get; set; } = 0;
         /// <summary>The images of the nodes (ImageIndex, SelectImageIndex): an ImageList or an ImageCollection.</summary>
-        public object SelectImageList { get => selectImages; set { selectImages = value; tv.ImageList = Images(value); } }
+        public object SelectImageList { get => selectImages; set { selectImages = value; NodesChanged(); } }
         /// <summary>The images GetStateImage picks from.</summary>
-        public object StateImageList { get => stateImages; set { stateImages = value; if (selectImages == null) tv.ImageList = Images(value); } }
+        public object StateImageList { get => stateImages; set { stateImages = value; NodesChanged(); } }
         static ImageList Images(object o) => o as ImageList ?? (o as ImageCollection)?.ImageList;
         public override bool AllowDrop { get => base.AllowDrop; set { base.AllowDrop = value; tv.AllowDrop = value; } }
 
@@ -329,6 +329,7 @@ namespace DevExpress.XtraTreeList
             try
             {
                 tv.Nodes.Clear();
+                tv.ImageList = Images(GetStateImage != null && stateImages != null ? stateImages : selectImages ?? stateImages);
                 foreach (var n in Nodes) AddView(tv.Nodes, n);
                 if (focused?.View != null) tv.SelectedNode = focused.View;
             }
