@@ -121,6 +121,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void SetDetailSource(object source) { detailSource = source; detailSourceSet = true; RefreshData(); }
         internal IList List => list;
         internal bool AutoPopulate { get; set; } = true;
+        internal virtual bool AutoPopulateColumns => true;
 
         public override void RefreshData()
         {
@@ -141,7 +142,7 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             list = l;
             props = l == null ? null : ListBindingHelper.GetListItemProperties(l);
-            if (AutoPopulate && Columns.Count == 0 && props != null && props.Count > 0) PopulateColumns();
+            if (AutoPopulate && AutoPopulateColumns && Columns.Count == 0 && props != null && props.Count > 0) PopulateColumns();
             RebuildRows();
         }
         void OnListChanged(object sender, ListChangedEventArgs e)

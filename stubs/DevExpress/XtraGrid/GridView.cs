@@ -491,7 +491,18 @@ namespace DevExpress.XtraGrid.Views.Grid
         public BaseView GetDetailView(int rowHandle, int relationIndex) => GetMasterRowExpanded(rowHandle) && relationIndex == 0 ? DetailLevel?.LevelTemplate : null;
 
         // ---- layout, hit test ----
-        public override void RefreshData() { if (table != null) columnsKey = null; base.RefreshData(); }
+        internal override bool AutoPopulateColumns => OptionsBehavior.AutoPopulateColumns;
+        /// <summary>Reads the rows again; an expanded master row stays expanded (with its detail rows read again).</summary>
+        public override void RefreshData()
+        {
+            if (table != null) columnsKey = null;
+            object expanded = GetRow(expandedRow);
+            base.RefreshData();
+            if (expandedRow == InvalidRowHandle) return;
+            expandedRow = InvalidRowHandle;
+            int h = Enumerable.Range(0, RowCount).Where(i => ReferenceEquals(GetRow(i), expanded)).DefaultIfEmpty(-1).First();
+            if (h >= 0) SetMasterRowExpanded(h, true); else GridControl?.ShowDetail(null);
+        }
         public override void LayoutChanged() { columnsKey = null; UpdateTable(); }
         public override void Invalidate() => table?.Invalidate();
         public override void Focus() => table?.Focus();
