@@ -23,8 +23,7 @@ namespace DevExpress.XtraGrid.Views.Base
     public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
     public partial class FocusedRowChangedEventArgs : EventArgs
     {
-        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle) { PrevFocusedRowHandle = prevFocusedRowHandle; FocusedRowHandle = focusedRowHandle; }
-        public int PrevFocusedRowHandle { get; }
+        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle) { FocusedRowHandle = focusedRowHandle; }
         public int FocusedRowHandle { get; }
     }
 
@@ -40,14 +39,13 @@ namespace DevExpress.XtraGrid.Views.Base
     public delegate void RowCellCustomDrawEventHandler(object sender, RowCellCustomDrawEventArgs e);
     public partial class RowCellCustomDrawEventArgs : EventArgs
     {
-        public RowCellCustomDrawEventArgs(Graphics graphics, Rectangle bounds, int rowHandle, GridColumn column, object cellValue, string displayText)
-        { Graphics = graphics; Bounds = bounds; RowHandle = rowHandle; Column = column; CellValue = cellValue; DisplayText = displayText; }
+        public RowCellCustomDrawEventArgs(Graphics graphics, Rectangle bounds, int rowHandle, GridColumn column, string displayText)
+        { Graphics = graphics; Bounds = bounds; RowHandle = rowHandle; Column = column; DisplayText = displayText; }
         public Graphics Graphics { get; }
         public Rectangle Bounds { get; }
         public int RowHandle { get; }
         public GridColumn Column { get; }
-        public object CellValue { get; }
-        public string DisplayText { get; set; }
+        internal string DisplayText { get; set; }
         public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
         public bool Handled { get; set; }
     }
@@ -63,7 +61,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public string Name { get; set; } = "";
         public string ViewCaption { get; set; }
         public BorderStyles BorderStyle { get; set; }
-        public bool IsLoading { get; private set; }
+        internal bool IsLoading { get; private set; }
         public virtual void BeginInit() => IsLoading = true;
         public virtual void EndInit() { IsLoading = false; OnEndInit(); }
         protected virtual void OnEndInit() { }
@@ -288,7 +286,6 @@ namespace DevExpress.XtraGrid.Views.Base
             set { focusedColumn = value; UpdateFocusInTable(); }
         }
         public int TopRowIndex { get; set; }
-        public void MoveFirst() { if (rows.Count > 0) FocusedRowHandle = 0; }
         public void MoveLast() { if (rows.Count > 0) FocusedRowHandle = rows.Count - 1; }
         public void MoveNext() { if (focused + 1 < rows.Count) FocusedRowHandle = focused + 1; }
         public void MovePrev() { if (focused > 0) FocusedRowHandle = focused - 1; }
@@ -314,7 +311,7 @@ namespace DevExpress.XtraGrid.Views.Base
         void RaiseSelectionChanged(int rowHandle) => SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs(System.ComponentModel.CollectionChangeAction.Refresh, rowHandle));
 
         // ---- editing ----
-        public BaseEdit ActiveEditor { get; protected set; }
+        internal BaseEdit ActiveEditor { get; set; }
         /// <summary>Asks ShowingEditor whether the focused cell may be edited.</summary>
         protected bool RaiseShowingEditor()
         {
@@ -324,8 +321,8 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         public virtual void ShowEditor() { }
         public virtual bool PostEditor() => true;
-        public virtual void CloseEditor() => PostEditor();
-        public virtual void HideEditor() { }
+        internal virtual void CloseEditor() => PostEditor();
+        internal virtual void HideEditor() { }
         public bool UpdateCurrentRow() => PostEditor();
         public void RefreshRow(int rowHandle) => UpdateTable();
         public void BeginUpdate() => Syncing = true;

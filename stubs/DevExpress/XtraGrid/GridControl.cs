@@ -49,9 +49,7 @@ namespace DevExpress.XtraGrid
         public ViewRepositoryCollection Views => ViewCollection;
         public GridLevelNode LevelTree { get; } = new GridLevelNode();
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
-        public PersistentRepository ExternalRepository { get; set; }
         public GridControlNavigator EmbeddedNavigator { get; } = new GridControlNavigator();
-        public bool UseEmbeddedNavigator { get; set; }
         public object DataSource
         {
             get => dataSource;
@@ -149,21 +147,11 @@ namespace DevExpress.XtraGrid
         public void AddRange(GridLevelNode[] nodes) => base.AddRange(nodes);
     }
 
-    public partial class GridSummaryItem
-    {
-        public GridSummaryItem() { }
-        public GridSummaryItem(DevExpress.Data.SummaryItemType summaryType, string fieldName, string displayFormat)
-        { SummaryType = summaryType; FieldName = fieldName; DisplayFormat = displayFormat; }
-        public DevExpress.Data.SummaryItemType SummaryType { get; set; }
-        public string FieldName { get; set; }
-        public string DisplayFormat { get; set; }
-    }
+    /// <summary>A summary of grouped rows: the grid shows no groups, so it is kept only.</summary>
+    public partial class GridSummaryItem { }
     public partial class GridGroupSummaryItem : GridSummaryItem
     {
-        public GridGroupSummaryItem() { }
-        public GridGroupSummaryItem(DevExpress.Data.SummaryItemType summaryType, string fieldName, GridColumn showInGroupColumnFooter, string displayFormat)
-            : base(summaryType, fieldName, displayFormat) { ShowInGroupColumnFooter = showInGroupColumnFooter; }
-        public GridColumn ShowInGroupColumnFooter { get; set; }
+        public GridGroupSummaryItem(DevExpress.Data.SummaryItemType summaryType, string fieldName, GridColumn showInGroupColumnFooter, string displayFormat) { }
     }
 }
 

@@ -32,21 +32,19 @@ namespace DevExpress.XtraGrid.Views.Grid
     public delegate void RowCellClickEventHandler(object sender, RowCellClickEventArgs e);
     public partial class RowCellClickEventArgs : MouseEventArgs
     {
-        public RowCellClickEventArgs(MouseEventArgs e, int rowHandle, GridColumn column, object cellValue) : base(e.Button, e.Clicks, e.X, e.Y, e.Delta)
-        { RowHandle = rowHandle; Column = column; CellValue = cellValue; }
+        public RowCellClickEventArgs(MouseEventArgs e, int rowHandle, GridColumn column) : base(e.Button, e.Clicks, e.X, e.Y, e.Delta)
+        { RowHandle = rowHandle; Column = column; }
         public int RowHandle { get; }
         public GridColumn Column { get; }
-        public object CellValue { get; }
         public bool Handled { get; set; }
     }
 
     public delegate void RowCellStyleEventHandler(object sender, RowCellStyleEventArgs e);
     public partial class RowCellStyleEventArgs : EventArgs
     {
-        public RowCellStyleEventArgs(int rowHandle, GridColumn column, object cellValue) { RowHandle = rowHandle; Column = column; CellValue = cellValue; }
+        public RowCellStyleEventArgs(int rowHandle, GridColumn column) { RowHandle = rowHandle; Column = column; }
         public int RowHandle { get; }
         public GridColumn Column { get; }
-        public object CellValue { get; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
@@ -343,7 +341,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (RowCellStyle == null || e.RowIndex < 0) return;
             var c = ColumnOf(e.ColumnIndex);
-            var a = new RowCellStyleEventArgs(e.RowIndex, c, GetRowCellValue(e.RowIndex, c));
+            var a = new RowCellStyleEventArgs(e.RowIndex, c);
             RowCellStyle(this, a);
             if (a.Appearance.Options.UseBackColor) e.CellStyle.BackColor = a.Appearance.BackColor;
             if (a.Appearance.Options.UseForeColor) e.CellStyle.ForeColor = a.Appearance.ForeColor;
@@ -354,7 +352,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (CustomDrawCell == null || e.RowIndex < 0 || e.ColumnIndex < 0) return;
             var c = ColumnOf(e.ColumnIndex);
             string text = Convert.ToString(e.FormattedValue);
-            var a = new RowCellCustomDrawEventArgs(e.Graphics, e.CellBounds, e.RowIndex, c, GetRowCellValue(e.RowIndex, c), text);
+            var a = new RowCellCustomDrawEventArgs(e.Graphics, e.CellBounds, e.RowIndex, c, text);
             CustomDrawCell(this, a);
             if (a.Handled) { e.Handled = true; return; }
             if (a.DisplayText != text && !IsCheck(c))
@@ -371,7 +369,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (e.RowIndex < 0) return;
             var me = ToGrid(new MouseEventArgs(e.Button, 1, e.X + CellLeft(e), e.Y + CellTop(e), 0));
             var c = ColumnOf(e.ColumnIndex);
-            var rc = new RowCellClickEventArgs(me, e.RowIndex, c, GetRowCellValue(e.RowIndex, c));
+            var rc = new RowCellClickEventArgs(me, e.RowIndex, c);
             RowCellClick?.Invoke(this, rc);
             var r = new RowClickEventArgs(me, e.RowIndex);
             RowClick?.Invoke(this, r);
@@ -457,8 +455,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             return true;
         }
-        public override void CloseEditor() { if (PostEditor()) HideEditor(); }
-        public override void HideEditor()
+        internal override void CloseEditor() { if (PostEditor()) HideEditor(); }
+        internal override void HideEditor()
         {
             var ed = ActiveEditor;
             if (ed == null) return;
@@ -487,7 +485,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             detail.SetDetailSource(p?.GetValue(GetRow(rowHandle)));
             GridControl.ShowDetail(detail);
         }
-        public bool GetMasterRowExpanded(int rowHandle) => rowHandle == expandedRow && rowHandle != InvalidRowHandle;
+        bool GetMasterRowExpanded(int rowHandle) => rowHandle == expandedRow && rowHandle != InvalidRowHandle;
         public BaseView GetDetailView(int rowHandle, int relationIndex) => GetMasterRowExpanded(rowHandle) && relationIndex == 0 ? DetailLevel?.LevelTemplate : null;
 
         // ---- layout, hit test ----
@@ -515,7 +513,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             hi.Column = ColumnOf(ht.ColumnIndex);
             hi.InRowCell = ht.Type == DataGridViewHitTestType.Cell;
             hi.InRow = ht.RowIndex >= 0;
-            hi.InColumn = ht.Type == DataGridViewHitTestType.ColumnHeader;
             return hi;
         }
         public GridHitInfo CalcHitInfo(int x, int y) => CalcHitInfo(new Point(x, y));
@@ -548,7 +545,6 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public GridColumn Column { get; internal set; }
         public bool InRow { get; internal set; }
         public bool InRowCell { get; internal set; }
-        public bool InColumn { get; internal set; }
     }
 
     /// <summary>The bounds of a view and the height its rows need.</summary>

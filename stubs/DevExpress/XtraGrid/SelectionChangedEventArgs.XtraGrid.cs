@@ -7,9 +7,8 @@ namespace DevExpress.Data
     public delegate void SelectionChangedEventHandler(object sender, SelectionChangedEventArgs e);
     public partial class SelectionChangedEventArgs : EventArgs
     {
-        public SelectionChangedEventArgs(CollectionChangeAction action, int controllerRow) { Action = action; ControllerRow = controllerRow; }
+        public SelectionChangedEventArgs(CollectionChangeAction action, int controllerRow) { Action = action; }
         public CollectionChangeAction Action { get; }
-        public int ControllerRow { get; }
     }
 }
 

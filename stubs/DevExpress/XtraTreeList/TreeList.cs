@@ -27,8 +27,7 @@ namespace DevExpress.XtraTreeList
     public delegate void FocusedNodeChangedEventHandler(object sender, FocusedNodeChangedEventArgs e);
     public partial class FocusedNodeChangedEventArgs : EventArgs
     {
-        public FocusedNodeChangedEventArgs(TreeListNode oldNode, TreeListNode node) { OldNode = oldNode; Node = node; }
-        public TreeListNode OldNode { get; }
+        public FocusedNodeChangedEventArgs(TreeListNode oldNode, TreeListNode node) { Node = node; }
         public TreeListNode Node { get; }
     }
     public delegate void GetStateImageEventHandler(object sender, GetStateImageEventArgs e);
@@ -184,8 +183,7 @@ namespace DevExpress.XtraTreeList
         public object ColumnsImageList { get; set; }
         public DevExpress.Utils.Menu.IDXMenuManager MenuManager { get; set; }
         public string PreviewFieldName { get; set; }
-        public string KeyFieldName { get; set; } = "ID";
-        public string ParentFieldName { get; set; } = "ParentID";
+        const string KeyFieldName = "ID", ParentFieldName = "ParentID";
         public object RootValue { get; set; } = 0;
         /// <summary>The images of the nodes (ImageIndex, SelectImageIndex): an ImageList or an ImageCollection.</summary>
         public object SelectImageList { get => selectImages; set { selectImages = value; NodesChanged(); } }
@@ -246,8 +244,8 @@ namespace DevExpress.XtraTreeList
             RefreshView();
             return true;
         }
-        public IEnumerable<TreeListNode> AllNodes() => Nodes.SelectMany(n => n.Self());
-        public TreeListNode FindNodeByID(int nodeId) => AllNodes().FirstOrDefault(n => n.Id == nodeId);
+        internal IEnumerable<TreeListNode> AllNodes() => Nodes.SelectMany(n => n.Self());
+        internal TreeListNode FindNodeByID(int nodeId) => AllNodes().FirstOrDefault(n => n.Id == nodeId);
         /// <summary>The node whose record has this KeyFieldName value.</summary>
         public TreeListNode FindNodeByKeyID(object keyId) => AllNodes().FirstOrDefault(n => n.Record != null && SameKey(GetRecordValue(n.Record, KeyFieldName), keyId));
         public object GetDataRecordByNode(TreeListNode node) => node?.Record;
@@ -351,7 +349,7 @@ namespace DevExpress.XtraTreeList
             int img = n.ImageIndex, sel = n.SelectImageIndex;
             if (GetStateImage != null)
             {
-                var e = new GetStateImageEventArgs(n, n.StateImageIndex);
+                var e = new GetStateImageEventArgs(n, -1);
                 GetStateImage(this, e);
                 if (e.NodeImageIndex >= 0) img = sel = e.NodeImageIndex;
             }

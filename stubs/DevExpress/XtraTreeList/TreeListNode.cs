@@ -31,7 +31,6 @@ namespace DevExpress.XtraTreeList.Nodes
         public bool HasChildren => Nodes.Count > 0;
         public int ImageIndex { get => imageIndex; set { imageIndex = value; TreeList.NodeChanged(this); } }
         public int SelectImageIndex { get => selectImageIndex; set { selectImageIndex = value; TreeList.NodeChanged(this); } }
-        public int StateImageIndex { get; set; } = -1;
         public bool Expanded
         {
             get => expanded;
@@ -71,7 +70,7 @@ namespace DevExpress.XtraTreeList.Nodes
             }
             TreeList.NodeChanged(this);
         }
-        public string GetDisplayText(object column)
+        internal string GetDisplayText(object column)
         {
             var c = Column(column);
             object v = GetValue(column);
@@ -89,8 +88,6 @@ namespace DevExpress.XtraTreeList.Nodes
         public TreeListNode ParentNode => owner;
         public int Count => list.Count;
         public TreeListNode this[int index] => list[index];
-        public TreeListNode FirstNode => list.FirstOrDefault();
-        public TreeListNode LastNode => list.LastOrDefault();
         internal void Append(TreeListNode node) { node.ParentNode = owner; list.Add(node); }
         public void Remove(TreeListNode node) { if (list.Remove(node)) TreeList.NodesChanged(); }
         internal void ClearSilently() => list.Clear();

@@ -192,8 +192,8 @@ namespace DevExpress.XtraVerticalGrid
             if (i >= 0) ShowValue(i);
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(r, 0, GetRowValue(r)));
         }
-        public void CloseEditor() { PostEditor(); HideEditor(); }
-        public void HideEditor()
+        void CloseEditor() { PostEditor(); HideEditor(); }
+        void HideEditor()
         {
             var ed = editor;
             if (ed == null) return;
@@ -266,9 +266,8 @@ namespace DevExpress.XtraVerticalGrid.Events
     public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
     public partial class CellValueChangedEventArgs : EventArgs
     {
-        public CellValueChangedEventArgs(BaseRow row, int recordIndex, object value) { Row = row; RecordIndex = recordIndex; Value = value; }
+        public CellValueChangedEventArgs(BaseRow row, int recordIndex, object value) { Row = row; Value = value; }
         public BaseRow Row { get; }
-        public int RecordIndex { get; }
         public object Value { get; }
     }
 }
