@@ -1,0 +1,19 @@
+// Stand-in for DevExpress.Portable.PortablePadding and DevExpress.Portable.Input.PortableKeys, the
+// padding and modifier keys of the rich text editor's options.
+namespace DevExpress.Portable
+{
+    public struct PortablePadding
+    {
+        public PortablePadding(int all) : this(all, all, all, all) { }
+        public PortablePadding(int left, int top, int right, int bottom) { Left = left; Top = top; Right = right; Bottom = bottom; }
+        public int Left { get; set; }
+        public int Top { get; set; }
+        public int Right { get; set; }
+        public int Bottom { get; set; }
+    }
+}
+
+namespace DevExpress.Portable.Input
+{
+    public enum PortableKeys { None }
+}
