@@ -107,11 +107,12 @@ namespace DevExpress.XtraPrinting
             object dataSource = props["DataSource"]?.GetValue(Component);
             string dataMember = props["DataMember"]?.GetValue(Component) as string ?? "";
             if (dataSource == null) return;
-            var columns = ListBindingHelper.GetListItemProperties(dataSource, dataMember, null).Cast<PropertyDescriptor>()
-                .Where(p => p.IsBrowsable).ToArray();
+            object list = ListBindingHelper.GetList(dataSource, dataMember);
+            var properties = list is ITypedList typed ? typed.GetItemProperties(null) : ListBindingHelper.GetListItemProperties(list);
+            var columns = properties.Cast<PropertyDescriptor>().Where(p => p.IsBrowsable).ToArray();
             ps.Headers = columns.Select(p => p.DisplayName).ToArray();
-            if (ListBindingHelper.GetList(dataSource, dataMember) is IEnumerable list)
-                foreach (object item in list)
+            if (list is IEnumerable items)
+                foreach (object item in items)
                     ps.Rows.Add(columns.Select(p => p.GetValue(item)).ToArray());
         }
     }

@@ -27,7 +27,6 @@ namespace DevExpress.XtraRichEdit
 
         public RichEditControl()
         {
-            box.Dock = DockStyle.Fill;
             box.BorderStyle = System.Windows.Forms.BorderStyle.None;
             box.TextChanged += (s, e) => OnTextChanged(e);
             box.Click += (s, e) => OnClick(e);
@@ -35,6 +34,14 @@ namespace DevExpress.XtraRichEdit
             Views = new RichEditViews(this);
             Document = new Document(this);
             Size = new Size(200, 100);
+            BackColor = SystemColors.Window;
+        }
+
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            Rectangle r = ClientRectangle;
+            box.SetBounds(r.X + Padding.Left, r.Y + Padding.Top, Math.Max(0, r.Width - Padding.Horizontal), Math.Max(0, r.Height - Padding.Vertical));
         }
 
         public Document Document { get; }
