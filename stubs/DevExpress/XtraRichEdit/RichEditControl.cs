@@ -24,12 +24,20 @@ namespace DevExpress.XtraRichEdit
         readonly RichTextBox box = new RichTextBox();
         RichEditViewType activeViewType;
         BorderStyles borderStyle;
+        string rtfBeforeHandle;
 
         public RichEditControl()
         {
             box.BorderStyle = System.Windows.Forms.BorderStyle.None;
             box.TextChanged += (s, e) => OnTextChanged(e);
             box.Click += (s, e) => OnClick(e);
+            // RTF given before the box has a window is given again once it has one: some runtimes
+            // drop its formatting when the window is made.
+            box.HandleCreated += (s, e) =>
+            {
+                string text = box.Text;
+                box.BeginInvoke(new Action(() => { if (rtfBeforeHandle != null && box.Text == text) box.Rtf = rtfBeforeHandle; rtfBeforeHandle = null; }));
+            };
             Controls.Add(box);
             Views = new RichEditViews(this);
             Document = new Document(this);
@@ -78,13 +86,15 @@ namespace DevExpress.XtraRichEdit
             get => box.Rtf;
             set
             {
-                if (value != null && value.TrimStart().StartsWith(@"{\rtf", StringComparison.Ordinal)) box.Rtf = value;
+                bool rtf = value != null && value.TrimStart().StartsWith(@"{\rtf", StringComparison.Ordinal);
+                if (rtf) box.Rtf = value;
                 else box.Text = value ?? "";
+                rtfBeforeHandle = rtf && !box.IsHandleCreated ? value : null;
             }
         }
 
         [Browsable(false)]
-        public override string Text { get => box.Text; set => box.Text = value ?? ""; }
+        public override string Text { get => box.Text; set { box.Text = value ?? ""; rtfBeforeHandle = null; } }
 
         /// <summary>The document as HTML: set, its text is kept without the markup; read, the text in a page.</summary>
         public string HtmlText
