@@ -45,6 +45,8 @@ namespace Storage
 
         public event EventHandler<EmptyEventArgs> Attached;
 
+        public event EventHandler<EmptyEventArgs> NameChanged;
+
         public void Attach(EmptyEventArgs e)
         {
             if (this.Attached != null)

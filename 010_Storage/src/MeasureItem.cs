@@ -71,7 +71,7 @@ namespace Storage
             get => 
                 this.idEP;
             set => 
-                (this.idEP = value);
+                this.idEP = value;
         }
 
         public string Id
@@ -79,7 +79,7 @@ namespace Storage
             get => 
                 this.id;
             set => 
-                (this.id = value);
+                this.id = value;
         }
 
         public string Quantita
@@ -87,7 +87,7 @@ namespace Storage
             get => 
                 this.quantita;
             set => 
-                (this.quantita = value);
+                this.quantita = value;
         }
 
         public string DataMis
@@ -95,7 +95,7 @@ namespace Storage
             get => 
                 this.dataMis;
             set => 
-                (this.dataMis = value);
+                this.dataMis = value;
         }
 
         public string Flags
@@ -103,7 +103,7 @@ namespace Storage
             get => 
                 this.flags;
             set => 
-                (this.flags = value);
+                this.flags = value;
         }
 
         public string IdSpCat
@@ -111,7 +111,7 @@ namespace Storage
             get => 
                 this.idSpCat;
             set => 
-                (this.idSpCat = value);
+                this.idSpCat = value;
         }
 
         public string IdCat
@@ -119,7 +119,7 @@ namespace Storage
             get => 
                 this.idCat;
             set => 
-                (this.idCat = value);
+                this.idCat = value;
         }
 
         public string IdSbCat
@@ -127,7 +127,7 @@ namespace Storage
             get => 
                 this.idSbCat;
             set => 
-                (this.idSbCat = value);
+                this.idSbCat = value;
         }
 
         /// <summary>
@@ -141,7 +141,7 @@ namespace Storage
             get => 
                 this.marchiatura;
             set => 
-                (this.marchiatura = value);
+                this.marchiatura = value;
         }
 
         public string PotenzaNonCertificato
@@ -149,7 +149,7 @@ namespace Storage
             get => 
                 this.potenzaNonCertificato;
             set => 
-                (this.potenzaNonCertificato = value);
+                this.potenzaNonCertificato = value;
         }
     }
 }

@@ -94,7 +94,7 @@ namespace Storage
             get => 
                 this.descrizione;
             set => 
-                (this.descrizione = value);
+                this.descrizione = value;
         }
 
         public string Flags
@@ -102,7 +102,7 @@ namespace Storage
             get => 
                 this.flags;
             set => 
-                (this.flags = value);
+                this.flags = value;
         }
 
         public string HPeso
@@ -110,7 +110,7 @@ namespace Storage
             get => 
                 this.hPeso;
             set => 
-                (this.hPeso = value);
+                this.hPeso = value;
         }
 
         public string Id
@@ -118,7 +118,7 @@ namespace Storage
             get => 
                 this.id;
             set => 
-                (this.id = value);
+                this.id = value;
         }
 
         public string IdVV
@@ -126,7 +126,7 @@ namespace Storage
             get => 
                 this.idVV;
             set => 
-                (this.idVV = value);
+                this.idVV = value;
         }
 
         public string Larghezza
@@ -134,7 +134,7 @@ namespace Storage
             get => 
                 this.larghezza;
             set => 
-                (this.larghezza = value);
+                this.larghezza = value;
         }
 
         public string Lunghezza
@@ -142,7 +142,7 @@ namespace Storage
             get => 
                 this.lunghezza;
             set => 
-                (this.lunghezza = value);
+                this.lunghezza = value;
         }
 
         public string PartiUguali
@@ -150,7 +150,7 @@ namespace Storage
             get => 
                 this.partiUguali;
             set => 
-                (this.partiUguali = value);
+                this.partiUguali = value;
         }
 
         public string Quantita
@@ -158,7 +158,7 @@ namespace Storage
             get => 
                 this.quantita;
             set => 
-                (this.quantita = value);
+                this.quantita = value;
         }
 
         public bool Visibile
@@ -166,7 +166,7 @@ namespace Storage
             get => 
                 this.visibile;
             set => 
-                (this.visibile = true);
+                this.visibile = true;
         }
     }
 }

@@ -108,7 +108,7 @@ namespace Storage
             get => 
                 this.articolo;
             set => 
-                (this.articolo = value);
+                this.articolo = value;
         }
 
         public string Data
@@ -116,7 +116,7 @@ namespace Storage
             get => 
                 this.data;
             set => 
-                (this.data = value);
+                this.data = value;
         }
 
         /// <summary>
@@ -132,7 +132,7 @@ namespace Storage
             get => 
                 this.desBreve;
             set => 
-                (this.desBreve = value);
+                this.desBreve = value;
         }
 
         public string DesEstesa
@@ -140,7 +140,7 @@ namespace Storage
             get => 
                 this.desEstesa;
             set => 
-                (this.desEstesa = value);
+                this.desEstesa = value;
         }
 
         public string DesRidotta
@@ -148,7 +148,7 @@ namespace Storage
             get => 
                 this.desRidotta;
             set => 
-                (this.desRidotta = value);
+                this.desRidotta = value;
         }
 
         public string Flags
@@ -156,7 +156,7 @@ namespace Storage
             get => 
                 this.flags;
             set => 
-                (this.flags = value);
+                this.flags = value;
         }
 
         public string Id
@@ -164,7 +164,7 @@ namespace Storage
             get => 
                 this.id;
             set => 
-                (this.id = value);
+                this.id = value;
         }
 
         public string IdCap
@@ -172,7 +172,7 @@ namespace Storage
             get => 
                 this.idCap;
             set => 
-                (this.idCap = value);
+                this.idCap = value;
         }
 
         public string IdSbCap
@@ -180,7 +180,7 @@ namespace Storage
             get => 
                 this.idSbCap;
             set => 
-                (this.idSbCap = value);
+                this.idSbCap = value;
         }
 
         public string IdSpCap
@@ -188,7 +188,7 @@ namespace Storage
             get => 
                 this.idSpCap;
             set => 
-                (this.idSpCap = value);
+                this.idSpCap = value;
         }
 
         public string IncidenzaAttrezzature
@@ -196,7 +196,7 @@ namespace Storage
             get => 
                 this.incidenzaAttrezzature;
             set => 
-                (this.incidenzaAttrezzature = value);
+                this.incidenzaAttrezzature = value;
         }
 
         public string IncidenzaManodopera
@@ -204,7 +204,7 @@ namespace Storage
             get => 
                 this.incidenzaManodopera;
             set => 
-                (this.incidenzaManodopera = value);
+                this.incidenzaManodopera = value;
         }
 
         public string IncidenzaMateriali
@@ -212,7 +212,7 @@ namespace Storage
             get => 
                 this.incidenzaMateriali;
             set => 
-                (this.incidenzaMateriali = value);
+                this.incidenzaMateriali = value;
         }
 
         public string IncidenzaSicurezza
@@ -220,7 +220,7 @@ namespace Storage
             get => 
                 this.incidenzaSicurezza;
             set => 
-                (this.incidenzaSicurezza = value);
+                this.incidenzaSicurezza = value;
         }
 
         public string Prezzo1
@@ -228,7 +228,7 @@ namespace Storage
             get => 
                 this.prezzo1;
             set => 
-                (this.prezzo1 = value);
+                this.prezzo1 = value;
         }
 
         public string Prezzo2
@@ -236,7 +236,7 @@ namespace Storage
             get => 
                 this.prezzo2;
             set => 
-                (this.prezzo2 = value);
+                this.prezzo2 = value;
         }
 
         public string Prezzo3
@@ -244,7 +244,7 @@ namespace Storage
             get => 
                 this.prezzo3;
             set => 
-                (this.prezzo3 = value);
+                this.prezzo3 = value;
         }
 
         public string Prezzo4
@@ -252,7 +252,7 @@ namespace Storage
             get => 
                 this.prezzo4;
             set => 
-                (this.prezzo4 = value);
+                this.prezzo4 = value;
         }
 
         public string Prezzo5
@@ -260,7 +260,7 @@ namespace Storage
             get => 
                 this.prezzo5;
             set => 
-                (this.prezzo5 = value);
+                this.prezzo5 = value;
         }
 
         public string Tariffa
@@ -268,7 +268,7 @@ namespace Storage
             get => 
                 this.tariffa;
             set => 
-                (this.tariffa = value);
+                this.tariffa = value;
         }
 
         public string TipoEP
@@ -276,7 +276,7 @@ namespace Storage
             get => 
                 this.tipoEP;
             set => 
-                (this.tipoEP = value);
+                this.tipoEP = value;
         }
 
         public string UnMisura
@@ -284,7 +284,7 @@ namespace Storage
             get => 
                 this.unMisura;
             set => 
-                (this.unMisura = value);
+                this.unMisura = value;
         }
     }
 }

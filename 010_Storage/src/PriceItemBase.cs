@@ -69,7 +69,7 @@ namespace Storage
             get => 
                 this.codice;
             set => 
-                (this.codice = value);
+                this.codice = value;
         }
 
         public string CodFase
@@ -77,7 +77,7 @@ namespace Storage
             get => 
                 this.codFase;
             set => 
-                (this.codFase = value);
+                this.codFase = value;
         }
 
         public string DataInit
@@ -85,7 +85,7 @@ namespace Storage
             get => 
                 this.dataInit;
             set => 
-                (this.dataInit = value);
+                this.dataInit = value;
         }
 
         public string DesEstesa
@@ -93,7 +93,7 @@ namespace Storage
             get => 
                 this.desEstesa;
             set => 
-                (this.desEstesa = value);
+                this.desEstesa = value;
         }
 
         public string DesSintetica
@@ -101,7 +101,7 @@ namespace Storage
             get => 
                 this.desSintetica;
             set => 
-                (this.desSintetica = value);
+                this.desSintetica = value;
         }
 
         public string Durata
@@ -109,7 +109,7 @@ namespace Storage
             get => 
                 this.durata;
             set => 
-                (this.durata = value);
+                this.durata = value;
         }
 
         public string Id
@@ -117,7 +117,7 @@ namespace Storage
             get => 
                 this.id;
             set => 
-                (this.id = value);
+                this.id = value;
         }
 
         public string Percentuale
@@ -125,7 +125,7 @@ namespace Storage
             get => 
                 this.percentuale;
             set => 
-                (this.percentuale = value);
+                this.percentuale = value;
         }
     }
 }

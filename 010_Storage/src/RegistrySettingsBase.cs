@@ -1,6 +1,8 @@
 using System;
 using System.Globalization;
 using System.IO;
+using RecentFileEntry = Storage.RecentFile;
+using RecentFolderEntry = Storage.RecentFolder;
 namespace Storage
 {
 	/// <summary>
