@@ -213,7 +213,7 @@ namespace Solrozo.Stampa.RTF.Table {
 
             // A caption that is only whitespace prints nothing.
             if (!string.IsNullOrEmpty(_caption.Trim())) {
-                RTFTableRow RTFTableRow = new RTFTableRow(colonne: 1) { Intestazione = false };
+                RTFTableRow RTFTableRow = new RTFTableRow(cellNumber: 1) { Intestazione = false };
 
                 PrintingAppearance printingAppearance = new PrintingAppearance {
                     HorzAlignment = HorizontalAlignment.LEFT,
@@ -244,7 +244,7 @@ namespace Solrozo.Stampa.RTF.Table {
         /// <param name="sb"></param>
         public void PrintVoidRow(StringBuilder sb) {
 
-            RTFTableRow RTFTableRow = new RTFTableRow(colonne: 1) { Intestazione = false };
+            RTFTableRow RTFTableRow = new RTFTableRow(cellNumber: 1) { Intestazione = false };
 
             PrintingCell PrintingCell = new PrintingCell(RTFTableRow, 0, string.Empty, tableTotalWidth, PrintingAppearance.Normal);
 
@@ -287,7 +287,7 @@ namespace Solrozo.Stampa.RTF.Table {
         }
 
         void PrintNoData(StringBuilder sb) {
-            RTFTableRow RTFTableRow = new RTFTableRow(colonne: 1) { Intestazione = false };
+            RTFTableRow RTFTableRow = new RTFTableRow(cellNumber: 1) { Intestazione = false };
 
             PrintingAppearance printingAppearance = PrintingAppearance.Normal;
             printingAppearance.HorzAlignment = HorizontalAlignment.LEFT;
@@ -386,7 +386,7 @@ namespace Solrozo.Stampa.RTF.Table {
         /// conditional appearance found on a later column can apply to the cells already built.
         /// </summary>
         protected virtual void PrintRow(StringBuilder sb, object obj) {
-            RTFTableRow RTFTableRow = new RTFTableRow(colonne: numberOfColumn) { Intestazione = false };
+            RTFTableRow RTFTableRow = new RTFTableRow(cellNumber: numberOfColumn) { Intestazione = false };
 
             int maxHight = 0;
 
@@ -442,7 +442,7 @@ namespace Solrozo.Stampa.RTF.Table {
         /// <param name="sb"></param>
         /// <param name="obj"></param>
         void PrintTotalRow(StringBuilder sb, object obj) {
-            RTFTableRow RTFTableRow = new RTFTableRow(colonne: numberOfColumn) { Intestazione = false };
+            RTFTableRow RTFTableRow = new RTFTableRow(cellNumber: numberOfColumn) { Intestazione = false };
 
             int maxHight = 0;
 
@@ -604,7 +604,7 @@ namespace Solrozo.Stampa.RTF.Table {
         /// <param name="PrintingAppearance"></param>
         void PrintHeaderFullRow(StringBuilder sb, string header1, PrintingAppearance PrintingAppearance) {
 
-            RTFTableRow RTFTableRow = new RTFTableRow(colonne: 1) { Intestazione = false };
+            RTFTableRow RTFTableRow = new RTFTableRow(cellNumber: 1) { Intestazione = false };
 
             PrintingCell PrintingCell = new PrintingCell(RTFTableRow, 0, header1, tableTotalWidth, PrintingAppearance);
             PrintingCell.Print();
@@ -625,7 +625,7 @@ namespace Solrozo.Stampa.RTF.Table {
         }
 
         void PrintHeader(StringBuilder sb, List<PrintingColumn> printingColumns) {
-            RTFTableRow RTFTableRow = new RTFTableRow(colonne: printingColumns.Count) { Intestazione = true };
+            RTFTableRow RTFTableRow = new RTFTableRow(cellNumber: printingColumns.Count) { Intestazione = true };
 
             int maxHight = 0;
 

@@ -22,12 +22,12 @@ namespace Solrozo.Stampa.RTF.Table
         /// TableRowDefaultValues; the text colour is fixed to black, and italic and underline start
         /// false.
         /// </summary>
-        private System.Drawing.Color backColor = Solrozo.Stampa.RTF.Table.TableRowDefaultValues.NormalRowBackColor;
+        private System.Drawing.Color backColor = Solrozo.Stampa.RTF.TableRowDefaultValues.NormalRowBackColor;
         private System.Drawing.Color color = System.Drawing.Color.Black;
-        private bool bold = Solrozo.Stampa.RTF.Table.TableRowDefaultValues.NormalRowBold;
-        private Solrozo.Stampa.RTF.Table.HorizontalAlignment horzAlignment = Solrozo.Stampa.RTF.Table.TableRowDefaultValues.NormalAlignment;
-        private int height = Solrozo.Stampa.RTF.Table.TableRowDefaultValues.NormalHeight;
-        private Solrozo.Stampa.RTF.Table.VerticalAlignment verticalAlignment = Solrozo.Stampa.RTF.Table.TableRowDefaultValues.VerticalAlignment;
+        private bool bold = Solrozo.Stampa.RTF.TableRowDefaultValues.NormalRowBold;
+        private Solrozo.Stampa.HorizontalAlignment horzAlignment = Solrozo.Stampa.RTF.TableRowDefaultValues.NormalAlignment;
+        private int height = Solrozo.Stampa.RTF.TableRowDefaultValues.NormalHeight;
+        private Solrozo.Stampa.RTF.VerticalAlignment verticalAlignment = Solrozo.Stampa.RTF.TableRowDefaultValues.VerticalAlignment;
 
 		public PrintingAppearance()
 		{
@@ -97,7 +97,7 @@ namespace Solrozo.Stampa.RTF.Table
 		/// <summary>
 		/// Tipo di allineamento orizzontale
 		/// </summary>
-		public Solrozo.Stampa.RTF.Table.HorizontalAlignment HorzAlignment
+		public Solrozo.Stampa.HorizontalAlignment HorzAlignment
 		{
 			get
 			{
@@ -111,7 +111,7 @@ namespace Solrozo.Stampa.RTF.Table
         /// <summary>
         /// Tipo di allineamento verticale
         /// </summary>
-        public Solrozo.Stampa.RTF.Table.VerticalAlignment VerticalAlignment
+        public Solrozo.Stampa.RTF.VerticalAlignment VerticalAlignment
         {
             get
             {
@@ -146,10 +146,10 @@ namespace Solrozo.Stampa.RTF.Table
 			get
 			{
 				Solrozo.Stampa.RTF.Table.PrintingAppearance aspettoStampa = new Solrozo.Stampa.RTF.Table.PrintingAppearance();
-				aspettoStampa.BackColor = Solrozo.Stampa.RTF.Table.TableRowDefaultValues.IntestazioneRowBackColor;
-				aspettoStampa.Bold = Solrozo.Stampa.RTF.Table.TableRowDefaultValues.IntestazioneRowBold;
-				aspettoStampa.HorzAlignment = Solrozo.Stampa.RTF.Table.TableRowDefaultValues.IntestazioneAlignment;
-				aspettoStampa.Height = Solrozo.Stampa.RTF.Table.TableRowDefaultValues.IntestazioneHeight;
+				aspettoStampa.BackColor = Solrozo.Stampa.RTF.TableRowDefaultValues.IntestazioneRowBackColor;
+				aspettoStampa.Bold = Solrozo.Stampa.RTF.TableRowDefaultValues.IntestazioneRowBold;
+				aspettoStampa.HorzAlignment = Solrozo.Stampa.RTF.TableRowDefaultValues.IntestazioneAlignment;
+				aspettoStampa.Height = Solrozo.Stampa.RTF.TableRowDefaultValues.IntestazioneHeight;
 				return aspettoStampa;
 			}
 		}
@@ -161,7 +161,7 @@ namespace Solrozo.Stampa.RTF.Table
 				// Header returns a new instance on every read, so changing the alignment here does
 				// not alter the shared header look.
 				PrintingAppearance aspettoStampa = Solrozo.Stampa.RTF.Table.PrintingAppearance.Header;
-				aspettoStampa.HorzAlignment = Solrozo.Stampa.RTF.Table.HorizontalAlignment.LEFT;
+				aspettoStampa.HorzAlignment = Solrozo.Stampa.HorizontalAlignment.LEFT;
 				return aspettoStampa;
 			}
 		}
@@ -180,7 +180,7 @@ namespace Solrozo.Stampa.RTF.Table
 			get
 			{
 				Solrozo.Stampa.RTF.Table.PrintingAppearance aspettoStampa = new Solrozo.Stampa.RTF.Table.PrintingAppearance();
-				aspettoStampa.HorzAlignment = Solrozo.Stampa.RTF.Table.HorizontalAlignment.RIGHT;
+				aspettoStampa.HorzAlignment = Solrozo.Stampa.HorizontalAlignment.RIGHT;
 				return aspettoStampa;
 			}
 		}
@@ -194,7 +194,7 @@ namespace Solrozo.Stampa.RTF.Table
             get
             {
                 Solrozo.Stampa.RTF.Table.PrintingAppearance aspettoStampa = new Solrozo.Stampa.RTF.Table.PrintingAppearance();
-                aspettoStampa.HorzAlignment = Solrozo.Stampa.RTF.Table.HorizontalAlignment.RIGHT;
+                aspettoStampa.HorzAlignment = Solrozo.Stampa.HorizontalAlignment.RIGHT;
                 aspettoStampa.Bold = true;
                 return aspettoStampa;
             }
@@ -205,7 +205,7 @@ namespace Solrozo.Stampa.RTF.Table
             get
             {
                 Solrozo.Stampa.RTF.Table.PrintingAppearance aspettoStampa = new Solrozo.Stampa.RTF.Table.PrintingAppearance();
-                aspettoStampa.HorzAlignment = Solrozo.Stampa.RTF.Table.HorizontalAlignment.LEFT;
+                aspettoStampa.HorzAlignment = Solrozo.Stampa.HorizontalAlignment.LEFT;
                 return aspettoStampa;
             }
         }
@@ -221,14 +221,14 @@ namespace Solrozo.Stampa.RTF.Table
 		private int lunghezza;
         private int numCol;
         private Solrozo.Stampa.RTF.Table.PrintingAppearance printingAppearance;
-        private Solrozo.Stampa.RTF.Table.RTFTableRow rtfTableRow;
+        private Solrozo.Stampa.RTF.RTFTableRow rtfTableRow;
         private string text = string.Empty;
 
 		/// <summary>
 		/// The appearance is stored by reference, so later changes to that object still affect what
 		/// Print writes.
 		/// </summary>
-		public PrintingCell(Solrozo.Stampa.RTF.Table.RTFTableRow tableRow, int numCol, string text, int width, Solrozo.Stampa.RTF.Table.PrintingAppearance appearance)
+		public PrintingCell(Solrozo.Stampa.RTF.RTFTableRow tableRow, int numCol, string text, int width, Solrozo.Stampa.RTF.Table.PrintingAppearance appearance)
 		{
 			this.text = text;
 			this.lunghezza = width;
