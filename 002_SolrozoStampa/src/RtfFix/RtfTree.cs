@@ -143,8 +143,9 @@ namespace Solrozo.Stampa.RtfFix
 					sb.Append('\\').Append(NodeKey);
 					if (HasParameter)
 						sb.Append(Parameter.ToString(CultureInfo.InvariantCulture));
-					// A text that follows needs the space that ends the keyword.
-					if (next != null && next.NodeType == RtfNodeType.Text)
+					// A text that would run on into the keyword needs the space that ends it.
+					if (next != null && next.NodeType == RtfNodeType.Text && next.NodeKey.Length > 0
+						&& (char.IsLetterOrDigit(next.NodeKey[0]) || next.NodeKey[0] == ' ' || next.NodeKey[0] == '-'))
 						sb.Append(' ');
 					break;
 				case RtfNodeType.Control:
