@@ -13,19 +13,22 @@ namespace SolFS
         bool changed;
 
         /// <summary>
-        /// createNew makes (or empties) the file; otherwise it must exist. The share flags, the
-        /// description, the encryption and its parameter are kept by no one.
+        /// createNew makes (or empties) the file; otherwise it must exist. The share flags and the
+        /// description are not kept; the encryption is kept and not applied.
         /// </summary>
         public SolFSStream(SolFSStorage storage, string fileName, bool createNew, bool readEnabled, bool writeEnabled,
             bool shareDenyRead, bool shareDenyWrite, string description, SolFSEncryption encryption, int encryptionParameter)
         {
             entry = createNew ? storage.CreateFile(fileName) : storage.GetFile(fileName);
+            Encryption = encryption;
             canRead = readEnabled;
             canWrite = writeEnabled || createNew;
             data = new MemoryStream();
             data.Write(entry.Data, 0, entry.Data.Length);
             data.Position = 0;
         }
+
+        public SolFSEncryption Encryption { get; }
 
         public override bool CanRead => canRead;
         public override bool CanSeek => true;
