@@ -324,7 +324,7 @@ namespace App.Commands
                         EraseCommand cmdspec = new EraseCommand(de);
                         // Prompts from the erase command are passed on to this state's own
                         // listeners.
-                        cmdspec.InstructionsChanged += new InteractiveCommand.InstructionsEventHandler(CancellaVerticeEVerificaSeNecessarioMuovere);
+                        cmdspec.InstructionsSent += new InteractiveCommand.InstructionsEventHandler(CancellaVerticeEVerificaSeNecessarioMuovere);
                         HandleCommand(cmdspec);
                     }
                     break;

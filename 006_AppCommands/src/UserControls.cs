@@ -109,14 +109,14 @@ namespace App.Commands
                     this.imageFile = this.environment.GetText();
                 if (!string.IsNullOrEmpty(this.imageFile))
                 {
-                    SendInstructions(UiStrings.SelezionaPuntoImmagine);
+                    RaiseInstructionsChanged(UiStrings.SelezionaPuntoImmagine);
 
                     // This opens an undo group that is closed after CmdImage, so everything the
                     // insertion adds is undone in one step. The group is closed whether or not
                     // CmdImage succeeds, because nothing returns between the two calls.
-                    VectorDrawApp.ActiveDocument.UndoHistory.StoreUndoGroup(true);
-                    ret = VectorDrawApp.ActiveDocument.CommandAction.CmdImage(this.imageFile, null);
-                    VectorDrawApp.ActiveDocument.UndoHistory.StoreUndoGroup(false);
+                    drawControl.ActiveDocument.UndoHistory.StoreUndoGroup(true);
+                    ret = drawControl.ActiveDocument.CommandAction.CmdImage(this.imageFile, null);
+                    drawControl.ActiveDocument.UndoHistory.StoreUndoGroup(false);
                 }
             }
             // This returns true when the redraw flag is set, even if no image was inserted (for
@@ -247,16 +247,16 @@ namespace App.Commands
             vdText textEnt = TextInsertCommand.smartEntity as vdText;
             if (textEnt != null)
             {
-                SendInstructions(UiStrings.SelezionaPuntoInserimentoTesto);
+                RaiseInstructionsChanged(UiStrings.SelezionaPuntoInserimentoTesto);
 
                 // As with images, this opens an undo group so the text insertion is undone in one
                 // step. It is closed right after CmdText.
-                VectorDrawApp.ActiveDocument.UndoHistory.StoreUndoGroup(true);
+                drawControl.ActiveDocument.UndoHistory.StoreUndoGroup(true);
                 // The string, height and rotation come from the shared template, so changing that
                 // template changes what every later insertion writes.
-                ret = VectorDrawApp.ActiveDocument.CommandAction.CmdText(textEnt.TextString,
+                ret = drawControl.ActiveDocument.CommandAction.CmdText(textEnt.TextString,
                             null, textEnt.Height, textEnt.Rotation);
-                VectorDrawApp.ActiveDocument.UndoHistory.StoreUndoGroup(false);
+                drawControl.ActiveDocument.UndoHistory.StoreUndoGroup(false);
             }
             // This is true when the redraw flag is set, even if CmdText returned false.
             return ret || this.redraw;

@@ -1,0 +1,171 @@
+// Stand-in for VectorDraw.Professional.Control.VectorDrawBaseControl: a WinForms control that paints
+// the active layout with System.Drawing at the document's zoom and pan, and turns mouse input into
+// the points the running action asks for.
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using VectorDraw.Actions;
+using VectorDraw.Geometry;
+using VectorDraw.Professional.vdObjects;
+using VectorDraw.Professional.vdPrimaries;
+using VectorDraw.Render;
+
+namespace VectorDraw.Professional.Control
+{
+    public delegate void ActionStartEventHandler(object sender, string actionName, ref bool cancel);
+    public delegate void ActionEndEventHandler(object sender, string actionName);
+    public delegate void ActionDrawEventHandler(object sender, object action, bool isHideMode, ref bool cancel);
+    public delegate void AfterAddItemEventHandler(object obj);
+    public delegate void ProgressEventHandler(object sender, long percent, string message);
+    public delegate void MouseWheelEventHandler(MouseEventArgs e, ref bool cancel);
+    public delegate void vdKeyEventHandler(KeyEventArgs e, ref bool handled);
+
+    public class VectorDrawBaseControl : UserControl
+    {
+        BaseAction pending;
+        Point? panFrom;
+
+        public event ActionStartEventHandler ActionStart;
+        public event ActionEndEventHandler ActionEnd;
+        public event ActionDrawEventHandler ActionDraw;
+        public event AfterAddItemEventHandler AfterAddItem;
+        public event ProgressEventHandler Progress;
+        public event MouseWheelEventHandler vdMouseWheel;
+        public event vdKeyEventHandler vdKeyDown;
+
+        public VectorDrawBaseControl()
+        {
+            DoubleBuffered = true;
+            ActiveDocument = new vdDocument { Control = this };
+        }
+
+        public vdDocument ActiveDocument { get; }
+        public bool DisableVdrawDxf { get; set; }
+        public bool EnableAutoGripOn { get; set; }
+        /// <summary>The action waiting for a point, or null.</summary>
+        public BaseAction ActiveAction => pending;
+
+        internal void RaiseAfterAddItem(object item) => AfterAddItem?.Invoke(item);
+        internal void RaiseActionStart(string name, ref bool cancel) => ActionStart?.Invoke(this, name, ref cancel);
+        internal void RaiseActionEnd(string name) => ActionEnd?.Invoke(this, name);
+        internal void RaiseActionDraw(object action, ref bool cancel) => ActionDraw?.Invoke(this, action, false, ref cancel);
+        internal void RaiseProgress(long percent, string message) => Progress?.Invoke(this, percent, message);
+
+        /// <summary>Runs the action until a click gives its point or it is cancelled, pumping messages meanwhile.</summary>
+        internal StatusCode WaitForAction(BaseAction action)
+        {
+            bool cancel = false;
+            ActiveDocument.RaiseActionStart(action.Name, ref cancel);
+            if (cancel) return StatusCode.Cancel;
+            var outer = pending;
+            pending = action;
+            action.Status = StatusCode.UNDEFINED;
+            while (action.Status == StatusCode.UNDEFINED && !IsDisposed && IsHandleCreated)
+            {
+                Application.DoEvents();
+                if (action.Status == StatusCode.UNDEFINED) System.Threading.Thread.Sleep(10);
+            }
+            if (action.Status == StatusCode.UNDEFINED) action.Status = StatusCode.Cancel;
+            pending = outer;
+            if (action.Status == StatusCode.Success) ActiveDocument.RaiseActionFinish(action);
+            ActiveDocument.RaiseActionEnd(action.Name);
+            Invalidate();
+            return action.Status;
+        }
+
+        internal void CancelAction()
+        {
+            if (pending != null && pending.Status == StatusCode.UNDEFINED) pending.Status = StatusCode.Cancel;
+        }
+
+        /// <summary>Lets code (or a test) give the running action its point, as a click would.</summary>
+        public void PostPoint(gPoint p)
+        {
+            if (pending == null) return;
+            pending.Value = p; pending.MouseLocation = p; pending.Status = StatusCode.Success;
+        }
+
+        public gPoint ScreenToWorld(Point s)
+        {
+            var d = ActiveDocument; double scale = Height > 0 ? Height / d.ViewSize : 1;
+            return new gPoint(d.ViewCenter.x + (s.X - Width / 2.0) / scale, d.ViewCenter.y - (s.Y - Height / 2.0) / scale);
+        }
+
+        internal double PixelSize => Height > 0 ? ActiveDocument.ViewSize / Height : 1;
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            var d = ActiveDocument; var layout = d.ActiveLayOut;
+            e.Graphics.Clear(layout.BkColorEx);
+            var painter = new Painter(e.Graphics, Width, Height, d.ViewCenter, d.ViewSize);
+            layout.Render.Painter = painter;
+            var identity = new Matrix();
+            foreach (vdFigure f in layout.Entities)
+                if (!f.Deleted && f.visibility && (f.Layer == null || !f.Layer.Frozen)) f.Draw(painter, identity, null);
+            if (pending is ActionGetRefPoint r)
+            {
+                if (r.ReferencePoint != null) painter.Line(new gPoints { r.ReferencePoint, r.MouseLocation }, Color.Gray, 0, false);
+                r.Render = layout.Render;
+                bool cancel = false;
+                d.RaiseActionDraw(r, ref cancel);
+            }
+            layout.Render.Painter = null;
+            base.OnPaint(e);
+        }
+
+        protected override void OnMouseMove(MouseEventArgs e)
+        {
+            base.OnMouseMove(e);
+            if (panFrom != null)
+            {
+                var a = ScreenToWorld(panFrom.Value); var b = ScreenToWorld(e.Location);
+                ActiveDocument.ViewCenter = ActiveDocument.ViewCenter + (a - b); panFrom = e.Location; Invalidate();
+            }
+            if (pending != null) { pending.MouseLocation = Snap(ScreenToWorld(e.Location)); Invalidate(); }
+        }
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            base.OnMouseDown(e);
+            Focus();
+            if (e.Button == MouseButtons.Middle) panFrom = e.Location;
+            else if (e.Button == MouseButtons.Left) PostPoint(Snap(ScreenToWorld(e.Location)));
+            else if (e.Button == MouseButtons.Right) CancelAction();
+        }
+
+        protected override void OnMouseUp(MouseEventArgs e) { base.OnMouseUp(e); if (e.Button == MouseButtons.Middle) panFrom = null; }
+
+        protected override void OnMouseWheel(MouseEventArgs e)
+        {
+            bool cancel = false;
+            vdMouseWheel?.Invoke(e, ref cancel);
+            if (cancel) return;
+            var at = ScreenToWorld(e.Location); var d = ActiveDocument;
+            double f = e.Delta > 0 ? 1 / 1.2 : 1.2;
+            d.ViewCenter = at + (d.ViewCenter - at) * f; d.ViewSize *= f;
+            Invalidate();
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            bool handled = false;
+            vdKeyDown?.Invoke(e, ref handled);
+            if (!handled && e.KeyCode == Keys.Escape) CancelAction();
+            base.OnKeyDown(e);
+        }
+
+        /// <summary>With an object snap mode on, moves the point to the nearest figure vertex within the pick size.</summary>
+        gPoint Snap(gPoint p)
+        {
+            var d = ActiveDocument;
+            if (d.OsnapMode == Constants.OsnapMode.NONE) return p;
+            double tol = d.ActiveRender.GlobalProperties.PickSize * PixelSize, best = tol;
+            gPoint r = p;
+            foreach (vdFigure f in d.ActiveLayOut.Entities)
+                if (!f.Deleted)
+                    foreach (var c in f.Curves())
+                        foreach (var q in c) { double dist = q.Distance2D(p); if (dist < best) { best = dist; r = q.Clone(); } }
+            return r;
+        }
+    }
+}
