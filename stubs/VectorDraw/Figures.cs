@@ -212,7 +212,8 @@ namespace VectorDraw.Professional.vdFigures
         public double Rotation { get; set; }
         public vdAttribs Attributes { get; } = new vdAttribs();
 
-        /// <summary>Copies the block's attribute definitions (vdAttrib entities in the block) as the insert's attributes.</summary>
+        /// <summary>Copies the block's attribute definitions (vdAttrib entities in the block) as the insert's attributes;
+        /// attributes stay in block coordinates and follow the insert's matrix.</summary>
         public void CreateDefaultAttributes()
         {
             Attributes.Clear();
@@ -220,9 +221,7 @@ namespace VectorDraw.Professional.vdFigures
             foreach (vdFigure f in Block.Entities)
                 if (f is vdAttrib a)
                 {
-                    var c = (vdAttrib)a.Clone(Document);
-                    c.Transformby(InsertMatrix());
-                    Attributes.Add(c);
+                    Attributes.Add((vdAttrib)a.Clone(Document));
                 }
         }
 
@@ -238,7 +237,7 @@ namespace VectorDraw.Professional.vdFigures
         {
             var r = new List<gPoints>(); var m = InsertMatrix();
             if (Block != null) foreach (vdFigure f in Block.Entities) if (!(f is vdAttrib) && !f.Deleted) foreach (var c in f.Curves()) r.Add(m.Transform(c));
-            foreach (var a in Attributes) r.AddRange(a.Curves());
+            foreach (var a in Attributes) if (!a.Invisible) foreach (var c in a.Curves()) r.Add(m.Transform(c));
             return r;
         }
 
@@ -246,13 +245,12 @@ namespace VectorDraw.Professional.vdFigures
         {
             var full = InsertMatrix(); full.Multiply(m);
             if (Block != null) foreach (vdFigure f in Block.Entities) if (!(f is vdAttrib) && !f.Deleted) f.Draw(g, full, this);
-            foreach (var a in Attributes) a.Draw(g, m, this);
+            foreach (var a in Attributes) a.Draw(g, full, this);
         }
 
         public override void Transformby(Matrix m)
         {
             InsertionPoint = m.Transform(InsertionPoint); Rotation += m.RotationZ; Xscale *= m.ScaleX; Yscale *= m.ScaleY;
-            foreach (var a in Attributes) a.Transformby(m);
         }
     }
 

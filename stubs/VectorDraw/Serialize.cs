@@ -203,7 +203,7 @@ namespace VectorDraw.Serialize
             G(0, "SECTION"); G(2, "ENTITIES");
             foreach (vdFigure f in doc.ActiveLayOut.Entities) if (!f.Deleted) Entity(G, f, false);
             G(0, "ENDSEC"); G(0, "EOF");
-            File.WriteAllText(file, w.ToString(), Encoding.Default);
+            File.WriteAllText(file, w.ToString(), new UTF8Encoding(false));
             return true;
         }
 
@@ -233,7 +233,7 @@ namespace VectorDraw.Serialize
                     G(41, i.Xscale); G(42, i.Yscale); G(43, i.Zscale); G(50, Deg(i.Rotation));
                     if (i.Attributes.Count > 0)
                     {
-                        foreach (var at in i.Attributes) { Common(G, "ATTRIB", at); Text(G, at); G(2, Name(at.TagString)); G(70, at.Invisible ? 1 : 0); }
+                        foreach (var a in i.Attributes) { var at = (vdAttrib)a.Clone(null); at.Transformby(i.InsertMatrix()); Common(G, "ATTRIB", at); Text(G, at); G(2, Name(at.TagString)); G(70, at.Invisible ? 1 : 0); }
                         G(0, "SEQEND"); G(8, Name(f.Layer?.Name));
                     }
                     break;
