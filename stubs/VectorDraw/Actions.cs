@@ -19,6 +19,17 @@ namespace VectorDraw.Actions
         public StatusCode Status { get; internal set; } = StatusCode.UNDEFINED;
         public object Value { get; internal set; }
         public string Name { get; internal set; } = "BaseAction_ActionGetPoint";
+        internal bool Ortho;
+        /// <summary>The mouse point, made horizontal or vertical from the reference point when ortho mode is on.</summary>
+        public gPoint OrthoPoint
+        {
+            get
+            {
+                var r = (this as ActionGetRefPoint)?.ReferencePoint;
+                if (!Ortho || r == null) return MouseLocation;
+                return Math.Abs(MouseLocation.x - r.x) >= Math.Abs(MouseLocation.y - r.y) ? new gPoint(MouseLocation.x, r.y, r.z) : new gPoint(r.x, MouseLocation.y, r.z);
+            }
+        }
     }
 
     /// <summary>Asks for a point, with a rubber band from ReferencePoint when it is set.</summary>
@@ -28,6 +39,12 @@ namespace VectorDraw.Actions
         public gPoint ReferencePoint { get; set; }
     }
 
+    /// <summary>The action that drags grip points (named "BaseAction_CmdMoveGripPoints").</summary>
+    public class CmdMoveGripPoints : ActionGetRefPoint
+    {
+        public CmdMoveGripPoints(gPoint reference) : base(reference) { Name = "BaseAction_CmdMoveGripPoints"; }
+    }
+
     public class ActionGetPoint : ActionGetRefPoint
     {
         public ActionGetPoint() : base(null) { }
@@ -35,13 +52,6 @@ namespace VectorDraw.Actions
     }
 }
 
-namespace VectorDraw.Professional.CommandActions
-{
-    public class CmdMoveGripPoints : VectorDraw.Actions.ActionGetRefPoint
-    {
-        public CmdMoveGripPoints(gPoint reference) : base(reference) { }
-    }
-}
 
 namespace VectorDraw.Professional.vdObjects
 {
@@ -150,7 +160,7 @@ namespace VectorDraw.Professional.vdObjects
             return Add(Prepare(new vdDimension { dimType = type, DefPoint1 = a, DefPoint2 = b, LinePosition = pos, Rotation = angle }));
         });
 
-        public bool CmdText(string text, object point, double height, double rotation) => Run("CmdText", () =>
+        public bool CmdText(string text, object point, double height, double rotation = 0) => Run("CmdText", () =>
         {
             var p = Point(point, null); if (p == null) return false;
             var t = Prepare(new vdText { TextString = text, Height = height, Rotation = rotation, InsertionPoint = p });
@@ -179,7 +189,7 @@ namespace VectorDraw.Professional.vdObjects
         {
             var sel = doc.Selections.Add("VDRAW_PREVIOUS_SELSET"); sel.Clear();
             var a = Point(null, null); if (a == null) return false;
-            var hit = doc.ActiveLayOut.GetEntityFromPoint(a, doc.ActiveRender.GlobalProperties.PickSize, false, vdDocument.LockLayerMethodEnum.DoNothing);
+            var hit = doc.ActiveLayOut.GetEntityFromPoint(a, doc.ActiveRender.GlobalProperties.PickSize, vdDocument.LockLayerMethodEnum.DoNothing);
             if (hit != null) { sel.AddItem(hit); return true; }
             var b = Point(null, a); if (b == null) return false;
             var box = new Box(a, b);
@@ -203,7 +213,7 @@ namespace VectorDraw.Professional.vdObjects
 
         void Apply(object items, Matrix m)
         {
-            foreach (var f in Figures(items)) { f.Transformby(m); doc.UndoHistory.Store(f, "Transform", m); f.Update(); }
+            foreach (var f in Figures(items)) { f.Transformby(m); doc.UndoHistory.Store(f, "Transform", m); f.Update(); doc.Control?.RaiseAfterModifyObject(f, "Transform"); }
         }
 
         public bool CmdMove(object items, object from, object to) => Run("CmdMove", () =>
@@ -218,12 +228,12 @@ namespace VectorDraw.Professional.vdObjects
             var a = Point(from, null); if (a == null) return false;
             var b = Point(to, a); if (b == null) return false;
             var m = new Matrix(); m.TranslateMatrix(b.x - a.x, b.y - a.y, b.z - a.z);
-            foreach (var f in Figures(items)) { var c = f.Clone(doc); c.Transformby(m); doc.ActiveLayOut.Entities.AddItem(c); }
+            foreach (var f in Figures(items)) { var c = Serialize.vdXml.CloneFigure(f, doc); c.Transformby(m); doc.ActiveLayOut.Entities.AddItem(c); }
             return true;
         });
 
         /// <summary>Rotates about the base point by the given angle (radians), or by the angle to a picked point.</summary>
-        public bool CmdRotate(object items, object basePoint, object angle) => Run("CmdRotate", () =>
+        public bool CmdRotate(object items, object basePoint, object angle = null) => Run("CmdRotate", () =>
         {
             var c = Point(basePoint, null); if (c == null) return false;
             double? a = Angle(angle, c); if (a == null) return false;
@@ -248,12 +258,12 @@ namespace VectorDraw.Professional.vdObjects
             var m = new Matrix(); m.MirrorMatrix(a, b);
             bool keepSource = eraseSource != null && !eraseSource.StartsWith("N", StringComparison.OrdinalIgnoreCase);
             if (!keepSource) { Apply(items, m); return true; }
-            foreach (var f in Figures(items)) { var c = f.Clone(doc); c.Transformby(m); doc.ActiveLayOut.Entities.AddItem(c); }
+            foreach (var f in Figures(items)) { var c = Serialize.vdXml.CloneFigure(f, doc); c.Transformby(m); doc.ActiveLayOut.Entities.AddItem(c); }
             return true;
         });
 
         /// <summary>E/A: extents; W: window from two picks; S: scale by the factor; P: previous view.</summary>
-        public bool Zoom(string mode, object a, object b)
+        public bool Zoom(string mode, object a = null, object b = null)
         {
             var v = Tuple.Create(doc.ViewCenter.Clone(), doc.ViewSize);
             switch ((mode ?? "").ToUpperInvariant())
@@ -285,6 +295,89 @@ namespace VectorDraw.Professional.vdObjects
             }
             doc.ViewHistory.Push(v);
             doc.Redraw(true);
+            return true;
+        }
+
+        /// <summary>Inserts the named block at the point (picked for "USER") with the given scales and rotation.</summary>
+        public bool CmdInsert(string blockName, object point, object xScale, object yScale, object rotation) => Run("CmdInsert", () =>
+        {
+            var b = doc.Blocks.FindName(blockName); if (b == null) return false;
+            var p = Point(point as gPoint, null); if (p == null) return false;
+            double D(object o, double def) => o is IConvertible c ? c.ToDouble(System.Globalization.CultureInfo.InvariantCulture) : def;
+            var i = Prepare(new vdInsert { Block = b, InsertionPoint = p, Xscale = D(xScale, 1), Yscale = D(yScale, 1), Rotation = D(rotation, 0) });
+            i.CreateDefaultAttributes();
+            return Add(i);
+        });
+
+        /// <summary>Picks the leader's points until cancelled (two at least).</summary>
+        public bool CmdLeader(object points, object text) => Run("CmdLeader", () =>
+        {
+            var v = new Vertexes();
+            for (gPoint p = Point(null, null); p != null; p = Point(null, p)) v.Add(p);
+            if (v.Count < 2) return false;
+            return Add(Prepare(new vdLeader { VertexList = v }));
+        });
+
+        /// <summary>Removes the part of a line or polyline between two points (picked for "USER"), leaving two figures.</summary>
+        public bool CmdBreak(object figure, object p1, object p2) => Run("CmdBreak", () =>
+        {
+            if (!(figure is vdLine) && !(figure is vdPolyline)) return false;
+            var f = (vdCurve)figure;
+            var a = Point(p1 as gPoint, null); if (a == null) return false;
+            var b = Point(p2 as gPoint, a); if (b == null) return false;
+            var pts = f.Curves()[0];
+            double ta = Param(pts, a), tb = Param(pts, b);
+            if (ta > tb) { var t = ta; ta = tb; tb = t; }
+            var first = Part(pts, 0, ta); var second = Part(pts, tb, pts.Count - 1);
+            var ents = doc.ActiveLayOut.Entities;
+            ents.RemoveItem(f);
+            foreach (var part in new[] { first, second })
+                if (part.Count > 1 && part.Length() > 0)
+                {
+                    var c = Serialize.vdXml.CloneFigure(f, doc);
+                    if (c is vdLine l) { l.StartPoint = part[0]; l.EndPoint = part[part.Count - 1]; }
+                    else ((vdPolyline)c).VertexList = new Vertexes(part.ConvertAll(q => new Vertex(q)));
+                    if (c is vdPolyline pl) pl.Flag = VdConstPlineFlag.PlFlagOPEN;
+                    ents.AddItem(c);
+                }
+            return true;
+        });
+
+        /// <summary>Position along the point list (segment index plus fraction) nearest to p.</summary>
+        static double Param(gPoints pts, gPoint p)
+        {
+            double best = 0, bd = double.MaxValue;
+            for (int i = 0; i + 1 < pts.Count; i++)
+            {
+                gPoint a = pts[i], b = pts[i + 1]; double dx = b.x - a.x, dy = b.y - a.y, l = dx * dx + dy * dy;
+                double t = l == 0 ? 0 : Math.Max(0, Math.Min(1, ((p.x - a.x) * dx + (p.y - a.y) * dy) / l));
+                double d = p.Distance2D(new gPoint(a.x + t * dx, a.y + t * dy));
+                if (d < bd) { bd = d; best = i + t; }
+            }
+            return best;
+        }
+
+        static gPoint At(gPoints pts, double t)
+        {
+            int i = Math.Min((int)t, pts.Count - 2); double f = t - i; gPoint a = pts[i], b = pts[i + 1];
+            return new gPoint(a.x + (b.x - a.x) * f, a.y + (b.y - a.y) * f, a.z + (b.z - a.z) * f);
+        }
+
+        static gPoints Part(gPoints pts, double t0, double t1)
+        {
+            var r = new gPoints { At(pts, t0) };
+            for (int i = (int)Math.Floor(t0) + 1; i < t1; i++) r.Add(pts[i].Clone());
+            r.Add(At(pts, t1));
+            return r;
+        }
+
+        /// <summary>Moves the view by the distance between two picked points.</summary>
+        public bool Pan()
+        {
+            var a = Point(null, null); if (a == null) return false;
+            var b = Point(null, a); if (b == null) return false;
+            doc.ViewHistory.Push(Tuple.Create(doc.ViewCenter.Clone(), doc.ViewSize));
+            doc.ViewCenter = doc.ViewCenter + (a - b); doc.Redraw(true);
             return true;
         }
 

@@ -16,7 +16,8 @@ namespace VectorDraw.Generics
 
     public class vdArray<T> : List<T>
     {
-        public void AddItem(T item) => Add(item);
+        public bool AddItem(T item) { Add(item); return true; }
+        public T[] ArrayItems => ToArray();
         public bool RemoveItem(T item) => Remove(item);
     }
 }
@@ -36,7 +37,11 @@ namespace VectorDraw.Professional.vdCollections
         public T Last => items.Count > 0 ? items[items.Count - 1] : null;
         public T First => items.Count > 0 ? items[0] : null;
 
-        public virtual bool AddItem(T item)
+        public bool AddItem(T item) => AddCore(item);
+        /// <summary>Adds an object given as any primary (as returned by Clone) when it is of the collection's kind.</summary>
+        public bool AddItem(vdPrimary p) => p is T t && AddCore(t);
+
+        protected virtual bool AddCore(T item)
         {
             if (item == null) return false;
             items.Add(item);
@@ -57,6 +62,9 @@ namespace VectorDraw.Professional.vdCollections
         public int IndexOf(T item) => items.IndexOf(item);
         public List<T> ToList() => new List<T>(items);
         internal void RawAdd(T item) => items.Add(item);
+        internal void RawRemove(T item) => items.Remove(item);
+        public bool FindItem(T item) => items.Contains(item);
+        public bool SetUnRegisterDocument(vdDocument doc) { Owner = doc; return true; }
         internal void RawInsert(int i, T item) => items.Insert(Math.Min(i, items.Count), item);
 
         public IEnumerator<T> GetEnumerator() => items.GetEnumerator();
@@ -73,6 +81,10 @@ namespace VectorDraw.Professional.vdCollections
 
     public class vdEntities : vdCollection<vdFigure>
     {
+        public bool Add(vdFigure f) => AddCore(f);
+        /// <summary>Marks every figure deleted.</summary>
+        public void EraseAll() { foreach (var f in items) f.Deleted = true; }
+
         /// <summary>Moves the figure to the start (back, drawn first) or to the end (front) of the list.</summary>
         public bool ChangeOrder(vdFigure f, bool toBack)
         {
@@ -81,7 +93,7 @@ namespace VectorDraw.Professional.vdCollections
             return true;
         }
 
-        public Box GetBoundingBox(bool visibleOnly, bool ignoreDeleted)
+        public Box GetBoundingBox(bool visibleOnly = true, bool ignoreDeleted = true)
         {
             var b = new Box();
             foreach (var f in items) if (!(ignoreDeleted && f.Deleted) && !(visibleOnly && f.Layer != null && f.Layer.Frozen)) b.AddBox(f.BoundingBox);
@@ -94,8 +106,24 @@ namespace VectorDraw.Professional.vdCollections
         public string Name { get; set; }
         public vdSelection() { }
         public vdSelection(string name) { Name = name; }
+        public enum AddItemCheck { None = 0, Nochecking = 0, types = 1, Checked = 2, GroupOwnerByAddAppropriately = 3 }
+
         public IListPosition ListPosition => this;
-        public override bool AddItem(vdFigure item) { if (item == null || items.Contains(item)) return false; items.Add(item); return true; }
+        protected override bool AddCore(vdFigure item) { if (item == null || items.Contains(item)) return false; items.Add(item); return true; }
+        public bool AddItem(vdFigure item, bool checkExists, AddItemCheck check = AddItemCheck.None) => AddCore(item);
+        public void ShowGrips(bool show) { foreach (var f in items) f.ShowGrips = show; }
+
+        /// <summary>Fills the selection with the active layout's figures that match the filter's types (figure
+        /// class names, any case) and layers; an empty list matches all.</summary>
+        public void FilterSelect(vdFilterObject filter)
+        {
+            items.Clear();
+            if (Owner == null) return;
+            foreach (var f in Owner.ActiveLayOut.Entities)
+                if (!f.Deleted && (filter.Types.Count == 0 || filter.Types.Exists(t => string.Equals(t, f.GetType().Name, StringComparison.OrdinalIgnoreCase)))
+                    && (filter.Layers.Count == 0 || filter.Layers.Exists(l => string.Equals(l, f.Layer?.Name, StringComparison.OrdinalIgnoreCase))))
+                    items.Add(f);
+        }
         public override bool RemoveItem(object item) => item is vdFigure f && items.Remove(f);
     }
 
@@ -103,17 +131,78 @@ namespace VectorDraw.Professional.vdCollections
     {
         public vdSelections() : base(s => s.Name) { }
         /// <summary>Returns the named selection, creating it empty when missing.</summary>
-        public vdSelection Add(string name) { var s = FindName(name); if (s == null) { s = new vdSelection(name); RawAdd(s); } return s; }
+        public vdSelection Add(string name) { var s = FindName(name); if (s == null) { s = new vdSelection(name) { Owner = Owner }; RawAdd(s); } return s; }
     }
 
-    public class vdLayers : vdNamedCollection<vdLayer> { public vdLayers() : base(l => l.Name) { } }
-    public class vdBlocks : vdNamedCollection<vdBlock> { public vdBlocks() : base(b => b.Name) { } }
-    public class vdLineTypes : vdNamedCollection<vdLineType> { public vdLineTypes() : base(l => l.Name) { } }
+    public class vdLayers : vdNamedCollection<vdLayer>
+    {
+        public vdLayers() : base(l => l.Name) { }
+        /// <summary>The named layer, created when missing.</summary>
+        public vdLayer Add(string name)
+        {
+            var l = FindName(name); if (l != null) return l;
+            l = new vdLayer { Name = name }; l.SetUnRegisterDocument(Owner); AddItem(l); return l;
+        }
+    }
+
+    public class vdBlocks : vdNamedCollection<vdBlock>
+    {
+        public vdBlocks() : base(b => b.Name) { }
+        public bool Add(vdBlock b) => AddItem(b);
+        /// <summary>Reads a drawing file into a block named after the file (its model entities); an existing block
+        /// of that name is returned as is unless replace is set.</summary>
+        public vdBlock AddFromFile(string file, bool replace)
+        {
+            string name = System.IO.Path.GetFileNameWithoutExtension(file);
+            var b = FindName(name);
+            if (b != null && !replace) return b;
+            var src = new vdDocument();
+            if (!src.Open(file)) return null;
+            if (b == null) { b = new vdBlock { Name = name }; b.SetUnRegisterDocument(Owner); AddItem(b); }
+            b.Entities.Clear();
+            foreach (vdBlock sb in src.Blocks) if (FindName(sb.Name) == null) AddItem((vdBlock)sb.Clone(Owner));
+            foreach (vdLayer l in src.Layers) Owner?.Layers.Add(l.Name);
+            foreach (var f in src.Model.Entities) b.Entities.RawAdd(Serialize.vdXml.CloneFigure(f, Owner));
+            return b;
+        }
+    }
+
+    public class vdLineTypes : vdNamedCollection<vdLineType>
+    {
+        public vdLineTypes() : base(l => l.Name) { }
+        public vdLineType Solid => FindName("CONTINUOUS");
+        public vdLineType DPIDash => FindName("DPIDASH");
+        public vdLineType DPIDot => FindName("DPIDOT");
+        public vdLineType DPIDashDot => FindName("DPIDASHDOT");
+    }
     public class vdTextstyles : vdNamedCollection<vdTextstyle> { public vdTextstyles() : base(t => t.Name) { } }
-    public class vdImages : vdNamedCollection<vdImageDef> { public vdImages() : base(i => i.Name) { } }
+    public class vdImages : vdNamedCollection<vdImageDef>
+    {
+        public vdImages() : base(i => i.Name) { }
+        /// <summary>The image definition for the file, created when missing.</summary>
+        public vdImageDef Add(string file)
+        {
+            string name = System.IO.Path.GetFileName(file);
+            var d = FindName(name); if (d != null) return d;
+            d = new vdImageDef { Name = name, FileName = file }; d.SetUnRegisterDocument(Owner); AddItem(d); return d;
+        }
+    }
+
     public class vdLayouts : vdNamedCollection<vdLayout> { public vdLayouts() : base(l => l.Name) { } }
 
     public class vdCurves : List<vdPrimaries.vdFigure>
     {
+    }
+}
+
+namespace VectorDraw.Professional.vdObjects
+{
+    using VectorDraw.Generics;
+
+    /// <summary>Criteria for vdSelection.FilterSelect.</summary>
+    public class vdFilterObject
+    {
+        public vdArray<string> Types { get; } = new vdArray<string>();
+        public vdArray<string> Layers { get; } = new vdArray<string>();
     }
 }

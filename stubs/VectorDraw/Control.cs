@@ -19,6 +19,9 @@ namespace VectorDraw.Professional.Control
     public delegate void ProgressEventHandler(object sender, long percent, string message);
     public delegate void MouseWheelEventHandler(MouseEventArgs e, ref bool cancel);
     public delegate void vdKeyEventHandler(KeyEventArgs e, ref bool handled);
+    public delegate void DrawFigureEventHandler(object sender, vdRender render, ref bool cancel);
+    public delegate void DrawAfterFigureEventHandler(object sender, vdRender render);
+    public delegate void AfterModifyObjectEventHandler(object sender, string propertyName);
 
     public class VectorDrawBaseControl : UserControl
     {
@@ -32,6 +35,17 @@ namespace VectorDraw.Professional.Control
         public event ProgressEventHandler Progress;
         public event MouseWheelEventHandler vdMouseWheel;
         public event vdKeyEventHandler vdKeyDown;
+        /// <summary>Raised before each figure is painted (sender: the figure); cancel skips it.</summary>
+        public event DrawFigureEventHandler DrawFigure;
+        public event DrawAfterFigureEventHandler DrawAfterFigure;
+        /// <summary>Raised after a command moves, copies, rotates, scales or mirrors figures.</summary>
+        public event AfterModifyObjectEventHandler AfterModifyObject;
+
+        internal void RaiseAfterModifyObject(object sender, string property) => AfterModifyObject?.Invoke(sender, property);
+        public void EnsureDocument() { if (!IsHandleCreated) CreateHandle(); }
+        public void Redraw() => Invalidate();
+        public void SetCustomMousePointer(Cursor c) => Cursor = c ?? Cursors.Default;
+        public Cursor GetCustomMousePointer() => Cursor;
 
         public VectorDrawBaseControl()
         {
@@ -100,8 +114,19 @@ namespace VectorDraw.Professional.Control
             var painter = new Painter(e.Graphics, Width, Height, d.ViewCenter, d.ViewSize);
             layout.Render.Painter = painter;
             var identity = new Matrix();
+            bool stop = false;
+            d.RaiseDraw(layout.Render, false, ref stop);
             foreach (vdFigure f in layout.Entities)
-                if (!f.Deleted && f.visibility && (f.Layer == null || !f.Layer.Frozen)) f.Draw(painter, identity, null);
+            {
+                if (stop || f.Deleted || f.visibility != vdFigure.VisibilityEnum.Visible || (f.Layer != null && f.Layer.Frozen)) continue;
+                bool skip = false;
+                DrawFigure?.Invoke(f, layout.Render, ref skip);
+                if (skip) continue;
+                f.Draw(painter, identity, null);
+                DrawAfterFigure?.Invoke(f, layout.Render);
+                if (f.ShowGrips) DrawGrips(painter, f, layout.Render);
+            }
+            d.RaiseDraw(layout.Render, true, ref stop);
             if (pending is ActionGetRefPoint r)
             {
                 if (r.ReferencePoint != null) painter.Line(new gPoints { r.ReferencePoint, r.MouseLocation }, Color.Gray, 0, false);
@@ -113,6 +138,31 @@ namespace VectorDraw.Professional.Control
             base.OnPaint(e);
         }
 
+        /// <summary>A click with no action running selects the figure under it into the grip selection "VDGRIPSET_1".</summary>
+        void PickGrips(Point at, bool add)
+        {
+            var d = ActiveDocument;
+            var set = d.Selections.Add("VDGRIPSET_1");
+            if (!add) { foreach (vdFigure f in set) f.ShowGrips = false; set.Clear(); }
+            var hit = d.ActiveLayOut.GetEntityFromPoint(at, d.ActiveRender.GlobalProperties.PickSize, false, d.LockLayerMethod);
+            if (hit != null) { hit.ShowGrips = true; set.AddItem(hit); }
+            d.RaiseGripSelectionModified(set);
+            Invalidate();
+        }
+
+        void DrawGrips(Painter p, vdFigure f, vdRender r)
+        {
+            bool cancel = false;
+            ActiveDocument.RaiseFigureDrawGrips(f, r, ref cancel);
+            if (cancel) return;
+            var pts = f.GetGripPoints();
+            ActiveDocument.RaiseGetGripPoints(f, pts, ref cancel);
+            if (cancel) return;
+            double h = r.GlobalProperties.GripSize * p.PixelSize / 2;
+            foreach (var g in pts)
+                p.Line(new gPoints { new gPoint(g.x - h, g.y - h), new gPoint(g.x + h, g.y - h), new gPoint(g.x + h, g.y + h), new gPoint(g.x - h, g.y + h) }, r.GlobalProperties.GripColor, 0, true);
+        }
+
         protected override void OnMouseMove(MouseEventArgs e)
         {
             base.OnMouseMove(e);
@@ -121,7 +171,7 @@ namespace VectorDraw.Professional.Control
                 var a = ScreenToWorld(panFrom.Value); var b = ScreenToWorld(e.Location);
                 ActiveDocument.ViewCenter = ActiveDocument.ViewCenter + (a - b); panFrom = e.Location; Invalidate();
             }
-            if (pending != null) { pending.MouseLocation = Snap(ScreenToWorld(e.Location)); Invalidate(); }
+            if (pending != null) { pending.MouseLocation = Snap(ScreenToWorld(e.Location)); pending.Ortho = ActiveDocument.OrthoMode; Invalidate(); }
         }
 
         protected override void OnMouseDown(MouseEventArgs e)
@@ -129,7 +179,12 @@ namespace VectorDraw.Professional.Control
             base.OnMouseDown(e);
             Focus();
             if (e.Button == MouseButtons.Middle) panFrom = e.Location;
-            else if (e.Button == MouseButtons.Left) PostPoint(Snap(ScreenToWorld(e.Location)));
+            else if (e.Button == MouseButtons.Left && pending != null)
+            {
+                pending.MouseLocation = Snap(ScreenToWorld(e.Location)); pending.Ortho = ActiveDocument.OrthoMode;
+                PostPoint(pending.OrthoPoint);
+            }
+            else if (e.Button == MouseButtons.Left) PickGrips(e.Location, (ModifierKeys & (Keys.Shift | Keys.Control)) != 0);
             else if (e.Button == MouseButtons.Right) CancelAction();
         }
 

@@ -29,8 +29,12 @@ namespace VectorDraw.Professional.UndoRedo
         public PropertyValue LatestUndoHistoryValue => UndoStackCollection.Count > 0 ? UndoStackCollection.Peek() : null;
         public bool CanUndo => UndoStackCollection.Count > 0;
 
-        public void StoreUndoGroup(bool open) => UndoStackCollection.Push(new PropertyValue(null, "Group", open));
-        internal void Store(object owner, string name, object value) { if (Enabled) UndoStackCollection.Push(new PropertyValue(owner, name, value)); }
+        internal vdObjects.vdDocument Document;
+        public void StoreUndoGroup(bool open) => Store(new vdObjects.UndoGroup(), "Group", open);
+        internal void Store(object owner, string name, object value)
+        {
+            if (Enabled && (Document == null || Document.RaiseUndoStore(owner, name, value))) UndoStackCollection.Push(new PropertyValue(owner, name, value));
+        }
         public void Clear() => UndoStackCollection.Clear();
 
         /// <summary>Takes back the latest step: a whole group when the top is a closing group marker.</summary>
@@ -62,6 +66,27 @@ namespace VectorDraw.Professional.vdObjects
     {
         public Color Forground { get; set; } = Color.Black;
         public Color Background { get; set; } = Color.White;
+        /// <summary>Sets the background and picks a foreground that contrasts with it.</summary>
+        public void SetBkColorFixForground(Color back) { Background = back; Forground = back.GetBrightness() > 0.5f ? Color.Black : Color.White; }
+    }
+
+    /// <summary>The undo entry that opens (value true) or closes (false) an undo group.</summary>
+    public class UndoGroup
+    {
+    }
+
+    /// <summary>Point input for code that asks the user for points directly.</summary>
+    public class vdActionUtility
+    {
+        readonly vdDocument doc;
+        internal vdActionUtility(vdDocument doc) { this.doc = doc; }
+
+        public global::VectorDraw.Actions.StatusCode getUserPoint(out gPoint p) => doc.CommandAction.GetPoint(null, out p);
+        public object getUserPoint() { doc.CommandAction.GetPoint(null, out var p); return p; }
+        /// <summary>A point picked with a rubber band from the reference point, or null.</summary>
+        public object getUserRefPointLine(gPoint reference) { doc.CommandAction.GetPoint(reference, out var p); return p; }
+        /// <summary>Two picks: the view moves by the distance between them.</summary>
+        public object getUserPan() { doc.CommandAction.Pan(); return null; }
     }
 
     public partial class vdDocument : vdPrimary
@@ -73,6 +98,16 @@ namespace VectorDraw.Professional.vdObjects
         public delegate void ActionDrawEventHandler(object sender, object action, bool isHideMode, ref bool cancel);
         public delegate void AfterAddItemEventHandler(object obj);
         public delegate void GripSelectionModifiedEventHandler(object sender, vdLayout layout, vdSelection gripSelection);
+        public delegate void FigureDrawGripsEventHandler(object sender, vdRender render, ref bool cancel);
+        public delegate void GetGripPointsEventHandler(object sender, gPoints gripPoints, ref bool cancel);
+        public delegate void UndoStoreValueEventHandler(object sender, bool isRedo, object propObject, string propName, object value, ref bool cancel);
+        public delegate void DrawEventHandler(object sender, vdRender render, ref bool cancel);
+
+        public event FigureDrawGripsEventHandler OnFigureDrawGrips;
+        public event GetGripPointsEventHandler OnGetGripPoints;
+        public event UndoStoreValueEventHandler OnUndoStoreValue;
+        public event DrawEventHandler OnDraw;
+        public event DrawEventHandler OnDrawOverAll;
 
         public event ActionFinishEventHandler ActionFinish;
         public event ActionStartEventHandler ActionStart;
@@ -88,8 +123,10 @@ namespace VectorDraw.Professional.vdObjects
         public vdDocument()
         {
             SetUnRegisterDocument(this);
-            Layers.Owner = this; Blocks.Owner = this; Images.Owner = this;
+            UndoHistory.Document = this;
+            Layers.Owner = this; Blocks.Owner = this; Images.Owner = this; Selections.Owner = this;
             Model = new vdLayout { Name = "Model" };
+            Model.SetUnRegisterDocument(this);
             Model.Entities.Owner = this;
             LayOuts.RawAdd(Model);
             New();
@@ -118,6 +155,71 @@ namespace VectorDraw.Professional.vdObjects
         public bool IsModified { get; set; }
         public vdRender.RenderingQualityMode RenderingQuality { get; set; }
         public vdRender ActiveRender => ActiveLayOut.Render;
+        public vdLayout ActionLayout => ActiveLayOut;
+        public vdActionUtility ActionUtility => actionUtility ?? (actionUtility = new vdActionUtility(this));
+        vdActionUtility actionUtility;
+        public GlobalRenderProperties GlobalRenderProperties { get; } = new GlobalRenderProperties();
+        public vdDimstyle ActiveDimStyle { get; set; } = new vdDimstyle { Name = "Standard" };
+        public double ActivePenWidth { get; set; }
+        /// <summary>Drawing coordinates to control pixels.</summary>
+        public Matrix World2PixelMatrix => ActiveRender.CurrentMatrix;
+        public Stack<bool> FreezeEntityDrawEvents { get; } = new Stack<bool>();
+
+        // Settings the program sets; the stand-in keeps their values.
+        public bool EnableAutoGripOn { get; set; }
+        public bool ShowUCSAxis { get; set; }
+        public bool GridMode { get; set; }
+        public double GridSpaceX { get; set; } = 1;
+        public double GridSpaceY { get; set; } = 1;
+        public bool SnapMode { get; set; }
+        public double SnapSpaceX { get; set; } = 1;
+        public double SnapSpaceY { get; set; } = 1;
+        public bool OrthoMode { get; set; }
+        public Constants.OsnapMode osnapMode { get => OsnapMode; set => OsnapMode = value; }
+        public int PointStyleMode { get; set; }
+        public double PointStyleSize { get; set; }
+        public double MouseWheelZoomScale { get; set; } = 1.2;
+        public int ImageSaveSize { get; set; }
+        public bool EnableAutoFocus { get; set; }
+        public bool EnableUrls { get; set; }
+        public bool FreezeActions { get; set; }
+
+        /// <summary>The drawing point under a control pixel (the mouse position when called without one).</summary>
+        public gPoint CursorPosCCS(Point p) => ActiveRender.Pixel2View(p);
+        public gPoint CCS_CursorPos() => Control == null ? new gPoint() : CursorPosCCS(Control.PointToClient(System.Windows.Forms.Cursor.Position));
+
+        public bool ZoomExtents() => CommandAction.Zoom("E", null, null);
+        public bool ZoomAll() => CommandAction.Zoom("A", null, null);
+        public bool ZoomPrevious() => CommandAction.Zoom("P", null, null);
+        public bool ZoomScale(double f) => CommandAction.Zoom("S", f, null);
+        public bool ZoomWindow(gPoint a, gPoint b) => CommandAction.Zoom("W", a, b);
+
+        /// <summary>Drops the figures marked Deleted from every layout and block.</summary>
+        public void ClearEraseItems()
+        {
+            foreach (vdLayout l in LayOuts) foreach (var f in l.Entities.ToList()) if (f.Deleted) l.Entities.RawRemove(f);
+            foreach (vdBlock b in Blocks) foreach (var f in b.Entities.ToList()) if (f.Deleted) b.Entities.RawRemove(f);
+        }
+        public void ClearAll() => New();
+        public void GarbageCollector() => ClearEraseItems();
+        public void Dispose() { foreach (vdImageDef i in Images) i.Dispose(); }
+
+        /// <summary>The blocks inserted in the layouts, directly or inside other blocks.</summary>
+        public vdBlocks GetUsedBlocks()
+        {
+            var r = new vdBlocks();
+            void Walk(IEnumerable<vdFigure> ents) { foreach (var f in ents) if (f is vdFigures.vdInsert i && i.Block != null && !r.Contains(i.Block)) { r.RawAdd(i.Block); Walk(i.Block.Entities); } }
+            foreach (vdLayout l in LayOuts) Walk(l.Entities);
+            return r;
+        }
+
+        internal bool RaiseUndoStore(object owner, string name, object value)
+        {
+            bool cancel = false; OnUndoStoreValue?.Invoke(this, false, owner, name, value, ref cancel); return !cancel;
+        }
+        internal void RaiseDraw(vdRender r, bool overAll, ref bool cancel) { if (overAll) OnDrawOverAll?.Invoke(this, r, ref cancel); else OnDraw?.Invoke(this, r, ref cancel); }
+        internal void RaiseFigureDrawGrips(vdFigure f, vdRender r, ref bool cancel) => OnFigureDrawGrips?.Invoke(f, r, ref cancel);
+        internal void RaiseGetGripPoints(vdFigure f, gPoints pts, ref bool cancel) => OnGetGripPoints?.Invoke(f, pts, ref cancel);
 
         /// <summary>View: drawing point at the centre of the control and drawing height shown.</summary>
         public gPoint ViewCenter { get; set; } = new gPoint();
@@ -147,6 +249,9 @@ namespace VectorDraw.Professional.vdObjects
             yield return new KeyValuePair<string, double[]>("BYLAYER", new double[0]);
             yield return new KeyValuePair<string, double[]>("BYBLOCK", new double[0]);
             yield return new KeyValuePair<string, double[]>("CONTINUOUS", new double[0]);
+            yield return new KeyValuePair<string, double[]>("DPIDASH", new double[] { 0.5, -0.25 });
+            yield return new KeyValuePair<string, double[]>("DPIDOT", new double[] { 0, -0.25 });
+            yield return new KeyValuePair<string, double[]>("DPIDASHDOT", new double[] { 0.5, -0.25, 0, -0.25 });
             for (int i = 1; i <= 40; i++) yield return new KeyValuePair<string, double[]>("DASH" + i, new double[] { 0.1 * (1 + i % 5), -0.05 * (1 + i % 3) });
         }
 
@@ -227,10 +332,13 @@ namespace VectorDraw.Professional.vdPrimaries
 {
     public partial class vdLayout
     {
-        /// <summary>The topmost figure with an outline within pickSize pixels of the point, or null.</summary>
-        public vdFigure GetEntityFromPoint(gPoint p, int pickSize, bool onlyVisible, vdObjects.vdDocument.LockLayerMethodEnum lockMethod)
+        /// <summary>The topmost figure with an outline within pickSize pixels of the control pixel, or null.</summary>
+        public vdFigure GetEntityFromPoint(System.Drawing.Point pixel, int pickSize, bool onlyVisible, vdObjects.vdDocument.LockLayerMethodEnum lockMethod = vdObjects.vdDocument.LockLayerMethodEnum.DoNothing)
+            => GetEntityFromPoint(Render.Pixel2View(pixel), pickSize, lockMethod);
+
+        internal vdFigure GetEntityFromPoint(gPoint p, int pickSize, vdObjects.vdDocument.LockLayerMethodEnum lockMethod)
         {
-            double pix = Document?.Control?.PixelSize ?? (Document?.ViewSize ?? 100) / 500, tol = pickSize * pix;
+            double tol = pickSize * Render.PixelSize;
             for (int i = Entities.Count - 1; i >= 0; i--)
             {
                 var f = Entities[i];

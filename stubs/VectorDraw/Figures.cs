@@ -44,10 +44,25 @@ namespace VectorDraw.Professional.vdFigures
         public override void Transformby(Matrix m) { StartPoint = m.Transform(StartPoint); EndPoint = m.Transform(EndPoint); }
     }
 
-    public class vdInfinityLine : vdLine
+    /// <summary>A line through BasePoint along Direction, drawn far beyond the view; it adds nothing to extents.</summary>
+    public class vdInfinityLine : vdCurve
     {
+        public gPoint BasePoint { get; set; } = new gPoint();
+        public Geometry.Vector Direction { get; set; } = new Geometry.Vector(1, 0, 0);
         public vdInfinityLine() { }
-        public vdInfinityLine(gPoint a, gPoint b) : base(a, b) { }
+        public vdInfinityLine(gPoint basePoint, Geometry.Vector direction) { BasePoint = basePoint; Direction = direction; }
+        internal override List<gPoints> Curves()
+        {
+            var d = new Geometry.Vector(Direction); d.Normalize();
+            double l = (Document?.ViewSize ?? 1e4) * 100;
+            return new List<gPoints> { new gPoints { new gPoint(BasePoint.x - d.x * l, BasePoint.y - d.y * l, BasePoint.z), new gPoint(BasePoint.x + d.x * l, BasePoint.y + d.y * l, BasePoint.z) } };
+        }
+        public override Box BoundingBox => new Box();
+        public override void Transformby(Matrix m)
+        {
+            var tip = m.Transform(new gPoint(BasePoint.x + Direction.x, BasePoint.y + Direction.y, BasePoint.z + Direction.z));
+            BasePoint = m.Transform(BasePoint); Direction = new Geometry.Vector(BasePoint, tip);
+        }
     }
 
     public class vdPolyline : vdCurve
@@ -65,6 +80,30 @@ namespace VectorDraw.Professional.vdFigures
             return new List<gPoints> { p };
         }
         public override void Transformby(Matrix m) { foreach (var v in VertexList) m.TransformPt(v); }
+
+        /// <summary>The polyline moved sideways by d (to the left of its direction for d > 0), corners mitred.</summary>
+        public vdCurves getOffsetCurve(double d)
+        {
+            var p = VertexList.ToPoints(); var r = new vdCurves();
+            if (p.Count < 2) return r;
+            bool closed = IsClosed && p.Count > 2;
+            int n = p.Count;
+            gPoint Normal(int i, int j) { double dx = p[j].x - p[i].x, dy = p[j].y - p[i].y, l = Math.Sqrt(dx * dx + dy * dy); return l == 0 ? new gPoint() : new gPoint(-dy / l, dx / l); }
+            var v = new Vertexes();
+            for (int i = 0; i < n; i++)
+            {
+                bool hasPrev = i > 0 || closed, hasNext = i < n - 1 || closed;
+                gPoint n1 = hasPrev ? Normal((i - 1 + n) % n, i) : null, n2 = hasNext ? Normal(i, (i + 1) % n) : null;
+                gPoint nm = n1 == null ? n2 : n2 == null ? n1 : new gPoint(n1.x + n2.x, n1.y + n2.y);
+                double dot = n1 == null || n2 == null ? 1 : (1 + n1.x * n2.x + n1.y * n2.y) / 2;
+                double len = Math.Sqrt(nm.x * nm.x + nm.y * nm.y), k = len == 0 || dot < 1e-6 ? 0 : d / len / Math.Sqrt(dot);
+                v.Add(new Vertex(p[i].x + nm.x * k, p[i].y + nm.y * k, p[i].z));
+            }
+            var o = new vdPolyline { VertexList = v, Flag = Flag, Layer = Layer, PenColor = PenColor?.Clone(), LineType = LineType, PenWidth = PenWidth };
+            o.SetUnRegisterDocument(Document);
+            r.Add(o);
+            return r;
+        }
     }
 
     public class vdCircle : vdCurve
@@ -119,10 +158,12 @@ namespace VectorDraw.Professional.vdFigures
         internal override List<gPoints> Curves()
         {
             var m = new Matrix(); m.RotateZMatrix(Rotation); m.TranslateMatrix(InsertionPoint);
-            var p = m.Transform(new gPoints { new gPoint(0, 0), new gPoint(Width, 0), new gPoint(Width, Height), new gPoint(0, Height), new gPoint(0, 0) });
+            var p = m.Map(new gPoints { new gPoint(0, 0), new gPoint(Width, 0), new gPoint(Width, Height), new gPoint(0, Height), new gPoint(0, 0) });
             return new List<gPoints> { p };
         }
         public override void Transformby(Matrix m) { InsertionPoint = m.Transform(InsertionPoint); Rotation += m.RotationZ; Width *= m.ScaleX; Height *= m.ScaleY; if (m.IsMirrored) Height = -Height; }
+        /// <summary>From the rect's own axes (origin at the insertion point, x along its rotation) to drawing coordinates.</summary>
+        public Matrix ECSMatrix { get { var m = new Matrix(); m.RotateZMatrix(Rotation); m.TranslateMatrix(InsertionPoint); return m; } }
     }
 
     public class vdPoint : vdFigure
@@ -142,6 +183,7 @@ namespace VectorDraw.Professional.vdFigures
         public VdConstHorJust HorJustify { get; set; }
         public VdConstVerJust VerJustify { get; set; }
         public vdTextstyle Style { get; set; }
+        public bool Bold { get; set; }
 
         public override bool setDocumentDefaults() { base.setDocumentDefaults(); Style = Document?.ActiveTextStyle; return true; }
 
@@ -170,13 +212,13 @@ namespace VectorDraw.Professional.vdFigures
         internal override List<gPoints> Curves()
         {
             double w = TextWidth, h = TextBlockHeight;
-            return new List<gPoints> { TextMatrix().Transform(new gPoints { new gPoint(0, 0), new gPoint(w, 0), new gPoint(w, h), new gPoint(0, h), new gPoint(0, 0) }) };
+            return new List<gPoints> { TextMatrix().Map(new gPoints { new gPoint(0, 0), new gPoint(w, 0), new gPoint(w, h), new gPoint(0, h), new gPoint(0, 0) }) };
         }
 
         internal override void Draw(Painter g, Matrix m, vdInsert owner)
         {
             var full = new Matrix(TextMatrix()); full.Multiply(m);
-            g.Text(Lines, full, Height, Style?.FontFile, EffectiveColor(owner));
+            if (visibility == VisibilityEnum.Visible) g.Text(Lines, full, Height, Style?.FontFile, EffectiveColor(owner), Bold);
         }
 
         public override void Transformby(Matrix m) { InsertionPoint = m.Transform(InsertionPoint); Rotation += m.RotationZ; Height *= m.ScaleY; }
@@ -199,7 +241,7 @@ namespace VectorDraw.Professional.vdFigures
 
     public class vdAttribs : List<vdAttrib>
     {
-        public vdAttrib FindName(string tag) => Find(a => string.Equals(a.TagString, tag, StringComparison.OrdinalIgnoreCase));
+        public vdAttrib FindTagName(string tag) => Find(a => string.Equals(a.TagString, tag, StringComparison.OrdinalIgnoreCase));
     }
 
     public class vdInsert : vdFigure
@@ -236,8 +278,8 @@ namespace VectorDraw.Professional.vdFigures
         internal override List<gPoints> Curves()
         {
             var r = new List<gPoints>(); var m = InsertMatrix();
-            if (Block != null) foreach (vdFigure f in Block.Entities) if (!(f is vdAttrib) && !f.Deleted) foreach (var c in f.Curves()) r.Add(m.Transform(c));
-            foreach (var a in Attributes) if (!a.Invisible) foreach (var c in a.Curves()) r.Add(m.Transform(c));
+            if (Block != null) foreach (vdFigure f in Block.Entities) if (!(f is vdAttrib) && !f.Deleted) foreach (var c in f.Curves()) r.Add(m.Map(c));
+            foreach (var a in Attributes) if (!a.Invisible) foreach (var c in a.Curves()) r.Add(m.Map(c));
             return r;
         }
 
@@ -251,6 +293,17 @@ namespace VectorDraw.Professional.vdFigures
         public override void Transformby(Matrix m)
         {
             InsertionPoint = m.Transform(InsertionPoint); Rotation += m.RotationZ; Xscale *= m.ScaleX; Yscale *= m.ScaleY;
+        }
+
+        /// <summary>Copies of the block's figures and of the attributes, placed where the insert shows them.</summary>
+        public vdEntities Explode()
+        {
+            var r = new vdEntities(); if (Block == null) return r;
+            var m = InsertMatrix();
+            foreach (vdFigure f in Block.Entities)
+                if (!(f is vdAttrib) && !f.Deleted) { var c = Serialize.vdXml.CloneFigure(f, Document); c.Transformby(m); if (c.Layer == null) c.Layer = Layer; r.RawAdd(c); }
+            foreach (var a in Attributes) { var t = new vdText { TextString = a.TextString, Height = a.Height, Rotation = a.Rotation, InsertionPoint = a.InsertionPoint, HorJustify = a.HorJustify, VerJustify = a.VerJustify, PenColor = a.PenColor?.Clone(), Layer = a.Layer ?? Layer }; t.SetUnRegisterDocument(Document); t.Transformby(m); r.RawAdd(t); }
+            return r;
         }
     }
 
@@ -267,8 +320,11 @@ namespace VectorDraw.Professional.vdFigures
         public double ScaleFactor { get; set; } = 1;
         public VdConstDimTextVerJust TextVerJust { get; set; }
         public double Rotation { get; set; }
+        public double ArrowSize { get; set; }
+        public double TextDist { get; set; }
 
         public double Measurement => DefPoint1.Distance2D(DefPoint2) * ScaleFactor;
+        public double DimLength => Measurement;
 
         /// <summary>Dimension line parallel to DefPoint1-DefPoint2 through LinePosition, with its extension lines.</summary>
         void Geometry(out gPoint a, out gPoint b)
@@ -298,9 +354,11 @@ namespace VectorDraw.Professional.vdFigures
 
     public class vdLeader : vdFigure
     {
-        public gPoints VertexList { get; set; } = new gPoints();
+        public Vertexes VertexList { get; set; } = new Vertexes();
         public double ArrowSize { get; set; } = 1;
-        internal override List<gPoints> Curves() => new List<gPoints> { VertexList };
+        /// <summary>The text the leader points from (a separate figure in the layout).</summary>
+        public vdMText LeaderMText { get; set; }
+        internal override List<gPoints> Curves() => new List<gPoints> { VertexList.ToPoints() };
         public override void Transformby(Matrix m) { foreach (var p in VertexList) m.TransformPt(p); }
     }
 
@@ -317,15 +375,15 @@ namespace VectorDraw.Professional.vdFigures
         internal override List<gPoints> Curves()
         {
             var m = new Matrix(); m.RotateZMatrix(Rotation); m.TranslateMatrix(InsertionPoint);
-            return new List<gPoints> { m.Transform(new gPoints { new gPoint(0, 0), new gPoint(Width, 0), new gPoint(Width, Height), new gPoint(0, Height), new gPoint(0, 0) }) };
+            return new List<gPoints> { m.Map(new gPoints { new gPoint(0, 0), new gPoint(Width, 0), new gPoint(Width, Height), new gPoint(0, Height), new gPoint(0, 0) }) };
         }
 
         internal override void Draw(Painter g, Matrix m, vdInsert owner)
         {
             var img = ImageDefinition?.GetImage();
             var c = Curves()[0];
-            if (img != null) g.Image(img, m.Transform(c));
-            if (img == null || (Display & VdConstImg.VdImgFrame) != 0) g.Line(m.Transform(c), EffectiveColor(owner), 0, false);
+            if (img != null) g.Image(img, m.Map(c));
+            if (img == null || (Display & VdConstImg.VdImgFrame) != 0) g.Line(m.Map(c), EffectiveColor(owner), 0, false);
         }
 
         public override void Transformby(Matrix m) { InsertionPoint = m.Transform(InsertionPoint); Rotation += m.RotationZ; Width *= m.ScaleX; Height *= m.ScaleY; }

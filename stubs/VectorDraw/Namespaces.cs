@@ -36,7 +36,6 @@ namespace VectorDraw.Professional.Interop { internal static class NamespaceMarke
 namespace VectorDraw.Professional.ObjectSnaping { internal static class NamespaceMarker { } }
 namespace VectorDraw.Professional.PrimariesUtilities { internal static class NamespaceMarker { } }
 namespace VectorDraw.Professional.PrimaryObjects { internal static class NamespaceMarker { } }
-namespace VectorDraw.Professional.Printing { internal static class NamespaceMarker { } }
 namespace VectorDraw.Professional.PrintingDialogs { internal static class NamespaceMarker { } }
 namespace VectorDraw.Professional.PropertyObjects { internal static class NamespaceMarker { } }
 namespace VectorDraw.Professional.PtsCloudEngineCtrl { internal static class NamespaceMarker { } }

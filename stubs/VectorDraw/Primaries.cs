@@ -15,6 +15,8 @@ namespace VectorDraw.Professional.vdPrimaries
 {
     public class vdBaseObject
     {
+        public vdDocument Document { get; private set; }
+        public bool SetUnRegisterDocument(vdDocument doc) { Document = doc; return true; }
     }
 
     public abstract class vdFigure : vdPrimary
@@ -27,8 +29,34 @@ namespace VectorDraw.Professional.vdPrimaries
         public vdLineType LineType { get; set; }
         public VdConstLineWeight LineWeight { get; set; } = VdConstLineWeight.vdLnWtByLwDefault;
         public virtual vdHatchProperties HatchProperties { get; set; }
-        public bool visibility { get; set; } = true;
+        public enum VisibilityEnum { Visible = 0, Invisible = 1 }
+        public VisibilityEnum visibility { get; set; }
         public string ToolTip { get; set; }
+        public string Label { get; set; }
+        public bool ShowGrips { get; set; }
+        public bool HighLight { get; set; }
+
+        /// <summary>The defining points of the outline (its vertices).</summary>
+        public virtual gPoints GetGripPoints() { var r = new gPoints(); foreach (var c in Curves()) foreach (var p in c) if (!r.Contains(p)) r.Add(p.Clone()); return r; }
+
+        /// <summary>END: the nearest outline vertex; other modes: the nearest point on the outline.</summary>
+        public gPoint getOsnapNearest(gPoint p, OsnapMode mode)
+        {
+            gPoint best = null; double bd = double.MaxValue;
+            foreach (var c in Curves())
+                for (int i = 0; i < c.Count; i++)
+                {
+                    gPoint q = c[i];
+                    if (mode != OsnapMode.END && i + 1 < c.Count)
+                    {
+                        gPoint a = c[i], b = c[i + 1]; double dx = b.x - a.x, dy = b.y - a.y, l = dx * dx + dy * dy;
+                        double t = l == 0 ? 0 : Math.Max(0, Math.Min(1, ((p.x - a.x) * dx + (p.y - a.y) * dy) / l));
+                        q = new gPoint(a.x + t * dx, a.y + t * dy, a.z);
+                    }
+                    double d = q.Distance2D(p); if (d < bd) { bd = d; best = q.Clone(); }
+                }
+            return best;
+        }
 
         public override bool setDocumentDefaults()
         {
@@ -59,9 +87,10 @@ namespace VectorDraw.Professional.vdPrimaries
         {
             var color = EffectiveColor(owner);
             var h = HatchProperties;
+            if (visibility == VisibilityEnum.Invisible) return;
             foreach (var c in Curves())
             {
-                var pts = m.Transform(c);
+                var pts = m.Map(c);
                 if (h != null && h.FillMode != VdConstFill.VdFillModeNone && IsClosed) g.Fill(pts, h);
                 if (h == null || h.DrawBoundary || h.FillMode == VdConstFill.VdFillModeNone) g.Line(pts, color, PenWidth, false);
             }
@@ -78,7 +107,6 @@ namespace VectorDraw.Professional.vdPrimaries
             var r = new gPoints(); foreach (var c in Curves()) r.AddRange(c); return r;
         }
 
-        public virtual vdFigure Clone(vdDocument doc) => (vdFigure)Serialize.vdXml.CloneFigure(this, doc);
     }
 
     public class vdLayer : vdPrimary
@@ -88,6 +116,15 @@ namespace VectorDraw.Professional.vdPrimaries
         public bool Lock { get; set; }
         public vdColor PenColor { get; set; } = new vdColor(Color.Black);
         public vdLineType LineType { get; set; }
+    }
+
+    public class vdDimstyle : vdPrimary
+    {
+        public string Name { get; set; }
+        public short DecimalPrecision { get; set; } = 2;
+        public double LinearScaleFactor { get; set; } = 1;
+        public double TextHeight { get; set; } = 0.18;
+        public VdConstDimTextVerJust TextVerJust { get; set; }
     }
 
     public class vdLineType : vdPrimary
@@ -113,27 +150,46 @@ namespace VectorDraw.Professional.vdPrimaries
         public string Description { get; set; }
 
         public override void Update() { foreach (vdFigure f in Entities) f.Update(); }
-        public Box BoundingBox => Entities.GetBoundingBox(true, true);
+        public Box BoundingBox() => Entities.GetBoundingBox(true, true);
     }
 
     public class vdImageDef : vdPrimary
     {
-        byte[] bytes;
-        Image image;
+        internal byte[] bytes;
+        internal Image image;
 
         public string Name { get; set; }
         public string FileName { get; set; }
         public byte[] ImageBytes => bytes;
 
         public void InternalSetBytes(ByteArray data) { bytes = data?.Bytes; image = null; }
+        public ImageHolder Image => holder ?? (holder = new ImageHolder(this));
+        ImageHolder holder;
+        public void Dispose() { image?.Dispose(); image = null; }
+
+        /// <summary>The decoded picture of an image definition; setting it replaces the picture.</summary>
+        public class ImageHolder
+        {
+            readonly vdImageDef def;
+            internal ImageHolder(vdImageDef def) { this.def = def; }
+            public Image Image
+            {
+                get => def.GetImage();
+                set
+                {
+                    def.image = value; def.bytes = null;
+                    if (value != null) using (var ms = new System.IO.MemoryStream()) { value.Save(ms, System.Drawing.Imaging.ImageFormat.Png); def.bytes = ms.ToArray(); }
+                }
+            }
+        }
 
         public Image GetImage()
         {
             if (image != null) return image;
             try
             {
-                if (bytes != null) image = Image.FromStream(new System.IO.MemoryStream(bytes));
-                else if (!string.IsNullOrEmpty(FileName) && System.IO.File.Exists(FileName)) image = Image.FromFile(FileName);
+                if (bytes != null) image = System.Drawing.Image.FromStream(new System.IO.MemoryStream(bytes));
+                else if (!string.IsNullOrEmpty(FileName) && System.IO.File.Exists(FileName)) image = System.Drawing.Image.FromFile(FileName);
             }
             catch (Exception) { image = null; }
             return image;
@@ -146,7 +202,19 @@ namespace VectorDraw.Professional.vdPrimaries
         public string Name { get; set; }
         public vdEntities Entities { get; } = new vdEntities();
         public Color BkColorEx { get; set; } = Color.White;
-        public vdRender Render { get; } = new vdRender();
+        public vdRender Render => render ?? (render = new vdRender { Layout = this });
+        vdRender render;
+        public vdRender ActiveRender => Render;
+        public Box Limits { get; } = new Box();
+        public Printing.vdPrint Printer => printer ?? (printer = new Printing.vdPrint(this));
+        Printing.vdPrint printer;
+        /// <summary>Screen pixels (y down) to drawing units, and back; the user system is the world one.</summary>
+        public Matrix World2ViewMatrix => Render.CurrentMatrix;
+        public Matrix View2WorldMatrix => World2ViewMatrix.GetInvertion();
+        public Matrix World2UserMatrix => new Matrix();
+        public void ZoomAll() => Document?.CommandAction.Zoom("A", null, null);
+        public void ZoomExtents() => Document?.CommandAction.Zoom("E", null, null);
+        public void ZoomScale(double f) => Document?.CommandAction.Zoom("S", f, null);
     }
 
     public class ByteArray
@@ -157,6 +225,7 @@ namespace VectorDraw.Professional.vdPrimaries
 
     public class Vertex : gPoint
     {
+        public gPoint VertexPoint { get => this; set => CopyFrom(value); }
         public double Bulge { get; set; }
         public Vertex() { }
         public Vertex(double x, double y, double z) : base(x, y, z) { }
@@ -169,6 +238,9 @@ namespace VectorDraw.Professional.vdPrimaries
         public Vertexes(IEnumerable<Vertex> v) : base(v) { }
         public gPoints ToPoints() { var r = new gPoints(); foreach (var v in this) r.Add(v); return r; }
         public void Add(gPoint p) => base.Add(new Vertex(p));
+        public int FindVertexPoint(gPoint p) => FindIndex(v => v == p);
+        public void InsertAt(int i, Vertex v) => Insert(Math.Max(0, Math.Min(i, Count)), v);
+        public double Length() => ToPoints().Length();
     }
 }
 
@@ -178,11 +250,14 @@ namespace VectorDraw.Professional.vdObjects
 
     public class vdPrimary : vdBaseObject
     {
-        public vdDocument Document { get; private set; }
+        static int lastId;
+        /// <summary>A number unique to the object in this session.</summary>
+        public int Id { get; } = System.Threading.Interlocked.Increment(ref lastId);
+        /// <summary>A copy registered to doc (references are looked up by name there).</summary>
+        public virtual vdPrimary Clone(vdDocument doc) => Serialize.vdXml.ClonePrimary(this, doc);
         public bool Deleted { get; set; }
         public vdXProperties XProperties { get; } = new vdXProperties();
 
-        public bool SetUnRegisterDocument(vdDocument doc) { Document = doc; return true; }
         public virtual bool setDocumentDefaults() => true;
         public virtual void Update() { }
         public virtual void Invalidate() { Document?.Redraw(false); }
@@ -196,6 +271,14 @@ namespace VectorDraw.Professional.vdObjects
 
         public vdColor() { }
         public vdColor(Color c) { color = c; }
+        public vdColor(ColorType type) { ColorFlag = type; }
+
+        public void FromSystemColor(Color c) => SystemColor = c;
+        public Color AsSystemColor() => color;
+        public void CopyFrom(vdColor c) { if (c == null) return; color = c.color; ByLayer = c.ByLayer; ByBlock = c.ByBlock; IsForGround = c.IsForGround; }
+        public byte Red { get => color.R; set => SystemColor = Color.FromArgb(color.A, value, color.G, color.B); }
+        public byte Green { get => color.G; set => SystemColor = Color.FromArgb(color.A, color.R, value, color.B); }
+        public byte Blue { get => color.B; set => SystemColor = Color.FromArgb(color.A, color.R, color.G, value); }
 
         public Color SystemColor { get => color; set { color = value; ByLayer = false; ByBlock = false; } }
         public bool ByLayer { get; set; }
@@ -224,18 +307,33 @@ namespace VectorDraw.Professional.vdObjects
         public bool DrawBoundary { get; set; } = true;
         public double HatchScale { get; set; } = 1;
         public double HatchAngle { get; set; }
+
+        public void CopyFrom(vdHatchProperties h)
+        {
+            if (h == null || h == this) return;
+            FillMode = h.FillMode; FillColor = h.FillColor?.Clone(); FillBkColor = h.FillBkColor?.Clone(); Solid2dTransparency = h.Solid2dTransparency;
+            DrawBoundary = h.DrawBoundary; HatchScale = h.HatchScale; HatchAngle = h.HatchAngle;
+        }
+        public void Update() { }
     }
 
     public class vdXProperty
     {
         public string Name { get; set; }
         public object PropValue { get; set; }
+        public object Clone() => new vdXDataProperty { Name = Name, PropValue = PropValue };
+    }
+
+    public class vdXDataProperty : vdXProperty
+    {
     }
 
     public class vdXProperties : List<vdXProperty>
     {
         public vdXProperty FindName(string name) => Find(p => string.Equals(p.Name, name, StringComparison.OrdinalIgnoreCase));
-        public vdXProperty Add(string name) { var p = new vdXProperty { Name = name }; base.Add(p); return p; }
+        public void RemoveAll() => Clear();
+        public vdXDataProperty Add(string name) { var p = new vdXDataProperty { Name = name }; base.Add(p); return p; }
+        public void AddItem(vdXProperty p) => base.Add(p);
         public bool RemoveItem(vdXProperty p) => Remove(p);
     }
 }

@@ -1,12 +1,14 @@
 // Stand-in for VectorDraw.Render: the render object the figures draw into, and the System.Drawing
 // painter behind it that maps drawing coordinates to the view (zoom and pan).
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using Matrix = VectorDraw.Geometry.Matrix;
 using VectorDraw.Geometry;
 using VectorDraw.Professional.Constants;
 using VectorDraw.Professional.vdObjects;
+using VectorDraw.Professional.vdPrimaries;
 
 namespace VectorDraw.Render
 {
@@ -16,9 +18,35 @@ namespace VectorDraw.Render
         public enum RenderingQualityMode { Default = 0, HighSpeed = 1, HighQuality = 2 }
 
         internal Painter Painter;
-        public GlobalRenderProperties GlobalProperties { get; } = new GlobalRenderProperties();
+        internal vdLayout Layout;
+        readonly Stack<Matrix> matrices = new Stack<Matrix>();
+
+        public GlobalRenderProperties GlobalProperties => Layout?.Document?.GlobalRenderProperties ?? own;
+        readonly GlobalRenderProperties own = new GlobalRenderProperties();
+        public vdGdiPenStyle LockPenStyle { get; set; }
+
+        internal vdDocument Doc => Layout?.Document;
+        internal Size ViewPixels { get { var c = Doc?.Control; return c != null && c.Width > 0 && c.Height > 0 ? c.Size : new Size(1000, 1000); } }
+
         /// <summary>Drawing units per screen pixel at the current zoom.</summary>
-        public double PixelSize => Painter?.PixelSize ?? 1;
+        public double PixelSize => Painter?.PixelSize ?? (Doc == null ? 1 : Doc.ViewSize / ViewPixels.Height);
+
+        /// <summary>Drawing coordinates to view pixels (y down).</summary>
+        public Matrix CurrentMatrix
+        {
+            get
+            {
+                var m = new Matrix(); if (Doc == null) return m;
+                var s = ViewPixels; double k = 1 / PixelSize;
+                m.TranslateMatrix(-Doc.ViewCenter.x, -Doc.ViewCenter.y, 0); m.ScaleMatrix(k, -k, 1); m.TranslateMatrix(s.Width / 2.0, s.Height / 2.0, 0);
+                return m;
+            }
+        }
+
+        public gPoint Pixel2View(Point p) => CurrentMatrix.GetInvertion().Transform(new gPoint(p.X, p.Y));
+        public Box ClipBounds { get { var s = ViewPixels; var inv = CurrentMatrix.GetInvertion(); return new Box(inv.Transform(new gPoint(0, 0)), inv.Transform(new gPoint(s.Width, s.Height))); } }
+        public void PushToViewMatrix() => matrices.Push(CurrentMatrix);
+        public void PopMatrix() { if (matrices.Count > 0) matrices.Pop(); }
     }
 
     public class GlobalRenderProperties
@@ -30,6 +58,8 @@ namespace VectorDraw.Render
 
     public class vdGdiPenStyle
     {
+        public vdGdiPenStyle() { }
+        public vdGdiPenStyle(Color c, double width) { color = c; LineWidth = width; }
         public Color color { get; set; } = Color.Black;
         public double LineWidth { get; set; }
     }
@@ -81,7 +111,7 @@ namespace VectorDraw.Render
             using (b) g.FillPolygon(b, Map(pts));
         }
 
-        public void Text(string[] lines, Matrix m, double height, string font, Color c)
+        public void Text(string[] lines, Matrix m, double height, string font, Color c, bool bold)
         {
             float px = (float)(height * scale);
             if (px < 1 || c.A == 0) return;
@@ -90,7 +120,7 @@ namespace VectorDraw.Render
             float ang = (float)(Math.Atan2(x.Y - o.Y, x.X - o.X) * 180 / Math.PI);
             var state = g.Save();
             g.TranslateTransform(o.X, o.Y); g.RotateTransform(ang);
-            using (var f = new Font(string.IsNullOrEmpty(font) ? "Arial" : System.IO.Path.GetFileNameWithoutExtension(font), px, GraphicsUnit.Pixel))
+            using (var f = new Font(string.IsNullOrEmpty(font) ? "Arial" : System.IO.Path.GetFileNameWithoutExtension(font), px, bold ? FontStyle.Bold : FontStyle.Regular, GraphicsUnit.Pixel))
             using (var br = new SolidBrush(c))
                 for (int i = 0; i < lines.Length; i++)
                     g.DrawString(lines[i], f, br, 0, -px * 1.2f - (lines.Length - 1 - i) * px * 1.5f);

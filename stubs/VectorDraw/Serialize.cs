@@ -142,6 +142,15 @@ namespace VectorDraw.Serialize
 
         public static vdFigure CloneFigure(vdFigure f, vdDocument doc) => Figure(Obj(f), doc ?? f.Document);
 
+        public static vdPrimary ClonePrimary(vdPrimary p, vdDocument doc)
+        {
+            if (p is vdFigure f) return CloneFigure(f, doc);
+            var c = (vdPrimary)Activator.CreateInstance(p.GetType());
+            Fill(c, Obj(p), doc ?? p.Document);
+            if (p is vdBlock b) foreach (vdFigure e in b.Entities) ((vdBlock)c).Entities.RawAdd(CloneFigure(e, doc ?? p.Document));
+            return c;
+        }
+
         public static bool Load(vdDocument doc, string file)
         {
             if (!File.Exists(file)) return false;
