@@ -57,7 +57,7 @@ namespace VectorDraw.Professional.Control
         public bool DisableVdrawDxf { get; set; }
         public bool EnableAutoGripOn { get; set; }
         /// <summary>The action waiting for a point, or null.</summary>
-        public BaseAction ActiveAction => pending;
+        internal BaseAction ActiveAction => pending;
 
         internal void RaiseAfterAddItem(object item) => AfterAddItem?.Invoke(item);
         internal void RaiseActionStart(string name, ref bool cancel) => ActionStart?.Invoke(this, name, ref cancel);
@@ -93,13 +93,13 @@ namespace VectorDraw.Professional.Control
         }
 
         /// <summary>Lets code (or a test) give the running action its point, as a click would.</summary>
-        public void PostPoint(gPoint p)
+        internal void PostPoint(gPoint p)
         {
             if (pending == null) return;
             pending.Value = p; pending.MouseLocation = p; pending.Status = StatusCode.Success;
         }
 
-        public gPoint ScreenToWorld(Point s)
+        internal gPoint ScreenToWorld(Point s)
         {
             var d = ActiveDocument; double scale = Height > 0 ? Height / d.ViewSize : 1;
             return new gPoint(d.ViewCenter.x + (s.X - Width / 2.0) / scale, d.ViewCenter.y - (s.Y - Height / 2.0) / scale);

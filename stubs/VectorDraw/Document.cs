@@ -38,7 +38,7 @@ namespace VectorDraw.Professional.UndoRedo
         public void Clear() => UndoStackCollection.Clear();
 
         /// <summary>Takes back the latest step: a whole group when the top is a closing group marker.</summary>
-        public bool Undo()
+        internal bool Undo()
         {
             if (!CanUndo) return false;
             bool was = Enabled; Enabled = false;
@@ -137,7 +137,7 @@ namespace VectorDraw.Professional.vdObjects
         public vdTextstyles TextStyles { get; } = new vdTextstyles();
         public vdBlocks Blocks { get; } = new vdBlocks();
         public vdImages Images { get; } = new vdImages();
-        public vdLayouts LayOuts { get; } = new vdLayouts();
+        internal vdLayouts LayOuts { get; } = new vdLayouts();
         public vdSelections Selections { get; } = new vdSelections();
         public vdLayout Model { get; }
         public vdLayout ActiveLayOut { get => activeLayout ?? Model; set => activeLayout = value; }
@@ -222,7 +222,7 @@ namespace VectorDraw.Professional.vdObjects
         internal void RaiseGetGripPoints(vdFigure f, gPoints pts, ref bool cancel) => OnGetGripPoints?.Invoke(f, pts, ref cancel);
 
         /// <summary>View: drawing point at the centre of the control and drawing height shown.</summary>
-        public gPoint ViewCenter { get; set; } = new gPoint();
+        internal gPoint ViewCenter { get; set; } = new gPoint();
         public double ViewSize { get; set; } = 100;
         internal readonly Stack<Tuple<gPoint, double>> ViewHistory = new Stack<Tuple<gPoint, double>>();
 

@@ -16,7 +16,6 @@ namespace VectorDraw.Professional.vdFigures
     public abstract class vdCurve : vdFigure
     {
         public gPoint getStartPoint() { var c = Curves(); return c.Count > 0 && c[0].Count > 0 ? c[0][0].Clone() : null; }
-        public gPoint getEndPoint() { var c = Curves(); return c.Count > 0 && c[c.Count - 1].Count > 0 ? c[c.Count - 1][c[c.Count - 1].Count - 1].Clone() : null; }
         public double Length() { double l = 0; foreach (var c in Curves()) l += c.Length(); return l; }
 
         internal static gPoints ArcPoints(gPoint c, double rx, double ry, double rot, double a0, double a1, int n = 64)
@@ -47,8 +46,8 @@ namespace VectorDraw.Professional.vdFigures
     /// <summary>A line through BasePoint along Direction, drawn far beyond the view; it adds nothing to extents.</summary>
     public class vdInfinityLine : vdCurve
     {
-        public gPoint BasePoint { get; set; } = new gPoint();
-        public Geometry.Vector Direction { get; set; } = new Geometry.Vector(1, 0, 0);
+        internal gPoint BasePoint { get; set; } = new gPoint();
+        internal Geometry.Vector Direction { get; set; } = new Geometry.Vector(1, 0, 0);
         public vdInfinityLine() { }
         public vdInfinityLine(gPoint basePoint, Geometry.Vector direction) { BasePoint = basePoint; Direction = direction; }
         internal override List<gPoints> Curves()
@@ -123,8 +122,8 @@ namespace VectorDraw.Professional.vdFigures
         public gPoint Center { get; set; } = new gPoint();
         public double Radius { get; set; }
         /// <summary>Angles in radians, counter-clockwise from the x axis.</summary>
-        public double StartAngle { get; set; }
-        public double EndAngle { get; set; }
+        internal double StartAngle { get; set; }
+        internal double EndAngle { get; set; }
         internal override List<gPoints> Curves() => new List<gPoints> { ArcPoints(Center, Radius, Radius, 0, StartAngle, EndAngle) };
         public override void Transformby(Matrix m)
         {
@@ -140,8 +139,8 @@ namespace VectorDraw.Professional.vdFigures
         public double MajorLength { get; set; }
         public double MinorLength { get; set; }
         public double MajorAngle { get; set; }
-        public double StartAngle { get; set; }
-        public double EndAngle { get; set; }
+        internal double StartAngle { get; set; }
+        internal double EndAngle { get; set; }
         internal override bool IsClosed => Math.Abs(EndAngle - StartAngle) < 1e-12;
         internal override List<gPoints> Curves() =>
             new List<gPoints> { ArcPoints(Center, MajorLength, MinorLength, MajorAngle, StartAngle, IsClosed ? StartAngle + 2 * Math.PI : EndAngle) };
@@ -179,7 +178,7 @@ namespace VectorDraw.Professional.vdFigures
         public string TextString { get; set; } = "";
         public double Height { get; set; } = 1;
         public double Rotation { get; set; }
-        public double WidthFactor { get; set; } = 1;
+        internal double WidthFactor { get; set; } = 1;
         public VdConstHorJust HorJustify { get; set; }
         public VdConstVerJust VerJustify { get; set; }
         public vdTextstyle Style { get; set; }
@@ -232,8 +231,8 @@ namespace VectorDraw.Professional.vdFigures
 
     public class vdAttrib : vdText
     {
-        public string TagString { get; set; }
-        public string PromptString { get; set; }
+        internal string TagString { get; set; }
+        internal string PromptString { get; set; }
         public bool Invisible { get; set; }
         public string ValueString { get => TextString; set => TextString = value; }
         internal override void Draw(Painter g, Matrix m, vdInsert owner) { if (!Invisible) base.Draw(g, m, owner); }
@@ -267,7 +266,7 @@ namespace VectorDraw.Professional.vdFigures
                 }
         }
 
-        public Matrix InsertMatrix()
+        internal Matrix InsertMatrix()
         {
             var m = new Matrix();
             if (Block != null) m.TranslateMatrix(-Block.Origin.x, -Block.Origin.y, -Block.Origin.z);
@@ -312,7 +311,6 @@ namespace VectorDraw.Professional.vdFigures
         public VdConstDimType dimType { get; set; }
         public gPoint DefPoint1 { get; set; } = new gPoint();
         public gPoint DefPoint2 { get; set; } = new gPoint();
-        public gPoint DefPoint3 { get; set; }
         public gPoint LinePosition { get; set; } = new gPoint();
         public double TextHeight { get; set; } = 0.18;
         public short DecimalPrecision { get; set; } = 2;
@@ -323,7 +321,7 @@ namespace VectorDraw.Professional.vdFigures
         public double ArrowSize { get; set; }
         public double TextDist { get; set; }
 
-        public double Measurement => DefPoint1.Distance2D(DefPoint2) * ScaleFactor;
+        internal double Measurement => DefPoint1.Distance2D(DefPoint2) * ScaleFactor;
         public double DimLength => Measurement;
 
         /// <summary>Dimension line parallel to DefPoint1-DefPoint2 through LinePosition, with its extension lines.</summary>
@@ -349,7 +347,7 @@ namespace VectorDraw.Professional.vdFigures
 
         internal override void Draw(Painter g, Matrix m, vdInsert owner) { base.Draw(g, m, owner); Label().Draw(g, m, owner); }
 
-        public override void Transformby(Matrix m) { DefPoint1 = m.Transform(DefPoint1); DefPoint2 = m.Transform(DefPoint2); LinePosition = m.Transform(LinePosition); if (DefPoint3 != null) DefPoint3 = m.Transform(DefPoint3); }
+        public override void Transformby(Matrix m) { DefPoint1 = m.Transform(DefPoint1); DefPoint2 = m.Transform(DefPoint2); LinePosition = m.Transform(LinePosition); }
     }
 
     public class vdLeader : vdFigure

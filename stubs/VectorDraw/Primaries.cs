@@ -74,7 +74,7 @@ namespace VectorDraw.Professional.vdPrimaries
             get { var b = new Box(); foreach (var c in Curves()) foreach (var p in c) b.AddPoint(p); return b; }
         }
 
-        public Color EffectiveColor(vdInsert owner)
+        internal Color EffectiveColor(vdInsert owner)
         {
             var c = PenColor;
             if (c == null) return Color.Black;
@@ -132,7 +132,7 @@ namespace VectorDraw.Professional.vdPrimaries
         public string Name { get; set; }
         public string Description { get; set; }
         /// <summary>Dash pattern in drawing units (positive = dash, negative = gap); empty for continuous.</summary>
-        public double[] Segments { get; set; } = new double[0];
+        internal double[] Segments { get; set; } = new double[0];
     }
 
     public class vdTextstyle : vdPrimary
@@ -160,7 +160,7 @@ namespace VectorDraw.Professional.vdPrimaries
 
         public string Name { get; set; }
         public string FileName { get; set; }
-        public byte[] ImageBytes => bytes;
+        internal byte[] ImageBytes => bytes;
 
         public void InternalSetBytes(ByteArray data) { bytes = data?.Bytes; image = null; }
         public ImageHolder Image => holder ?? (holder = new ImageHolder(this));
@@ -183,7 +183,7 @@ namespace VectorDraw.Professional.vdPrimaries
             }
         }
 
-        public Image GetImage()
+        internal Image GetImage()
         {
             if (image != null) return image;
             try
@@ -219,14 +219,14 @@ namespace VectorDraw.Professional.vdPrimaries
 
     public class ByteArray
     {
-        public byte[] Bytes { get; }
+        internal byte[] Bytes { get; }
         public ByteArray(byte[] bytes) { Bytes = bytes; }
     }
 
     public class Vertex : gPoint
     {
         public gPoint VertexPoint { get => this; set => CopyFrom(value); }
-        public double Bulge { get; set; }
+        internal double Bulge { get; set; }
         public Vertex() { }
         public Vertex(double x, double y, double z) : base(x, y, z) { }
         public Vertex(gPoint p) : base(p) { }
@@ -236,7 +236,7 @@ namespace VectorDraw.Professional.vdPrimaries
     {
         public Vertexes() { }
         public Vertexes(IEnumerable<Vertex> v) : base(v) { }
-        public gPoints ToPoints() { var r = new gPoints(); foreach (var v in this) r.Add(v); return r; }
+        internal gPoints ToPoints() { var r = new gPoints(); foreach (var v in this) r.Add(v); return r; }
         public void Add(gPoint p) => base.Add(new Vertex(p));
         public int FindVertexPoint(gPoint p) => FindIndex(v => v == p);
         public void InsertAt(int i, Vertex v) => Insert(Math.Max(0, Math.Min(i, Count)), v);
@@ -305,14 +305,12 @@ namespace VectorDraw.Professional.vdObjects
         /// <summary>0 = opaque, 255 = fully transparent.</summary>
         public byte Solid2dTransparency { get; set; }
         public bool DrawBoundary { get; set; } = true;
-        public double HatchScale { get; set; } = 1;
-        public double HatchAngle { get; set; }
 
         public void CopyFrom(vdHatchProperties h)
         {
             if (h == null || h == this) return;
             FillMode = h.FillMode; FillColor = h.FillColor?.Clone(); FillBkColor = h.FillBkColor?.Clone(); Solid2dTransparency = h.Solid2dTransparency;
-            DrawBoundary = h.DrawBoundary; HatchScale = h.HatchScale; HatchAngle = h.HatchAngle;
+            DrawBoundary = h.DrawBoundary;
         }
         public void Update() { }
     }

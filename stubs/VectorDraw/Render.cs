@@ -53,15 +53,15 @@ namespace VectorDraw.Render
     {
         public int PickSize { get; set; } = 6;
         public int GripSize { get; set; } = 8;
-        public Color GripColor { get; set; } = Color.Blue;
+        internal Color GripColor { get; set; } = Color.Blue;
     }
 
     public class vdGdiPenStyle
     {
         public vdGdiPenStyle() { }
         public vdGdiPenStyle(Color c, double width) { color = c; LineWidth = width; }
-        public Color color { get; set; } = Color.Black;
-        public double LineWidth { get; set; }
+        internal Color color { get; set; } = Color.Black;
+        internal double LineWidth { get; set; }
     }
 
     /// <summary>Draws world-space outlines on a Graphics through a view transform (y up).</summary>

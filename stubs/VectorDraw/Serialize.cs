@@ -63,7 +63,7 @@ namespace VectorDraw.Serialize
         }
 
         static IEnumerable<PropertyInfo> Props(Type t) =>
-            t.GetProperties(BindingFlags.Public | BindingFlags.Instance).Where(p => p.CanRead && p.CanWrite && p.GetSetMethod() != null && p.GetIndexParameters().Length == 0);
+            t.GetProperties(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).Where(p => p.CanRead && p.CanWrite && p.GetIndexParameters().Length == 0 && p.GetSetMethod(true).IsAssembly | p.GetSetMethod(true).IsPublic);
 
         static string Text(object v)
         {
