@@ -157,7 +157,9 @@ namespace VectorDraw.Professional.vdObjects
             var a = Point(p1, null); if (a == null) return false;
             var b = Point(p2, a); if (b == null) return false;
             var pos = Point(null, b); if (pos == null) return false;
-            return Add(Prepare(new vdDimension { dimType = type, DefPoint1 = a, DefPoint2 = b, LinePosition = pos, Rotation = angle }));
+            var st = doc.ActiveDimStyle;
+            return Add(Prepare(new vdDimension { dimType = type, DefPoint1 = a, DefPoint2 = b, LinePosition = pos, Rotation = angle,
+                TextHeight = st.TextHeight, DecimalPrecision = st.DecimalPrecision, ScaleFactor = st.LinearScaleFactor, TextVerJust = st.TextVerJust }));
         });
 
         public bool CmdText(string text, object point, double height, double rotation = 0) => Run("CmdText", () =>

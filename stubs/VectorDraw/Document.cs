@@ -239,6 +239,7 @@ namespace VectorDraw.Professional.vdObjects
                 var lt = new vdLineType { Name = n.Key, Segments = n.Value }; lt.SetUnRegisterDocument(this); LineTypes.RawAdd(lt);
             }
             ActiveLineType = LineTypes.FindName("BYLAYER");
+            Selections.Add("VDGRIPSET_1");
             var ts = new vdTextstyle { Name = "Standard" }; ts.SetUnRegisterDocument(this); TextStyles.RawAdd(ts); ActiveTextStyle = ts;
             FileName = string.Empty;
         }

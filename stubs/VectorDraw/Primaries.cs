@@ -92,7 +92,8 @@ namespace VectorDraw.Professional.vdPrimaries
             {
                 var pts = m.Map(c);
                 if (h != null && h.FillMode != VdConstFill.VdFillModeNone && IsClosed) g.Fill(pts, h);
-                if (h == null || h.DrawBoundary || h.FillMode == VdConstFill.VdFillModeNone) g.Line(pts, color, PenWidth, false);
+                if (h == null || h.DrawBoundary || h.FillMode == VdConstFill.VdFillModeNone)
+                    g.Line(pts, color, PenWidth, false, (LineType ?? Layer?.LineType)?.Segments, (int)LineWeight);
             }
         }
 

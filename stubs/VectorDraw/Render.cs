@@ -84,11 +84,19 @@ namespace VectorDraw.Render
 
         PointF[] Map(gPoints pts) { var r = new PointF[pts.Count]; for (int i = 0; i < r.Length; i++) r[i] = ToScreen(pts[i]); return r; }
 
-        public void Line(gPoints pts, Color c, double width, bool close)
+        /// <summary>Width in drawing units; dash in drawing units (dash > 0, gap < 0); weight in 1/100 mm.</summary>
+        public void Line(gPoints pts, Color c, double width, bool close, double[] dash = null, int weight = 0)
         {
             if (pts.Count < 2 || c.A == 0) return;
-            using (var pen = new Pen(c, Math.Max(1f, (float)(width * scale))))
+            float px = Math.Max(Math.Max(1f, (float)(width * scale)), weight > 0 ? weight / 100f * 96 / 25.4f : 0);
+            using (var pen = new Pen(c, px))
             {
+                if (dash != null && dash.Length > 1)
+                {
+                    var pattern = new float[dash.Length];
+                    for (int i = 0; i < dash.Length; i++) pattern[i] = Math.Max(0.5f, (float)(Math.Abs(dash[i]) * scale / px));
+                    pen.DashPattern = pattern;
+                }
                 var s = Map(pts);
                 if (pts.Count == 2 && s[0] == s[1]) { g.FillRectangle(new SolidBrush(c), s[0].X - 1, s[0].Y - 1, 2, 2); return; }
                 if (close) g.DrawPolygon(pen, s); else g.DrawLines(pen, s);
