@@ -250,7 +250,7 @@ namespace VectorDraw.Serialize
                     foreach (var c in f.Curves()) Poly(G, f, c, false);
                     Entity(G, d.Label(), inBlock); break;
                 default:
-                    foreach (var c in f.Curves()) Poly(G, f, c, f is vdPolyline pl && f.IsClosed);
+                    foreach (var c in f.Curves()) Poly(G, f, c, f.IsClosed);
                     break;
             }
         }
