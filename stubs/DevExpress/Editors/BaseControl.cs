@@ -15,7 +15,7 @@ namespace DevExpress.XtraEditors
         IStyleController styleController;
         string toolTip;
         SuperToolTip superTip;
-        static readonly ToolTip sharedTip = new ToolTip();
+        static readonly System.Windows.Forms.ToolTip sharedTip = new System.Windows.Forms.ToolTip();
 
         public BaseControl()
         {

@@ -33,6 +33,7 @@ namespace DevExpress.XtraEditors
         /// <summary>Enter moves the focus to the next control.</summary>
         public bool EnterMoveNextControl { get; set; }
         public DevExpress.Utils.Menu.IDXMenuManager MenuManager { get; set; }
+        public BorderStyles BorderStyle { get => properties.BorderStyle; set => properties.BorderStyle = value; }
         public bool ReadOnly { get => properties.ReadOnly; set => properties.ReadOnly = value; }
 
         /// <summary>The value; setting it raises EditValueChanging (which may cancel) and EditValueChanged.</summary>

@@ -5,6 +5,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors
 {
@@ -42,6 +43,12 @@ namespace DevExpress.XtraEditors
             }
         }
         void OnStyleControllerChanged(object sender, EventArgs e) => ApplyAppearance();
+        BorderStyles borderStyle;
+        public new BorderStyles BorderStyle
+        {
+            get => borderStyle;
+            set { borderStyle = value; base.BorderStyle = value == BorderStyles.NoBorder || value == BorderStyles.Default ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; }
+        }
         public bool AllowHtmlString { get; set; }
         public bool LineVisible { get; set; }
         public LabelLineOrientation LineOrientation { get; set; }

@@ -63,9 +63,13 @@ namespace DevExpress.XtraEditors
         void OnBoxTextChanged()
         {
             if (updating) return;
-            SetEditValue(Properties.ParseText(this, box.Text), false);
+            SetEditValue(ParseBoxText(box.Text), false);
             OnTextChanged(EventArgs.Empty);
         }
+        /// <summary>True while EditValue is being shown in the hosted control.</summary>
+        protected bool Updating => updating;
+        /// <summary>The EditValue for the text in the hosted control.</summary>
+        protected internal virtual object ParseBoxText(string text) => Properties.ParseText(this, text);
         protected override void UpdateDisplay()
         {
             updating = true;

@@ -7,7 +7,7 @@ namespace DevExpress.Utils
 {
     public partial class ToolTipController : Component
     {
-        readonly ToolTip tip = new ToolTip();
+        readonly System.Windows.Forms.ToolTip tip = new System.Windows.Forms.ToolTip();
         public ToolTipController() { }
         public ToolTipController(IContainer container) { container?.Add(this); }
         public static ToolTipController DefaultController { get; } = new ToolTipController();

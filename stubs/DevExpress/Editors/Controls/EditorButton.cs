@@ -15,7 +15,7 @@ namespace DevExpress.XtraEditors.Controls
         public object SvgImage { get; set; }
         public Size SvgImageSize { get; set; }
         public bool EnableTransparency { get; set; } = true;
-        public bool AllowGlyphSkinning { get; set; }
+        public DefaultBoolean AllowGlyphSkinning { get; set; }
     }
 
     public partial class EditorButton
@@ -33,6 +33,9 @@ namespace DevExpress.XtraEditors.Controls
             Shortcut = shortcut; ToolTip = toolTip; Tag = tag; SuperTip = superTip; ToolTipAnchor = toolTipAnchor;
             if (appearance != null) Appearance.Assign(appearance);
         }
+        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft,
+            EditorButtonImageOptions imageOptions, KeyShortcut shortcut)
+            : this(kind, caption, width, enabled, visible, isLeft, imageOptions, shortcut, null, null, null, null, "", null, null, ToolTipAnchor.Default) { }
         public ButtonPredefines Kind { get; set; }
         public string Caption { get; set; } = "";
         public int Width { get; set; } = -1;
