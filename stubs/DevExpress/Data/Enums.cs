@@ -5,12 +5,11 @@ using System.ComponentModel;
 namespace DevExpress.Data
 {
     public enum ColumnSortOrder { None, Ascending, Descending }
-    public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
+    public enum SummaryItemType { Sum, Count }
 
     public delegate void SelectionChangedEventHandler(object sender, SelectionChangedEventArgs e);
     public partial class SelectionChangedEventArgs : EventArgs
     {
-        public SelectionChangedEventArgs() : this(CollectionChangeAction.Refresh, -1) { }
         public SelectionChangedEventArgs(CollectionChangeAction action, int controllerRow) { Action = action; ControllerRow = controllerRow; }
         public CollectionChangeAction Action { get; }
         public int ControllerRow { get; }

@@ -1,10 +1,9 @@
 // Stand-in for DevExpress.XtraEditors.CheckEdit and CheckButton: a check editor hosting a Windows Forms
-// CheckBox (or RadioButton-like for a radio group); EditValue is ValueChecked/ValueUnchecked.
+// CheckBox (EditValue true/false), and a button that stays pressed.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
-using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
@@ -16,7 +15,7 @@ namespace DevExpress.XtraEditors
         public CheckEdit()
         {
             Controls.Add(box);
-            box.CheckStateChanged += (s, e) => OnBoxChanged();
+            box.CheckedChanged += (s, e) => OnBoxChanged();
             box.KeyDown += (s, e) => OnKeyDown(e);
             box.KeyPress += (s, e) => OnKeyPress(e);
             box.KeyUp += (s, e) => OnKeyUp(e);
@@ -25,44 +24,41 @@ namespace DevExpress.XtraEditors
             box.Click += (s, e) => OnClick(e);
             box.MouseEnter += (s, e) => OnMouseEnter(e);
             box.MouseLeave += (s, e) => OnMouseLeave(e);
-            Properties.Appearance.Changed += (s, e) => ApplyAppearance();
             Size = new Size(75, 19);
             base.EditValue = false;
         }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemCheckEdit();
         public new RepositoryItemCheckEdit Properties => (RepositoryItemCheckEdit)base.Properties;
         public event EventHandler CheckedChanged { add => Properties.CheckedChanged += value; remove => Properties.CheckedChanged -= value; }
-        public event EventHandler CheckStateChanged { add => Properties.CheckStateChanged += value; remove => Properties.CheckStateChanged -= value; }
-        public bool Checked { get => CheckState == CheckState.Checked; set => CheckState = value ? CheckState.Checked : CheckState.Unchecked; }
-        public CheckState CheckState { get => box.CheckState; set => EditValue = Properties.GetValueByState(value); }
+        public event EventHandler CheckStateChanged { add => Properties.CheckedChanged += value; remove => Properties.CheckedChanged -= value; }
+        public bool Checked { get => box.Checked; set => EditValue = value; }
+        /// <summary>The caption (Properties.Caption).</summary>
         public override string Text { get => Properties?.Caption ?? ""; set { if (Properties != null) Properties.Caption = value; } }
         public new bool Focus() => box.Focus();
-        public override bool Focused => box.Focused;
         protected override void OnGotFocus(EventArgs e) { box.Focus(); base.OnGotFocus(e); }
         void OnBoxChanged()
         {
             if (updating) return;
             if (Properties.ReadOnly) { UpdateDisplay(); return; }
-            if (box.CheckState == CheckState.Checked && Properties.RadioGroupIndex >= 0 && Parent != null)
-                foreach (Control c in Parent.Controls)
-                    if (c != this && c is CheckEdit o && o.Properties.RadioGroupIndex == Properties.RadioGroupIndex) o.Checked = false;
-            SetEditValue(Properties.GetValueByState(box.CheckState), false);
+            SetEditValue(box.Checked, false);
         }
         protected override void OnEditValueChanged()
         {
+            if (Checked && Properties.RadioGroupIndex >= 0 && Parent != null)
+                foreach (Control c in Parent.Controls)
+                    if (c != this && c is CheckEdit o && o.Properties.RadioGroupIndex == Properties.RadioGroupIndex) o.Checked = false;
             base.OnEditValueChanged();
             Properties.RaiseCheckedChanged(this);
         }
         protected override void UpdateDisplay()
         {
             updating = true;
-            try { box.CheckState = Properties.GetStateByValue(EditValue); }
+            try { box.Checked = RepositoryItemCheckEdit.IsChecked(EditValue); }
             finally { updating = false; }
         }
         protected override void OnPropertiesChanged()
         {
             box.Text = Properties.Caption;
-            box.ThreeState = Properties.AllowGrayed;
             box.AutoCheck = !Properties.ReadOnly;
             ApplyAppearance();
         }
@@ -80,8 +76,6 @@ namespace DevExpress.XtraEditors
     public partial class CheckButton : SimpleButton
     {
         bool isChecked;
-        public CheckButton() { }
-        public CheckButton(bool check) { isChecked = check; }
         public bool Checked
         {
             get => isChecked;
@@ -95,12 +89,12 @@ namespace DevExpress.XtraEditors
                 CheckedChanged?.Invoke(this, EventArgs.Empty);
             }
         }
+        /// <summary>Check buttons of one parent with the same index (>= 0): one at a time is pressed.</summary>
         public int GroupIndex { get; set; } = -1;
-        public bool AllowAllUnchecked { get; set; } = true;
         public event EventHandler CheckedChanged;
         protected override void OnClick(EventArgs e)
         {
-            if (!Checked || GroupIndex < 0 || AllowAllUnchecked) Checked = !Checked;
+            if (!Checked || GroupIndex < 0) Checked = !Checked;
             base.OnClick(e);
         }
     }

@@ -1,6 +1,5 @@
 // Stand-in for DevExpress.XtraEditors.ColorEdit and ColorPickEdit: a colour editor; the colour shows as
-// the box's back colour and the drop-down button opens a ColorDialog. EditValue is a Color (an int
-// ARGB when Properties.StoreColorAsInteger).
+// the box's back colour and the drop-down button opens a ColorDialog. EditValue is a Color.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -22,30 +21,28 @@ namespace DevExpress.XtraEditors
         public Color Color
         {
             get => EditValue is Color c ? c : EditValue is int i ? Color.FromArgb(i) : Color.Empty;
-            set => EditValue = Properties.StoreColorAsInteger ? (object)value.ToArgb() : value;
-        }
-        protected internal override object ParseBoxText(string text) => EditValue;
-        protected override void ShowValue(object value)
-        {
-            MaskBox.Text = Properties.GetDisplayText(value is int i ? Color.FromArgb(i) : value);
-            var c = Color;
-            MaskBox.BackColor = c.IsEmpty || c.A < 255 ? SystemColors.Window : c;
-            MaskBox.ForeColor = c.IsEmpty || c.GetBrightness() > 0.5f ? Color.Black : Color.White;
+            set => EditValue = value;
         }
         /// <summary>Raised when EditValue (the colour) changes.</summary>
         public event EventHandler ColorChanged;
         protected override void OnEditValueChanged() { base.OnEditValueChanged(); ColorChanged?.Invoke(this, EventArgs.Empty); }
+        internal override object ParseBoxText(string text) => EditValue;
+        protected override void ShowValue(object value)
+        {
+            var c = Color;
+            MaskBox.Text = Properties.GetDisplayText(c.IsEmpty ? null : (object)c);
+            MaskBox.BackColor = c.IsEmpty || c.A < 255 ? SystemColors.Window : c;
+            MaskBox.ForeColor = c.IsEmpty || c.GetBrightness() > 0.5f ? Color.Black : Color.White;
+        }
         protected override void OnPropertiesChanged() { base.OnPropertiesChanged(); MaskBox.ReadOnly = true; }
         protected override void OpenPopup()
         {
             using (var d = new ColorDialog { Color = Color, FullOpen = true })
             {
                 d.CustomColors = Array.ConvertAll(Properties.CustomColors ?? new Color[0], c => c.R | c.G << 8 | c.B << 16);
-                bool ok = !Properties.ReadOnly && d.ShowDialog(FindForm()) == DialogResult.OK;
-                object v = Properties.RaiseCloseUp(this, Properties.StoreColorAsInteger ? (object)d.Color.ToArgb() : d.Color, ok);
-                if (ok && v != null) { EditValue = v; IsModified = true; }
+                if (!Properties.ReadOnly && d.ShowDialog(FindForm()) == DialogResult.OK) { EditValue = d.Color; IsModified = true; }
             }
-            EndPopup(PopupCloseMode.Normal);
+            EndPopup();
         }
     }
 

@@ -10,30 +10,29 @@ namespace DevExpress.XtraEditors
     public partial class ComboBoxEdit : PopupBaseEdit
     {
         bool filling;
+        ListBoxDrawItemEventHandler drawItem;
         public ComboBoxEdit()
         {
-            Properties.ItemsChanged += (s, e) => FillItems();
+            Properties.Items.Changed += (s, e) => FillItems();
             Combo.SelectedIndexChanged += (s, e) => OnComboSelected();
-            Combo.DropDown += (s, e) => { if (!IsPopupOpen) ShowPopup(); };
-            Combo.DropDownClosed += (s, e) => EndPopup(PopupCloseMode.Normal);
+            Combo.DropDown += (s, e) => ShowPopup();
+            Combo.DropDownClosed += (s, e) => EndPopup();
         }
         protected override Control CreateBox() => new ComboBox { DropDownStyle = ComboBoxStyle.DropDown, FlatStyle = FlatStyle.Flat, IntegralHeight = false };
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemComboBox();
         public new RepositoryItemComboBox Properties => (RepositoryItemComboBox)base.Properties;
-        protected ComboBox Combo => (ComboBox)Box;
-        protected override bool IsOwnButton(EditorButton b) => b.Kind == ButtonPredefines.Combo || b.Kind == ButtonPredefines.DropDown;
+        ComboBox Combo => (ComboBox)Box;
+        protected override bool IsOwnButton(EditorButton b) => b.Kind == ButtonPredefines.Combo;
         public event EventHandler SelectedIndexChanged { add => Properties.SelectedIndexChanged += value; remove => Properties.SelectedIndexChanged -= value; }
-        public event EventHandler SelectedValueChanged { add => Properties.SelectedValueChanged += value; remove => Properties.SelectedValueChanged -= value; }
+        /// <summary>Draws the drop-down items through the handlers (owner-drawn combo).</summary>
         public event ListBoxDrawItemEventHandler DrawItem
         {
             add { if (drawItem == null) { Combo.DrawMode = DrawMode.OwnerDrawFixed; Combo.DrawItem += OnComboDrawItem; } drawItem += value; }
             remove => drawItem -= value;
         }
-        ListBoxDrawItemEventHandler drawItem;
         void OnComboDrawItem(object sender, DrawItemEventArgs e)
         {
-            if (e.Index < 0) return;
-            ListBoxDrawItemEventArgs.Draw(this, drawItem, e, Combo.Items[e.Index], Combo.GetItemText(Combo.Items[e.Index]));
+            if (e.Index >= 0) ListBoxDrawItemEventArgs.Draw(this, drawItem, e, Combo.Items[e.Index], Combo.GetItemText(Combo.Items[e.Index]));
         }
 
         public int SelectedIndex
@@ -72,13 +71,9 @@ namespace DevExpress.XtraEditors
             if (Combo.Items.Count != Properties.Items.Count) FillItems();
         }
         /// <summary>The EditValue an item stands for.</summary>
-        protected virtual object ItemValue(object item) => item;
+        internal virtual object ItemValue(object item) => item;
         /// <summary>The index of the item standing for a value, -1 if none.</summary>
-        protected virtual int IndexOfValue(object value)
-        {
-            for (int i = 0; i < Combo.Items.Count; i++) if (Equals(Combo.Items[i], value)) return i;
-            return -1;
-        }
+        internal virtual int IndexOfValue(object value) => Properties.Items.IndexOf(value);
         void OnComboSelected()
         {
             if (filling || Updating) return;
@@ -90,18 +85,14 @@ namespace DevExpress.XtraEditors
         {
             int i = value == null ? -1 : IndexOfValue(value);
             int old = Combo.SelectedIndex;
-            if (i >= 0) Combo.SelectedIndex = i;
-            else
-            {
-                Combo.SelectedIndex = -1;
-                if (Combo.DropDownStyle == ComboBoxStyle.DropDown) Combo.Text = Properties.FormatText(this, value);
-            }
+            Combo.SelectedIndex = i;
+            if (i < 0 && Combo.DropDownStyle == ComboBoxStyle.DropDown) Combo.Text = Properties.FormatText(value);
             if (old != Combo.SelectedIndex && !filling) Properties.RaiseSelectedIndexChanged(this);
         }
-        protected internal override object ParseBoxText(string text)
+        internal override object ParseBoxText(string text)
         {
             int i = Combo.SelectedIndex;
-            if (i >= 0 && Combo.Items[i].ToString() == text) return ItemValue(Combo.Items[i]);
+            if (i >= 0 && Combo.GetItemText(Combo.Items[i]) == text) return ItemValue(Combo.Items[i]);
             return base.ParseBoxText(text);
         }
     }
@@ -110,8 +101,8 @@ namespace DevExpress.XtraEditors
     {
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemImageComboBox();
         public new RepositoryItemImageComboBox Properties => (RepositoryItemImageComboBox)base.Properties;
-        protected override object ItemValue(object item) => (item as ImageComboBoxItem)?.Value;
-        protected override int IndexOfValue(object value) => Properties.Items.IndexOfValue(value);
+        internal override object ItemValue(object item) => (item as ImageComboBoxItem)?.Value;
+        internal override int IndexOfValue(object value) => Properties.Items.IndexOfValue(value);
         public new ImageComboBoxItem SelectedItem
         {
             get => base.SelectedItem as ImageComboBoxItem;

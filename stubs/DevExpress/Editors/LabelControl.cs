@@ -13,6 +13,7 @@ namespace DevExpress.XtraEditors
     {
         LabelAutoSizeMode autoSizeMode;
         IStyleController styleController;
+        BorderStyles borderStyle;
         string toolTip;
         SuperToolTip superTip;
 
@@ -22,10 +23,11 @@ namespace DevExpress.XtraEditors
             Appearance.Changed += (s, e) => ApplyAppearance();
         }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
         public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
-        public bool ShowToolTips { get; set; } = true;
+        /// <summary>Default/Horizontal: the label sizes to its text; None and Vertical keep the set width.</summary>
         public LabelAutoSizeMode AutoSizeMode
         {
             get => autoSizeMode;
@@ -43,23 +45,17 @@ namespace DevExpress.XtraEditors
             }
         }
         void OnStyleControllerChanged(object sender, EventArgs e) => ApplyAppearance();
-        BorderStyles borderStyle;
         public new BorderStyles BorderStyle
         {
             get => borderStyle;
             set { borderStyle = value; base.BorderStyle = value == BorderStyles.NoBorder || value == BorderStyles.Default ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; }
         }
         public bool AllowHtmlString { get; set; }
-        public bool LineVisible { get; set; }
-        public LabelLineOrientation LineOrientation { get; set; }
         public ImageAlignToText ImageAlignToText { get; set; }
-        public bool ShowLineShadow { get; set; }
-        public string ToolTip { get => toolTip; set { toolTip = value; BaseControl.SetTip(this, toolTip, superTip); } }
-        public SuperToolTip SuperTip { get => superTip; set { superTip = value; BaseControl.SetTip(this, toolTip, superTip); } }
+        public bool ShowToolTips { get; set; } = true;
+        public string ToolTip { get => toolTip; set { toolTip = value; ToolTipController.SetTip(this, toolTip, superTip); } }
+        public SuperToolTip SuperTip { get => superTip; set { superTip = value; ToolTipController.SetTip(this, toolTip, superTip); } }
         public ToolTipController ToolTipController { get; set; }
-        public string ToolTipTitle { get; set; }
-        public ToolTipIconType ToolTipIconType { get; set; }
-        public new Image Image { get => base.Image ?? Appearance.Image; set => base.Image = value; }
         public void BeginInit() { }
         public void EndInit() => ApplyAppearance();
 
@@ -69,6 +65,7 @@ namespace DevExpress.XtraEditors
             Appearance.ApplyTo(this, styleController?.Appearance.GetFont(null));
             var to = Appearance.Options.UseTextOptions ? Appearance.TextOptions : styleController?.Appearance.TextOptions;
             if (to != null) TextAlign = Align(to.HAlignment, to.VAlignment);
+            if (Appearance.Image != null && Image == null) Image = Appearance.Image;
         }
         internal static ContentAlignment Align(HorzAlignment h, VertAlignment v)
         {

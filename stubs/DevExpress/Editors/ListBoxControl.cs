@@ -37,7 +37,6 @@ namespace DevExpress.XtraEditors
     {
         public ListBoxControl() { IntegralHeight = false; Appearance.Changed += (s, e) => Appearance.ApplyTo(this, null); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public bool HotTrackItems { get; set; }
         public IStyleController StyleController { get; set; }
         public new event ListBoxDrawItemEventHandler DrawItem
         {

@@ -15,19 +15,16 @@ namespace DevExpress.XtraEditors
         {
             Properties.DataChanged += (s, e) => Bind();
             Combo.SelectedIndexChanged += (s, e) => OnComboSelected();
-            Combo.DropDown += (s, e) => { if (!IsPopupOpen) ShowPopup(); };
-            Combo.DropDownClosed += (s, e) => EndPopup(PopupCloseMode.Normal);
+            Combo.DropDown += (s, e) => ShowPopup();
+            Combo.DropDownClosed += (s, e) => EndPopup();
         }
         protected override Control CreateBox() => new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, FlatStyle = FlatStyle.Flat, IntegralHeight = false };
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemLookUpEditBase();
         public new RepositoryItemLookUpEditBase Properties => (RepositoryItemLookUpEditBase)base.Properties;
-        protected ComboBox Combo => (ComboBox)Box;
-        protected override bool IsOwnButton(EditorButton b) => b.Kind == ButtonPredefines.Combo || b.Kind == ButtonPredefines.DropDown;
+        ComboBox Combo => (ComboBox)Box;
+        protected override bool IsOwnButton(EditorButton b) => b.Kind == ButtonPredefines.Combo;
         protected override void OpenPopup() { if (!Combo.DroppedDown) Combo.DroppedDown = true; }
         protected override void ClosePopupCore() { if (Combo.DroppedDown) Combo.DroppedDown = false; }
-        /// <summary>The selected row of the data source (null if none).</summary>
-        public object GetSelectedDataRow() => Combo.SelectedItem is Row r ? r.Data : null;
-        public int ItemIndex { get => Combo.SelectedIndex; set { if (value < Combo.Items.Count) Combo.SelectedIndex = value; } }
 
         /// <summary>Fills the combo with the rows (shown by DisplayMember), keeping EditValue.</summary>
         void Bind()
@@ -55,7 +52,7 @@ namespace DevExpress.XtraEditors
             if (binding || Updating) return;
             if (Combo.SelectedItem is Row r) SetEditValue(RepositoryItemLookUpEditBase.Member(r.Data, Properties.ValueMember), false);
         }
-        protected internal override object ParseBoxText(string text) => EditValue;
+        internal override object ParseBoxText(string text) => EditValue;
         protected override void ShowValue(object value)
         {
             int i = Properties.GetIndexByKeyValue(value);

@@ -11,28 +11,20 @@ namespace DevExpress.XtraEditors
     public partial class MemoEdit : TextEdit
     {
         public MemoEdit() { Size = new Size(100, 96); }
-        protected override Control CreateBox() => new TextBox { Multiline = true, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle, ScrollBars = ScrollBars.Vertical, AcceptsReturn = true };
+        protected override Control CreateBox() => new TextBox { Multiline = true, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle, ScrollBars = ScrollBars.Vertical, AcceptsReturn = true, WordWrap = true };
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemMemoEdit();
         public new RepositoryItemMemoEdit Properties => (RepositoryItemMemoEdit)base.Properties;
-        public string[] Lines { get => MaskBox.Lines; set => MaskBox.Lines = value; }
         protected override void OnPropertiesChanged()
         {
             base.OnPropertiesChanged();
-            var t = MaskBox;
-            t.ScrollBars = Properties.ScrollBars;
-            t.WordWrap = Properties.WordWrap;
-            t.AcceptsReturn = Properties.AcceptsReturn;
-            t.AcceptsTab = Properties.AcceptsTab;
+            MaskBox.ScrollBars = Properties.ScrollBars;
         }
     }
 
     public partial class DateEdit : PopupBaseEdit
     {
         ToolStripDropDown drop;
-        public DateEdit()
-        {
-            Properties.Buttons.Add(new EditorButton(ButtonPredefines.Combo));
-        }
+        public DateEdit() { Properties.Buttons.Add(new EditorButton(ButtonPredefines.Combo)); }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemDateEdit();
         public new RepositoryItemDateEdit Properties => (RepositoryItemDateEdit)base.Properties;
         public DateTime DateTime
@@ -40,22 +32,27 @@ namespace DevExpress.XtraEditors
             get => EditValue is DateTime d ? d : DateTime.MinValue;
             set => EditValue = value;
         }
+        /// <summary>A typed date outside MinValue..MaxValue is not taken; leaving shows the value kept.</summary>
+        internal override object ParseBoxText(string text)
+        {
+            object v = base.ParseBoxText(text);
+            return v is DateTime d && Properties.OutOfRange(d) ? EditValue : v;
+        }
+        protected override void OnLeave(EventArgs e) { base.OnLeave(e); UpdateDisplay(); }
         protected override void OpenPopup()
         {
             var cal = new MonthCalendar { MaxSelectionCount = 1 };
+            if (Properties.MinValue > cal.MinDate && Properties.MinValue < cal.MaxDate) cal.MinDate = Properties.MinValue;
+            if (Properties.MaxValue > cal.MinDate && Properties.MaxValue < cal.MaxDate) cal.MaxDate = Properties.MaxValue;
             if (EditValue is DateTime d && d >= cal.MinDate && d <= cal.MaxDate) cal.SetDate(d);
-            if (Properties.MinValue > cal.MinDate) cal.MinDate = Properties.MinValue;
-            if (Properties.MaxValue > Properties.MinValue && Properties.MaxValue < cal.MaxDate) cal.MaxDate = Properties.MaxValue;
             drop = new ToolStripDropDown { Padding = Padding.Empty };
             drop.Items.Add(new ToolStripControlHost(cal) { Margin = Padding.Empty, Padding = Padding.Empty });
             cal.DateSelected += (s, e) =>
             {
-                object v = Properties.RaiseCloseUp(this, e.Start.Date, true);
-                if (v != null) EditValue = v;
-                IsModified = true;
-                EndPopup(PopupCloseMode.Normal);
+                if (!Properties.ReadOnly) { EditValue = e.Start.Date; IsModified = true; }
+                EndPopup();
             };
-            drop.Closed += (s, e) => EndPopup(PopupCloseMode.Cancel);
+            drop.Closed += (s, e) => EndPopup();
             drop.Show(this, new Point(0, Height));
         }
         protected override void ClosePopupCore() { var d = drop; drop = null; d?.Close(); }

@@ -1,6 +1,5 @@
 // Stand-in for DevExpress.XtraEditors.PanelControl and GroupControl: a Windows Forms Panel (a group
 // shows its Text as a caption on top).
-using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -26,32 +25,20 @@ namespace DevExpress.XtraEditors
             set { borderStyle = value; base.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; }
         }
         public bool AlwaysScrollActiveControlIntoView { get; set; } = true;
-        public Image ContentImage { get => BackgroundImage; set => BackgroundImage = value; }
-        public ContentAlignment ContentImageAlignment { get; set; }
         public virtual void BeginInit() { }
         public virtual void EndInit() { }
     }
 
     public partial class GroupControl : PanelControl
     {
-        public GroupControl()
-        {
-            AppearanceCaption.Changed += (s, e) => Invalidate();
-            Padding = new Padding(2, Font.Height + 6, 2, 2);
-        }
-        public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
-        public bool ShowCaption { get; set; } = true;
-        public Locations CaptionLocation { get; set; }
+        public GroupControl() { Padding = new Padding(2, Font.Height + 6, 2, 2); }
         [Browsable(true), EditorBrowsable(EditorBrowsableState.Always)]
         public override string Text { get => base.Text; set { base.Text = value; Invalidate(); } }
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            if (!ShowCaption) return;
-            var f = AppearanceCaption.GetFont(Font);
-            e.Graphics.FillRectangle(SystemBrushes.Control, 0, 0, Width, f.Height + 4);
-            TextRenderer.DrawText(e.Graphics, Text, f, new Point(4, 2), AppearanceCaption.ForeColor.IsEmpty ? ForeColor : AppearanceCaption.ForeColor);
+            e.Graphics.FillRectangle(SystemBrushes.Control, 0, 0, Width, Font.Height + 4);
+            TextRenderer.DrawText(e.Graphics, Text, Font, new Point(4, 2), ForeColor);
         }
     }
-    public enum Locations { Default, Top, Bottom, Left, Right }
 }

@@ -22,7 +22,6 @@ namespace DevExpress.XtraEditors
             box.MouseMove += (s, e) => OnMouseMove(e);
             box.MouseEnter += (s, e) => OnMouseEnter(e);
             box.MouseLeave += (s, e) => OnMouseLeave(e);
-            box.Paint += (s, e) => OnPaint(e);
             Size = new Size(100, 96);
         }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemPictureEdit();
@@ -37,19 +36,9 @@ namespace DevExpress.XtraEditors
         }
         protected override void OnPropertiesChanged()
         {
-            switch (Properties.SizeMode)
-            {
-                case PictureSizeMode.Stretch: box.SizeMode = PictureBoxSizeMode.StretchImage; break;
-                case PictureSizeMode.Zoom: case PictureSizeMode.Squeeze: box.SizeMode = PictureBoxSizeMode.Zoom; break;
-                default: box.SizeMode = PictureBoxSizeMode.Normal; break;
-            }
+            box.SizeMode = Properties.SizeMode == PictureSizeMode.Zoom ? PictureBoxSizeMode.Zoom : PictureBoxSizeMode.Normal;
+            box.BorderStyle = Properties.BorderStyle == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle;
             Properties.Appearance.ApplyTo(box, null);
-        }
-        /// <summary>Asks for an image file and shows it.</summary>
-        public void LoadImage()
-        {
-            using (var d = new OpenFileDialog { Filter = "Images|*.bmp;*.gif;*.jpg;*.jpeg;*.png;*.tif;*.tiff;*.emf;*.wmf|*.*|*.*" })
-                if (d.ShowDialog(FindForm()) == DialogResult.OK) { EditValue = Image.FromFile(d.FileName); IsModified = true; }
         }
     }
 }

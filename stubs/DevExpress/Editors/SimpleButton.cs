@@ -1,6 +1,5 @@
 // Stand-in for DevExpress.XtraEditors.SimpleButton and SimpleButtonImageOptions: a Windows Forms Button
 // with appearance, image options and tooltips.
-using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -18,10 +17,6 @@ namespace DevExpress.XtraEditors
         public ImageLocation Location { get; set; }
         public object ImageList { get => owner.ImageList; set => owner.ImageList = value as ImageList ?? (value as ImageCollection)?.ImageList; }
         public int ImageIndex { get => owner.ImageIndex; set { if (owner.ImageList != null) owner.ImageIndex = value; } }
-        public ImageAlignToText ImageToTextAlignment { get; set; }
-        public int ImageToTextIndent { get; set; }
-        public object SvgImage { get; set; }
-        public Size SvgImageSize { get; set; }
     }
 
     public partial class SimpleButton : Button, ISupportInitialize
@@ -44,16 +39,15 @@ namespace DevExpress.XtraEditors
         public ImageLocation ImageLocation { get => ImageOptions.Location; set => ImageOptions.Location = value; }
         public new object ImageList { get => ImageOptions.ImageList; set => ImageOptions.ImageList = value; }
         public BorderStyles ButtonStyle { get; set; }
+        public BorderStyles BorderStyle { get; set; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public IStyleController StyleController { get => styleController; set { styleController = value; value?.Appearance.ApplyTo(this, null); } }
+        /// <summary>False: the button takes no focus.</summary>
         public bool AllowFocus { get => GetStyle(ControlStyles.Selectable); set => SetStyle(ControlStyles.Selectable, value); }
-        public bool AllowHtmlDraw { get; set; }
-        public bool AutoWidthInLayoutControl { get; set; }
-        public string ToolTip { get => toolTip; set { toolTip = value; BaseControl.SetTip(this, toolTip, superTip); } }
-        public SuperToolTip SuperTip { get => superTip; set { superTip = value; BaseControl.SetTip(this, toolTip, superTip); } }
+        public string ToolTip { get => toolTip; set { toolTip = value; ToolTipController.SetTip(this, toolTip, superTip); } }
+        public SuperToolTip SuperTip { get => superTip; set { superTip = value; ToolTipController.SetTip(this, toolTip, superTip); } }
         public ToolTipController ToolTipController { get; set; }
         public string ToolTipTitle { get; set; }
-        public ToolTipIconType ToolTipIconType { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
     }

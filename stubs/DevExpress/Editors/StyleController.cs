@@ -18,6 +18,7 @@ namespace DevExpress.XtraEditors
         AppearanceObject AppearanceDropDownHeader { get; }
         BorderStyles BorderStyle { get; }
         UserLookAndFeel LookAndFeel { get; }
+        /// <summary>Raised when the looks may have changed (at EndInit).</summary>
         event EventHandler PropertiesChanged;
     }
 
@@ -32,8 +33,6 @@ namespace DevExpress.XtraEditors
         public AppearanceObject AppearanceDropDown { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDropDownHeader { get; } = new AppearanceObject();
         public BorderStyles BorderStyle { get; set; }
-        public BorderStyles ButtonsStyle { get; set; }
-        public BorderStyles PopupBorderStyle { get; set; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public event EventHandler PropertiesChanged;
         public virtual void BeginInit() { }

@@ -11,8 +11,6 @@ namespace DevExpress.XtraEditors.Repository
         public decimal MaxValue { get; set; }
         public decimal Increment { get; set; } = 1m;
         public bool IsFloatValue { get; set; } = true;
-        public SpinStyles SpinStyle { get; set; }
-        public bool AllowMouseWheelSpin { get; set; } = true;
         public string EditMask { get => Mask.EditMask; set { Mask.EditMask = value; Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric; } }
         public override BaseEdit CreateEditor() => new SpinEdit();
         /// <summary>A value within MinValue..MaxValue (when MaxValue > MinValue), whole when not IsFloatValue.</summary>
@@ -22,29 +20,18 @@ namespace DevExpress.XtraEditors.Repository
             if (MaxValue > MinValue) v = Math.Min(MaxValue, Math.Max(MinValue, v));
             return v;
         }
-        protected internal override object ParseText(object sender, string text)
+        internal override object ParseText(string text)
         {
             object v = Mask.MaskType == DevExpress.XtraEditors.Mask.MaskType.None ? new DevExpress.XtraEditors.Mask.MaskProperties { MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric, Culture = Mask.Culture }.Parse(text) : Mask.Parse(text);
-            if (v is decimal d) v = Fit(d);
-            return RaiseParseEditValue(sender, v);
+            return v is decimal d ? Fit(d) : v;
         }
-        protected internal override string FormatText(object sender, object value)
+        internal override string FormatText(object value)
         {
             if (value != null && !(value is DBNull) && !(value is string) && DisplayFormat.IsEmpty && EditFormat.IsEmpty && string.IsNullOrEmpty(Mask.EditMask))
             {
                 try { decimal d = Convert.ToDecimal(value); return IsFloatValue ? d.ToString() : decimal.Round(d).ToString("0"); } catch (Exception) { }
             }
-            return base.FormatText(sender, value);
-        }
-        public override void Assign(RepositoryItem item)
-        {
-            base.Assign(item);
-            if (item is RepositoryItemSpinEdit s) { MinValue = s.MinValue; MaxValue = s.MaxValue; Increment = s.Increment; IsFloatValue = s.IsFloatValue; }
+            return base.FormatText(value);
         }
     }
-}
-
-namespace DevExpress.XtraEditors.Controls
-{
-    public enum SpinStyles { Vertical, Horizontal }
 }

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.Utils.AppearanceObject, SerializableAppearanceObject, AppearanceOptions and
+// Stand-in for DevExpress.Utils.AppearanceObject, SerializableAppearanceObject and its Options and
 // TextOptions: the look of a control; values are stored, and Font/ForeColor/BackColor reach the
 // owning control when it applies them.
 using System;
@@ -24,8 +24,6 @@ namespace DevExpress.Utils
         public HorzAlignment HAlignment { get; set; }
         public VertAlignment VAlignment { get; set; }
         public WordWrap WordWrap { get; set; }
-        public Trimming Trimming { get; set; }
-        public HKeyPrefix HotkeyPrefix { get; set; }
     }
 
     public partial class AppearanceObject : IDisposable
@@ -54,15 +52,12 @@ namespace DevExpress.Utils
         public int Height => (font ?? System.Windows.Forms.Control.DefaultFont).Height;
 
         /// <summary>The font to show: Font when set, else the given one, with FontStyleDelta and FontSizeDelta applied.</summary>
-        public Font GetFont(Font baseFont)
+        internal Font GetFont(Font baseFont)
         {
             Font f = font ?? baseFont ?? DefaultFont;
             if (FontStyleDelta == FontStyle.Regular && FontSizeDelta == 0) return f;
             return new Font(f.FontFamily, Math.Max(1f, f.Size + FontSizeDelta), f.Style | FontStyleDelta);
         }
-        public Font GetFont() => GetFont(null);
-        public Color GetForeColor() => foreColor;
-        public Color GetBackColor() => backColor;
 
         public void Assign(AppearanceObject source)
         {

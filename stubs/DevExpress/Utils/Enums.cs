@@ -1,16 +1,12 @@
 // Stand-in for the shared DevExpress.Utils enums (DefaultBoolean, HorzAlignment, VertAlignment, WordWrap,
-// Trimming, HKeyPrefix, FormatType, ToolTipAnchor, ToolTipType, ToolTipIconType, ToolTipLocation).
+// FormatType, ToolTipAnchor, ToolTipType).
 namespace DevExpress.Utils
 {
     public enum DefaultBoolean { True, False, Default }
     public enum HorzAlignment { Default, Near, Center, Far }
     public enum VertAlignment { Default, Top, Center, Bottom }
     public enum WordWrap { Default, Wrap, NoWrap }
-    public enum Trimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
-    public enum HKeyPrefix { Default, None, Show, Hide }
     public enum FormatType { None, Numeric, DateTime, Custom }
     public enum ToolTipAnchor { Default, Object, Cursor }
-    public enum ToolTipType { Default, Standard, SuperTip, Flyout }
-    public enum ToolTipIconType { None, Application, Asterisk, Error, Exclamation, Hand, Information, Question, Warning, WindLogo }
-    public enum ToolTipLocation { Default, BottomLeft, BottomCenter, BottomRight, TopLeft, TopCenter, TopRight, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom }
+    public enum ToolTipType { Default, Standard, SuperTip }
 }

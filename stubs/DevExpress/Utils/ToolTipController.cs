@@ -1,5 +1,5 @@
-// Stand-in for DevExpress.Utils.ToolTipController: shows tooltips through a Windows Forms ToolTip.
-using System;
+// Stand-in for DevExpress.Utils.ToolTipController: the tooltips of controls show through one Windows
+// Forms ToolTip; a controller's look is stored only.
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -7,34 +7,33 @@ namespace DevExpress.Utils
 {
     public partial class ToolTipController : Component
     {
-        readonly System.Windows.Forms.ToolTip tip = new System.Windows.Forms.ToolTip();
+        /// <summary>The Windows Forms tooltip that shows every control's ToolTip/SuperTip text.</summary>
+        internal static readonly System.Windows.Forms.ToolTip Shared = new System.Windows.Forms.ToolTip();
+
         public ToolTipController() { }
         public ToolTipController(IContainer container) { container?.Add(this); }
-        public static ToolTipController DefaultController { get; } = new ToolTipController();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceTitle { get; } = new AppearanceObject();
         public ToolTipType ToolTipType { get; set; }
-        public ToolTipIconType IconType { get; set; }
-        public ToolTipLocation ToolTipLocation { get; set; }
+        public int AutoPopDelay { get; set; } = 5000;
         public bool Rounded { get; set; }
         public int RoundRadius { get; set; }
-        public bool ShowBeak { get; set; }
-        public bool AllowHtmlText { get; set; }
-        public bool Active { get => tip.Active; set => tip.Active = value; }
-        public int InitialDelay { get => tip.InitialDelay; set => tip.InitialDelay = value; }
-        public int AutoPopDelay { get => tip.AutoPopDelay; set => tip.AutoPopDelay = value; }
-        public int ReshowDelay { get => tip.ReshowDelay; set => tip.ReshowDelay = value; }
-        public bool CloseOnClick { get; set; }
-        public event EventHandler BeforeShow;
+        /// <summary>Shows a text at a screen point, over the active form.</summary>
+        public void ShowHint(string text, System.Drawing.Point screenPoint) => ShowHint(text, null, screenPoint);
+        public void ShowHint(string text, string title, System.Drawing.Point screenPoint)
+        {
+            Form f = Form.ActiveForm ?? (Application.OpenForms.Count > 0 ? Application.OpenForms[0] : null);
+            if (f == null || string.IsNullOrEmpty(text)) return;
+            Shared.ToolTipTitle = title ?? "";
+            Shared.Show(text, f, f.PointToClient(screenPoint), AutoPopDelay);
+        }
+        public void HideHint() { foreach (Form f in Application.OpenForms) Shared.Hide(f); }
 
-        public void SetToolTip(Control control, string text) => tip.SetToolTip(control, text);
-        public string GetToolTip(Control control) => tip.GetToolTip(control);
-        public void SetSuperTip(Control control, SuperToolTip superTip) => tip.SetToolTip(control, superTip?.GetText());
-        public void SetTitle(Control control, string title) { }
-        public void SetToolTipIconType(Control control, ToolTipIconType type) { }
-        public void ShowHint(string text, Control control) { BeforeShow?.Invoke(this, EventArgs.Empty); tip.Show(text, control); }
-        public void ShowHint(string text, System.Drawing.Point screenPoint) { BeforeShow?.Invoke(this, EventArgs.Empty); }
-        public void HideHint() { foreach (Form f in Application.OpenForms) tip.Hide(f); }
-        protected override void Dispose(bool disposing) { if (disposing) tip.Dispose(); base.Dispose(disposing); }
+        /// <summary>Shows a control's tooltip text (the ToolTip, else the SuperTip's items).</summary>
+        internal static void SetTip(Control c, string text, SuperToolTip superTip)
+        {
+            string t = !string.IsNullOrEmpty(text) ? text : superTip?.GetText();
+            Shared.SetToolTip(c, t);
+            foreach (Control child in c.Controls) Shared.SetToolTip(child, t);
+        }
     }
 }

@@ -9,11 +9,6 @@ namespace DevExpress.XtraEditors.Controls
     public partial class EditorButtonImageOptions
     {
         public Image Image { get; set; }
-        public ImageLocation Location { get; set; }
-        public object Images { get; set; }
-        public int ImageIndex { get; set; } = -1;
-        public object SvgImage { get; set; }
-        public Size SvgImageSize { get; set; }
         public bool EnableTransparency { get; set; } = true;
         public DefaultBoolean AllowGlyphSkinning { get; set; }
     }
@@ -24,34 +19,31 @@ namespace DevExpress.XtraEditors.Controls
         public EditorButton() : this(ButtonPredefines.Ellipsis) { }
         public EditorButton(ButtonPredefines kind) { Kind = kind; }
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft,
+            EditorButtonImageOptions imageOptions, KeyShortcut shortcut)
+            : this(kind, caption, width, enabled, visible, isLeft, imageOptions, shortcut, null, null, null, null, "", null, null, ToolTipAnchor.Default) { }
+        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft,
             EditorButtonImageOptions imageOptions, KeyShortcut shortcut, AppearanceObject appearance, AppearanceObject appearanceHovered,
             AppearanceObject appearancePressed, AppearanceObject appearanceDisabled, string toolTip, object tag, SuperToolTip superTip, ToolTipAnchor toolTipAnchor)
             : this(kind)
         {
             Caption = caption; Width = width; this.enabled = enabled; this.visible = visible; IsLeft = isLeft;
             if (imageOptions != null) ImageOptions = imageOptions;
-            Shortcut = shortcut; ToolTip = toolTip; Tag = tag; SuperTip = superTip; ToolTipAnchor = toolTipAnchor;
+            ToolTip = toolTip; Tag = tag; SuperTip = superTip;
             if (appearance != null) Appearance.Assign(appearance);
         }
-        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft,
-            EditorButtonImageOptions imageOptions, KeyShortcut shortcut)
-            : this(kind, caption, width, enabled, visible, isLeft, imageOptions, shortcut, null, null, null, null, "", null, null, ToolTipAnchor.Default) { }
         public ButtonPredefines Kind { get; set; }
         public string Caption { get; set; } = "";
         public int Width { get; set; } = -1;
         public bool Enabled { get => enabled; set { enabled = value; Collection?.OnChanged(); } }
         public bool Visible { get => visible; set { visible = value; Collection?.OnChanged(); } }
-        public bool IsLeft { get; set; }
-        public bool IsDefaultButton { get; set; }
+        internal bool IsLeft { get; }
         public object Tag { get; set; }
         public string ToolTip { get; set; }
         public SuperToolTip SuperTip { get; set; }
-        public ToolTipAnchor ToolTipAnchor { get; set; }
-        public KeyShortcut Shortcut { get; set; }
         public EditorButtonImageOptions ImageOptions { get; private set; } = new EditorButtonImageOptions();
         public Image Image { get => ImageOptions.Image; set { ImageOptions.Image = value; Collection?.OnChanged(); } }
-        public ImageLocation ImageLocation { get => ImageOptions.Location; set => ImageOptions.Location = value; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+        /// <summary>The position in the editor's Buttons, -1 if in none.</summary>
         public int Index => Collection?.IndexOf(this) ?? -1;
         internal EditorButtonCollection Collection { get; set; }
     }
@@ -59,13 +51,11 @@ namespace DevExpress.XtraEditors.Controls
     public partial class EditorButtonCollection : List<EditorButton>
     {
         internal event System.EventHandler Changed;
-        internal void OnChanged() => Changed?.Invoke(this, System.EventArgs.Empty);
+        /// <summary>Counts the changes, so an editor knows when to show its buttons again.</summary>
+        internal int Version { get; private set; }
+        internal void OnChanged() { Version++; Changed?.Invoke(this, System.EventArgs.Empty); }
         public new void Add(EditorButton b) { b.Collection = this; base.Add(b); OnChanged(); }
         public void AddRange(EditorButton[] buttons) { foreach (var b in buttons) { b.Collection = this; base.Add(b); } OnChanged(); }
         public new void Clear() { base.Clear(); OnChanged(); }
-        public new void Remove(EditorButton b) { base.Remove(b); OnChanged(); }
-        public new void RemoveAt(int i) { base.RemoveAt(i); OnChanged(); }
-        public new void Insert(int i, EditorButton b) { b.Collection = this; base.Insert(i, b); OnChanged(); }
-        public EditorButton this[string caption] => Find(b => b.Caption == caption);
     }
 }

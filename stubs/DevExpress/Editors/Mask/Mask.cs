@@ -6,8 +6,8 @@ using System.Globalization;
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, DateTime, DateTimeAdvancingCaret, Numeric, RegEx, Regular, Simple, Custom, TimeSpan, TimeSpanAdvancingCaret }
-    public enum AutoCompleteType { Default, None, Strong, Optimistic }
+    public enum MaskType { None, DateTime, Numeric, RegEx }
+    public enum AutoCompleteType { Default, None }
 
     /// <summary>Mask settings by name ("mask", "showPlaceholders", "MaskManagerType"...), kept on the MaskProperties.</summary>
     public partial class MaskSettings
@@ -20,7 +20,6 @@ namespace DevExpress.XtraEditors.Mask
             {
                 case "mask": mask.EditMask = value as string ?? ""; break;
                 case "showPlaceholders": mask.ShowPlaceHolders = value is bool b && b; break;
-                case "allowBlankInput": mask.IgnoreMaskBlank = value is bool a && a; break;
                 case "MaskManagerType": if (value is Type t && t.Name == "RegExpMaskManager") mask.MaskType = MaskType.RegEx; break;
             }
         }
@@ -32,15 +31,13 @@ namespace DevExpress.XtraEditors.Mask
         public string EditMask { get; set; } = "";
         public bool UseMaskAsDisplayFormat { get; set; }
         public bool ShowPlaceHolders { get; set; } = true;
-        public char PlaceHolder { get; set; } = '_';
-        public bool SaveLiteral { get; set; } = true;
-        public bool IgnoreMaskBlank { get; set; } = true;
-        public bool BeepOnError { get; set; }
         public AutoCompleteType AutoComplete { get; set; }
         public CultureInfo Culture { get; set; }
 
         internal bool IsNumeric => MaskType == MaskType.Numeric;
-        internal bool IsDate => MaskType == MaskType.DateTime || MaskType == MaskType.DateTimeAdvancingCaret;
+        internal bool IsDate => MaskType == MaskType.DateTime;
+        /// <summary>The mask gives a typed value (not text).</summary>
+        internal bool IsTyped => IsNumeric || IsDate;
 
         /// <summary>The typed value of a text: decimal, DateTime or the text itself; null for an empty or unreadable typed text.</summary>
         internal object Parse(string text)
@@ -69,12 +66,6 @@ namespace DevExpress.XtraEditors.Mask
                 catch (FormatException) { return null; }
             }
             return null;
-        }
-        public void Assign(MaskProperties m)
-        {
-            if (m == null) return;
-            MaskType = m.MaskType; EditMask = m.EditMask; UseMaskAsDisplayFormat = m.UseMaskAsDisplayFormat;
-            ShowPlaceHolders = m.ShowPlaceHolders; PlaceHolder = m.PlaceHolder; SaveLiteral = m.SaveLiteral; Culture = m.Culture;
         }
     }
 }
