@@ -8,10 +8,13 @@ namespace DevExpress.Utils
 {
     public partial class AppearanceOptions
     {
-        public bool UseFont { get; set; }
-        public bool UseForeColor { get; set; }
-        public bool UseBackColor { get; set; }
-        public bool UseTextOptions { get; set; }
+        readonly Action changed;
+        bool useFont, useForeColor, useBackColor, useTextOptions;
+        internal AppearanceOptions(Action changed) { this.changed = changed; }
+        public bool UseFont { get => useFont; set { useFont = value; changed(); } }
+        public bool UseForeColor { get => useForeColor; set { useForeColor = value; changed(); } }
+        public bool UseBackColor { get => useBackColor; set { useBackColor = value; changed(); } }
+        public bool UseTextOptions { get => useTextOptions; set { useTextOptions = value; changed(); } }
         public bool UseBorderColor { get; set; }
         public bool UseImage { get; set; }
         public bool UseImageList { get; set; }
@@ -21,9 +24,14 @@ namespace DevExpress.Utils
 
     public partial class TextOptions
     {
-        public HorzAlignment HAlignment { get; set; }
-        public VertAlignment VAlignment { get; set; }
-        public WordWrap WordWrap { get; set; }
+        readonly Action changed;
+        HorzAlignment h;
+        VertAlignment v;
+        WordWrap w;
+        internal TextOptions(Action changed) { this.changed = changed; }
+        public HorzAlignment HAlignment { get => h; set { h = value; changed(); } }
+        public VertAlignment VAlignment { get => v; set { v = value; changed(); } }
+        public WordWrap WordWrap { get => w; set { w = value; changed(); } }
     }
 
     public partial class AppearanceObject : IDisposable
@@ -32,11 +40,10 @@ namespace DevExpress.Utils
         Color foreColor, backColor;
         /// <summary>The font of every appearance without its own.</summary>
         public static Font DefaultFont { get; set; } = System.Windows.Forms.Control.DefaultFont;
-        public AppearanceObject() { }
-        public AppearanceObject(AppearanceObject parent) { }
+        public AppearanceObject() { TextOptions = new TextOptions(OnChanged); Options = new AppearanceOptions(OnChanged); }
         public event EventHandler Changed;
-        public AppearanceOptions Options { get; } = new AppearanceOptions();
-        public TextOptions TextOptions { get; } = new TextOptions();
+        public AppearanceOptions Options { get; }
+        public TextOptions TextOptions { get; }
         public Font Font { get => font; set { font = value; Options.UseFont = value != null; OnChanged(); } }
         public Color ForeColor { get => foreColor; set { foreColor = value; Options.UseForeColor = !value.IsEmpty; OnChanged(); } }
         public Color BackColor { get => backColor; set { backColor = value; Options.UseBackColor = !value.IsEmpty; OnChanged(); } }
