@@ -25,6 +25,7 @@ namespace DevExpress.XtraEditors
             box.MouseEnter += (s, e) => OnMouseEnter(e);
             box.MouseLeave += (s, e) => OnMouseLeave(e);
             Size = new Size(75, 19);
+            base.TabStop = false;
             base.EditValue = false;
         }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemCheckEdit();
@@ -35,6 +36,8 @@ namespace DevExpress.XtraEditors
         /// <summary>The caption (Properties.Caption).</summary>
         public override string Text { get => Properties?.Caption ?? ""; set { if (Properties != null) Properties.Caption = value; } }
         public new bool Focus() => box.Focus();
+        /// <summary>The tab stop is the hosted CheckBox's.</summary>
+        public new bool TabStop { get => box.TabStop; set => box.TabStop = value; }
         protected override void OnGotFocus(EventArgs e) { box.Focus(); base.OnGotFocus(e); }
         void OnBoxChanged()
         {

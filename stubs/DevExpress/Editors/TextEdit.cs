@@ -32,6 +32,7 @@ namespace DevExpress.XtraEditors
             box.Click += (s, e) => OnClick(e);
             box.DoubleClick += (s, e) => OnDoubleClick(e);
             Size = new Size(100, 20);
+            base.TabStop = false;
         }
         protected virtual Control CreateBox() => new TextBox { BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemTextEdit();
@@ -49,6 +50,8 @@ namespace DevExpress.XtraEditors
         }
         public void SelectAll() => (box as TextBoxBase)?.SelectAll();
         public new bool Focus() => box.Focus();
+        /// <summary>The tab stop is the hosted control's (the editor itself is passed over).</summary>
+        public new bool TabStop { get => box.TabStop; set => box.TabStop = value; }
         protected override void OnGotFocus(EventArgs e) { if (!box.Focused) box.Focus(); base.OnGotFocus(e); }
 
         void OnBoxTextChanged()
