@@ -1,12 +1,7 @@
 // Stand-in for the DevExpress.XtraPrinting export options (Xls/Xlsx and their Ex variants, text,
-// RTF) and DevExpress.Export.ExportType: the spreadsheet ones are stored for the exporting control;
+// RTF): the spreadsheet ones are stored for the exporting control;
 // the text options set the separator, encoding and quoting of PrintingSystem.ExportToText.
 using System.Text;
-
-namespace DevExpress.Export
-{
-    public enum ExportType { Default, DataAware, WYSIWYG }
-}
 
 namespace DevExpress.XtraPrinting
 {
