@@ -247,7 +247,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             foreach (DataGridViewColumn dc in table.Columns) if (dc.Tag == c) return dc.Index;
             return -1;
         }
-        bool IsCheck(GridColumn c) => c != null && (c.ColumnEdit == null ? FieldType(c) == typeof(bool) : c.ColumnEdit.EditorTypeName == "CheckEdit");
+        bool IsCheck(GridColumn c) => c != null && (c.ColumnEdit == null ? FieldType(c) == typeof(bool) : c.ColumnEdit is RepositoryItemCheckEdit);
 
         internal override void OnColumnsChanged() { if (!Syncing) base.OnColumnsChanged(); }
         internal override void UpdateTable()
@@ -423,9 +423,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (ed == null || ed.GetType() == typeof(BaseEdit)) ed = new TextEdit();
             if (item != null)
             {
-                ed.Properties.Assign(item);
-                ed.EditValueChanging += (s, e) => { if (!item.RaiseEditValueChanging(s, e.OldValue, e.NewValue)) e.Cancel = true; };
-                ed.EditValueChanged += (s, e) => item.RaiseEditValueChanged(s);
+                item.CopyTo(ed.Properties);
             }
             ed.EditValue = GetRowCellValue(h, c);
             ed.IsModified = false;

@@ -1,5 +1,5 @@
 // Stand-in for the export and print of DevExpress grids, tree lists and vertical grids: a table of texts
-// (a header row, then one row per record) written as an Excel workbook (ClosedXML), tab-separated text,
+// (a header row, then one row per record) written as an Excel workbook (.xlsx), tab-separated text,
 // an RTF table or a plain PDF, or printed one line per row.
 using System;
 using System.Collections.Generic;
@@ -21,26 +21,40 @@ namespace DevExpress.XtraGrid
             rows.AddRange(body);
         }
 
-        /// <summary>An .xlsx workbook, one sheet; the .xls export writes the same workbook.</summary>
+        /// <summary>An .xlsx workbook (Office Open XML, one sheet, numbers as numbers); the .xls export writes the same.</summary>
         public void ToXlsx(string path)
         {
-            using (var wb = new ClosedXML.Excel.XLWorkbook())
-            using (var ms = new MemoryStream())
+            var sheet = new StringBuilder("<worksheet xmlns=\"http://schemas.openxmlformats.org/spreadsheetml/2006/main\"><sheetData>");
+            for (int r = 0; r < rows.Count; r++)
             {
-                var ws = wb.Worksheets.Add("Sheet1");
-                for (int r = 0; r < rows.Count; r++)
-                    for (int c = 0; c < rows[r].Length; c++)
-                    {
-                        var cell = ws.Cell(r + 1, c + 1);
-                        string s = rows[r][c] ?? "";
-                        if (r > 0 && double.TryParse(s, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.CurrentCulture, out double d)) cell.Value = d;
-                        else cell.Value = s;
-                        if (r == 0) cell.Style.Font.Bold = true;
-                    }
-                wb.SaveAs(ms);
-                File.WriteAllBytes(path, ms.ToArray());
+                sheet.Append("<row r=\"").Append(r + 1).Append("\">");
+                for (int c = 0; c < rows[r].Length; c++)
+                {
+                    string s = rows[r][c] ?? "", cell = Column(c) + (r + 1);
+                    if (r > 0 && double.TryParse(s, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.CurrentCulture, out double d))
+                        sheet.Append($"<c r=\"{cell}\"><v>{d.ToString("R", System.Globalization.CultureInfo.InvariantCulture)}</v></c>");
+                    else sheet.Append($"<c r=\"{cell}\" t=\"inlineStr\"><is><t xml:space=\"preserve\">{System.Security.SecurityElement.Escape(s)}</t></is></c>");
+                }
+                sheet.Append("</row>");
             }
+            sheet.Append("</sheetData></worksheet>");
+            const string rel = "http://schemas.openxmlformats.org/officeDocument/2006/relationships";
+            var parts = new Dictionary<string, string>
+            {
+                ["[Content_Types].xml"] = "<Types xmlns=\"http://schemas.openxmlformats.org/package/2006/content-types\"><Default Extension=\"rels\" ContentType=\"application/vnd.openxmlformats-package.relationships+xml\"/><Default Extension=\"xml\" ContentType=\"application/xml\"/>"
+                    + "<Override PartName=\"/xl/workbook.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.sheet.main+xml\"/><Override PartName=\"/xl/worksheets/sheet1.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.worksheet+xml\"/></Types>",
+                ["_rels/.rels"] = $"<Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\"><Relationship Id=\"rId1\" Type=\"{rel}/officeDocument\" Target=\"xl/workbook.xml\"/></Relationships>",
+                ["xl/workbook.xml"] = $"<workbook xmlns=\"http://schemas.openxmlformats.org/spreadsheetml/2006/main\" xmlns:r=\"{rel}\"><sheets><sheet name=\"Sheet1\" sheetId=\"1\" r:id=\"rId1\"/></sheets></workbook>",
+                ["xl/_rels/workbook.xml.rels"] = $"<Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\"><Relationship Id=\"rId1\" Type=\"{rel}/worksheet\" Target=\"worksheets/sheet1.xml\"/></Relationships>",
+                ["xl/worksheets/sheet1.xml"] = sheet.ToString(),
+            };
+            using (var fs = File.Create(path))
+            using (var zip = new System.IO.Compression.ZipArchive(fs, System.IO.Compression.ZipArchiveMode.Create))
+                foreach (var p in parts)
+                    using (var w = new StreamWriter(zip.CreateEntry(p.Key).Open(), new UTF8Encoding(false)))
+                        w.Write("<?xml version=\"1.0\" encoding=\"UTF-8\" standalone=\"yes\"?>" + p.Value);
         }
+        static string Column(int c) => c < 26 ? ((char)('A' + c)).ToString() : Column(c / 26 - 1) + (char)('A' + c % 26);
 
         public void ToText(string path, string separator = "\t") =>
             File.WriteAllLines(path, rows.Select(r => string.Join(separator, r.Select(s => (s ?? "").Replace("\r", " ").Replace("\n", " ")))), Encoding.UTF8);

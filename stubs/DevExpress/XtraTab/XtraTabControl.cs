@@ -64,7 +64,7 @@ namespace DevExpress.XtraTab
     {
         readonly TabControl tabs = new TabControl { Dock = DockStyle.Fill };
         XtraTabPage selected;
-        bool syncing;
+        bool syncing, loading;
 
         public XtraTabControl()
         {
@@ -102,7 +102,7 @@ namespace DevExpress.XtraTab
         {
             if (page == selected) return;
             var prev = selected;
-            if (ask && !IsLoading && TabPages.Contains(page) && SelectedPageChanging != null)
+            if (ask && !loading && TabPages.Contains(page) && SelectedPageChanging != null)
             {
                 var e = new TabPageChangingEventArgs(prev, page);
                 SelectedPageChanging(this, e);
@@ -110,7 +110,7 @@ namespace DevExpress.XtraTab
             }
             selected = page;
             ShowSelected();
-            if (!IsLoading && TabPages.Contains(page)) SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(prev, page));
+            if (!loading && TabPages.Contains(page)) SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(prev, page));
         }
         void OnTabsSelecting(object sender, TabControlCancelEventArgs e)
         {
@@ -150,9 +150,11 @@ namespace DevExpress.XtraTab
             }
             ShowSelected();
         }
+        public override void BeginInit() { base.BeginInit(); loading = true; }
         public override void EndInit()
         {
             base.EndInit();
+            loading = false;
             SyncPages();
         }
     }

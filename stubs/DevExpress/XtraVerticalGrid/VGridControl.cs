@@ -42,7 +42,7 @@ namespace DevExpress.XtraVerticalGrid
         readonly List<BaseRow> shown = new List<BaseRow>();
         BaseEdit editor;
         EditorRow editRow;
-        bool building;
+        bool building, loading;
 
         public VGridControl()
         {
@@ -99,11 +99,12 @@ namespace DevExpress.XtraVerticalGrid
             }
             return null;
         }
-        public override void EndInit() { base.EndInit(); LayoutRows(); }
+        public override void BeginInit() { base.BeginInit(); loading = true; }
+        public override void EndInit() { base.EndInit(); loading = false; LayoutRows(); }
         /// <summary>Shows the visible rows (children of expanded categories, indented) again.</summary>
         internal void LayoutRows()
         {
-            if (IsLoading) return;
+            if (loading) return;
             CloseEditor();
             building = true;
             try
@@ -134,14 +135,14 @@ namespace DevExpress.XtraVerticalGrid
         {
             if (!(shown[i] is EditorRow r)) return;
             object v = GetRowValue(r);
-            if (v is bool b && r.Properties.RowEdit?.EditorTypeName != "ComboBoxEdit")
+            if (v is bool b && !(r.Properties.RowEdit is RepositoryItemComboBox))
             {
                 if (!(table.Rows[i].Cells[1] is DataGridViewCheckBoxCell)) table.Rows[i].Cells[1] = new DataGridViewCheckBoxCell();
                 table.Rows[i].Cells[1].Value = b;
             }
             else table.Rows[i].Cells[1].Value = r.Properties.RowEdit?.GetDisplayText(v) ?? (v == null ? "" : Convert.ToString(v));
         }
-        internal void RowsChanged() { if (!IsLoading) LayoutRows(); }
+        internal void RowsChanged() { if (!loading) LayoutRows(); }
 
         // ---- editing ----
         bool CanEdit(EditorRow r) => OptionsBehavior.Editable && r.Enabled && r.Properties.AllowEdit && !r.Properties.ReadOnly && !(r.Properties.RowEdit?.ReadOnly ?? false);
@@ -159,9 +160,7 @@ namespace DevExpress.XtraVerticalGrid
             if (ed == null || ed.GetType() == typeof(BaseEdit)) ed = new TextEdit();
             if (item != null)
             {
-                ed.Properties.Assign(item);
-                ed.EditValueChanging += (s, e) => { if (!item.RaiseEditValueChanging(s, e.OldValue, e.NewValue)) e.Cancel = true; };
-                ed.EditValueChanged += (s, e) => item.RaiseEditValueChanged(s);
+                item.CopyTo(ed.Properties);
             }
             ed.EditValue = GetRowValue(r);
             ed.IsModified = false;
