@@ -1,0 +1,83 @@
+// Stand-in for DevExpress.XtraBars.PopupMenu (and PopupMenuBase): a context menu of links, shown as a
+// ContextMenuStrip built from its links each time it opens.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraBars.ViewInfo;
+
+namespace DevExpress.XtraBars
+{
+    public partial class PopupMenu : Component, ILinksOwner
+    {
+        ContextMenuStrip strip;
+        public PopupMenu() { ItemLinks = new BarItemLinkCollection(this); LinksPersistInfo = new LinksInfo(this); }
+        public PopupMenu(BarManager manager) : this() { Manager = manager; }
+        public PopupMenu(IContainer container) : this() { container?.Add(this); }
+        public BarManager Manager { get; set; }
+        public Ribbon.RibbonControl Ribbon { get; set; }
+        public BarItemLinkCollection ItemLinks { get; }
+        public LinksInfo LinksPersistInfo { get; }
+        public string Name { get; set; }
+        public bool MenuCaption { get; set; }
+        public string MenuCaptionText { get; set; }
+        public bool ShowCaption { get; set; }
+        public BarItemPaintStyle MenuDrawMode { get; set; }
+        public object Activator { get; private set; }
+        public bool Opened => strip != null && strip.Visible;
+        public event CancelEventHandler BeforePopup;
+        public event EventHandler Popup;
+        public event EventHandler CloseUp;
+        BarManager ILinksOwner.LinksManager => Manager ?? Ribbon?.Manager;
+        void ILinksOwner.OnLinksChanged() { }
+
+        public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
+        public void AddItems(BarItem[] items) => ItemLinks.AddRange(items);
+        public void ClearLinks() => ItemLinks.Clear();
+
+        /// <summary>Opens the menu at a screen point.</summary>
+        public void ShowPopup(Point p) => ShowPopup(p, null);
+        public void ShowPopup(BarManager manager, Point p) { if (manager != null) Manager = manager; ShowPopup(p); }
+
+        internal void ShowPopup(Point p, object activator)
+        {
+            var cancel = new CancelEventArgs();
+            BeforePopup?.Invoke(this, cancel);
+            if (cancel.Cancel) return;
+            Activator = activator;
+            HidePopup();
+            strip = new ContextMenuStrip();
+            Fill(strip);
+            strip.Closed += (s, e) => CloseUp?.Invoke(this, EventArgs.Empty);
+            Popup?.Invoke(this, EventArgs.Empty);
+            var info = CalcLocationInfo(p);
+            strip.Show(info?.ShowPoint ?? p);
+        }
+
+        protected virtual LocationInfo CalcLocationInfo(Point p) => new LocationInfo(p, p, true, false);
+
+        public void HidePopup() { if (strip != null) { strip.Close(); strip.Dispose(); strip = null; } }
+
+        void Fill(ToolStripDropDown dd)
+        {
+            foreach (var old in dd.Items.Cast<ToolStripItem>().ToArray()) old.Dispose();
+            dd.Items.AddRange(ItemLinks.CreateViews(true).ToArray());
+        }
+
+        /// <summary>Makes a drop-down item show this menu's links each time it opens.</summary>
+        internal static void FillOnOpening(ToolStripDropDownItem owner, PopupMenu menu)
+        {
+            owner.DropDownItems.Add(new ToolStripMenuItem());
+            owner.DropDownOpening += (s, e) =>
+            {
+                var cancel = new CancelEventArgs();
+                menu.BeforePopup?.Invoke(menu, cancel);
+                menu.Activator = owner.Tag;
+                menu.Fill(owner.DropDown);
+                menu.Popup?.Invoke(menu, EventArgs.Empty);
+            };
+            owner.DropDownClosed += (s, e) => menu.CloseUp?.Invoke(menu, EventArgs.Empty);
+        }
+    }
+}
