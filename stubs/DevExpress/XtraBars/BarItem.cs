@@ -144,6 +144,8 @@ namespace DevExpress.XtraBars
             {
                 img = ImageOptions.LargeImage ?? GetListImage(ImageOptions.LargeImageIndex, true) ?? img;
                 v.TextImageRelation = TextImageRelation.ImageAboveText;
+                v.ImageAlign = ContentAlignment.TopCenter;
+                v.TextAlign = ContentAlignment.BottomCenter;
             }
             v.Text = caption;
             v.Image = img;

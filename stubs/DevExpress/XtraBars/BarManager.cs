@@ -206,7 +206,7 @@ namespace DevExpress.XtraBars
             {
                 var ts = bar.CreateView(IsVertical);
                 Controls.Add(ts);
-                if (ts.Visible) size += IsVertical ? ts.PreferredSize.Width : ts.PreferredSize.Height;
+                if (bar.Visible && !bar.OptionsBar.Hidden) size += IsVertical ? ts.PreferredSize.Width : ts.PreferredSize.Height;
             }
             if (IsVertical) Width = size; else if (!(this is StandaloneBarDockControl) || size > 0) Height = size;
             ResumeLayout(true);

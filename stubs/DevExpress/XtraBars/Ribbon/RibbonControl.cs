@@ -48,7 +48,7 @@ namespace DevExpress.XtraBars.Ribbon
             Toolbar = new RibbonQuickAccessToolbar(this);
             ExpandCollapseItem = new BarButtonItem { Manager = Manager, Visibility = BarItemVisibility.Never };
             Dock = DockStyle.Top;
-            Height = 130;
+            Height = 116;
             Controls.Add(tabs);
             tabs.SelectedIndexChanged += (s, e) => OnTabChanged();
         }
@@ -218,16 +218,16 @@ namespace DevExpress.XtraBars.Ribbon
 
         internal Control CreateView(bool showCaption)
         {
-            var panel = new Panel { Height = 96, Margin = new Padding(2) };
-            var strip = new ToolStrip { Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden, ImageScalingSize = new Size(32, 32), Stretch = true };
+            var panel = new Panel { Height = 82, Margin = new Padding(2) };
+            var strip = new ToolStrip { AutoSize = false, Dock = DockStyle.Fill, GripStyle = ToolStripGripStyle.Hidden, ImageScalingSize = new Size(32, 32) };
             strip.Items.AddRange(ItemLinks.CreateViews(false).ToArray());
+            panel.Controls.Add(strip);
             if (showCaption)
             {
                 var caption = new Label { Text = text, Dock = DockStyle.Bottom, TextAlign = ContentAlignment.MiddleCenter, Height = 16 };
                 caption.Click += (s, e) => CaptionButtonClick?.Invoke(this, EventArgs.Empty);
                 panel.Controls.Add(caption);
             }
-            panel.Controls.Add(strip);
             panel.Width = Math.Max(strip.PreferredSize.Width + 4, 60);
             return panel;
         }
