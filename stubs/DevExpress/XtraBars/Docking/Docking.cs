@@ -57,7 +57,16 @@ namespace DevExpress.XtraBars.Docking
         void Attach(DockPanel p)
         {
             p.Manager = this;
-            if (form != null && p.Parent == null) { form.Controls.Add(p); p.BringToFront(); }
+            if (form == null || p.Parent != null) return;
+            // Docked first (outermost) come the controls named in TopZIndexControls, then the panels.
+            form.Controls.Add(p);
+            p.SendToBack();
+            foreach (var c in form.Controls.Cast<Control>().Where(IsTopZIndex).ToArray()) c.SendToBack();
+        }
+        bool IsTopZIndex(Control c)
+        {
+            for (var t = c.GetType(); t != null; t = t.BaseType) if (TopZIndexControls.Contains(t.FullName)) return true;
+            return false;
         }
         internal bool RaiseClosing(DockPanel p) { var e = new DockPanelCancelEventArgs(p); ClosingPanel?.Invoke(this, e); return !e.Cancel; }
         internal void RaiseVisibilityChanged(VisibilityChangedEventArgs e) => VisibilityChanged?.Invoke(this, e);
@@ -65,7 +74,9 @@ namespace DevExpress.XtraBars.Docking
 
     public partial class DockPanelOptions
     {
-        public bool ShowCloseButton { get; set; } = true;
+        bool showClose = true;
+        internal Button CloseButton { get; set; }
+        public bool ShowCloseButton { get => showClose; set { showClose = value; if (CloseButton != null) CloseButton.Visible = value; } }
         public bool ShowAutoHideButton { get; set; } = true;
         public bool ShowMaximizeButton { get; set; }
         public bool AllowFloating { get; set; } = true;
@@ -81,13 +92,14 @@ namespace DevExpress.XtraBars.Docking
     public partial class DockPanel : Panel
     {
         readonly Label caption = new Label { Dock = System.Windows.Forms.DockStyle.Top, Height = 20, BackColor = SystemColors.ActiveCaption, ForeColor = SystemColors.ActiveCaptionText, TextAlign = ContentAlignment.MiddleLeft };
-        readonly Button close = new Button { Text = "\u00d7", Dock = System.Windows.Forms.DockStyle.Right, Width = 20, FlatStyle = FlatStyle.Flat };
+        readonly Button close = new Button { Text = "\u00d7", Dock = System.Windows.Forms.DockStyle.Right, Width = 20, FlatStyle = FlatStyle.Flat, BackColor = SystemColors.Control, ForeColor = SystemColors.ControlText };
         DockingStyle dock = DockingStyle.Left;
         DockVisibility visibility;
 
         public DockPanel()
         {
             caption.Controls.Add(close);
+            Options.CloseButton = close;
             close.Click += (s, e) => ClosePanel();
             Controls.Add(caption);
             base.Dock = System.Windows.Forms.DockStyle.Left;
