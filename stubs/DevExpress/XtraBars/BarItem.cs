@@ -149,9 +149,10 @@ namespace DevExpress.XtraBars
             }
             v.Text = caption;
             v.Image = img;
-            v.DisplayStyle = img == null || menu || style == BarItemPaintStyle.CaptionGlyph || link?.Owner is RibbonPageGroup && RibbonStyle != RibbonItemStyles.SmallWithoutText
-                ? (img == null ? ToolStripItemDisplayStyle.Text : ToolStripItemDisplayStyle.ImageAndText)
-                : ToolStripItemDisplayStyle.Image;
+            // A toolbar shows the image alone (Standard) or the caption alone (Caption); menus and ribbon groups show both.
+            bool withText = menu || style == BarItemPaintStyle.CaptionGlyph || link?.Owner is RibbonPageGroup && RibbonStyle != RibbonItemStyles.SmallWithoutText;
+            v.DisplayStyle = img == null || style == BarItemPaintStyle.Caption ? ToolStripItemDisplayStyle.Text
+                : withText ? ToolStripItemDisplayStyle.ImageAndText : ToolStripItemDisplayStyle.Image;
             v.Enabled = enabled;
             v.Visible = ShownAtRuntime && (link == null || link.Visible);
             v.ToolTipText = !string.IsNullOrEmpty(Hint) ? Hint : superTip?.GetText() ?? (v.DisplayStyle == ToolStripItemDisplayStyle.Image ? caption : null);

@@ -1,8 +1,9 @@
 // Stand-in for DevExpress.XtraBars.Ribbon.RibbonControl, RibbonBarManager, RibbonPage, RibbonPageGroup,
 // RibbonQuickAccessToolbar, RibbonStatusBar, RibbonForm and the ribbon enums: the ribbon is shown as
 // tabs of pages, each page a row of groups, each group a ToolStrip of its links with its caption below;
-// the application button opens the backstage view (ApplicationButtonDropDownControl). The status bar
-// is a StatusStrip. Styles are stored only.
+// the quick access toolbar is a strip above them; the application button (a first tab) opens the
+// backstage view set as ApplicationButtonDropDownControl. The status bar is a StatusStrip. Styles are
+// stored only.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -35,6 +36,7 @@ namespace DevExpress.XtraBars.Ribbon
     {
         readonly TabControl tabs = new TabControl { Dock = DockStyle.Fill };
         readonly TabPage appTab = new TabPage();
+        readonly ToolStrip quickAccess = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden, Visible = false };
         int initCount;
         bool building;
         TabPage lastTab;
@@ -50,6 +52,7 @@ namespace DevExpress.XtraBars.Ribbon
             Dock = DockStyle.Top;
             Height = 116;
             Controls.Add(tabs);
+            Controls.Add(quickAccess);
             tabs.SelectedIndexChanged += (s, e) => OnTabChanged();
         }
         public RibbonBarManager Manager { get; }
@@ -125,6 +128,11 @@ namespace DevExpress.XtraBars.Ribbon
                 tabs.TabPages.Add(tp);
             }
             tabs.ResumeLayout();
+            foreach (var old in quickAccess.Items.Cast<ToolStripItem>().ToArray()) old.Dispose();
+            quickAccess.Items.AddRange(Toolbar.ItemLinks.CreateViews(false).ToArray());
+            bool showQuickAccess = ToolbarLocation != RibbonQuickAccessToolbarLocation.Hidden && quickAccess.Items.Count > 0;
+            quickAccess.Visible = showQuickAccess;
+            Height = 116 + (showQuickAccess ? quickAccess.PreferredSize.Height : 0);
             building = false;
             SelectedPage = keep != null && keep.Visible ? keep : Pages.FirstOrDefault(p => p.Visible);
             lastTab = tabs.SelectedTab;
@@ -148,6 +156,7 @@ namespace DevExpress.XtraBars.Ribbon
         }
     }
 
+    /// <summary>The quick access toolbar: its links shown in a strip above the page tabs.</summary>
     public partial class RibbonQuickAccessToolbar : ILinksOwner
     {
         readonly RibbonControl ribbon;
@@ -155,7 +164,7 @@ namespace DevExpress.XtraBars.Ribbon
         public BarItemLinkCollection ItemLinks { get; }
         public bool ShowCustomizeItem { get; set; } = true;
         BarManager ILinksOwner.LinksManager => ribbon.Manager;
-        void ILinksOwner.OnLinksChanged() { }
+        void ILinksOwner.OnLinksChanged() => ribbon.UpdatePages();
     }
 
     public partial class RibbonPageCollection : List<RibbonPage>
