@@ -68,9 +68,3 @@ namespace DevExpress.XtraBars.Ribbon
         protected void FocusForm() => Focus();
     }
 }
-
-namespace DevExpress.XtraBars.Ribbon.Helpers
-{
-    // The project names this namespace in using directives only.
-    internal static class NamespaceAnchor { }
-}
