@@ -43,7 +43,6 @@ namespace DevExpress.XtraBars
         public Image Image { get => image; set { image = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public Image LargeImage { get => largeImage; set { largeImage = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public int ImageIndex { get; set; } = -1;
-        public int LargeImageIndex { get; set; } = -1;
         public int DisabledImageIndex { get; set; } = -1;
         public bool AllowGlyphSkinning { get; set; }
     }
@@ -77,9 +76,7 @@ namespace DevExpress.XtraBars
         public SuperToolTip SuperTip { get => superTip; set { superTip = value; Refresh(); } }
         public BarItemImageOptions ImageOptions { get; } = new BarItemImageOptions();
         public Image Glyph { get => ImageOptions.Image; set => ImageOptions.Image = value; }
-        public Image LargeGlyph { get => ImageOptions.LargeImage; set => ImageOptions.LargeImage = value; }
         public int ImageIndex { get => ImageOptions.ImageIndex; set { ImageOptions.ImageIndex = value; Refresh(); } }
-        public int LargeImageIndex { get => ImageOptions.LargeImageIndex; set { ImageOptions.LargeImageIndex = value; Refresh(); } }
         public BarItemPaintStyle PaintStyle { get; set; }
         public RibbonItemStyles RibbonStyle { get; set; }
         public BarShortcut ItemShortcut { get; set; }
@@ -100,10 +97,6 @@ namespace DevExpress.XtraBars
 
         public event ItemClickEventHandler ItemClick;
         public event ItemClickEventHandler ItemPress;
-        public event ItemClickEventHandler ItemDoubleClick;
-
-        /// <summary>Raises ItemClick as a click on the item does.</summary>
-        public void PerformClick() => OnClick(Links.Count > 0 ? Links[0] : null);
 
         protected internal virtual void OnClick(BarItemLink link)
         {
@@ -139,10 +132,10 @@ namespace DevExpress.XtraBars
         {
             var style = link != null && link.UserDefine.HasFlag(BarLinkUserDefines.PaintStyle) ? link.UserPaintStyle : PaintStyle;
             bool menu = v.OwnerItem != null || v is ToolStripMenuItem;
-            Image img = ImageOptions.Image ?? GetListImage(ImageOptions.ImageIndex, false);
+            Image img = ImageOptions.Image ?? GetListImage(ImageOptions.ImageIndex);
             if (RibbonStyle.HasFlag(RibbonItemStyles.Large) && link?.Owner is RibbonPageGroup)
             {
-                img = ImageOptions.LargeImage ?? GetListImage(ImageOptions.LargeImageIndex, true) ?? img;
+                img = ImageOptions.LargeImage ?? img;
                 v.TextImageRelation = TextImageRelation.ImageAboveText;
                 v.ImageAlign = ContentAlignment.TopCenter;
                 v.TextAlign = ContentAlignment.BottomCenter;
@@ -159,10 +152,9 @@ namespace DevExpress.XtraBars
             if (v is ToolStripMenuItem mi) mi.ShortcutKeyDisplayString = ShortcutKeyDisplayString ?? ItemShortcut?.ToString();
         }
 
-        Image GetListImage(int index, bool large)
+        Image GetListImage(int index)
         {
-            var m = Manager;
-            object list = large ? (m?.LargeImages ?? m?.Images) : m?.Images;
+            object list = Manager?.Images;
             if (index < 0 || list == null) return null;
             var images = list is ImageCollection ic ? ic.Images : (list as ImageList)?.Images;
             return images != null && index < images.Count ? images[index] : null;

@@ -27,10 +27,10 @@ namespace DevExpress.XtraBars
         public string DisplayCaption => Item.Caption;
         public bool BeginGroup { get => beginGroup; set { beginGroup = value; Changed(); } }
         public bool Visible { get => visible; set { visible = value; Changed(); } }
-        public BarLinkUserDefines UserDefine { get; set; }
-        public BarItemPaintStyle UserPaintStyle { get; set; }
-        public int UserWidth { get; set; }
-        public string KeyTip { get; set; }
+        internal BarLinkUserDefines UserDefine { get; set; }
+        internal BarItemPaintStyle UserPaintStyle { get; set; }
+        internal int UserWidth { get; set; }
+        internal string KeyTip { get; set; }
         public BarManager Manager => Item.Manager ?? (Owner as ILinksOwner)?.LinksManager;
         internal ToolStripItem View { get; set; }
         public Rectangle Bounds => View?.Bounds ?? Rectangle.Empty;

@@ -31,23 +31,17 @@ namespace DevExpress.XtraBars
                 if (value && GroupIndex != 0 && Manager != null)
                     foreach (var other in Manager.Items.OfType<BarButtonItem>().Where(b => b != this && b.GroupIndex == GroupIndex)) other.Down = false;
                 Refresh();
-                DownChanged?.Invoke(this, new ItemClickEventArgs(this, null));
             }
         }
         public int GroupIndex { get; set; }
-        public bool AllowAllUp { get; set; }
         public XtraEditors.Controls.BorderStyles Border { get; set; }
         public PopupMenu DropDownControl { get; set; }
-        public bool ActAsDropDown { get; set; }
-        public bool DropDownEnabled { get; set; } = true;
-        public bool RememberLastCommand { get; set; }
-        public event ItemClickEventHandler DownChanged;
 
         bool IsCheck => buttonStyle == BarButtonStyle.Check || buttonStyle == BarButtonStyle.CheckDropDown;
 
         protected internal override void OnClick(BarItemLink link)
         {
-            if (IsCheck && (!down || GroupIndex == 0 || AllowAllUp)) Down = !down;
+            if (IsCheck && (!down || GroupIndex == 0)) Down = !down;
             base.OnClick(link);
         }
 
@@ -61,12 +55,6 @@ namespace DevExpress.XtraBars
                 if (drop) PopupMenu.FillOnOpening(mi, DropDownControl);
                 v = mi;
             }
-            else if (drop && ActAsDropDown)
-            {
-                var dd = new ToolStripDropDownButton();
-                PopupMenu.FillOnOpening(dd, DropDownControl);
-                v = dd;
-            }
             else if (drop)
             {
                 var sb = new ToolStripSplitButton();
@@ -76,7 +64,7 @@ namespace DevExpress.XtraBars
                 yield break;
             }
             else v = new ToolStripButton();
-            if (!(v is ToolStripDropDownButton) && !(drop && inMenu)) v.Click += (s, e) => OnClick(link);
+            if (!drop) v.Click += (s, e) => OnClick(link);
             yield return Track(v, link);
         }
 
@@ -108,13 +96,12 @@ namespace DevExpress.XtraBars
             }
         }
         public int GroupIndex { get; set; }
-        public bool AllowAllUp { get; set; }
         public bool BindableChecked { get => Checked; set => Checked = value; }
         public event ItemClickEventHandler CheckedChanged;
 
         protected internal override void OnClick(BarItemLink link)
         {
-            if (!isChecked || GroupIndex == 0 || AllowAllUp) Checked = !isChecked;
+            if (!isChecked || GroupIndex == 0) Checked = !isChecked;
             base.OnClick(link);
         }
 
@@ -133,19 +120,14 @@ namespace DevExpress.XtraBars
         public BarSubItem(BarManager manager, string caption) : this() { Manager = manager; Caption = caption; manager?.Items.Add(this); }
         public BarItemLinkCollection ItemLinks { get; }
         public LinksInfo LinksPersistInfo { get; }
-        public BarItemPaintStyle MenuCaption { get; set; }
-        public event EventHandler Popup;
-        public event EventHandler CloseUp;
         public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
-        public void AddItems(BarItem[] items) => ItemLinks.AddRange(items);
         BarManager ILinksOwner.LinksManager => Manager;
         void ILinksOwner.OnLinksChanged() => Refresh();
 
         internal override IEnumerable<ToolStripItem> CreateViews(BarItemLink link, bool inMenu)
         {
             ToolStripDropDownItem v = inMenu ? new ToolStripMenuItem() : (ToolStripDropDownItem)new ToolStripDropDownButton();
-            v.DropDownOpening += (s, e) => { Fill(v); OnClick(link); Popup?.Invoke(this, EventArgs.Empty); };
-            v.DropDownClosed += (s, e) => CloseUp?.Invoke(this, EventArgs.Empty);
+            v.DropDownOpening += (s, e) => { Fill(v); OnClick(link); };
             yield return Track(v, link);
         }
 
@@ -169,9 +151,6 @@ namespace DevExpress.XtraBars
         public BarStaticItemSize AutoSize { get; set; } = BarStaticItemSize.Content;
         public BorderStyles Border { get; set; }
         public StringAlignment TextAlignment { get; set; }
-        public int LeftIndent { get; set; }
-        public int RightIndent { get; set; }
-        public bool ShowImageInToolbar { get; set; } = true;
         public Size Size { get; set; }
 
         internal override IEnumerable<ToolStripItem> CreateViews(BarItemLink link, bool inMenu)
@@ -197,7 +176,6 @@ namespace DevExpress.XtraBars
         public int EditHeight { get; set; }
         public BarItemEventFireMode ItemClickFireMode { get; set; }
         public event EventHandler EditValueChanged;
-        public event EventHandler ShownEditor;
         public event EventHandler HiddenEditor;
         /// <summary>Setting a new value shows it in the editors and raises EditValueChanged.</summary>
         public object EditValue
@@ -221,7 +199,6 @@ namespace DevExpress.XtraBars
             editor.Width = link.UserDefine.HasFlag(BarLinkUserDefines.Width) && link.UserWidth > 0 ? link.UserWidth : EditWidth;
             if (EditHeight > 0) editor.Height = EditHeight;
             editor.EditValueChanged += (s, e) => { EditValue = editor.EditValue; edit.RaiseEditValueChanged(editor); };
-            editor.Enter += (s, e) => ShownEditor?.Invoke(this, EventArgs.Empty);
             editor.Leave += (s, e) => HiddenEditor?.Invoke(this, EventArgs.Empty);
             editor.Click += (s, e) => OnClick(link);
             editors.Add(editor);
@@ -257,9 +234,6 @@ namespace DevExpress.XtraBars
     /// <summary>A drop-down listing the MDI children of the manager's form; a click activates one.</summary>
     public partial class BarMdiChildrenListItem : BarItem
     {
-        public bool ShowCheckBox { get; set; } = true;
-        public bool ShowNumbers { get; set; }
-
         internal override IEnumerable<ToolStripItem> CreateViews(BarItemLink link, bool inMenu)
         {
             ToolStripDropDownItem v = inMenu ? new ToolStripMenuItem() : (ToolStripDropDownItem)new ToolStripDropDownButton();
@@ -272,7 +246,7 @@ namespace DevExpress.XtraBars
                 for (int i = 0; i < children.Length; i++)
                 {
                     var child = children[i];
-                    var mi = new ToolStripMenuItem((ShowNumbers ? (i + 1) + " " : "") + child.Text) { Checked = ShowCheckBox && form.ActiveMdiChild == child };
+                    var mi = new ToolStripMenuItem(child.Text) { Checked = form.ActiveMdiChild == child };
                     mi.Click += (s2, e2) => { child.Activate(); OnClick(link); };
                     v.DropDownItems.Add(mi);
                 }

@@ -30,16 +30,13 @@ namespace DevExpress.XtraBars
         public object Images { get; set; }
         public object LargeImages { get; set; }
         public BarAndDockingController Controller { get; set; }
-        public Bar MainMenu { get; set; }
         public Bar StatusBar { get; set; }
         public bool AllowCustomization { get; set; } = true;
         public bool AllowQuickCustomization { get; set; } = true;
         public bool AllowShowToolbarsPopup { get; set; } = true;
         public bool AllowMoveBarOnToolbar { get; set; } = true;
-        public bool ShowFullMenus { get; set; }
-        public bool ShowScreenTipsInToolbars { get; set; } = true;
         public Font DockWindowTabFont { get; set; }
-        public bool IsLoading => initCount > 0;
+        internal bool IsLoading => initCount > 0;
         public event ItemClickEventHandler ItemClick;
         public event ItemClickEventHandler ItemPress;
 
@@ -131,12 +128,8 @@ namespace DevExpress.XtraBars
         public bool DrawBorder { get; set; } = true;
         public bool UseWholeRow { get; set; }
         public bool MultiLine { get; set; }
-        public bool DrawSizeGrip { get; set; }
-        public bool AllowRename { get; set; }
         public bool DisableClose { get; set; }
         public bool DisableCustomization { get; set; }
-        public bool AllowCollapse { get; set; }
-        public bool RotateWhenVertical { get; set; } = true;
         public bool Hidden { get; set; }
     }
 
@@ -166,17 +159,15 @@ namespace DevExpress.XtraBars
         public int Id { get; set; }
         public object Tag { get; set; }
         public bool Visible { get => visible; set { visible = value; if (View != null) View.Visible = value && !OptionsBar.Hidden; } }
-        public bool IsMainMenu => Manager?.MainMenu == this;
-        public bool IsStatusBar => Manager?.StatusBar == this;
+        internal bool IsStatusBar => Manager?.StatusBar == this;
         internal ToolStrip View { get; set; }
         public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
-        public void AddItems(BarItem[] items) => ItemLinks.AddRange(items);
         BarManager ILinksOwner.LinksManager => Manager;
         void ILinksOwner.OnLinksChanged() => Manager?.UpdateBars();
 
         internal ToolStrip CreateView(bool vertical)
         {
-            ToolStrip ts = IsStatusBar ? new StatusStrip { SizingGrip = OptionsBar.DrawSizeGrip } : IsMainMenu ? new MenuStrip() : new ToolStrip();
+            ToolStrip ts = IsStatusBar ? new StatusStrip { SizingGrip = false } : new ToolStrip();
             ts.Text = Text;
             ts.GripStyle = OptionsBar.DrawDragBorder && !IsStatusBar ? ToolStripGripStyle.Visible : ToolStripGripStyle.Hidden;
             ts.Dock = vertical ? System.Windows.Forms.DockStyle.Left : System.Windows.Forms.DockStyle.Top;
@@ -214,10 +205,7 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>A dock control placed anywhere on the form, showing the bars that name it.</summary>
-    public partial class StandaloneBarDockControl : BarDockControl
-    {
-        public bool AutoSizeInLayoutControl { get; set; }
-    }
+    public partial class StandaloneBarDockControl : BarDockControl { }
 
     /// <summary>Shared look of the bars and dock panels: stored only.</summary>
     public partial class BarAndDockingController : Component, ISupportInitialize
@@ -226,7 +214,6 @@ namespace DevExpress.XtraBars
         public BarAndDockingController(IContainer container) { container?.Add(this); }
         public string PaintStyleName { get; set; }
         public BarControllerProperties PropertiesBar { get; } = new BarControllerProperties();
-        public DockingControllerProperties PropertiesDocking { get; } = new DockingControllerProperties();
         public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
         public Utils.AppearanceObject AppearancesBar { get; } = new Utils.AppearanceObject();
         public void BeginInit() { }
@@ -236,14 +223,7 @@ namespace DevExpress.XtraBars
     {
         public bool AllowLinkLighting { get; set; } = true;
         public bool ScaleIcons { get; set; } = true;
-        public Utils.DefaultBoolean ScaleEditors { get; set; }
-        public int LargeIconSize { get; set; }
         public Size DefaultGlyphSize { get; set; }
         public Size DefaultLargeGlyphSize { get; set; }
-    }
-    public partial class DockingControllerProperties
-    {
-        public bool ShowCaptionImage { get; set; }
-        public bool ShowCaptionOnMouseHover { get; set; }
     }
 }

@@ -20,21 +20,13 @@ namespace DevExpress.XtraBars
         public BarItemLinkCollection ItemLinks { get; }
         public LinksInfo LinksPersistInfo { get; }
         public string Name { get; set; }
-        public bool MenuCaption { get; set; }
-        public string MenuCaptionText { get; set; }
         public bool ShowCaption { get; set; }
-        public BarItemPaintStyle MenuDrawMode { get; set; }
         public object Activator { get; private set; }
-        public bool Opened => strip != null && strip.Visible;
-        public event CancelEventHandler BeforePopup;
         public event EventHandler Popup;
-        public event EventHandler CloseUp;
         BarManager ILinksOwner.LinksManager => Manager ?? Ribbon?.Manager;
         void ILinksOwner.OnLinksChanged() { }
 
         public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
-        public void AddItems(BarItem[] items) => ItemLinks.AddRange(items);
-        public void ClearLinks() => ItemLinks.Clear();
 
         /// <summary>Opens the menu at a screen point.</summary>
         public void ShowPopup(Point p) => ShowPopup(p, null);
@@ -42,14 +34,10 @@ namespace DevExpress.XtraBars
 
         internal void ShowPopup(Point p, object activator)
         {
-            var cancel = new CancelEventArgs();
-            BeforePopup?.Invoke(this, cancel);
-            if (cancel.Cancel) return;
             Activator = activator;
             HidePopup();
             strip = new ContextMenuStrip();
             Fill(strip);
-            strip.Closed += (s, e) => CloseUp?.Invoke(this, EventArgs.Empty);
             Popup?.Invoke(this, EventArgs.Empty);
             var info = CalcLocationInfo(p);
             strip.Show(info?.ShowPoint ?? p);
@@ -57,7 +45,7 @@ namespace DevExpress.XtraBars
 
         protected virtual LocationInfo CalcLocationInfo(Point p) => new LocationInfo(p, p, true, false);
 
-        public void HidePopup() { if (strip != null) { strip.Close(); strip.Dispose(); strip = null; } }
+        internal void HidePopup() { if (strip != null) { strip.Close(); strip.Dispose(); strip = null; } }
 
         void Fill(ToolStripDropDown dd)
         {
@@ -71,13 +59,10 @@ namespace DevExpress.XtraBars
             owner.DropDownItems.Add(new ToolStripMenuItem());
             owner.DropDownOpening += (s, e) =>
             {
-                var cancel = new CancelEventArgs();
-                menu.BeforePopup?.Invoke(menu, cancel);
                 menu.Activator = owner.Tag;
                 menu.Fill(owner.DropDown);
                 menu.Popup?.Invoke(menu, EventArgs.Empty);
             };
-            owner.DropDownClosed += (s, e) => menu.CloseUp?.Invoke(menu, EventArgs.Empty);
         }
     }
 }

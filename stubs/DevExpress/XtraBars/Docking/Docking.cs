@@ -23,11 +23,9 @@ namespace DevExpress.XtraBars.Docking
     public delegate void VisibilityChangedEventHandler(object sender, VisibilityChangedEventArgs e);
     public class VisibilityChangedEventArgs : EventArgs
     {
-        public VisibilityChangedEventArgs(DockPanel panel, DockVisibility visibility, DockVisibility oldVisibility)
-        { Panel = panel; Visibility = visibility; OldVisibility = oldVisibility; }
+        public VisibilityChangedEventArgs(DockPanel panel, DockVisibility visibility) { Panel = panel; Visibility = visibility; }
         public DockPanel Panel { get; }
         public DockVisibility Visibility { get; }
-        public DockVisibility OldVisibility { get; }
     }
 
     public partial class DockManager : Component, ISupportInitialize
@@ -44,15 +42,6 @@ namespace DevExpress.XtraBars.Docking
         public event VisibilityChangedEventHandler VisibilityChanged;
         public void BeginInit() { }
         public void EndInit() { foreach (var p in RootPanels) Attach(p); }
-
-        public DockPanel AddPanel(DockingStyle dock)
-        {
-            var p = new DockPanel();
-            RootPanels.Add(p);
-            p.Dock = dock;
-            Attach(p);
-            return p;
-        }
 
         void Attach(DockPanel p)
         {
@@ -77,15 +66,12 @@ namespace DevExpress.XtraBars.Docking
         bool showClose = true;
         internal Button CloseButton { get; set; }
         public bool ShowCloseButton { get => showClose; set { showClose = value; if (CloseButton != null) CloseButton.Visible = value; } }
-        public bool ShowAutoHideButton { get; set; } = true;
         public bool ShowMaximizeButton { get; set; }
         public bool AllowFloating { get; set; } = true;
         public bool FloatOnDblClick { get; set; } = true;
-        public bool AllowDockFill { get; set; } = true;
         public bool AllowDockTop { get; set; } = true;
         public bool AllowDockLeft { get; set; } = true;
         public bool AllowDockBottom { get; set; } = true;
-        public bool AllowDockRight { get; set; } = true;
     }
 
     /// <summary>A panel docked to a side, with a caption and a close button; its content is ControlContainer.</summary>
@@ -128,30 +114,27 @@ namespace DevExpress.XtraBars.Docking
             set
             {
                 if (visibility == value) return;
-                var old = visibility;
                 visibility = value;
                 base.Visible = value != DockVisibility.Hidden;
-                var e = new VisibilityChangedEventArgs(this, value, old);
+                var e = new VisibilityChangedEventArgs(this, value);
                 VisibilityChanged?.Invoke(this, e);
                 Manager?.RaiseVisibilityChanged(e);
             }
         }
         public event VisibilityChangedEventHandler VisibilityChanged;
         public event DockPanelCancelEventHandler ClosingPanel;
-        public event EventHandler ClosedPanel;
 
         public void Show() => Visibility = DockVisibility.Visible;
         /// <summary>Hides an auto-hidden panel that slid out: the panel stays as it is here.</summary>
         public void HideSliding() { }
         public new void Hide() => Visibility = DockVisibility.Hidden;
         /// <summary>Hides the panel unless a ClosingPanel handler cancels.</summary>
-        public void ClosePanel()
+        internal void ClosePanel()
         {
             var e = new DockPanelCancelEventArgs(this);
             ClosingPanel?.Invoke(this, e);
             if (e.Cancel || Manager != null && !Manager.RaiseClosing(this)) return;
             Visibility = DockVisibility.Hidden;
-            ClosedPanel?.Invoke(this, EventArgs.Empty);
         }
 
         protected override void OnControlAdded(ControlEventArgs e)

@@ -23,7 +23,7 @@ namespace DevExpress.XtraBars.Ribbon
     {
         string caption = "";
         bool enabled = true, visible = true;
-        public BackstageViewControl Backstage { get; internal set; }
+        internal BackstageViewControl Backstage { get; set; }
         public string Name { get; set; }
         public object Tag { get; set; }
         public string Caption { get => caption; set { caption = value ?? ""; Backstage?.UpdateItems(); } }
@@ -129,7 +129,7 @@ namespace DevExpress.XtraBars.Ribbon
         public void EndInit() { if (initCount > 0) initCount--; UpdateItems(); }
 
         /// <summary>Shows the view over the form area it sits in and raises Shown.</summary>
-        public void ShowBackstage()
+        internal void ShowBackstage()
         {
             Dock = DockStyle.Fill;
             Visible = true;
@@ -137,7 +137,7 @@ namespace DevExpress.XtraBars.Ribbon
             ShowContent();
             Shown?.Invoke(this, EventArgs.Empty);
         }
-        public void HideBackstage()
+        internal void HideBackstage()
         {
             if (!Visible) return;
             Visible = false;

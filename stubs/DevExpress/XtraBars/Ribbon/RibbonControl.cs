@@ -77,17 +77,14 @@ namespace DevExpress.XtraBars.Ribbon
         public bool ShowToolbarCustomizeItem { get; set; }
         public bool ShowApplicationButton { get; set; } = true;
         public bool ShowGroupCaption { get; set; } = true;
-        public bool ShowPageHeaders { get; set; } = true;
         public bool AllowMinimizeRibbon { get; set; } = true;
         public bool AutoSizeItems { get; set; }
         public VertAlignment ItemsVertAlign { get; set; }
         public bool Minimized { get; set; }
-        public bool DrawGroupCaptions { get; set; } = true;
-        public bool IsLoading => initCount > 0;
+        internal bool IsLoading => initCount > 0;
         public event ItemClickEventHandler ItemClick;
         public event EventHandler SelectedPageChanged;
         public event EventHandler BeforeApplicationButtonContentControlShow;
-        public event EventHandler ApplicationButtonClick;
 
         public RibbonPage SelectedPage
         {
@@ -144,7 +141,6 @@ namespace DevExpress.XtraBars.Ribbon
             if (tabs.SelectedTab == appTab)
             {
                 tabs.SelectedTab = lastTab;
-                ApplicationButtonClick?.Invoke(this, EventArgs.Empty);
                 ShowApplicationButtonContentControl();
                 return;
             }
@@ -221,7 +217,6 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonPageGroupState State { get; set; }
         public object Tag { get; set; }
         public BarItemImageOptions ImageOptions { get; } = new BarItemImageOptions();
-        public event EventHandler CaptionButtonClick;
         BarManager ILinksOwner.LinksManager => Ribbon?.Manager;
         void ILinksOwner.OnLinksChanged() => Page?.Changed();
 
@@ -234,7 +229,6 @@ namespace DevExpress.XtraBars.Ribbon
             if (showCaption)
             {
                 var caption = new Label { Text = text, Dock = DockStyle.Bottom, TextAlign = ContentAlignment.MiddleCenter, Height = 16 };
-                caption.Click += (s, e) => CaptionButtonClick?.Invoke(this, EventArgs.Empty);
                 panel.Controls.Add(caption);
             }
             panel.Width = Math.Max(strip.PreferredSize.Width + 4, 60);
@@ -269,6 +263,5 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonControl Ribbon { get; set; }
         public RibbonStatusBar StatusBar { get; set; }
         public DefaultBoolean AllowFormGlass { get; set; }
-        public bool AllowDisplayRibbon { get; set; } = true;
     }
 }

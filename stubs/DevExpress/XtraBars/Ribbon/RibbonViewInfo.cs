@@ -36,7 +36,6 @@ namespace DevExpress.XtraBars.Ribbon.ViewInfo
     {
         public RibbonPanelViewInfo(RibbonViewInfo viewInfo) { ViewInfo = viewInfo; }
         public RibbonViewInfo ViewInfo { get; }
-        public RibbonPageGroupViewInfo GetGroupInfo(RibbonPageGroup group) => CreateGroupViewInfo(group);
         protected virtual RibbonPageGroupViewInfo CreateGroupViewInfo(RibbonPageGroup group) => new RibbonPageGroupViewInfo(ViewInfo, group);
     }
 
@@ -44,7 +43,7 @@ namespace DevExpress.XtraBars.Ribbon.ViewInfo
     {
         public RibbonPageGroupViewInfo(RibbonViewInfo viewInfo, RibbonPageGroup group) { ViewInfo = viewInfo; PageGroup = group; }
         public RibbonViewInfo ViewInfo { get; }
-        public RibbonPageGroup PageGroup { get; }
+        internal RibbonPageGroup PageGroup { get; }
         public RibbonControl Ribbon => ViewInfo?.Ribbon;
         protected virtual Utils.Drawing.GroupObjectInfoArgs SetupDrawArgs()
             => new Utils.Drawing.GroupObjectInfoArgs { Tag = this, Caption = PageGroup?.Text, ShowCaption = Ribbon?.ShowGroupCaption ?? true };
@@ -56,8 +55,7 @@ namespace DevExpress.XtraBars.Ribbon
     /// <summary>The ribbon shown in the popup of a collapsed ribbon.</summary>
     public partial class RibbonMinimizedControl : RibbonControl
     {
-        public RibbonMinimizedControl(RibbonBarManager manager, RibbonControl ownerRibbon) { OwnerRibbon = ownerRibbon; }
-        public RibbonControl OwnerRibbon { get; }
+        public RibbonMinimizedControl(RibbonBarManager manager, RibbonControl ownerRibbon) { }
     }
 
     public partial class MinimizedRibbonPopupForm : Form

@@ -10,21 +10,16 @@ namespace DevExpress.XtraBars.ViewInfo
     /// <summary>Where a popup opens: ShowPoint is used.</summary>
     public class LocationInfo
     {
-        public LocationInfo(Point showPoint, Point secondaryPoint, bool isForward, bool isVertical)
-        { ShowPoint = showPoint; SecondaryPoint = secondaryPoint; IsForward = isForward; IsVertical = isVertical; }
-        public Point ShowPoint { get; }
-        public Point SecondaryPoint { get; }
-        public bool IsForward { get; }
-        public bool IsVertical { get; }
+        public LocationInfo(Point showPoint, Point secondaryPoint, bool isForward, bool isVertical) { ShowPoint = showPoint; }
+        internal Point ShowPoint { get; }
     }
     [Flags] public enum BarLinkState { Normal = 0, Hot = 1, Pressed = 2, Checked = 4, Disabled = 8 }
     [Flags] public enum BarLinkParts { None = 0, Glyph = 1, Caption = 2, Arrow = 4 }
     public class BarDrawParameters { }
     public class BarLinkViewInfo
     {
-        public BarLinkViewInfo(BarDrawParameters parameters, BarItemLink link) { Parameters = parameters; Link = link; }
-        public BarDrawParameters Parameters { get; }
-        public BarItemLink Link { get; }
+        public BarLinkViewInfo(BarDrawParameters parameters, BarItemLink link) { Link = link; }
+        internal BarItemLink Link { get; }
         public bool IsDrawPart(BarLinkParts part) => part == BarLinkParts.Arrow && Link?.Item is BarButtonItem b && b.ButtonStyle == BarButtonStyle.DropDown;
         protected virtual BarLinkState CalcLinkState()
             => Link == null || Link.Item.Enabled ? BarLinkState.Normal : BarLinkState.Disabled;
