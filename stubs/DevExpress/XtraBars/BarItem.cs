@@ -44,7 +44,6 @@ namespace DevExpress.XtraBars
         public Image LargeImage { get => largeImage; set { largeImage = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public int ImageIndex { get; set; } = -1;
         public int DisabledImageIndex { get; set; } = -1;
-        public bool AllowGlyphSkinning { get; set; }
     }
 
     /// <summary>An item's look per state: stored only.</summary>
@@ -52,8 +51,6 @@ namespace DevExpress.XtraBars
     {
         public AppearanceObject Normal { get; } = new AppearanceObject();
         public AppearanceObject Hovered { get; } = new AppearanceObject();
-        public AppearanceObject Pressed { get; } = new AppearanceObject();
-        public AppearanceObject Disabled { get; } = new AppearanceObject();
     }
 
     public partial class BarItem : Component
@@ -81,7 +78,6 @@ namespace DevExpress.XtraBars
         public RibbonItemStyles RibbonStyle { get; set; }
         public BarShortcut ItemShortcut { get; set; }
         public Guid CategoryGuid { get; set; }
-        public BarManagerCategory Category { get; set; }
         public BarManager Manager { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public StateAppearances ItemAppearance { get; } = new StateAppearances();

@@ -65,12 +65,9 @@ namespace DevExpress.XtraBars
             owner.OnLinksChanged();
             return link;
         }
-        public void AddRange(BarItem[] items) { foreach (var i in items) Add(i); }
         public void Remove(BarItemLink link) { if (list.Remove(link)) { link.Item.RemoveLink(link); owner.OnLinksChanged(); } }
         public void RemoveAt(int index) => Remove(list[index]);
         public void Clear() { foreach (var l in list) l.Item.RemoveLink(l); list.Clear(); owner.OnLinksChanged(); }
-        public bool Contains(BarItemLink link) => list.Contains(link);
-        public int IndexOf(BarItemLink link) => list.IndexOf(link);
         public IEnumerator<BarItemLink> GetEnumerator() => list.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => list.GetEnumerator();
 

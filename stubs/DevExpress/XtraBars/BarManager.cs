@@ -28,7 +28,6 @@ namespace DevExpress.XtraBars
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public int MaxItemId { get; set; }
         public object Images { get; set; }
-        public object LargeImages { get; set; }
         public BarAndDockingController Controller { get; set; }
         public Bar StatusBar { get; set; }
         public bool AllowCustomization { get; set; } = true;
@@ -214,7 +213,6 @@ namespace DevExpress.XtraBars
         public BarAndDockingController(IContainer container) { container?.Add(this); }
         public string PaintStyleName { get; set; }
         public BarControllerProperties PropertiesBar { get; } = new BarControllerProperties();
-        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
         public Utils.AppearanceObject AppearancesBar { get; } = new Utils.AppearanceObject();
         public void BeginInit() { }
         public void EndInit() { }

@@ -35,7 +35,6 @@ namespace DevExpress.XtraBars.Docking
         public DockManager(IContainer container) { container?.Add(this); }
         public Control Form { get => form; set { form = value; foreach (var p in RootPanels) Attach(p); } }
         public List<DockPanel> RootPanels { get; } = new List<DockPanel>();
-        public List<DockPanel> Panels => RootPanels;
         public BarAndDockingController Controller { get; set; }
         public List<string> TopZIndexControls { get; } = new List<string>();
         public event DockPanelCancelEventHandler ClosingPanel;
@@ -97,7 +96,6 @@ namespace DevExpress.XtraBars.Docking
         public Size OriginalSize { get; set; }
         public Point FloatLocation { get; set; }
         public Size FloatSize { get; set; }
-        public ControlContainer ControlContainer => Controls.OfType<ControlContainer>().FirstOrDefault();
         public override string Text { get => base.Text; set { base.Text = value; caption.Text = value; } }
         public new DockingStyle Dock
         {
@@ -124,10 +122,8 @@ namespace DevExpress.XtraBars.Docking
         public event VisibilityChangedEventHandler VisibilityChanged;
         public event DockPanelCancelEventHandler ClosingPanel;
 
-        public void Show() => Visibility = DockVisibility.Visible;
         /// <summary>Hides an auto-hidden panel that slid out: the panel stays as it is here.</summary>
         public void HideSliding() { }
-        public new void Hide() => Visibility = DockVisibility.Hidden;
         /// <summary>Hides the panel unless a ClosingPanel handler cancels.</summary>
         internal void ClosePanel()
         {

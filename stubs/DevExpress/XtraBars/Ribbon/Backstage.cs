@@ -72,7 +72,6 @@ namespace DevExpress.XtraBars.Ribbon
         internal BackstageViewItemCollection(BackstageViewControl owner) { this.owner = owner; }
         /// <summary>Adds an item and gives its index.</summary>
         public new int Add(BackstageViewItemBase item) { base.Add(item); return Count - 1; }
-        public void AddRange(BackstageViewItemBase[] items) { foreach (var i in items) Add(i); }
         protected override void InsertItem(int index, BackstageViewItemBase item)
         {
             base.InsertItem(index, item);
@@ -143,7 +142,6 @@ namespace DevExpress.XtraBars.Ribbon
             Visible = false;
             Hidden?.Invoke(this, EventArgs.Empty);
         }
-        public void Close() => HideBackstage();
 
         internal void UpdateItems()
         {

@@ -61,7 +61,6 @@ namespace DevExpress.XtraBars.Ribbon
         public RepositoryItemCollection RepositoryItems => Manager.RepositoryItems;
         public int MaxItemId { get => Manager.MaxItemId; set => Manager.MaxItemId = value; }
         public object Images { get => Manager.Images; set => Manager.Images = value; }
-        public object LargeImages { get => Manager.LargeImages; set => Manager.LargeImages = value; }
         public BarAndDockingController Controller { get => Manager.Controller; set => Manager.Controller = value; }
         public RibbonPageCollection Pages { get; }
         public BarButtonItem ExpandCollapseItem { get; }
@@ -80,7 +79,6 @@ namespace DevExpress.XtraBars.Ribbon
         public bool AllowMinimizeRibbon { get; set; } = true;
         public bool AutoSizeItems { get; set; }
         public VertAlignment ItemsVertAlign { get; set; }
-        public bool Minimized { get; set; }
         internal bool IsLoading => initCount > 0;
         public event ItemClickEventHandler ItemClick;
         public event EventHandler SelectedPageChanged;
