@@ -1,6 +1,7 @@
 // Stand-in for DevExpress.XtraBars.BarManager, Bar, BarDockControl, StandaloneBarDockControl,
 // BarManagerCategory and BarAndDockingController: a manager holds the items and the bars of a form;
-// each bar is shown as a ToolStrip in the dock control of its side (or its standalone dock control).
+// each bar is shown as a ToolStrip in the dock control of its side (or its standalone dock control);
+// a key pressed in the form runs the item with that shortcut.
 // Paint styles and controller settings are stored only.
 using System;
 using System.Collections.Generic;
@@ -19,8 +20,43 @@ namespace DevExpress.XtraBars
         int initCount;
         public BarManager() { Bars = new BarsCollection(this); Items = new BarItems(this); }
         public BarManager(IContainer container) : this() { container?.Add(this); }
-        /// <summary>The form (or user control) whose dock controls show the bars.</summary>
-        public Control Form { get => form; set { form = value; UpdateBars(); } }
+        ShortcutFilter shortcuts;
+        /// <summary>The form (or user control) whose dock controls show the bars; its keys reach the items' shortcuts.</summary>
+        public Control Form
+        {
+            get => form;
+            set
+            {
+                form = value;
+                if (shortcuts == null && value != null) Application.AddMessageFilter(shortcuts = new ShortcutFilter(this));
+                UpdateBars();
+            }
+        }
+        protected override void Dispose(bool disposing)
+        {
+            if (shortcuts != null) Application.RemoveMessageFilter(shortcuts);
+            shortcuts = null;
+            base.Dispose(disposing);
+        }
+
+        /// <summary>A key pressed in the manager's form runs the visible, enabled item with that ItemShortcut.</summary>
+        sealed class ShortcutFilter : IMessageFilter
+        {
+            readonly BarManager manager;
+            public ShortcutFilter(BarManager manager) { this.manager = manager; }
+            public bool PreFilterMessage(ref Message m)
+            {
+                if (m.Msg != 0x100 && m.Msg != 0x104) return false; // WM_KEYDOWN, WM_SYSKEYDOWN
+                var form = manager.form;
+                var target = Control.FromChildHandle(m.HWnd);
+                if (form == null || target == null || form != target && !form.Contains(target)) return false;
+                var keys = ((Keys)(int)(long)m.WParam & Keys.KeyCode) | Control.ModifierKeys;
+                var item = manager.Items.FirstOrDefault(i => i.ItemShortcut != null && i.ItemShortcut.Key == keys && i.Enabled && i.ShownAtRuntime);
+                if (item == null) return false;
+                item.OnClick(item.Links.Count > 0 ? item.Links[0] : null);
+                return true;
+            }
+        }
         public BarsCollection Bars { get; }
         public BarItems Items { get; }
         public BarDockControls DockControls { get; } = new BarDockControls();
