@@ -17,8 +17,6 @@ namespace DevExpress.XtraBars
     {
         bool down;
         BarButtonStyle buttonStyle;
-        public BarButtonItem() { }
-        public BarButtonItem(BarManager manager, string caption) { Manager = manager; Caption = caption; manager?.Items.Add(this); }
         public BarButtonStyle ButtonStyle { get => buttonStyle; set { buttonStyle = value; Refresh(); } }
         /// <summary>Pressed state of a Check or CheckDropDown button; one of a GroupIndex group at a time.</summary>
         public virtual bool Down
@@ -79,8 +77,6 @@ namespace DevExpress.XtraBars
     public partial class BarCheckItem : BarItem
     {
         bool isChecked;
-        public BarCheckItem() { }
-        public BarCheckItem(BarManager manager, bool check) { Manager = manager; isChecked = check; manager?.Items.Add(this); }
         /// <summary>Setting a new value raises CheckedChanged.</summary>
         public bool Checked
         {
@@ -117,7 +113,6 @@ namespace DevExpress.XtraBars
     public partial class BarSubItem : BarItem, ILinksOwner
     {
         public BarSubItem() { ItemLinks = new BarItemLinkCollection(this); LinksPersistInfo = new LinksInfo(this); }
-        public BarSubItem(BarManager manager, string caption) : this() { Manager = manager; Caption = caption; manager?.Items.Add(this); }
         public BarItemLinkCollection ItemLinks { get; }
         public LinksInfo LinksPersistInfo { get; }
         public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
@@ -147,7 +142,6 @@ namespace DevExpress.XtraBars
     /// <summary>A text (status bar field); shown as a label.</summary>
     public partial class BarStaticItem : BarItem
     {
-        public BarStaticItem() { }
         public BarStaticItemSize AutoSize { get; set; } = BarStaticItemSize.Content;
         public BorderStyles Border { get; set; }
         public StringAlignment TextAlignment { get; set; }
@@ -169,8 +163,6 @@ namespace DevExpress.XtraBars
         object editValue;
         RepositoryItem edit;
         readonly List<BaseEdit> editors = new List<BaseEdit>();
-        public BarEditItem() { }
-        public BarEditItem(BarManager manager, RepositoryItem edit) { Manager = manager; Edit = edit; manager?.Items.Add(this); }
         public RepositoryItem Edit { get => edit; set { edit = value; Refresh(); } }
         public int EditWidth { get; set; } = 100;
         public int EditHeight { get; set; }

@@ -142,7 +142,6 @@ namespace DevExpress.XtraBars
 
     public partial class BarManagerCategory
     {
-        public BarManagerCategory() { }
         public BarManagerCategory(string name, Guid guid) { Name = name; Guid = guid; }
         public string Name { get; set; }
         public Guid Guid { get; set; }
@@ -175,8 +174,6 @@ namespace DevExpress.XtraBars
         BarDockStyle dockStyle = BarDockStyle.Top;
         StandaloneBarDockControl standalone;
         public Bar() { ItemLinks = new BarItemLinkCollection(this); LinksPersistInfo = new LinksInfo(this); }
-        public Bar(BarManager manager) : this() { manager?.Bars.Add(this); }
-        public Bar(BarManager manager, string name) : this() { BarName = name; Text = name; manager?.Bars.Add(this); }
         public BarManager Manager { get; internal set; }
         public string BarName { get; set; }
         public string Text { get; set; }
@@ -217,7 +214,6 @@ namespace DevExpress.XtraBars
     /// <summary>The strip along one side of the form where docked bars are shown.</summary>
     public partial class BarDockControl : Panel
     {
-        public BarDockControl() { }
         public BarManager Manager { get; set; }
         bool vertical;
         public bool IsVertical { get => vertical || Dock == DockStyle.Left || Dock == DockStyle.Right; set => vertical = value; }

@@ -176,7 +176,6 @@ namespace DevExpress.XtraBars.Ribbon
         bool visible = true;
         string text = "";
         public RibbonPage() { Groups = new RibbonPageGroupCollection(this); }
-        public RibbonPage(string text) : this() { Text = text; }
         public RibbonControl Ribbon { get; internal set; }
         public RibbonPageGroupCollection Groups { get; }
         public string Name { get; set; }
@@ -202,7 +201,6 @@ namespace DevExpress.XtraBars.Ribbon
         bool visible = true;
         string text = "";
         public RibbonPageGroup() { ItemLinks = new BarItemLinkCollection(this); }
-        public RibbonPageGroup(string text) : this() { Text = text; }
         public RibbonPage Page { get; internal set; }
         public RibbonControl Ribbon => Page?.Ribbon;
         public BarItemLinkCollection ItemLinks { get; }
@@ -257,7 +255,6 @@ namespace DevExpress.XtraBars.Ribbon
 
     public partial class RibbonForm : XtraForm
     {
-        public RibbonForm() { }
         public RibbonControl Ribbon { get; set; }
         public RibbonStatusBar StatusBar { get; set; }
         public DefaultBoolean AllowFormGlass { get; set; }
