@@ -18,9 +18,9 @@ namespace DevExpress.XtraBars
     {
         Control form;
         int initCount;
+        ShortcutFilter shortcuts;
         public BarManager() { Bars = new BarsCollection(this); Items = new BarItems(this); }
         public BarManager(IContainer container) : this() { container?.Add(this); }
-        ShortcutFilter shortcuts;
         /// <summary>The form (or user control) whose dock controls show the bars; its keys reach the items' shortcuts.</summary>
         public Control Form
         {
@@ -122,8 +122,6 @@ namespace DevExpress.XtraBars
         internal BarsCollection(BarManager manager) { this.manager = manager; }
         public new void Add(Bar bar) { base.Add(bar); bar.Manager = manager; manager.UpdateBars(); }
         public new void AddRange(IEnumerable<Bar> bars) { foreach (var b in bars) { base.Add(b); b.Manager = manager; } manager.UpdateBars(); }
-        public new void Remove(Bar bar) { base.Remove(bar); manager.UpdateBars(); }
-        public Bar this[string name] => this.FirstOrDefault(b => b.BarName == name);
     }
 
     public partial class BarItems : List<BarItem>
@@ -132,7 +130,6 @@ namespace DevExpress.XtraBars
         internal BarItems(BarManager manager) { this.manager = manager; }
         public new void Add(BarItem item) { if (item == null || Contains(item)) return; base.Add(item); if (item.Manager == null) item.Manager = manager; }
         public new void AddRange(IEnumerable<BarItem> items) { foreach (var i in items) Add(i); }
-        public BarItem this[string name] => this.FirstOrDefault(i => i.Name == name);
     }
 
     public partial class BarDockControls : List<BarDockControl>
@@ -145,15 +142,9 @@ namespace DevExpress.XtraBars
         public BarManagerCategory(string name, Guid guid) { Name = name; Guid = guid; }
         public string Name { get; set; }
         public Guid Guid { get; set; }
-        public string Caption { get => Name; set => Name = value; }
-        public bool Visible { get; set; } = true;
         public override string ToString() => Name;
     }
-    public partial class BarManagerCategoryCollection : List<BarManagerCategory>
-    {
-        public BarManagerCategory this[string name] => this.FirstOrDefault(c => c.Name == name);
-        public BarManagerCategory Add(string name) { var c = new BarManagerCategory(name, Guid.NewGuid()); Add(c); return c; }
-    }
+    public partial class BarManagerCategoryCollection : List<BarManagerCategory> { }
 
     public partial class OptionsBar
     {
@@ -167,7 +158,7 @@ namespace DevExpress.XtraBars
         public bool Hidden { get; set; }
     }
 
-    /// <summary>A toolbar, main menu or status bar: its links shown as a ToolStrip.</summary>
+    /// <summary>A toolbar or the status bar: its links shown as a ToolStrip.</summary>
     public partial class Bar : ILinksOwner
     {
         bool visible = true;
@@ -190,9 +181,8 @@ namespace DevExpress.XtraBars
         public Guid CategoryGuid { get; set; }
         public int Id { get; set; }
         public object Tag { get; set; }
-        public bool Visible { get => visible; set { visible = value; if (View != null) View.Visible = value && !OptionsBar.Hidden; } }
+        public bool Visible { get => visible; set { visible = value; Manager?.UpdateBars(); } }
         internal bool IsStatusBar => Manager?.StatusBar == this;
-        internal ToolStrip View { get; set; }
         public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
         BarManager ILinksOwner.LinksManager => Manager;
         void ILinksOwner.OnLinksChanged() => Manager?.UpdateBars();
@@ -206,7 +196,6 @@ namespace DevExpress.XtraBars
             if (vertical) ts.LayoutStyle = ToolStripLayoutStyle.VerticalStackWithOverflow;
             ts.Items.AddRange(ItemLinks.CreateViews(false).ToArray());
             ts.Visible = visible && !OptionsBar.Hidden;
-            View = ts;
             return ts;
         }
     }
@@ -241,7 +230,6 @@ namespace DevExpress.XtraBars
     /// <summary>Shared look of the bars and dock panels: stored only.</summary>
     public partial class BarAndDockingController : Component, ISupportInitialize
     {
-        public BarAndDockingController() { }
         public BarAndDockingController(IContainer container) { container?.Add(this); }
         public string PaintStyleName { get; set; }
         public BarControllerProperties PropertiesBar { get; } = new BarControllerProperties();

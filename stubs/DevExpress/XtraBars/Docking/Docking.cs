@@ -31,7 +31,6 @@ namespace DevExpress.XtraBars.Docking
     public partial class DockManager : Component, ISupportInitialize
     {
         Control form;
-        public DockManager() { }
         public DockManager(IContainer container) { container?.Add(this); }
         public Control Form { get => form; set { form = value; foreach (var p in RootPanels) Attach(p); } }
         public List<DockPanel> RootPanels { get; } = new List<DockPanel>();

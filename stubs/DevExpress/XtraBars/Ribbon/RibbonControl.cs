@@ -167,8 +167,6 @@ namespace DevExpress.XtraBars.Ribbon
         internal RibbonPageCollection(RibbonControl ribbon) { this.ribbon = ribbon; }
         public new void Add(RibbonPage page) { base.Add(page); page.Ribbon = ribbon; ribbon.UpdatePages(); }
         public new void AddRange(IEnumerable<RibbonPage> pages) { foreach (var p in pages) { base.Add(p); p.Ribbon = ribbon; } ribbon.UpdatePages(); }
-        public new void Remove(RibbonPage page) { base.Remove(page); ribbon.UpdatePages(); }
-        public RibbonPage this[string text] => this.FirstOrDefault(p => p.Text == text);
     }
 
     public partial class RibbonPage : Component
@@ -192,7 +190,6 @@ namespace DevExpress.XtraBars.Ribbon
         internal RibbonPageGroupCollection(RibbonPage page) { this.page = page; }
         public new void Add(RibbonPageGroup g) { base.Add(g); g.Page = page; page.Changed(); }
         public new void AddRange(IEnumerable<RibbonPageGroup> groups) { foreach (var g in groups) { base.Add(g); g.Page = page; } page.Changed(); }
-        public RibbonPageGroup this[string text] => this.FirstOrDefault(g => g.Text == text);
     }
 
     /// <summary>A group of links on a ribbon page, with its caption below.</summary>
