@@ -22,16 +22,14 @@ namespace DevExpress.XtraBars
         bool beginGroup, visible = true;
         internal BarItemLink(BarItem item, object owner) { Item = item; Owner = owner; }
         public BarItem Item { get; }
-        public object Owner { get; }
-        public string Caption => Item.Caption;
+        internal object Owner { get; }
         public string DisplayCaption => Item.Caption;
-        public bool BeginGroup { get => beginGroup; set { beginGroup = value; Changed(); } }
-        public bool Visible { get => visible; set { visible = value; Changed(); } }
+        internal bool BeginGroup { get => beginGroup; set { beginGroup = value; Changed(); } }
+        internal bool Visible { get => visible; set { visible = value; Changed(); } }
         internal BarLinkUserDefines UserDefine { get; set; }
         internal BarItemPaintStyle UserPaintStyle { get; set; }
         internal int UserWidth { get; set; }
-        internal string KeyTip { get; set; }
-        public BarManager Manager => Item.Manager ?? (Owner as ILinksOwner)?.LinksManager;
+        internal BarManager Manager => Item.Manager ?? (Owner as ILinksOwner)?.LinksManager;
         internal ToolStripItem View { get; set; }
         public Rectangle Bounds => View?.Bounds ?? Rectangle.Empty;
         public bool IsVertical => View?.Owner is ToolStrip ts && (ts.LayoutStyle == ToolStripLayoutStyle.VerticalStackWithOverflow || ts is ToolStripDropDown);
@@ -56,7 +54,7 @@ namespace DevExpress.XtraBars
         public BarItemLink Add(BarItem item) => Insert(list.Count, item);
         public BarItemLink Add(BarItem item, bool beginGroup) { var l = Add(item); l.BeginGroup = beginGroup; return l; }
         public BarItemLink Add(BarItem item, bool beginGroup, string keyTip, string dropDownKeyTip, bool visible)
-        { var l = Add(item, beginGroup); l.KeyTip = keyTip; l.Visible = visible; return l; }
+        { var l = Add(item, beginGroup); l.Visible = visible; return l; }
         public BarItemLink Insert(int index, BarItem item)
         {
             var link = item is BarSubItem ? new BarSubItemLink(item, owner) : item is BarButtonItem ? new BarButtonItemLink(item, owner) : new BarItemLink(item, owner);
@@ -94,15 +92,14 @@ namespace DevExpress.XtraBars
             : this(userDefine, item, keyTip, beginGroup, mostRecentlyUsed, visible, width, null, BarItemPaintStyle.Standard) { }
         public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, string keyTip, bool beginGroup, bool mostRecentlyUsed, bool visible, int width, Image glyph, BarItemPaintStyle paintStyle)
         {
-            UserDefine = userDefine; Item = item; KeyTip = keyTip; BeginGroup = beginGroup; Visible = visible; Width = width; PaintStyle = paintStyle;
+            UserDefine = userDefine; Item = item; BeginGroup = beginGroup; Visible = visible; Width = width; PaintStyle = paintStyle;
         }
-        public BarItem Item { get; set; }
-        public bool BeginGroup { get; set; }
-        public bool Visible { get; set; }
-        public BarLinkUserDefines UserDefine { get; set; }
-        public BarItemPaintStyle PaintStyle { get; set; }
-        public string KeyTip { get; set; }
-        public int Width { get; set; }
+        internal BarItem Item { get; }
+        internal bool BeginGroup { get; }
+        internal bool Visible { get; }
+        internal BarLinkUserDefines UserDefine { get; }
+        internal BarItemPaintStyle PaintStyle { get; }
+        internal int Width { get; }
     }
 
     /// <summary>The designer's link list: each info added becomes a link of the owner at once.</summary>
@@ -116,7 +113,7 @@ namespace DevExpress.XtraBars
             if (info?.Item == null) return;
             var link = owner.ItemLinks.Add(info.Item, info.BeginGroup);
             link.Visible = info.Visible;
-            link.UserDefine = info.UserDefine; link.UserPaintStyle = info.PaintStyle; link.UserWidth = info.Width; link.KeyTip = info.KeyTip;
+            link.UserDefine = info.UserDefine; link.UserPaintStyle = info.PaintStyle; link.UserWidth = info.Width;
         }
         public new void AddRange(IEnumerable<LinkPersistInfo> infos) { foreach (var i in infos) Add(i); }
     }
