@@ -186,7 +186,7 @@ namespace DevExpress.XtraBars
         {
             if (edit == null) return base.CreateViews(link, inMenu);
             var editor = edit.CreateEditor();
-            editor.Properties.Assign(edit);
+            edit.CopyTo(editor.Properties);
             editor.EditValue = editValue;
             editor.Width = link.UserDefine.HasFlag(BarLinkUserDefines.Width) && link.UserWidth > 0 ? link.UserWidth : EditWidth;
             if (EditHeight > 0) editor.Height = EditHeight;

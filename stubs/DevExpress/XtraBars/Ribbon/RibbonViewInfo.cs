@@ -1,19 +1,9 @@
 // Stand-in for the ribbon layout classes of DevExpress.XtraBars.Ribbon.ViewInfo (RibbonViewInfo,
 // RibbonPanelViewInfo, RibbonPageGroupViewInfo, RibbonMinimizedControlViewInfo), the collapsed-ribbon
-// popup (MinimizedRibbonPopupForm, RibbonMinimizedControl) and DevExpress.Utils.Drawing.GroupObjectInfoArgs.
+// popup (MinimizedRibbonPopupForm, RibbonMinimizedControl).
 // The project derives from them to hide group captions; this stand-in draws nothing itself, so they
 // only chain their factory methods and keep their arguments.
 using System.Windows.Forms;
-
-namespace DevExpress.Utils.Drawing
-{
-    public partial class GroupObjectInfoArgs
-    {
-        public object Tag { get; set; }
-        public bool ShowCaption { get; set; } = true;
-        public string Caption { get; set; }
-    }
-}
 
 namespace DevExpress.XtraBars.Ribbon.ViewInfo
 {
