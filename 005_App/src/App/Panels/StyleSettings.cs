@@ -1,5 +1,5 @@
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Registrator;
+using A;
 using System;
 using System.ComponentModel;
 
@@ -91,7 +91,7 @@ namespace App.Panels
         /// <summary>
         /// This field also backs the instance PanelLineStyleController property.
         /// </summary>
-        private static StyleController _PanelLineStyleController = new App.Panels.PanelLineStyleController();
+        private static StyleController _PanelLineStyleController = new A.PanelLineStyleController();
         [Description("Panel line style controller."), Category("Style")]
         public static DevExpress.XtraEditors.StyleController GlobalPanelLineStyleController
         {

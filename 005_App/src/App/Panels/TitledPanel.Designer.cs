@@ -1,3 +1,5 @@
+using A;
+
 namespace App.Panels
 {
     partial class TitledPanel
