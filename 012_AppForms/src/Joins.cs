@@ -1,5 +1,6 @@
-// 012 names for the style controllers of 005 (A.*, App.Panels): the same looks, joined here once for
-// every file of the assembly. PlainStyleController is 012's own (PlainStyleController.cs).
+// 012's names for classes of other parts, joined here once for every file of the assembly: the style
+// controllers of 005 (A.*, App.Panels; PlainStyleController is 012's own), the home images of 011 and
+// the tutorial links of 010's licence menu.
 global using BaseStyleController = A.StandardLabelStyleController;
 global using ForeColorStyle = A.StandardLabelStyleController;
 global using SpecialEditStyle = A.SpecialEditStyleController;
@@ -11,3 +12,5 @@ global using ErrorStyle = A.WarningLabelStyleController;
 global using LinkStyle = A.NoticeLabelStyleController;
 global using SpecialLabelStyle = A.SpecialLabelStyleController;
 global using AppearanceStore = A.HeaderTitleStyleController;
+global using HelpImageResources = Praticus.ResHomeRight;
+global using TutorialLinkHandler = Storage.ILicenseMenu;
