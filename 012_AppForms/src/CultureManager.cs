@@ -4,6 +4,8 @@ using System.Globalization;
 using System.Windows.Forms;
 using System.Threading;
 using System.IO;
+using AppSettings = Storage.ApplicationSettings;
+using NumberFormatSettings = Storage.AppSettings;
 
 /// <summary>
 /// Sets the thread and application culture from the CurLang entry of the config file and picks the

@@ -1,6 +1,6 @@
 // 012's names for classes of other parts, joined here once for every file of the assembly: the style
 // controllers of 005 (A.*, App.Panels; PlainStyleController is 012's own), the home images of 011 and
-// the tutorial links of 010's licence menu.
+// the tutorial links of 010's licence menu, and 010's application info, settings and window state.
 global using BaseStyleController = A.StandardLabelStyleController;
 global using ForeColorStyle = A.StandardLabelStyleController;
 global using SpecialEditStyle = A.SpecialEditStyleController;
@@ -14,3 +14,6 @@ global using SpecialLabelStyle = A.SpecialLabelStyleController;
 global using AppearanceStore = A.HeaderTitleStyleController;
 global using HelpImageResources = Praticus.ResHomeRight;
 global using TutorialLinkHandler = Storage.ILicenseMenu;
+global using AppInfo = Storage.ApplicationInfo;
+global using ExportSettings = Storage.ApplicationSettings;
+global using WindowStateSettings = Storage.WindowState;
