@@ -1,5 +1,4 @@
 namespace App.Forms;
-using DevExpress.Office.Utils;
 using DevExpress.Portable.Input;
 using DevExpress.Utils;
 using DevExpress.Utils.Drawing;

@@ -1,6 +1,6 @@
 // 012's names for classes of other parts, joined here once for every file of the assembly: the style
-// controllers of 005 (A.*, App.Panels; PlainStyleController is 012's own), the home images of 011 and
-// the tutorial links of 010's licence menu, and 010's application info, settings and window state.
+// controllers of 005 (A.*, App.Panels; PlainStyleController is 012's own), the home screen images and
+// texts of 011 (Praticus.ResHomeRight), and 010's licence menu, application info, settings and window state.
 global using BaseStyleController = A.StandardLabelStyleController;
 global using ForeColorStyle = A.StandardLabelStyleController;
 global using SpecialEditStyle = A.SpecialEditStyleController;
@@ -17,3 +17,4 @@ global using TutorialLinkHandler = Storage.ILicenseMenu;
 global using AppInfo = Storage.ApplicationInfo;
 global using ExportSettings = Storage.ApplicationSettings;
 global using WindowStateSettings = Storage.WindowState;
+global using Texts = Praticus.ResHomeRight;

@@ -33,4 +33,36 @@ namespace App.Forms
         internal static Bitmap SalvaSmall => (Bitmap)rm.GetObject("SalvaSmall");
         internal static Bitmap StampaSmall => (Bitmap)rm.GetObject("StampaSmall");
     }
+
+    /// <summary>Titles, filters and messages of ExportHelper.</summary>
+    internal static class ExportStrings
+    {
+        private static readonly ResourceManager rm = new ResourceManager("App.Forms.ExportStrings", typeof(ExportStrings).Assembly);
+        internal static string ChartSaveFileFilter => rm.GetString("ChartSaveFileFilter");
+        internal static string ChartSaveFileTitle => rm.GetString("ChartSaveFileTitle");
+        internal static string ESalvataggioFile => rm.GetString("ESalvataggioFile");
+        internal static string EsportaInFormatoXLSXLSXPDFRTFTitle => rm.GetString("EsportaInFormatoXLSXLSXPDFRTFTitle");
+        internal static string EsportaInFormatoXLSXLSXTitle => rm.GetString("EsportaInFormatoXLSXLSXTitle");
+        internal static string ExportaInFormatoXLSXLSXFilter => rm.GetString("ExportaInFormatoXLSXLSXFilter");
+        internal static string ExportaInFormatoXLSXLSXPDFRTFFilter => rm.GetString("ExportaInFormatoXLSXLSXPDFRTFFilter");
+        internal static string MessaggioNotExecuteEDU => rm.GetString("MessaggioNotExecuteEDU");
+    }
+
+    /// <summary>Messages of the open page of the home screen (CtrlHomeApri).</summary>
+    internal static class Messages
+    {
+        private static readonly ResourceManager rm = new ResourceManager("App.Forms.Messages", typeof(Messages).Assembly);
+        internal static string IFileNonTrovato => rm.GetString("IFileNonTrovato");
+        internal static string ECaricamentoFile_pErr => rm.GetString("ECaricamentoFile_pErr");
+    }
+
+    /// <summary>Images of the open page of the home screen (CtrlHomeApri).</summary>
+    internal static class IconResources
+    {
+        private static readonly ResourceManager rm = new ResourceManager("App.Forms.IconResources", typeof(IconResources).Assembly);
+        internal static Bitmap Apri => (Bitmap)rm.GetObject("Apri");
+        internal static Bitmap Esempi => (Bitmap)rm.GetObject("Esempi");
+        internal static Bitmap Recenti => (Bitmap)rm.GetObject("Recenti");
+        internal static Bitmap RicercaBrowser => (Bitmap)rm.GetObject("RicercaBrowser");
+    }
 }
