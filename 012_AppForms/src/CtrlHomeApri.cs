@@ -9,6 +9,8 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using Grid = DevExpress.XtraGrid.GridControl;
+using Storage;
+using AppSettings = Storage.ApplicationSettings;
 
 #endregion
 

@@ -21,27 +21,29 @@ namespace Program.Tests
             return parent.Controls.Find(name, true).OfType<T>().Single();
         }
 
-        // Plays the user on the modal windows that open while the timer runs: a file dialog gets
-        // the path typed in and its accept button pressed; any other window (a message box) is closed.
-        static Timer AnswerDialogs(string path)
+        // Plays the user: each modal window that opens while the timer runs is handed to answer.
+        static Timer OnModal(Action<Form> answer)
         {
             var timer = new Timer { Interval = 200 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                {
-                    var name = All(f).OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
-                    if (name != null && path != null)
-                    {
-                        name.Text = path;
-                        All(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
-                    }
-                    else
-                        f.Close();
-                }
+                    answer(f);
             };
             timer.Start();
             return timer;
+        }
+
+        // A file dialog gets the path typed in and Save pressed; any other window (a message box) is closed.
+        static Timer SaveAs(string path)
+        {
+            return OnModal(f =>
+            {
+                var name = All(f).OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
+                if (name == null) { f.Close(); return; }
+                name.Text = path;
+                All(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+            });
         }
 
         static System.Collections.Generic.IEnumerable<Control> All(Control c)
@@ -51,6 +53,38 @@ namespace Program.Tests
                 yield return child;
                 foreach (var d in All(child)) yield return d;
             }
+        }
+
+        // J33 and the other long tasks (Biz/ProgressManager): the progress form follows a task to
+        // its end, appending each step to its message, and is closed when the task is done.
+        [Fact]
+        public void ProgressForm_CountsALongTaskToItsEndAndCloses()
+        {
+            var progress = new ProgressForm();
+            progress.Show();
+            progress.Message = "Composizione ";
+            for (int step = 1; step <= 10; step++)
+                progress.UpdateProgress(this, new ProgressEventArgs(step * 10, "passo " + step, true));
+            progress.UpdateProgress(this, new ProgressEventArgs(50, "indietro"));
+
+            Assert.Equal(100, progress.Percentage);
+            Assert.Equal(progress.MaxPercentage, progress.Percentage);
+            Assert.Equal("Composizione passo 10", Find<Control>(progress, "lblMessage").Text);
+            progress.Close();
+            Assert.True(progress.IsDisposed);
+        }
+
+        // The dialogs that host an editor (DialogManager over FrmBaseDialogCtrl) give back the
+        // button the user pressed.
+        [Theory]
+        [InlineData("btnConferma", DialogResult.OK)]
+        [InlineData("btnAnnulla", DialogResult.Cancel)]
+        public void DialogManager_ReturnsTheUsersChoice(string button, DialogResult expected)
+        {
+            DialogResult result;
+            using (OnModal(f => Find<Button>(f, button).PerformClick()))
+                result = new DialogManager(null).ShowDialog(FrmBaseDialogCtrl.ButtonsMode.OkCancel);
+            Assert.Equal(expected, result);
         }
 
         // J52: the system information page of the support tab, saved to an RTF file.
@@ -64,7 +98,7 @@ namespace Program.Tests
                 form.Controls.Add(info);
                 form.Show();
                 info.InitializeDocument();
-                using (AnswerDialogs(path))
+                using (SaveAs(path))
                     Find<Button>(info, "btnSalva").PerformClick();
             }
             Assert.Contains("InformazioniNonDisponibili", File.ReadAllText(path));
