@@ -1,3 +1,8 @@
+using A;
+using TotalEditStyleController = A.SummaryEditStyleController;
+using TotalLabelStyleController = A.SummaryLabelStyleController;
+using CheckEditStyleController = A.CheckBoxStyleController;
+
 namespace Licensing
 {
     public class BaseForm : DevExpress.XtraEditors.XtraForm

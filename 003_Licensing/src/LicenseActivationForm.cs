@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Solrozo.ControlStyles;
+using RegistrationPanel = App.Panels.TitledPanel;
 
 namespace Licensing
 {

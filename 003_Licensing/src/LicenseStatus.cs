@@ -4,12 +4,12 @@ namespace Licensing
 {
 	internal class LicenseStatus
 	{
-		public static int StatoAttivo;
-		public static int StatoScaduto;
-		public static int StatoErrore;
-		public static int StatoSconosciuto;
-		public static int StatoInAttesa;
-		public static int StatoRevocato;
+		public static int StatoAttivo = 0;
+		public static int StatoScaduto = 1;
+		public static int StatoErrore = 2;
+		public static int StatoSconosciuto = 3;
+		public static int StatoInAttesa = 4;
+		public static int StatoRevocato = 5;
 
 		private int stato;
 		private Nullable<DateTime> scadenza;
