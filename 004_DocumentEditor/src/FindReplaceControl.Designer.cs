@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 
-using Solrozo.SubSystems.TE;
+using SubSystems.TE;
 
 namespace DocumentEditor {
     partial class FindReplaceControl {

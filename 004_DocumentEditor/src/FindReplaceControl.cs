@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-using Solrozo.SubSystems.TE;
+using SubSystems.TE;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 
