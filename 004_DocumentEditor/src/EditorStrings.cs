@@ -17,6 +17,7 @@ namespace DocumentEditor
         internal static string DocumentoNomeModificato => Get(nameof(DocumentoNomeModificato));
         internal static string EsportazioneVariabiliErrore => Get(nameof(EsportazioneVariabiliErrore));
         internal static string EsportazioneVariabiliOk => Get(nameof(EsportazioneVariabiliOk));
+        internal static string FunzioneNonDisponibile => Get(nameof(FunzioneNonDisponibile));
         internal static string InserimentoNuovoStile => Get(nameof(InserimentoNuovoStile));
         internal static string InserireNomeDelloStile => Get(nameof(InserireNomeDelloStile));
         internal static string Linea => Get(nameof(Linea));

@@ -18,7 +18,8 @@ namespace SubSystems.TE
         /// <summary>Commands for TerCommand / TerMenuEnable2: copy, paste, header/footer editing
         /// on/off (the callers' numbers), and cut, undo, redo, select all, print.</summary>
         public const int CmdCopy = 638, CmdPaste = 747, CmdHdrFtr = 676,
-            CmdCut = 637, CmdUndo = 639, CmdRedo = 640, CmdSelectAll = 641, CmdPrint = 642;
+            CmdCut = 637, CmdUndo = 639, CmdRedo = 640, CmdSelectAll = 641, CmdPrint = 642,
+            CmdAlignLeft = 643, CmdAlignCenter = 644, CmdAlignRight = 645, CmdIndent = 646, CmdOutdent = 647, CmdBullet = 648;
 
         readonly RichTextBox box = new RichTextBox { Dock = DockStyle.Fill, BorderStyle = BorderStyle.None, HideSelection = false };
         string rtfBeforeHandle;
@@ -102,7 +103,7 @@ namespace SubSystems.TE
         public bool SaveTerFile(string fileName)
         {
             string ext = Path.GetExtension(fileName).ToLowerInvariant();
-            if (ext == ".pdf") File.WriteAllBytes(fileName, TextPdf.Write(box.Text, LinesPerPage));
+            if (ext == ".pdf") return SaveTerPdf(fileName);
             else if (ext == ".txt") File.WriteAllText(fileName, box.Text, Encoding.Default);
             else File.WriteAllText(fileName, box.Rtf, Encoding.ASCII);
             box.Modified = false;
@@ -110,6 +111,27 @@ namespace SubSystems.TE
         }
 
         public bool TerIsModified() => box.Modified;
+        public bool Modified { get => box.Modified; set => box.Modified = value; }
+
+        /// <summary>Writes a PDF of the text, whatever the file's extension.</summary>
+        public bool SaveTerPdf(string fileName)
+        {
+            File.WriteAllBytes(fileName, TextPdf.Write(box.Text, LinesPerPage));
+            return true;
+        }
+
+        /// <summary>Font of the selection (or of what is typed next); a null name or a size of 0
+        /// keeps that part.</summary>
+        public bool TerSetFont(string name, float size)
+        {
+            Font f = box.SelectionFont ?? box.Font;
+            try { box.SelectionFont = new Font(string.IsNullOrEmpty(name) ? f.FontFamily.Name : name, size > 0 ? size : f.Size, f.Style); }
+            catch (ArgumentException) { return false; }
+            return true;
+        }
+
+        public void TerSetTextColor(Color color) => box.SelectionColor = color;
+        public void TerSetBackColor(Color color) => box.SelectionBackColor = color;
 
         public void TerSetZoom(int percent)
         {
@@ -219,6 +241,12 @@ namespace SubSystems.TE
                 case CmdRedo: if (!box.CanRedo) return false; box.Redo(); return true;
                 case CmdSelectAll: box.SelectAll(); return true;
                 case CmdPrint: TextPdf.Print(box.Text, Font, LinesPerPage); return true;
+                case CmdAlignLeft: box.SelectionAlignment = HorizontalAlignment.Left; return true;
+                case CmdAlignCenter: box.SelectionAlignment = HorizontalAlignment.Center; return true;
+                case CmdAlignRight: box.SelectionAlignment = HorizontalAlignment.Right; return true;
+                case CmdIndent: box.SelectionIndent += 30; return true;
+                case CmdOutdent: box.SelectionIndent = Math.Max(0, box.SelectionIndent - 30); return true;
+                case CmdBullet: box.SelectionBullet = !box.SelectionBullet; return true;
                 default: return false;
             }
         }
