@@ -31,7 +31,7 @@ namespace DocumentEditor
         internal static Image Layout => Get(nameof(Layout));
         internal static Image Nuovo => Get(nameof(Nuovo));
         internal static Image Ora => Get(nameof(Ora));
-        internal static Image Propriet => Get(nameof(Propriet));
+        internal static Image Proprietà => Get(nameof(Proprietà));
         internal static Image RimuoviEmpty => Get(nameof(RimuoviEmpty));
         internal static Image Salva => Get(nameof(Salva));
         internal static Image Stampa => Get(nameof(Stampa));

@@ -19,8 +19,8 @@ namespace DocumentEditor
             BtnNuovaPagina, BtnNuovaPaginaSenza, BtnCompone, BtnInserisciVariabile, BtnInserisciImmagine,
             BtnImporta, BtnEliminaPagina, BtnEsportaVariabile, AnteprimaDiStampa, Componi, DeleteDocument,
             EliminaDocumento, EsportaVariabili, ExportVariables, Importa, InserisciVariabile, InsertVariable,
-            NuovoDocumento, Print, VariablesMenu, componi, crea, elimina, esporta, importa, inserisci,
-            preview, stampa, toolbar
+            NuovoDocumento, Print, VariablesMenu, componi, importa,
+            preview, stampa, crea_nuovo_documento, elimina_documento, esporta_variabili, inserisci_variabile, toolbar_componidoc
         }
 
         protected Tern tern;

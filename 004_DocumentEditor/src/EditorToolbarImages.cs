@@ -66,7 +66,7 @@ namespace DocumentEditor
         internal static Image PageBreak => Get(nameof(PageBreak));
         internal static Image Pedice => Get(nameof(Pedice));
         internal static Image Pie => Get(nameof(Pie));
-        internal static Image Propriet => Get(nameof(Propriet));
+        internal static Image Proprietà => Get(nameof(Proprietà));
         internal static Image Redo => Get(nameof(Redo));
         internal static Image Righe => Get(nameof(Righe));
         internal static Image RimuoviEmpty => Get(nameof(RimuoviEmpty));
