@@ -11,26 +11,26 @@ namespace DocumentEditor
         internal static ResourceManager ResourceManager => resourceManager ?? (resourceManager = new ResourceManager("DocumentEditor.ArchiveBorderImages", typeof(ArchiveBorderImages).Assembly));
         internal static CultureInfo Culture { get; set; }
 
-        static Image Get(string name) => ResourceImages.FromBase64(ResourceManager.GetString(name, Culture));
-        internal static Image All => Get(nameof(All));
-        internal static Image Archivio => Get(nameof(Archivio));
-        internal static Image ArchivioDocumento => Get(nameof(ArchivioDocumento));
-        internal static Image ArchivioUtente => Get(nameof(ArchivioUtente));
-        internal static Image Bottom => Get(nameof(Bottom));
-        internal static Image BottomLeft => Get(nameof(BottomLeft));
-        internal static Image Left => Get(nameof(Left));
-        internal static Image NoBorder => Get(nameof(NoBorder));
-        internal static Image Right => Get(nameof(Right));
-        internal static Image RightBottom => Get(nameof(RightBottom));
-        internal static Image RightBottomLeft => Get(nameof(RightBottomLeft));
-        internal static Image RightLeft => Get(nameof(RightLeft));
-        internal static Image Top => Get(nameof(Top));
-        internal static Image TopBottom => Get(nameof(TopBottom));
-        internal static Image TopBottomLeft => Get(nameof(TopBottomLeft));
-        internal static Image TopLeft => Get(nameof(TopLeft));
-        internal static Image TopRight => Get(nameof(TopRight));
-        internal static Image TopRightBottom => Get(nameof(TopRightBottom));
-        internal static Image TopRightLeft => Get(nameof(TopRightLeft));
-        internal static Image resx => Get(nameof(resx));
+        static Bitmap Get(string name) => ResourceImages.FromBase64(ResourceManager.GetString(name, Culture));
+        internal static Bitmap All => Get(nameof(All));
+        internal static Bitmap Archivio => Get(nameof(Archivio));
+        internal static Bitmap ArchivioDocumento => Get(nameof(ArchivioDocumento));
+        internal static Bitmap ArchivioUtente => Get(nameof(ArchivioUtente));
+        internal static Bitmap Bottom => Get(nameof(Bottom));
+        internal static Bitmap BottomLeft => Get(nameof(BottomLeft));
+        internal static Bitmap Left => Get(nameof(Left));
+        internal static Bitmap NoBorder => Get(nameof(NoBorder));
+        internal static Bitmap Right => Get(nameof(Right));
+        internal static Bitmap RightBottom => Get(nameof(RightBottom));
+        internal static Bitmap RightBottomLeft => Get(nameof(RightBottomLeft));
+        internal static Bitmap RightLeft => Get(nameof(RightLeft));
+        internal static Bitmap Top => Get(nameof(Top));
+        internal static Bitmap TopBottom => Get(nameof(TopBottom));
+        internal static Bitmap TopBottomLeft => Get(nameof(TopBottomLeft));
+        internal static Bitmap TopLeft => Get(nameof(TopLeft));
+        internal static Bitmap TopRight => Get(nameof(TopRight));
+        internal static Bitmap TopRightBottom => Get(nameof(TopRightBottom));
+        internal static Bitmap TopRightLeft => Get(nameof(TopRightLeft));
+        internal static Bitmap resx => Get(nameof(resx));
     }
 }

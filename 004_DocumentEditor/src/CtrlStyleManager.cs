@@ -106,7 +106,7 @@ namespace DocumentEditor
                 StyleManager.ApplyStyleGroup(this.tern1, StyleManager.ActiveStyleGroup);
                 // Program-origin groups are read-only. Both the font/border button and combo
                 // button 2 (delete) are disabled for them.
-                if (StyleManager.ActiveStyleGroup.ArchivioOrigine == StyleGroup.StyleOrigin.Program)
+                if (StyleManager.ActiveStyleGroup.ArchivioOrigine == StyleGroup.StyleOrigin.Custom)
                 {
                     this.btnTxtFont.Enabled = false;
                     this.cmbGruppoStili.Properties.Buttons[2].Enabled = false;

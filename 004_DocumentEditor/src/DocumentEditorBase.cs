@@ -11,6 +11,8 @@ using SubSystems.TE;
 
 namespace DocumentEditor
 {
+    public delegate void EditorChangedHandler(object sender, EventArgs e);
+
     public partial class DocumentEditorBase : UserControl
     {
         /// <summary>The commands whose visibility an editor sets (each editor names its own).</summary>
@@ -54,6 +56,17 @@ namespace DocumentEditor
         public event EventHandler ComposizioneRichiesta;
         public event EventHandler EliminazioneRichiesta;
         public event EventHandler ModificaDocumentoRichiesta;
+        /// <summary>Raised when the document is loaded or saved and when it first changes.</summary>
+        public event EditorChangedHandler DocumentChanged;
+        bool wasModified;
+
+        /// <summary>Set by the hosts that compose documents; the editor only keeps them.</summary>
+        public Solrozo.Stampa.RTF.RTFManagerBase RTFManager { get; set; }
+        public object ColorCellManager { get; set; }
+        public bool EditableStyleManager { get; set; }
+        public bool RicaricaDopoComposizione { get; set; }
+        /// <summary>Shows or hides the editor's bars without changing ShowToolbar.</summary>
+        public bool MostraBarra { set => ShowToolbar = value; }
 
         #region flags mirrored by the editors
         public virtual bool ReadOnly { get => readOnly; set { readOnly = value; tern.ReadOnlyMode = value; } }
@@ -91,7 +104,37 @@ namespace DocumentEditor
             if (!File.Exists(fileName) || !tern.ReadTerFile(fileName)) return false;
             FileNameCorrente = fileName;
             RefreshEditor();
+            OnDocumentChanged();
             return true;
+        }
+
+        public bool LoadDocument(string fileName) => CaricaFile(fileName);
+        public bool OpenDocument(string fileName) => CaricaFile(fileName);
+        public bool SaveDocument(string fileName) => SalvaRtf(fileName);
+
+        /// <summary>Loads a file; with no name, the user picks it.</summary>
+        public bool ImportDocument(string fileName)
+        {
+            if (fileName == null)
+                using (var dialog = new OpenFileDialog { Filter = "RTF (*.rtf)|*.rtf|Testo (*.txt)|*.txt" })
+                {
+                    if (dialog.ShowDialog(this) != DialogResult.OK) return false;
+                    fileName = dialog.FileName;
+                }
+            return CaricaFile(fileName);
+        }
+
+        /// <summary>Shows a picture file as the pages' watermark.</summary>
+        public bool LoadWatermark(string fileName)
+        {
+            int picture = tern.TerInsertPictureFile(fileName, true, 1, false);
+            return picture > 0 && tern.TerSetWatermarkPict(picture, true, true);
+        }
+
+        void OnDocumentChanged()
+        {
+            wasModified = tern.Modified;
+            DocumentChanged?.Invoke(this, EventArgs.Empty);
         }
 
         public void LoadFile(string fileName) => CaricaFile(fileName);
@@ -106,6 +149,7 @@ namespace DocumentEditor
             tern.Modified = false;
             FileNameCorrente = fileName;
             UpdateSaveItems();
+            OnDocumentChanged();
             return true;
         }
 
@@ -166,7 +210,13 @@ namespace DocumentEditor
             LoadFonts();
             ApplyButtonVisibility();
             UpdateButtonVisibility();
-            tern.TerSelectionChanged += (s, e) => { OnSelectionChanged(this, 1, 0); OnEditorEvent(this, 1, 0); RefreshEditor(); };
+            tern.TerSelectionChanged += (s, e) =>
+            {
+                OnSelectionChanged(this, 1, 0);
+                OnEditorEvent(this, 1, 0);
+                RefreshEditor();
+                if (tern.Modified != wasModified) OnDocumentChanged();
+            };
             RefreshEditor();
         }
 

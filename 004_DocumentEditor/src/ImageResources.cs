@@ -11,23 +11,23 @@ namespace DocumentEditor
         internal static ResourceManager ResourceManager => resourceManager ?? (resourceManager = new ResourceManager("DocumentEditor.ImageResources", typeof(ImageResources).Assembly));
         internal static CultureInfo Culture { get; set; }
 
-        static Image Get(string name) => ResourceImages.FromBase64(ResourceManager.GetString(name, Culture));
-        internal static Image AggiungiCartella => Get(nameof(AggiungiCartella));
-        internal static Image AggiungiModello => Get(nameof(AggiungiModello));
-        internal static Image Documenti => Get(nameof(Documenti));
-        internal static Image DocumentiRiservati => Get(nameof(DocumentiRiservati));
-        internal static Image Documento => Get(nameof(Documento));
-        internal static Image DocumentoRiservato => Get(nameof(DocumentoRiservato));
-        internal static Image DuplicaModello => Get(nameof(DuplicaModello));
-        internal static Image EliminaModello => Get(nameof(EliminaModello));
-        internal static Image EspandeTutto => Get(nameof(EspandeTutto));
-        internal static Image Filigrana => Get(nameof(Filigrana));
-        internal static Image Proprieta => Get(nameof(Proprieta));
-        internal static Image RestringeTutto => Get(nameof(RestringeTutto));
-        internal static Image Rinomina => Get(nameof(Rinomina));
-        internal static Image Rtf => Get(nameof(Rtf));
-        internal static Image Sfondo => Get(nameof(Sfondo));
-        internal static Image SpostaIn => Get(nameof(SpostaIn));
-        internal static Image resx => Get(nameof(resx));
+        static Bitmap Get(string name) => ResourceImages.FromBase64(ResourceManager.GetString(name, Culture));
+        internal static Bitmap AggiungiCartella => Get(nameof(AggiungiCartella));
+        internal static Bitmap AggiungiModello => Get(nameof(AggiungiModello));
+        internal static Bitmap Documenti => Get(nameof(Documenti));
+        internal static Bitmap DocumentiRiservati => Get(nameof(DocumentiRiservati));
+        internal static Bitmap Documento => Get(nameof(Documento));
+        internal static Bitmap DocumentoRiservato => Get(nameof(DocumentoRiservato));
+        internal static Bitmap DuplicaModello => Get(nameof(DuplicaModello));
+        internal static Bitmap EliminaModello => Get(nameof(EliminaModello));
+        internal static Bitmap EspandeTutto => Get(nameof(EspandeTutto));
+        internal static Bitmap Filigrana => Get(nameof(Filigrana));
+        internal static Bitmap Proprieta => Get(nameof(Proprieta));
+        internal static Bitmap RestringeTutto => Get(nameof(RestringeTutto));
+        internal static Bitmap Rinomina => Get(nameof(Rinomina));
+        internal static Bitmap Rtf => Get(nameof(Rtf));
+        internal static Bitmap Sfondo => Get(nameof(Sfondo));
+        internal static Bitmap SpostaIn => Get(nameof(SpostaIn));
+        internal static Bitmap resx => Get(nameof(resx));
     }
 }

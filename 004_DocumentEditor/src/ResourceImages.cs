@@ -7,7 +7,7 @@ namespace DocumentEditor
 {
     internal static class ResourceImages
     {
-        internal static Image FromBase64(string data)
+        internal static Bitmap FromBase64(string data)
         {
             if (string.IsNullOrEmpty(data)) return null;
             using (var ms = new MemoryStream(Convert.FromBase64String(data))) return new Bitmap(Image.FromStream(ms));

@@ -90,7 +90,7 @@ namespace DocumentEditor
 			this.buttonPanel.Name = "panelControl1";
 			componentResourceManager.ApplyResources(this.variableTree, "ctrlVariabili");
 			this.variableTree.Name = "ctrlVariabili";
-			this.variableTree.VariableSelected += new VariableTreeControl.VariableSelectedHandler(this.variableTree_VariableSelected);
+			this.variableTree.VariabileDoubleClick += new VariableTreeControl.VariableSelectedHandler(this.variableTree_VariableSelected);
 			base.Appearance.BackColor = (Color)componentResourceManager.GetObject("FrmVariabili.Appearance.BackColor");
 			base.Appearance.Options.UseBackColor = true;
 			componentResourceManager.ApplyResources(this, "$this");
