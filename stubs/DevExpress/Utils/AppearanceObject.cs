@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.Utils.AppearanceObject, SerializableAppearanceObject, AppearanceOptions and
+// Stand-in for DevExpress.Utils.AppearanceObject, SerializableAppearanceObject and its Options and
 // TextOptions: the look of a control; values are stored, and Font/ForeColor/BackColor reach the
 // owning control when it applies them.
 using System;
@@ -8,10 +8,13 @@ namespace DevExpress.Utils
 {
     public partial class AppearanceOptions
     {
-        public bool UseFont { get; set; }
-        public bool UseForeColor { get; set; }
-        public bool UseBackColor { get; set; }
-        public bool UseTextOptions { get; set; }
+        readonly Action changed;
+        bool useFont, useForeColor, useBackColor, useTextOptions;
+        internal AppearanceOptions(Action changed) { this.changed = changed; }
+        public bool UseFont { get => useFont; set { useFont = value; changed(); } }
+        public bool UseForeColor { get => useForeColor; set { useForeColor = value; changed(); } }
+        public bool UseBackColor { get => useBackColor; set { useBackColor = value; changed(); } }
+        public bool UseTextOptions { get => useTextOptions; set { useTextOptions = value; changed(); } }
         public bool UseBorderColor { get; set; }
         public bool UseImage { get; set; }
         public bool UseImageList { get; set; }
@@ -21,11 +24,14 @@ namespace DevExpress.Utils
 
     public partial class TextOptions
     {
-        public HorzAlignment HAlignment { get; set; }
-        public VertAlignment VAlignment { get; set; }
-        public WordWrap WordWrap { get; set; }
-        public Trimming Trimming { get; set; }
-        public HKeyPrefix HotkeyPrefix { get; set; }
+        readonly Action changed;
+        HorzAlignment h;
+        VertAlignment v;
+        WordWrap w;
+        internal TextOptions(Action changed) { this.changed = changed; }
+        public HorzAlignment HAlignment { get => h; set { h = value; changed(); } }
+        public VertAlignment VAlignment { get => v; set { v = value; changed(); } }
+        public WordWrap WordWrap { get => w; set { w = value; changed(); } }
     }
 
     public partial class AppearanceObject : IDisposable
@@ -34,11 +40,10 @@ namespace DevExpress.Utils
         Color foreColor, backColor;
         /// <summary>The font of every appearance without its own.</summary>
         public static Font DefaultFont { get; set; } = System.Windows.Forms.Control.DefaultFont;
-        public AppearanceObject() { }
-        public AppearanceObject(AppearanceObject parent) { }
+        public AppearanceObject() { TextOptions = new TextOptions(OnChanged); Options = new AppearanceOptions(OnChanged); }
         public event EventHandler Changed;
-        public AppearanceOptions Options { get; } = new AppearanceOptions();
-        public TextOptions TextOptions { get; } = new TextOptions();
+        public AppearanceOptions Options { get; }
+        public TextOptions TextOptions { get; }
         public Font Font { get => font; set { font = value; Options.UseFont = value != null; OnChanged(); } }
         public Color ForeColor { get => foreColor; set { foreColor = value; Options.UseForeColor = !value.IsEmpty; OnChanged(); } }
         public Color BackColor { get => backColor; set { backColor = value; Options.UseBackColor = !value.IsEmpty; OnChanged(); } }
@@ -54,15 +59,12 @@ namespace DevExpress.Utils
         public int Height => (font ?? System.Windows.Forms.Control.DefaultFont).Height;
 
         /// <summary>The font to show: Font when set, else the given one, with FontStyleDelta and FontSizeDelta applied.</summary>
-        public Font GetFont(Font baseFont)
+        internal Font GetFont(Font baseFont)
         {
             Font f = font ?? baseFont ?? DefaultFont;
             if (FontStyleDelta == FontStyle.Regular && FontSizeDelta == 0) return f;
             return new Font(f.FontFamily, Math.Max(1f, f.Size + FontSizeDelta), f.Style | FontStyleDelta);
         }
-        public Font GetFont() => GetFont(null);
-        public Color GetForeColor() => foreColor;
-        public Color GetBackColor() => backColor;
 
         public void Assign(AppearanceObject source)
         {
