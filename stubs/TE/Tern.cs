@@ -76,6 +76,7 @@ namespace SubSystems.TE
                 rtfBeforeHandle = box.IsHandleCreated ? null : data;
             }
             else { box.Text = data; rtfBeforeHandle = null; }
+            box.Select(0, 0);
             box.Modified = false;
             return true;
         }

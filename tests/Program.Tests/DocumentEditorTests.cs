@@ -1,0 +1,118 @@
+using System;
+using System.IO;
+using System.Text;
+using DocumentEditor;
+using Xunit;
+
+namespace Program.Tests
+{
+    public class DocumentEditorTests : IDisposable
+    {
+        const string Rtf = @"{\rtf1\ansi\deff0{\fonttbl{\f0 Arial;}}\f0\fs22 Relazione tecnica dell'impianto elettrico\par Committente: Rossi\par}";
+        readonly string dir = Path.Combine(Path.GetTempPath(), "de-tests-" + Guid.NewGuid().ToString("N"));
+
+        public DocumentEditorTests() => Directory.CreateDirectory(dir);
+        public void Dispose() => Directory.Delete(dir, true);
+
+        /// <summary>The base of the editors, set up as each editor does after InitializeComponent.</summary>
+        sealed class Editor : DocumentEditorBase
+        {
+            public int Changes;
+            public Editor() { InitializeEditor(); DocumentChanged += (s, e) => Changes++; }
+            public void NewDocument() => newDocumentItem_ItemClick(this, EventArgs.Empty);
+            public void Lock() => lockDocumentItem_ItemClick(this, EventArgs.Empty);
+        }
+
+        string Write(string name, string text)
+        {
+            string path = Path.Combine(dir, name);
+            File.WriteAllText(path, text, Encoding.ASCII);
+            return path;
+        }
+
+        [Fact]
+        public void LoadsAnRtfDocument_SavesIt_AndReadsItBack()
+        {
+            using (var editor = new Editor())
+            {
+                string source = Write("relazione.rtf", Rtf);
+                Assert.True(editor.CaricaFile(source));
+                Assert.Equal(source, editor.FileNameCorrente);
+                Assert.False(editor.Modified);
+                Assert.Contains("Committente: Rossi", editor.TextEditor.Text);
+
+                editor.TextEditor.InsertTerText("#NOME_CLIENTE# ", true);
+                Assert.True(editor.Modified);
+
+                string saved = Path.Combine(dir, "salvata.rtf");
+                Assert.True(editor.SalvaRtf(saved));
+                Assert.False(editor.Modified);
+                Assert.Equal(saved, editor.FileNameCorrente);
+                Assert.StartsWith(@"{\rtf", File.ReadAllText(saved));
+
+                using (var again = new Editor())
+                {
+                    Assert.True(again.CaricaFile(saved));
+                    Assert.StartsWith("#NOME_CLIENTE# Relazione tecnica", again.TextEditor.Text);
+                }
+            }
+        }
+
+        [Fact]
+        public void MissingFile_IsNotLoaded_AndTheDocumentStays()
+        {
+            using (var editor = new Editor())
+            {
+                editor.TestoCorrente = Rtf;
+                Assert.False(editor.CaricaFile(Path.Combine(dir, "manca.rtf")));
+                Assert.Null(editor.FileNameCorrente);
+                Assert.Contains("Relazione tecnica", editor.TextEditor.Text);
+            }
+        }
+
+        [Fact]
+        public void ExportToPdf_WritesAPdfWithTheText()
+        {
+            using (var editor = new Editor())
+            {
+                editor.TestoCorrente = Rtf;
+                string pdf = Path.Combine(dir, "relazione.pdf");
+                Assert.True(editor.SalvaPdf(pdf));
+                string content = Encoding.GetEncoding(1252).GetString(File.ReadAllBytes(pdf));
+                Assert.StartsWith("%PDF-", content);
+                Assert.Contains("(Committente: Rossi)", content);
+                Assert.EndsWith("%%EOF\n", content);
+            }
+        }
+
+        [Fact]
+        public void LoadAndSave_RaiseDocumentChanged()
+        {
+            using (var editor = new Editor())
+            {
+                editor.CaricaFile(Write("a.rtf", Rtf));
+                editor.SalvaRtf(Path.Combine(dir, "b.rtf"));
+                Assert.True(editor.Changes >= 2);
+            }
+        }
+
+        [Fact]
+        public void ReadOnlyDocument_IsNotClearedByNewDocument_AndLockTogglesIt()
+        {
+            using (var editor = new Editor())
+            {
+                editor.TestoCorrente = Rtf;
+                editor.ReadOnly = true;
+                Assert.True(editor.TextEditor.ReadOnlyMode);
+                editor.NewDocument();
+                Assert.Contains("Relazione tecnica", editor.TextEditor.Text);
+
+                editor.Lock();
+                Assert.False(editor.ReadOnly);
+                editor.NewDocument();
+                Assert.Equal(string.Empty, editor.TextEditor.Text);
+                Assert.Null(editor.FileNameCorrente);
+            }
+        }
+    }
+}
