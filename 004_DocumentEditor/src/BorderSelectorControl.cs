@@ -3,6 +3,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
+using LabelStyleController = A.StandardLabelStyleController;
+using CheckStyleController = A.CheckBoxStyleController;
+using BorderPanelControl = App.Panels.TitledPanel;
 namespace DocumentEditor
 {
   public sealed class BorderSelectorControl : System.Windows.Forms.UserControl

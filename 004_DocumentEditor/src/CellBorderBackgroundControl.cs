@@ -8,6 +8,10 @@ using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
+using LabelStyleController = A.StandardLabelStyleController;
+using EditStyleController = A.StandardEditStyleController;
+using CheckStyleController = A.CheckBoxStyleController;
+using BorderPanelControl = App.Panels.TitledPanel;
 
 namespace DocumentEditor
 {

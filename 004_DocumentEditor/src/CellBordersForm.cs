@@ -1,5 +1,8 @@
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using LabelStyleController = A.StandardLabelStyleController;
+using EditStyleController = A.StandardEditStyleController;
+using CheckStyleController = A.CheckBoxStyleController;
 namespace DocumentEditor
 {
     /// <summary>

@@ -6,6 +6,8 @@ namespace DocumentEditor
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
+using EditStyleController = A.StandardEditStyleController;
+using BorderPanelControl = App.Panels.TitledPanel;
 
     public sealed class CtrlStyleManager : UserControl
     {

@@ -2,7 +2,7 @@
 // opened, the editor that shows the document.
 namespace DocumentEditor
 {
-    internal sealed class EditorNode
+    public sealed class EditorNode
     {
         public string Name { get; set; }
         public string Path { get; set; }

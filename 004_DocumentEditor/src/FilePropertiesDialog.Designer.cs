@@ -1,3 +1,5 @@
+using LabelStyleController = A.StandardLabelStyleController;
+using EditStyleController = A.StandardEditStyleController;
 namespace DocumentEditor {
 	partial class FilePropertiesDialog {
 		/// <summary>

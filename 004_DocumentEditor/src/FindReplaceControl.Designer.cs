@@ -4,6 +4,8 @@ using System.Text;
 using System.Windows.Forms;
 
 using SubSystems.TE;
+using LabelStyleController = A.StandardLabelStyleController;
+using EditStyleController = A.StandardEditStyleController;
 
 namespace DocumentEditor {
     partial class FindReplaceControl {

@@ -1,6 +1,8 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
+using LabelStyleController = A.StandardLabelStyleController;
+using CheckStyleController = A.CheckBoxStyleController;
 
 namespace DocumentEditor
 {

@@ -5,6 +5,8 @@ using System.Drawing.Text;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
+using LabelStyleController = A.StandardLabelStyleController;
+using CheckStyleController = A.CheckBoxStyleController;
 
 namespace DocumentEditor
 {

@@ -5,6 +5,10 @@ using DevExpress.XtraEditors.Repository;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using LabelStyleController = A.StandardLabelStyleController;
+using EditStyleController = A.StandardEditStyleController;
+using CheckStyleController = A.CheckBoxStyleController;
+using BorderPanelControl = App.Panels.TitledPanel;
 
 namespace DocumentEditor
 {

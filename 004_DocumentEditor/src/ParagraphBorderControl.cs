@@ -5,6 +5,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;
+using LabelStyleController = A.StandardLabelStyleController;
+using EditStyleController = A.StandardEditStyleController;
+using CheckStyleController = A.CheckBoxStyleController;
+using BorderPanelControl = App.Panels.TitledPanel;
 
 namespace DocumentEditor
 {

@@ -1,4 +1,7 @@
 using System.ComponentModel;
+using LabelStyleController = A.StandardLabelStyleController;
+using EditStyleController = A.StandardEditStyleController;
+using BorderPanelControl = App.Panels.TitledPanel;
 
 namespace DocumentEditor
 {

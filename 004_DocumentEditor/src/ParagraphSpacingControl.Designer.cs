@@ -1,3 +1,6 @@
+using LabelStyleController = A.StandardLabelStyleController;
+using EditStyleController = A.StandardEditStyleController;
+using BorderPanelControl = App.Panels.TitledPanel;
 namespace DocumentEditor
 {
     partial class ParagraphSpacingControl

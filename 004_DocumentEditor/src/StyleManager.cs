@@ -2,6 +2,7 @@
 // active group, and the XML element helpers that StyleGroup and TextStyle read and write with.
 using System.Collections.Generic;
 using System.Xml;
+using SubSystems.TE;
 
 namespace DocumentEditor
 {
@@ -22,6 +23,23 @@ namespace DocumentEditor
         internal static bool GetNodeBool(XmlNode node, string name) =>
             bool.TryParse(GetNodeText(node, name), out bool value) && value;
 
+        /// <summary>Shows each style of the group on its sample text in the preview.</summary>
+        internal static void ApplyStyleGroup(Tern tern, StyleGroup group)
+        {
+            if (group != null) group.ListElement.ForEach(style => ApplyTextStyle(tern, style));
+        }
+
+        /// <summary>Selects the style's sample text in the preview and gives it the style's font
+        /// and colours; nothing happens when the text is not there.</summary>
+        internal static void ApplyTextStyle(Tern tern, TextStyle style)
+        {
+            if (style == null || string.IsNullOrEmpty(style.TestoAnteprima)) return;
+            if (tern.TerSearchReplace2(style.TestoAnteprima, string.Empty, 3, 0, 0) < 0) return;
+            if (style.Carattere != null) tern.TerSetFont(style.Carattere.Name, style.Carattere.Size, style.Carattere.Style);
+            tern.TerSetTextColor(style.ForeColor);
+            tern.TerSetBackColor(style.BackColor);
+        }
+
         /// <summary>Adds a child element holding the text to the node.</summary>
         internal static void AppendElement(XmlNode node, string name, string value)
         {
@@ -29,5 +47,12 @@ namespace DocumentEditor
             element.InnerText = value ?? string.Empty;
             node.AppendChild(element);
         }
+    }
+
+    /// <summary>The editor's settings: the RTF page the style editor previews the styles on; each
+    /// $NAME$ is replaced by the sample text of a style.</summary>
+    internal static class AppSettings
+    {
+        internal const string AnteprimaStili = @"{\rtf1\ansi\deff0{\fonttbl{\f0 Arial;}}\f0\fs20 $TITOLOS$\par $SOTTOTITOLOS$\par $PARAGRAFOS$\par\par $TITOLO$\par $SOTTOTITOLO$\par $PARAGRAFO$\par $SOTTOPARAGRAFO$\par $TEXTBODY$\par $RIFERIMENTO$\par $TABELLE$\par}";
     }
 }

@@ -3,6 +3,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Solrozo.Stampa.Common;
+using LabelStyleController = A.StandardLabelStyleController;
+using EditStyleController = A.StandardEditStyleController;
+using BorderPanelControl = App.Panels.TitledPanel;
 
 namespace DocumentEditor
 {

@@ -1,3 +1,7 @@
+using LabelStyleController = A.StandardLabelStyleController;
+using EditStyleController = A.StandardEditStyleController;
+using CheckStyleController = A.CheckBoxStyleController;
+using BorderPanelControl = App.Panels.TitledPanel;
 namespace DocumentEditor
 {
     partial class TableBorderControl

@@ -5,7 +5,6 @@ using System.IO;
 using System.Windows.Forms;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
-using Solrozo.ControlStyles;
 using Solrozo.Stampa.Modelli.Common;
 
 #endregion Using directives

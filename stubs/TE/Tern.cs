@@ -121,12 +121,12 @@ namespace SubSystems.TE
             return true;
         }
 
-        /// <summary>Font of the selection (or of what is typed next); a null name or a size of 0
-        /// keeps that part.</summary>
-        public bool TerSetFont(string name, float size)
+        /// <summary>Font of the selection (or of what is typed next); a null name, a size of 0 or
+        /// no style keeps that part.</summary>
+        public bool TerSetFont(string name, float size, FontStyle? style = null)
         {
             Font f = box.SelectionFont ?? box.Font;
-            try { box.SelectionFont = new Font(string.IsNullOrEmpty(name) ? f.FontFamily.Name : name, size > 0 ? size : f.Size, f.Style); }
+            try { box.SelectionFont = new Font(string.IsNullOrEmpty(name) ? f.FontFamily.Name : name, size > 0 ? size : f.Size, style ?? f.Style); }
             catch (ArgumentException) { return false; }
             return true;
         }
