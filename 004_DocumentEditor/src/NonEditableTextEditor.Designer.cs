@@ -1,3 +1,4 @@
+using DocumentRibbonControl = DevExpress.XtraBars.Ribbon.RibbonControl;
 namespace DocumentEditor
 {
     partial class NonEditableTextEditor
