@@ -1,9 +1,10 @@
+global using Enums = Praticus.Common.Enums;
 using Praticus.Archivi.Language;
 using Solrozo.Base.Common;
 
 namespace Praticus.Common
 {
-  public class Enums
+  namespace Enums
   {
     /// <summary>
     /// Members carrying StringValue get their display text from ResEnum under the given key, so

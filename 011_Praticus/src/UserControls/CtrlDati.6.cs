@@ -17,7 +17,7 @@ using Praticus.Controls.Enums;
 using Praticus.Draw.CEI;
 using Praticus.Draw.Controls;
 using Praticus.DrawTavola;
-using Praticus.Enums;
+using Praticus.Common.Enums;
 using Praticus.Event;
 using Praticus.FormificiPerEsigenze;
 using Praticus.FormificiPerEsigenze.Excel;

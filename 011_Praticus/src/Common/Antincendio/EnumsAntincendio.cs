@@ -1,11 +1,8 @@
+global using EnumsAntincendio = Praticus.Common.Antincendio.EnumsAntincendio;
 namespace Praticus.Common.Antincendio
 {
-    public class EnumsAntincendio
+    namespace EnumsAntincendio
     {
-        public EnumsAntincendio()
-        {
-        }
-
         /// <summary>
         /// Sprinkler hazard levels. They are saved as integers, so member order fixes the meaning
         /// of stored values.

@@ -1,5 +1,5 @@
 using Solrozo.Common;
-using Enums;
+using Praticus.Common.Enums;
 using ISA.Common;
 using Praticus.Common.RelazioneTipologica;
 using Praticus.Interfaces;

@@ -1,5 +1,5 @@
 using Praticus.DAL;
-using Praticus.Enums;
+using Praticus.Common.Enums;
 using Praticus.QuadroElettrico.NetworkElements;
 using System.Xml;
 

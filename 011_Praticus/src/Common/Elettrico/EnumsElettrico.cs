@@ -1,6 +1,7 @@
+global using EnumsElettrico = Praticus.Common.Elettrico.EnumsElettrico;
 namespace Praticus.Common.Elettrico
 {
-  public class EnumsElettrico
+  namespace EnumsElettrico
   {
     /// <summary>
     /// Values are stored by name or position elsewhere, so reordering or renaming them can change

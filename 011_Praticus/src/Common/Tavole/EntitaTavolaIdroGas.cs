@@ -1,6 +1,6 @@
 using Solrozo.Base.Common;
 using Praticus.Common.Tavole.Binder;
-using Praticus.Enums;
+using Praticus.Common.Enums;
 using Praticus.Model;
 using Solrozo.Draw.Quotatura;
 using VectorDraw.Geometry;

@@ -325,7 +325,7 @@ namespace Praticus.Common.Termoidraulico
                         rm.Copy(rif);
                         rm.Quantita = riferimentiMateriale.Where(item => item.Riferimento == rif.Riferimento && item.TipoPosa == rif.TipoPosa).Sum(x => x.Quantita);
                         //Controlla UM se ci sono lunghezze
-                        if (rm.Lunghezza > 0) rm.UnitaMisuraInTabelle = RiferimentoMaterialeUM.ConvertiUnitMisura(Praticus.Enums.EnumUMRT.Metri);
+                        if (rm.Lunghezza > 0) rm.UnitaMisuraInTabelle = RiferimentoMaterialeUM.ConvertiUnitMisura(Praticus.Common.Enums.EnumUMRT.Metri);
 
                         //In z_tabreale viene popolata riga per riga la sezione dalla pratica di pertinenza. Se uno ha copiato la pratica da un tipo impianto all'altro ad esempio aerazione -> termoidraulico
                         //la sezione che voglio io non è più corrispondente. QUesto fix calcola on demand la sezione del materiale per creare la tabella
@@ -351,22 +351,22 @@ namespace Praticus.Common.Termoidraulico
             switch ((Tipologia.EnumTipologia)tipologia)
             {
                 case Tipologia.EnumTipologia.ApparecchiComponenti:
-                    rif = materialePratica.GetRiferimentiAlMateriale().FindAll(x => x.Materiale.TipoImpiegoMateriale == Praticus.Enums.TipoImpiegoMateriale.APPARECCHIO);
+                    rif = materialePratica.GetRiferimentiAlMateriale().FindAll(x => x.Materiale.TipoImpiegoMateriale == Praticus.Common.Enums.TipoImpiegoMateriale.APPARECCHIO);
                     break;
                 case Tipologia.EnumTipologia.TipoTubazione:
-                    rif = materialePratica.GetRiferimentiAlMateriale().FindAll(x => x.Materiale.TipoImpiegoMateriale == Praticus.Enums.TipoImpiegoMateriale.TUBAZIONE);
+                    rif = materialePratica.GetRiferimentiAlMateriale().FindAll(x => x.Materiale.TipoImpiegoMateriale == Praticus.Common.Enums.TipoImpiegoMateriale.TUBAZIONE);
                     break;
                 case Tipologia.EnumTipologia.PezziSpeciali:
-                    rif = materialePratica.GetRiferimentiAlMateriale().FindAll(x => x.Materiale.TipoImpiegoMateriale == Praticus.Enums.TipoImpiegoMateriale.PEZZOSPECIALE);
+                    rif = materialePratica.GetRiferimentiAlMateriale().FindAll(x => x.Materiale.TipoImpiegoMateriale == Praticus.Common.Enums.TipoImpiegoMateriale.PEZZOSPECIALE);
                     break;
                 case Tipologia.EnumTipologia.Aerazione:
-                    rif = materialePratica.GetRiferimentiAlMateriale().FindAll(x => x.Materiale.TipoImpiegoMateriale == Praticus.Enums.TipoImpiegoMateriale.AERAZIONEVENTILAZIONE);
+                    rif = materialePratica.GetRiferimentiAlMateriale().FindAll(x => x.Materiale.TipoImpiegoMateriale == Praticus.Common.Enums.TipoImpiegoMateriale.AERAZIONEVENTILAZIONE);
                     break;
                 case Tipologia.EnumTipologia.CannaFumaria:
-                    rif = materialePratica.GetRiferimentiAlMateriale().FindAll(x => x.Materiale.TipoImpiegoMateriale == Praticus.Enums.TipoImpiegoMateriale.CANNAFUMARIACAMINO);
+                    rif = materialePratica.GetRiferimentiAlMateriale().FindAll(x => x.Materiale.TipoImpiegoMateriale == Praticus.Common.Enums.TipoImpiegoMateriale.CANNAFUMARIACAMINO);
                     break;
                 case Tipologia.EnumTipologia.ConduttoriCavi:
-                    rif = materialePratica.GetRiferimentiAlMateriale().FindAll(x => x.Materiale.TipoImpiegoMateriale == Praticus.Enums.TipoImpiegoMateriale.CONDUTTORI_CAVI);
+                    rif = materialePratica.GetRiferimentiAlMateriale().FindAll(x => x.Materiale.TipoImpiegoMateriale == Praticus.Common.Enums.TipoImpiegoMateriale.CONDUTTORI_CAVI);
                     break;
                 default:
                     rif = new List<RiferimentoMaterialePratica>();

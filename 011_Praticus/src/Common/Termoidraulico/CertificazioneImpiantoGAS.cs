@@ -21,8 +21,8 @@ namespace Praticus.Common.Termoidraulico
         public DatiAllegatiAEEG DatiAllegatiAEEG { get; } = new DatiAllegatiAEEG();
         public CertificazioneImpiantoGAS() : base()
         {
-            tipoCertificazione = Praticus.Enums.TipoCertificazione.IMPIANTO_GAS;
-            tipoModuloPraticus = Praticus.Enums.TipoModuloPraticus.TERMOTECNICO;
+            tipoCertificazione = Praticus.Common.Enums.TipoCertificazione.IMPIANTO_GAS;
+            tipoModuloPraticus = Praticus.Common.Enums.TipoModuloPraticus.TERMOTECNICO;
         }
 
         /// <summary>
@@ -65,7 +65,7 @@ namespace Praticus.Common.Termoidraulico
         /// </summary>
         public List<RiferimentoMaterialePratica> GetTrattiTubazione()
         {
-            List<MaterialePratica> lmp_TUBAZIONE = MaterialiUtilizzati.FindAll(x => x.TipoImpiegoMateriale == Praticus.Enums.TipoImpiegoMateriale.TUBAZIONE);
+            List<MaterialePratica> lmp_TUBAZIONE = MaterialiUtilizzati.FindAll(x => x.TipoImpiegoMateriale == Praticus.Common.Enums.TipoImpiegoMateriale.TUBAZIONE);
             List<RiferimentoMaterialePratica> TrattitubazioneConsiderati = new List<RiferimentoMaterialePratica>();
             foreach (MaterialePratica mp_TUBAZIONE in lmp_TUBAZIONE)
                 TrattitubazioneConsiderati.AddRange(mp_TUBAZIONE.RiferimentiAlMateriale);

@@ -17,7 +17,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using static Praticus.Common.Elettrico.EnumsElettrico;
+using Praticus.Common.Elettrico.EnumsElettrico;
 
 namespace Praticus.UserControls.Elettrico
 {

@@ -12,7 +12,7 @@ using D = DevExpress.XtraEditors;
 
 namespace Praticus.UserControls.Elettrico
 {
-    using static Praticus.Common.Enums;
+    using Praticus.Common.Enums;
     public partial class CtrlCaratteristicheTecnicheImpiantoFotovoltaico : Praticus.UserControls.CtrlBasePraticus
     {
         protected CaratteristicheTecnicheElettrico caratteristicheTecniche = new CaratteristicheTecnicheElettrico();

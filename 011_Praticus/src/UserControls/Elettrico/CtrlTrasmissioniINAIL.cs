@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Praticus.Enums;
+using Praticus.Common.Enums;
 using Praticus.Common.Elettrico;
 using DevExpress.XtraGrid.Views.Base;
 using Praticus.Common;
