@@ -320,7 +320,7 @@ namespace Praticus.EditorArchivioSimboli
             // 
             this.barBtnEspandi.Caption = "Espandi";
             this.barBtnEspandi.Id = 19;
-            this.barBtnEspandi.ImageOptions.Image = global::Praticus.Properties.ResTreeView.EspandiTutto;
+            this.barBtnEspandi.ImageOptions.Image = global::Praticus.ResTreeView.EspandiTutto;
             this.barBtnEspandi.Name = "barBtnEspandi";
             toolTipItem1.Text = "Espandi i nodi dell\'albero";
             superToolTip1.Items.Add(toolTipItem1);
@@ -331,7 +331,7 @@ namespace Praticus.EditorArchivioSimboli
             // 
             this.barBtnCollassa.Caption = "Collassa";
             this.barBtnCollassa.Id = 20;
-            this.barBtnCollassa.ImageOptions.Image = global::Praticus.Properties.ResTreeView.CollapseTutto;
+            this.barBtnCollassa.ImageOptions.Image = global::Praticus.ResTreeView.CollapseTutto;
             this.barBtnCollassa.Name = "barBtnCollassa";
             toolTipItem2.Text = "Comprimi i nodi dell\'albero";
             superToolTip2.Items.Add(toolTipItem2);
@@ -342,7 +342,7 @@ namespace Praticus.EditorArchivioSimboli
             // 
             this.barBtnAggiungiCategoria.Caption = "&Aggiungi categoria";
             this.barBtnAggiungiCategoria.Id = 5;
-            this.barBtnAggiungiCategoria.ImageOptions.Image = global::Praticus.Properties.ResArchivioSimboli.CaricaBlocco;
+            this.barBtnAggiungiCategoria.ImageOptions.Image = global::Praticus.ResArchivioSimboli.CaricaBlocco;
             this.barBtnAggiungiCategoria.Name = "barBtnAggiungiCategoria";
             toolTipItem3.Text = "Aggiunge un nodo categoria";
             superToolTip3.Items.Add(toolTipItem3);
@@ -353,7 +353,7 @@ namespace Praticus.EditorArchivioSimboli
             // 
             this.barBtnApri.Caption = "Aggiungi &simbolo";
             this.barBtnApri.Id = 0;
-            this.barBtnApri.ImageOptions.Image = global::Praticus.Properties.ResArchivioSimboli.AggiungiCategoria;
+            this.barBtnApri.ImageOptions.Image = global::Praticus.ResArchivioSimboli.AggiungiCategoria;
             this.barBtnApri.Name = "barBtnApri";
             toolTipItem4.Text = "Aggiungi simbolo";
             superToolTip4.Items.Add(toolTipItem4);
@@ -364,7 +364,7 @@ namespace Praticus.EditorArchivioSimboli
             // 
             this.barBtnElimina.Caption = "&Elimina";
             this.barBtnElimina.Id = 4;
-            this.barBtnElimina.ImageOptions.Image = global::Praticus.Properties.ResArchivioSimboli.EliminaNodo;
+            this.barBtnElimina.ImageOptions.Image = global::Praticus.ResArchivioSimboli.EliminaNodo;
             this.barBtnElimina.Name = "barBtnElimina";
             toolTipItem5.Text = "Elimina il nodo selezionato";
             superToolTip5.Items.Add(toolTipItem5);
@@ -375,7 +375,7 @@ namespace Praticus.EditorArchivioSimboli
             // 
             this.barBtnRinominaCategoria.Caption = "Rinomina elemento";
             this.barBtnRinominaCategoria.Id = 6;
-            this.barBtnRinominaCategoria.ImageOptions.Image = global::Praticus.Properties.ResArchivioSimboli.RinominaCategoria;
+            this.barBtnRinominaCategoria.ImageOptions.Image = global::Praticus.ResArchivioSimboli.RinominaCategoria;
             this.barBtnRinominaCategoria.Name = "barBtnRinominaCategoria";
             toolTipItem6.Text = "Rinomina l\'elemento selezionato";
             superToolTip6.Items.Add(toolTipItem6);
@@ -404,7 +404,7 @@ namespace Praticus.EditorArchivioSimboli
             // 
             this.tbCercaItem.Caption = "Cerca";
             this.tbCercaItem.Id = 18;
-            this.tbCercaItem.ImageOptions.Image = global::Praticus.Properties.ResCAD.ChiudiDati;
+            this.tbCercaItem.ImageOptions.Image = global::Praticus.ResCAD.ChiudiDati;
             this.tbCercaItem.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.F3));
             this.tbCercaItem.Name = "tbCercaItem";
             this.tbCercaItem.ShortcutKeyDisplayString = "[F3]";
@@ -441,7 +441,7 @@ namespace Praticus.EditorArchivioSimboli
             // 
             this.tbAumentaDimensione.Caption = "Aumenta";
             this.tbAumentaDimensione.Id = 12;
-            this.tbAumentaDimensione.ImageOptions.Image = global::Praticus.Properties.ResArchivioSimboli.AumentaDimensione;
+            this.tbAumentaDimensione.ImageOptions.Image = global::Praticus.ResArchivioSimboli.AumentaDimensione;
             this.tbAumentaDimensione.Name = "tbAumentaDimensione";
             toolTipItem8.Text = "Zoom out dell\'anteprima della categoria";
             superToolTip8.Items.Add(toolTipItem8);
@@ -452,7 +452,7 @@ namespace Praticus.EditorArchivioSimboli
             // 
             this.tbRiduciDimensioni.Caption = "Riduci";
             this.tbRiduciDimensioni.Id = 13;
-            this.tbRiduciDimensioni.ImageOptions.Image = global::Praticus.Properties.ResArchivioSimboli.RiduciDimensione;
+            this.tbRiduciDimensioni.ImageOptions.Image = global::Praticus.ResArchivioSimboli.RiduciDimensione;
             this.tbRiduciDimensioni.Name = "tbRiduciDimensioni";
             toolTipItem9.Text = "Zoom in dell\'anteprima della categoria";
             superToolTip9.Items.Add(toolTipItem9);
@@ -463,7 +463,7 @@ namespace Praticus.EditorArchivioSimboli
             // 
             this.tbImporta.Caption = "Importa simboli";
             this.tbImporta.Id = 22;
-            this.tbImporta.ImageOptions.Image = global::Praticus.Properties.ResArchivioSimboli.CaricaBlocco;
+            this.tbImporta.ImageOptions.Image = global::Praticus.ResArchivioSimboli.CaricaBlocco;
             this.tbImporta.Name = "tbImporta";
             toolTipItem10.Text = "Importa simboli";
             superToolTip10.Items.Add(toolTipItem10);
@@ -820,7 +820,7 @@ namespace Praticus.EditorArchivioSimboli
             this.btnSuccessivo.Appearance.BackColor = System.Drawing.Color.Transparent;
             this.btnSuccessivo.Appearance.Options.UseBackColor = true;
             this.btnSuccessivo.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.btnSuccessivo.ImageOptions.Image = global::Praticus.Properties.ResArchivioSimboli.PaginaSuccessiva;
+            this.btnSuccessivo.ImageOptions.Image = global::Praticus.ResArchivioSimboli.PaginaSuccessiva;
             this.btnSuccessivo.Location = new System.Drawing.Point(2, 236);
             this.btnSuccessivo.Name = "btnSuccessivo";
             this.btnSuccessivo.Size = new System.Drawing.Size(32, 40);
@@ -849,7 +849,7 @@ namespace Praticus.EditorArchivioSimboli
             this.btnPrecedente.Appearance.BackColor = System.Drawing.Color.Transparent;
             this.btnPrecedente.Appearance.Options.UseBackColor = true;
             this.btnPrecedente.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.btnPrecedente.ImageOptions.Image = global::Praticus.Properties.ResArchivioSimboli.PaginaPrecedente;
+            this.btnPrecedente.ImageOptions.Image = global::Praticus.ResArchivioSimboli.PaginaPrecedente;
             this.btnPrecedente.Location = new System.Drawing.Point(2, 236);
             this.btnPrecedente.Name = "btnPrecedente";
             this.btnPrecedente.Size = new System.Drawing.Size(32, 40);
@@ -891,7 +891,7 @@ namespace Praticus.EditorArchivioSimboli
             // 
             this.barButtonItem2.Caption = "Riduci";
             this.barButtonItem2.Id = 13;
-            this.barButtonItem2.ImageOptions.Image = global::Praticus.Properties.ResArchivioSimboli.RiduciDimensione;
+            this.barButtonItem2.ImageOptions.Image = global::Praticus.ResArchivioSimboli.RiduciDimensione;
             this.barButtonItem2.Name = "barButtonItem2";
             toolTipItem16.Text = "Zoom in dell\'anteprima della categoria";
             superToolTip16.Items.Add(toolTipItem16);

@@ -27,4 +27,6 @@ namespace Praticus.Event
             }
         }
     }
+
+    public delegate void ConfiguraLibreriaEventHandler(object sender, ConfiguraLibreriaEventArgs e);
 }

@@ -31,4 +31,6 @@ namespace Praticus.Event
         public string FileNormativa { get { return fileNormativa; } }
         public DocManager DocManager { get { return dragginFromDocManager; } }
     }
+
+    public delegate void DropNodeEventHandler(object sender, DropNodeEventArgs e);
 }

@@ -23,4 +23,6 @@ namespace Praticus.Event
             set => materialiSelezionati = value;
         }
     }
+
+    public delegate void EsportaArchivioUtenteEventHandler(object sender, EsportaArchivioUtenteEventArgs e);
 }

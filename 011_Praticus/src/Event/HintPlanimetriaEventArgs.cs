@@ -60,4 +60,6 @@ namespace Praticus.Event
             }
         }
     }
+
+    public delegate void HintPlanimetriaEventHandler(object sender, HintPlanimetriaEventArgs e);
 }

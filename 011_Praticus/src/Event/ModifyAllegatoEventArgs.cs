@@ -41,4 +41,6 @@ namespace Praticus.Event
             get { return fileNameOnDisk; }
         }
     }
+
+    public delegate void ModifyAllegatoEventHandler(object sender, ModifyAllegatoEventArgs e);
 }

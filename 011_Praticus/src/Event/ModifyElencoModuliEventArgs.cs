@@ -75,4 +75,8 @@ namespace Praticus.Event
             }
         }
     }
+
+    public delegate void ModifyModelloPerStampaHandler(object sender, ModifyModelloPerStampaEventArgs e);
+
+    public delegate void ModifyElencoModuliEventHandler(object sender, ModifyElencoModuliEventArgs e);
 }

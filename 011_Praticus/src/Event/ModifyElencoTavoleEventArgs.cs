@@ -21,4 +21,6 @@ namespace Praticus.Event
         public List<Tavola> Tavole { get { return tavole; } }
         public CertificazioneImpianto Impianto { get { return impianto; } }
     }
+
+    public delegate void ModifyElencoTavoleEventHandler(object sender, ModifyElencoTavoleEventArgs e);
 }

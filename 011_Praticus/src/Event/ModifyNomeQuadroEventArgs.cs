@@ -38,4 +38,6 @@ namespace Praticus.Event
             set { nomeQuadro = value; }
         }
     }
+
+    public delegate void ModifyNomeQuadroEventHandler(object sender, ModifyNomeQuadroEventArgs e);
 }

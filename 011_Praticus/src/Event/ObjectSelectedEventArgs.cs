@@ -41,4 +41,6 @@ namespace Praticus.Event
             set => removePreferiti = value;
         }
     }
+
+    public delegate void ObjectSelectedEventHandler(object sender, ObjectSelectedEventArgs e);
 }

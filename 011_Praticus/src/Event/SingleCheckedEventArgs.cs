@@ -19,4 +19,6 @@ namespace Praticus.Event
             get { return voce; }
         }
     }
+
+    public delegate void SingleCheckedEventHandler(object sender, SingleCheckedEventArgs e);
 }

@@ -93,4 +93,6 @@ namespace Praticus.Event
             }
         }
     }
+
+    public delegate void StampaDocumentoEventHandler(object sender, StampaDocumentoEventArgs e);
 }

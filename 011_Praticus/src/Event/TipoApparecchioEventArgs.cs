@@ -28,4 +28,6 @@ namespace Praticus.Event
             }
         }
     }
+
+    public delegate void TipoApparecchioEventHandler(object sender, TipoApparecchioEventArgs e);
 }

@@ -81,7 +81,7 @@ namespace Praticus.UserControls.CtrlsHome
 			this.lblHelp.Appearance.BackColor = System.Drawing.Color.White;
 			this.lblHelp.Appearance.BorderColor = System.Drawing.Color.Silver;
 			this.lblHelp.Appearance.Font = new System.Drawing.Font("Tahoma", 11F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-			this.lblHelp.Appearance.Image = global::Praticus.Language.ResHomeRight.Help;
+			this.lblHelp.Appearance.Image = global::Praticus.ResHomeRight.Help;
 			this.lblHelp.Appearance.Options.UseBackColor = true;
 			this.lblHelp.Appearance.Options.UseBorderColor = true;
 			this.lblHelp.Appearance.Options.UseFont = true;
@@ -109,7 +109,7 @@ namespace Praticus.UserControls.CtrlsHome
 			this.lblForum.Appearance.BackColor = System.Drawing.Color.White;
 			this.lblForum.Appearance.BorderColor = System.Drawing.Color.Silver;
 			this.lblForum.Appearance.Font = new System.Drawing.Font("Tahoma", 11F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-			this.lblForum.Appearance.Image = global::Praticus.Language.ResHomeRight.Forum;
+			this.lblForum.Appearance.Image = global::Praticus.ResHomeRight.Forum;
 			this.lblForum.Appearance.Options.UseBackColor = true;
 			this.lblForum.Appearance.Options.UseBorderColor = true;
 			this.lblForum.Appearance.Options.UseFont = true;
@@ -137,7 +137,7 @@ namespace Praticus.UserControls.CtrlsHome
 			this.lblVideoTutorial.Appearance.BackColor = System.Drawing.Color.White;
 			this.lblVideoTutorial.Appearance.BorderColor = System.Drawing.Color.Silver;
 			this.lblVideoTutorial.Appearance.Font = new System.Drawing.Font("Tahoma", 11F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-			this.lblVideoTutorial.Appearance.Image = global::Praticus.Language.ResHomeRight.VideoTutorial;
+			this.lblVideoTutorial.Appearance.Image = global::Praticus.ResHomeRight.VideoTutorial;
 			this.lblVideoTutorial.Appearance.Options.UseBackColor = true;
 			this.lblVideoTutorial.Appearance.Options.UseBorderColor = true;
 			this.lblVideoTutorial.Appearance.Options.UseFont = true;
@@ -165,7 +165,7 @@ namespace Praticus.UserControls.CtrlsHome
 			this.lblAltriServizi.Appearance.BackColor = System.Drawing.Color.White;
 			this.lblAltriServizi.Appearance.BorderColor = System.Drawing.Color.Silver;
 			this.lblAltriServizi.Appearance.Font = new System.Drawing.Font("Tahoma", 11F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-			this.lblAltriServizi.Appearance.Image = global::Praticus.Language.ResHomeRight.AltriServizi;
+			this.lblAltriServizi.Appearance.Image = global::Praticus.ResHomeRight.AltriServizi;
 			this.lblAltriServizi.Appearance.Options.UseBackColor = true;
 			this.lblAltriServizi.Appearance.Options.UseBorderColor = true;
 			this.lblAltriServizi.Appearance.Options.UseFont = true;
@@ -193,7 +193,7 @@ namespace Praticus.UserControls.CtrlsHome
 			this.lblAmiCus.Appearance.BackColor = System.Drawing.Color.White;
 			this.lblAmiCus.Appearance.BorderColor = System.Drawing.Color.Silver;
 			this.lblAmiCus.Appearance.Font = new System.Drawing.Font("Tahoma", 11F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-			this.lblAmiCus.Appearance.Image = global::Praticus.Language.ResHomeRight.Amicus;
+			this.lblAmiCus.Appearance.Image = global::Praticus.ResHomeRight.Amicus;
 			this.lblAmiCus.Appearance.Options.UseBackColor = true;
 			this.lblAmiCus.Appearance.Options.UseBorderColor = true;
 			this.lblAmiCus.Appearance.Options.UseFont = true;
@@ -221,7 +221,7 @@ namespace Praticus.UserControls.CtrlsHome
 			this.lblAggiornamentiDaInternet.Appearance.BackColor = System.Drawing.Color.White;
 			this.lblAggiornamentiDaInternet.Appearance.BorderColor = System.Drawing.Color.Silver;
 			this.lblAggiornamentiDaInternet.Appearance.Font = new System.Drawing.Font("Tahoma", 11F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
-			this.lblAggiornamentiDaInternet.Appearance.Image = global::Praticus.Language.ResHomeRight.AggiornamentoInternet;
+			this.lblAggiornamentiDaInternet.Appearance.Image = global::Praticus.ResHomeRight.AggiornamentoInternet;
 			this.lblAggiornamentiDaInternet.Appearance.Options.UseBackColor = true;
 			this.lblAggiornamentiDaInternet.Appearance.Options.UseBorderColor = true;
 			this.lblAggiornamentiDaInternet.Appearance.Options.UseFont = true;
@@ -330,7 +330,7 @@ namespace Praticus.UserControls.CtrlsHome
 			// lblInformazioniGliph
 			// 
 			this.lblInformazioniGliph.Appearance.BackColor = System.Drawing.Color.White;
-			this.lblInformazioniGliph.Appearance.Image = global::Praticus.Language.ResHomeRight.Info;
+			this.lblInformazioniGliph.Appearance.Image = global::Praticus.ResHomeRight.Info;
 			this.lblInformazioniGliph.Appearance.Options.UseBackColor = true;
 			this.lblInformazioniGliph.Appearance.Options.UseImage = true;
 			this.lblInformazioniGliph.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;

@@ -105,7 +105,7 @@ namespace Praticus.UserControls.CtrlsHome
             // picPlay
             // 
             this.picPlay.BackColor = System.Drawing.Color.Transparent;
-            this.picPlay.Image = Praticus.Language.ResHomeRight.Play;
+            this.picPlay.Image = Praticus.ResHomeRight.Play;
             this.picPlay.Location = new System.Drawing.Point(45, 23);
             this.picPlay.Name = "picPlay";
             this.picPlay.Size = new System.Drawing.Size(32, 32);
