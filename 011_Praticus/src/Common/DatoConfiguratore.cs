@@ -1,7 +1,5 @@
 using System;
-using Praticus.Interfacce;
 using System.Xml;
-using Praticus.Database;
 using Praticus.DAL;
 using Praticus.Common.DataElements;
 
@@ -11,7 +9,7 @@ namespace Praticus.Common
 	/// Base for configurable values; the base Load, Save and Valore do nothing useful and
 	/// subclasses override them.
 	/// </summary>
-	public class DatoConfiguratore :TextImpianto, ICloneable
+	public class DatoConfiguratore : ICloneable
 	{
 		public enum EnumTipoColonna
 		{

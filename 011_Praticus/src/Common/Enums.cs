@@ -1,6 +1,6 @@
 global using Enums = Praticus.Common.Enums;
 using Praticus.Archivi.Language;
-using Solrozo.Base.Common;
+using Praticus.Language;
 
 namespace Praticus.Common
 {
