@@ -1,6 +1,6 @@
 using Praticus.DAL;
 
-namespace Praticus.Common.Elettrico
+namespace Praticus.Common.DataElements
 {
     /// <summary>
     /// Configuration value that holds a single bool.
