@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Praticus.Common.Tavole;
-using Praticus.Common.Builder;
 using System.Windows.Forms;
 
 /// <summary>

@@ -1,7 +1,5 @@
 namespace Praticus {
 
-  using DevExpress.Utils;
-  using DevExpress.XtraBars;
   using System;
   using System.Drawing;
   using System.Windows.Forms;

@@ -1,12 +1,6 @@
 using System.Windows.Forms;
 
-using DevExpress.XtraEditors;
 
-using Solrozo.Archivio;
-using Solrozo.Archivio.UI;
-using Solrozo.Base;
-using Solrozo.Base.UI;
-using Solrozo.CEI;
 namespace Praticus
 {
     public class SkinRegistration : System.ComponentModel.Component

@@ -3,7 +3,6 @@ using System.Xml;
 
 using Praticus.Common;
 using Praticus.DAL;
-using Praticus.Global.Core;
 
 namespace Praticus.Biz
 {

@@ -1,7 +1,6 @@
 using Praticus.Common;
 using Praticus.Common.ArchivioModelli;
 using Praticus.Common.Enums;
-using Praticus.Global.Core;
 using System.Collections.Generic;
 
 namespace Praticus.Biz

@@ -8,7 +8,6 @@ using Praticus.DAL;
 using Praticus.EditorArchivioSimboli;
 using Praticus.FGas.Common;
 using Praticus.Global;
-using Praticus.Global.Core;
 using Praticus.QuadroElettrico;
 using System;
 using System.Collections.Generic;

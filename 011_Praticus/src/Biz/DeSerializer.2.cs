@@ -3,7 +3,6 @@ using System.Text;
 using System.Xml;
 using System.Windows.Forms;
 
-using Praticus.DAL.XML;
 using Praticus.Common.Elettrico;
 using Praticus.DAL;
 using Praticus.Common;

@@ -5,8 +5,6 @@ using Praticus.Common;
 using Praticus.Common.Antincendio;
 using Praticus.Common.Antincendio.EnumsAntincendio;
 using Praticus.Common.Enums;
-using Praticus.Common.NotificheProgetto;
-using Solrozo.Base.Setup.Forms;
 using System.ComponentModel.DataAnnotations;
 
 namespace Praticus.Biz

@@ -1,6 +1,5 @@
 using System.Xml;
 using Praticus.Common;
-using Praticus.Common.Cataloghi;
 using Praticus.Common.DataElements;
 using Praticus.Common.Enums;
 

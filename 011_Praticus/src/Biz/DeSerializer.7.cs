@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 
-using Solrozo.Base;
 
-using Base.UI;
 
 using Praticus.Common;
 using Praticus.Common.Antincendio;

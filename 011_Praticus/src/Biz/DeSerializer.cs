@@ -1,11 +1,8 @@
 using System;
 using Praticus.Common;
 using Praticus.DAL;
-using Praticus.Notification;
 using System.Xml;
 
-using Praticus.Common.ElencoApparecchi;
-using Praticus.Common.Areatiscaldata.v19;
 using Praticus.Global;
 using System.IO;
 using Praticus.Common.Elettrico;

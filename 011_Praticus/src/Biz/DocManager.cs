@@ -1,10 +1,6 @@
-using Praticus.Archivio;
-using Praticus.Classi;
 using Praticus.Common;
 using Praticus.Forms;
 using Praticus.Global;
-using Praticus.Global.Core;
-using Praticus.Managers;
 using Praticus.Resources;
 using System;
 using System.IO;

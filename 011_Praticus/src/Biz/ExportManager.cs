@@ -1,9 +1,5 @@
-using DevExpress.XtraEditors;
-using DevExpress.XtraPrinting;
 using Praticus.Common;
 using Praticus.Common.DataElements;
-using Praticus.Global.Configuration;
-using Praticus.Global.Core;
 using Praticus.Language;
 using System;
 using System.ComponentModel.DataAnnotations;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Praticus.Common;
 using Praticus.Common.Schemi;
-using Praticus.DataHandler;
 using Praticus.Draw;
 using Praticus.Language;
 

@@ -1,7 +1,5 @@
 using System.Xml;
-using VectorDraw.Actions;
 using Praticus.Common;
-using VectorDraw.Professional.vdObjects;
 
 
 namespace Praticus.CADHistory {

@@ -1,7 +1,6 @@
 using System.Text;
 using System.Xml;
 
-using Praticus.Database;
 using Praticus.DAL;
 
 namespace Praticus.Common

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DevExpress.Data.Extensions;
 
 namespace Praticus.Common
 {

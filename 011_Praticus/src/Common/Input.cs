@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Solrozo.CEI.Attributi;
-using DevExpress.XtraEditors.DXErrorProvider;
-using Praticus.Common.Costanti;
 using Praticus.Common.DataElements;
 using Praticus.UserControls;
 

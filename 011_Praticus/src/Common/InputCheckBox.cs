@@ -1,6 +1,5 @@
 using System;
 
-using DevExpress.XtraEditors;
 
 using Praticus.Common.DataElements;
 

@@ -1,4 +1,3 @@
-using DevExpress.XtraEditors;
 
 namespace Praticus.Common
 {

@@ -1,6 +1,5 @@
 using Praticus;
 using System;
-using DevExpress.XtraEditors;
 using Praticus.Common.DataElements;
 
 namespace Praticus.Common

@@ -1,4 +1,3 @@
-using DevExpress.XtraEditors;
 using Praticus.Common.DataElements;
 
 namespace Praticus.Common

@@ -1,5 +1,4 @@
 using System;
-using Solrozo.Base;
 using Praticus.Common.DataElements;
 
 namespace Praticus.Common

@@ -1,10 +1,6 @@
 using System;
 using Praticus.Common.DataElements;
-using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
 using System.Windows.Forms;
-using Praticus.Common.UI.Controls;
 using Praticus.Common;
 
 namespace Praticus.Common

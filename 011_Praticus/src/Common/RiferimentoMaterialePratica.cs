@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using System.Xml;
-using Solrozo.Controls.Data.Mapping;
 using Praticus.Common.LibrettoUsoManutenzione;
 using Praticus.DAL;
 using static Praticus.Common.RiferimentoMaterialePratica;

@@ -1,4 +1,3 @@
-using Praticus.Interfacce;
 
 namespace Praticus.Common
 {

@@ -1,9 +1,6 @@
 using Praticus.Common;
 using Praticus.Common.Enums;
-using Praticus.Common.Impianti;
 using Praticus.Global;
-using Praticus.Global.Core.Controls;
-using Praticus.Global.Core.Impianti;
 
 namespace Praticus.EditorArchivioSimboli
 {

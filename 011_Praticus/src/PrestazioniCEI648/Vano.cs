@@ -1,4 +1,3 @@
-using VectorDraw.Geometry;
 using Praticus.Common.Enums;
 
 namespace Praticus.PrestazioniCEI648

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using Solrozo.CEI.Categorie;
 using Praticus.DAL;
-using Solrozo.Archivio;
 
 namespace Praticus.QuadroElettrico {
   /// <summary>

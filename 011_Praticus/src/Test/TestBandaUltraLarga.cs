@@ -1,5 +1,4 @@
 using System;
-using DevExpress.XtraEditors;
 using Praticus.Forms;
 using Praticus.Common.BandaUltraLarga;
 

@@ -1,5 +1,3 @@
-using DevExpress.XtraEditors;
-using O2S.Components.PDFView4NET;
 using Praticus.Biz;
 using Praticus.Common;
 using Praticus.Common.DataElements;
@@ -8,7 +6,6 @@ using Praticus.Forms;
 using Praticus.Properties;
 using System;
 using System.Windows.Forms;
-using VectorDraw.Professional.Control;
 
 namespace Praticus.UserControls
 {

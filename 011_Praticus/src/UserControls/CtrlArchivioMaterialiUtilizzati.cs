@@ -1,17 +1,9 @@
-using DevExpress.Utils;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Base;
 using Praticus.Biz;
 using Praticus.Common;
 using Praticus.Common.Enums;
 using Praticus.Common.Filtri;
 using Praticus.Event;
-using Praticus.FileManager;
 using Praticus.Forms;
-using Praticus.Global.Core;
-using Praticus.Global.Settings;
 using Praticus.Language;
 using System;
 using System.Collections.Generic;

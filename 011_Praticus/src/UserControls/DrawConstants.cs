@@ -1,9 +1,5 @@
 using System;
 using System.Drawing.Design;
-using VectorDraw.Professional.ActionUtilities;
-using VectorDraw.Actions;
-using VectorDraw.Geometry;
-using VectorDraw.Professional.Constants;
 
 namespace Praticus.UserControls
 {

@@ -1,5 +1,4 @@
 using Praticus.Common;
-using Praticus.Interfaces;
 
 namespace Praticus.Common.Antincendio
 {

@@ -1,4 +1,3 @@
-using Praticus.Draw.BOXEntities;
 
 namespace Praticus.Common.DataElements
 {

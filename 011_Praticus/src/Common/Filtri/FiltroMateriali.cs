@@ -1,4 +1,3 @@
-using Solrozo.Archivio.UI.SpecificUserControls;
 using Praticus.Common.LibrettoUsoManutenzione;
 
 namespace Praticus.Common.Filtri

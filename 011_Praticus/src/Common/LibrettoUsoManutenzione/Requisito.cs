@@ -1,4 +1,3 @@
-using Praticus.Common.Legacy;
 using System;
 
 namespace Praticus.Common.LibrettoUsoManutenzione

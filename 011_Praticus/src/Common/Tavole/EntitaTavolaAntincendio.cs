@@ -1,8 +1,4 @@
-using Solrozo.Base.Common;
-using Praticus.Common.Tavole.Binder;
 using Praticus.Common.Enums;
-using Praticus.Model;
-using Solrozo.Draw.Quotatura;
 
 namespace Praticus.Common.Tavole {      
     /// <summary>

@@ -1,9 +1,4 @@
-using Solrozo.Base.Common;
-using Praticus.Common.Tavole.Binder;
 using Praticus.Common.Enums;
-using Praticus.Model;
-using Solrozo.Draw.Quotatura;
-using VectorDraw.Geometry;
 
 namespace Praticus.Common.Tavole {
     /// <summary>

@@ -2,9 +2,6 @@ using System;
 using System.Drawing;
 using System.Text;
 using System.Xml;
-using VectorDraw.Geometry;
-using VectorDraw.Professional.vdCollections;
-using VectorDraw.Professional.vdObjects;
 
 namespace Praticus.Common.Tavole
 {

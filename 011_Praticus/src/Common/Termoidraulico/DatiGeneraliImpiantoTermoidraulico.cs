@@ -1,5 +1,4 @@
 using System;
-using Praticus.Common.Strutture;
 using Praticus.DAL;
 using System.Collections.Generic;
 

@@ -4,7 +4,6 @@ using System.Globalization;
 using System.Windows.Forms;
 using Praticus.Common;
 using Praticus.Common.Enums;
-using Praticus.Physics.Materiali;
 
 namespace Praticus.Disegno.PersonalizzazioniDisegno
 {

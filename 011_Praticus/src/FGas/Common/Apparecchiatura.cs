@@ -1,4 +1,3 @@
-using Solrozo.Archivio;
 using Praticus.Biz;
 using Praticus.Language;
 using Praticus.Common;

@@ -1,5 +1,4 @@
 using System.Xml;
-using Utility;
 
 namespace Praticus.FGas.Common
 {

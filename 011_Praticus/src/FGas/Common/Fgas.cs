@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Xml;
-using Utility;
 
 namespace Praticus.FGas.Common
 {

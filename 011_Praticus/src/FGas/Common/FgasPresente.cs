@@ -1,5 +1,4 @@
 using System.Xml;
-using Solrozo.Archivio;
 
 namespace Praticus.FGas.Common
 {

@@ -1,5 +1,4 @@
 using Solrozo.Stampa;
-using DevExpress.XtraPrinting.Native;
 using System.Collections.Generic;
 using System.ComponentModel.Design;
 using System.Resources;

@@ -1,6 +1,5 @@
 using System;
 using System.Xml;
-using Solrozo.ControlStyles;
 
 namespace Praticus.FGas.Common
 {

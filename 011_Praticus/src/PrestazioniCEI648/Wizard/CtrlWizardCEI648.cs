@@ -1,4 +1,3 @@
-using Praticus.PrestazioniCEI648.Archivio;
 using Praticus.UserControls.Wizard;
 
 namespace Praticus.PrestazioniCEI648.Wizard

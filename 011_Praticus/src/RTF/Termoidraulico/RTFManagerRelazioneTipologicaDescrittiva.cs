@@ -4,15 +4,11 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using Praticus.Common;
-using Solrozo.Archivio;
 using Praticus.Forms;
 using Solrozo.Stampa;
 using Solrozo.Stampa.RTF;
-using Praticus.Common.Metel;
-using Solrozo.Base;
 using Praticus.Common.Enums;
 using Praticus.Common.Termoidraulico;
-using Praticus.Common.Termoidraulico.DistanzeInstallazione;
 using Praticus.Common.Termoidraulico.TabelleGas;
 using Praticus.Biz;
 

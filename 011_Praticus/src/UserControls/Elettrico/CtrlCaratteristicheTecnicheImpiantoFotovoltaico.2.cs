@@ -1,32 +1,5 @@
 #region Using directives
 
-using Solrozo.Archivio.Client;
-using Solrozo.Archivio.DTO;
-using Solrozo.Archivio.Interfaces;
-using Solrozo.Archivio.UI;
-using Solrozo.Archivio.UI.Util;
-using Solrozo.Base;
-using Solrozo.Base.TerziAlbero;
-using Solrozo.Base.UI;
-using Solrozo.Base.UI.BoundControls;
-using Solrozo.Base.UI.Data;
-using Solrozo.Base.UI.Zoomable;
-using Solrozo.CEI;
-using Solrozo.CEI.BO;
-using Solrozo.ControlStyles;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraEditors.Mask;
-using DevExpress.XtraRichEdit.Export;
-using Praticus.SolrozoComponent;
-using Praticus.DB;
-using Praticus.DragAndDropXRichTextBox;
-using Praticus.DropDownMenu;
-using Praticus.Excel;
-using Praticus.Frames;
-using Praticus.User_Controls;
-using Praticus.UserControls.Common.Base;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;

@@ -1,4 +1,3 @@
-using VectorDraw.Render;
 
 namespace Praticus.UserControls.Proprieta
 {

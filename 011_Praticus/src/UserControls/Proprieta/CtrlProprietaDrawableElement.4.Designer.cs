@@ -1,7 +1,3 @@
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraVerticalGrid.Rows;
 using System.Drawing;
 using System.Windows.Forms;
 

@@ -1,34 +1,9 @@
-using Solrozo.CEI.Archivio.UI.Utility;
-using Solrozo.CEI.CustomProperty.Impl;
-using Solrozo.CEI.Draw.Controls;
-using Solrozo.CEI.Editor.CustomUtent.Impl.UI;
-using Solrozo.CEI.CMat;
-using Solrozo.CEI.Draw;
-using Solrozo.CEI.Editor.CustomUtent.Impl;
-using Solrozo.CEI.Editor.CustomUtent.Impl.FormelaborateDati;
-using Solrozo.CEI.Editor.CustomUtent.Impl.UI.Controls;
-using Solrozo.CEI.UserProperty.UI;
-using DevExpress.Utils;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraEditors.ViewInfo;
-using DevExpress.XtraRichEdit.API.Native;
-using DevExpress.XtraVerticalGrid;
-using DevExpress.XtraVerticalGrid.Events;
-using DevExpress.XtraVerticalGrid.Rows;
-using Praticus.dbo;
-using Praticus.PraticusModules.UI.Controls;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Drawing;
 using System.Linq.Expressions;
 using System.Windows.Forms;
-using VectorDraw.Geometry;
-using VectorDraw.Render;
-using VectorDraw.Serialize;
 
 namespace Praticus.UserControls.Proprieta
 {

@@ -1,13 +1,8 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using DevExpress.XtraEditors;
-using DevExpress.XtraBars.Ribbon;
 using Praticus;
 using Solrozo;
-using DevExpress.XtraTabbedMdi;
-using Praticus.Repositories;
-using Praticus.UserControls.Termoidraulico.Sezioni;
 using Praticus.Event;
 using DataTable = System.Data.DataTable;
 using DataSet = System.Data.DataSet;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Xml;
-using Praticus.Global.Core;
 using Praticus.DAL;
 
 namespace Praticus.Common.Termoidraulico.RTV

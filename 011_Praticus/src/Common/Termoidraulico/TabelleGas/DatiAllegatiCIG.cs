@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using Praticus.DAL;
 using System.Xml;
-using Praticus.Common.Termoidraulico.CIG;
 
 namespace Praticus.Common.Termoidraulico.TabelleGas
 {

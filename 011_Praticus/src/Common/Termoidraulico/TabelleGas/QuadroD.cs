@@ -1,4 +1,3 @@
-using Solrozo.Archivio;
 using Praticus.DAL;
 using System.Collections.Generic;
 using System.Text;

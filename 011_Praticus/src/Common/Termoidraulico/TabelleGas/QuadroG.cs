@@ -1,4 +1,3 @@
-using Solrozo.Archivio;
 using System.Collections.Generic;
 
 namespace Praticus.Common.Termoidraulico.TabelleGas

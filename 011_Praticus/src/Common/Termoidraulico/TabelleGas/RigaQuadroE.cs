@@ -1,4 +1,3 @@
-using Solrozo.Archivio;
 using System;
 using System.Xml;
 

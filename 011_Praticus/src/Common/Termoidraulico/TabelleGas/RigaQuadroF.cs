@@ -1,4 +1,3 @@
-using Solrozo.Archivio;
 using System;
 
 namespace Praticus.Common.Termoidraulico.TabelleGas

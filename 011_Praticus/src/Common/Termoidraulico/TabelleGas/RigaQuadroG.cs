@@ -1,4 +1,3 @@
-using Solrozo.Archivio;
 
 namespace Praticus.Common.Termoidraulico.TabelleGas
 {
