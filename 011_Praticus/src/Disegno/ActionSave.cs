@@ -37,7 +37,7 @@ namespace Praticus.Disegno
             this.vdraw = vdraw;
             using (SaveFileDialog saveFileDialog = new SaveFileDialog())
             {
-                saveFileDialog.Title = Language.ResActionSave.SALVASUFILE;
+                saveFileDialog.Title = App.Commands.UiStrings.SALVASUFILE;
                 saveFileDialog.FileName = saveDefaultName;
                 saveFileDialog.Filter = StoreCADManager.GetFilter();
                 saveFileDialog.RestoreDirectory = true;
@@ -45,7 +45,7 @@ namespace Praticus.Disegno
                 if (saveFileDialog.ShowDialog() == DialogResult.OK)
                 {
                     Biz.ProgressManager.Start();
-                    Biz.ProgressManager.UpdateState(String.Format(Language.ResActionSave.SalvataggioFileInCorso, System.IO.Path.GetFileName(saveFileDialog.FileName)));
+                    Biz.ProgressManager.UpdateState(String.Format(App.Commands.UiStrings.SalvataggioFileInCorso, System.IO.Path.GetFileName(saveFileDialog.FileName)));
                     vdraw.Progress += Vdraw_Progress;
                     // The model background is forced to white before saving and is not restored
                     // afterwards.
@@ -85,18 +85,18 @@ namespace Praticus.Disegno
                         RestoreLayerState(lockerdLayersState);
                         if (saveResult)
                         {
-                            string msg = String.Format(Language.ResActionSave.FileSalvatoCorrettamente, FileName);
+                            string msg = String.Format(App.Commands.UiStrings.FileSalvatoCorrettamente, FileName);
                             msg.LogAdd(false);
                         }
                         else
                         {
-                            string msg = String.Format(Language.ResActionSave.ErroreSalvataggioFile, saveFileDialog.FileName);
+                            string msg = String.Format(App.Commands.UiStrings.ErroreSalvataggioFile, saveFileDialog.FileName);
                             msg.LogError(false);
                         }
                     }
                     catch (Exception ex)
                     {
-                        string msg = String.Format(Language.ResActionSave.ErroreSalvataggioFileConDettagli, saveFileDialog.FileName, ex.Message);
+                        string msg = String.Format(App.Commands.UiStrings.ErroreSalvataggioFileConDettagli, saveFileDialog.FileName, ex.Message);
                         msg.LogError(false);
                     }
                     finally

@@ -624,13 +624,13 @@ namespace Praticus.UserControls
 
         private void _SaveInternalPDF(string pdfFileName, Common.Documento dc)
         {
-            PDFActionSave actionSave = new PDFActionSave(ResActionSave.SALVASUFILE, pdfFileName, dc, false);
+            PDFActionSave actionSave = new PDFActionSave(App.Commands.UiStrings.SALVASUFILE, pdfFileName, dc, false);
             actionSave.Save(this.ctrlWrapperVDraw.VectorDraw);
         }
 
         private void _SaveInternal()
         {
-            ActionSave actionSave = new ActionSave(ResActionSave.SALVASUFILE, tavola.Descrizione, po);
+            ActionSave actionSave = new ActionSave(App.Commands.UiStrings.SALVASUFILE, tavola.Descrizione, po);
             actionSave.Save(this.ctrlWrapperVDraw.VectorDraw);
         }
 

@@ -39,7 +39,7 @@ namespace Praticus.Disegno.ActionsSave
             this.vdraw = vdraw;
 
             ProgressManager.Start();
-            ProgressManager.UpdateState(string.Format(ResActionSave.SalvataggioFileInCorso, System.IO.Path.GetFileName(this.saveDefaultName)));
+            ProgressManager.UpdateState(string.Format(App.Commands.UiStrings.SalvataggioFileInCorso, System.IO.Path.GetFileName(this.saveDefaultName)));
             // Subscribed before saving so progress is shown during the write. The finally block
             // always unsubscribes, so repeated saves don't stack handlers.
             this.vdraw.Progress += this.Vdraw_Progress;
@@ -67,14 +67,14 @@ namespace Praticus.Disegno.ActionsSave
                     if (ok)
                     {
                         #region messaggio di successo
-                        string messaggio = string.Format(ResActionSave.FileSalvatoCorrettamente, this.saveDefaultName);
+                        string messaggio = string.Format(App.Commands.UiStrings.FileSalvatoCorrettamente, this.saveDefaultName);
                         Banner.Show(messaggio, false);
                         #endregion
                     }
                     else
                     {
                         #region messaggio di errore
-                        string errorMsg = string.Format(ResActionSave.ErroreSalvataggioFile, this.saveDefaultName);
+                        string errorMsg = string.Format(App.Commands.UiStrings.ErroreSalvataggioFile, this.saveDefaultName);
                         Banner.ShowError(errorMsg, false);
                         #endregion
                     }
@@ -85,7 +85,7 @@ namespace Praticus.Disegno.ActionsSave
                 if (this.showMsgInfo)
                 {
                     #region messaggio di errore
-                    string errorMsg = string.Format(ResActionSave.ErroreSalvataggioFileConDettagli, saveDefaultName, ex.Message);
+                    string errorMsg = string.Format(App.Commands.UiStrings.ErroreSalvataggioFileConDettagli, saveDefaultName, ex.Message);
                     Banner.ShowError(errorMsg, false);
                     #endregion
                 }

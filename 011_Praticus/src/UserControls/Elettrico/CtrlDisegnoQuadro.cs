@@ -176,7 +176,7 @@ namespace Praticus.UserControls.Elettrico
             // Commit runs first so the drawing file under FolderPathTavole reflects the current
             // state before the export dialog opens.
             Commit();
-            ActionSave actionSave = new ActionSave(ResActionSave.SALVASUFILE, saveDefaultName, FiltroEstensioniDxfDwg);
+            ActionSave actionSave = new ActionSave(App.Commands.UiStrings.SALVASUFILE, saveDefaultName, FiltroEstensioniDxfDwg);
             actionSave.Save(vdraw);
         }
         public override void SetData(object obj)
