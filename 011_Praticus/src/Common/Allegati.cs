@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Praticus.DAL;
-using static Praticus.Common.Constants;
 
 namespace Praticus.Common
 {

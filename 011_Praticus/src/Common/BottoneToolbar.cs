@@ -1,6 +1,5 @@
 using System.Text;
 using System.Xml;
-using static Praticus.Common.Constants;
 using Praticus.DAL;
 
 namespace Praticus.Common

@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using System.Xml;
-using static Praticus.Common.Constants;
 using Praticus.DAL;
 
 namespace Praticus.Common
