@@ -34,3 +34,5 @@ public class TavolaEventArgs : EventArgs
         MODIFY
     }
 }
+
+public delegate void TavolaEventHandler(object sender, TavolaEventArgs e);

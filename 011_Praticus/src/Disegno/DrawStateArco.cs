@@ -152,7 +152,7 @@ namespace Praticus.Disegno
                         // Resetting firstPoint means the next pick begins a new arc.
                         firstPoint = null;
                         StatusPoint = GetUserPoint(out macroPoint);
-                        OnModifiedDataEvent(new ModifiedDataArgs(true));
+                        OnModifiedDataEvent(new ModifiedDataEventArgs(true));
                     }
                 }
             }

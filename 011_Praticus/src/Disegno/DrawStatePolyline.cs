@@ -344,7 +344,7 @@ namespace Praticus.Disegno
                         // Clearing firstPoint makes the next pick start a brand-new polyline.
                         firstPoint = null;
                         StatusPoint = GetUserPoint(out macroPoint);
-                        OnModifiedDataEvent(new ModifiedDataArgs(true));
+                        OnModifiedDataEvent(new ModifiedDataEventArgs(true));
                     }
                 }
 

@@ -10,6 +10,9 @@ namespace Praticus.Event
     public delegate void AggiornaComandiFGasEventHandler(object sender, AggiornaComandiFGasEventArgs e);
     public delegate void UpdateProtocolEventHandler(object sender, UpdateProtocolEventArgs e);
     public delegate void FocusDatoEventHandler(object sender, FocusDatoEventArg e);
+    public delegate void AggiuntoSimboloATavolaEventHandler(object sender, AggiuntoSimboloATavolaEventArgs e);
+    public delegate void NuovaPlanimetriaEnterStateEventHandler(object sender, Disegno.NuovaPlanimetriaEventArgs e);
+    public delegate void NuovaPlanimetriaExitStateEventHandler(object sender, Disegno.NuovaPlanimetriaEventArgs e);
 
     /// <summary>Tells whether the data were modified.</summary>
     public class ModifiedDataEventArgs : System.EventArgs

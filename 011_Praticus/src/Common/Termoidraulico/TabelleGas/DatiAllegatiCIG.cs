@@ -781,7 +781,7 @@ namespace Praticus.Common.Termoidraulico.TabelleGas
                     Enums.TipoScaricoFumi scaricoFumi = Enums.TipoScaricoFumi.NON_INDICATO;
                     Enums.TipoSistemaScarico sistemaScaricoFumi = Enums.TipoSistemaScarico.NON_INDICATO;
                     Enums.TipoApparecchio tipo = Enums.TipoApparecchio.NON_INDICATO;
-                    Enums.TipoModalitaEspulsione modalitaEspulsione = Enums.TipoModalitaEspulsione.NON_INDICATO;
+                    Enums.TipoTiraggio modalitaEspulsione = Enums.TipoTiraggio.NON_INDICATO;
                     bool modalitaCompatibiliTiraggio = false;
                     bool rispettatePrescrizioniFabbricante = false;
                     int diametroCanaleFumo = 0;
@@ -795,7 +795,7 @@ namespace Praticus.Common.Termoidraulico.TabelleGas
                     // row was written, so it is not a typo to correct on this side only.
                     sistemaScaricoFumi = (Enums.TipoSistemaScarico)XmlHelper.GetInt(riga, "SistemScaricoFumi", 0);
                     tipo = (Enums.TipoApparecchio)XmlHelper.GetInt(riga, "Tipo", 0);
-                    modalitaEspulsione = (Enums.TipoModalitaEspulsione)XmlHelper.GetInt(riga, "ModalitaEspulsione", 0);
+                    modalitaEspulsione = (Enums.TipoTiraggio)XmlHelper.GetInt(riga, "ModalitaEspulsione", 0);
                     modalitaCompatibiliTiraggio = XmlHelper.GetBool(riga, "ModalitaCompatibiliTiraggio", false);
                     rispettatePrescrizioniFabbricante = XmlHelper.GetBool(riga, "RispettatePrescrizioniFabbricante", false);
                     diametroCanaleFumo = XmlHelper.GetInt(riga, "DiametroCanaleFumo", 0);
