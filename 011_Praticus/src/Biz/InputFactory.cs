@@ -11,7 +11,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Mask;
 using Praticus.Common;
 using System.Data;
-using Praticus.Common.Input;
+using static Praticus.Common.Input;
 using Praticus.Common.DataElements;
 using Praticus.Common.Archivio.Tabelle;
 using Praticus.Language;

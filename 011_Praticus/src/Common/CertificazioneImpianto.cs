@@ -1,5 +1,5 @@
 using Praticus.Biz;
-using Praticus.Biz.DataStoreManager;
+using static Praticus.Biz.DataStoreManager;
 using Praticus.Common.DataElements;
 using Praticus.Common.RelazioneTipologica;
 using Praticus.Common.Tavole;

@@ -1,7 +1,7 @@
 using Praticus.Common;
 using Praticus.Common.Enums;
 using System.Drawing;
-using Praticus.Disegno.PersonalizzazioniDisegno.Simbolo;
+using static Praticus.Disegno.PersonalizzazioniDisegno.Simbolo;
 
 namespace Praticus.Disegno
 {

@@ -1,5 +1,5 @@
 using DevExpress.XtraEditors;
-using Praticus.Biz.DataStoreManager;
+using static Praticus.Biz.DataStoreManager;
 using Praticus.Common;
 using Praticus.Global.Core;
 using Praticus.Resources;

@@ -8,7 +8,7 @@ using Solrozo.Stampa.RTF;
 using Praticus.Common;
 using Praticus.Common.Elettrico;
 using Praticus.Common.LibrettoUsoManutenzione;
-using Praticus.Common.Tipologia;
+using static Praticus.Common.Tipologia;
 using Praticus.Common.Termoidraulico;
 using Praticus.Common.RelazioneTipologica;
 using Praticus.Forms;

@@ -1,5 +1,5 @@
 using Praticus.Biz;
-using Praticus.Biz.DataStoreManager;
+using static Praticus.Biz.DataStoreManager;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -1,4 +1,4 @@
-using Praticus.Biz.DataStoreManager;
+using static Praticus.Biz.DataStoreManager;
 using Praticus.Resources;
 using System;
 using System.Collections.Generic;

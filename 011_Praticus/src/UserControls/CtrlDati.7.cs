@@ -1,7 +1,7 @@
 using GarvaTro;
 using DevExpress.XtraGrid;
 using Praticus.Biz;
-using Praticus.Biz.DataStoreManager;
+using static Praticus.Biz.DataStoreManager;
 using Praticus.Common;
 using Praticus.Common.ArchivioModelli;
 using Praticus.Common.Elettrico;

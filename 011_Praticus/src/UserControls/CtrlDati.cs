@@ -12,7 +12,7 @@ using Praticus;
 using Praticus.Biz;
 using Praticus.Biz.Certificazioni;
 using Praticus.Biz.CostantiPratica;
-using Praticus.Biz.DocManager;
+using static Praticus.Biz.DocManager;
 using Praticus.Biz.DocManager.Nodi;
 using Praticus.Biz.Documento;
 using Praticus.Common.Enums;

@@ -10,7 +10,7 @@ using Praticus.Common;
 using GarvaTro;
 using DevExpress.XtraGrid;
 using DevExpress.XtraTab;
-using Praticus.Biz.EventFactory;
+using static Praticus.Biz.EventFactory;
 using Praticus.Event;
 using Praticus.Forms;
 using DevExpress.XtraEditors.Controls;
