@@ -9,7 +9,7 @@ namespace Praticus.Common
 	/// Base for configurable values; the base Load, Save and Valore do nothing useful and
 	/// subclasses override them.
 	/// </summary>
-	public class DatoConfiguratore : ICloneable
+	public class DatoConfiguratore :TextImpianto, ICloneable
 	{
 		public enum EnumTipoColonna
 		{
