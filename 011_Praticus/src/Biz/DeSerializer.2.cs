@@ -129,7 +129,7 @@ namespace Praticus.Biz
             impianto.LeggeDecreto = XmlHelper.GetString(xmlNodeCertificazioneImpianto, XMLConstants.NodoLeggeAttivita);
             impianto.FileNormativaRTF = XmlHelper.GetString(xmlNodeCertificazioneImpianto, XMLConstants.NodoFileNormativa);
             impianto.TipoCertificazione = (Enums.TipoCertificazione)XmlHelper.GetInt(xmlNodeCertificazioneImpianto, XMLConstants.NodoTipoCertificazione, (int)Enums.TipoCertificazione.NON_INDICATO);
-            impianto.TipoModuloPraticus = (Enums.TipoModuloPraticus)XmlHelper.GetInt(xmlNodeCertificazioneImpianto, "TipoModuloPraticus", (int)Enums.TipoModuloPraticus.NESSUNO);
+            impianto.TipoModuloPraticus = (Enums.TipoModuloPraticus)XmlHelper.GetInt(xmlNodeCertificazioneImpianto, "TipoModuloPraticus", (int)Enums.TipoModuloPraticus.NON_INDICATO);
             // migrazione per varie modifiche ai condrigimenti
             if (tipoCertificazione == Enums.TipoCertificazione.IMPIANTO_ELETTRICO || tipoCertificazione == Enums.TipoCertificazione.IMPIANTO_ELETTRICO_INDUSTRIALE_NonUsato)
                 impianto.TipoModuloPraticus = Enums.TipoModuloPraticus.ELETTRICO;

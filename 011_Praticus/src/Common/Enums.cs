@@ -180,13 +180,15 @@ namespace Praticus.Common
       SISTEMA_INTUBATO_MULTIPLO,
       DIRETTO_APARETE,
       DIRETTO_ATETTO,
-      ALTRO
+      ALTRO,
+      NON_INDICATO
     }
 
     public enum TipoSistemaScarico
     {
       CONTEMPORANEA_IMPIANTO,
-      PREESISTENTE
+      PREESISTENTE,
+      NON_INDICATO
     }
 
     public enum TipoVano
@@ -510,7 +512,9 @@ namespace Praticus.Common
       CAVO_DISTRIBUZIONE,
       ELEMENTO_ACCESSORIO,
       INT_MAGTDIFF_DORSALI_TERMINALI,
-      CONDUTTORI_CAVI
+      CONDUTTORI_CAVI,
+      IDRANTE,
+      SPRINKLER
     }
 
     public enum TipoDiRelazioneTipologica

@@ -1,4 +1,3 @@
-using Solrozo.CEI.Praticus.Antincendio;
 using System.Collections.Generic;
 using System.Xml;
 

@@ -673,7 +673,7 @@ namespace Praticus.RTF.Antincendio
 
                         case "TIPOCENTRALE":
                             // Any central type other than analogico prints "digitale".
-                            if (CTA.RivelazioneFumoECalore.TipoCentrale == EnumTipoCentrale.analogico)
+                            if (CTA.RivelazioneFumoECalore.TipoCentrale == EnumTipoCentrale.Analogica)
                                 buffer.Append("analogico");
                             else
                                 buffer.Append("digitale");

@@ -306,7 +306,7 @@ namespace Praticus.RTF.Termoidraulico
                         break;
 
                     case "CHKGASNATURALE":
-                        buffer.Append(this.DatiAllegatiCIG.TipoGas == EnumTipoGas.NATURALE ? "[{\\b X}]" : "[  ]");
+                        buffer.Append(this.DatiAllegatiCIG.TipoGas == EnumTipoGas.GASNATURALE ? "[{\\b X}]" : "[  ]");
                         res = false;
                         break;
 
@@ -457,7 +457,7 @@ namespace Praticus.RTF.Termoidraulico
                         break;
 
                     case "CHKINTALL":
-                        buffer.Append(this.DatiAllegatiCIG.UbicazioneContatore == EnumUbicazioneContatore.ALL ? "[{\\b X}]" : "[  ]");
+                        buffer.Append(this.DatiAllegatiCIG.UbicazioneContatore == EnumUbicazioneContatore.INTERNAALLOGGIO ? "[{\\b X}]" : "[  ]");
                         res = false;
                         break;
 
@@ -487,7 +487,7 @@ namespace Praticus.RTF.Termoidraulico
                         break;
 
                     case "CHKVMLE":
-                        buffer.Append(this.DatiAllegatiCIG.Valvola == EnumValvola.MLE ? "[{\\b X}]" : "[  ]");
+                        buffer.Append(this.DatiAllegatiCIG.Valvola == EnumValvola.VALVOLAMANUALE ? "[{\\b X}]" : "[  ]");
                         res = false;
                         break;
 

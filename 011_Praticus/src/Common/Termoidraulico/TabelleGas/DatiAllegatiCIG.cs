@@ -780,7 +780,7 @@ namespace Praticus.Common.Termoidraulico.TabelleGas
                     // cast, so the result is whatever member has value 0.
                     Enums.TipoScaricoFumi scaricoFumi = Enums.TipoScaricoFumi.NON_INDICATO;
                     Enums.TipoSistemaScarico sistemaScaricoFumi = Enums.TipoSistemaScarico.NON_INDICATO;
-                    Enums.TipoApparecchio tipo = Enums.TipoApparecchio.NON_INDICATO;
+                    Enums.TipoApparecchio tipo = Enums.TipoApparecchio.NON_DEFINITO;
                     Enums.TipoTiraggio modalitaEspulsione = Enums.TipoTiraggio.NON_INDICATO;
                     bool modalitaCompatibiliTiraggio = false;
                     bool rispettatePrescrizioniFabbricante = false;
