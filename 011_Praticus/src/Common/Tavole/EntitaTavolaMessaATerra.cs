@@ -1,8 +1,4 @@
-using Solrozo.Base.Common;
-using Praticus.Common.Tavole.Binder;
-using Praticus.Enums;
-using Praticus.Model;
-using Solrozo.Draw.Quotatura;
+using Praticus.Common.Enums;
 
 namespace Praticus.Common.Tavole {
     /// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using Praticus.DAL;
 using System.Xml;
-using Praticus.Common.Termoidraulico.CIG;
 
 namespace Praticus.Common.Termoidraulico.TabelleGas
 {
@@ -781,8 +780,8 @@ namespace Praticus.Common.Termoidraulico.TabelleGas
                     // cast, so the result is whatever member has value 0.
                     Enums.TipoScaricoFumi scaricoFumi = Enums.TipoScaricoFumi.NON_INDICATO;
                     Enums.TipoSistemaScarico sistemaScaricoFumi = Enums.TipoSistemaScarico.NON_INDICATO;
-                    Enums.TipoApparecchio tipo = Enums.TipoApparecchio.NON_INDICATO;
-                    Enums.TipoModalitaEspulsione modalitaEspulsione = Enums.TipoModalitaEspulsione.NON_INDICATO;
+                    Enums.TipoApparecchio tipo = Enums.TipoApparecchio.NON_DEFINITO;
+                    Enums.TipoTiraggio modalitaEspulsione = Enums.TipoTiraggio.NON_INDICATO;
                     bool modalitaCompatibiliTiraggio = false;
                     bool rispettatePrescrizioniFabbricante = false;
                     int diametroCanaleFumo = 0;
@@ -796,7 +795,7 @@ namespace Praticus.Common.Termoidraulico.TabelleGas
                     // row was written, so it is not a typo to correct on this side only.
                     sistemaScaricoFumi = (Enums.TipoSistemaScarico)XmlHelper.GetInt(riga, "SistemScaricoFumi", 0);
                     tipo = (Enums.TipoApparecchio)XmlHelper.GetInt(riga, "Tipo", 0);
-                    modalitaEspulsione = (Enums.TipoModalitaEspulsione)XmlHelper.GetInt(riga, "ModalitaEspulsione", 0);
+                    modalitaEspulsione = (Enums.TipoTiraggio)XmlHelper.GetInt(riga, "ModalitaEspulsione", 0);
                     modalitaCompatibiliTiraggio = XmlHelper.GetBool(riga, "ModalitaCompatibiliTiraggio", false);
                     rispettatePrescrizioniFabbricante = XmlHelper.GetBool(riga, "RispettatePrescrizioniFabbricante", false);
                     diametroCanaleFumo = XmlHelper.GetInt(riga, "DiametroCanaleFumo", 0);
