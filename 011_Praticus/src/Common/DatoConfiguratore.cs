@@ -1,7 +1,5 @@
 using System;
-using Praticus.Interfacce;
 using System.Xml;
-using Praticus.Database;
 using Praticus.DAL;
 using Praticus.Common.DataElements;
 
