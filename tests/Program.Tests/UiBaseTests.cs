@@ -1,7 +1,9 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using System.Xml;
 using App.Forms;
 using Xunit;
 
@@ -55,7 +57,7 @@ namespace Program.Tests
             }
         }
 
-        // J33 and the other long tasks (Biz/ProgressManager): the progress form follows a task to
+        // J35 and the other long tasks (Biz/ProgressManager): the progress form follows a task to
         // its end, appending each step to its message, and is closed when the task is done.
         [Fact]
         public void ProgressForm_CountsALongTaskToItsEndAndCloses()
@@ -85,6 +87,31 @@ namespace Program.Tests
             using (OnModal(f => Find<Button>(f, button).PerformClick()))
                 result = new DialogManager(null).ShowDialog(FrmBaseDialogCtrl.ButtonsMode.OkCancel);
             Assert.Equal(expected, result);
+        }
+
+        // J12 (exit saves the window size): the main window comes back at the size and place it was
+        // closed with, through the settings the program saves.
+        [Fact]
+        public void WindowStateManager_RestoresTheSavedWindowSize()
+        {
+            var saved = new WindowStateManager();
+            using (var closing = new Form { StartPosition = FormStartPosition.Manual, Bounds = new Rectangle(30, 20, 420, 310) })
+            {
+                closing.Show();
+                saved.SaveWindowState(closing);
+            }
+            var settings = new XmlDocument();
+            saved.Save(settings.AppendChild(settings.CreateElement("FormMain")));
+
+            var loaded = new WindowStateManager();
+            loaded.Load(settings.DocumentElement);
+            using (var opening = new Form { StartPosition = FormStartPosition.Manual })
+            {
+                opening.Show();
+                loaded.RestoreWindowState(opening);
+                Assert.Equal(new Size(420, 310), opening.Size);
+                Assert.Equal(new Point(30, 20), opening.Location);
+            }
         }
 
         // J52: the system information page of the support tab, saved to an RTF file.
