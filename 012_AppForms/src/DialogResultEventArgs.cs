@@ -3,6 +3,14 @@ using System.ComponentModel.Design;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using DevExpress.Utils.Menu;
+using DevExpress.Utils.Paint;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Painters;
+using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraBars.Ribbon.Helpers;
+using DevExpress.XtraBars.Ribbon.ViewInfo;
+using DevExpress.XtraBars.Styles;
+using DevExpress.XtraBars.ViewInfo;
 
 namespace App.Forms
 {
