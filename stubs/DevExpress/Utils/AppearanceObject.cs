@@ -44,7 +44,7 @@ namespace DevExpress.Utils
         public event EventHandler Changed;
         public AppearanceOptions Options { get; }
         public TextOptions TextOptions { get; }
-        public Font Font { get => font; set { font = value; Options.UseFont = value != null; OnChanged(); } }
+        public Font Font { get => font ?? DefaultFont; set { font = value; Options.UseFont = value != null; OnChanged(); } }
         public Color ForeColor { get => foreColor; set { foreColor = value; Options.UseForeColor = !value.IsEmpty; OnChanged(); } }
         public Color BackColor { get => backColor; set { backColor = value; Options.UseBackColor = !value.IsEmpty; OnChanged(); } }
         public Color BackColor2 { get; set; }
