@@ -73,7 +73,6 @@ namespace DevExpress.XtraBars
         public SuperToolTip SuperTip { get => superTip; set { superTip = value; Refresh(); } }
         public BarItemImageOptions ImageOptions { get; } = new BarItemImageOptions();
         public Image Glyph { get => ImageOptions.Image; set => ImageOptions.Image = value; }
-        public int ImageIndex { get => ImageOptions.ImageIndex; set { ImageOptions.ImageIndex = value; Refresh(); } }
         public BarItemPaintStyle PaintStyle { get; set; }
         public RibbonItemStyles RibbonStyle { get; set; }
         public BarShortcut ItemShortcut { get; set; }

@@ -168,7 +168,6 @@ namespace DevExpress.XtraBars
         public int EditHeight { get; set; }
         public BarItemEventFireMode ItemClickFireMode { get; set; }
         public event EventHandler EditValueChanged;
-        public event EventHandler HiddenEditor;
         /// <summary>Setting a new value shows it in the editors and raises EditValueChanged.</summary>
         public object EditValue
         {
@@ -191,7 +190,6 @@ namespace DevExpress.XtraBars
             editor.Width = link.UserDefine.HasFlag(BarLinkUserDefines.Width) && link.UserWidth > 0 ? link.UserWidth : EditWidth;
             if (EditHeight > 0) editor.Height = EditHeight;
             editor.EditValueChanged += (s, e) => { EditValue = editor.EditValue; edit.RaiseEditValueChanged(editor); };
-            editor.Leave += (s, e) => HiddenEditor?.Invoke(this, EventArgs.Empty);
             editor.Click += (s, e) => OnClick(link);
             editors.Add(editor);
             editor.Disposed += (s, e) => editors.Remove(editor);

@@ -155,7 +155,6 @@ namespace DevExpress.XtraBars
         public bool MultiLine { get; set; }
         public bool DisableClose { get; set; }
         public bool DisableCustomization { get; set; }
-        public bool Hidden { get; set; }
     }
 
     /// <summary>A toolbar or the status bar: its links shown as a ToolStrip.</summary>
@@ -195,7 +194,7 @@ namespace DevExpress.XtraBars
             ts.Dock = vertical ? System.Windows.Forms.DockStyle.Left : System.Windows.Forms.DockStyle.Top;
             if (vertical) ts.LayoutStyle = ToolStripLayoutStyle.VerticalStackWithOverflow;
             ts.Items.AddRange(ItemLinks.CreateViews(false).ToArray());
-            ts.Visible = visible && !OptionsBar.Hidden;
+            ts.Visible = visible;
             return ts;
         }
     }
@@ -203,7 +202,7 @@ namespace DevExpress.XtraBars
     /// <summary>The strip along one side of the form where docked bars are shown.</summary>
     public partial class BarDockControl : Panel
     {
-        public BarManager Manager { get; set; }
+        public BarManager Manager { get; internal set; }
         bool vertical;
         public bool IsVertical { get => vertical || Dock == DockStyle.Left || Dock == DockStyle.Right; set => vertical = value; }
 
@@ -217,7 +216,7 @@ namespace DevExpress.XtraBars
             {
                 var ts = bar.CreateView(IsVertical);
                 Controls.Add(ts);
-                if (bar.Visible && !bar.OptionsBar.Hidden) size += IsVertical ? ts.PreferredSize.Width : ts.PreferredSize.Height;
+                if (bar.Visible) size += IsVertical ? ts.PreferredSize.Width : ts.PreferredSize.Height;
             }
             if (IsVertical) Width = size; else if (!(this is StandaloneBarDockControl) || size > 0) Height = size;
             ResumeLayout(true);

@@ -121,7 +121,6 @@ namespace DevExpress.XtraBars.Ribbon
         public event BackstageViewItemEventHandler SelectedTabChanged;
         public event BackstageViewItemEventHandler ItemClick;
         public event EventHandler Shown;
-        public event EventHandler Hidden;
         internal void RaiseItemClick(BackstageViewItemEventArgs e) => ItemClick?.Invoke(this, e);
 
         public void BeginInit() => initCount++;
@@ -140,7 +139,6 @@ namespace DevExpress.XtraBars.Ribbon
         {
             if (!Visible) return;
             Visible = false;
-            Hidden?.Invoke(this, EventArgs.Empty);
         }
 
         internal void UpdateItems()

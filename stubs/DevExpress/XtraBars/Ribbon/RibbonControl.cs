@@ -81,7 +81,6 @@ namespace DevExpress.XtraBars.Ribbon
         public VertAlignment ItemsVertAlign { get; set; }
         internal bool IsLoading => initCount > 0;
         public event ItemClickEventHandler ItemClick;
-        public event EventHandler SelectedPageChanged;
         public event EventHandler BeforeApplicationButtonContentControlShow;
 
         public RibbonPage SelectedPage
@@ -143,10 +142,7 @@ namespace DevExpress.XtraBars.Ribbon
                 return;
             }
             lastTab = tabs.SelectedTab;
-            var page = tabs.SelectedTab?.Tag as RibbonPage;
-            if (page == selectedPage) return;
-            selectedPage = page;
-            SelectedPageChanged?.Invoke(this, EventArgs.Empty);
+            selectedPage = tabs.SelectedTab?.Tag as RibbonPage;
         }
     }
 
@@ -198,7 +194,7 @@ namespace DevExpress.XtraBars.Ribbon
         bool visible = true;
         string text = "";
         public RibbonPageGroup() { ItemLinks = new BarItemLinkCollection(this); }
-        public RibbonPage Page { get; internal set; }
+        internal RibbonPage Page { get; set; }
         public RibbonControl Ribbon => Page?.Ribbon;
         public BarItemLinkCollection ItemLinks { get; }
         public string Name { get; set; }
