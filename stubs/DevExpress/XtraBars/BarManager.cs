@@ -202,7 +202,7 @@ namespace DevExpress.XtraBars
     /// <summary>The strip along one side of the form where docked bars are shown.</summary>
     public partial class BarDockControl : Panel
     {
-        public BarManager Manager { get; internal set; }
+        public BarManager Manager { get; set; }
         bool vertical;
         public bool IsVertical { get => vertical || Dock == DockStyle.Left || Dock == DockStyle.Right; set => vertical = value; }
 
