@@ -20,32 +20,26 @@ namespace DevExpress.XtraBars
         public BarItemLinkCollection ItemLinks { get; }
         public LinksInfo LinksPersistInfo { get; }
         public string Name { get; set; }
-        public bool ShowCaption { get; set; }
         public object Activator { get; private set; }
-        public event EventHandler Popup;
         BarManager ILinksOwner.LinksManager => Manager ?? Ribbon?.Manager;
         void ILinksOwner.OnLinksChanged() { }
 
         public BarItemLink AddItem(BarItem item) => ItemLinks.Add(item);
 
         /// <summary>Opens the menu at a screen point.</summary>
-        public void ShowPopup(Point p) => ShowPopup(p, null);
-        public void ShowPopup(BarManager manager, Point p) { if (manager != null) Manager = manager; ShowPopup(p); }
-
-        internal void ShowPopup(Point p, object activator)
+        public void ShowPopup(Point p)
         {
-            Activator = activator;
+            Activator = null;
             HidePopup();
             strip = new ContextMenuStrip();
             Fill(strip);
-            Popup?.Invoke(this, EventArgs.Empty);
             var info = CalcLocationInfo(p);
             strip.Show(info?.ShowPoint ?? p);
         }
 
         protected virtual LocationInfo CalcLocationInfo(Point p) => new LocationInfo(p, p, true, false);
 
-        internal void HidePopup() { if (strip != null) { strip.Close(); strip.Dispose(); strip = null; } }
+        void HidePopup() { if (strip != null) { strip.Close(); strip.Dispose(); strip = null; } }
 
         void Fill(ToolStripDropDown dd)
         {
@@ -57,12 +51,7 @@ namespace DevExpress.XtraBars
         internal static void FillOnOpening(ToolStripDropDownItem owner, PopupMenu menu)
         {
             owner.DropDownItems.Add(new ToolStripMenuItem());
-            owner.DropDownOpening += (s, e) =>
-            {
-                menu.Activator = owner.Tag;
-                menu.Fill(owner.DropDown);
-                menu.Popup?.Invoke(menu, EventArgs.Empty);
-            };
+            owner.DropDownOpening += (s, e) => { menu.Activator = owner.Tag; menu.Fill(owner.DropDown); };
         }
     }
 }
