@@ -32,7 +32,7 @@ namespace DevExpress.XtraBars
     public class BarShortcut
     {
         public BarShortcut(Keys key) { Key = key; }
-        public Keys Key { get; }
+        internal Keys Key { get; }
         public override string ToString() => Key == Keys.None ? "" : new KeysConverter().ConvertToString(Key);
     }
 

@@ -63,7 +63,7 @@ namespace DevExpress.XtraBars
             owner.OnLinksChanged();
             return link;
         }
-        public void Remove(BarItemLink link) { if (list.Remove(link)) { link.Item.RemoveLink(link); owner.OnLinksChanged(); } }
+        internal void Remove(BarItemLink link) { if (list.Remove(link)) { link.Item.RemoveLink(link); owner.OnLinksChanged(); } }
         public void RemoveAt(int index) => Remove(list[index]);
         public void Clear() { foreach (var l in list) l.Item.RemoveLink(l); list.Clear(); owner.OnLinksChanged(); }
         public IEnumerator<BarItemLink> GetEnumerator() => list.GetEnumerator();

@@ -141,7 +141,7 @@ namespace DevExpress.XtraBars
     {
         public BarManagerCategory(string name, Guid guid) { Name = name; Guid = guid; }
         public string Name { get; set; }
-        public Guid Guid { get; set; }
+        internal Guid Guid { get; set; }
         public override string ToString() => Name;
     }
     public partial class BarManagerCategoryCollection : List<BarManagerCategory> { }
