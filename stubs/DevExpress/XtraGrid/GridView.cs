@@ -421,11 +421,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             RepositoryItem item = c.ColumnEdit;
             BaseEdit ed = item?.CreateEditor();
             if (ed == null || ed.GetType() == typeof(BaseEdit)) ed = new TextEdit();
-            if (item != null)
-            {
-                item.CopyTo(ed.Properties);
-            }
             ed.EditValue = GetRowCellValue(h, c);
+            item?.CopyTo(ed.Properties);
             ed.IsModified = false;
             ed.Bounds = table.GetCellDisplayRectangle(ci, h, false);
             ed.KeyDown += (s, e) =>

@@ -158,11 +158,8 @@ namespace DevExpress.XtraVerticalGrid
             RepositoryItem item = r.Properties.RowEdit;
             BaseEdit ed = item?.CreateEditor();
             if (ed == null || ed.GetType() == typeof(BaseEdit)) ed = new TextEdit();
-            if (item != null)
-            {
-                item.CopyTo(ed.Properties);
-            }
             ed.EditValue = GetRowValue(r);
+            item?.CopyTo(ed.Properties);
             ed.IsModified = false;
             ed.Bounds = table.GetCellDisplayRectangle(1, index, false);
             ed.KeyDown += (s, e) =>
