@@ -285,7 +285,6 @@ namespace DevExpress.XtraGrid.Views.Base
             get => focusedColumn ?? VisibleColumns.FirstOrDefault();
             set { focusedColumn = value; UpdateFocusInTable(); }
         }
-        public int TopRowIndex { get; set; }
         public void MoveLast() { if (rows.Count > 0) FocusedRowHandle = rows.Count - 1; }
         public void MoveNext() { if (focused + 1 < rows.Count) FocusedRowHandle = focused + 1; }
         public void MovePrev() { if (focused > 0) FocusedRowHandle = focused - 1; }
@@ -297,7 +296,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public void SelectRow(int rowHandle) { if (IsValidRowHandle(rowHandle) && selected.Add(rowHandle)) SelectionDone(rowHandle); }
         public void UnselectRow(int rowHandle) { if (selected.Remove(rowHandle)) SelectionDone(rowHandle); }
         public void ClearSelection() { if (selected.Count == 0) return; selected.Clear(); SelectionDone(InvalidRowHandle); }
-        public void SelectAll() { for (int i = 0; i < rows.Count; i++) selected.Add(i); SelectionDone(InvalidRowHandle); }
         void SelectionDone(int rowHandle) { UpdateSelectionInTable(); RaiseSelectionChanged(rowHandle); }
         /// <summary>Takes the selection the user made in the table.</summary>
         internal void SetSelectionFromTable(IEnumerable<int> handles)
@@ -325,8 +323,6 @@ namespace DevExpress.XtraGrid.Views.Base
         internal virtual void HideEditor() { }
         public bool UpdateCurrentRow() => PostEditor();
         public void RefreshRow(int rowHandle) => UpdateTable();
-        public void BeginUpdate() => Syncing = true;
-        public void EndUpdate() { Syncing = false; RefreshData(); }
 
         // ---- export and print: the visible columns' display texts ----
         TableExport Export()

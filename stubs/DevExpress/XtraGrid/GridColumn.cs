@@ -75,7 +75,6 @@ namespace DevExpress.XtraGrid.Columns
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
         public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
-        public object Tag { get; set; }
         /// <summary>Sort direction: 0 none, 1 ascending, -1 descending (header clicks).</summary>
         internal int SortDirection { get; set; }
         public void Resize(int newWidth) => Width = newWidth;
@@ -95,7 +94,6 @@ namespace DevExpress.XtraGrid.Columns
     {
         readonly ColumnView view;
         internal GridColumnCollection(ColumnView view) { this.view = view; }
-        public GridColumn this[string fieldName] => Find(c => c.FieldName == fieldName) ?? Find(c => c.Name == fieldName);
         public new void Add(GridColumn column) { Attach(column); base.Add(column); view?.OnColumnsChanged(); }
         public void AddRange(GridColumn[] columns) { foreach (var c in columns) Attach(c); base.AddRange(columns); view?.OnColumnsChanged(); }
         public GridColumn AddField(string fieldName)
@@ -105,7 +103,6 @@ namespace DevExpress.XtraGrid.Columns
             return c;
         }
         public new void Clear() { base.Clear(); view?.OnColumnsChanged(); }
-        public new bool Remove(GridColumn column) { bool r = base.Remove(column); view?.OnColumnsChanged(); return r; }
         void Attach(GridColumn c)
         {
             c.View = view;

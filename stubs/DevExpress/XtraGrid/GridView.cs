@@ -68,7 +68,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     public partial class GridOptionsBehavior
     {
         public bool Editable { get; set; } = true;
-        public bool ReadOnly { get; set; }
         public bool FocusLeaveOnTab { get; set; }
         public bool AutoPopulateColumns { get; set; } = true;
     }
@@ -163,7 +162,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         bool clickOnFocused;
 
         public GridView() { }
-        public GridView(GridControl gridControl) { GridControl = gridControl; }
 
         public GridViewAppearances Appearance { get; } = new GridViewAppearances();
         public GridViewAppearances AppearancePrint { get; } = new GridViewAppearances();
@@ -409,7 +407,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         // ---- editing ----
-        bool CanEdit(GridColumn c) => c != null && OptionsBehavior.Editable && !OptionsBehavior.ReadOnly && c.OptionsColumn.AllowEdit && !c.OptionsColumn.ReadOnly && !(c.ColumnEdit?.ReadOnly ?? false);
+        bool CanEdit(GridColumn c) => c != null && OptionsBehavior.Editable && c.OptionsColumn.AllowEdit && !c.OptionsColumn.ReadOnly && !(c.ColumnEdit?.ReadOnly ?? false);
         /// <summary>Opens the focused column's repository editor over the focused cell.</summary>
         public override void ShowEditor()
         {

@@ -55,9 +55,6 @@ namespace DevExpress.XtraTab
         internal XtraTabPageCollection(XtraTabControl owner) { this.owner = owner; }
         public new void Add(XtraTabPage page) { page.Owner = owner; base.Add(page); owner.SyncPages(); }
         public void AddRange(XtraTabPage[] pages) { foreach (var p in pages) p.Owner = owner; base.AddRange(pages); owner.SyncPages(); }
-        public new void Insert(int index, XtraTabPage page) { page.Owner = owner; base.Insert(index, page); owner.SyncPages(); }
-        public new bool Remove(XtraTabPage page) { bool r = base.Remove(page); owner.SyncPages(); return r; }
-        public new void Clear() { base.Clear(); owner.SyncPages(); }
     }
 
     public partial class XtraTabControl : BaseControl

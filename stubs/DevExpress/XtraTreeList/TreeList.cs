@@ -48,7 +48,6 @@ namespace DevExpress.XtraTreeList
     public partial class TreeListHitInfo
     {
         public TreeListNode Node { get; internal set; }
-        public TreeListColumn Column { get; internal set; }
     }
 
     public partial class TreeListOptionsBehavior
@@ -57,7 +56,6 @@ namespace DevExpress.XtraTreeList
         public bool Editable { get; set; } = true;
         public TreeListEditorShowMode EditorShowMode { get; set; }
         public bool PopulateServiceColumns { get; set; }
-        public bool SmartExpand { get; set; }
     }
     public partial class TreeListOptionsView
     {
@@ -202,8 +200,6 @@ namespace DevExpress.XtraTreeList
         internal int NewId() => nextId++;
         public void BeginUnboundLoad() => unboundLoad++;
         public void EndUnboundLoad() { if (unboundLoad > 0) unboundLoad--; RefreshView(); }
-        public void BeginUpdate() => unboundLoad++;
-        public void EndUpdate() => EndUnboundLoad();
         /// <summary>Adds a node with the given values (one per column, or a single value) under a parent node.</summary>
         public TreeListNode AppendNode(object nodeData, TreeListNode parentNode)
         {
@@ -214,12 +210,6 @@ namespace DevExpress.XtraTreeList
             return node;
         }
         public TreeListNode AppendNode(object nodeData, int parentNodeId) => AppendNode(nodeData, FindNodeByID(parentNodeId));
-        public TreeListNode AppendNode(object nodeData, TreeListNode parentNode, object tag)
-        {
-            var n = AppendNode(nodeData, parentNode);
-            n.Tag = tag;
-            return n;
-        }
         public void DeleteNode(TreeListNode node)
         {
             if (node == null) return;
@@ -427,7 +417,7 @@ namespace DevExpress.XtraTreeList
         public TreeListHitInfo CalcHitInfo(Point pt)
         {
             var t = tv.GetNodeAt(pt.X - tv.Left, pt.Y - tv.Top);
-            return new TreeListHitInfo { Node = t?.Tag as TreeListNode, Column = t == null ? null : Columns.FirstOrDefault(c => c.Visible) };
+            return new TreeListHitInfo { Node = t?.Tag as TreeListNode };
         }
 
         // ---- editing: the node text is edited in place, into the first visible column ----

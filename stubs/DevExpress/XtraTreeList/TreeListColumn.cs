@@ -3,7 +3,6 @@
 // or its own index's value (unbound) of each node. Look values are stored.
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
 
@@ -14,18 +13,15 @@ namespace DevExpress.XtraTreeList.Columns
     public partial class TreeListOptionsColumn
     {
         public bool AllowEdit { get; set; } = true;
-        public bool AllowFocus { get; set; } = true;
         public bool AllowMove { get; set; } = true;
         public bool AllowMoveToCustomizationForm { get; set; } = true;
         public bool AllowSize { get; set; } = true;
         public bool AllowSort { get; set; } = true;
         public bool FixedWidth { get; set; }
-        public bool ReadOnly { get; set; }
         public bool ShowInCustomizationForm { get; set; } = true;
     }
     public partial class TreeListColumnImageOptions
     {
-        public Image Image { get; set; }
         public int ImageIndex { get; set; } = -1;
     }
 

@@ -19,14 +19,12 @@ namespace DevExpress.XtraTreeList.Nodes
             Nodes = new TreeListNodes(tree, this);
         }
         public TreeList TreeList { get; }
-        public int Id { get; }
+        internal int Id { get; }
         public TreeListNode ParentNode { get; internal set; }
         public TreeListNodes Nodes { get; }
         internal object[] Values { get; set; } = new object[0];
         internal object Record { get; set; }
         internal System.Windows.Forms.TreeNode View { get; set; }
-        public object Tag { get; set; }
-        public bool Checked { get; set; }
         public int Level => ParentNode == null ? 0 : ParentNode.Level + 1;
         public bool HasChildren => Nodes.Count > 0;
         public int ImageIndex { get => imageIndex; set { imageIndex = value; TreeList.NodeChanged(this); } }
@@ -85,14 +83,12 @@ namespace DevExpress.XtraTreeList.Nodes
         readonly TreeListNode owner;
         internal TreeListNodes(TreeList tree, TreeListNode owner) { TreeList = tree; this.owner = owner; }
         public TreeList TreeList { get; }
-        public TreeListNode ParentNode => owner;
         public int Count => list.Count;
         public TreeListNode this[int index] => list[index];
         internal void Append(TreeListNode node) { node.ParentNode = owner; list.Add(node); }
         public void Remove(TreeListNode node) { if (list.Remove(node)) TreeList.NodesChanged(); }
         internal void ClearSilently() => list.Clear();
         public void Clear() { list.Clear(); if (owner == null) TreeList.FocusedNode = null; TreeList.NodesChanged(); }
-        public int IndexOf(TreeListNode node) => list.IndexOf(node);
         public IEnumerator<TreeListNode> GetEnumerator() => list.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => list.GetEnumerator();
     }

@@ -38,33 +38,20 @@ namespace DevExpress.XtraVerticalGrid.Rows
         public bool Expanded { get => expanded; set { expanded = value; Changed(); } }
         public int Height { get => height; set { height = value; Changed(); } }
         public bool Enabled { get; set; } = true;
-        public object Tag { get; set; }
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public VGridOptionsRow OptionsRow { get; } = new VGridOptionsRow();
         internal VGridControl RootGrid => Grid ?? ParentRow?.RootGrid;
         internal void Changed() => RootGrid?.RowsChanged();
     }
-    public partial class EditorRow : BaseRow
-    {
-        public EditorRow() { }
-        public EditorRow(string fieldName) { Properties.FieldName = fieldName; }
-    }
-    public partial class CategoryRow : BaseRow
-    {
-        public CategoryRow() { }
-        public CategoryRow(string caption) { Properties.Caption = caption; }
-    }
+    public partial class EditorRow : BaseRow { }
+    public partial class CategoryRow : BaseRow { }
 
     public partial class VGridRows : List<BaseRow>
     {
         readonly VGridControl grid;
         readonly BaseRow parent;
         internal VGridRows(VGridControl grid, BaseRow parent) { this.grid = grid; this.parent = parent; }
-        public BaseRow this[string name] => Find(r => r.Name == name);
-        public new void Add(BaseRow row) { Attach(row); base.Add(row); Changed(); }
         public void AddRange(BaseRow[] rows) { foreach (var r in rows) Attach(r); base.AddRange(rows); Changed(); }
-        public new bool Remove(BaseRow row) { bool r = base.Remove(row); Changed(); return r; }
-        public new void Clear() { base.Clear(); Changed(); }
         void Attach(BaseRow r) { r.ParentRow = parent; r.Grid = grid; }
         void Changed() => (grid ?? parent?.RootGrid)?.RowsChanged();
     }

@@ -49,7 +49,7 @@ namespace DevExpress.XtraWizard
             Size = new Size(400, 300);
         }
         public WizardPageCollection Pages { get; }
-        public BaseWizardPage SelectedPage => index >= 0 && index < Pages.Count ? Pages[index] : null;
+        BaseWizardPage SelectedPage => index >= 0 && index < Pages.Count ? Pages[index] : null;
         public event WizardCommandButtonClickEventHandler PrevClick;
         public event WizardCommandButtonClickEventHandler NextClick;
         public event WizardCommandButtonClickEventHandler FinishClick;
