@@ -274,7 +274,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (v == focused) return;
                 int prev = focused;
                 focused = v;
-                if (!IsMultiSelect) { selected.Clear(); if (v >= 0) selected.Add(v); UpdateSelectionInTable(); }
+                if (!IsMultiSelect || selected.Count == 0) { selected.Clear(); if (v >= 0) selected.Add(v); UpdateSelectionInTable(); }
                 UpdateFocusInTable();
                 RaiseFocusedRowChanged(prev, v);
             }

@@ -312,6 +312,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             Syncing = true;
             try
             {
+                table.MultiSelect = OptionsSelection.MultiSelect;
                 var sel = new HashSet<int>(GetSelectedRows());
                 for (int i = 0; i < table.RowCount; i++)
                 {
