@@ -104,6 +104,7 @@ namespace DevExpress.XtraGrid.Views.Base
         object detailSource;
         bool detailSourceSet;
         internal bool Syncing;
+        bool autoColumns;
 
         public ColumnView() { Columns = new GridColumnCollection(this); }
         public GridColumnCollection Columns { get; }
@@ -140,13 +141,19 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             list = l;
             props = l == null ? null : ListBindingHelper.GetListItemProperties(l);
-            if (AutoPopulate && AutoPopulateColumns && Columns.Count == 0 && props != null && props.Count > 0) PopulateColumns();
+            if (AutoPopulate && AutoPopulateColumns && Columns.Count == 0 && props != null && props.Count > 0) { PopulateColumns(); autoColumns = true; }
             RebuildRows();
         }
         void OnListChanged(object sender, ListChangedEventArgs e)
         {
             if (Syncing) return;
             if (e.ListChangedType == ListChangedType.ItemChanged) { UpdateTable(); return; }
+            if (e.ListChangedType >= ListChangedType.PropertyDescriptorAdded)
+            {
+                if (autoColumns) Columns.Clear();
+                RefreshData();
+                return;
+            }
             RebuildRows();
         }
 
