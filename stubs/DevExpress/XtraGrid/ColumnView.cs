@@ -125,6 +125,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public override void RefreshData()
         {
             if (IsLoading) return;
+            object focusedRow = GetRow(focused);
             object src = DataSource;
             IList l = null;
             if (src != null)
@@ -142,7 +143,7 @@ namespace DevExpress.XtraGrid.Views.Base
             list = l;
             props = l == null ? null : ListBindingHelper.GetListItemProperties(l);
             if (AutoPopulate && AutoPopulateColumns && Columns.Count == 0 && props != null && props.Count > 0) { PopulateColumns(); autoColumns = true; }
-            RebuildRows();
+            RebuildRows(focusedRow);
         }
         void OnListChanged(object sender, ListChangedEventArgs e)
         {
@@ -158,9 +159,9 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         /// <summary>Recomputes the order of the rows (sorting) and keeps the focused row object focused.</summary>
-        internal void RebuildRows()
+        internal void RebuildRows() => RebuildRows(GetRow(focused));
+        void RebuildRows(object focusedRow)
         {
-            object focusedRow = GetRow(focused);
             int prevFocused = focused;
             var order = Enumerable.Range(0, list?.Count ?? 0).ToList();
             var sorted = Columns.Where(c => c.SortDirection != 0).ToList();
@@ -240,7 +241,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public int RowCount => rows.Count;
         public int DataRowCount => rows.Count;
         internal bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < rows.Count;
-        public object GetRow(int rowHandle) => IsValidRowHandle(rowHandle) && list != null ? list[rows[rowHandle]] : null;
+        public object GetRow(int rowHandle) => IsValidRowHandle(rowHandle) && list != null && rows[rowHandle] < list.Count ? list[rows[rowHandle]] : null;
         public object GetFocusedRow() => GetRow(focused);
         public System.Data.DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as System.Data.DataRowView)?.Row;
         public int GetDataSourceRowIndex(int rowHandle) => IsValidRowHandle(rowHandle) ? rows[rowHandle] : -1;
