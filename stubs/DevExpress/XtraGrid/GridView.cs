@@ -334,7 +334,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             var c = ColumnOf(e.ColumnIndex);
             object v = GetRowCellValue(e.RowIndex, c);
-            e.Value = IsCheck(c) ? (object)(v is bool b && b) : c?.GetDisplayText(v);
+            e.Value = IsCheck(c) ? (object)RepositoryItemCheckEdit.IsChecked(v) : c?.GetDisplayText(v);
         }
         void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
@@ -373,7 +373,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             var r = new RowClickEventArgs(me, e.RowIndex);
             RowClick?.Invoke(this, r);
             if (rc.Handled || r.Handled || e.Button != MouseButtons.Left || c == null) return;
-            if (IsCheck(c)) { if (CanEdit(c) && RaiseShowingEditor()) SetRowCellValue(e.RowIndex, c, !(GetRowCellValue(e.RowIndex, c) is bool b && b)); }
+            if (IsCheck(c)) { if (CanEdit(c) && RaiseShowingEditor()) ToggleCheck(e.RowIndex, c); }
             else if (clickOnFocused) ShowEditor();
         }
         void OnCellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
@@ -394,6 +394,21 @@ namespace DevExpress.XtraGrid.Views.Grid
                 e.Handled = true;
                 GridControl?.Parent?.SelectNextControl(GridControl, !e.Shift, true, true, true);
             }
+        }
+
+        /// <summary>Flips a check cell; a check column's item raises its events through a passing check editor.</summary>
+        void ToggleCheck(int h, GridColumn c)
+        {
+            object old = GetRowCellValue(h, c), v = !RepositoryItemCheckEdit.IsChecked(old);
+            if (c.ColumnEdit is RepositoryItemCheckEdit item)
+                using (var ed = item.CreateEditor())
+                {
+                    ed.EditValue = old;
+                    item.CopyTo(ed.Properties);
+                    ed.EditValue = v;
+                    v = ed.EditValue;
+                }
+            SetRowCellValue(h, c, v);
         }
 
         // ---- sorting ----

@@ -1,7 +1,7 @@
 // Stand-in for DevExpress.XtraTreeList.TreeList with its options, appearances, events (FocusedNodeChanged,
 // GetStateImage, BeforeDragNode, ShowingEditor/HiddenEditor), hit info and enums: a Windows Forms TreeView
 // shows the nodes, each with the texts of the visible columns. Nodes come from AppendNode (unbound) or
-// from DataSource records linked by KeyFieldName / ParentFieldName up to RootValue. The look is stored.
+// from DataSource records linked by their ID / ParentID up to RootValue. The look is stored.
 using System;
 using System.Collections;
 using System.Collections.Generic;
