@@ -135,10 +135,10 @@ namespace DevExpress.XtraVerticalGrid
         {
             if (!(shown[i] is EditorRow r)) return;
             object v = GetRowValue(r);
-            if (v is bool b && !(r.Properties.RowEdit is RepositoryItemComboBox))
+            if (r.Properties.RowEdit is RepositoryItemCheckEdit || (v is bool && r.Properties.RowEdit == null))
             {
                 if (!(table.Rows[i].Cells[1] is DataGridViewCheckBoxCell)) table.Rows[i].Cells[1] = new DataGridViewCheckBoxCell();
-                table.Rows[i].Cells[1].Value = b;
+                table.Rows[i].Cells[1].Value = RepositoryItemCheckEdit.IsChecked(v);
             }
             else table.Rows[i].Cells[1].Value = r.Properties.RowEdit?.GetDisplayText(v) ?? (v == null ? "" : Convert.ToString(v));
         }
@@ -149,8 +149,22 @@ namespace DevExpress.XtraVerticalGrid
         void OnCellClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex < 0 || e.ColumnIndex != 1 || !(shown[e.RowIndex] is EditorRow r) || !CanEdit(r)) return;
-            if (table.Rows[e.RowIndex].Cells[1] is DataGridViewCheckBoxCell) { SetValue(r, !(GetRowValue(r) is bool b && b)); return; }
+            if (table.Rows[e.RowIndex].Cells[1] is DataGridViewCheckBoxCell) { ToggleCheck(r); return; }
             ShowEditor(r, e.RowIndex);
+        }
+        /// <summary>Flips a check row; a check item raises its events through a passing check editor.</summary>
+        void ToggleCheck(EditorRow r)
+        {
+            object old = GetRowValue(r), v = !RepositoryItemCheckEdit.IsChecked(old);
+            if (r.Properties.RowEdit is RepositoryItemCheckEdit item)
+                using (var ed = item.CreateEditor())
+                {
+                    ed.EditValue = old;
+                    item.CopyTo(ed.Properties);
+                    ed.EditValue = v;
+                    v = ed.EditValue;
+                }
+            SetValue(r, v);
         }
         void ShowEditor(EditorRow r, int index)
         {
