@@ -6,6 +6,8 @@ namespace DocumentEditor
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
+using EditStyleController = A.StandardEditStyleController;
+using BorderPanelControl = App.Panels.TitledPanel;
 
     public sealed class CtrlStyleManager : UserControl
     {
@@ -106,7 +108,7 @@ namespace DocumentEditor
                 StyleManager.ApplyStyleGroup(this.tern1, StyleManager.ActiveStyleGroup);
                 // Program-origin groups are read-only. Both the font/border button and combo
                 // button 2 (delete) are disabled for them.
-                if (StyleManager.ActiveStyleGroup.ArchivioOrigine == StyleGroup.StyleOrigin.Program)
+                if (StyleManager.ActiveStyleGroup.ArchivioOrigine == StyleGroup.StyleOrigin.Custom)
                 {
                     this.btnTxtFont.Enabled = false;
                     this.cmbGruppoStili.Properties.Buttons[2].Enabled = false;

@@ -3,7 +3,9 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 
-using Solrozo.SubSystems.TE;
+using SubSystems.TE;
+using LabelStyleController = A.StandardLabelStyleController;
+using EditStyleController = A.StandardEditStyleController;
 
 namespace DocumentEditor {
     partial class FindReplaceControl {

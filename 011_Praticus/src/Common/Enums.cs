@@ -1,9 +1,10 @@
+global using Enums = Praticus.Common.Enums;
 using Praticus.Archivi.Language;
-using Solrozo.Base.Common;
+using Praticus.Language;
 
 namespace Praticus.Common
 {
-  public class Enums
+  namespace Enums
   {
     /// <summary>
     /// Members carrying StringValue get their display text from ResEnum under the given key, so
@@ -179,13 +180,15 @@ namespace Praticus.Common
       SISTEMA_INTUBATO_MULTIPLO,
       DIRETTO_APARETE,
       DIRETTO_ATETTO,
-      ALTRO
+      ALTRO,
+      NON_INDICATO
     }
 
     public enum TipoSistemaScarico
     {
       CONTEMPORANEA_IMPIANTO,
-      PREESISTENTE
+      PREESISTENTE,
+      NON_INDICATO
     }
 
     public enum TipoVano
@@ -509,7 +512,9 @@ namespace Praticus.Common
       CAVO_DISTRIBUZIONE,
       ELEMENTO_ACCESSORIO,
       INT_MAGTDIFF_DORSALI_TERMINALI,
-      CONDUTTORI_CAVI
+      CONDUTTORI_CAVI,
+      IDRANTE,
+      SPRINKLER
     }
 
     public enum TipoDiRelazioneTipologica

@@ -1,0 +1,20 @@
+// 012's names for classes of other parts, joined here once for every file of the assembly: the style
+// controllers of 005 (A.*, App.Panels; PlainStyleController is 012's own), the home screen images and
+// texts of 011 (Praticus.ResHomeRight), and 010's licence menu, application info, settings and window state.
+global using BaseStyleController = A.StandardLabelStyleController;
+global using ForeColorStyle = A.StandardLabelStyleController;
+global using SpecialEditStyle = A.SpecialEditStyleController;
+global using DisabledStyleController = A.StandardEditStyleController;
+global using SummaryEditStyle = A.SummaryEditStyleController;
+global using HeaderStyle = App.Panels.TableHeaderStyle;
+global using NoteStyle = A.SummaryLabelStyleController;
+global using ErrorStyle = A.WarningLabelStyleController;
+global using LinkStyle = A.NoticeLabelStyleController;
+global using SpecialLabelStyle = A.SpecialLabelStyleController;
+global using AppearanceStore = A.HeaderTitleStyleController;
+global using HelpImageResources = Praticus.ResHomeRight;
+global using TutorialLinkHandler = Storage.ILicenseMenu;
+global using AppInfo = Storage.ApplicationInfo;
+global using ExportSettings = Storage.ApplicationSettings;
+global using WindowStateSettings = Storage.WindowState;
+global using Texts = Praticus.ResHomeRight;
