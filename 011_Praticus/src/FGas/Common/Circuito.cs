@@ -1,4 +1,5 @@
 using System.Xml;
+using Praticus.Utility;
 
 namespace Praticus.FGas.Common
 {

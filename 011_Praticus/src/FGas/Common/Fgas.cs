@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Xml;
+using Praticus.Utility;
 
 namespace Praticus.FGas.Common
 {

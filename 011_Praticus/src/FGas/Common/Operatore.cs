@@ -1,11 +1,10 @@
 using System;
 using System.Xml;
-using Praticus.Archivi.Language;
+using Praticus.Language;
 
 namespace Praticus.FGas.Common
 {
-    using Solrozo.ControlStyles;
-    using DevExpress.XtraEditors.Repository;
+    using Praticus.Common;
     using System.ComponentModel;
 
     /// <summary>
@@ -22,13 +21,13 @@ namespace Praticus.FGas.Common
 
         public enum EnumProfili
         {
-            [LocResourceAttributeName("Privato", NameResourceType = typeof(ResEnum))]
+            [StringValue("Privato", NameResourceType = typeof(ResEnum))]
             Privato,
-            [LocResourceAttributeName("Impresa", NameResourceType = typeof(ResEnum))]
+            [StringValue("Impresa", NameResourceType = typeof(ResEnum))]
             Impresa,
-            [LocResourceAttributeName("Enti", NameResourceType = typeof(ResEnum))]
+            [StringValue("Enti", NameResourceType = typeof(ResEnum))]
             Enti,
-            [LocResourceAttributeName("Altro", NameResourceType = typeof(ResEnum))]
+            [StringValue("Altro", NameResourceType = typeof(ResEnum))]
             Altro
         }
 
