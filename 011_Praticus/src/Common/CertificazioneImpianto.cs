@@ -418,7 +418,7 @@ namespace Praticus.Common
         /// </summary>
         public void ImpostaProtocollo()
         {
-            ProtocolloHelper.IncrementaProtocollo();
+            DataStoreManager.ProtocolloHelper.IncrementaProtocollo();
             numeroProtocollo = Biz.DataStoreManager.ProtocolloHelper.NumeroProtocollo.ToString();
             dataProtocollo = DateTime.Now;
         }

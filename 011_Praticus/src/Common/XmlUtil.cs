@@ -28,7 +28,7 @@ namespace Praticus.Common
             return int.TryParse(DammiValoreSTR(node, nome, null), NumberStyles.Integer, CultureInfo.InvariantCulture, out valore) ? valore : predefinito;
         }
 
-        public static double DammiValore(XmlNode node, string nome, double predefinito)
+        public static double DammiValore(XmlNode node, string nome, double predefinito = 0)
         {
             double valore;
             return double.TryParse(DammiValoreSTR(node, nome, null), NumberStyles.Float, CultureInfo.InvariantCulture, out valore) ? valore : predefinito;

@@ -59,9 +59,9 @@ namespace Praticus.UserControls
         /// </summary>
         public bool AddApperacchiaturaArchivio(Praticus.FGas.Common.Apparecchiatura apparecchiatura)
         {
-            if (!ArchivioApparecchiatureFGasManager.ListaApparecchiature.Exists(x => x.Matricola == apparecchiatura.Matricola))
+            if (!DataStoreManager.ArchivioApparecchiatureFGasManager.ListaApparecchiature.Exists(x => x.Matricola == apparecchiatura.Matricola))
             {
-                ArchivioApparecchiatureFGasManager.ListaApparecchiature.Add(apparecchiatura);
+                DataStoreManager.ArchivioApparecchiatureFGasManager.ListaApparecchiature.Add(apparecchiatura);
                 return true;
             }
             else

@@ -60,9 +60,9 @@ namespace Praticus.UserControls
         public bool AddOperatoreArchivio(Operatore operatore)
         {
             // TEST esistenza codice fiscale
-            if(!ArchivioOperatoriFGasManager.ListaOperatori.Exists(x => x.CodiceFiscale == operatore.CodiceFiscale))
+            if(!DataStoreManager.ArchivioOperatoriFGasManager.ListaOperatori.Exists(x => x.CodiceFiscale == operatore.CodiceFiscale))
             {
-                ArchivioOperatoriFGasManager.ListaOperatori.Add(operatore);
+                DataStoreManager.ArchivioOperatoriFGasManager.ListaOperatori.Add(operatore);
                 return true;
             }
             return false;

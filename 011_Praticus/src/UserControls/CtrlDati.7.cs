@@ -611,7 +611,7 @@ namespace Praticus.UserControls
 			// The control is taken from the factory by its assembly-qualified type name. The
 			// as-cast yields null if the factory returns another type, and SetData then throws.
 			CtrlArchivioComunicazioneInterventi ctrlFGas = ucFactory.GetControl(typeof(CtrlArchivioComunicazioneInterventi).AssemblyQualifiedName) as CtrlArchivioComunicazioneInterventi;
-			ctrlFGas.SetData(ArchivioInterventiFGasManager.ListaComunicazioneInterventi);
+			ctrlFGas.SetData(DataStoreManager.ArchivioInterventiFGasManager.ListaComunicazioneInterventi);
 			ctrlFGas.Dock = DockStyle.Fill;
 			pnlMain.Controls.Add(ctrlFGas);
 		}

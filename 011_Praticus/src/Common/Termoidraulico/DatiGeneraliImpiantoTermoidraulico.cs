@@ -113,7 +113,7 @@ namespace Praticus.Common.Termoidraulico
         {
             DatiGeneraliImpiantoTermoidraulico d = new DatiGeneraliImpiantoTermoidraulico();
             d.Copy(this);
-            d.Id = Guid.NewGuid();
+            d.Id = Guid.NewGuid().ToString();
             return d;
         }
         /// <summary>
