@@ -13,6 +13,7 @@ namespace Praticus.Language
         internal static string BloccoPresenteDocumento => ResourceManager.GetString("BloccoPresenteDocumento", Culture);
         internal static string BloccoPresenteUtente => ResourceManager.GetString("BloccoPresenteUtente", Culture);
         internal static string CaricamentoBloccoInCorso => ResourceManager.GetString("CaricamentoBloccoInCorso", Culture);
+        internal static string Categoria => ResourceManager.GetString("Categoria", Culture);
         internal static string CategoriaPresenteDocumento => ResourceManager.GetString("CategoriaPresenteDocumento", Culture);
         internal static string CategoriaPresenteUtente => ResourceManager.GetString("CategoriaPresenteUtente", Culture);
         internal static string ConfermaCancellazioneBlocco => ResourceManager.GetString("ConfermaCancellazioneBlocco", Culture);
@@ -32,6 +33,8 @@ namespace Praticus.Language
         internal static string NomeBloccoPresenteDocumentoUsareStesso => ResourceManager.GetString("NomeBloccoPresenteDocumentoUsareStesso", Culture);
         internal static string NomeBloccoPresenteUtente => ResourceManager.GetString("NomeBloccoPresenteUtente", Culture);
         internal static string NomeCategoria => ResourceManager.GetString("NomeCategoria", Culture);
+        internal static string RinominaElemento => ResourceManager.GetString("RinominaElemento", Culture);
+        internal static string SelezionareNodoPerAggiungereCategoria => ResourceManager.GetString("SelezionareNodoPerAggiungereCategoria", Culture);
         internal static string SelezionareSimbolo => ResourceManager.GetString("SelezionareSimbolo", Culture);
         internal static string SpecificareCategoria => ResourceManager.GetString("SpecificareCategoria", Culture);
     }

@@ -17,7 +17,7 @@ using Praticus.Forms;
 using Praticus.Common;
 using Praticus.Common.Antincendio;
 
-using ResSezioneDatiInput = Praticus.Properties.ResSezioneDatiInput;
+using ResSezioneDatiInput = Praticus.ResSezioneDatiInput;
 
 namespace Praticus.UserControls.Antincendio {
     public class CtrlRivelazioneFumiECalore : CtrlBasePraticus {
