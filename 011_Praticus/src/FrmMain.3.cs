@@ -683,7 +683,7 @@ namespace Praticus
 
                 Archivi.UserControls.CtrlGestioneArchivi ctrlGestioneArchivi = new Archivi.UserControls.CtrlGestioneArchivi();
                 ctrlGestioneArchivi.FilterAvoidArchive(tabForms);
-                frmApri.SetTesti(Language.ResFrmMain.Apri, Language.ResFrmMain.ApriArchivio);
+                frmApri.SetTesti(ResFrmMain.Apri, ResFrmMain.ApriArchivio);
                 frmApri.SetCtrl(ctrlGestioneArchivi, Archivi.Language.ResCtrlGestioneArchivi.Titolo, FormBorderStyle.FixedSingle, false);
 
                 // The wait cursor is reset before the modal dialog opens, so it does not stay on
@@ -715,7 +715,7 @@ namespace Praticus
                             if (archiveForm.Text == nomeForm)
                             {
                                 isOpened = true;
-                                Alert.Show(string.Format(Language.ResFrmMain.AArchivioProduttoreGiaAperto, archivioSelezionato.Nome));
+                                Alert.Show(string.Format(ResFrmMain.AArchivioProduttoreGiaAperto, archivioSelezionato.Nome));
                                 archiveForm.Activate();
                             }
                             else

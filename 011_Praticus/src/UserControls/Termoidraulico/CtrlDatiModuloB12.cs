@@ -243,7 +243,7 @@ namespace Praticus.UserControls.Termoidraulico
             }
             else if (row != null)
             {                                
-                UiHelper.ShowAlert(Resources.ResStringhe.AlertVoceSenzaDettagli, false);
+                UiHelper.ShowAlert(ResStringhe.AlertVoceSenzaDettagli, false);
             }
         }
 
@@ -270,7 +270,7 @@ namespace Praticus.UserControls.Termoidraulico
             }
             else if (row != null)
             {
-                UiHelper.ShowAlert(Resources.ResStringhe.AlertVoceSenzaDettagli, false);
+                UiHelper.ShowAlert(ResStringhe.AlertVoceSenzaDettagli, false);
             }
         }
 
