@@ -32,7 +32,7 @@ namespace DevExpress.XtraBars
     public class BarShortcut
     {
         public BarShortcut(Keys key) { Key = key; }
-        public Keys Key { get; }
+        internal Keys Key { get; }
         public override string ToString() => Key == Keys.None ? "" : new KeysConverter().ConvertToString(Key);
     }
 
@@ -73,7 +73,6 @@ namespace DevExpress.XtraBars
         public SuperToolTip SuperTip { get => superTip; set { superTip = value; Refresh(); } }
         public BarItemImageOptions ImageOptions { get; } = new BarItemImageOptions();
         public Image Glyph { get => ImageOptions.Image; set => ImageOptions.Image = value; }
-        public int ImageIndex { get => ImageOptions.ImageIndex; set { ImageOptions.ImageIndex = value; Refresh(); } }
         public BarItemPaintStyle PaintStyle { get; set; }
         public RibbonItemStyles RibbonStyle { get; set; }
         public BarShortcut ItemShortcut { get; set; }

@@ -104,6 +104,7 @@ namespace DevExpress.XtraGrid.Views.Base
         object detailSource;
         bool detailSourceSet;
         internal bool Syncing;
+        bool autoColumns;
 
         public ColumnView() { Columns = new GridColumnCollection(this); }
         public GridColumnCollection Columns { get; }
@@ -124,6 +125,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public override void RefreshData()
         {
             if (IsLoading) return;
+            object focusedRow = GetRow(focused);
             object src = DataSource;
             IList l = null;
             if (src != null)
@@ -140,20 +142,26 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             list = l;
             props = l == null ? null : ListBindingHelper.GetListItemProperties(l);
-            if (AutoPopulate && AutoPopulateColumns && Columns.Count == 0 && props != null && props.Count > 0) PopulateColumns();
-            RebuildRows();
+            if (AutoPopulate && AutoPopulateColumns && Columns.Count == 0 && props != null && props.Count > 0) { PopulateColumns(); autoColumns = true; }
+            RebuildRows(focusedRow);
         }
         void OnListChanged(object sender, ListChangedEventArgs e)
         {
             if (Syncing) return;
             if (e.ListChangedType == ListChangedType.ItemChanged) { UpdateTable(); return; }
+            if (e.ListChangedType >= ListChangedType.PropertyDescriptorAdded)
+            {
+                if (autoColumns) Columns.Clear();
+                RefreshData();
+                return;
+            }
             RebuildRows();
         }
 
         /// <summary>Recomputes the order of the rows (sorting) and keeps the focused row object focused.</summary>
-        internal void RebuildRows()
+        internal void RebuildRows() => RebuildRows(GetRow(focused));
+        void RebuildRows(object focusedRow)
         {
-            object focusedRow = GetRow(focused);
             int prevFocused = focused;
             var order = Enumerable.Range(0, list?.Count ?? 0).ToList();
             var sorted = Columns.Where(c => c.SortDirection != 0).ToList();
@@ -233,7 +241,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public int RowCount => rows.Count;
         public int DataRowCount => rows.Count;
         internal bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < rows.Count;
-        public object GetRow(int rowHandle) => IsValidRowHandle(rowHandle) && list != null ? list[rows[rowHandle]] : null;
+        public object GetRow(int rowHandle) => IsValidRowHandle(rowHandle) && list != null && rows[rowHandle] < list.Count ? list[rows[rowHandle]] : null;
         public object GetFocusedRow() => GetRow(focused);
         public System.Data.DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as System.Data.DataRowView)?.Row;
         public int GetDataSourceRowIndex(int rowHandle) => IsValidRowHandle(rowHandle) ? rows[rowHandle] : -1;
@@ -274,7 +282,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (v == focused) return;
                 int prev = focused;
                 focused = v;
-                if (!IsMultiSelect) { selected.Clear(); if (v >= 0) selected.Add(v); UpdateSelectionInTable(); }
+                if (!IsMultiSelect || selected.Count == 0) { selected.Clear(); if (v >= 0) selected.Add(v); UpdateSelectionInTable(); }
                 UpdateFocusInTable();
                 RaiseFocusedRowChanged(prev, v);
             }
@@ -285,7 +293,6 @@ namespace DevExpress.XtraGrid.Views.Base
             get => focusedColumn ?? VisibleColumns.FirstOrDefault();
             set { focusedColumn = value; UpdateFocusInTable(); }
         }
-        public int TopRowIndex { get; set; }
         public void MoveLast() { if (rows.Count > 0) FocusedRowHandle = rows.Count - 1; }
         public void MoveNext() { if (focused + 1 < rows.Count) FocusedRowHandle = focused + 1; }
         public void MovePrev() { if (focused > 0) FocusedRowHandle = focused - 1; }
@@ -297,7 +304,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public void SelectRow(int rowHandle) { if (IsValidRowHandle(rowHandle) && selected.Add(rowHandle)) SelectionDone(rowHandle); }
         public void UnselectRow(int rowHandle) { if (selected.Remove(rowHandle)) SelectionDone(rowHandle); }
         public void ClearSelection() { if (selected.Count == 0) return; selected.Clear(); SelectionDone(InvalidRowHandle); }
-        public void SelectAll() { for (int i = 0; i < rows.Count; i++) selected.Add(i); SelectionDone(InvalidRowHandle); }
         void SelectionDone(int rowHandle) { UpdateSelectionInTable(); RaiseSelectionChanged(rowHandle); }
         /// <summary>Takes the selection the user made in the table.</summary>
         internal void SetSelectionFromTable(IEnumerable<int> handles)
@@ -325,8 +331,6 @@ namespace DevExpress.XtraGrid.Views.Base
         internal virtual void HideEditor() { }
         public bool UpdateCurrentRow() => PostEditor();
         public void RefreshRow(int rowHandle) => UpdateTable();
-        public void BeginUpdate() => Syncing = true;
-        public void EndUpdate() { Syncing = false; RefreshData(); }
 
         // ---- export and print: the visible columns' display texts ----
         TableExport Export()
