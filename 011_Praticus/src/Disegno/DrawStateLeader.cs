@@ -11,7 +11,6 @@ using Praticus.Common;
 using Praticus.Disegno.PersonalizzazioniDisegno;
 using Praticus.Common.Enums;
 using Praticus.Event;
-using Language;
 
 namespace Praticus.Disegno
 {

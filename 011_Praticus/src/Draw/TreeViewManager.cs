@@ -1,4 +1,5 @@
-using FireBasic;
+using App.Forms;
+using Praticus.Biz;
 using Praticus.Common;
 using Praticus.Common.DataElements;
 using Praticus.Common.Elettrico;
@@ -6,7 +7,6 @@ using Praticus.Common.Enums;
 using Praticus.Common.Termoidraulico;
 using Praticus.Common.Termoidraulico.RTV;
 using Praticus.Common.Termoidraulico.TabelleGas;
-using Praticus.DataHandler.TreeNodeUtilities;
 using Praticus.Global.Core;
 using Praticus.Interfaces;
 using Praticus.Language;
@@ -32,7 +32,7 @@ namespace Praticus.Draw
         /// and the interface check comes last, so it catches only data that no concrete type above
         /// has matched. Data that matches nothing keeps its current text and icon.
         /// </summary>
-        protected override void SetNode(TreeNodeCenter node)
+        protected override void SetNode(BaseTreeNode node)
         {
             var dataNode = node.Data;
 
@@ -185,7 +185,7 @@ namespace Praticus.Draw
                 node.Text = string.Format("Trasmissione '{0}'", dataNodeTrasInail.DescrizioneSintetica);
                 node.SetImageIndex((int)ImageIndexes.TrasmissioneINAIL);
             }
-            else if (dataNode is NodeList<Tavola>)
+            else if (dataNode is ListaGenerica<Tavola>)
             {
                 node.Text = "Tavole";
                 node.SetImageIndex((int)ImageIndexes.TavoleFolder);

@@ -1,5 +1,6 @@
+using App.Forms;
+using Praticus.Biz;
 using System.Windows.Forms;
-using Praticus.Archivio.Data;
 using Praticus.Common;
 using Praticus.Common.Antincendio;
 using Praticus.Common.ArchivioModelli;
@@ -8,9 +9,7 @@ using Praticus.Common.Enums;
 using Praticus.Common.Termoidraulico;
 using Praticus.Common.Termoidraulico.RTV;
 using Praticus.Common.Termoidraulico.TabelleGas;
-using Praticus.DataHandler;
 using Praticus.Language;
-using Praticus.Modules;
 using Praticus.QuadroElettrico.NetworkElements;
 
 namespace Praticus.Draw
@@ -30,7 +29,7 @@ namespace Praticus.Draw
         /// icon. Inside each certificate branch, a TipoCertificazione that is not listed also
         /// leaves the node unchanged.
         /// </summary>
-        protected override void SetNode(TreeNodeCenter node)
+        protected override void SetNode(BaseTreeNode node)
         {
             var dataNode = node.Data;
             // One thermo-hydraulic certificate class covers several kinds of plant, so the label

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Collections.Generic;
 
-using Solrozo.CEI.Common;
 
 using VectorDraw.Actions;
 using VectorDraw.Professional;
@@ -43,8 +42,8 @@ namespace Praticus.Forms
 		private System.Windows.Forms.OpenFileDialog openFileDialog;
 		private DevExpress.XtraTab.XtraTabControl xtraTabImmagini;
 		private DevExpress.XtraTab.XtraTabPage xtraTabPageVarie;
-		private GarvaTro.CtrlTitolino pnlAnteprima;
-		private GarvaTro.CtrlTitolino pnlElenco;
+		private App.Panels.TitledPanel pnlAnteprima;
+		private App.Panels.TitledPanel pnlElenco;
 
 		private List<Immagine> listaBlocchiImmaginiProgramma = null;
 		private List<Immagine> listaBlocchiImmaginiUtente = null;
@@ -418,10 +417,10 @@ namespace Praticus.Forms
 			this.btnAnnulla = new DevExpress.XtraEditors.SimpleButton();
 			this.btnOK = new DevExpress.XtraEditors.SimpleButton();
 			this.panelControl3 = new DevExpress.XtraEditors.PanelControl();
-			this.pnlAnteprima = new GarvaTro.CtrlTitolino(this.components);
+			this.pnlAnteprima = new App.Panels.TitledPanel(this.components);
 			this.picAnteprima = new System.Windows.Forms.PictureBox();
 			this.panelControl4 = new DevExpress.XtraEditors.PanelControl();
-			this.pnlElenco = new GarvaTro.CtrlTitolino(this.components);
+			this.pnlElenco = new App.Panels.TitledPanel(this.components);
 			this.xtraTabImmagini = new DevExpress.XtraTab.XtraTabControl();
 			this.xtraTabPageVarie = new DevExpress.XtraTab.XtraTabPage();
 			this.gridCtrlImageList = new DevExpress.XtraGrid.GridControl();

@@ -640,6 +640,17 @@ namespace Praticus.Forms {
 
     #region Codice generato da Progettazione Windows Form
 
+    private DevExpress.XtraEditors.StyleController styleControllerEdit = new DevExpress.XtraEditors.StyleController();
+    private DevExpress.XtraEditors.StyleController styleControllerEditBold = new DevExpress.XtraEditors.StyleController();
+    private DevExpress.XtraEditors.StyleController styleControllerEditRequired = new DevExpress.XtraEditors.StyleController();
+    private DevExpress.XtraEditors.StyleController styleControllerHeader = new DevExpress.XtraEditors.StyleController();
+    private DevExpress.XtraEditors.StyleController styleControllerLabel = new DevExpress.XtraEditors.StyleController();
+    private DevExpress.XtraEditors.StyleController styleControllerLabelBold = new DevExpress.XtraEditors.StyleController();
+    private DevExpress.XtraEditors.StyleController styleControllerLabelFont = new DevExpress.XtraEditors.StyleController();
+    private DevExpress.XtraEditors.StyleController styleControllerLabelGray = new DevExpress.XtraEditors.StyleController();
+    private DevExpress.XtraEditors.StyleController styleControllerLabelHighlight = new DevExpress.XtraEditors.StyleController();
+    private DevExpress.XtraEditors.StyleController styleControllerLink = new DevExpress.XtraEditors.StyleController();
+
     private void InitializeComponent()
     {
       this.components = new System.ComponentModel.Container();

@@ -13,7 +13,6 @@ using VectorDraw.Professional.vdObjects;
 using VectorDraw.Professional.vdPrimaries;
 using Praticus.Stampa.Formati;
 using Praticus.Stampa;
-using Praticus.Stampa.Formati.CoordinateFormati;
 using Praticus.Common;
 using VectorDraw.Professional.vdUtilities;
 using System.Drawing;

@@ -4,12 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Praticus.CEI;
-using Solrozo.CEI;
-using Solrozo.CEI.Lib32Net;
-using Solrozo.CEI.Database;
-using Solrozo.CEI.Database.Model;
-using Solrozo.CEI.Database.Model.HighLevel;
 
 using DevExpress.XtraEditors;
 
@@ -155,7 +149,7 @@ namespace Praticus.Stampa
     // Non modificarle usando l'editor del codice.
 
     private System.ComponentModel.IContainer components = null;
-    private Solrozo.ControlStyles.AUCtrlPanel pnlCartiglio;
+    private App.Panels.TitledPanel pnlCartiglio;
     private DevExpress.XtraEditors.LabelControl labelControl72;
     private DevExpress.XtraEditors.SpinEdit seDimTestoContenuti;
     private DevExpress.XtraEditors.LabelControl labelControl71;
@@ -167,9 +161,20 @@ namespace Praticus.Stampa
     private DevExpress.XtraEditors.LabelControl labelControl21;
     private DevExpress.XtraEditors.CheckEdit ceVisualizzaCartiglio;
 
+    private DevExpress.XtraEditors.StyleController styleController1 = new DevExpress.XtraEditors.StyleController();
+    private DevExpress.XtraEditors.StyleController styleController10 = new DevExpress.XtraEditors.StyleController();
+    private DevExpress.XtraEditors.StyleController styleController11 = new DevExpress.XtraEditors.StyleController();
+    private DevExpress.XtraEditors.StyleController styleController12 = new DevExpress.XtraEditors.StyleController();
+    private DevExpress.XtraEditors.StyleController styleController13 = new DevExpress.XtraEditors.StyleController();
+    private DevExpress.XtraEditors.StyleController styleController16 = new DevExpress.XtraEditors.StyleController();
+    private DevExpress.XtraEditors.StyleController styleController5 = new DevExpress.XtraEditors.StyleController();
+    private DevExpress.XtraEditors.StyleController styleController7 = new DevExpress.XtraEditors.StyleController();
+    private DevExpress.XtraEditors.StyleController styleController8 = new DevExpress.XtraEditors.StyleController();
+    private DevExpress.XtraEditors.StyleController styleController9 = new DevExpress.XtraEditors.StyleController();
+
     private void InitializeComponent()
     {
-      this.pnlCartiglio = new Solrozo.ControlStyles.AUCtrlPanel();
+      this.pnlCartiglio = new App.Panels.TitledPanel();
       this.labelControl72 = new DevExpress.XtraEditors.LabelControl();
       this.seDimTestoContenuti = new DevExpress.XtraEditors.SpinEdit();
       this.labelControl71 = new DevExpress.XtraEditors.LabelControl();

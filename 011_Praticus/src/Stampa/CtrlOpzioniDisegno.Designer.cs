@@ -1,3 +1,4 @@
+using TitlePanelControl = App.Panels.TitledPanel;
 namespace Praticus.Stampa
 {
 	partial class CtrlOpzioniDisegno
@@ -20,6 +21,17 @@ namespace Praticus.Stampa
 		private System.ComponentModel.IContainer components = null;
 
 		#region Component Designer generated code
+
+		private DevExpress.XtraEditors.StyleController controlAppearance = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController hotTrackStyleController = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController otherLabelsStyleController = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController otherLabelsStyleController1 = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController otherLabelsStyleController2 = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController staticsStyleController1 = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController styleController_disabledReadonlyAppearance = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController styleController_disabledReadonlyAppearance2 = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController styleController_enabledReadonlyAppearance = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController styleController_enabledReadonlyAppearanceDefault = new DevExpress.XtraEditors.StyleController();
 
 		/// <summary>
 		/// Required method for Designer support - do not modify

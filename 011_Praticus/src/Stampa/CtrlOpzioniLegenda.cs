@@ -84,9 +84,20 @@ namespace Praticus.Stampa {
       base.Dispose(disposing);
     }
 
+    private DevExpress.XtraEditors.StyleController c1cebff3c57a62bd955385393d49f3c75 = new DevExpress.XtraEditors.StyleController();
+    private DevExpress.XtraEditors.StyleController c1f482cd13e3bbba5ae5441d67f7a66fc = new DevExpress.XtraEditors.StyleController();
+    private DevExpress.XtraEditors.StyleController c2ffae7a5316e7659a58851f32b737ae9 = new DevExpress.XtraEditors.StyleController();
+    private DevExpress.XtraEditors.StyleController c544fe20d314bdccda9c41f25d51e6053 = new DevExpress.XtraEditors.StyleController();
+    private DevExpress.XtraEditors.StyleController c78bb877484ea483a2f72f5590242f528 = new DevExpress.XtraEditors.StyleController();
+    private DevExpress.XtraEditors.StyleController c92f406cc31fd25efddc1ab0c8d3e55fa = new DevExpress.XtraEditors.StyleController();
+    private DevExpress.XtraEditors.StyleController cb8917cfb42283cea1c0454e070e82361 = new DevExpress.XtraEditors.StyleController();
+    private DevExpress.XtraEditors.StyleController cc82e8f8d4eab15daa9dac715b28b1a7b = new DevExpress.XtraEditors.StyleController();
+    private DevExpress.XtraEditors.StyleController ccd8c01e8980209d33ee67fcd25f97dc8 = new DevExpress.XtraEditors.StyleController();
+    private DevExpress.XtraEditors.StyleController ce25b463f0f2922424e1ad16cb9448442 = new DevExpress.XtraEditors.StyleController();
+
     private void InitializeComponent() {
       this.components = new System.ComponentModel.Container();
-      this.pnlLegenda = new A.c4b53ae7019b14a993908db4e7a01b146(this.components);
+      this.pnlLegenda = new App.Panels.TitledPanel(this.components);
       this.cmbPosizioneLegenda = new DevExpress.XtraEditors.ComboBoxEdit();
       this.labelControl65 = new DevExpress.XtraEditors.LabelControl();
       this.labelControl63 = new DevExpress.XtraEditors.LabelControl();
@@ -367,7 +378,7 @@ namespace Praticus.Stampa {
 
     }
 
-    private A.c4b53ae7019b14a993908db4e7a01b146 pnlLegenda;
+    private App.Panels.TitledPanel pnlLegenda;
     private DevExpress.XtraEditors.ComboBoxEdit cmbPosizioneLegenda;
     private DevExpress.XtraEditors.LabelControl labelControl65;
     private DevExpress.XtraEditors.LabelControl labelControl63;

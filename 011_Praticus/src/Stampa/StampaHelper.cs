@@ -18,7 +18,6 @@ using Solrozo;
 using Praticus.Stampa.Language;
 using VectorDraw.Generics;
 using System.Drawing.Printing;
-using Solrozo.Draw;
 using Praticus.Common;
 
 namespace Praticus.Stampa
@@ -308,7 +307,7 @@ namespace Praticus.Stampa
                 // 21.0 against 20.9, does not trigger the multi-sheet question.
                 if (docW > Math.Round(psW) || docH > Math.Round(psH))
                 {
-                    var domanda = MessageHelper.ShowQuestion(string.Format(ResStampa.QStampaOltreLimitiSuPiuFogli, printDocument.DefaultPageSettings.PaperSize.Kind), false);
+                    var domanda = MessageHelper.ShowQuestion(string.Format(Language.ResStampa.QStampaOltreLimitiSuPiuFogli, printDocument.DefaultPageSettings.PaperSize.Kind), false);
                     if (domanda == DialogResult.No) okStampaQs = false;
                 }
 

@@ -3,7 +3,6 @@ using VectorDraw.Professional.vdFigures;
 using VectorDraw.Professional.vdPrimaries;
 using VectorDraw.Professional.vdObjects;
 using VectorDraw.Geometry;
-using Solrozo.Draw;
 using VectorDraw.Render;
 using VectorDraw.Professional.Constants;
 

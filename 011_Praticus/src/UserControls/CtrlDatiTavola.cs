@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Praticus.Event;
 using Praticus.Common;
-using Praticus.Internal;
-using PraticusEngine.Interfaces;
 using Praticus.Resources;
 
 namespace Praticus.UserControls

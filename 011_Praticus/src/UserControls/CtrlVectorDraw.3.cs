@@ -3,13 +3,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
-using Solrozo.Archivio;
 using VectorDraw.Geometry;
 using VectorDraw.Generics;
 
-using Solrozo.Base;
-using Solrozo.TEControl;
-using Solrozo.ControlStyles;
 using Praticus.Biz;
 using System.IO;
 using Praticus.CADHistory;
@@ -24,7 +20,6 @@ using VectorDraw.Professional.vdPrimaries;
 using VectorDraw.Render;
 using Praticus.Global;
 using Praticus.Common;
-using Solrozo.Archivio.UI;
 using Praticus.Global.Core;
 using Praticus.EditorArchivioSimboli;
 using Praticus.Language;
@@ -32,7 +27,6 @@ using Praticus.Disegno;
 using DevExpress.XtraEditors;
 using Praticus.Common.Enums;
 using O2S.Components.PDFRender4NET;
-using Solrozo.Base.UI;
 using System.Drawing.Imaging;
 
 namespace Praticus.UserControls

@@ -8,11 +8,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using System.IO;
-using Solrozo.Archivio.Classi;
-using Solrozo.TEControl;
 using System.Runtime;
-using Praticus.Classi;
-using PrCAD;
 using Praticus.Language;
 using VectorDraw.Professional.vdPrimaries;
 using VectorDraw.Professional.vdObjects;
@@ -22,16 +18,23 @@ using VectorDraw.Actions;
 using VectorDraw.Geometry;
 using VectorDraw.Professional.Constants;
 using VectorDraw.Serialize;
-using Solrozo.Base.Controlli;
-using Solrozo.Base.Editor;
-using Solrozo.Base;
-using Solrozo.Base.DB;
 
 
 namespace Praticus.UserControls
 {
     public partial class CtrlVectorDraw : CtrlBasePraticus, IDrawableContainer
     {
+        private DevExpress.XtraEditors.StyleController styleControllerAppTitoloGrande = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerCampo = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerCampoValore = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerEdit = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerEditObbligatorio = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerEditTitolo = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerInserimento = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerInserimentoInMezzo = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerInserimentoOption = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerObbligatorio = new DevExpress.XtraEditors.StyleController();
+
         /// <summary>
         /// Designer-generated layout. All bar items share one BarManager. Check buttons with
         /// GroupIndex 1 act as one exclusive tool group, and MaxItemId 212 must stay above every

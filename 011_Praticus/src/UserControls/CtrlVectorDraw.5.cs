@@ -13,9 +13,6 @@ using DevExpress.XtraGrid;
 
 using DevExpress.Utils;
 
-using Solrozo.Base;
-using Solrozo.Base.UI;
-using Solrozo.Draw;
 using Solrozo.Stampa;
 
 using VectorDraw.Actions;
@@ -25,14 +22,10 @@ using VectorDraw.Professional.vdFigures;
 using VectorDraw.Professional.vdObjects;
 using VectorDraw.Professional.vdPrimaries;
 
-using Praticus.Archivio.Simboli;
-using Praticus.Tools;
 using Praticus.Common;
 using Praticus.Common.Enums;
-using Praticus.Common.Modelli;
 
 using Praticus.Disegno;
-using Praticus.Reporting;
 using Praticus.Properties;
 using Praticus.Event;
 using Praticus.Forms;

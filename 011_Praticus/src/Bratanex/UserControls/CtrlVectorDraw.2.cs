@@ -33,39 +33,23 @@ using VectorDraw.Professional.vdPrimaries;
 using VectorDraw.Render;
 using VectorDraw.Serialize;
 using VectorDraw.Tools;
-using PraticusBiz.ManagerNames;
 using Praticus.CADHistory;
 using Praticus.Biz;
 using Praticus.Common;
-using Praticus.Common.CAD;
 using Praticus.Common.Enums;
-using Praticus.Common.FiltriListe;
 using Praticus.Common.Tavole;
-using Praticus.Common.Util;
-using Praticus.Core.BusinessManager;
-using Praticus.DB.EntityFramework.Entities;
 using Praticus.DrawState.Disegno;
-using Praticus.DrawState.Disegno.ComandiInterattivi;
 using Praticus.Event;
-using Praticus.Exceptions;
-using Praticus.FiltroTestata;
 using Praticus.Forms;
 using Praticus.Language;
-using Praticus.PraticusEnums;
 using Praticus.Stampa;
-using Praticus.Util;
-using Praticus.VectorDraw.CustomCursor;
 using static Praticus.Biz.Services.EditRendering.CA.SchemaConfigManagerService;
 using static Praticus.Biz.ReportInterventiConElementi;
-using Praticus.Common.Extensions;
 using Praticus.Disegno;
 using static Praticus.Common.Extensions.ExtensionMethods;
 using VectorDrawExtensions = Praticus.VectorDraw.Extensions.VectorDrawExtensions;
-using Praticus.VectorDraw.Extensions;
 using static Praticus.DrawState.Disegno.BaseDrawStatePraticus;
 using TBase = Praticus.Common.TabellaDictionaryComponenti.TabellaDictionaryComponenti;
-using DevExpress.XtraNavBar;
-using Praticus.UserControls.CtrlEditor.Resources;
 
 namespace Praticus.UserControls
 {
@@ -96,7 +80,7 @@ namespace Praticus.UserControls
                     // With no modified layers the string is empty and the update runs without
                     // asking; otherwise the user must confirm that elements take the new layer
                     // colour.
-                    if (string.IsNullOrEmpty(layersName) || MioMessageBox.ShowConferma($"Modificando il colore dei layer \"{layersName}\", gli elementi ad essi appartenenti saranno aggiornati al colore scelto per il layer.", false) == DialogResult.Yes)
+                    if (string.IsNullOrEmpty(layersName) || App.Forms.MessageDialogs.AskWarningYesNo($"Modificando il colore dei layer \"{layersName}\", gli elementi ad essi appartenenti saranno aggiornati al colore scelto per il layer.", false) == DialogResult.Yes)
                     {
                         // The empty name is added after the confirmation so the filter also picks
                         // up figures whose layer name is empty; it is not in the list of changed
@@ -157,7 +141,7 @@ namespace Praticus.UserControls
         private void tbAnnullaSfondo_ItemClick(object sender, ItemClickEventArgs e)
         {
             //MessageBox di conferma
-            if (MioMessageBox.ShowConfermaEliminazione("Eliminare lo sfondo della tavola?", false) == DialogResult.Yes)
+            if (App.Forms.MessageDialogs.AskWarningYesNo("Eliminare lo sfondo della tavola?", false) == DialogResult.Yes)
             {
                 vdSelection sfondo = GetImmaginiDiSfondo();
                 // All background items are flagged before any block is flagged; inserts also mark
@@ -206,7 +190,7 @@ namespace Praticus.UserControls
                     // Files that are neither PDF nor image are imported as a block from the file.
                     if (!File.Exists(pdfFilePath))
                     {
-                        MioMessageBox.ShowInfo(string.Format(Language.ResCtrlVectorDraw.FileNonCaricato, Environment.NewLine), false);
+                        App.Forms.MessageDialogs.ShowInfo(string.Format(Language.ResCtrlVectorDraw.FileNonCaricato, Environment.NewLine), false);
                     }
                     else
                     {
@@ -250,7 +234,7 @@ namespace Praticus.UserControls
                         }
                         catch
                         {
-                            MioMessageBox.ShowInfo(string.Format(Language.ResCtrlVectorDraw.FileNonCaricato, Environment.NewLine), false);
+                            App.Forms.MessageDialogs.ShowInfo(string.Format(Language.ResCtrlVectorDraw.FileNonCaricato, Environment.NewLine), false);
                         }
                     }
                 }
@@ -284,7 +268,7 @@ namespace Praticus.UserControls
             vdSelection imgList = GetImmaginiDiSfondo();
             if (imgList.Count > 1)
             {
-                MioMessageBox.ShowInfo("Sono stati utilizzati più file per comporre lo sfondo.\r\nVerranno spostati uno per volta.", false);
+                App.Forms.MessageDialogs.ShowInfo("Sono stati utilizzati più file per comporre lo sfondo.\r\nVerranno spostati uno per volta.", false);
             }
             // Zooming in by 2.5 before the moves gives the user a closer view while picking each
             // new position.
@@ -516,8 +500,8 @@ namespace Praticus.UserControls
         {
             // Recent buttons are searched before favourites, so a button found in both lists is
             // taken from the recent list.
-            var bottone = bottoniRecenti.Find(item => item == e.Item)
-                ?? bottoniPreferiti.Find(item => item == e.Item);
+            var bottone = bottoniRecenti.Find(item => item.CaptionBotton == e.Item.Caption)
+                ?? bottoniPreferiti.Find(item => item.CaptionBotton == e.Item.Caption);
 
             if (bottone != null)
             {

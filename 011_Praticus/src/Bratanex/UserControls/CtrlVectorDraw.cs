@@ -19,21 +19,14 @@ using VectorDraw.Professional.vdFigures;
 using VectorDraw.Geometry;
 using Praticus.Biz;
 using Praticus.Common;
-using Praticus.Common.Presentatori;
 using Praticus.Disegno;
-using Praticus.Planimetria;
 using VectorDraw.Serialize;
 using System.Linq;
 using Praticus.Global.Core;
 using VectorDraw.Professional.UndoRedo;
-using Praticus.Common.DatiCliente;
 using Praticus.CADHistory;
-using Praticus.CommandDesign;
-using Praticus.Certification;
-using Praticus.Global.Persistency.Certificazione;
 using VectorDraw.Render;
 using VectorDraw.Professional.ImageObjects.ImageSelfLoader.Filters;
-using Praticus.Persister;
 using Praticus.EditorArchivioSimboli;
 using Praticus.Disegno.ActionsSave;
 
@@ -354,12 +347,12 @@ namespace Praticus.UserControls
             {
                 // The favourites menu links and the bottoniPreferiti list are kept at the same
                 // positions, so one index removes the matching entry from both.
-                int index = bottoniPreferiti.FindIndex(f => f.oggettoPreferito.Equals(e.Blocco));
+                int index = bottoniPreferiti.FindIndex(f => f.Blocco.Equals(e.Blocco));
                 if (index >= 0)
                 {
                     subMenuSimboliPreferiti.ItemLinks.RemoveAt(index);
                     bottoniPreferiti.RemoveAt(index);
-                    var b = DataStoreManager.CADToolbarPreferences.CADToolbarButtons.Find(f => f.oggettoPreferito.Equals(e.Blocco));
+                    var b = DataStoreManager.CADToolbarPreferences.CADToolbarButtons.Find(f => f.Blocco.Equals(e.Blocco));
 
                     // If no saved toolbar button matches, IndexOf returns -1 and RemoveAt throws.
                     DataStoreManager.CADToolbarPreferences.CADToolbarButtons.RemoveAt(DataStoreManager.CADToolbarPreferences.CADToolbarButtons.IndexOf(b));

@@ -68,14 +68,14 @@ namespace Praticus.Disegno.ActionsSave
                     {
                         #region messaggio di successo
                         string messaggio = string.Format(App.Commands.UiStrings.FileSalvatoCorrettamente, this.saveDefaultName);
-                        Banner.Show(messaggio, false);
+                        App.Forms.MessageDialogs.ShowInfo(messaggio, false);
                         #endregion
                     }
                     else
                     {
                         #region messaggio di errore
                         string errorMsg = string.Format(App.Commands.UiStrings.ErroreSalvataggioFile, this.saveDefaultName);
-                        Banner.ShowError(errorMsg, false);
+                        App.Forms.MessageDialogs.ShowError(errorMsg, false);
                         #endregion
                     }
                 }
@@ -86,7 +86,7 @@ namespace Praticus.Disegno.ActionsSave
                 {
                     #region messaggio di errore
                     string errorMsg = string.Format(App.Commands.UiStrings.ErroreSalvataggioFileConDettagli, saveDefaultName, ex.Message);
-                    Banner.ShowError(errorMsg, false);
+                    App.Forms.MessageDialogs.ShowError(errorMsg, false);
                     #endregion
                 }
             }

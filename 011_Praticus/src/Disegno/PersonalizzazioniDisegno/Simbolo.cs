@@ -10,8 +10,6 @@ using VectorDraw.Geometry;
 using VectorDraw.Professional.vdFigures;
 using Praticus.Event;
 using Praticus.Language;
-using Praticus.Utils.FileSystemUtils;
-using Praticus.Common.Messaggi;
 using System.Drawing;
 using Praticus.Common.Enums;
 

@@ -105,7 +105,6 @@ namespace Praticus.DrawState.Disegno
         protected VectorDrawBaseControl vdraw;        // controllo VectorDraw
         protected DocManager docManager;
         protected IDrawableContainer iControl;
-        protected IParticolari iParticolare;
         protected vdBlock blocco;
 
         protected string referencePath = string.Empty;

@@ -20,7 +20,6 @@ using Praticus.Stampa;
 using Praticus.UserControls;
 using System.Drawing;
 using System.Windows.Forms;
-using Solrozo.ControlStyles;
 using Praticus.Biz;
 
 namespace Praticus.DrawState.Disegno

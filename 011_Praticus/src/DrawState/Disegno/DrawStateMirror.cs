@@ -12,7 +12,6 @@ using Praticus.Event;
 using Praticus.UserControls;
 using System.Windows.Forms;
 using Praticus.Disegno.PersonalizzazioniDisegno;
-using Solrozo.ControlStyles;
 using Praticus.Biz;
 
 namespace Praticus.DrawState.Disegno

@@ -26,7 +26,6 @@ using Praticus.Common.Tavole;
 using Praticus.Stampa;
 using System.Linq;
 using VectorDraw.Update;
-using Utility = Praticus.Biz.Utility;
 using Praticus.UserControls;
 
 namespace Praticus.DrawState.Disegno
@@ -1273,7 +1272,7 @@ namespace Praticus.DrawState.Disegno
                         {
                             if (fig.Layer != null)
                             {
-                                Msg.Alert("Per eliminare lo sfondo e/o la legenda utilizzare le funzioni apposite previste nella barra degli strumenti.", false);
+                                App.Forms.MessageDialogs.ShowAlert("Per eliminare lo sfondo e/o la legenda utilizzare le funzioni apposite previste nella barra degli strumenti.", false);
                                 break;
                             }
                         }
@@ -2448,7 +2447,7 @@ namespace Praticus.DrawState.Disegno
                 }
                 if (selectedFigure != null)
                 {
-                    DrawInfinityLine(action);
+                    DrawInfinityLine(action2);
                 }
             }
         }

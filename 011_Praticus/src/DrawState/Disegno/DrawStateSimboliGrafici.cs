@@ -1,4 +1,3 @@
-using Solrozo.TEControl;
 using Praticus.Common;
 using Praticus.Common.Enums;
 using Praticus.Disegno.PersonalizzazioniDisegno;
@@ -15,7 +14,6 @@ using VectorDraw.Professional.vdObjects;
 using VectorDraw.Professional.vdPrimaries;
 using VectorDraw.Professional.vdCollections;
 using VectorDraw.Professional.Constants;
-using PraticusBase.Event;
 using DevExpress.XtraEditors;
 using Praticus.DrawState.Disegno;
 
@@ -433,7 +431,7 @@ namespace Praticus.DrawState.Disegno
         {
             if (e.Button == MouseButtons.Left && bloccoArchivio == null)
             {
-                Utility.Messaggio("Selezionare prima il simbolo dall'elenco a destra.", false);
+                App.Forms.MessageDialogs.ShowInfo("Selezionare prima il simbolo dall'elenco a destra.", false);
             }
             else if (e.Button == MouseButtons.Right)
             {

@@ -9,7 +9,6 @@ using Praticus.UserControls;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using VDrawBaseControl_PDF.ControlStyles.Utility;
 using VectorDraw.Actions;
 using VectorDraw.Geometry;
 using VectorDraw.Professional.Constants;

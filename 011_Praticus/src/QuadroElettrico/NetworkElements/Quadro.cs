@@ -151,12 +151,12 @@ namespace Praticus.QuadroElettrico.NetworkElements {
             base.Id = XmlHelper.GetString(xmlNode, nameof(base.Id));
             Descrizione = XmlHelper.GetString(xmlNode, nameof(Descrizione));
             Ubicazione = XmlHelper.GetString(xmlNode, nameof(Ubicazione));
-            NumeroEntita = XmlHelper.GetInt(xmlNode, nameof(NumeroEntita));
+            NumeroEntita = XmlHelper.GetInt(xmlNode, nameof(NumeroEntita), 0);
             // The stored value is read but discarded, so the view width is always 70 after a load.
-            _ = XmlHelper.GetDouble(xmlNode, nameof(LarghezzaRigaCartiglioView));
+            _ = XmlHelper.GetDouble(xmlNode, nameof(LarghezzaRigaCartiglioView), 0);
             LarghezzaRigaCartiglioView = 70;
            
-            LarghezzaRigaCartiglioDraw = XmlHelper.GetDouble(xmlNode, nameof(LarghezzaRigaCartiglioDraw));
+            LarghezzaRigaCartiglioDraw = XmlHelper.GetDouble(xmlNode, nameof(LarghezzaRigaCartiglioDraw), 0);
 
             FileVDCL = XmlHelper.GetString(xmlNode, nameof(FileVDCL));
 
@@ -164,8 +164,8 @@ namespace Praticus.QuadroElettrico.NetworkElements {
             AssenzaDispositiviElettronici = XmlHelper.GetBool(xmlNode, nameof(AssenzaDispositiviElettronici));
             DispositviElettrociConformiEMC = XmlHelper.GetBool(xmlNode, nameof(DispositviElettrociConformiEMC));
             EsitoPositivoVericihe61439 = XmlHelper.GetBool(xmlNode, nameof(EsitoPositivoVericihe61439));
-            TensioneNominale = XmlHelper.GetDouble(xmlNode, nameof(TensioneNominale));
-            CorrenteNominale = XmlHelper.GetDouble(xmlNode, nameof(CorrenteNominale));
+            TensioneNominale = XmlHelper.GetDouble(xmlNode, nameof(TensioneNominale), 0);
+            CorrenteNominale = XmlHelper.GetDouble(xmlNode, nameof(CorrenteNominale), 0);
             GradoDiProtezione = XmlHelper.GetString(xmlNode, nameof(GradoDiProtezione));
             Data = XmlHelper.GetDateTime(xmlNode, nameof(Data));
 

@@ -7,7 +7,7 @@ using VectorDraw.Professional.vdFigures;
 using VectorDraw.Professional.vdObjects;
 using VectorDraw.Professional.vdPrimaries;
 using VectorDraw.Render;
-using static Praticus.Stampa.Formati.OpzioniStampa;
+using static Praticus.Stampa.OpzioniStampa;
 
 namespace Praticus.Stampa.Formati
 {

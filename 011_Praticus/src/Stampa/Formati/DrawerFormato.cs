@@ -1,10 +1,7 @@
-using Solrozo.Archivio;
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using Excep = Solrozo.ErrorManager;
 using Math = System.Math;
-using Azienda = Solrozo.Impresa;
 using VectorDraw.Geometry;
 using VectorDraw.Professional.vdFigures;
 using VectorDraw.Professional.vdPrimaries;
@@ -33,8 +30,8 @@ namespace Praticus.Stampa.Formati
         private bool cartiglioPresente = false;
         private bool adatta = false;
         private double fattoreScalaLegenda = 1;
-        private OpzioniStampa.TipiPosizioni tipoPosizioneLegenda = Global.OpzioniStampa.TipiPosizioni.TOP_RIGHT;
-        private OpzioniStampa.TipiPosizioni tipoPosizioneCartiglio = Global.OpzioniStampa.TipiPosizioni.BOTTOM_RIGHT;
+        private OpzioniStampa.TipiPosizioni tipoPosizioneLegenda = OpzioniStampa.TipiPosizioni.TOP_RIGHT;
+        private OpzioniStampa.TipiPosizioni tipoPosizioneCartiglio = OpzioniStampa.TipiPosizioni.BOTTOM_RIGHT;
 
 
         #endregion Attributs

@@ -1,6 +1,3 @@
-using Solrozo.Base;
-using Solrozo.Draw;
-using Solrozo.CEI;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -108,12 +108,12 @@ namespace Praticus.UserControls.Elettrico
         {
             if(string.IsNullOrEmpty(circuitoCloned.Nome))
             {
-                Praticus.Forms.FrmMessageBox.ShowError("Inserire un nome per il circuito.", false);
+                App.Forms.MessageDialogs.ShowError("Inserire un nome per il circuito.", false);
                 return false;
             }
             else if(circuitoCloned.Materiale==null)
             {
-                Praticus.Forms.FrmMessageBox.ShowError("Indicare un materiale per il conduttore del circuito.", false);
+                App.Forms.MessageDialogs.ShowError("Indicare un materiale per il conduttore del circuito.", false);
                 return false;
             }
             else

@@ -1,22 +1,15 @@
+using PanelTitolo = App.Panels.TitledPanel;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using VectorDraw.Geometry;
 using System.Windows.Forms;
-using Praticus.DataStruct;
-using Solrozo.Common;
-using Solrozo.Common.UI;
 using Praticus.Common.Elettrico;
-using Solrozo.Common.Tree;
 using Praticus.Biz;
 using Praticus.Event;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Repository;
-using Solrozo.Draw;
 using DevExpress.XtraEditors.Controls;
-using Solrozo.Common.StileGrafico;
-using Praticus.Report;
-using Praticus.ReportCD;
 using VectorDraw.Professional.ActionUtilities;
 using VectorDraw.Serialize;
 using VectorDraw.Professional.vdObjects;
@@ -392,6 +385,17 @@ namespace Praticus.UserControls.Elettrico
             }
             base.Dispose(disposing);
         }
+
+        private DevExpress.XtraEditors.StyleController styleCheck = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleEdit = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleEditEvidenza = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleEditGrassetto = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleEditGrassettoGrigio = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleHeader = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabel = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelSecondaria = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLink = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLinkEvidenza = new DevExpress.XtraEditors.StyleController();
 
         private void InitializeComponent()
         {

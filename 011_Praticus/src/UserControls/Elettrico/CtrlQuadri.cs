@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Solrozo.Base.GestioneRisorse;
 using Praticus.Forms;
 using System.Resources;
 using Praticus.Properties;

@@ -2,9 +2,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
-using Praticus.Analisi.Analyzers;
-using Praticus.Analisi.Generatori;
-using Praticus.Analisi.Utility;
 using Praticus.Biz;
 using Praticus.Common;
 using Praticus.Common.Enums;
@@ -12,7 +9,6 @@ using Praticus.Disegno.PersonalizzazioniDisegno;
 using Praticus.EditorArchivioSimboli;
 using Praticus.Event;
 using Praticus.Language;
-using Praticus.UserControls.Utilities;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -528,7 +524,7 @@ namespace Praticus.UserControls.Proprieta
             // pause in typing rather than on every key.
             if (string.IsNullOrEmpty(nomeBloccoDaCercare) && daButton)
             {
-                MsgBox.Show("Indicare un nome di blocco da cercare.", false);
+                App.Forms.MessageDialogs.ShowInfo("Indicare un nome di blocco da cercare.", false);
             }
             else
             {
@@ -837,7 +833,7 @@ namespace Praticus.UserControls.Proprieta
                     }
                     else
                     {
-                        MsgBox.Show(String.Format(StringheArchivioSimboli.NomeBloccoPresenteUtente, "'" + item.NomeBlocco + "'"), false);
+                        App.Forms.MessageDialogs.ShowInfo(String.Format(StringheArchivioSimboli.NomeBloccoPresenteUtente, "'" + item.NomeBlocco + "'"), false);
                     }
                     // The save runs both after a new copy and when the name was already present,
                     // in which case the existing user block is passed.
@@ -1153,7 +1149,7 @@ namespace Praticus.UserControls.Proprieta
             Blocco bloccoDescrittivoCorrente = treeListSimboli.GetDataRecordByNode(treeListSimboli.FocusedNode) as Blocco;
             var res = CopiaSimboloInDocumento(bloccoDescrittivoCorrente, true, treeListSimboli.FocusedNode);
             if (!res)
-                MsgBox.Show(String.Format(StringheArchivioSimboli.NomeBloccoPresenteDocumento, "'" + bloccoDescrittivoCorrente.NomeBlocco + "'"), false);
+                App.Forms.MessageDialogs.ShowInfo(String.Format(StringheArchivioSimboli.NomeBloccoPresenteDocumento, "'" + bloccoDescrittivoCorrente.NomeBlocco + "'"), false);
         }
 
         private void btnCopiaInArchivioUtente_ItemClick(object sender, ItemClickEventArgs e)
@@ -1339,7 +1335,7 @@ namespace Praticus.UserControls.Proprieta
         private void btnSvuotaPreferiti_ItemClick(object sender, ItemClickEventArgs e)
         {
             // The question runs modally, and nothing changes until the user answers.
-            var choice = MsgBox.ShowQuestion("Vuoi rimuovere tutti i simboli preferiti presenti in questa libreria?", false);
+            var choice = App.Forms.MessageDialogs.AskWarningYesNo("Vuoi rimuovere tutti i simboli preferiti presenti in questa libreria?", false);
             // Only a Yes answer changes anything. Any other answer leaves the favourites
             // untouched.
             if (choice == DialogResult.Yes)
@@ -1489,6 +1485,17 @@ namespace Praticus.UserControls.Proprieta
             }
             base.Dispose(disposing);
         }
+
+        private DevExpress.XtraEditors.StyleController DefaultEditor = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController StyleController_Label_Titoli = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController StyleController_TestoLabelGrigio = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController StyleController_TestoLabelPiccoloGrigio = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController StyleController_TextEdit = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerWhiteBackground_ReadOnly = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController_Associazione = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController_Associazioni2 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController_Label = new DevExpress.XtraEditors.StyleController();
 
         private void InitializeComponent()
         {

@@ -1,7 +1,4 @@
-using Solrozo.Archivio;
-using Solrozo.CEI;
 using Solrozo.Stampa;
-using Solrozo.TEControl.Calcolatore;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Base;
@@ -11,14 +8,12 @@ using DevExpress.XtraVerticalGrid.Rows;
 using Praticus.Biz;
 using Praticus.Common;
 using Praticus.Common.Enums;
-using Praticus.CommonControls;
 using Praticus.Disegno;
 using Praticus.Disegno.PersonalizzazioniDisegno;
 using Praticus.EditorArchivioSimboli;
 using Praticus.Event;
 using Praticus.Forms;
 using Praticus.Interfaces;
-using Praticus.Manager;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -29,7 +24,6 @@ using System.Xml.Serialization;
 using Praticus.Common.Tavole;
 using System.Drawing;
 using DevExpress.XtraEditors.Repository;
-using Solrozo.Draw;
 
 namespace Praticus.UserControls.Proprieta
 {

@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
+using DevExpress.XtraVerticalGrid.Rows;
 
 #nullable disable
 namespace Praticus.UserControls.Proprieta

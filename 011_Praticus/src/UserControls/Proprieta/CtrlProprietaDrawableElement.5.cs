@@ -9,6 +9,17 @@ namespace Praticus.UserControls.Proprieta
 {
     public partial class CtrlProprietaDrawableElement : CtrlBaseADFPraticus
     {
+        private DevExpress.XtraEditors.StyleController AdvBandedStyleController1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController ButtonEditStyleController1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController DataNavigatorEditorStyleController1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController GridEditorStyleController1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController StyleController1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController StyleController2 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController StyleController3 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController StyleController4 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController StyleController5 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController TemplateStyleController1 = new DevExpress.XtraEditors.StyleController();
+
         /// <summary>
         /// Creates one property grid per element kind inside pnlContainer, calling BeginInit and
         /// SuspendLayout before any settings. Spin and colour editors share

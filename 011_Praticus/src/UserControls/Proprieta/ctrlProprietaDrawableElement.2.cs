@@ -4,14 +4,12 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 
-using Praticus.Base;
 using Praticus.Common;
 
 using Praticus.Common.Tavole;
 using Praticus.Disegno.PersonalizzazioniDisegno;
 using Praticus.Disegno;
 
-using Solrozo.Base.UI.Grid;
 
 using VectorDraw.Actions;
 using VectorDraw.Professional.vdFigures;
@@ -19,32 +17,13 @@ using VectorDraw.Professional.ActionUtilities;
 using VectorDraw.Professional.vdCollections;
 using VectorDraw.Professional.vdObjects;
 
-using DevExpress.XtraRichEdit.Model;
 using DevExpress.XtraRichEdit;
 using Praticus.Language;
-using Solrozo.TEControl;
 using DevExpress.XtraVerticalGrid.Rows;
-using Solrozo.TempoEsecuzione;
-using Praticus.Disegno.Elaborazioni;
-using Praticus.Common.CEI;
-using Solrozo.Base;
-using Solrozo.TEControl.UI;
-using Solrozo.TEControl.UI.DataAccessObject;
-using Solrozo.Base.DomainObjectDTO;
-using Solrozo.Base.DataAccessObject;
-using Praticus.Disegno.Changelog;
-using DevExpress.RichEdit.Export.Rtf;
-using Solrozo.Stampa.UI.Report;
-using Praticus.Common.DAO.UI;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraReports.UI;
-using Solrozo.Stampa.UI;
-using Solrozo.Stampa.UI.DocRicercaPagamenti;
 #endregion
 
 #region [ usings che devo mantenere ]
-using Praticus.Disegno.Proprieta;
-using Solrozo.Base.Utility;
 #endregion
 
 namespace Praticus.UserControls.Proprieta

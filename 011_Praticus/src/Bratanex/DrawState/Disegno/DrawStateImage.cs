@@ -11,6 +11,7 @@ using Praticus.Disegno.PersonalizzazioniDisegno;
 using Praticus.Event;
 using System.Windows.Forms;
 using Praticus.UserControls;
+using VectorDraw.Geometry;
 
 namespace Praticus.DrawState.Disegno
 {

@@ -22,6 +22,17 @@ namespace Praticus.FGas.UserControls
 
         #region Codice generato da Progettazione componenti
 
+        private DevExpress.XtraEditors.StyleController styleEditor = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleEditorEvidenziato = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleEditorGrassetto = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleEditorGrassettoGrigio = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabel = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelEvidenziata = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelGrigia = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelSecondaria = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLink = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleTitolo = new DevExpress.XtraEditors.StyleController();
+
         /// <summary> 
         /// Metodo necessario per il supporto della finestra di progettazione. Non modificare 
         /// il contenuto del metodo con l'editor di codice.

@@ -1,12 +1,7 @@
-using Praticus.Common.Entities;
 using Praticus.FGas.Common;
 using Praticus.UserControls;
 using System.Windows.Forms;
 using Praticus;
-using Praticus.Common.Utils;
-using Praticus.Common.DTO;
-using Praticus.FGas.DataAccess;
-using Praticus.FGas.CustomEntities;
 using System.Linq.Expressions;
 
 namespace Praticus.FGas.UserControls
