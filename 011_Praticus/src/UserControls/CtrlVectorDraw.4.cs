@@ -35,6 +35,7 @@ namespace Praticus.UserControls
         private DevExpress.XtraEditors.StyleController styleControllerInserimentoOption = new DevExpress.XtraEditors.StyleController();
         private DevExpress.XtraEditors.StyleController styleControllerObbligatorio = new DevExpress.XtraEditors.StyleController();
 
+        private DevExpress.XtraEditors.StyleController styleControllerNoteOption = new DevExpress.XtraEditors.StyleController();
         /// <summary>
         /// Designer-generated layout. All bar items share one BarManager. Check buttons with
         /// GroupIndex 1 act as one exclusive tool group, and MaxItemId 212 must stay above every

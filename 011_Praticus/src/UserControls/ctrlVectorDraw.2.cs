@@ -40,18 +40,11 @@ using Praticus.Common.Enums;
 using Praticus.Common.Tavole;
 using Praticus.Biz;
 using StileDisegno = Praticus.Disegno.StringheDisegno;
-using AllaArchivio = Praticus.Archivio.Enums;
-using AllaBase = Praticus.Base.Enums;
 using Praticus.DrawState;
 using Praticus.EditorArchivioSimboli;
 using VectorDraw.Professional.ctrlCommon;
 using Praticus.Disegno.PersonalizzazioniDisegno;
-using static Praticus.Common.Enums.EnumCommon;
-using DS = Praticus.Common.Enums.EnumDrawState;
-using CPO = Praticus.Controlli.ControllaPraticaOptions;
-using CPM = Praticus.Controlli.ControllaPraticaMessages;
 using DevExpress.XtraRichEdit.API.Native;
-using StampaEconomica = Praticus.Economia.Stampa;
 using Praticus.Stampa;
 using Bitmap = System.Drawing.Bitmap;
 using Point = System.Drawing.Point;
@@ -252,7 +245,7 @@ namespace Praticus.UserControls
                                 RiferimentoMaterialePratica foundMeta = mul.GetRiferimentiAlMateriale().Find(
                                 delegate(RiferimentoMaterialePratica tmp)
                                 {
-                                    return tmp.Riferimento == entitaTavola1;
+                                    return tmp.Riferimento == entitaTavola1.Riferimento;
                                 });
                                 if (foundMeta != null)
                                     entitaTavola1.RiferimentoMaterialePratica = foundMeta;
@@ -313,7 +306,7 @@ namespace Praticus.UserControls
                     RiferimentoMaterialePratica foundMeta = mul.GetRiferimentiAlMateriale().Find(
                     delegate (RiferimentoMaterialePratica tmp)
                     {
-                        return tmp.Riferimento == simbolo;
+                        return tmp.Riferimento == simbolo.Riferimento;
                     });
                     if (foundMeta != null)
                         simbolo.RiferimentoMaterialePratica = foundMeta;
@@ -337,7 +330,7 @@ namespace Praticus.UserControls
                     img.FileName = Path.Combine(docManager.FolderPathDocumento, Path.GetFileName(img.FileName));
                     Immagine immagineCollegata = tavola.Immagine.Find(delegate (Immagine tmp)
                     {
-                        return tmp.FileName == Path.GetFileName(img.FileName);
+                        return tmp.NomeFileConEstensione == Path.GetFileName(img.FileName);
                     });
                 }
                 else
@@ -345,7 +338,7 @@ namespace Praticus.UserControls
                     img.FileName = Path.Combine(docManager.FolderPathImmagini, Path.GetFileName(img.FileName));
                     Immagine immagineCollegata = tavola.Immagine.Find(delegate (Immagine tmp)
                     {
-                        return tmp.FileName == img.FileName;
+                        return tmp.NomeFileConEstensione == img.FileName;
                     });
                 }
                 img.Update();

@@ -43,18 +43,15 @@ using Praticus.Event;
 using Praticus.Forms;
 using Praticus.Language;
 using Praticus.Stampa;
-using static Praticus.Biz.Services.EditRendering.CA.SchemaConfigManagerService;
-using static Praticus.Biz.ReportInterventiConElementi;
 using Praticus.Disegno;
-using static Praticus.Common.Extensions.ExtensionMethods;
-using VectorDrawExtensions = Praticus.VectorDraw.Extensions.VectorDrawExtensions;
 using static Praticus.DrawState.Disegno.BaseDrawStatePraticus;
-using TBase = Praticus.Common.TabellaDictionaryComponenti.TabellaDictionaryComponenti;
 
 namespace Praticus.UserControls
 {
     public partial class CtrlVectorDraw : CtrlBasePraticus, IDrawableContainer
     {
+        private bool haModificatoQualcosaVectorDraw;
+
         private void tbLayers_ItemClick(object sender, ItemClickEventArgs e)
         {
             // The active layer is set back to "0" before the dialog opens, so the layer form does
@@ -302,10 +299,10 @@ namespace Praticus.UserControls
                 stampaControl.SetData(po);
                 stampaControl.SetData(tavola);
 
-                using (FrmDialogoControllo frmDialog = new FrmDialogoControllo(FrmDialogoControllo.TipoDialogo.Visualizzazione))
+                using (App.Forms.FrmBaseDialogCtrl frmDialog = new App.Forms.FrmBaseDialogCtrl(App.Forms.FrmBaseDialogCtrl.ButtonsMode.OnlyClose))
                 {
-                    frmDialog.SetCtrl(stampaControl, "Anteprima di stampa", FormBorderStyle.FixedSingle, false);
-                    frmDialog.Icon = ResIconDico.applicazione;
+                    frmDialog.AttachCtrl(stampaControl, "Anteprima di stampa", FormBorderStyle.FixedSingle, false);
+                    frmDialog.Icon = Resources.ResIconDico.applicazione;
                     var dr = frmDialog.ShowDialog();
                 }
             }

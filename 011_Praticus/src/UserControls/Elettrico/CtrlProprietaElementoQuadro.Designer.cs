@@ -17,6 +17,7 @@ namespace Praticus.UserControls.Elettrico
         private DevExpress.XtraEditors.StyleController styleControllerTesto = new DevExpress.XtraEditors.StyleController();
         private DevExpress.XtraEditors.StyleController styleControllerTestoSecondario = new DevExpress.XtraEditors.StyleController();
 
+        private A.StyleControllerExtender styleProvider = new A.StyleControllerExtender();
         private void InitializeComponent()
         {
             this.repContenutoTesto = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
@@ -325,7 +326,7 @@ namespace Praticus.UserControls.Elettrico
             this.lblProp.Name = "lblProp";
             this.lblProp.Padding = new System.Windows.Forms.Padding(4, 0, 0, 0);
             this.lblProp.Size = new System.Drawing.Size(222, 24);
-            this.styleProvider.SetStyleController(this.lblProp, null);
+            this.styleProvider.SetStyleControllerEx(this.lblProp, null);
             this.lblProp.TabIndex = 0;
             this.lblProp.Text = "Proprietà";
             // 

@@ -1,6 +1,9 @@
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraVerticalGrid.Rows;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
 
 #nullable disable
 namespace Praticus.UserControls.Proprieta
@@ -150,17 +153,6 @@ namespace Praticus.UserControls.Proprieta
       this.Size = new Size(280, 510);
       ((System.ComponentModel.ISupportInitialize) this.pnlMain).EndInit();
       this.pnlMain.ResumeLayout(false);
-      ((System.ComponentModel.ISupportInitialize) this.propForma).EndInit();
-      ((System.ComponentModel.ISupportInitialize) this.repColoreForma).EndInit();
-      ((System.ComponentModel.ISupportInitialize) this.repSpessoreForma).EndInit();
-      ((System.ComponentModel.ISupportInitialize) this.repStileForma).EndInit();
-      ((System.ComponentModel.ISupportInitialize) this.repColoreSfondoForma).EndInit();
-      ((System.ComponentModel.ISupportInitialize) this.repMotivoForma).EndInit();
-      ((System.ComponentModel.ISupportInitialize) this.repRiempimentoForma).EndInit();
-      ((System.ComponentModel.ISupportInitialize) this.repTestoForma).EndInit();
-      ((System.ComponentModel.ISupportInitialize) this.repPerimetroForma).EndInit();
-      ((System.ComponentModel.ISupportInitialize) this.repDimensioneTestoForma).EndInit();
-      ((System.ComponentModel.ISupportInitialize) this.repChkMostraQuoteForma).EndInit();
       ((System.ComponentModel.ISupportInitialize) this.pnlContainer).EndInit();
       this.pnlContainer.ResumeLayout(false);
       ((System.ComponentModel.ISupportInitialize) this.propEntitaElettrico).EndInit();

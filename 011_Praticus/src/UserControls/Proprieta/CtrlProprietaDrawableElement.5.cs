@@ -20,6 +20,7 @@ namespace Praticus.UserControls.Proprieta
         private DevExpress.XtraEditors.StyleController StyleController5 = new DevExpress.XtraEditors.StyleController();
         private DevExpress.XtraEditors.StyleController TemplateStyleController1 = new DevExpress.XtraEditors.StyleController();
 
+        private DevExpress.XtraEditors.StyleController StyleController6 = new DevExpress.XtraEditors.StyleController();
         /// <summary>
         /// Creates one property grid per element kind inside pnlContainer, calling BeginInit and
         /// SuspendLayout before any settings. Spin and colour editors share
