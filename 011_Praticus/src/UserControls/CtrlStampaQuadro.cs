@@ -22,25 +22,15 @@ using VectorDraw.Professional.vdFigures;
 using VectorDraw.Professional.vdObjects;
 using VectorDraw.Professional.vdPrimaries;
 using VectorDraw.Serialize;
-using Solrozo.CEI.Dati;
-using Solrozo.Archivio.Entities;
-using Praticus.Stampa.Entities;
-using Praticus.Archivio.Entities.Support;
-using Praticus.Stampa.Formati.Entities;
-using Praticus.Archivio.Entities.ComponentiModulari;
-using Praticus.Archivio.Entities.QuadroElettrico;
 using O2S.Components.PDF4NET.PDFFile;
-using Solrozo.Base.UI;
 using Praticus.Language;
 using System.IO;
-using Solrozo.Base;
 using Praticus.Disegno;
-using Solrozo.Archivio.Entities.Support;
 using Solrozo.Stampa;
 
 namespace Praticus.UserControls
 {
-    public class CtrlStampaQuadro : CtrlBaseADFPraticus, INotify
+    public class CtrlStampaQuadro : CtrlBaseADFPraticus, App.Commands.ISaveProgressListener
     {
 
 
@@ -56,7 +46,7 @@ namespace Praticus.UserControls
         private QuadroElettrico.QuadroDrawer quadroDrawerStampe = null;
         private DatiStampa datiStampaClone;
 
-        private frmProgress frmProgress = new frmProgress();
+        private App.Forms.ProgressForm frmProgress = new App.Forms.ProgressForm();
 
 
         int numberPagesToPrint = 1;
@@ -70,8 +60,8 @@ namespace Praticus.UserControls
         /// <summary>
         /// The sender is always null; subscribers get only the progress arguments.
         /// </summary>
-        public event EventHandler<ProgressBarEventArgs> ProgressBarEvent;
-        protected void OnProgressBar(ProgressBarEventArgs e)
+        public event EventHandler<App.Forms.ProgressEventArgs> ProgressBarEvent;
+        protected void OnProgressBar(App.Forms.ProgressEventArgs e)
         {
             ProgressBarEvent?.Invoke(null, e);
         }
@@ -533,10 +523,10 @@ namespace Praticus.UserControls
             countPrintedPages = 0;
 
             if (ApplicationInfo.IsEducationalVersion)
-                PraticusManager.ShowWarning(ResExportManager.MessaggioNotExecuteEDU, false);
+                App.Forms.MessageDialogs.ShowWarning(ResExportManager.MessaggioNotExecuteEDU, false);
             else
             {
-                ExportAsManager export = new ExportAsManager(vdraw);
+                App.Commands.DocumentSaver export = new App.Commands.DocumentSaver(vdraw);
                 using (SaveFileDialog ofd = new SaveFileDialog()
                 {
                     Title = ResCtrlStampaQuadro.SalvaSuFile,
@@ -581,7 +571,7 @@ namespace Praticus.UserControls
                                     // no, nothing is exported.
                                     if (System.IO.Directory.Exists(DirTo))
                                     {
-                                        DialogResult x = PraticusManager.ShowQuestion(ResCtrlStampaQuadro.FileStessoNome, false);
+                                        DialogResult x = App.Forms.MessageDialogs.AskWarningYesNo(ResCtrlStampaQuadro.FileStessoNome, false);
                                         if (x == DialogResult.Yes) System.IO.Directory.Delete(DirTo, true);
                                         else b = false;
                                     }
@@ -594,7 +584,7 @@ namespace Praticus.UserControls
                             }
                             catch
                             {
-                                PraticusManager.ShowError($"{ResCtrlStampaQuadro.ImpossibileEsportareLaTavola}. {ResCtrlStampaQuadro.AccessoNegato} {DirTo}. {ResCtrlStampaQuadro.ChiudereRiprovate}", false);
+                                App.Forms.MessageDialogs.ShowError($"{ResCtrlStampaQuadro.ImpossibileEsportareLaTavola}. {ResCtrlStampaQuadro.AccessoNegato} {DirTo}. {ResCtrlStampaQuadro.ChiudereRiprovate}", false);
                                 return;
                             }
 
@@ -619,7 +609,7 @@ namespace Praticus.UserControls
 
                                     string Filename = $"{FilenameNoExtention}_{(i + 1)}{Extension}";
                                     string fullFilename = Path.Combine(DirTo, Filename);
-                                    b1 = export.ExportAs(FilterIndex, fullFilename, this);
+                                    b1 = export.SaveWithProgress(FilterIndex, fullFilename, this);
                                     filenames[i] = fullFilename;
                                 }
 
@@ -644,7 +634,7 @@ namespace Praticus.UserControls
                                         }
                                     }
 
-                                    PraticusManager.ShowMessage(string.Format(ResCtrlStampaQuadro.FileSalvatoCorrettamente, NomeFile), false);
+                                    App.Forms.MessageDialogs.ShowInfo(string.Format(ResCtrlStampaQuadro.FileSalvatoCorrettamente, NomeFile), false);
                                 }
                             }
                         }
@@ -658,31 +648,31 @@ namespace Praticus.UserControls
         /// A new progress form is created for each long process. Any previous form is unhooked and
         /// disposed first, so a repeated start never leaves two forms subscribed.
         /// </summary>
-        public void NotifyEvent(object sender, NotifyEventArgs e)
+        public void NotifyEvent(object sender, App.Commands.ProgressEventArgs e)
         {
             string Descrizione = LanguageSupport.GetInfo("Salvataggio");
             switch (e.Type)
             {
-                case NotifyEventArgs.NotifyType.StartLongProcess:
+                case App.Commands.ProgressEventArgs.ProgressKind.Begin:
                     if (frmProgress != null)
                     {
-                        ProgressBarEvent -= frmProgress.UpdateProgessBar;
+                        ProgressBarEvent -= frmProgress.UpdateProgress;
                         frmProgress.Dispose();
                         frmProgress = null;
 
                     }
-                    frmProgress = new frmProgress();
-                    ProgressBarEvent += frmProgress.UpdateProgessBar;
+                    frmProgress = new App.Forms.ProgressForm();
+                    ProgressBarEvent += frmProgress.UpdateProgress;
                     frmProgress.Show();
-                    OnProgressBar(new ProgressBarEventArgs(Descrizione, e.Percent, false));
+                    OnProgressBar(new App.Forms.ProgressEventArgs(e.Percent, Descrizione, false));
                     break;
-                case NotifyEventArgs.NotifyType.UpdateLongProcess:
-                    OnProgressBar(new ProgressBarEventArgs(Descrizione, e.Percent, false));
+                case App.Commands.ProgressEventArgs.ProgressKind.Update:
+                    OnProgressBar(new App.Forms.ProgressEventArgs(e.Percent, Descrizione, false));
                     break;
-                case NotifyEventArgs.NotifyType.EndLongProcess:
-                    OnProgressBar(new ProgressBarEventArgs(Descrizione, e.Percent, false));
+                case App.Commands.ProgressEventArgs.ProgressKind.End:
+                    OnProgressBar(new App.Forms.ProgressEventArgs(e.Percent, Descrizione, false));
                     // The form is only hidden here. It is disposed at the next StartLongProcess.
-                    ProgressBarEvent -= frmProgress.UpdateProgessBar;
+                    ProgressBarEvent -= frmProgress.UpdateProgress;
                     frmProgress.Hide();
                     break;
                 default:
@@ -694,14 +684,14 @@ namespace Praticus.UserControls
         /// Called once for each saved page. The success message is shown only for non-PDF exports,
         /// after the last page; PDF exports show their own message once the merge is done.
         /// </summary>
-        public void SaveCompletedEvent(object sender, SaveCompletedEventArgs e)
+        public void SaveCompletedEvent(object sender, App.Commands.MessageEventArgs e)
         {
             countPrintedPages++;
             if (!savingPdf & countPrintedPages == numberPagesToPrint)
             {
                 if (countPrintedPages == 1)
                 {
-                    PraticusManager.ShowMessage(e.Message, false);
+                    App.Forms.MessageDialogs.ShowInfo(e.Message, false);
                 }
                 else
                 {
@@ -709,15 +699,15 @@ namespace Praticus.UserControls
                     // first apostrophe, so this depends on the message containing the saved path
                     // in that form.
                     string FolderName = Path.GetDirectoryName(e.Message.Substring(e.Message.IndexOf("'") + 1));
-                    PraticusManager.ShowMessage(string.Format(ResCtrlStampaQuadro.FilesSalvatiCorrettamente, FolderName), false);
+                    App.Forms.MessageDialogs.ShowInfo(string.Format(ResCtrlStampaQuadro.FilesSalvatiCorrettamente, FolderName), false);
                 }
 
             }
         }
 
-        public void SaveErrorEvent(object sender, SaveCompletedEventArgs e)
+        public void SaveErrorEvent(object sender, App.Commands.MessageEventArgs e)
         {
-            PraticusManager.ShowError(e.Message, false);
+            App.Forms.MessageDialogs.ShowError(e.Message, false);
         }
 
 
@@ -766,6 +756,17 @@ namespace Praticus.UserControls
             }
             base.Dispose(disposing);
         }
+
+        private DevExpress.XtraEditors.StyleController styleController1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController10 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController2 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController3 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController4 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController5 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController6 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController7 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController8 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController9 = new DevExpress.XtraEditors.StyleController();
 
         private void InitializeComponent()
         {
