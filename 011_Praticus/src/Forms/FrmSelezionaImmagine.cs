@@ -260,7 +260,7 @@ namespace Praticus.Forms
                     }
                     catch
                     {
-                        MyPublicFunctions.ApriFinestraAvvisi( string.Format( "Impossibile accedere al file '{0}'.\r\nVerificare che il file non sia in uso da qualche altro processo.", strImageSource ), false );
+                        App.Forms.MessageDialogs.ShowAlert( string.Format( "Impossibile accedere al file '{0}'.\r\nVerificare che il file non sia in uso da qualche altro processo.", strImageSource ), false );
                     }
                 }
             }
@@ -293,7 +293,7 @@ namespace Praticus.Forms
 			// open with a warning.
 			if ( SelectedImage.Equals( string.Empty ) )
 			{
-				MyPublicFunctions.ManageWarningMessage( "Selezionare una immagine da aggiungere alla tavola.", false );
+				App.Forms.MessageDialogs.ShowWarning( "Selezionare una immagine da aggiungere alla tavola.", false );
 			}
 			else
 				this.DialogResult = DialogResult.OK;
@@ -317,7 +317,7 @@ namespace Praticus.Forms
 					// checked again here.
 					if ( !drawManager.IsImageFile( sorgente ) )
 					{
-						MyPublicFunctions.ManageWarningMessage( "Attenzione!!!\nCon questa procedura si possono aggiungere solo file immagine.\nInserimento annullato.", false );
+						App.Forms.MessageDialogs.ShowWarning( "Attenzione!!!\nCon questa procedura si possono aggiungere solo file immagine.\nInserimento annullato.", false );
 						return;
 					}
 
@@ -348,7 +348,7 @@ namespace Praticus.Forms
 					{
 						// Any failure in the copy or attribute steps ends up here, and nothing is
 						// added to the list.
-						MyPublicFunctions.ApriFinestraAvvisi( "Impossibile aggiungere il file specificato all'elenco delle immagini di sistema.", false );
+						App.Forms.MessageDialogs.ShowAlert( "Impossibile aggiungere il file specificato all'elenco delle immagini di sistema.", false );
 					}
 				}
 			}

@@ -506,7 +506,7 @@ namespace Praticus.Forms {
         vdraw.ActiveDocument.ZoomScale(1.0);
       }
       else
-        Methods.GUIShowError("Impossibile trovare il file " + fileGray + ".");
+        App.Forms.MessageDialogs.ShowError("Impossibile trovare il file " + fileGray + ".");
     }
 
     /// <summary>
@@ -616,7 +616,7 @@ namespace Praticus.Forms {
     {
       //# valido dati prima di uscire
       if (misuraValore == 0)
-        Methods.GUIShowWarning("Devi impostare una misura campine prima di poter concludere l'operazione", false);
+        App.Forms.MessageDialogs.ShowWarning("Devi impostare una misura campine prima di poter concludere l'operazione", false);
       else
         //# procedo solo se ho un valore della misura
         vdraw.ActiveDocument.CommandAction.Cancel();

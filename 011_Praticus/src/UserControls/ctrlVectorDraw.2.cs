@@ -60,6 +60,7 @@ namespace Praticus.UserControls
 {
     public partial class CtrlVectorDraw : CtrlBasePraticus, IDrawableContainer
     {
+        private bool regEvent;
         /// <summary>
         /// Opens the plan file into the VectorDraw document and sets its snap, grip, layer-lock and
         /// point-style defaults. The order matters: the document is created and emptied before

@@ -34,6 +34,7 @@ namespace Praticus.UserControls
 {
     public partial class CtrlVectorDraw : CtrlBasePraticus, IDrawableContainer
     {
+        private bool hasCommandChanged;
         #region Private Methods
 
         private void salvaTavola_ItemClick(object sender, ItemClickEventArgs e)

@@ -101,7 +101,7 @@ namespace Praticus.UserControls.Elettrico
             }
             else
             {
-                clsDescrizioni.ShowWarningMsgBox("Nell'impianto esiste già un quadro con il nome indicato.", false);
+                App.Forms.MessageDialogs.ShowWarning("Nell'impianto esiste già un quadro con il nome indicato.", false);
                 txtDescrizione.SelectAll();
             }
 

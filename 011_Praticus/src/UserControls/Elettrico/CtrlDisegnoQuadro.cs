@@ -78,7 +78,7 @@ namespace Praticus.UserControls.Elettrico
             vdraw.KeyDown += Vdraw_KeyDown;
 
             ctrlProprietaElementoQuadro1.PropertyUpdated += new PropertyUpdatedHandler(CtrlProprietaElementoQuadro1_PropertyUpdated);
-            ctrlProprietaElementoQuadro1.ModifiedDataEvent += new EventHandler<BaseEventArgs>(CtrlProprietaElementoQuadro1_ModifiedDataEvent);
+            ctrlProprietaElementoQuadro1.ModifiedDataEvent += new EventHandler<ModifiedDataEventArgs>(CtrlProprietaElementoQuadro1_ModifiedDataEvent);
         }
         #endregion Ctor
 
@@ -540,7 +540,7 @@ namespace Praticus.UserControls.Elettrico
         {
             // After confirmation the actual sheet creation is left to the ContextMenuEvent
             // subscribers, which receive this quadro.
-            if (DialogManager.Confirm("Creare una tavola a partire dal quadro corrente?", false) == DialogResult.Yes)
+            if (App.Forms.MessageDialogs.AskWarningYesNo("Creare una tavola a partire dal quadro corrente?", false) == DialogResult.Yes)
             {
                 OnContextMenuEventHandler(new ContextMenuEventArgs(ContextMenuEventArgs.ContextMenuAction.AGGIUNGI_TAVOLA_DA_QUADRO, quadro));
             }
@@ -566,7 +566,7 @@ namespace Praticus.UserControls.Elettrico
         {
 
         }
-        private void CtrlProprietaElementoQuadro1_ModifiedDataEvent(object sender, BaseEventArgs e)
+        private void CtrlProprietaElementoQuadro1_ModifiedDataEvent(object sender, ModifiedDataEventArgs e)
         {
             if (e.Modified)
                 IsModified = true;
