@@ -69,7 +69,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public virtual void RefreshData() { }
         public virtual void LayoutChanged() { }
         public virtual void Invalidate() { }
-        public virtual void Focus() { }
+        public virtual bool Focus() => false;
 
         public event MouseEventHandler MouseDown;
         public event MouseEventHandler MouseUp;

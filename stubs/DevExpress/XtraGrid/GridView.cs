@@ -512,7 +512,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
         public override void LayoutChanged() { columnsKey = null; UpdateTable(); }
         public override void Invalidate() => table?.Invalidate();
-        public override void Focus() => table?.Focus();
+        public override bool Focus() => table?.Focus() ?? false;
         public GridHitInfo CalcHitInfo(Point pt)
         {
             var hi = new GridHitInfo { HitPoint = pt, View = this };
