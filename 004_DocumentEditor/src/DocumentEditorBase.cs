@@ -237,6 +237,9 @@ namespace DocumentEditor
 
         protected void RefreshDocument() => RefreshEditor();
         protected void RefreshButtonStates() => UpdateSaveItems();
+        /// <summary>Shows (Always) or hides (Never) a bar item.</summary>
+        protected void SetButtonVisibility(DevExpress.XtraBars.BarItem item, bool show) =>
+            item.Visibility = show ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
         protected void UpdateButtons() { ApplyButtonVisibility(); UpdateButtonVisibility(); UpdateSaveItems(); }
         protected void UpdateSaveItems() { UpdateEnabledStates(); UpdateClipboardButtons(); }
         protected void RiempiComboGrandezzaPagina() => LoadPageInfo();
