@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Text;
+using System.Windows.Forms;
 using DocumentEditor;
 using Xunit;
 
@@ -22,6 +23,10 @@ namespace Program.Tests
             public void NewDocument() => newDocumentItem_ItemClick(this, EventArgs.Empty);
             public void Lock() => lockDocumentItem_ItemClick(this, EventArgs.Empty);
         }
+
+        /// <summary>A click on a button of a page that is not shown.</summary>
+        static void Click(Control button) =>
+            typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(button, new object[] { EventArgs.Empty });
 
         string Write(string name, string text)
         {
@@ -114,5 +119,28 @@ namespace Program.Tests
                 Assert.Null(editor.FileNameCorrente);
             }
         }
+
+#if TYPED_RESOURCES // FindReplaceControl reads typed values (colours) from its resources: see 004/part.props
+        [Fact]
+        public void ReplaceAll_ReplacesEveryMatchFromTheCaret_AndLeavesTheTextWhenNothingMatches()
+        {
+            using (var editor = new Editor())
+            using (var find = new FindReplaceControl())
+            {
+                editor.TestoCorrente = @"{\rtf1\ansi Impianto A, impianto B e Impianto C\par}";
+                find.SetEditor(editor.TextEditor);
+                find.Controls.Find("txtTrova", true)[0].Text = "impianto";
+                find.Controls.Find("txtSostituisci", true)[0].Text = "quadro";
+                var replaceAll = find.Controls.Find("btnSostituisciTutto", true)[0];
+                Click(replaceAll);
+                Assert.StartsWith("quadro A, quadro B e quadro C", editor.TextEditor.Text);
+                Assert.True(editor.Modified);
+
+                find.Controls.Find("txtTrova", true)[0].Text = "caldaia";
+                Click(replaceAll);
+                Assert.StartsWith("quadro A, quadro B e quadro C", editor.TextEditor.Text);
+            }
+        }
+#endif
     }
 }
