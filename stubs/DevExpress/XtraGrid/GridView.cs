@@ -68,7 +68,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     public partial class GridOptionsBehavior
     {
         public bool Editable { get; set; } = true;
-        public bool ReadOnly { get; set; }
         public bool FocusLeaveOnTab { get; set; }
         public bool AutoPopulateColumns { get; set; } = true;
     }
@@ -163,7 +162,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         bool clickOnFocused;
 
         public GridView() { }
-        public GridView(GridControl gridControl) { GridControl = gridControl; }
 
         public GridViewAppearances Appearance { get; } = new GridViewAppearances();
         public GridViewAppearances AppearancePrint { get; } = new GridViewAppearances();
@@ -314,6 +312,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             Syncing = true;
             try
             {
+                table.MultiSelect = OptionsSelection.MultiSelect;
                 var sel = new HashSet<int>(GetSelectedRows());
                 for (int i = 0; i < table.RowCount; i++)
                 {
@@ -335,7 +334,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             var c = ColumnOf(e.ColumnIndex);
             object v = GetRowCellValue(e.RowIndex, c);
-            e.Value = IsCheck(c) ? (object)(v is bool b && b) : c?.GetDisplayText(v);
+            e.Value = IsCheck(c) ? (object)RepositoryItemCheckEdit.IsChecked(v) : c?.GetDisplayText(v);
         }
         void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
@@ -374,7 +373,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             var r = new RowClickEventArgs(me, e.RowIndex);
             RowClick?.Invoke(this, r);
             if (rc.Handled || r.Handled || e.Button != MouseButtons.Left || c == null) return;
-            if (IsCheck(c)) { if (CanEdit(c) && RaiseShowingEditor()) SetRowCellValue(e.RowIndex, c, !(GetRowCellValue(e.RowIndex, c) is bool b && b)); }
+            if (IsCheck(c)) { if (CanEdit(c) && RaiseShowingEditor()) ToggleCheck(e.RowIndex, c); }
             else if (clickOnFocused) ShowEditor();
         }
         void OnCellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
@@ -397,6 +396,21 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
+        /// <summary>Flips a check cell; a check column's item raises its events through a passing check editor.</summary>
+        void ToggleCheck(int h, GridColumn c)
+        {
+            object old = GetRowCellValue(h, c), v = !RepositoryItemCheckEdit.IsChecked(old);
+            if (c.ColumnEdit is RepositoryItemCheckEdit item)
+                using (var ed = item.CreateEditor())
+                {
+                    ed.EditValue = old;
+                    item.CopyTo(ed.Properties);
+                    ed.EditValue = v;
+                    v = ed.EditValue;
+                }
+            SetRowCellValue(h, c, v);
+        }
+
         // ---- sorting ----
         void SortBy(GridColumn c, bool add)
         {
@@ -409,7 +423,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         // ---- editing ----
-        bool CanEdit(GridColumn c) => c != null && OptionsBehavior.Editable && !OptionsBehavior.ReadOnly && c.OptionsColumn.AllowEdit && !c.OptionsColumn.ReadOnly && !(c.ColumnEdit?.ReadOnly ?? false);
+        bool CanEdit(GridColumn c) => c != null && OptionsBehavior.Editable && c.OptionsColumn.AllowEdit && !c.OptionsColumn.ReadOnly && !(c.ColumnEdit?.ReadOnly ?? false);
         /// <summary>Opens the focused column's repository editor over the focused cell.</summary>
         public override void ShowEditor()
         {
@@ -421,11 +435,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             RepositoryItem item = c.ColumnEdit;
             BaseEdit ed = item?.CreateEditor();
             if (ed == null || ed.GetType() == typeof(BaseEdit)) ed = new TextEdit();
-            if (item != null)
-            {
-                item.CopyTo(ed.Properties);
-            }
             ed.EditValue = GetRowCellValue(h, c);
+            item?.CopyTo(ed.Properties);
             ed.IsModified = false;
             ed.Bounds = table.GetCellDisplayRectangle(ci, h, false);
             ed.KeyDown += (s, e) =>
