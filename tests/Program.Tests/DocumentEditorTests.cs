@@ -120,7 +120,6 @@ namespace Program.Tests
             }
         }
 
-#if TYPED_RESOURCES // FindReplaceControl reads typed values (colours) from its resources: see 004/part.props
         [Fact]
         public void ReplaceAll_ReplacesEveryMatchFromTheCaret_AndLeavesTheTextWhenNothingMatches()
         {
@@ -141,6 +140,5 @@ namespace Program.Tests
                 Assert.StartsWith("quadro A, quadro B e quadro C", editor.TextEditor.Text);
             }
         }
-#endif
     }
 }
