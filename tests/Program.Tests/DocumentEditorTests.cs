@@ -121,6 +121,32 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void FindingAWordThatIsNotThere_AsksWhetherToSearchFromTheStart()
+        {
+            using (var editor = new Editor())
+            using (var find = new FindReplaceControl())
+            using (var timer = new Timer { Interval = 100 })
+            {
+                editor.TestoCorrente = Rtf;
+                find.SetEditor(editor.TextEditor);
+                find.Controls.Find("txtTrova", true)[0].Text = "caldaia";
+                string caption = null;
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form open in System.Linq.Enumerable.ToList(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
+                    {
+                        caption = open.Text;
+                        open.DialogResult = DialogResult.No;
+                    }
+                };
+                timer.Start();
+                find.Find();
+                Assert.Equal("Trova", caption);
+                Assert.Null(editor.TextEditor.TerGetTextSel());
+            }
+        }
+
+        [Fact]
         public void ReplaceAll_ReplacesEveryMatchFromTheCaret_AndLeavesTheTextWhenNothingMatches()
         {
             using (var editor = new Editor())
