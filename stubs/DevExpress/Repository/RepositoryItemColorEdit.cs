@@ -20,7 +20,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public partial class RepositoryItemColorPickEdit : RepositoryItemColorEdit
     {
-        public bool AutomaticColor { get; set; }
+        public Color AutomaticColor { get; set; }
         public override BaseEdit CreateEditor() => new ColorPickEdit();
     }
 

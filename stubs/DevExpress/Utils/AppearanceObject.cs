@@ -20,6 +20,7 @@ namespace DevExpress.Utils
         public bool UseImageList { get; set; }
         public bool UseImageIndex { get; set; }
         public bool UseImageAlign { get; set; }
+        public bool HighPriority { get; set; }
     }
 
     public partial class TextOptions

@@ -134,7 +134,7 @@ namespace DevExpress.XtraBars
 
     public partial class BarDockControls : List<BarDockControl>
     {
-        public new void Add(BarDockControl c) { if (!Contains(c)) base.Add(c); }
+        public new int Add(BarDockControl c) { if (!Contains(c)) base.Add(c); return IndexOf(c); }
     }
 
     public partial class BarManagerCategory

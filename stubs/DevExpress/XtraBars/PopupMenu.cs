@@ -9,9 +9,11 @@ using DevExpress.XtraBars.ViewInfo;
 
 namespace DevExpress.XtraBars
 {
-    public partial class PopupMenu : Component, ILinksOwner
+    public partial class PopupMenu : Component, ILinksOwner, ISupportInitialize
     {
         ContextMenuStrip strip;
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         public PopupMenu() { ItemLinks = new BarItemLinkCollection(this); LinksPersistInfo = new LinksInfo(this); }
         public PopupMenu(BarManager manager) : this() { Manager = manager; }
         public PopupMenu(IContainer container) : this() { container?.Add(this); }

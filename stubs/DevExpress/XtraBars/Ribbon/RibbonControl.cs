@@ -74,7 +74,7 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonControlStyle RibbonStyle { get; set; }
         public DefaultBoolean ShowExpandCollapseButton { get; set; }
         public bool ShowToolbarCustomizeItem { get; set; }
-        public bool ShowApplicationButton { get; set; } = true;
+        public DefaultBoolean ShowApplicationButton { get; set; } = DefaultBoolean.Default;
         public bool ShowGroupCaption { get; set; } = true;
         public bool AllowMinimizeRibbon { get; set; } = true;
         public bool AutoSizeItems { get; set; }
@@ -112,7 +112,7 @@ namespace DevExpress.XtraBars.Ribbon
             var keep = selectedPage;
             foreach (var tp in tabs.TabPages.Cast<TabPage>().Where(t => t != appTab).ToArray()) tp.Dispose();
             tabs.TabPages.Clear();
-            if (ApplicationButtonDropDownControl != null && ShowApplicationButton) { appTab.Text = ApplicationButtonText ?? "File"; tabs.TabPages.Add(appTab); }
+            if (ApplicationButtonDropDownControl != null && ShowApplicationButton != DefaultBoolean.False) { appTab.Text = ApplicationButtonText ?? "File"; tabs.TabPages.Add(appTab); }
             foreach (var page in Pages.Where(p => p.Visible))
             {
                 var tp = new TabPage(page.Text) { Tag = page };
