@@ -33,8 +33,10 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public partial class ListBoxControl : ListBox
+    public partial class ListBoxControl : ListBox, System.ComponentModel.ISupportInitialize
     {
+        void System.ComponentModel.ISupportInitialize.BeginInit() { }
+        void System.ComponentModel.ISupportInitialize.EndInit() { }
         public ListBoxControl() { IntegralHeight = false; Appearance.Changed += (s, e) => Appearance.ApplyTo(this, null); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public IStyleController StyleController { get; set; }
