@@ -1,24 +1,12 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Solrozo.Base.UI;
-using Solrozo.Base;
 using Praticus.Forms;
 using DevExpress.XtraEditors;
 using System.Collections.Generic;
-using Solrozo.ControlStyles;
 using Praticus.Common;
-using Praticus.CEI;
-using DefaultProject = Praticus.CEI.DefaultProject;
-using Solrozo.Draw;
-using Solrozo.Archivio.UI;
 using Solrozo.Stampa;
-using Solrozo.TEControl;
-using Solrozo.Archivio.DAO;
-using Logger;
 using Praticus.Biz;
-using Praticus.DAO;
-using Transaction = Praticus.Biz.Transaction;
 
 namespace Praticus.UserControls
 {

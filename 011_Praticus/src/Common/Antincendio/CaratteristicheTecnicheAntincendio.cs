@@ -1,5 +1,4 @@
 using Praticus.Common.RelazioneTipologica;
-using Praticus.Common.Esterni;
 using Praticus.Interfaces;
 using System.Linq;
 using System.Xml;

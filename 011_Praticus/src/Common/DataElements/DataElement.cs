@@ -1,4 +1,5 @@
 using Microsoft.EntityFrameworkCore;
+using Archives;
 using Praticus.Archivi.Common;
 using Praticus.DAL;
 using System;

@@ -1,6 +1,4 @@
-using Solrozo.Common;
 using Praticus.Common.Enums;
-using ISA.Common;
 using Praticus.Common.RelazioneTipologica;
 using Praticus.Interfaces;
 using System;

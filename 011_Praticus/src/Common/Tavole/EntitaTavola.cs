@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Xml;
 
 using Praticus.Event;
-using Solrozo.CEI.Pratiche.Modelli;
 using Praticus.DAL;
 using VectorDraw.Professional.vdViewPorts;
 using VectorDraw.Geometry;

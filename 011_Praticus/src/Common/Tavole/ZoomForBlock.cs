@@ -7,7 +7,7 @@ namespace Praticus.Common.Tavole
     /// <summary>
     /// Zoom factor tied to one block by name, persisted as two child nodes.
     /// </summary>
-    public class ZoomForBlock : Interfaces.IZoomForBlock
+    public class ZoomForBlock
     {
         public string BlockName;
 

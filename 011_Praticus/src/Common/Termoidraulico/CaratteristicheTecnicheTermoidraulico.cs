@@ -1,7 +1,4 @@
-using Solrozo.Base.BLL;
-using Solrozo.Base.UI;
 using Praticus.Common.RelazioneTipologica;
-using Praticus.Config.General.Parametri;
 using Praticus.DAL;
 using Praticus.Interfaces;
 using Praticus.Language;

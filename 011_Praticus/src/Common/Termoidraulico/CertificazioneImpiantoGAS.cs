@@ -1,10 +1,6 @@
-using Solrozo.Base.BLL;
-using Solrozo.Base.UI;
 using Praticus.Common.DataElements;
-using Praticus.Common.Impianto;
 using Praticus.Common.RelazioneTipologica;
 using Praticus.Common.Termoidraulico.TabelleGas;
-using Praticus.Config.General.Parametri;
 using System.Collections.Generic;
 using VectorDraw.Professional.vdObjects;
 using VectorDraw.Professional.vdPrimaries;

@@ -3,7 +3,6 @@ using VectorDraw.Professional.vdPrimaries;
 using VectorDraw.Professional.vdObjects;
 using Praticus.Language;
 using Praticus.Common.Termoidraulico.RTV;
-using Praticus.Common.Strutture;
 
 namespace Praticus.Common.Termoidraulico
 {

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Xml;
 using Praticus.DAL;
+using Praticus.Biz;
 
 namespace Praticus.Common.Termoidraulico.RTV
 {

@@ -1,0 +1,213 @@
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+
+namespace Praticus.UserControls
+{
+    /// <summary>An edit page that can keep or drop its changes.</summary>
+    public interface ICommit
+    {
+        void Commit();
+    }
+
+    /// <summary>
+    /// Base of the pratica's edit pages (CtrlBaseADFPraticus): it takes the node's data (SetData),
+    /// validates, commits or rolls back, turns its editors read-only, shows its help page, and
+    /// carries the shared style controllers and style manager the pages' designers set up.
+    /// </summary>
+    public class ADFMainViewCls : XtraUserControl, ICommit
+    {
+        private bool devReadOnly;
+        protected bool modified;
+        protected string helpFile = string.Empty;
+
+        /// <summary>Read-only turns every editor on the page read-only (and back).</summary>
+        protected bool DevReadOnly
+        {
+            get { return devReadOnly; }
+            set
+            {
+                devReadOnly = value;
+                ImpostaSolaLettura(Controls, value);
+            }
+        }
+
+        public string HelpFile { get { return helpFile; } set { helpFile = value; } }
+
+        public virtual void SetData(object obj) { }
+
+        public virtual bool ValidateData() { return true; }
+
+        public virtual void Commit() { }
+
+        public virtual void Rollback() { }
+
+        /// <summary>Opens the page's help topic, when it has one.</summary>
+        public virtual void ShowHelp()
+        {
+            if (!string.IsNullOrEmpty(helpFile)) Help.ShowHelp(this, helpFile);
+        }
+
+        private static void ImpostaSolaLettura(Control.ControlCollection controls, bool value)
+        {
+            foreach (Control c in controls)
+            {
+                if (c is BaseEdit edit) edit.ReadOnly = value;
+                else ImpostaSolaLettura(c.Controls, value);
+            }
+        }
+
+        protected StyleControllerManager styleManager = new StyleControllerManager();
+        protected StyleControllerManager styleControllerManager = new StyleControllerManager();
+        protected StyleControllerManager styLblSoloLetturas = new StyleControllerManager();
+        protected StyleController colBase = new StyleController();
+        protected StyleController ctrlHeader1Appearance = new StyleController();
+        protected StyleController ctrlHeader1AppearanceDisabled = new StyleController();
+        protected StyleController ctrlHeader1AppearanceFocused = new StyleController();
+        protected StyleController ctrlHeader1AppearanceHovered = new StyleController();
+        protected StyleController ctrlHeader1AppearanceLabelDisabled = new StyleController();
+        protected StyleController ctrlHeader1AppearanceLabelFocused = new StyleController();
+        protected StyleController ctrlHeader1AppearanceLabelHovered = new StyleController();
+        protected StyleController ctrlHeader1AppearanceLabelNormal = new StyleController();
+        protected StyleController ctrlHeader1AppearanceLabelPressed = new StyleController();
+        protected StyleController layoutControlStyleController1 = new StyleController();
+        protected StyleController layoutStyleController = new StyleController();
+        protected StyleController panelLineStyleController = new StyleController();
+        protected StyleController scEdit = new StyleController();
+        protected StyleController scEditBold = new StyleController();
+        protected StyleController scEditBoldGrigio = new StyleController();
+        protected StyleController scEditEvidenziato = new StyleController();
+        protected StyleController scLabel = new StyleController();
+        protected StyleController scLabelEvidenziato = new StyleController();
+        protected StyleController scLabelFont = new StyleController();
+        protected StyleController scLabelGrigio = new StyleController();
+        protected StyleController scLink = new StyleController();
+        protected StyleController scTitolo = new StyleController();
+        protected StyleController styLblControlloValorato = new StyleController();
+        protected StyleController styLblVariaziones = new StyleController();
+        protected StyleController styleAlert = new StyleController();
+        protected StyleController styleAutoAppearanceControlFocus = new StyleController();
+        protected StyleController styleBaseGroup = new StyleController();
+        protected StyleController styleCheck = new StyleController();
+        protected StyleController styleClosedMandatory = new StyleController();
+        protected StyleController styleComboBold = new StyleController();
+        protected StyleController styleConnectedMandatory = new StyleController();
+        protected StyleController styleController = new StyleController();
+        protected StyleController styleController1 = new StyleController();
+        protected StyleController styleControllerAccent = new StyleController();
+        protected StyleController styleControllerAvviso = new StyleController();
+        protected StyleController styleControllerBold = new StyleController();
+        protected StyleController styleControllerBoldGray = new StyleController();
+        protected StyleController styleControllerBoldLabel = new StyleController();
+        protected StyleController styleControllerCheck = new StyleController();
+        protected StyleController styleControllerComboBold = new StyleController();
+        protected StyleController styleControllerDescrizione = new StyleController();
+        protected StyleController styleControllerDisabled = new StyleController();
+        protected StyleController styleControllerEdit = new StyleController();
+        protected StyleController styleControllerEditBold = new StyleController();
+        protected StyleController styleControllerEditEvidenziato = new StyleController();
+        protected StyleController styleControllerEditGrassetto = new StyleController();
+        protected StyleController styleControllerEditGrigio = new StyleController();
+        protected StyleController styleControllerEtichetta = new StyleController();
+        protected StyleController styleControllerEtichettaBold = new StyleController();
+        protected StyleController styleControllerEtichettaEvidenziata = new StyleController();
+        protected StyleController styleControllerEtichettaGrassetto = new StyleController();
+        protected StyleController styleControllerEvidenza = new StyleController();
+        protected StyleController styleControllerFocusedLabel = new StyleController();
+        protected StyleController styleControllerHeader = new StyleController();
+        protected StyleController styleControllerHighlight = new StyleController();
+        protected StyleController styleControllerIndirizzi = new StyleController();
+        protected StyleController styleControllerInput = new StyleController();
+        protected StyleController styleControllerInputBold = new StyleController();
+        protected StyleController styleControllerInputEvidenziato = new StyleController();
+        protected StyleController styleControllerIntestazione = new StyleController();
+        protected StyleController styleControllerLabel = new StyleController();
+        protected StyleController styleControllerLabelAlt = new StyleController();
+        protected StyleController styleControllerLabelCampo = new StyleController();
+        protected StyleController styleControllerLabelEvidenziato = new StyleController();
+        protected StyleController styleControllerLabelGray = new StyleController();
+        protected StyleController styleControllerLabelTitolo = new StyleController();
+        protected StyleController styleControllerLink = new StyleController();
+        protected StyleController styleControllerMainTitle = new StyleController();
+        protected StyleController styleControllerMandatory = new StyleController();
+        protected StyleController styleControllerNote = new StyleController();
+        protected StyleController styleControllerPraticusLabel = new StyleController();
+        protected StyleController styleControllerProvider = new StyleController();
+        protected StyleController styleControllerRegioneTitle = new StyleController();
+        protected StyleController styleControllerTesto = new StyleController();
+        protected StyleController styleControllerTestoFont = new StyleController();
+        protected StyleController styleControllerTestoMagenta = new StyleController();
+        protected StyleController styleControllerTitolo = new StyleController();
+        protected StyleController styleControllerVetro = new StyleController();
+        protected StyleController styleDateLabel = new StyleController();
+        protected StyleController styleDateTitle = new StyleController();
+        protected StyleController styleDisableBold = new StyleController();
+        protected StyleController styleEdit = new StyleController();
+        protected StyleController styleEditBold = new StyleController();
+        protected StyleController styleEditCampiExtra = new StyleController();
+        protected StyleController styleEditEvidenza = new StyleController();
+        protected StyleController styleEditReadOnly = new StyleController();
+        protected StyleController styleEtichetta = new StyleController();
+        protected StyleController styleEtichettaGrassetto = new StyleController();
+        protected StyleController styleEtichettaGrigia = new StyleController();
+        protected StyleController styleHeader = new StyleController();
+        protected StyleController styleInputEvidenziato = new StyleController();
+        protected StyleController styleInputGrassetto = new StyleController();
+        protected StyleController styleInputReadOnly = new StyleController();
+        protected StyleController styleIntestazione = new StyleController();
+        protected StyleController styleLabel = new StyleController();
+        protected StyleController styleLabelAnticipazione = new StyleController();
+        protected StyleController styleLabelCampiExtra = new StyleController();
+        protected StyleController styleLabelControlNoFocusable = new StyleController();
+        protected StyleController styleLabelControlNoFocusableColore = new StyleController();
+        protected StyleController styleLabelControlNoFocusableHyp = new StyleController();
+        protected StyleController styleLabelControlNoFocusableNormale = new StyleController();
+        protected StyleController styleLabelControlNoFocusableObbligatorio = new StyleController();
+        protected StyleController styleLabelControlNoFocusableObbligatorioFile = new StyleController();
+        protected StyleController styleLabelEvidenza = new StyleController();
+        protected StyleController styleLabelFont = new StyleController();
+        protected StyleController styleLabelSoloLettura = new StyleController();
+        protected StyleController styleLabelStandard = new StyleController();
+        protected StyleController styleLink = new StyleController();
+        protected StyleController styleMainTitle = new StyleController();
+        protected StyleController styleMandatory = new StyleController();
+        protected StyleController styleMandatoryWithoutLabel = new StyleController();
+        protected StyleController styleMendatory = new StyleController();
+        protected StyleController styleReadOnlyStandard = new StyleController();
+        protected StyleController styleRichEditControl = new StyleController();
+        protected StyleController styleStandard1 = new StyleController();
+        protected StyleController styleStandardAllignedToMendatory = new StyleController();
+        protected StyleController styleStandardAllineatoAMaioscoloBold = new StyleController();
+        protected StyleController styleStandardBlack = new StyleController();
+        protected StyleController styleStandardBold = new StyleController();
+        protected StyleController styleTestoGrigio = new StyleController();
+        protected StyleController styleTestoMagenta = new StyleController();
+        protected StyleController styleTitlePanel = new StyleController();
+        protected StyleController styleUnconnectedMandatory = new StyleController();
+    }
+
+    /// <summary>Gives a control its style controller (none: null), from the page's designer.</summary>
+    public class StyleControllerManager : System.ComponentModel.Component, System.ComponentModel.ISupportInitialize
+    {
+        public void SetStyleController(Control control, StyleController styleController)
+        {
+            if (control is BaseControl c) c.StyleController = styleController;
+        }
+
+        public void BeginInit() { }
+
+        public void EndInit() { }
+    }
+
+    /// <summary>The title strip at the top of a page: a panel showing Titolo.</summary>
+    public class WindowsFormsUserControlHeader : PanelControl
+    {
+        private readonly LabelControl lblTitolo = new LabelControl { Dock = DockStyle.Fill };
+
+        public WindowsFormsUserControlHeader()
+        {
+            Controls.Add(lblTitolo);
+        }
+
+        public string Titolo { get { return lblTitolo.Text; } set { lblTitolo.Text = value; } }
+    }
+}
