@@ -8,6 +8,9 @@ namespace Praticus
 {
 	public class FrmVerifiche : VFormBase
 	{
+        private bool MaximizeBox;
+        private bool MinimizeBox;
+        private bool ShowInTaskbar;
 
 		#region Campi
 

@@ -1,4 +1,3 @@
-using Solrozo.Base.Utility;
 using Solrozo.ControlStyles;
 using System;
 using System.Windows.Forms;
@@ -11,6 +10,15 @@ namespace Praticus.Forms
     /// </summary>
     public class FrmToolTipBlocking : SolrozoForm
     {
+        private bool ShowIcon;
+        private bool ShowInTaskbar;
+        private DevExpress.XtraEditors.StyleController scEditor = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController scEditorBold = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController scEditorEvidenziato = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController scIntestazione = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController scLabelBold = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController scLabelEvidenziata = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController scLabelSecondaria = new DevExpress.XtraEditors.StyleController();
         #region " Codice generato da Progettazione Windows Form "
 
         private DevExpress.XtraEditors.LabelControl lblMessaggio;

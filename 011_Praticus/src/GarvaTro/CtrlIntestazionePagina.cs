@@ -5,7 +5,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Solrozo.Base.Language;
 using Praticus.Forms;
 using Praticus.Biz;
 using Praticus.Common;

@@ -5,7 +5,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Praticus.Common.Enums;
-using Praticus.Common.Utility;
 using Praticus.Resources;
 using Praticus.UserControls;
 using System;
@@ -20,6 +19,7 @@ namespace Praticus.PrestazioniCEI648
     /// </summary>
     public partial class CtrlUnitaAbitativa : CtrlBasePraticus
     {
+        private bool isModificata;
         #region Variabili
         /// <summary>
         /// Unità abitativa da modificare

@@ -5,13 +5,8 @@ using DevExpress.XtraPrinting;
 using Praticus.Global.Core;
 
 using Praticus.Common;
-using Solrozo.Base.Extensions;
-using Solrozo.Base;
-using Praticus.BusinessLogic._10.RegoleDiProgetto;
 using Praticus.Common.Enums;
 using Praticus.Global.Reports;
-using Solrozo.Utility;
-using Solrozo.Base.Forms;
 using Praticus.UserControls;
 
 

@@ -10,8 +10,10 @@ using Praticus.DAL;
 
 namespace Praticus.PrestazioniCEI648
 {
-    public class UnitaAbitativa : IUnitaAbitativa, IPersistenza
+    public class UnitaAbitativa
     {
+        public string Id { get; set; }
+
         #region Private attributes
         public static double     AreaPerPotenzaIntGenerale = new double();
 
@@ -321,7 +323,6 @@ namespace Praticus.PrestazioniCEI648
 					// kept the same in all three places.
 					if (V.TipoVano == TipoVano.MONOLOCALE ||
 						V.TipoVano == TipoVano.SOGGIORNO ||
-						V.TipoVano == TipoVano.CAMERA ||
 						V.TipoVano == TipoVano.DEPOSITO ||
 						V.TipoVano == TipoVano.STUDIO ||
 						V.TipoVano == TipoVano.AUTORIMESSA ||
@@ -515,7 +516,6 @@ namespace Praticus.PrestazioniCEI648
 				if (livelloCalcolato == EnumLivelliPrestazione64_8V3.LIVELLO_1)
 					if(vano.TipoVano == TipoVano.MONOLOCALE ||
 					   vano.TipoVano == TipoVano.SOGGIORNO ||
-						vano.TipoVano == TipoVano.CAMERA ||
 						vano.TipoVano == TipoVano.DEPOSITO ||
 						vano.TipoVano == TipoVano.STUDIO ||
 						vano.TipoVano == TipoVano.AUTORIMESSA ||
@@ -576,13 +576,13 @@ namespace Praticus.PrestazioniCEI648
 			string differenzaPrePuntoLuce = (totalePrePuntiLuce - totalePrePuntiLuceRichiestiArchitetonico) >= 0 ? "" : string.Format(StringhePrestazioni.FormattazioneDifferenza, totalePrePuntiLuce - totalePrePuntiLuceRichiestiArchitetonico);
 
 			bool preTotalePreseTVOk = totalePreTV >= totalePreTVRichiesteArchitenonico;
-			string differenzaPreseTV = (totalePreTV - totalePreTVRichiesteArchitenonico) >= 0 ? "" : string.Format(StringhePrestazioni.FormattazioneDifferenza, totalePreTV - totalePreTVRichiesteArchitenonico);
+			string differenzaTotalePreseTV = (totalePreTV - totalePreTVRichiesteArchitenonico) >= 0 ? "" : string.Format(StringhePrestazioni.FormattazioneDifferenza, totalePreTV - totalePreTVRichiesteArchitenonico);
 
 			VerificaV3 verificaTotaleVaniV3 = new VerificaV3(verificheSuVaniV3, "Totale vani", string.Empty, string.Empty, totalePrePresaOk & preTotPuntiLuceOk & preTotalePreseTVOk ? 1:0, 22);
 			verifichePerStampa.Add(verificaTotaleVaniV3);
 			verifichePerStampa.Add(new VerificaV3(verificaTotaleVaniV3, "Totale punti prese", totalePrePresa.ToString(),string.Format(StringhePrestazioni.SuperioreFormat, totalePresePrevisteRichiesteArchitenonico), totalePrePresaOk? 1 : 0, 2));
 			verifichePerStampa.Add(new VerificaV3(verificaTotaleVaniV3, "Totale punti luce", totalePrePuntiLuce + differenzaPrePuntoLuce, totalePrePuntiLuceRichiestiArchitetonico.ToString(), preTotPuntiLuceOk ? 1 : 0, 3));
-			verifichePerStampa.Add(new VerificaV3(verificaTotaleVaniV3, "Totale prese radio/TV",totalePreTV + differenzaPreseTV,totalePreTVRichiesteArchitenonico.ToString(), preTotalePreseTVOk ? 1 : 0, 5));
+			verifichePerStampa.Add(new VerificaV3(verificaTotaleVaniV3, "Totale prese radio/TV",totalePreTV + differenzaTotalePreseTV,totalePreTVRichiesteArchitenonico.ToString(), preTotalePreseTVOk ? 1 : 0, 5));
 
 			verificheSuVaniV3.IsOk = verificaComplessivaVaniOk?1:0;
 			verificaOk &= verificaComplessivaVaniOk;
@@ -859,7 +859,6 @@ namespace Praticus.PrestazioniCEI648
 				if (livelloCalcolato == EnumLivelliPrestazione64_8V3.LIVELLO_1)
 					if (vano.TipoVano == TipoVano.MONOLOCALE ||
 						vano.TipoVano == TipoVano.SOGGIORNO ||
-						vano.TipoVano == TipoVano.CAMERA ||
 						vano.TipoVano == TipoVano.DEPOSITO ||
 						vano.TipoVano == TipoVano.STUDIO ||
 						vano.TipoVano == TipoVano.AUTORIMESSA ||
@@ -912,7 +911,6 @@ namespace Praticus.PrestazioniCEI648
 					{
 						if (vano.TipoVano == TipoVano.MONOLOCALE ||
 							vano.TipoVano == TipoVano.SOGGIORNO ||
-							vano.TipoVano == TipoVano.CAMERA ||
 							vano.TipoVano == TipoVano.DEPOSITO ||
 							vano.TipoVano == TipoVano.STUDIO ||
 							vano.TipoVano == TipoVano.AUTORIMESSA ||

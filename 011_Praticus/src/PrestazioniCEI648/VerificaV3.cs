@@ -6,8 +6,10 @@ namespace Praticus.PrestazioniCEI648
     /// A single check item in a tree, linked to its parent by ID rather than by reference; the Id
     /// is a fresh GUID string on each construction, so two items are never equal by ID.
     /// </summary>
-    public class VerificaV3 : IIdentifiable
+    public class VerificaV3
     {
+        public string Id { get; set; }
+
         public VerificaV3(VerificaV3 parent, string descrizione, string situazioneAttuale, string situazionePrevista, int isOk, int imageIndex)
         {
             // A root item stores an empty ParentID, not null, so lookups by parent compare against

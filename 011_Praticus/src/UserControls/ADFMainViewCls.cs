@@ -1,4 +1,6 @@
+using System;
 using System.Windows.Forms;
+using Praticus.Event;
 using DevExpress.XtraEditors;
 
 namespace Praticus.UserControls
@@ -32,6 +34,29 @@ namespace Praticus.UserControls
         }
 
         public string HelpFile { get { return helpFile; } set { helpFile = value; } }
+
+        /// <summary>Raised when the user changes the page's data; the page is then modified.</summary>
+        public event EventHandler<ModifiedDataEventArgs> ModifiedData;
+
+        protected void OnModifiedData(ModifiedDataEventArgs e)
+        {
+            modified = e.Modified;
+            ModifiedData?.Invoke(this, e);
+        }
+
+        // The names the pages use to report a change.
+        protected void OnDataChanged(ModifiedDataEventArgs e) { OnModifiedData(e); }
+        protected void NotifyObserver(ModifiedDataEventArgs e) { OnModifiedData(e); }
+        protected void NotificaModifica(ModifiedDataEventArgs e) { OnModifiedData(e); }
+        protected void OnControlChanged(ModifiedDataEventArgs e) { OnModifiedData(e); }
+        protected void OnModified(ModifiedDataEventArgs e) { OnModifiedData(e); }
+        protected void RaiseModified(ModifiedDataEventArgs e) { OnModifiedData(e); }
+        protected void OnSomethingChanged(ModifiedDataEventArgs e) { OnModifiedData(e); }
+        protected void OnModificaDocumento(ModifiedDataEventArgs e) { OnModifiedData(e); }
+        protected void IsModifiedEvent(ModifiedDataEventArgs e) { OnModifiedData(e); }
+        protected void FireCtrlHaveChanges(ModifiedDataEventArgs e) { OnModifiedData(e); }
+        protected void CheckEditing(ModifiedDataEventArgs e) { OnModifiedData(e); }
+        protected void BoundControlsChanged(ModifiedDataEventArgs e) { OnModifiedData(e); }
 
         public virtual void SetData(object obj) { }
 
@@ -131,7 +156,7 @@ namespace Praticus.UserControls
         protected StyleController styleControllerMandatory = new StyleController();
         protected StyleController styleControllerNote = new StyleController();
         protected StyleController styleControllerPraticusLabel = new StyleController();
-        protected StyleController styleControllerProvider = new StyleController();
+        protected StyleControllerManager styleControllerProvider = new StyleControllerManager();
         protected StyleController styleControllerRegioneTitle = new StyleController();
         protected StyleController styleControllerTesto = new StyleController();
         protected StyleController styleControllerTestoFont = new StyleController();

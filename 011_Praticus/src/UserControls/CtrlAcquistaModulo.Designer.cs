@@ -1,4 +1,5 @@
 using Solrozo.ControlStyles;
+using StyleLabelStandard = A.StandardLabelStyleController;
 
 namespace Praticus.UserControls
 {

@@ -1,3 +1,4 @@
+using PanelControlTitolo = App.Panels.TitledPanel;
 namespace Praticus.UserControls
 {
     partial class CtrlAllegati

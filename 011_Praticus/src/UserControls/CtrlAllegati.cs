@@ -16,6 +16,7 @@ namespace Praticus.UserControls
 {
     public partial class CtrlAllegati : CtrlBasePraticus
     {
+        private bool isModified;
         private CertificazioneImpianto impianto = null;
         public event ModifyAllegatoEventHandler ModifyAllegatoEvent;
 

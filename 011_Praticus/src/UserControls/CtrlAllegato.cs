@@ -11,6 +11,7 @@ namespace Praticus.UserControls;
 
 public class CtrlAllegato : CtrlBasePraticus
 {
+        private bool commitRequired;
     private PanelControl pnlContenitore;
 
     private Common.Allegato allegato = null;

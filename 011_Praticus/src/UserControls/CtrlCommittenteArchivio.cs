@@ -1,18 +1,26 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
-using Praticus.BaseData;
 using Praticus.Biz;
 using Praticus.Common;
-using Praticus.Ext;
 using Praticus.Utility;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Praticus.Common.Enums;
+using DataChangedEventArgs = Praticus.Event.ModifiedDataEventArgs;
 namespace Praticus.UserControls
 {
     public class CtrlCommittenteArchivio : Solrozo.Archivio.UI.SolrozoUC, Solrozo.Archivio.UI.ISolrozoTitledControl
     {
+        private bool AutoScroll;
+        private bool HasChanges;
+        private DevExpress.XtraEditors.StyleController styleControllerCampo = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerCampoEvidenziato = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerCampoGrassetto = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerCampoGrassettoGrigio = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerCollegamento = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerEtichettaGrigia = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerEtichettaSecondaria = new DevExpress.XtraEditors.StyleController();
 
         bool loading;
 

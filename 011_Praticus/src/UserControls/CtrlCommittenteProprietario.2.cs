@@ -4,11 +4,13 @@ using Praticus.Common;
 using Praticus.Forms;
 using System;
 using System.Windows.Forms;
+using FlussoAllegatoChangedEventArgs = Praticus.Event.ModifiedDataEventArgs;
 
 namespace Praticus.UserControls
 {
     public partial class CtrlCommittenteProprietario : CtrlBasePraticus
     {
+        private bool Modificato;
         private void cmbComuneProprietario_EditValueChanged(object sender, EventArgs e)
         {
             // The loading flag keeps programmatic fills from marking the section as changed or

@@ -1,5 +1,16 @@
 namespace Praticus.UserControls {
 	partial class CtrlCommittenteProprietario {
+        private Praticus.UserControls.StyleControllerManager styleControllerExtender = new Praticus.UserControls.StyleControllerManager();
+        private DevExpress.XtraEditors.StyleController DForm4Error_iconLabelStyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController DForm4Required_iconLabelStyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController DForm4StyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController accentLabelStyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController boldEditStyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController boldGrayEditStyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController dForm4StyleController1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController editStyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController highlightEditStyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController linkLabelStyleController = new DevExpress.XtraEditors.StyleController();
 		#region Component Designer generated code
 
 		/// <summary> 

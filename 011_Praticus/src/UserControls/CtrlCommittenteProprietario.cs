@@ -8,6 +8,8 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Windows.Forms;
 using static DevExpress.XtraEditors.Mask.MaskSettings;
+using ContentPanel = App.Panels.TitledPanel;
+using ModificaDocumentoEventArgs = Praticus.Event.ModifiedDataEventArgs;
 
 namespace Praticus.UserControls {
     public partial class CtrlCommittenteProprietario : CtrlBasePraticus {

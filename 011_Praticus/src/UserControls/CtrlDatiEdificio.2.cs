@@ -1,5 +1,16 @@
 namespace Praticus.UserControls {
   partial class CtrlDatiEdificio {
+        private Praticus.UserControls.StyleControllerManager ctrlAppearanceEnabledSelected1 = new Praticus.UserControls.StyleControllerManager();
+        private DevExpress.XtraEditors.StyleController ctrlAppearanceChange1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController ctrlAppearanceCommon1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController ctrlAppearanceDeleteAttention1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController ctrlAppearanceDisabled1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController ctrlAppearanceEnabled1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController ctrlAppearanceLabel1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController ctrlAppearanceReadOnly1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController ctrlAppearanceRequired1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController ctrlAppearanceRequiredFocus1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController ctrlAppearanceResetPassword1 = new DevExpress.XtraEditors.StyleController();
     /// <summary> 
     /// Variabile di progettazione necessaria.
     /// </summary>

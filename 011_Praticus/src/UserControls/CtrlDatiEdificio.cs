@@ -1,3 +1,4 @@
+using VariaDocumentoEventArgs = Praticus.Event.ModifiedDataEventArgs;
 namespace Praticus.UserControls {
   using System;
   using System.Windows.Forms;
@@ -22,6 +23,7 @@ namespace Praticus.UserControls {
   using Praticus.Properties;
   using PraticusForms;
   public partial class CtrlDatiEdificio : CtrlBasePraticus {
+        private bool isModified;
     /// <summary>
     /// Stays the same list instance because it is the lookup's DataSource; LoadElencoComuni clears
     /// and refills it rather than replacing it.

@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Praticus.Forms;
 using Praticus.Common;
+using EditingChangedEventArgs = Praticus.Event.ModifiedDataEventArgs;
 
 namespace Praticus.UserControls
 {
@@ -13,6 +14,17 @@ namespace Praticus.UserControls
 	/// </summary>
 	public class CtrlDatiGeneraliImpianto : CtrlBasePraticus
 	{
+        private DevExpress.XtraEditors.StyleController baseDefaultStyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController baseRequiredStyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController blueDescStyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController borderStyleController = new DevExpress.XtraEditors.StyleController();
+        private bool change;
+        private DevExpress.XtraEditors.StyleController comboAltColorStyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController grayDescStyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController grayTextDescStyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController readOnlyStyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController requiredRedStyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleStyleController = new DevExpress.XtraEditors.StyleController();
 		#region Members
 
 		private DevExpress.XtraEditors.MemoEdit memoDescrizione;

@@ -13,6 +13,16 @@ namespace Praticus.UserControls;
 /// </summary>
 public class CtrlElencoImpiantiECertificazioni : CtrlBasePraticus
 {
+        private Praticus.UserControls.StyleControllerManager styleProvider = new Praticus.UserControls.StyleControllerManager();
+        private DevExpress.XtraEditors.StyleController dynamicStyle = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController dynamicStyle1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController dynamicStyle2 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController dynamicStyle3 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController dynamicStyle4 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController dynamicStyle5 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController dynamicStyle6 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController dynamicStyle7 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController dynamicStyle8 = new DevExpress.XtraEditors.StyleController();
 	private DragEventHandler dragDropNode;
 
     public event DragEventHandler DragDropNode

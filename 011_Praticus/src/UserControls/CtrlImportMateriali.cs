@@ -4,14 +4,24 @@ using System.IO;
 using System.Text;
 using System.Windows.Forms;
 using System.Linq;
-using Solrozo.Base.UI;
 using DevExpress.XtraEditors;
 using Praticus.Common;
 using Praticus.Global.Core;
+using PanelControlEx = App.Panels.TitledPanel;
 namespace Praticus.UserControls
 {
 	public class CtrlImportMateriali : CtrlBasePraticus
 	{
+        private Praticus.UserControls.StyleControllerManager styleController11 = new Praticus.UserControls.StyleControllerManager();
+        private DevExpress.XtraEditors.StyleController styleController10 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController2 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController3 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController4 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController5 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController6 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController7 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController8 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController9 = new DevExpress.XtraEditors.StyleController();
 		/// <summary>
 		/// Drop-down item carrying the 0-based file column index; ToString gives the text the
 		/// ComboBox shows.

@@ -2,6 +2,16 @@ namespace Praticus.UserControls
 {
     partial class CtrlImpresa
     {
+        private Praticus.UserControls.StyleControllerManager styleControllerBackGroundObbligatorio2 = new Praticus.UserControls.StyleControllerManager();
+        private DevExpress.XtraEditors.StyleController styleControllerBackReadOnlyChiaro = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerCampoObbligatorio = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerCampoObbligatorioSfotndoBianco = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerNoteTitolo = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerReadOnlyChiaro = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerTitle = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerTitleLayout = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerTitleNoteAzzurro = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerTitleSistema = new DevExpress.XtraEditors.StyleController();
         /// <summary> 
         /// Variabile di progettazione necessaria.
         /// </summary>

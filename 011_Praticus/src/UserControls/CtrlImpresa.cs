@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Praticus.Biz;
 using Praticus.Common;
-using Praticus.Controls;
 using Praticus.Common.Enums;
 using Praticus.Forms;
 using Praticus.Language;
@@ -13,11 +12,13 @@ using Praticus.Global.Core;
 using Praticus.Properties;
 using Praticus.Resources;
 using DevExpress.Utils;
+using DataChangedEventArgs = Praticus.Event.ModifiedDataEventArgs;
 
 namespace Praticus.UserControls
 {
     public partial class CtrlImpresa : CtrlBasePraticus
     {
+        private bool hasChanges;
         /// <summary>
         /// This one list instance stays the combo's DataSource. LoadElencoComuni clears and refills
         /// it rather than replacing it.

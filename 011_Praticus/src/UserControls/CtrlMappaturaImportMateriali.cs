@@ -9,6 +9,14 @@ namespace Praticus.UserControls
 {
 	public class CtrlMappaturaImportMateriali : CtrlBasePraticus
 	{
+        private DevExpress.XtraEditors.StyleController styleControllerEditable = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerLabelLink = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerLabelPrimo = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerLabelSecondo = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerMemo = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerNonEditable = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerText = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerWarning = new DevExpress.XtraEditors.StyleController();
 		private DevExpress.XtraEditors.LabelControl lblInfo;
 		private DevExpress.XtraEditors.LabelControl lblCodice;
 		private DevExpress.XtraEditors.LabelControl lblDescrizione;

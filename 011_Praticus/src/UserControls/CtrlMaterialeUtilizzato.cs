@@ -7,13 +7,10 @@ using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using Praticus.Common;
-using Praticus.Common.Interfaces;
 using Praticus.Common.Termoidraulico;
-using Praticus.Controls;
 using Praticus.Properties;
 using Praticus.Event;
 using Praticus.Common.Enums;
-using Praticus.Gateway;
 using static Praticus.Common.Costanti;
 using DevExpress.XtraEditors.Repository;
 using static Praticus.Common.MaterialePratica;
@@ -25,6 +22,16 @@ namespace Praticus.UserControls
     /// </summary>
     public partial class CtrlMaterialeUtilizzato : CtrlBasePraticus
     {
+        private bool Dirty;
+        private DevExpress.XtraEditors.StyleController styleContainerEnabled = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleContainerHighlight = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleContainerMainPanel = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleContainerPanel = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleEditorBold = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleEditorEnabled = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleEditorMandatory = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleEditorReadOnly = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleHyperLink = new DevExpress.XtraEditors.StyleController();
         /// <summary>
         /// Event per la notifica della variazione del TipoImpiegoMateriale
         /// </summary>

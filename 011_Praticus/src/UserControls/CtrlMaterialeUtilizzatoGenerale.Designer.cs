@@ -2,6 +2,9 @@ namespace Praticus.UserControls
 {
     partial class CtrlMaterialeUtilizzatoGenerale
     {
+        private DevExpress.XtraEditors.StyleController styleControllerEditGrassettoGrigio = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerTestoEvidenziato = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerTestoGrigio = new DevExpress.XtraEditors.StyleController();
         private System.ComponentModel.IContainer components = null;
 
         protected override void Dispose(bool disposing)

@@ -4,11 +4,8 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Garsalin0.Environment;
-using Garsalin0.Square;
 using Praticus.Archivi.Common;
 using Praticus.Archivi.DataElements;
-using Praticus.Archivi.UserControls.CtrlCercaDataElements;
 using Praticus.Biz;
 using Praticus.Common;
 using Praticus.Common.Antincendio;
@@ -29,6 +26,10 @@ namespace Praticus.UserControls
 {
 	public class CtrlMaterialiUtilizzati : CtrlBasePraticus
 	{
+        private bool hasChanged;
+        private DevExpress.XtraEditors.StyleController styleControllerEtichettaNormale = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerEtichettaSecondaria = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerInputGrassetto = new DevExpress.XtraEditors.StyleController();
 		#region Declarations and Properties
 
 		private string helpRTF = string.Empty;

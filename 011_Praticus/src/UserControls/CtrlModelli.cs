@@ -13,6 +13,7 @@ namespace Praticus.UserControls
     /// </summary>
     public class CtrlModelli : CtrlBasePraticus
     {
+        private bool haScatenatoEvento;
         /// <summary>
         /// Stays null until SetData receives a CertificazioneImpianto.
         /// </summary>

@@ -12,9 +12,12 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
+using PanelTitolo = App.Panels.TitledPanel;
+using EventArgsModified = Praticus.Event.ModifiedDataEventArgs;
 
 namespace Praticus.UserControls {
     public class CtrlProfessionista : CtrlBasePraticus {
+        private bool committed;
         #region Private Variables
 
         private DevExpress.XtraEditors.PanelControl pnlMainCentrale;

@@ -1,7 +1,12 @@
+using PanelTitolo = App.Panels.TitledPanel;
 namespace Praticus.UserControls
 {
   partial class CtrlRMDatiInstallazione
   {
+        private DevExpress.XtraEditors.StyleController styleControllerEditBoldGrigio = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerLabelFont = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerLabelGrigio = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerLabelMagenta = new DevExpress.XtraEditors.StyleController();
     private System.ComponentModel.IContainer components = null;
 
     protected override void Dispose(bool disposing)

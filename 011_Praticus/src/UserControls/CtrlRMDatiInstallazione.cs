@@ -9,6 +9,7 @@ namespace Praticus.UserControls
 {
   public partial class CtrlRMDatiInstallazione : CtrlBasePraticus
   {
+        private bool Modified;
     public CtrlRMDatiInstallazione()
     {
       InitializeComponent();

@@ -1,7 +1,11 @@
+using PanelControlEx = App.Panels.TitledPanel;
 namespace Praticus.UserControls
 {
     partial class CtrlRMSezioniCIG
     {
+        private DevExpress.XtraEditors.StyleController styleControllerLabelBold = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerLabelInfo = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerNota = new DevExpress.XtraEditors.StyleController();
         private System.ComponentModel.IContainer components = null;
 
         protected override void Dispose(bool disposing)

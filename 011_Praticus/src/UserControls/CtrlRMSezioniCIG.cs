@@ -10,6 +10,7 @@ namespace Praticus.UserControls
 {
     public partial class CtrlRMSezioniCIG : Praticus.UserControls.CtrlBasePraticus
     {
+        private bool isModify;
         #region Events
 
         public event TipoApparecchioEventHandler TipoApparecchioChanged;

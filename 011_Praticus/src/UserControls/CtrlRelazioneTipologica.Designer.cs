@@ -1,4 +1,3 @@
-using ControlStyles_OLD.Controls;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -15,6 +14,11 @@ namespace Praticus.UserControls
 {
     partial class CtrlRelazioneTipologica
     {
+        private DevExpress.XtraEditors.StyleController styleComboGrassetto = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleInput = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelAccento = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelGrigio = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleTitolo = new DevExpress.XtraEditors.StyleController();
         private System.ComponentModel.IContainer components = null;
 
         /// <summary> 

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using ControlStyles_OLD.Controls;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using Praticus.Common.Enums;
@@ -9,11 +8,13 @@ using Praticus.Biz;
 using Praticus.Forms;
 using Praticus.Interfaces;
 using Praticus.Common;
+using ModificaEventArgs = Praticus.Event.ModifiedDataEventArgs;
 
 namespace Praticus.UserControls
 {
     public partial class CtrlRelazioneTipologica : CtrlBasePraticus
     {
+        private bool modificato;
         Praticus.Interfaces.IRelazioneTipologica relazioneClone = null;
         Praticus.Interfaces.IRelazioneTipologica relazione = null;
         bool consentiModifica = true;

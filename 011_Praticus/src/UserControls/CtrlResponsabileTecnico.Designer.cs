@@ -2,6 +2,10 @@ namespace Praticus.UserControls
 {
     partial class CtrlResponsabileTecnico
     {
+        private DevExpress.XtraEditors.StyleController styleControllerEditBoldGrigio = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerLabelFont = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerLabelGrigio = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerLabelMagenta = new DevExpress.XtraEditors.StyleController();
         /// <summary> 
         /// Required designer variable.
         /// </summary>

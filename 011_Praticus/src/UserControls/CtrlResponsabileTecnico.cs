@@ -11,6 +11,7 @@ namespace Praticus.UserControls
 {
     public partial class CtrlResponsabileTecnico : CtrlBasePraticus
     {
+        private bool HasChanges;
         #region Variabili
 
         /// <summary>

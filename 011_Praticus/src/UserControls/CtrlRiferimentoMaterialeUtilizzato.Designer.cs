@@ -2,6 +2,9 @@ namespace Praticus.UserControls
 {
     partial class CtrlRiferimentoMaterialeUtilizzato
     {
+        private DevExpress.XtraEditors.StyleController styleControllerCollegamento = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerNota = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerTestoGrigio = new DevExpress.XtraEditors.StyleController();
         private System.ComponentModel.IContainer components = null;
 
         protected override void Dispose(bool disposing)

@@ -5,16 +5,23 @@ using DevExpress.XtraVerticalGrid.Rows;
 using Praticus.Common;
 using Praticus.Event;
 using System;
-using Solrozo.CEI;
 using System.Collections.Generic;
-using Solrozo.Base.UI;
 using Praticus.Common.Enums;
-using Praticus.Common.UI;
 
 namespace Praticus.UserControls
 {
     public class CtrlRiferimentoMaterialeUtilizzatoElettrico : CtrlBasePraticus
     {
+        private bool cSalva;
+        private DevExpress.XtraEditors.StyleController styleController10 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController2 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController3 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController4 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController5 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController6 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController7 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController8 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController9 = new DevExpress.XtraEditors.StyleController();
         #region Event
 
         /// <summary>

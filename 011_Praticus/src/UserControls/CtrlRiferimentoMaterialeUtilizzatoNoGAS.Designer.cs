@@ -1,9 +1,10 @@
-using Praticus.ControlStyles;
+using TitledPanelControl = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls
 {
     partial class CtrlRiferimentoMaterialeUtilizzatoNoGAS
     {
+        private DevExpress.XtraEditors.StyleController styleControllerLabelBold = new DevExpress.XtraEditors.StyleController();
         private System.ComponentModel.IContainer components = null;
 
         protected override void Dispose(bool disposing)

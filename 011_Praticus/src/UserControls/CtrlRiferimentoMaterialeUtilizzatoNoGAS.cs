@@ -6,7 +6,6 @@ using DevExpress.XtraEditors.Controls;
 using Praticus.Common;
 using Praticus.Common.Elettrico;
 using Praticus.Common.Enums;
-using Praticus.ControlStyles;
 using Praticus.Event;
 using Praticus.UserControls.LibrettoUsoManutenzione;
 using DevExpress.XtraTab;
@@ -15,6 +14,7 @@ namespace Praticus.UserControls
 {
     public partial class CtrlRiferimentoMaterialeUtilizzatoNoGAS : CtrlBasePraticus
     {
+        private bool notificaModificaPraticaNecessaria;
         #region event...
         public event TipoApparecchioEventHandler TipoApparecchioChanged;
 

@@ -5,6 +5,10 @@ namespace Praticus.UserControls
 {
     public class CtrlSelezioneFileImportMateriali : CtrlBasePraticus
     {
+        private DevExpress.XtraEditors.StyleController styleControllerEditGrassettoGrigio = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerEtichettaColorata = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerSelezione = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerTestoGrigio = new DevExpress.XtraEditors.StyleController();
         private DevExpress.XtraEditors.LabelControl lblInfo;
         private DevExpress.XtraEditors.LabelControl lblFile;
         private System.Windows.Forms.Button btnSfoglia;

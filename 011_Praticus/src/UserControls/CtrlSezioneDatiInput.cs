@@ -19,7 +19,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Card;
 using Praticus.Properties;
-using SolrozoBase.EpMath;
 
 
 namespace Praticus.UserControls

@@ -1,7 +1,17 @@
+using StyleLabelStandard = A.StandardLabelStyleController;
 namespace Praticus.UserControls
 {
     public class CtrlStampaDocumento : CtrlStampaBase
     {
+        private DevExpress.XtraEditors.StyleController styleAbbinamenti = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleComando1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleCommon = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleData = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleDisabled = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleHyperlink = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController stylePulsante = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleReadOnly = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleRequisito = new DevExpress.XtraEditors.StyleController();
         private DevExpress.XtraEditors.LabelControl lblAzione;
         private DevExpress.XtraEditors.SimpleButton btnComponi;
         private CommonPanelControl panelControl1;

@@ -22,26 +22,25 @@ using VectorDraw.Professional.vdFigures;
 using VectorDraw.Professional.vdObjects;
 using VectorDraw.Professional.vdPrimaries;
 using VectorDraw.Serialize;
-using Solrozo.CEI.Dati;
-using Solrozo.Archivio.Entities;
-using Praticus.Stampa.Entities;
-using Praticus.Archivio.Entities.Support;
-using Praticus.Stampa.Formati.Entities;
-using Praticus.Archivio.Entities.ComponentiModulari;
-using Praticus.Archivio.Entities.QuadroElettrico;
 using O2S.Components.PDF4NET.PDFFile;
-using Solrozo.Base.UI;
 using Praticus.Language;
 using System.IO;
-using Solrozo.Base;
 using Praticus.Disegno;
-using Solrozo.Archivio.Entities.Support;
 using Solrozo.Stampa;
 
 namespace Praticus.UserControls
 {
     public class CtrlStampaQuadro : CtrlBaseADFPraticus, INotify
     {
+        private DevExpress.XtraEditors.StyleController styleController10 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController2 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController3 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController4 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController5 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController6 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController7 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController8 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController9 = new DevExpress.XtraEditors.StyleController();
 
 
 

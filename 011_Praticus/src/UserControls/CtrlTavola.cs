@@ -19,6 +19,12 @@ namespace Praticus.UserControls
 
     public class CtrlTavola : CtrlBasePraticus
     {
+        private DevExpress.XtraEditors.StyleController styleControllerBoldGrigio = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerEvidenziato = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerGrigio = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerHotTrack = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerLabelGrigio = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerObbligatorio = new DevExpress.XtraEditors.StyleController();
         private Tavola tavola = null;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private ModifyElencoTavoleEventHandler ModifyElencoTavoleEventp;

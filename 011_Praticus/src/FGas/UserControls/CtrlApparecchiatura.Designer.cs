@@ -1,3 +1,4 @@
+using PanelControlEx = App.Panels.TitledPanel;
 namespace Praticus.FGas.UserControls
 {
 	/// <summary>
@@ -5,6 +6,16 @@ namespace Praticus.FGas.UserControls
 	/// </summary>
 	public class CtrlApparecchiatura : Praticus.UserControls.CtrlBasePraticus
 	{
+        private Praticus.UserControls.StyleControllerManager sListaTesto_2 = new Praticus.UserControls.StyleControllerManager();
+        private DevExpress.XtraEditors.StyleController errorTextEditStyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController labelStyleController2 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController labelStyleControllerRossafucsia = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController readOnlyStyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController sViolaBlu_2StyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController sceneCtrlStyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerDropDown = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerHeaderPanel = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController txtControllerObbligatorio = new DevExpress.XtraEditors.StyleController();
 		#region Private Members
 
 		private UserControls.PanelControlEx pnlDatiIdentificativi;

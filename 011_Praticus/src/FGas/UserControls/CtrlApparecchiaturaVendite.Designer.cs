@@ -1,9 +1,15 @@
 using Praticus.UserControls;
+using PanelControlEx = App.Panels.TitledPanel;
 
 namespace Praticus.FGas.UserControls
 {
     partial class CtrlApparecchiaturaVendite
     {
+        private Praticus.UserControls.StyleControllerManager styleExtender = new Praticus.UserControls.StyleControllerManager();
+        private DevExpress.XtraEditors.StyleController styleControllerEvidenziato = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerLabelBold = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerLabelGrigio = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerLabelNormale = new DevExpress.XtraEditors.StyleController();
         private System.ComponentModel.IContainer components = null;
 
         protected override void Dispose(bool disposing)

@@ -1,7 +1,17 @@
+using PanelControlEx = App.Panels.TitledPanel;
 namespace Praticus.FGas.UserControls
 {
     partial class CtrlControlloPerdite
     {
+        private DevExpress.XtraEditors.StyleController styleControllerBackground = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerDefaultEditor = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerDefaultEditorReadOnly = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerHyperLink = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerMain = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerRequiredField = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerRequiredFieldReadOnly = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerTitle = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerVerified = new DevExpress.XtraEditors.StyleController();
         /// <summary> 
         /// Variabile di progettazione necessaria.
         /// </summary>
@@ -33,7 +43,7 @@ namespace Praticus.FGas.UserControls
             this.txtOsservazioni = new DevExpress.XtraEditors.MemoEdit();
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
             this.cmbEsito = new DevExpress.XtraEditors.ComboBoxEdit();
-            this.panelControlEx3 = new DevExpress.XtraEditors.PanelControlEx(this.components);
+            this.panelControlEx3 = new PanelControlEx(this.components);
             this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
             this.cmbTipoData = new DevExpress.XtraEditors.ComboBoxEdit();
             this.cmbDataIndicativa = new DevExpress.XtraEditors.ComboBoxEdit();
@@ -435,7 +445,7 @@ namespace Praticus.FGas.UserControls
         private DevExpress.XtraEditors.MemoEdit txtOsservazioni;
         private DevExpress.XtraEditors.LabelControl labelControl1;
         private DevExpress.XtraEditors.ComboBoxEdit cmbEsito;
-        private DevExpress.XtraEditors.PanelControlEx panelControlEx3;
+        private PanelControlEx panelControlEx3;
         private DevExpress.XtraEditors.LabelControl labelControl4;
         private DevExpress.XtraEditors.ComboBoxEdit cmbTipoData;
         private DevExpress.XtraEditors.ComboBoxEdit cmbDataIndicativa;

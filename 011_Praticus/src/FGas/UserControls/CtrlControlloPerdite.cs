@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Praticus.FGas.Common;
-using Solrozo.Base.Common;
 
 namespace Praticus.FGas.UserControls
 {

@@ -7,6 +7,16 @@ namespace Praticus.FGas.UserControls
 {
   public class CtrlElencoPersonaleCertificato : CtrlBaseADFPraticus
   {
+        private Praticus.UserControls.StyleControllerManager controlStyleProvider1 = new Praticus.UserControls.StyleControllerManager();
+        private DevExpress.XtraEditors.StyleController chk_analitico = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController flatButtonHook1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController flatLabel1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController flatLensCasella = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController flatPanelEx1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController rdo_dataInstallazione = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController rdo_delineato = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController repFlatHyperLinkEditEx1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController roundCtrlBorder1 = new DevExpress.XtraEditors.StyleController();
     /// <summary> 
     /// Required designer variable.
     /// </summary>

@@ -1,3 +1,4 @@
+using TitledPanelControl = App.Panels.TitledPanel;
 namespace Praticus.FGas.UserControls
 {
     partial class CtrlFGasAggiunto

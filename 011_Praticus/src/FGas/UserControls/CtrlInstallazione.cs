@@ -1,7 +1,4 @@
 using Solrozo;
-using Solrozo.Archivio;
-using Solrozo.Archivio.Stampa;
-using Solrozo.Base.Dati;
 using Solrozo.Stampa;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
@@ -9,16 +6,26 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Praticus.FGas.Common;
 using Praticus.UserControls;
-using Praticus.Validation;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using PanelControlEx = App.Panels.TitledPanel;
 
 namespace Praticus.FGas.UserControls
 {
     public class CtrlInstallazione : CtrlBasePraticus
     {
+        private DevExpress.XtraEditors.StyleController styleControl = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControlDisabled = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControlItalic = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControlLabel = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControlLink = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControlMemo = new DevExpress.XtraEditors.StyleController();
+        private Praticus.UserControls.StyleControllerManager styleControlProvider = new Praticus.UserControls.StyleControllerManager();
+        private DevExpress.XtraEditors.StyleController styleControlRequired = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerGroup1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerGroup2 = new DevExpress.XtraEditors.StyleController();
         private LabelControl labelControl5;
         private PanelControlEx panelControlEx4;
         private DateEdit deDataScontrino;
@@ -346,14 +353,14 @@ namespace Praticus.FGas.UserControls
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CtrlInstallazione));
             this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
-            this.panelControlEx4 = new Solrozo.PanelControlEx(this.components);
+            this.panelControlEx4 = new PanelControlEx(this.components);
             this.deDataScontrino = new DevExpress.XtraEditors.DateEdit();
             this.labelControl6 = new DevExpress.XtraEditors.LabelControl();
             this.chkComunicazioneVendita = new DevExpress.XtraEditors.CheckEdit();
             this.labelControl7 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl9 = new DevExpress.XtraEditors.LabelControl();
             this.txtNumeroScontrino = new DevExpress.XtraEditors.TextEdit();
-            this.panelControlEx5 = new Solrozo.PanelControlEx(this.components);
+            this.panelControlEx5 = new PanelControlEx(this.components);
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
             this.btnModificaGasPresenti = new DevExpress.XtraEditors.SimpleButton();
             this.btnModificaGasRecuperati = new DevExpress.XtraEditors.SimpleButton();

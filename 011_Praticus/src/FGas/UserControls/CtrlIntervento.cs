@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using PanelControlEx = App.Panels.TitledPanel;
 
 
 namespace Praticus.FGas.UserControls
@@ -10,6 +11,14 @@ namespace Praticus.FGas.UserControls
 	/// </summary>
 	public class CtrlIntervento : Praticus.UserControls.CtrlBasePraticus
 	{
+        private Praticus.UserControls.StyleControllerManager styleControllerExtender = new Praticus.UserControls.StyleControllerManager();
+        private DevExpress.XtraEditors.StyleController cpRadioGroup = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController2 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController3 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController4 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController5 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerEditInterno = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerEditReadOnly2 = new DevExpress.XtraEditors.StyleController();
 		#region Member
 
 		Common.Intervento intervento = null;
@@ -20,10 +29,10 @@ namespace Praticus.FGas.UserControls
 		Common.Manutenzione riparazione = null;
 		Common.Smantellamento smantellamento = null;
 
-		private DevExpress.XtraEditors.PanelControlEx panelControlEx3;
+		private PanelControlEx panelControlEx3;
 		private DevExpress.XtraEditors.DateEdit deDataIntervento;
 		private DevExpress.XtraEditors.LabelControl labelControl4;
-		private DevExpress.XtraEditors.PanelControlEx panelControlEx2;
+		private PanelControlEx panelControlEx2;
 		private DevExpress.XtraEditors.LabelControl labelControl3;
 		private DevExpress.XtraEditors.ComboBoxEdit cmbTipoIntervento;
 		private CtrlInstallazione ctrlInstallazione;
@@ -197,10 +206,10 @@ namespace Praticus.FGas.UserControls
 		private void InitializeComponent()
 		{
 			this.components = new System.ComponentModel.Container();
-			this.panelControlEx3 = new DevExpress.XtraEditors.PanelControlEx(this.components);
+			this.panelControlEx3 = new PanelControlEx(this.components);
 			this.deDataIntervento = new DevExpress.XtraEditors.DateEdit();
 			this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
-			this.panelControlEx2 = new DevExpress.XtraEditors.PanelControlEx(this.components);
+			this.panelControlEx2 = new PanelControlEx(this.components);
 			this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
 			this.cmbTipoIntervento = new DevExpress.XtraEditors.ComboBoxEdit();
 			this.ctrlInstallazione = new Praticus.FGas.UserControls.CtrlInstallazione();

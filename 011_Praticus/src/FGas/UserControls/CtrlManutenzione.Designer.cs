@@ -1,7 +1,16 @@
+using PanelControlEx = App.Panels.TitledPanel;
 namespace Praticus.FGas.UserControls
 {
     partial class CtrlManutenzione
     {
+        private DevExpress.XtraEditors.StyleController jLabelStyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController2 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController3 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerAbilitato = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerCampoBianco = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerNormale = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerTextGrigioScuro = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerTextRosso = new DevExpress.XtraEditors.StyleController();
         /// <summary> 
         /// Variabile di progettazione necessaria.
         /// </summary>

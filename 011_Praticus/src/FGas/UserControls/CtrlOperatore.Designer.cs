@@ -2,6 +2,16 @@ namespace Praticus.FGas.UserControls
 {
     public partial class CtrlOperatore
     {
+        private DevExpress.XtraEditors.StyleController accentLabelStyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController boldEditStyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController boldLabelStyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController grayLabelStyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController headerLabelStyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController highlightEditStyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController linkLabelStyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController normalEditStyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController normalLabelStyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController titleStyleController = new DevExpress.XtraEditors.StyleController();
         /// <summary> 
         /// Variabile di progettazione necessaria.
         /// </summary>

@@ -14,10 +14,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using Llz.Campi;
-using Praticus.Enumeratori;
-using Praticus.FGas.EntityFramework;
-using Ric = Praticus.FGas.Common.Ricerche;
 
 namespace Praticus.FGas.UserControls
 {

@@ -2,16 +2,13 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.ComponentModel;
-using Solrozo.Base.Data;
-using Solrozo.Archivio;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Solrozo.Archivio.UI;
-using DevExpress.XtraPrinting.BarCode.Native;
 using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraEditors.Mask;
 using Praticus.FGas.Common;
 using DevExpress.XtraRichEdit;
 using Praticus.UserControls;
+using TitledPanelControl = App.Panels.TitledPanel;
 
 namespace Praticus.FGas.UserControls
 {
@@ -20,6 +17,15 @@ namespace Praticus.FGas.UserControls
     /// </summary>
     public class CtrlPersonaleCertificato : CtrlBasePraticus
     {
+        private DevExpress.XtraEditors.StyleController blueLabelController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController defaultController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController fieldEditControllerObbligatory = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController grayLabelController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController grayShadeController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController labelControlController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController lookUpController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController redShadeEditController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController titleLabelController = new DevExpress.XtraEditors.StyleController();
         #region Dichiarazioni
 
         private TitledPanelControl pnlDatiIdentificativiOperatore;

@@ -2,6 +2,10 @@ namespace Praticus.FGas.UserControls
 {
     partial class CtrlRiparazione
     {
+        private DevExpress.XtraEditors.StyleController styleControllerEtichettaObbligatoria = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerLineaPannello = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerSelezione = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerTitoloPannello = new DevExpress.XtraEditors.StyleController();
         /// <summary> 
         /// Variabile di progettazione necessaria.
         /// </summary>

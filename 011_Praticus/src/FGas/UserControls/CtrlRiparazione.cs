@@ -1,4 +1,3 @@
-using Praticus.Extensions;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using Praticus.FGas.Common;
@@ -8,8 +7,6 @@ using System.Windows.Forms;
 using Praticus.Properties;
 using Praticus.UserControls;
 using Solrozo.ControlStyles;
-using RMCore;
-using Common;
 
 namespace Praticus.FGas.UserControls
 {

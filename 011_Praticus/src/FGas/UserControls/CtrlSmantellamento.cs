@@ -1,14 +1,11 @@
-using Solrozo.Base.Model;
 using DevExpress.XtraBars;
 using Praticus.FGas.Common;
-using Praticus.FGas.Common.ARCLAB;
-using Praticus.FGas.Data.Repository.AppartecApi;
-using Praticus.FGas.Forms;
 using Praticus.UserControls;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using PanelControlEx = App.Panels.TitledPanel;
 
 namespace Praticus.FGas.UserControls
 {
@@ -18,6 +15,15 @@ namespace Praticus.FGas.UserControls
     /// </summary>
     public class CtrlSmantellamento : CtrlBasePraticus
     {
+        private DevExpress.XtraEditors.StyleController colorchartArgument = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController colorchartValue = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController2 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerArrow = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerCtrl = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerInfo = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerLinkBlue = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerRDClickable = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerRDClickableLink = new DevExpress.XtraEditors.StyleController();
 
 
         Smantellamento smantellamento = null;
@@ -30,7 +36,7 @@ namespace Praticus.FGas.UserControls
         private DevExpress.XtraEditors.LabelControl labelControl2;
         private DevExpress.XtraEditors.TextEdit txtFGasRecuperati;
         private DevExpress.XtraEditors.MemoEdit txtOsservazioni;
-        private DevExpress.XtraEditors.PanelControlEx panelControlEx5;
+        private PanelControlEx panelControlEx5;
         private DevExpress.XtraEditors.LabelControl labelControl1;
         private DevExpress.XtraEditors.ComboBoxEdit cmbEsito;
         private CtrlElencoPersonaleCertificato ctrlElencoPersonaleCertificato1;
@@ -204,7 +210,7 @@ namespace Praticus.FGas.UserControls
         {
             components = new System.ComponentModel.Container();
             this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
-            this.panelControlEx5 = new DevExpress.XtraEditors.PanelControlEx(components);
+            this.panelControlEx5 = new PanelControlEx(components);
             this.btnModificaGasRecuperati = new DevExpress.XtraEditors.SimpleButton();
             this.btnRemoveFGasRecuperati = new DevExpress.XtraEditors.SimpleButton();
             this.btnFGasRecuperati = new DevExpress.XtraEditors.SimpleButton();

@@ -1,3 +1,4 @@
+using PanelTitolo = App.Panels.TitledPanel;
 namespace Praticus.PrestazioniCEI648.Wizard
 {
     using System;
@@ -8,6 +9,14 @@ namespace Praticus.PrestazioniCEI648.Wizard
 
     public class CtrlCEI648Passo1 : CtrlBasePraticus, IPassoWizard
     {
+        private bool Modificato;
+        private DevExpress.XtraEditors.StyleController styleEditor = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleEditorEvidenziato = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleEditorGrassetto = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleEditorGrassettoGrigio = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleEtichettaEvidenziata = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleEtichettaFont = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleTitolo = new DevExpress.XtraEditors.StyleController();
         private DevExpress.XtraGrid.GridControl gridCtrlDettagliVani;
 
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewDettagliVani;

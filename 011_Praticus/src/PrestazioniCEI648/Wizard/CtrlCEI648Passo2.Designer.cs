@@ -1,7 +1,18 @@
+using PanelControlEx = App.Panels.TitledPanel;
 namespace Praticus.PrestazioniCEI648.Wizard {
     
     
     partial class CtrlCEI648Passo2 {
+        private DevExpress.XtraEditors.StyleController StyleCheckDefault = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController StyleLabel = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController StyleLabel3 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController StyleNormalBold1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController StyleNormalBold2 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController StyleNormalText1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController StyleNormalText2 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController StyleText2Disabled = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController StyleText2ReadOnly = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController StyleTextRequired = new DevExpress.XtraEditors.StyleController();
         
         /// <summary>
         /// Required designer variable.
@@ -69,8 +80,8 @@ namespace Praticus.PrestazioniCEI648.Wizard {
             this.imageListLivelli = new System.Windows.Forms.ImageList(this.components);
             this.imageListEsito = new System.Windows.Forms.ImageList(this.components);
             this.pnlBackDatiGenerali = new DevExpress.XtraEditors.PanelControl();
-            this.panelControlEx1 = new Praticus.UserControls.PanelControlEx(this.components);
-            this.pnlRiepilogo = new Praticus.UserControls.PanelControlEx(this.components);
+            this.panelControlEx1 = new PanelControlEx(this.components);
+            this.pnlRiepilogo = new PanelControlEx(this.components);
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
             this.ctrlLivelloPrestazioni = new Praticus.PrestazioniCEI648.Wizard.CtrlLivelloPrestazioni();
             ((System.ComponentModel.ISupportInitialize)(this.pnlMain)).BeginInit();
@@ -752,7 +763,7 @@ namespace Praticus.PrestazioniCEI648.Wizard {
 		private DevExpress.XtraEditors.SpinEdit sePreseTelDati;
 		private DevExpress.XtraEditors.PanelControl panelControl1;
 		private CtrlLivelloPrestazioni ctrlLivelloPrestazioni;
-        private Praticus.UserControls.PanelControlEx panelControlEx1;
-        private Praticus.UserControls.PanelControlEx pnlRiepilogo;
+        private PanelControlEx panelControlEx1;
+        private PanelControlEx pnlRiepilogo;
     }
 }

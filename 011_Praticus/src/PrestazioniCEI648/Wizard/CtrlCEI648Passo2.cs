@@ -3,16 +3,14 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using Praticus.Common.Enums;
-using Praticus.Const.ARC;
-using Praticus.DB.ARC.Records;
 using Praticus.Interfaces;
 using Praticus.Language;
-using Praticus.Resources.Imgs.Eventi;
 using Praticus.UserControls;
 using System;
 
 namespace Praticus.PrestazioniCEI648.Wizard {
 	public partial class CtrlCEI648Passo2 : CtrlBasePraticus, ICtrlBasePassoWizard {
+        private bool ChangedData;
 		#region Attributi
 		//Attributi dominio
 		private UnitaAbitativa unitaAbitativa = null;

@@ -15,6 +15,14 @@ namespace Praticus.PrestazioniCEI648.Wizard
 {
     public class CtrlCEI648Passo3 : CtrlBasePraticus
     {
+        private DevExpress.XtraEditors.StyleController ceFreeText = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController cmbCastext = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController cmbFossetto = new DevExpress.XtraEditors.StyleController();
+        private bool isDirty;
+        private DevExpress.XtraEditors.StyleController styleControllerError = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerReadOnly = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerWarning = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController txtCastext = new DevExpress.XtraEditors.StyleController();
         private DevExpress.XtraGrid.GridControl gridCtrlDomotica;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewDomotica;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;

@@ -8,6 +8,16 @@ namespace Praticus.PrestazioniCEI648.Wizard
 {
 	public class CtrlCEI648Passo4 : Praticus.UserControls.CtrlBasePraticus
 	{
+        private DevExpress.XtraEditors.StyleController sc_01 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController sc_02 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController sc_05 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController sc_06 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController sc_07 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController sc_08 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController sc_09 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController sc_10 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController sc_11 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController sc_12 = new DevExpress.XtraEditors.StyleController();
 		private DevExpress.XtraEditors.SimpleButton btnWizardVerifiche;
 		private CtrlLivelloPrestazioni ctrlLivelloPrestazioni;
 		private Solrozo.Base.UI.PanelSpecializzato pnlRiepilogo;

@@ -1,11 +1,8 @@
 namespace Praticus.PrestazioniCEI648.Wizard
 {
     using System.Windows.Forms;
-    using Praticus.Base;
     using Praticus.UserControls;
     using DevExpress.XtraBars;
-    using Praticus.DLL;
-    using PraticusCore;
     using Praticus.Common.Enums;
 
     /// <summary>
@@ -14,6 +11,15 @@ namespace Praticus.PrestazioniCEI648.Wizard
     /// </summary>
     public class CtrlLivelloPrestazioni : CtrlBasePraticus
     {
+        private DevExpress.XtraEditors.StyleController styleController10 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController2 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController3 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController4 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController5 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController6 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController7 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController8 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController9 = new DevExpress.XtraEditors.StyleController();
         #region VARIABILI PRIVATE
 
         private DevExpress.XtraEditors.LabelControl lblRisultati;

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Praticus.PrestazioniCEI648.Archivio;
 
 namespace Praticus.PrestazioniCEI648.Wizard
 {

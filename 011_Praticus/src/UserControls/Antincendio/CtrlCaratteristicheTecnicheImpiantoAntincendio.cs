@@ -11,10 +11,11 @@ using DevExpress.XtraVerticalGrid.Rows;
 using Praticus.Common;
 using Praticus.Common.Antincendio;
 using Praticus.Common.Antincendio.EnumsAntincendio;
-using Praticus.Common.Antincendio.Observers;
 using Praticus.Common.RelazioneTipologica;
 using Praticus.Forms;
 using Praticus.Interfaces;
+using PanelControlEx = App.Panels.TitledPanel;
+using InfoAntincendio = Praticus.Event.ModifiedDataEventArgs;
 
 namespace Praticus.UserControls.Antincendio
 {
@@ -23,6 +24,7 @@ namespace Praticus.UserControls.Antincendio
     /// </summary>
     public class CtrlCaratteristicheTecnicheImpiantoAntincendio : CtrlBasePraticus
     {
+        private bool isDirty;
         #region Membri di classe
         
         protected CaratteristicheTecnicheAntincendio caratteristicheTecniche;

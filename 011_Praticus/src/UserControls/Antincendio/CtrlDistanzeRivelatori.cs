@@ -1,10 +1,19 @@
-using Praticus.Common.Imp;
 using DevExpress.XtraEditors;
 
 namespace Praticus.UserControls.Antincendio
 {
     public class CtrlDistanzeRivelatori : CtrlBasePraticus
     {
+        private DevExpress.XtraEditors.StyleController colori = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController culoriSlot = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController fonts = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController immagiBottoni = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController immagini = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController immaginiL = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController immaginiM = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController immaginiS = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController immaginiXL = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController immaginiXS = new DevExpress.XtraEditors.StyleController();
         public Common.Antincendio.Rivelatore rivelatore;
 
         #region Controlli Grafici

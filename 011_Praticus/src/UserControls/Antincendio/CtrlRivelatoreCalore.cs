@@ -1,9 +1,5 @@
-using Solrozo.Archivio;
-using Solrozo.Archivio.UI;
-using Solrozo.Base.UI.General.Controls.Docking;
 using DevExpress.XtraEditors;
 using Praticus.Common.Antincendio;
-using Praticus.Utilities;
 using System;
 using System.Windows.Forms;
 
@@ -11,6 +7,7 @@ namespace Praticus.UserControls.Antincendio
 {
     public partial class CtrlRivelatoreCalore : CtrlBasePraticus
     {
+        private bool UserChange;
         /// <summary>
         /// The original detector. Only Commit writes to it, by copying the working copy over it.
         /// </summary>

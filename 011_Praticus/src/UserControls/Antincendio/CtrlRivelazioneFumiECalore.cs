@@ -18,9 +18,20 @@ using Praticus.Common;
 using Praticus.Common.Antincendio;
 
 using ResSezioneDatiInput = Praticus.ResSezioneDatiInput;
+using PanelControlTitolo = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls.Antincendio {
     public class CtrlRivelazioneFumiECalore : CtrlBasePraticus {
+        private DevExpress.XtraEditors.StyleController cSBase_UStyleLabel = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController cSBase_UStyleMemoCaption = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController cSBase_UStyleMemoContent = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController cSBase_UStyleTxtCaption = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController cSBase_UStyleTxtContent = new DevExpress.XtraEditors.StyleController();
+        private bool modifiedDatiInput;
+        private DevExpress.XtraEditors.StyleController styleController2 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController3 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController4 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController5 = new DevExpress.XtraEditors.StyleController();
         public RivelazioneFumoECalore rivelazioneFumoECalore;
         public RivelazioneFumoECalore rivelazioneFumoECaloreClone;
 

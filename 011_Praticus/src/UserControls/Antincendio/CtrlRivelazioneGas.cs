@@ -7,7 +7,8 @@ using DevExpress.XtraBars;
 using Praticus.Common;
 using Praticus.Common.Antincendio;
 using Praticus.Forms;
-using Praticus.Forms.UcIntegrazioneGAS;
+using PanelControlEx = App.Panels.TitledPanel;
+using EventArgsBool = Praticus.Event.ModifiedDataEventArgs;
 
 namespace Praticus.UserControls.Antincendio;
 
@@ -18,6 +19,7 @@ namespace Praticus.UserControls.Antincendio;
 /// </summary>
 public class CtrlRivelazioneGas : CtrlBasePraticus
 {
+        private bool IsModified;
     public RivelazioneGas rivelazioneGas;
     public RivelazioneGas rivelazioneGasClone;
 

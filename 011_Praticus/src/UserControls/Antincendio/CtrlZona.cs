@@ -1,4 +1,3 @@
-using Solrozo.Archivio;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;

@@ -8,6 +8,16 @@ namespace Praticus.UserControls.Antincendio
 {
     public class CtrlZone : CtrlBasePraticus
     {
+        private DevExpress.XtraEditors.StyleController buttonEdit_StyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController chkLast_StyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController emailAllegatiPraticus_StyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController emailPraticus_StyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController evidenziatoPraticus_StyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController groupBoxPraticusInGroup_StyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController groupBoxPraticus_StyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController publicPraticus_StyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController stampa_StyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController usePraticusPingers_StyleController = new DevExpress.XtraEditors.StyleController();
         private DevExpress.XtraEditors.LabelControl lblLocali;
         private DevExpress.XtraGrid.GridControl gridCtrlZone;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewZone;

@@ -1,7 +1,7 @@
 using DevExpress.XtraEditors;
-using Praticus.UserControls.Base;
 using System;
 using System.Windows.Forms;
+using PanelControlEx = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls.BandaUltraLarga
 {

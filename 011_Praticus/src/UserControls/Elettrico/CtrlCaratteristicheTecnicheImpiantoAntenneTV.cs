@@ -1,27 +1,21 @@
-using PraticusClientLib;
 using Praticus.Biz;
 using Praticus.Common;
 using Praticus.Common.Elettrico;
-using Praticus.Common.Elettrico.ClassiLegge;
-using Praticus.Common.Elettrico.Dizionari;
-using Praticus.Common.Elettrico.EqPBoxCtrl;
 using Praticus.Common.Enums;
-using Praticus.Common.GestAvanzamento;
 using Praticus.Common.RelazioneTipologica;
-using Praticus.Controls.Elettrico;
-using Praticus.Core;
 using Praticus.Forms;
 using Praticus.Interfaces;
-using Praticus.Managers;
 using Praticus.Properties;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using ASingleBoundControlChanged = Praticus.Event.ModifiedDataEventArgs;
 
 namespace Praticus.UserControls.Elettrico
 {
     public partial class CtrlCaratteristicheTecnicheImpiantoAntenneTV : CtrlBasePraticus
     {
+        private bool nonSalvare;
 
         protected CaratteristicheTecnicheElettrico caratteristicheTecniche;
         protected CaratteristicheTecnicheElettrico caratteristicheTecnicheClone;

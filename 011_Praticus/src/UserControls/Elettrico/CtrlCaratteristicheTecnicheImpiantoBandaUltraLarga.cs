@@ -1,11 +1,10 @@
 using System;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraRichEdit.Utils;
 using Praticus.Common;
-using Praticus.Common.Elaborati;
 using Praticus.Forms;
 using Praticus.Properties;
-using Praticus.UserControls.Base;
+using PanelControlEx = App.Panels.TitledPanel;
+using ModifiedEventArgs = Praticus.Event.ModifiedDataEventArgs;
 
 namespace Praticus.UserControls.Elettrico;
 
@@ -16,6 +15,7 @@ namespace Praticus.UserControls.Elettrico;
 /// </summary>
 public class CtrlCaratteristicheTecnicheImpiantoBandaUltraLarga : CtrlBasePraticus
 {
+        private bool IsModified;
     private DevExpress.XtraEditors.SimpleButton btnIndicazioniCompilazione;
     private PanelControlEx panelControlEx3;
     private DevExpress.XtraEditors.LabelControl lblRiferimentoPdC;

@@ -1,4 +1,3 @@
-using Solrozo.Editor;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
@@ -23,6 +22,7 @@ namespace Praticus.UserControls.Elettrico
 {
     public partial class CtrlCaratteristicheTecnicheImpiantoElettrico : CtrlBasePraticus
     {
+        private bool isDirty;
         protected CaratteristicheTecnicheElettrico caratteristicheTecniche;
         protected CaratteristicheTecnicheElettrico caratteristicheTecnicheClone;
 

@@ -1,11 +1,13 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using EventoCtrlHaveChanges = Praticus.Event.ModifiedDataEventArgs;
 
 namespace Praticus.UserControls.Elettrico
 {
 	partial class CtrlCaratteristicheTecnicheImpiantoFotovoltaico : Praticus.CtrlBasePraticus
 	{
+        private bool HaveChanges;
 		private void BtnEditRTFReteEquipotenziale_Click(object sender, EventArgs e)
 		{
 			using (Forms.FrmRTFEditor frmRTFEditor = new Forms.FrmRTFEditor())

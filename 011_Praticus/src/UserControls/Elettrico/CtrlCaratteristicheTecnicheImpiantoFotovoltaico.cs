@@ -8,6 +8,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using D = DevExpress.XtraEditors;
+using PanelControlEx = App.Panels.TitledPanel;
 
 
 namespace Praticus.UserControls.Elettrico
@@ -15,6 +16,7 @@ namespace Praticus.UserControls.Elettrico
     using Praticus.Common.Enums;
     public partial class CtrlCaratteristicheTecnicheImpiantoFotovoltaico : Praticus.UserControls.CtrlBasePraticus
     {
+        private bool catHangling;
         protected CaratteristicheTecnicheElettrico caratteristicheTecniche = new CaratteristicheTecnicheElettrico();
         protected CaratteristicheTecnicheElettrico caratteristicheTecnicheClone;
 

@@ -7,6 +7,7 @@ using Praticus.Biz;
 using Praticus.Forms;
 using Praticus.Common.Enums;
 using Praticus.Interfaces;
+using PanelControlEx = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls.Elettrico
 {
@@ -17,6 +18,7 @@ namespace Praticus.UserControls.Elettrico
     /// </summary>
     public class CtrlCaratteristicheTecnicheImpiantoSollevamento : CtrlBasePraticus
     {
+        private bool isChanged;
         protected CaratteristicheTecnicheElettrico caratteristicheTecniche;
         /// <summary>
         /// Working copy bound to the editors. Every EditValueChanged handler writes here, never to

@@ -1,12 +1,15 @@
-using Solrozo.UI.Utils;
-using Solrozo.UI.Utils.DevExpress;
-using Solrozo.Praticus.UI.Dialog.ControlliRUTECNICI;
 using Praticus.Forms;
+using PanelControlEx = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls.Elettrico
 {
     partial class CtrlCaratteristicheTecnicheImpiantoVideoSorvegliaza
     {
+        private DevExpress.XtraEditors.StyleController styleControllerEvidenziato = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerInputGrassetto = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerInputObbligatorio = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerLabelGrassetto = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerNota = new DevExpress.XtraEditors.StyleController();
         private System.ComponentModel.IContainer components = null;
 
         protected override void Dispose(bool disposing)

@@ -4,23 +4,18 @@ using System.Windows.Forms;
 using Praticus.Biz;
 using Praticus.Common;
 using Praticus.Common.Enums;
-using Praticus.Common.Idraulica;
-using Solrozo.UI.Utils;
 using Praticus.Common.RelazioneTipologica;
 using Praticus.Forms;
-using Solrozo.Praticus.UI.Managers;
 using Praticus.Common.Elettrico;
 using DevExpress.XtraEditors.Repository;
-using Solrozo.UI.Utils.DevExpress;
 using DevExpress.XtraEditors;
-using Solrozo.CEI.ABI;
-using Solrozo.Praticus.UI.Dialog.ControlliRUTECNICI;
 using Praticus.Interfaces;
 
 namespace Praticus.UserControls.Elettrico
 {
     public partial class CtrlCaratteristicheTecnicheImpiantoVideoSorvegliaza : CtrlBasePraticus
     {
+        private bool isLoading;
         protected CaratteristicheTecnicheElettrico caratteristicheTecniche;
         protected CaratteristicheTecnicheElettrico caratteristicheTecnicheClone;
         

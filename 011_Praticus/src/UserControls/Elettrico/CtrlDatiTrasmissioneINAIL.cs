@@ -17,6 +17,9 @@ namespace Praticus.UserControls.Elettrico
     /// </summary>
     public class CtrlDatiTrasmissioneINAIL : CtrlBasePraticus
     {
+        private DevExpress.XtraEditors.StyleController editStyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController labelStyleController = new DevExpress.XtraEditors.StyleController();
+        private bool isModified;
         public CtrlDatiTrasmissioneINAIL()
         {
             InitializeComponent();

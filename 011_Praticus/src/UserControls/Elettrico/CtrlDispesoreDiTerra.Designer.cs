@@ -5,6 +5,7 @@ namespace Praticus.UserControls.Elettrico
 {
     public class CtrlDispesoreDiTerra : Praticus.CtrlBasePraticus
     {
+        private DevExpress.XtraEditors.StyleController pnlMain = new DevExpress.XtraEditors.StyleController();
         private Praticus.Common.Elettrico.DispersoreDiTerra dispersore;
         private Praticus.Common.Elettrico.DispersoreDiTerra dispersoreCloned;
         private DevExpress.XtraEditors.TextEdit txtCordaDiRame;

@@ -4,6 +4,7 @@ namespace Praticus.UserControls.Elettrico
 {
     public class CtrlTrasmissioneINAIL : Praticus.CtrlBasePraticus
     {
+        private DevExpress.XtraEditors.StyleController pnlMain = new DevExpress.XtraEditors.StyleController();
         private DevExpress.XtraTab.XtraTabControl tabControl;
         private DevExpress.XtraTab.XtraTabPage tabPageDati;
         private DevExpress.XtraTab.XtraTabPage tabPageRelazione;

@@ -20,6 +20,7 @@ namespace Praticus.UserControls.Elettrico
     /// </summary>
     public class CtrlTrasmissioniINAIL : CtrlBasePraticus
     {
+        private bool IsModified;
         #region Campi privati
 
         private List<TrasmissioneINAIL462> trasmissioni = null;

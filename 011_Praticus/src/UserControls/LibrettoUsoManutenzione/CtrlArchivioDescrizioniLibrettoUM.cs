@@ -9,36 +9,24 @@ using Praticus.Common;
 using Praticus.Common.Enums;
 using Praticus.Common.LibrettoUsoManutenzione;
 using Praticus.Properties;
-using Praticus.UI.Dialogs;
-using Praticus.UI.Dialogs.Dwg;
-using Praticus.UI.Dialogs.EditLibrettoUsoManutenzione;
-using Praticus.UI.UserControls.Relazioni;
-using Praticus.UI.UserControls.Sezioni;
-using Praticus.UI.UserControls.Sezioni.Documenti;
-using Praticus.UI.UserControls.Sezioni.UI;
-using Praticus.Base;
-using Praticus.Devex;
 using Praticus.Forms;
-using Solrozo.Robot;
-using Solrozo.UI;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using VectorDraw.Serialize;
 using VectorDraw.Geometry;
 using VectorDraw.Professional.vdObjects;
-using Praticus.Common.RelazioniLibrettoUsoManutenzione;
-using Praticus.Common.Documenti;
-using Praticus.UI.Forms.CrmCollab;
-using Solrozo.Base;
-using Praticus.Base.CrmCollab;
-using DevExpress.XtraSpreadsheet.Model;
-using DevExpress.Office.History;
-using Praticus.UI;
 
 namespace Praticus.UserControls.LibrettoUsoManutenzione
 {
     public class CtrlArchivioDescrizioniLibrettoUM : CtrlBasePraticus, ICtrlDati
     {
+        private DevExpress.XtraEditors.StyleController styleAvviso = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleEditor = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleEvidenziato = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleGrassetto = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleGrassettoEvidenziato = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleNote = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleTesto = new DevExpress.XtraEditors.StyleController();
         private List<DatoLibretto> elencoVociPerImpianto = new List<DatoLibretto>();
         public CtrlArchivioDescrizioniLibrettoUM()
         {

@@ -2,6 +2,16 @@ namespace Praticus.UserControls.LibrettoUsoManutenzione
 {
     partial class CtrlLibrettoUMMateriale
     {
+        private Praticus.UserControls.StyleControllerManager gestoreStili = new Praticus.UserControls.StyleControllerManager();
+        private DevExpress.XtraEditors.StyleController styleCollegamento = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleEtichettaRichiesta = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleEtichettaSemplice = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleInput = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleNota = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleTitolo = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleValore = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleValoreEvidenziato = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleValoreGrigio = new DevExpress.XtraEditors.StyleController();
         private System.ComponentModel.IContainer components = null;
 
         protected override void Dispose(bool disposing)

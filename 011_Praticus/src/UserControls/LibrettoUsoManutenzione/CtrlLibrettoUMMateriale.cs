@@ -1,16 +1,9 @@
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
-using Praticus.Avvio;
-using Praticus.Base.Entity;
-using Praticus.Base;
 using Praticus.Biz;
 using Praticus.Common.Enums;
 using Praticus.Common.LibrettoUsoManutenzione;
 using Praticus.Common;
-using Praticus.Controlli;
-using Praticus.Dlg.LibrettoUsoManutenzione;
-using Praticus.Dlg;
-using Praticus.Main;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -6,16 +6,16 @@ using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
 
-using Solrozo.Draw.services;
 
 using Praticus.Common;
 using Praticus.Common.Enums;
-using Praticus.Common.Global;
 
 namespace Praticus.UserControls.Materiali
 { 
     public class CtrlDatiRelazioneTipologicaDescrittiva : CtrlBasePraticus
     {
+        private bool HasChanged;
+        private DevExpress.XtraEditors.StyleController styleControllerCollegamento = new DevExpress.XtraEditors.StyleController();
         ///// <summary>
         ///// Componente per conservazione dati relazione tipologica-descrittiva
         ///// </summary>

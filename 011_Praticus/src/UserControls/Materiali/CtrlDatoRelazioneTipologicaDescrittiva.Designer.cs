@@ -2,6 +2,9 @@ namespace Praticus.UserControls.Materiali
 {
     partial class CtrlDatoRelazioneTipologicaDescrittiva
     {
+        private DevExpress.XtraEditors.StyleController styleControllerLabelAvviso = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerLabelDescrizione = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerLabelFont = new DevExpress.XtraEditors.StyleController();
         private System.ComponentModel.IContainer components = null;
 
         protected override void Dispose(bool disposing)

@@ -1,10 +1,8 @@
 using DevExpress.XtraEditors;
-using solrozo;
 using Solrozo.ControlStyles;
 using Praticus.Biz;
 using Praticus.Common;
 using Praticus.Common.Termoidraulico;
-using Praticus.Controls.Termoidraulico;
 using Praticus.Forms;
 using System;
 using System.Windows.Forms;

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Solrozo.Base;
 using Praticus.Common;
 using Praticus.Common.Termoidraulico;
 
@@ -11,6 +10,13 @@ namespace Praticus.UserControls.Materiali
     /// </summary>
     public class CtrlInformazioniRelazioneTipologicaMateriali : CtrlBasePraticus
     {
+        private bool Edited;
+        private DevExpress.XtraEditors.StyleController styleController2 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController3 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleEvidenziato = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleGrassetto = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleMagenta = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleNormale = new DevExpress.XtraEditors.StyleController();
         RiferimentoMaterialePratica riferimentoMaterialePratica;
         private CertificazioneImpiantoGAS CertificazioneGAS => certificazione as CertificazioneImpiantoGAS;
 

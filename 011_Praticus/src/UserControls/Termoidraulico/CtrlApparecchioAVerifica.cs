@@ -7,6 +7,13 @@ namespace Praticus.UserControls.Termoidraulico
 
     public class CtrlApparecchioAVerifica : CtrlBasePraticus
     {
+        private bool IsModifiedData;
+        private DevExpress.XtraEditors.StyleController styleControllerListVerticalGroup = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerMessages = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerNotReadOnly = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerReadOnly = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerStatus = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerVociControlloNo = new DevExpress.XtraEditors.StyleController();
 
         private CtrlSezioneVociControlloRTV ctrlSezione_2_2_3;
         private CtrlSezioneVociControlloRTV ctrlSezione_2_2_1_b;

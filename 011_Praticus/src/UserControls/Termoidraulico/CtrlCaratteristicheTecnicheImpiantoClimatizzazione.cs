@@ -9,7 +9,6 @@ using Praticus.Common.Enums;
 using DevExpress.XtraRichEdit;
 using Praticus.Common.Termoidraulico;
 using Praticus.Forms;
-using Praticus.UserControls.Gas;
 using Praticus.UserControls.Termoidraulico;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraBars.Helpers;
@@ -22,6 +21,17 @@ namespace Praticus.UserControls.Termoidraulico
 {
     public class CtrlCaratteristicheTecnicheImpiantoClimatizzazione : CtrlBasePraticus
     {
+        private Praticus.UserControls.StyleControllerManager styleLabelLink = new Praticus.UserControls.StyleControllerManager();
+        private bool IsDirty;
+        private DevExpress.XtraEditors.StyleController styleLabelBold1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelBoldGray3 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelDescrizione = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelGovBlue = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelNota = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelObbligatoria = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelObbligatoriaBold1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelRed = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleReadOnly = new DevExpress.XtraEditors.StyleController();
         #region Variabili
 
         protected List<Tipologia> tipoImpiantoGas, collegamentiApparecchi, apparecchiGas, tipoCannaFumaria;

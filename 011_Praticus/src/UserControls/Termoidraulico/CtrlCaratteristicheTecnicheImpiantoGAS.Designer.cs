@@ -1,9 +1,16 @@
 using Solrozo.ControlStyles;
+using PanelControlEx = App.Panels.TitledPanel;
+using StyleLabelStandard = A.StandardLabelStyleController;
 
 namespace Praticus.UserControls.Termoidraulico
 {
 	partial class CtrlCaratteristicheTecnicheImpiantoGAS
 	{
+        private DevExpress.XtraEditors.StyleController styleEditEvidenziato = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelBold = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelEvidenziato = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelGrigio = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelNormale = new DevExpress.XtraEditors.StyleController();
 		private System.ComponentModel.IContainer components = null;
 
 		protected override void Dispose(bool disposing)

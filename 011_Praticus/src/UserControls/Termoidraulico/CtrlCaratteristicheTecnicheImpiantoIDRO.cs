@@ -4,7 +4,6 @@ using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraTab;
 using Praticus.Common;
 using Praticus.Common.Termoidraulico;
-using Praticus.Common.Utils;
 using Praticus.Forms;
 using Praticus.Properties;
 using System;

@@ -9,6 +9,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using PanelControlEx = App.Panels.TitledPanel;
+using StyleLabelStandard = A.StandardLabelStyleController;
 
 namespace Praticus.UserControls.Termoidraulico
 {
@@ -20,6 +22,12 @@ namespace Praticus.UserControls.Termoidraulico
     /// </summary>
     public class CtrlCaratteristicheTecnicheImpiantoTermotecnico : CtrlBasePraticus
     {
+        private bool modificheInCorso;
+        private DevExpress.XtraEditors.StyleController styleInput = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleInputBold = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleInputLabelBold = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelAccento = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelGrigio = new DevExpress.XtraEditors.StyleController();
         public CtrlCaratteristicheTecnicheImpiantoTermotecnico()
         {
             InitializeComponent();

@@ -4,11 +4,22 @@ using DevExpress.XtraEditors;
 using Praticus.Common;
 using System.Windows.Forms;
 using Praticus.Common.DataElements;
+using PanelControlTitolo = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls.Termoidraulico
 {
     public class CtrlDatiAllegatiAEEG : CtrlBasePraticus
     {
+        private bool documentoGiaCaricato;
+        private DevExpress.XtraEditors.StyleController propertyStyleControllerDefaultReadOnly = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController propertyStyleControllerEditButtonRO = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController propertyStyleControllerGroupLabel = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController propertyStyleControllerLabelBold = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController propertyStyleControllerLabelNormal = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerEditReadOnlyAppearance = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerLabelReadOnlyAppearance = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerRequiredDataAppearance = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerTextBlueAppearance = new DevExpress.XtraEditors.StyleController();
         #region Dichiarazioni varie
         private LabelControl labelControl10;
         private PanelControlTitolo pnlControlAllegatiH40eI40;

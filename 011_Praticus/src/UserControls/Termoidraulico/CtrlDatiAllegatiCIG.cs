@@ -6,11 +6,16 @@ using Praticus.UserControls.Materiali;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
+using PanelControlEx = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls.Termoidraulico
 {
     public class CtrlDatiAllegatiCIG : CtrlBasePraticus
     {
+        private bool commited;
+        private DevExpress.XtraEditors.StyleController styleControllerEditBoldGrigio = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerLabelDescrizione = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerLabelRosa = new DevExpress.XtraEditors.StyleController();
         private DevExpress.XtraTab.XtraTabControl tabAllegatiObbligatori;
         private DevExpress.XtraTab.XtraTabPage tabDatiGenerali;
         private CtrlSez1QuadroB ctrlSez1QuadroB;

@@ -16,11 +16,22 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
+using PanelControlTitolo = App.Panels.TitledPanel;
+using SomethingChangedEventArgs = Praticus.Event.ModifiedDataEventArgs;
 
 namespace Praticus.UserControls.Termoidraulico
 {
     public class CtrlDatiGeneraliImpiantoTermoidraulico : CtrlBasePraticus
     {
+        private bool SomethingChanged;
+        private DevExpress.XtraEditors.StyleController styleControllerCombo = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerMemo = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerNormal = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerReadOnly = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerRequiredDevice = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerRequiredField = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerSimple = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerTextandColor = new DevExpress.XtraEditors.StyleController();
         DevExpress.XtraEditors.MemoEdit memoDescrizione;
         DevExpress.XtraEditors.TextEdit txtProtocollo;
         DevExpress.XtraEditors.LabelControl labelControl1;

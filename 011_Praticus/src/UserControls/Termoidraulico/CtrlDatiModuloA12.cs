@@ -6,9 +6,20 @@ using DevExpress.XtraGrid.Views.Base;
 using Praticus.Common.Termoidraulico;
 using Praticus.Forms;
 using Praticus.Resources;
+using PanelControlTitle = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls.Termoidraulico {
     public partial class CtrlDatiModuloA12 : CtrlBasePraticus {
+        private bool mDatiModificati;
+        private DevExpress.XtraEditors.StyleController styleControllerContent = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerDateEdit = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerReadOnly = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerText = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerTitle = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleErroreText = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelTitle = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelUrlSolrozo = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleSelezionatoClienteParam = new DevExpress.XtraEditors.StyleController();
         #region VARIABILI
         private System.Windows.Forms.OpenFileDialog openFileDialog;
         private PanelControlTitle pnlContent;

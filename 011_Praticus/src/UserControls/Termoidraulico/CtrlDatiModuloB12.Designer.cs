@@ -1,7 +1,11 @@
+using PanelControlTitolo = App.Panels.TitledPanel;
 namespace Praticus.UserControls.Termoidraulico
 {
     partial class CtrlDatiModuloB12
     {
+        private DevExpress.XtraEditors.StyleController styleControllerCampo = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerCampoEvidenziato = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerCampoGrassetto = new DevExpress.XtraEditors.StyleController();
         private System.ComponentModel.IContainer components = null;
 
         protected override void Dispose(bool disposing)

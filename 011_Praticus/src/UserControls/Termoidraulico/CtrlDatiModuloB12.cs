@@ -5,12 +5,12 @@ using System.Windows.Forms;
 using Praticus.Common.Termoidraulico;
 using Praticus.Biz;
 using Praticus.Forms;
-using Solrozo.Base.UI;
 
 namespace Praticus.UserControls.Termoidraulico
 {
     public partial class CtrlDatiModuloB12 : CtrlBasePraticus
     {
+        private bool modifiedForm;
         #region disegno
         #endregion
 

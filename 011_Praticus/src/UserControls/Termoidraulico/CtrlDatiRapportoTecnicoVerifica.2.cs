@@ -11,6 +11,7 @@ namespace Praticus.UserControls.Termoidraulico
 {
     public partial class CtrlDatiRapportoTecnicoVerifica : CtrlBasePraticus
     {
+        private bool _hasChanges;
         /// <summary>
         /// Pass true to wire every handler below and false to detach them. While detached,
         /// programmatic changes to the detached controls neither write into rapportoClone nor set

@@ -8,8 +8,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using Praticus.Biz;
 using Praticus.Forms;
 using Praticus.Biz.Termoidraulico;
-using Praticus.CommonCode;
-using Praticus.Utils;
 using Praticus.Global.Core;
 using Praticus.Language;
 using Praticus.Common.Termoidraulico.RTV;

@@ -10,12 +10,12 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraTab;
 using Praticus.Common.Termoidraulico.RTV;
-using Solrozo.CEI.Termo;
 
 namespace Praticus.UserControls.Termoidraulico
 {
 	public partial class CtrlDatiRapportoTecnicoVerifica : CtrlBasePraticus
 	{
+        private bool modificato;
 		public CtrlDatiRapportoTecnicoVerifica()
 		{
 			InitializeComponent();

@@ -7,6 +7,7 @@ namespace Praticus.UserControls.Termoidraulico
 {
     public partial class CtrlDiametri : CtrlBasePraticus
     {
+        private bool IsModified;
         private Common.Diametro diametro = null;
         private string[] dnDefault = new string[] { "10", "15", "16", "20", "25", "32", "40", "45", "50", "63",
             "65", "75", "80", "90", "100", "110", "125", "140", "150", "160", "200", "225", "250", "280", "315",

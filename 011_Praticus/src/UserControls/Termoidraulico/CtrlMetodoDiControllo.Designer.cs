@@ -2,6 +2,10 @@ namespace Praticus.UserControls.Termoidraulico
 {
     partial class CtrlMetodoDiControllo
     {
+        private DevExpress.XtraEditors.StyleController styleEditBoldGray = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleEditHighlight = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelAccent = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelGray = new DevExpress.XtraEditors.StyleController();
         private TitledPanel pnlMetodoControllo;
         private DevExpress.XtraEditors.LabelControl lblMetodoControllo;
         private DevExpress.XtraEditors.ImageComboBoxEdit cmbMetodoControllo;

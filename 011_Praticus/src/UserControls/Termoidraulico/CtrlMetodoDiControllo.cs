@@ -6,6 +6,7 @@ namespace Praticus.UserControls.Termoidraulico
 {
     public partial class CtrlMetodoDiControllo : CtrlBasePraticus
     {
+        private bool dataChanged;
         MetodoControllo metodo = null;
         MetodoControllo metodoClone = null;
 

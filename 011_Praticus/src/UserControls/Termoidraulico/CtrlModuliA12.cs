@@ -19,6 +19,7 @@ namespace Praticus.UserControls.Termoidraulico
     /// </summary>
     public class CtrlModuliA12 : CtrlBasePraticus
     {
+        private bool _modified;
         #region events
         /// <summary>
         /// Raised after every add, remove or edit, carrying the form, the installation and the kind

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Solrozo.Base.Utilities;
-using Solrozo.Stampa.Engines.ReportLib.Exceptions;
-using Solrozo.UI.Utilities;
 using Praticus.Biz;
 using Praticus.Biz.Termoidraulico;
 using Praticus.Common.Enums;
@@ -22,6 +19,7 @@ namespace Praticus.UserControls.Termoidraulico
     /// </summary>
     public class CtrlModuliB12 : CtrlBasePraticus
     {
+        private bool isModified;
         List<ModuloB12> moduliB12 = null;
         CertificazioneImpiantoTermoidraulico impianto = null;
 

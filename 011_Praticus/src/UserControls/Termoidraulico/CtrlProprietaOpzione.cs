@@ -1,6 +1,7 @@
 using Praticus.Common.Termoidraulico;
 using System.Collections.Generic;
 using System.ComponentModel;
+using StyleLabelStandard = A.StandardLabelStyleController;
 
 namespace Praticus.UserControls.Termoidraulico
 {

@@ -24,6 +24,7 @@ namespace Praticus.UserControls.Termoidraulico
     /// </summary>
     public class CtrlRapportiTecniciVerifica : CtrlBasePraticus
     {
+        private bool IsModified;
         #region attributi
 
         /// <summary>

@@ -1,3 +1,4 @@
+using StyleLabelStandard = A.StandardLabelStyleController;
 namespace Praticus.UserControls.Termoidraulico
 {
 	partial class CtrlSchemaImpianto

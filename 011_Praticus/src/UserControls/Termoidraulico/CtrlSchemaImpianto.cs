@@ -4,7 +4,6 @@ using Praticus.Common;
 using Praticus.Event;
 using Praticus.Forms;
 using Praticus.Resources;
-using SolutionsFramework.BusinessContainer;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -19,6 +18,7 @@ namespace Praticus.UserControls.Termoidraulico
 	/// </summary>
 	public partial class CtrlSchemaImpianto : CtrlBasePraticus
 	{
+        private bool isModificato;
 		#region Private Variable
 
 		Allegato allegato = null;

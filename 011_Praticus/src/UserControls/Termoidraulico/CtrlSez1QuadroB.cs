@@ -2,6 +2,7 @@ using Praticus.Common.Termoidraulico.TabelleGas;
 using Praticus.UserControls;
 using Praticus.UserControls.Termoidraulico;
 using System.ComponentModel;
+using PanelTitolo = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls.Termoidraulico
 {
@@ -10,6 +11,11 @@ namespace Praticus.UserControls.Termoidraulico
     /// </summary>
     public class CtrlSez1QuadroB : CtrlBasePraticus
     {
+        private DevExpress.XtraEditors.StyleController styleEditEvidenziato = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleEditGrigioBold = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelAvviso = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelGrigio = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelSecondario = new DevExpress.XtraEditors.StyleController();
         DevExpress.XtraEditors.PanelControl pnlCenter;
         PanelTitolo pnlAllegatiTecniciObbilgatoriSchema1;
         protected Praticus.Common.Termoidraulico.TabelleGas.DatiAllegatiCIG dati = null;

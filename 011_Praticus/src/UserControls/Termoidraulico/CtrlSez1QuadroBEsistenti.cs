@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using Praticus.Common.Classi;
 using Praticus.Common.Termoidraulico.TabelleGas;
 using System;
 using Praticus.Resources;
@@ -13,6 +12,11 @@ namespace Praticus.UserControls.Termoidraulico
     /// </summary>
     public class CtrlSez1QuadroBEsistenti : CtrlBasePraticus
     {
+        private bool Modificato;
+        private DevExpress.XtraEditors.StyleController styleEditEvidenziato = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelAccento = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelBold = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleTitolo = new DevExpress.XtraEditors.StyleController();
         Solrozo.ControlStyles.TitlePanel pnlAllegatiTecniciObbilgatoriSchema1;
         LabelControl labelControl4;
         DevExpress.XtraEditors.TextEdit txtAltro;

@@ -1,4 +1,3 @@
-using Solrozo.ControlStyles.TECommon;
 using Praticus.Common;
 using Praticus.Common.Termoidraulico;
 using Praticus.Common.Termoidraulico.TabelleGas;
@@ -17,6 +16,7 @@ namespace Praticus.UserControls.Termoidraulico
     /// </summary>
     public class CtrlSez1QuadroBProgetti : CtrlBasePraticus
     {
+        private bool IsDirty;
         private TEGroupPanel pnlAllegatiTecniciObbilgatoriSchema1;
         private DevExpress.XtraEditors.TextEdit txtProgettoNImpCann;
         private DevExpress.XtraEditors.LabelControl labelControl20;

@@ -3,22 +3,30 @@ using Praticus.Common.DataElements;
 using Praticus.Common.Enums;
 using Praticus.Common.Termoidraulico;
 using Praticus.Common.Termoidraulico.TabelleGas;
-using Praticus.Common.UIService;
-using Praticus.Operations;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Praticus.Common.UIService.CtrlBase;
-using Praticus.Termoidraulico;
 using Praticus.UserControls;
 using Praticus.Resources;
+using PanelControlTitolo = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls.Termoidraulico
 {
     public class CtrlSez1QuadroBTipologiaGas : CtrlBasePraticus
     {
+        private bool controlsChanged;
+        private DevExpress.XtraEditors.StyleController styleController12 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController16 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController17 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController18 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController19 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController5 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController6 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController7 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController8 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController9 = new DevExpress.XtraEditors.StyleController();
         protected DatiAllegatiCIG datiAllegatiCIG = null;
        
         public CtrlSez1QuadroBTipologiaGas() : base()

@@ -12,11 +12,13 @@ using Praticus.UserControls;
 using Praticus.Forms;
 using Praticus.Event;
 using Praticus.Properties;
+using ModificaDocumentoEventArgs = Praticus.Event.ModifiedDataEventArgs;
 
 namespace Praticus.UserControls.Termoidraulico
 {
     public partial class CtrlSez1QuadroC : CtrlBasePraticus
     {
+        private bool Modificato;
         private List<Allegato> allegati = null;
         private string folderAllegati = string.Empty;
         private CertificazioneImpianto impianto = null;

@@ -1,7 +1,13 @@
+using PanelTitolo = App.Panels.TitledPanel;
 namespace Praticus.UserControls.Termoidraulico
 {
     partial class CtrlSez2QuadroD
     {
+        private DevExpress.XtraEditors.StyleController styleEditEvidenziato = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelBold = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelGrigia = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelTitolo = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleNota = new DevExpress.XtraEditors.StyleController();
         /// <summary>
         /// Variabile di progettazione necessaria.
         /// </summary>

@@ -11,6 +11,7 @@ namespace Praticus.UserControls.Termoidraulico
     /// </summary>
     public partial class CtrlSez2QuadroD : CtrlBasePraticus
     {
+        private bool commit;
         /// <summary>
         /// Dati da visualizzare
         /// </summary>

@@ -13,6 +13,7 @@ using Praticus.Properties;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
+using TitledPanelControl = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls.Termoidraulico
 {
@@ -22,6 +23,7 @@ namespace Praticus.UserControls.Termoidraulico
     /// </summary>
     public class CtrlSez3QuadroE : CtrlBasePraticus
     {
+        private bool HasChanged;
         #region Private Fields
 
         private Common.Termoidraulico.TabelleGas.DatiAllegatiCIG dati = null;

@@ -1,7 +1,10 @@
+using PanelControlEx = App.Panels.TitledPanel;
 namespace Praticus.UserControls.Termoidraulico
 {
     partial class CtrlSez3QuadroF
     {
+        private DevExpress.XtraEditors.StyleController styleControllerLabelGrassetto = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerNota = new DevExpress.XtraEditors.StyleController();
         private System.ComponentModel.IContainer components = null;
 
         protected override void Dispose(bool disposing)

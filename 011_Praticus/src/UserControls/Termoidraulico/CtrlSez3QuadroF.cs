@@ -18,6 +18,7 @@ namespace Praticus.UserControls.Termoidraulico
 {
     public partial class CtrlSez3QuadroF : CtrlBasePraticus
     {
+        private bool haModificato;
         private DatiAllegatiCIG dati = null;
 
         public CtrlSez3QuadroF()

@@ -13,6 +13,17 @@ namespace Praticus.UserControls.Termoidraulico
 {
     public class CtrlSez3QuadroG : CtrlBasePraticus
     {
+        private bool Modificato;
+        private DevExpress.XtraEditors.StyleController SimpleLabelItem1StyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController StyleController1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController StyleController2 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController dtpPropostaAutoCombustione1StyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController dtpPropostaAutoCombustione2StyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController layoutControlGroup8StyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController meInfoIntegrativeStyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController simpleLabelItem1StyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController simpleLabelItem2StyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController simpleLabelItemStyleController = new DevExpress.XtraEditors.StyleController();
         #region Controlli
         private PanelControlPraticus pnlPredisposizioneInSicurezza;
         private DevExpress.XtraEditors.SimpleButton btnDettagliTab4;

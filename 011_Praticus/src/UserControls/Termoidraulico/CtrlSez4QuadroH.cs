@@ -7,6 +7,7 @@ using Praticus.Common;
 using Praticus.Common.Termoidraulico.TabelleGas;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
+using PanelControlEx = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls.Termoidraulico
 {
@@ -16,6 +17,7 @@ namespace Praticus.UserControls.Termoidraulico
     /// </summary>
     public class CtrlSez4QuadroH : CtrlBasePraticus
     {
+        private bool DataIsChanged;
         #region Form Generated
             private PanelControlEx pnlVerificheCollaudo;
             private DevExpress.XtraEditors.PanelControl pnlCenter;

@@ -1,3 +1,6 @@
+using StyleEditStandard = A.StandardEditStyleController;
+using StyleLabelStandard = A.StandardLabelStyleController;
+using StyleLabelWarning = A.WarningLabelStyleController;
 namespace Praticus.UserControls.Termoidraulico
 {
     using System;
@@ -17,6 +20,7 @@ namespace Praticus.UserControls.Termoidraulico
     /// </summary>
     public class CtrlSezioneVociControlloRTV : CtrlBasePraticus
     {
+        private bool modificato;
         /// <summary>
         /// I dati passati al costruttore.
         /// </summary>

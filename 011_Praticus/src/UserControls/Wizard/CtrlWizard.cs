@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using Praticus.UserControls.Generic;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using Praticus.UserControls.Generic;
 using System.Windows.Forms;
 
 namespace Praticus.UserControls.Wizard

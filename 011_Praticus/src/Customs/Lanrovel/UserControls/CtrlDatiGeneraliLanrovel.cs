@@ -10,7 +10,6 @@ namespace Praticus.Customs.Lanrovel.UserControls
     using Praticus.UserControls;
     using Praticus.Resources;
 
-    using Solrozo.Base.Model;
 
     public class CtrlDatiGeneraliLanrovel : CtrlBasePraticus
     {
