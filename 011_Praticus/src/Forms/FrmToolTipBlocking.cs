@@ -1,4 +1,3 @@
-using Solrozo.ControlStyles;
 using System;
 using System.Windows.Forms;
 

@@ -1,4 +1,3 @@
-using Solrozo.ControlStyles;
 using PanelControlTitle = App.Panels.TitledPanel;
 using StyleEditStandard = A.StandardEditStyleController;
 using StyleLabelStandard = A.StandardLabelStyleController;

@@ -213,7 +213,7 @@ namespace Praticus.UserControls
     /// <summary>Gives a control its style controller (none: null), from the page's designer.</summary>
     public class StyleControllerManager : System.ComponentModel.Component, System.ComponentModel.ISupportInitialize
     {
-        public void SetStyleController(Control control, StyleController styleController)
+        public void SetStyleController(Control control, IStyleController styleController)
         {
             if (control is BaseControl c) c.StyleController = styleController;
         }

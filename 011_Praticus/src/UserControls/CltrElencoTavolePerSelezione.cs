@@ -39,7 +39,7 @@ namespace Praticus.UserControls
         public CltrElencoTavolePerSelezione()
         {
             InitializeComponent();
-            ContextHelpPage = HelpFiles.CtrlElencoTavolePerSelezione;
+            HelpFile = HelpFiles.CtrlElencoTavolePerSelezione;
         }
         #endregion
 

@@ -1,4 +1,3 @@
-using Solrozo.ControlStyles;
 using StyleLabelStandard = A.StandardLabelStyleController;
 
 namespace Praticus.UserControls

@@ -29,7 +29,7 @@ namespace Praticus.UserControls
 
         private List<Comune> comuniCommittente = new List<Comune>();
         private System.ComponentModel.IContainer components = null;
-        private Solrozo.ControlStyles.SolrozoPanelControl pnlCommittente;
+        private App.Panels.TitledPanel pnlCommittente;
         private LabelControl labelControl9;
         private TextEdit txtEmailCommittente;
         private TextEdit txtIndirizzo;
@@ -442,7 +442,7 @@ namespace Praticus.UserControls
             DevExpress.Utils.ToolTipItem toolTipItem18 = new DevExpress.Utils.ToolTipItem();
             DevExpress.Utils.SuperToolTip superToolTip19 = new DevExpress.Utils.SuperToolTip();
             DevExpress.Utils.ToolTipItem toolTipItem19 = new DevExpress.Utils.ToolTipItem();
-            this.pnlCommittente = new Solrozo.ControlStyles.SolrozoPanelControl(this.components);
+            this.pnlCommittente = new App.Panels.TitledPanel(this.components);
             this.labelControl9 = new DevExpress.XtraEditors.LabelControl();
             this.txtEmailCommittente = new DevExpress.XtraEditors.TextEdit();
             this.txtIndirizzo = new DevExpress.XtraEditors.TextEdit();

@@ -105,7 +105,7 @@ namespace Praticus.UserControls {
             InitializeComponent();
 
             
-            HelpFilePath = Praticus.Resources.HelpFiles.CtrlCommittenteProprietario;
+            HelpFile = Praticus.Resources.HelpFiles.CtrlCommittenteProprietario;
         }
         public event DragEventHandler DragDropNode;
         /// <summary>

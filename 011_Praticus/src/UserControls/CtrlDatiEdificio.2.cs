@@ -55,7 +55,7 @@ namespace Praticus.UserControls {
       DevExpress.Utils.SuperToolTip superToolTip9 = new DevExpress.Utils.SuperToolTip();
       DevExpress.Utils.ToolTipItem toolTipItem9 = new DevExpress.Utils.ToolTipItem();
       this.pnlMainCentrale = new DevExpress.XtraEditors.PanelControl();
-      this.pnlContent1 = new Solrozo.ControlStyles.CtrlPanelControl(this.components);
+      this.pnlContent1 = new App.Panels.TitledPanel(this.components);
       this.labelControl6 = new DevExpress.XtraEditors.LabelControl();
       this.txtIndirizzo = new DevExpress.XtraEditors.TextEdit();
       this.lblInterno = new DevExpress.XtraEditors.LabelControl();
@@ -73,7 +73,7 @@ namespace Praticus.UserControls {
       this.txtCAP = new DevExpress.XtraEditors.TextEdit();
       this.cmbComune = new DevExpress.XtraEditors.LookUpEdit();
       this.txtDenominazione = new DevExpress.XtraEditors.TextEdit();
-      this.panelControl1 = new Solrozo.ControlStyles.CtrlPanelControl(this.components);
+      this.panelControl1 = new App.Panels.TitledPanel(this.components);
       this.btnAggiornaDati = new DevExpress.XtraEditors.SimpleButton();
       this.txtProvinciaDittaCartelloInformativo = new DevExpress.XtraEditors.TextEdit();
       this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
@@ -983,7 +983,7 @@ namespace Praticus.UserControls {
     #endregion
     #endregion
     private DevExpress.XtraEditors.PanelControl pnlMainCentrale;
-    private Solrozo.ControlStyles.CtrlPanelControl pnlContent1;
+    private App.Panels.TitledPanel pnlContent1;
     private DevExpress.XtraEditors.LabelControl labelControl6;
     private DevExpress.XtraEditors.TextEdit txtIndirizzo;
     private DevExpress.XtraEditors.LabelControl lblInterno;
@@ -1015,7 +1015,7 @@ namespace Praticus.UserControls {
     /// </summary>
     private DevExpress.XtraEditors.LookUpEdit cmbComune;
     private DevExpress.XtraEditors.TextEdit txtDenominazione;
-    private Solrozo.ControlStyles.CtrlPanelControl panelControl1;
+    private App.Panels.TitledPanel panelControl1;
     private DevExpress.XtraEditors.SimpleButton btnAggiornaDati;
     /// <summary>
     /// Sign fields start disabled, matching DisabilitaCI, until LoadData applies the document's

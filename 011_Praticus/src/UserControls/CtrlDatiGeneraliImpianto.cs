@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Praticus.Forms;
 using Praticus.Common;
 using EditingChangedEventArgs = Praticus.Event.ModifiedDataEventArgs;
+using TitledPanelControl = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls
 {

@@ -28,7 +28,7 @@ namespace Praticus.UserControls
         public CtrlHelpNormativo()
         {
             InitializeComponent();
-            ContextHelpPage = HelpFiles.CtrlHelpNormativo;
+            HelpFile = HelpFiles.CtrlHelpNormativo;
         }
         #endregion
 

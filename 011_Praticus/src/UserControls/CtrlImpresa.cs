@@ -31,7 +31,7 @@ namespace Praticus.UserControls
         public CtrlImpresa()
         {
             InitializeComponent();
-            HelpTopicFileName = HelpFiles.CtrlImpresa;
+            HelpFile = HelpFiles.CtrlImpresa;
 
             InitializeDataSource();
         }

@@ -137,7 +137,7 @@ namespace Praticus.UserControls
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.pnlContenitore = new ControlStyles.Panels.Panel(this.components);
+            this.pnlContenitore = new App.Panels.TitledPanel(this.components);
             this.btnApriDocumentoCorrente = new DevExpress.XtraEditors.SimpleButton();
             this.gridCtrlStampe = new DevExpress.XtraGrid.GridControl();
             this.gridViewStampe = new DevExpress.XtraGrid.Views.Grid.GridView();
@@ -265,7 +265,7 @@ namespace Praticus.UserControls
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
-        private ControlStyles.Panels.Panel pnlContenitore;
+        private App.Panels.TitledPanel pnlContenitore;
 
         private DevExpress.XtraEditors.SimpleButton btnApriDocumentoCorrente;
 

@@ -27,7 +27,7 @@ namespace Praticus.UserControls
         public CtrlRMSezioniCIG()
         {
             InitializeComponent();
-            HelpFileLink = Resources.HelpFiles.NuovoMateriale;
+            HelpFile = Resources.HelpFiles.NuovoMateriale;
         }
 
         #endregion Constructor

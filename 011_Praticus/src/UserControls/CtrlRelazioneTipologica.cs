@@ -22,7 +22,7 @@ namespace Praticus.UserControls
         public CtrlRelazioneTipologica()
         {
             InitializeComponent();
-            this.helpDesc = HelpFiles.CtrlDatiGeneraliImpianto;
+            this.HelpFile = HelpFiles.CtrlDatiGeneraliImpianto;
         }
 
         public override void SetData(object obj)

@@ -35,7 +35,7 @@ namespace Praticus.UserControls
             this.components = new System.ComponentModel.Container();
             DevExpress.Utils.SuperToolTip superToolTip1 = new DevExpress.Utils.SuperToolTip();
             DevExpress.Utils.ToolTipItem toolTipItem1 = new DevExpress.Utils.ToolTipItem();
-            this.pnlContentResponsabileTecnico = new Solrozo.ControlStyles.SolrozoPanel(this.components);
+            this.pnlContentResponsabileTecnico = new App.Panels.TitledPanel(this.components);
             this.btnCopia = new DevExpress.XtraEditors.SimpleButton();
             this.chkF = new DevExpress.XtraEditors.CheckEdit();
             this.chkG = new DevExpress.XtraEditors.CheckEdit();
@@ -739,7 +739,7 @@ namespace Praticus.UserControls
 
         #endregion
 
-        private Solrozo.ControlStyles.SolrozoPanel pnlContentResponsabileTecnico;
+        private App.Panels.TitledPanel pnlContentResponsabileTecnico;
         private DevExpress.XtraEditors.TextEdit txtPortatileResponsabileTecnico;
         private DevExpress.XtraEditors.LabelControl labelControl25;
         private DevExpress.XtraEditors.LabelControl labelControl24;

@@ -38,7 +38,7 @@ namespace Praticus.UserControls
         public CtrlRiferimentoMaterialeUtilizzatoNoGAS()
         {
             InitializeComponent();
-            HelpFilePath = Praticus.Resources.HelpFiles.NuovoMateriale;
+            HelpFile = Praticus.Resources.HelpFiles.NuovoMateriale;
         }
         #endregion
 

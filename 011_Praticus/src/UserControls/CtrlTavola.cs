@@ -73,7 +73,7 @@ namespace Praticus.UserControls
         public CtrlTavola()
         {
             this.InitializeComponent();
-            this.PraticusHelpKey = Praticus.Resources.HelpFiles.CtrlDatiTavola;
+            this.HelpFile = Praticus.Resources.HelpFiles.CtrlDatiTavola;
             this.InitializeEvents();
         }
 
@@ -399,12 +399,12 @@ namespace Praticus.UserControls
             if (e.Page == this.xtraTabDisegno)
             {
                 this.ctrlTavolaDati.Commit();
-                this.PraticusHelpKey = Praticus.Resources.HelpFiles.CtrlVectorDraw;
+                this.HelpFile = Praticus.Resources.HelpFiles.CtrlVectorDraw;
             }
             else if (e.Page == this.xtraTabDati)
             {
                 this.ctrlVectorDraw.Commit();
-                this.PraticusHelpKey = Praticus.Resources.HelpFiles.CtrlDatiTavola;
+                this.HelpFile = Praticus.Resources.HelpFiles.CtrlDatiTavola;
             }
         }
 

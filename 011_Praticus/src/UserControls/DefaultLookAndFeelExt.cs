@@ -1,4 +1,3 @@
-using Solrozo.ControlStyles;
 using DevExpress.Utils;
 using System.Drawing;
 

@@ -39,7 +39,7 @@ namespace Praticus.FGas.UserControls
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.pnlGas = new ControlStyles.PanelControlStd.PanelControlLt(this.components);
+            this.pnlGas = new App.Panels.TitledPanel(this.components);
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
             this.pnlMiscelaNota = new DevExpress.XtraEditors.PanelControl();
             this.chkMiscelaNonNota = new DevExpress.XtraEditors.CheckEdit();
@@ -432,7 +432,7 @@ namespace Praticus.FGas.UserControls
 
         #endregion
 
-        private ControlStyles.PanelControlStd.PanelControlLt pnlGas;
+        private App.Panels.TitledPanel pnlGas;
         private DevExpress.XtraEditors.LabelControl labelControl5;
         private DevExpress.XtraEditors.LabelControl labelControl4;
         private DevExpress.XtraEditors.LabelControl labelControl3;

@@ -39,7 +39,7 @@ namespace Praticus.FGas.UserControls
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.pnlDatiIdentificativiOperatore = new Solrozo.ControlStyles.Panel.TitledPanel(this.components);
+            this.pnlDatiIdentificativiOperatore = new App.Panels.TitledPanel(this.components);
             this.btnCopiaInArchivio = new DevExpress.XtraEditors.SimpleButton();
             this.btnApriArchivio = new DevExpress.XtraEditors.SimpleButton();
             this.labelControl6 = new DevExpress.XtraEditors.LabelControl();
@@ -54,7 +54,7 @@ namespace Praticus.FGas.UserControls
             this.txtRagioneSocialeOperatore = new DevExpress.XtraEditors.TextEdit();
             this.lblCognomeCommittente = new DevExpress.XtraEditors.LabelControl();
             this.txtCodiceFiscaleOperatore = new DevExpress.XtraEditors.TextEdit();
-            this.pnlUtilizzatore = new Solrozo.ControlStyles.Panel.TitledPanel(this.components);
+            this.pnlUtilizzatore = new App.Panels.TitledPanel(this.components);
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
             this.txtEMailUtilizzatore = new DevExpress.XtraEditors.TextEdit();
@@ -570,7 +570,7 @@ namespace Praticus.FGas.UserControls
 
         }
 
-        private Solrozo.ControlStyles.Panel.TitledPanel pnlDatiIdentificativiOperatore;
+        private App.Panels.TitledPanel pnlDatiIdentificativiOperatore;
         private DevExpress.XtraEditors.LabelControl labelControl9;
         private DevExpress.XtraEditors.LabelControl lblNomeCommittente;
         private DevExpress.XtraEditors.TextEdit txtEmailOperatore;
@@ -579,7 +579,7 @@ namespace Praticus.FGas.UserControls
         private DevExpress.XtraEditors.TextEdit txtCodiceFiscaleOperatore;
         private DevExpress.XtraEditors.LabelControl labelControl1;
         private DevExpress.XtraEditors.TextEdit txtReferente;
-        private Solrozo.ControlStyles.Panel.TitledPanel pnlUtilizzatore;
+        private App.Panels.TitledPanel pnlUtilizzatore;
         private DevExpress.XtraEditors.LabelControl labelControl3;
         private DevExpress.XtraEditors.LabelControl labelControl4;
         private DevExpress.XtraEditors.TextEdit txtEMailUtilizzatore;

@@ -34,7 +34,7 @@ namespace Praticus.FGas.UserControls
         {
             this.components = new System.ComponentModel.Container();
             this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
-            this.panelControlEx5 = new Solrozo.ControlStyles.PanelControlEx(this.components);
+            this.panelControlEx5 = new App.Panels.TitledPanel(this.components);
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
             this.btnModificaGasPresenti = new DevExpress.XtraEditors.SimpleButton();
             this.btnModificaGasRecuperati = new DevExpress.XtraEditors.SimpleButton();
@@ -548,7 +548,7 @@ namespace Praticus.FGas.UserControls
         #endregion
 
         private DevExpress.XtraEditors.LabelControl labelControl5;
-        private Solrozo.ControlStyles.PanelControlEx panelControlEx5;
+        private App.Panels.TitledPanel panelControlEx5;
         private DevExpress.XtraEditors.SimpleButton btnModificaGasPresenti;
         private DevExpress.XtraEditors.SimpleButton btnModificaGasRecuperati;
         private DevExpress.XtraEditors.SimpleButton btnRemoveFGasRecuperati;

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Praticus.Properties;
 using Praticus.UserControls;
-using Solrozo.ControlStyles;
 
 namespace Praticus.FGas.UserControls
 {

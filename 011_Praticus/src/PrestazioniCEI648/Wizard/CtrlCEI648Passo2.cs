@@ -19,7 +19,7 @@ namespace Praticus.PrestazioniCEI648.Wizard {
 		#region Costruttore
 		public CtrlCEI648Passo2() : base() {
 			InitializeComponent();
-			this.HelpTarget = Praticus.Resources.HelpFiles.CtrlCEI648Passo2;
+			this.HelpFile = Praticus.Resources.HelpFiles.CtrlCEI648Passo2;
 			this.InitImageList();
 		}
 		#endregion

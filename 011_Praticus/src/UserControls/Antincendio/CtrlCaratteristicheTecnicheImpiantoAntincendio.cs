@@ -1609,7 +1609,7 @@ namespace Praticus.UserControls.Antincendio
         {
             using (FrmRTFEditor frmRtt = new FrmRTFEditor())
             {
-                frmRtt.ctrlTextEditor.ApplyRtf(rtbDescrizioneAlimentazioneAntincendio.RtfText);
+                frmRtt.ctrlTextEditor.SetRtf(rtbDescrizioneAlimentazioneAntincendio.RtfText);
                 DialogResult dr = frmRtt.ShowDialog();
 
                 // The dialog result is read from the form's property; the local dr holds the same

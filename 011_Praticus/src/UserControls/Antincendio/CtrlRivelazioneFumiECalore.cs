@@ -264,7 +264,7 @@ namespace Praticus.UserControls.Antincendio {
 
         private void richEditDetCentraleControllo_Click(object sender, EventArgs e) {
             using (FrmRTFEditor frmEdit = new FrmRTFEditor()) {
-                frmEdit.ctrlTextEditor.SetContent(richEditDetCentraleControllo.RtfText);
+                frmEdit.ctrlTextEditor.SetRtf(richEditDetCentraleControllo.RtfText);
                 DialogResult ris = frmEdit.ShowDialog();
                 // Only on OK are both the preview and the clone updated. A cancelled editor leaves
                 // the stored RTF as it was.
@@ -280,7 +280,7 @@ namespace Praticus.UserControls.Antincendio {
 
         private void richEditCarattAlimentazione_Click(object sender, EventArgs e) {
             using (FrmRTFEditor frmEdit = new FrmRTFEditor()) {
-                frmEdit.ctrlTextEditor.SetContent(richEditCarattAlimentazione.RtfText);
+                frmEdit.ctrlTextEditor.SetRtf(richEditCarattAlimentazione.RtfText);
                 DialogResult ris = frmEdit.ShowDialog();
                 if (frmEdit.DialogResult == DialogResult.OK) {
                     richEditCarattAlimentazione.RtfText = frmEdit.GetContent();

@@ -109,7 +109,7 @@ public class CtrlRivelazioneGas : CtrlBasePraticus
     {
         using FrmRTFEditor frm = new ();
         
-        frm.ctrlTextEditor.SetContent(richEditCentralina.RtfText);
+        frm.ctrlTextEditor.SetRtf(richEditCentralina.RtfText);
         frm.ShowDialog();
         // The editor's text is taken only on OK. Any other close leaves the description and the
         // clone as they were.
@@ -127,7 +127,7 @@ public class CtrlRivelazioneGas : CtrlBasePraticus
     {
         using FrmRTFEditor frm = new ();
         
-        frm.ctrlTextEditor.SetContent(richEditDescrizioneImpianto.RtfText);
+        frm.ctrlTextEditor.SetRtf(richEditDescrizioneImpianto.RtfText);
         DialogResult res = frm.ShowDialog();
         if (frm.DialogResult == DialogResult.OK)
         {

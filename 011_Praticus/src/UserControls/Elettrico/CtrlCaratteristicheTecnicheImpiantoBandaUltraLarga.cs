@@ -118,7 +118,7 @@ public class CtrlCaratteristicheTecnicheImpiantoBandaUltraLarga : CtrlBasePratic
     private void btnDescrizioneAccessiBL_Click(object sender, EventArgs e)
     {
         using var frmRTFEditor = new FrmRTFEditor();
-        frmRTFEditor.ctrlTextEditor.SetContent(rtbDescrizioneAccessiBL.RtfText);
+        frmRTFEditor.ctrlTextEditor.SetRtf(rtbDescrizioneAccessiBL.RtfText);
         frmRTFEditor.ShowDialog();
         // Any result other than OK leaves both the control and the document untouched.
         if (frmRTFEditor.DialogResult != System.Windows.Forms.DialogResult.OK)
@@ -136,7 +136,7 @@ public class CtrlCaratteristicheTecnicheImpiantoBandaUltraLarga : CtrlBasePratic
     private void btnDescrizioneInfrastrutturaBL_Click(object sender, EventArgs e)
     {
         using var frmRTFEditor = new FrmRTFEditor();
-        frmRTFEditor.ctrlTextEditor.SetContent(rtbDescrizioneStrutturaBL.RtfText);
+        frmRTFEditor.ctrlTextEditor.SetRtf(rtbDescrizioneStrutturaBL.RtfText);
         frmRTFEditor.ShowDialog();
         if (frmRTFEditor.DialogResult != System.Windows.Forms.DialogResult.OK)
             return;

@@ -5,14 +5,14 @@ using EventoCtrlHaveChanges = Praticus.Event.ModifiedDataEventArgs;
 
 namespace Praticus.UserControls.Elettrico
 {
-	partial class CtrlCaratteristicheTecnicheImpiantoFotovoltaico : Praticus.CtrlBasePraticus
+	partial class CtrlCaratteristicheTecnicheImpiantoFotovoltaico : Praticus.UserControls.CtrlBasePraticus
 	{
         private bool HaveChanges;
 		private void BtnEditRTFReteEquipotenziale_Click(object sender, EventArgs e)
 		{
 			using (Forms.FrmRTFEditor frmRTFEditor = new Forms.FrmRTFEditor())
 			{
-				frmRTFEditor.ctrlTextEditor.SetContent(rtbDescrizioeReteEquipotenziale.RtfText);
+				frmRTFEditor.ctrlTextEditor.SetRtf(rtbDescrizioeReteEquipotenziale.RtfText);
 				DialogResult dr = frmRTFEditor.ShowDialog();
 				if (frmRTFEditor.DialogResult == DialogResult.OK)
 				{
@@ -27,7 +27,7 @@ namespace Praticus.UserControls.Elettrico
 		{
 			using (Forms.FrmRTFEditor frmRTFEditor = new Forms.FrmRTFEditor())
 			{
-				frmRTFEditor.ctrlTextEditor.SetContent(rtbDescrizioneImpiantoTerra.RtfText);
+				frmRTFEditor.ctrlTextEditor.SetRtf(rtbDescrizioneImpiantoTerra.RtfText);
 				DialogResult dr = frmRTFEditor.ShowDialog();
 				if (frmRTFEditor.DialogResult == DialogResult.OK)
 				{
@@ -115,7 +115,7 @@ namespace Praticus.UserControls.Elettrico
 		{
 			using (Forms.FrmRTFEditor frmRTFEditor = new Forms.FrmRTFEditor())
 			{
-				frmRTFEditor.ctrlTextEditor.SetContent(rtbScaricheAtmosferiche.RtfText);
+				frmRTFEditor.ctrlTextEditor.SetRtf(rtbScaricheAtmosferiche.RtfText);
 				DialogResult dr = frmRTFEditor.ShowDialog();
 				if (frmRTFEditor.DialogResult == DialogResult.OK)
 				{

@@ -571,7 +571,7 @@ namespace Praticus.UserControls.Elettrico
             DevExpress.Utils.SuperToolTip superToolTip1 = new DevExpress.Utils.SuperToolTip();
             DevExpress.Utils.ToolTipItem toolTipItem1 = new DevExpress.Utils.ToolTipItem();
             this.pnlMainCentrale = new DevExpress.XtraEditors.PanelControl();
-            this.pnlContent = new Solrozo.ControlStyles.Elite.PanelControlLargeTitle(this.components);
+            this.pnlContent = new App.Panels.TitledPanel(this.components);
             this.btnCopiaDati = new DevExpress.XtraEditors.SimpleButton();
             this.cmbComune = new DevExpress.XtraEditors.LookUpEdit();
             this.seSuperficieProtetta = new DevExpress.XtraEditors.SpinEdit();
@@ -1517,7 +1517,7 @@ namespace Praticus.UserControls.Elettrico
         #endregion
 
         private DevExpress.XtraEditors.PanelControl pnlMainCentrale;
-        private Solrozo.ControlStyles.Elite.PanelControlLargeTitle pnlContent;
+        private App.Panels.TitledPanel pnlContent;
         private DevExpress.XtraEditors.LabelControl labelControl4;
         private DevExpress.XtraEditors.LabelControl lblGradoDiProtezione;
         private DevExpress.XtraEditors.LabelControl lblTensioneNominale;

@@ -31,7 +31,7 @@ namespace Praticus.UserControls.Elettrico
 			InitializeComponent();
 	
 			InitializeEvents();
-			HelpFileKey = HelpFiles.CtrlDatiQuadro;
+			HelpFile = HelpFiles.CtrlDatiQuadro;
 		}
 
 		private void InitializeEvents()
@@ -83,9 +83,9 @@ namespace Praticus.UserControls.Elettrico
 		private void xtraTabControl1_SelectedPageChanged(object sender, TabPageChangedEventArgs e)
 		{
 			if (tabControlQuadro.SelectedTabPage == tabProprieta)
-				HelpFileKey = HelpFiles.CtrlDatiQuadro;
+				HelpFile = HelpFiles.CtrlDatiQuadro;
 			else if (tabControlQuadro.SelectedTabPage == tabDisegno)
-				HelpFileKey = HelpFiles.CtrlQuadro;
+				HelpFile = HelpFiles.CtrlQuadro;
 		}
 
 		protected override void Dispose(bool disposing)

@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using Solrozo.ControlStyles;
 using Praticus.Biz;
 using Praticus.Common;
 using Praticus.Common.Termoidraulico;

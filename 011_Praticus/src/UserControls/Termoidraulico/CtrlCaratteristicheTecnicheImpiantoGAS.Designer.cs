@@ -1,4 +1,3 @@
-using Solrozo.ControlStyles;
 using PanelControlEx = App.Panels.TitledPanel;
 using StyleLabelStandard = A.StandardLabelStyleController;
 

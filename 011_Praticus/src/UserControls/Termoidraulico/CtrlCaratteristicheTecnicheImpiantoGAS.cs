@@ -191,7 +191,7 @@ namespace Praticus.UserControls.Termoidraulico
 		{
 			using (FrmRTFEditor dialog = new FrmRTFEditor())
 			{
-				dialog.ctrlTextEditor.SetDati(rtbDescrizioneImpiantoGas.RtfText);
+				dialog.ctrlTextEditor.SetRtf(rtbDescrizioneImpiantoGas.RtfText);
 
 				DialogResult DR = dialog.ShowDialog();
 				if (dialog.DialogResult == DialogResult.OK)
@@ -208,7 +208,7 @@ namespace Praticus.UserControls.Termoidraulico
 		{
 			using (FrmRTFEditor dialog = new FrmRTFEditor())
 			{
-				dialog.ctrlTextEditor.SetDati(rtbDescrizioneCannaFumariaCamino.RtfText);
+				dialog.ctrlTextEditor.SetRtf(rtbDescrizioneCannaFumariaCamino.RtfText);
 
 				DialogResult DR = dialog.ShowDialog();
 				if (dialog.DialogResult == DialogResult.OK)
@@ -223,7 +223,7 @@ namespace Praticus.UserControls.Termoidraulico
 		{
 			using (FrmRTFEditor dialog = new FrmRTFEditor())
 			{
-				dialog.ctrlTextEditor.SetDati(rtbDescrizioneAerazioneVentilazione.RtfText);
+				dialog.ctrlTextEditor.SetRtf(rtbDescrizioneAerazioneVentilazione.RtfText);
 
 				DialogResult DR = dialog.ShowDialog();
 				if (dialog.DialogResult == DialogResult.OK)

@@ -390,7 +390,7 @@ namespace Praticus.UserControls.Termoidraulico
             // the result into both the preview and the model; Cancel keeps the old content.
             using (FrmRTFEditor frm = new())
             {
-                frm.ctrlTextEditor.SetContent(this.rtbDescrizioneImpRiscaldamento.RtfText);
+                frm.ctrlTextEditor.SetRtf(this.rtbDescrizioneImpRiscaldamento.RtfText);
                 DialogResult result = frm.ShowDialog();
                 if (frm.DialogResult == DialogResult.OK)
                 {
@@ -403,7 +403,7 @@ namespace Praticus.UserControls.Termoidraulico
         {
             using (FrmRTFEditor frm = new())
             {
-                frm.ctrlTextEditor.SetContent(this.rtbDescrizioneImpClimatizzazione.RtfText);
+                frm.ctrlTextEditor.SetRtf(this.rtbDescrizioneImpClimatizzazione.RtfText);
                 DialogResult result = frm.ShowDialog();
                 if (frm.DialogResult == DialogResult.OK)
                 {
@@ -435,7 +435,7 @@ namespace Praticus.UserControls.Termoidraulico
             // Same modal editor pattern as for heating: only OK updates the flue description.
             using (FrmRTFEditor frm = new())
             {
-                frm.ctrlTextEditor.SetContent(this.rtbDescrizioneCannaFumariaCamino.RtfText);
+                frm.ctrlTextEditor.SetRtf(this.rtbDescrizioneCannaFumariaCamino.RtfText);
                 DialogResult result = frm.ShowDialog();
                 if (frm.DialogResult == DialogResult.OK)
                 {
@@ -450,7 +450,7 @@ namespace Praticus.UserControls.Termoidraulico
             // Same modal editor pattern: only OK updates the ventilation description.
             using (FrmRTFEditor frm = new())
             {
-                frm.ctrlTextEditor.SetContent(this.rtbDescrizioneAerazioneVentilazione.RtfText);
+                frm.ctrlTextEditor.SetRtf(this.rtbDescrizioneAerazioneVentilazione.RtfText);
                 frm.ShowDialog();
                 if (frm.DialogResult == DialogResult.OK)
                 {

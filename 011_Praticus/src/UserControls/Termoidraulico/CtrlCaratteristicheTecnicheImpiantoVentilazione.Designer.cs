@@ -18,7 +18,7 @@ namespace Praticus.UserControls.Termoidraulico
             components = new System.ComponentModel.Container();
             tabControl = new DevExpress.XtraTab.XtraTabControl();
             tabAerazioneVentilazione = new DevExpress.XtraTab.XtraTabPage();
-            panelControlEx2 = new Solrozo.ControlStyles.PanelControlEx(components);
+            panelControlEx2 = new App.Panels.TitledPanel(components);
             pnlDescrizioneAerazioneVentilazione = new DevExpress.XtraEditors.PanelControl();
             rtbDescrizioneAerazioneVentilazione = new DevExpress.XtraRichEdit.RichEditControl();
             barManager1 = new DevExpress.XtraBars.BarManager(components);
@@ -33,9 +33,9 @@ namespace Praticus.UserControls.Termoidraulico
             tbAltro = new DevExpress.XtraBars.BarButtonItem();
             btnDescrizioneAerazioneVentilazione = new DevExpress.XtraEditors.SimpleButton();
             labelControl3 = new DevExpress.XtraEditors.LabelControl();
-            styleLabelStandard1 = new Solrozo.ControlStyles.StyleLabelStandard();
+            styleLabelStandard1 = new A.StandardLabelStyleController();
             tabRiepologoComponentiEMateriali = new DevExpress.XtraTab.XtraTabPage();
-            panelControlEx5 = new Solrozo.ControlStyles.PanelControlEx(components);
+            panelControlEx5 = new App.Panels.TitledPanel(components);
             lblHelp = new ActionLabel();
             btnDettagli = new DevExpress.XtraEditors.SimpleButton();
             gridCtrlMaterialiEComponenti = new DevExpress.XtraGrid.GridControl();
@@ -629,15 +629,15 @@ namespace Praticus.UserControls.Termoidraulico
         #endregion
         private DevExpress.XtraTab.XtraTabControl tabControl;
         private DevExpress.XtraTab.XtraTabPage tabAerazioneVentilazione;
-        private Solrozo.ControlStyles.PanelControlEx panelControlEx2;
+        private App.Panels.TitledPanel panelControlEx2;
         private DevExpress.XtraEditors.SimpleButton btnDescrizioneAerazioneVentilazione;
         private DevExpress.XtraEditors.LabelControl labelControl3;
         private DevExpress.XtraEditors.SimpleButton btnIndicazioniCompilazione;
         private DevExpress.XtraEditors.PanelControl pnlDescrizioneAerazioneVentilazione;
         private DevExpress.XtraRichEdit.RichEditControl rtbDescrizioneAerazioneVentilazione;
-        private Solrozo.ControlStyles.StyleLabelStandard styleLabelStandard1;
+        private A.StandardLabelStyleController styleLabelStandard1;
         private DevExpress.XtraTab.XtraTabPage tabRiepologoComponentiEMateriali;
-        private Solrozo.ControlStyles.PanelControlEx panelControlEx5;
+        private App.Panels.TitledPanel panelControlEx5;
         private DevExpress.XtraGrid.GridControl gridCtrlMaterialiEComponenti;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewMaterialiEComponenti;
         private DevExpress.XtraGrid.Columns.GridColumn colRiferimento;

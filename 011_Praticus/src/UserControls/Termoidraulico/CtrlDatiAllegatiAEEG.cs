@@ -63,7 +63,7 @@ namespace Praticus.UserControls.Termoidraulico
             InitializeComponent();
 
             ctrlIntestazionePagina1.ShowBtnGuidaCompilazione(true);
-            HelpFilePath = Praticus.Resources.HelpFiles.DatiAllegatiCIGAEEG;
+            HelpFile = Praticus.Resources.HelpFiles.DatiAllegatiCIGAEEG;
         }
         #endregion
 

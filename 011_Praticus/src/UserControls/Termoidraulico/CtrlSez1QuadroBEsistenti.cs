@@ -17,7 +17,7 @@ namespace Praticus.UserControls.Termoidraulico
         private DevExpress.XtraEditors.StyleController styleLabelAccento = new DevExpress.XtraEditors.StyleController();
         private DevExpress.XtraEditors.StyleController styleLabelBold = new DevExpress.XtraEditors.StyleController();
         private DevExpress.XtraEditors.StyleController styleTitolo = new DevExpress.XtraEditors.StyleController();
-        Solrozo.ControlStyles.TitlePanel pnlAllegatiTecniciObbilgatoriSchema1;
+        App.Panels.TitledPanel pnlAllegatiTecniciObbilgatoriSchema1;
         LabelControl labelControl4;
         DevExpress.XtraEditors.TextEdit txtAltro;
         LabelControl labelControl14;
@@ -199,7 +199,7 @@ namespace Praticus.UserControls.Termoidraulico
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.pnlAllegatiTecniciObbilgatoriSchema1 = new Solrozo.ControlStyles.TitlePanel(this.components);
+            this.pnlAllegatiTecniciObbilgatoriSchema1 = new App.Panels.TitledPanel(this.components);
             this.chkCompatibilitaImpiantoPreesistente = new DevExpress.XtraEditors.CheckEdit();
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl4 = new DevExpress.XtraEditors.LabelControl();

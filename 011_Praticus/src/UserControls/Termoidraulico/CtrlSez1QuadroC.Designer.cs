@@ -24,17 +24,17 @@ namespace Praticus.UserControls.Termoidraulico
         {
             this.components = new System.ComponentModel.Container();
             this.pnlCenter = new DevExpress.XtraEditors.PanelControl();
-            this.pnlSez1 = new Solrozo.ControlStyles.PanelControlEx(this.components);
-            this.panelControlEx2 = new Solrozo.ControlStyles.PanelControlEx(this.components);
+            this.pnlSez1 = new App.Panels.TitledPanel(this.components);
+            this.panelControlEx2 = new App.Panels.TitledPanel(this.components);
             this.labelControl9 = new DevExpress.XtraEditors.LabelControl();
-            this.styleLabelStandard1 = new Solrozo.ControlStyles.StyleLabelStandard();
+            this.styleLabelStandard1 = new A.StandardLabelStyleController();
             this.chkValvolaIntercettazione = new DevExpress.XtraEditors.CheckEdit();
             this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
             this.cmbTipoValvola = new DevExpress.XtraEditors.ComboBoxEdit();
             this.labelControl7 = new DevExpress.XtraEditors.LabelControl();
             this.txtAltroValvola = new DevExpress.XtraEditors.TextEdit();
             this.checkEdit7 = new DevExpress.XtraEditors.CheckEdit();
-            this.panelControlEx1 = new Solrozo.ControlStyles.PanelControlEx(this.components);
+            this.panelControlEx1 = new App.Panels.TitledPanel(this.components);
             this.txtNote = new DevExpress.XtraEditors.TextEdit();
             this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
             this.cmbUbicazioneContatore = new DevExpress.XtraEditors.ComboBoxEdit();
@@ -53,7 +53,7 @@ namespace Praticus.UserControls.Termoidraulico
             this.labelControl17 = new DevExpress.XtraEditors.LabelControl();
             this.chkRubinettoPuntoInizio = new DevExpress.XtraEditors.CheckEdit();
             this.labelControl8 = new DevExpress.XtraEditors.LabelControl();
-            this.styleLabelWarning1 = new Solrozo.ControlStyles.StyleLabelWarning();
+            this.styleLabelWarning1 = new A.WarningLabelStyleController();
             this.gridCtrlSchemi = new DevExpress.XtraGrid.GridControl();
             this.gridViewSchemi = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.gcSelezionato = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -774,12 +774,12 @@ namespace Praticus.UserControls.Termoidraulico
 
         private DevExpress.XtraEditors.PanelControl pnlCenter;
         private System.Windows.Forms.OpenFileDialog openFileDialog1;
-        private Solrozo.ControlStyles.StyleLabelStandard styleLabelStandard1;
-        private Solrozo.ControlStyles.StyleLabelWarning styleLabelWarning1;
-        private Solrozo.ControlStyles.PanelControlEx pnlSez1;
-        private Solrozo.ControlStyles.PanelControlEx panelControlEx2;
+        private A.StandardLabelStyleController styleLabelStandard1;
+        private A.WarningLabelStyleController styleLabelWarning1;
+        private App.Panels.TitledPanel pnlSez1;
+        private App.Panels.TitledPanel panelControlEx2;
         private DevExpress.XtraEditors.CheckEdit checkEdit7;
-        private Solrozo.ControlStyles.PanelControlEx panelControlEx1;
+        private App.Panels.TitledPanel panelControlEx1;
         private DevExpress.XtraEditors.LabelControl labelControl20;
         private DevExpress.XtraEditors.TextEdit txtDascrAltroUbicazione;
         private DevExpress.XtraEditors.LabelControl labelControl15;
