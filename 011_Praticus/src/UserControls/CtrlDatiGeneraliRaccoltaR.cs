@@ -9,6 +9,7 @@ using Praticus.Common;
 using Praticus.Forms;
 using Praticus.Resources;
 using DevExpress.XtraEditors;
+using PanelTitolato = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls
 {

@@ -1,3 +1,4 @@
+using PanelTitolato = App.Panels.TitledPanel;
 namespace Praticus.UserControls
 {
     partial class CtrlRiferimentoMaterialeUtilizzato

@@ -1,4 +1,5 @@
 using StyleLabelStandard = A.StandardLabelStyleController;
+using CommonPanelControl = App.Panels.TitledPanel;
 namespace Praticus.UserControls
 {
     public class CtrlStampaDocumento : CtrlStampaBase

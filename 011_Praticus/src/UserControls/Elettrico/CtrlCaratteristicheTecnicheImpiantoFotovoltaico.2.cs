@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
+using SolrozoPanel = App.Panels.TitledPanel;
 
 #endregion
 

@@ -11,6 +11,7 @@ using Praticus.Common;
 using Praticus.Forms;
 using Praticus.Biz;
 using Praticus.Event;
+using PanelTitolato = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls.Elettrico
 {

@@ -11,6 +11,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using TitlePanel = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls.Termoidraulico
 {

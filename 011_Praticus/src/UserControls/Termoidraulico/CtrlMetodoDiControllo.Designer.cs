@@ -1,3 +1,4 @@
+using TitledPanel = App.Panels.TitledPanel;
 namespace Praticus.UserControls.Termoidraulico
 {
     partial class CtrlMetodoDiControllo

@@ -1,6 +1,7 @@
 using StyleEditStandard = A.StandardEditStyleController;
 using StyleLabelStandard = A.StandardLabelStyleController;
 using StyleLabelWarning = A.WarningLabelStyleController;
+using PanelTitolato = App.Panels.TitledPanel;
 namespace Praticus.UserControls.Termoidraulico
 {
     using System;
