@@ -1,6 +1,7 @@
 using Praticus.Common.Enums;
 using Praticus.PrestazioniCEI648;
 using System;
+using VFormBase = DevExpress.XtraEditors.XtraForm;
 
 using System.Windows.Forms;
 
@@ -44,7 +45,7 @@ namespace Praticus
 		{
 			// With no changes Conferma closes the dialog as Cancel, so callers cannot tell it
 			// apart from Annulla.
-			if (ctrlVerifiche1.IsModified == true)
+			if (ctrlVerifiche1.HasBeenModified == true)
 			{
 				// Answering No leaves DialogResult unset and the dialog open; Commit runs only
 				// after Yes, before OK closes it.

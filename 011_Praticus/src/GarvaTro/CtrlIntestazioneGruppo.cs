@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
+using StyleControllerTitle = A.HeaderTitleStyleController;
 
 namespace GarvaTro
 {
@@ -113,7 +114,7 @@ namespace GarvaTro
           this.panelIntestazione = new DevExpress.XtraEditors.PanelControl();
           this.panelControl2 = new DevExpress.XtraEditors.PanelControl();
           this.lblTitolo = new DevExpress.XtraEditors.LabelControl();
-          this.stylePanelTitle = new GarvaTro.StyleControllerTitle();
+          this.stylePanelTitle = new StyleControllerTitle();
           ((System.ComponentModel.ISupportInitialize)(this.panelIntestazione)).BeginInit();
           this.panelIntestazione.SuspendLayout();
           ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).BeginInit();

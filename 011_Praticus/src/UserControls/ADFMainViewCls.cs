@@ -35,6 +35,9 @@ namespace Praticus.UserControls
 
         public string HelpFile { get { return helpFile; } set { helpFile = value; } }
 
+        /// <summary>Whether the user changed the page since it was loaded or committed.</summary>
+        public bool HasBeenModified { get { return modified; } set { modified = value; } }
+
         /// <summary>Raised when the user changes the page's data; the page is then modified.</summary>
         public event EventHandler<ModifiedDataEventArgs> ModifiedData;
 

@@ -62,7 +62,7 @@ namespace Praticus.UserControls
             this.btnSalvaCommittenteInArchivio = new DevExpress.XtraEditors.SimpleButton();
             this.btnApriArchivio = new DevExpress.XtraEditors.SimpleButton();
             this.btnSalvaTecnico = new DevExpress.XtraEditors.SimpleButton();
-            this.pnlContentResponsabileTecnico = new Praticus.Controls.ContentPanel(this.components);
+            this.pnlContentResponsabileTecnico = new App.Panels.TitledPanel(this.components);
             this.btnModifica = new DevExpress.XtraEditors.SimpleButton();
             this.gridCtrlResponsabili = new DevExpress.XtraGrid.GridControl();
             this.gridViewResponsabili = new DevExpress.XtraGrid.Views.Grid.GridView();
@@ -72,7 +72,7 @@ namespace Praticus.UserControls
             this.btnRemoveResponsabileTecnico = new DevExpress.XtraEditors.SimpleButton();
             this.btnAggiungiResponsabileTecnico = new DevExpress.XtraEditors.SimpleButton();
             this.lblElencoResponsabili = new DevExpress.XtraEditors.LabelControl();
-            this.pnlContentDitta = new Praticus.Controls.ContentPanel(this.components);
+            this.pnlContentDitta = new App.Panels.TitledPanel(this.components);
             this.btnRemLogo = new DevExpress.XtraEditors.SimpleButton();
             this.btnAddLogo = new DevExpress.XtraEditors.SimpleButton();
             this.picLogo = new DevExpress.XtraEditors.PictureEdit();
@@ -110,7 +110,7 @@ namespace Praticus.UserControls
             this.labelControl6 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
             this.txtPIVADitta = new DevExpress.XtraEditors.TextEdit();
-            this.pnlContentTitolare = new Praticus.Controls.ContentPanel(this.components);
+            this.pnlContentTitolare = new App.Panels.TitledPanel(this.components);
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
             this.btnCopiaDaTitolare = new DevExpress.XtraEditors.SimpleButton();
@@ -1302,9 +1302,9 @@ namespace Praticus.UserControls
         private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repSelezionatoCheck;
         private DevExpress.XtraEditors.TextEdit txtPECDitta;
         private DevExpress.XtraEditors.LabelControl labelControl13;
-        private Controls.ContentPanel pnlContentDitta;
-        private Controls.ContentPanel pnlContentTitolare;
-        private Controls.ContentPanel pnlContentResponsabileTecnico;
+        private App.Panels.TitledPanel pnlContentDitta;
+        private App.Panels.TitledPanel pnlContentTitolare;
+        private App.Panels.TitledPanel pnlContentResponsabileTecnico;
         private DevExpress.XtraEditors.SimpleButton btnRemLogo;
         private DevExpress.XtraEditors.SimpleButton btnAddLogo;
         private DevExpress.XtraEditors.PictureEdit picLogo;

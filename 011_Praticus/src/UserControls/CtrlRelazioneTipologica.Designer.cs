@@ -45,7 +45,7 @@ namespace Praticus.UserControls
             this.components = new System.ComponentModel.Container();
             this.lblElencaApparecchi = new DevExpress.XtraEditors.LabelControl();
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
-            this.pnlCentrale = new ControlStyles_OLD.Controls.PanelConTitolo(this.components);
+            this.pnlCentrale = new App.Panels.TitledPanel(this.components);
             this.txtAltraMarchiatura = new DevExpress.XtraEditors.TextEdit();
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
             this.chkMaterialiIdonei = new DevExpress.XtraEditors.CheckEdit();
@@ -58,7 +58,7 @@ namespace Praticus.UserControls
             this.chkInterventoCompatibile = new DevExpress.XtraEditors.CheckEdit();
             this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
             this.lblResponsabileTecnicoPratica = new DevExpress.XtraEditors.LabelControl();
-            this.pnlGrigliaMateriali = new ControlStyles_OLD.Controls.PanelConTitolo(this.components);
+            this.pnlGrigliaMateriali = new App.Panels.TitledPanel(this.components);
             this.imgTipoRiepilogo = new DevExpress.XtraEditors.ImageComboBoxEdit();
             this.lblGeneraRelazionePer = new DevExpress.XtraEditors.LabelControl();
             this.btnExportXLS = new DevExpress.XtraEditors.SimpleButton();
@@ -635,7 +635,7 @@ namespace Praticus.UserControls
 
         private LabelControl labelControl1;
         private LabelControl lblElencaApparecchi;
-        private ControlStyles_OLD.Controls.PanelConTitolo pnlCentrale;
+        private App.Panels.TitledPanel pnlCentrale;
         private LabelControl lblResponsabileTecnicoPratica;
         private LabelControl labelControl4;
         private CheckEdit chkInterventoCompatibile;
@@ -648,7 +648,7 @@ namespace Praticus.UserControls
         private CheckEdit chkMaterialiIdonei;
         private LabelControl lblMaterialiIdonei;
         private LabelControl labelControl2;
-        private ControlStyles_OLD.Controls.PanelConTitolo pnlGrigliaMateriali;
+        private App.Panels.TitledPanel pnlGrigliaMateriali;
         private GridControl gridCtrlMaterialiEComponenti;
         private GridView gridViewMaterialiEComponenti;
         private GridColumn colRiferimento;

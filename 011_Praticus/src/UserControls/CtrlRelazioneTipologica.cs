@@ -40,7 +40,7 @@ namespace Praticus.UserControls
                 // The clone receives every edit and Commit copies it back, so Undo can discard
                 // changes. The cast needs obj to be a RelazioneTipologica.RelazioneTipologica, or
                 // it throws InvalidCastException.
-                relazioneClone = ((RelazioneTipologica.RelazioneTipologica)obj).Clone();
+                relazioneClone = ((Praticus.Common.RelazioneTipologica.RelazioneTipologica)obj).Clone();
                 relazione = obj as IRelazioneTipologica;
 
                 // LoadData and SetLayout read certificazione, so the CertificazioneImpianto must

@@ -3,6 +3,7 @@ namespace Praticus.FGas.UserControls
 {
     partial class CtrlManutenzione
     {
+        private DevExpress.XtraEditors.StyleController styleControllerGriglia = new DevExpress.XtraEditors.StyleController();
         private DevExpress.XtraEditors.StyleController jLabelStyleController = new DevExpress.XtraEditors.StyleController();
         private DevExpress.XtraEditors.StyleController styleController2 = new DevExpress.XtraEditors.StyleController();
         private DevExpress.XtraEditors.StyleController styleController3 = new DevExpress.XtraEditors.StyleController();

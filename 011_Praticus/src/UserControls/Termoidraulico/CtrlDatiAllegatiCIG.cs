@@ -53,7 +53,7 @@ namespace Praticus.UserControls.Termoidraulico
             InitializeComponent();
 
             ctrlIntestazionePagina1.ShowBtnGuidaCompilazione(true);
-            RtfSource = Resources.HelpFiles.DatiAllegatiCIGAEEG;
+            HelpFile = Resources.HelpFiles.DatiAllegatiCIGAEEG;
 
             ctrlSez2QuadroC.ModifyElencoTavoleEvent += new ModifyElencoTavoleEventHandler(CtrlSchemaImpianto1_ModifyElencoTavoleEvent);
         }

@@ -45,7 +45,7 @@ namespace Praticus.UserControls.Termoidraulico
         public CtrlSez1QuadroBEsistenti()
         {
             InitializeComponent();
-            HelpContext = HelpFiles.DatiAllegatiCIGAEEG;
+            HelpFile = HelpFiles.DatiAllegatiCIGAEEG;
         }
         /// <summary>
         /// Any argument that is not a DatiAllegatiCIG, null included, is ignored. The current

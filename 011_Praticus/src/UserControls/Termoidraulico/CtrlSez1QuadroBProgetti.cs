@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using TEGroupPanel = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls.Termoidraulico
 {

@@ -33,7 +33,7 @@ namespace Praticus.UserControls.Termoidraulico
         {
             InitializeComponent();
 
-            this.HelpText = Praticus.Resources.HelpFiles.DatiAllegatiCIGAEEG;
+            this.HelpFile = Praticus.Resources.HelpFiles.DatiAllegatiCIGAEEG;
         }
 
 

@@ -1,5 +1,4 @@
 using DevExpress.XtraTab;
-using static Praticus.UserControls.Termoidraulico.ucTermoidraulico;
 
 namespace Praticus.UserControls.Termoidraulico
 {
