@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using SolrozoForm = DevExpress.XtraEditors.XtraForm;
 
 namespace Praticus.Forms
 {

@@ -27,6 +27,7 @@ namespace Praticus.UserControls
 
         private Impresa impresaCloned = null;
         private Impresa impresa = null;
+        private Documento document;
 
         public CtrlImpresa()
         {

@@ -3,9 +3,8 @@ using System.Collections.Generic;
 
 namespace Praticus.UserControls.Elettrico
 {
-    public class CtrlDispesoreDiTerra : Praticus.CtrlBasePraticus
+    public class CtrlDispesoreDiTerra : Praticus.UserControls.CtrlBasePraticus
     {
-        private DevExpress.XtraEditors.StyleController pnlMain = new DevExpress.XtraEditors.StyleController();
         private Praticus.Common.Elettrico.DispersoreDiTerra dispersore;
         private Praticus.Common.Elettrico.DispersoreDiTerra dispersoreCloned;
         private DevExpress.XtraEditors.TextEdit txtCordaDiRame;

@@ -2,9 +2,8 @@ using Praticus.Event;
 
 namespace Praticus.UserControls.Elettrico
 {
-    public class CtrlTrasmissioneINAIL : Praticus.CtrlBasePraticus
+    public class CtrlTrasmissioneINAIL : Praticus.UserControls.CtrlBasePraticus
     {
-        private DevExpress.XtraEditors.StyleController pnlMain = new DevExpress.XtraEditors.StyleController();
         private DevExpress.XtraTab.XtraTabControl tabControl;
         private DevExpress.XtraTab.XtraTabPage tabPageDati;
         private DevExpress.XtraTab.XtraTabPage tabPageRelazione;

@@ -76,7 +76,7 @@ namespace Praticus.UserControls.Termoidraulico
             // items (diretto, indiretto, prova preliminare) must match the enum values 0, 1, 2;
             // reordering the items changes what gets saved.
             this.metodoClone.TipoMetodoControllo = (MetodoControllo.EnumTipoMetodoControllo)this.cmbMetodoControllo.SelectedIndex;
-            base.dataChanged = true;
+            dataChanged = true;
         }
 
         private void ImgValoreCdpA_EditValueChanged(object sender, EventArgs e)
@@ -84,13 +84,13 @@ namespace Praticus.UserControls.Termoidraulico
             // EditValue holds the item's int value (0 blank, 1, 2), which is unboxed into the
             // enum, so item values must stay in step with EnumValoreCDPRilevata.
             this.metodoClone.TipoCDPRilevataGasNaturale = (MetodoControllo.EnumValoreCDPRilevata)this.imgValoreCdpA.EditValue;
-            base.dataChanged = true;
+            dataChanged = true;
         }
 
         private void ImgValoreCdpB_EditValueChanged(object sender, EventArgs e)
         {
             this.metodoClone.TipoCDPRilevataGPL = (MetodoControllo.EnumValoreCDPRilevata)this.imgValoreCdpB.EditValue;
-            base.dataChanged = true;
+            dataChanged = true;
         }
 
         private void ImgValoreDispersioneA_EditValueChanged(object sender, EventArgs e)
@@ -98,13 +98,13 @@ namespace Praticus.UserControls.Termoidraulico
             // Item values 0 to 3 (blank and three leak ranges) must match
             // EnumValoreDispersioneGasNaturale.
             this.metodoClone.TipoDispersioneGasNaturale = (MetodoControllo.EnumValoreDispersioneGasNaturale)this.imgValoreDispersioneA.EditValue;
-            base.dataChanged = true;
+            dataChanged = true;
         }
 
         private void ImgValoreDispersioneRilevataB_EditValueChanged(object sender, EventArgs e)
         {
             this.metodoClone.TipoDispersioneGPL = (MetodoControllo.EnumValoreDispersioneGPL)this.imgValoreDispersioneRilevataB.EditValue;
-            base.dataChanged = true;
+            dataChanged = true;
         }
 
         public override void Commit()
