@@ -196,7 +196,7 @@ namespace Praticus.FGas.UserControls
 
 		private void btnAddFGas_Click(object sender, System.EventArgs e)
 		{
-			using (FrmBaseDialogCtrlADF frm = new FrmBaseDialogCtrlADF(FrmBaseDialogCtrlADF.Mode.Edit))
+			using (Praticus.Forms.FrmBase frm = new Praticus.Forms.FrmBase())
 			{
 				Common.FgasAggiunto fGas = new Common.FgasAggiunto();
 				EditFGas(frm, fGas);
@@ -211,14 +211,14 @@ namespace Praticus.FGas.UserControls
 			}
 		}
 
-		private static void EditFGas(FrmBaseDialogCtrlADF frm, Common.FgasAggiunto fGas)
+		private static void EditFGas(Praticus.Forms.FrmBase frm, Common.FgasAggiunto fGas)
 		{
 			CtrlFGas ctrl = new CtrlFGas();
 
 			frm.Text = " F-Gas";
 
 			ctrl.SetData(fGas);
-			frm.SetCtrl(ctrl, null, System.Windows.Forms.FormBorderStyle.FixedSingle, false);
+			frm.AddControl(ctrl, null, System.Windows.Forms.FormBorderStyle.FixedSingle, false);
 		}
 
 		private void btnEliminaFGas_Click(object sender, System.EventArgs e)
@@ -235,7 +235,7 @@ namespace Praticus.FGas.UserControls
 
 		private void btnModificaFGas_Click(object sender, System.EventArgs e)
 		{
-			using (FrmBaseDialogCtrlADF frm = new FrmBaseDialogCtrlADF(FrmBaseDialogCtrlADF.Mode.Edit))
+			using (Praticus.Forms.FrmBase frm = new Praticus.Forms.FrmBase())
 			{
 				Common.FgasAggiunto fGas = this.gridViewFGas.GetFocusedRow () as Common.FgasAggiunto;
 				EditFGas(frm, fGas);

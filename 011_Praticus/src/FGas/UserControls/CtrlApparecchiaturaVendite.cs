@@ -129,7 +129,7 @@ namespace Praticus.FGas.UserControls
             frm.Text = " F-Gas";
             ctrlFGas.SetData(fGas);
 
-            frm.SetCtrl(ctrlFGas, null, FormBorderStyle.FixedSingle, false);
+            frm.AddControl(ctrlFGas, null, FormBorderStyle.FixedSingle, false);
         }
         private void btnEliminaFGas_Click(object sender, EventArgs e)
         {

@@ -434,13 +434,13 @@ namespace Praticus.FGas.UserControls
 
     private void btnAddTecnico_Click(object sender, EventArgs e)
     {
-      using (FrmBaseDialogCtrl frm = new FrmBaseDialogCtrl(FrmBaseDialogCtrl.Mode.Edit))
+      using (Praticus.Forms.FrmBase frm = new Praticus.Forms.FrmBase())
       {
         Common.ElencoPersonale info = new Common.ElencoPersonale();
         CtrlPersonaleCertificato ctrl = new CtrlPersonaleCertificato();
         ctrl.SetData(info);
 
-        frm.SetCtrl(ctrl, null, FormBorderStyle.FixedSingle, false);
+        frm.AddControl(ctrl, null, FormBorderStyle.FixedSingle, false);
         frm.Text = "Personale certificato";
         DialogResult dialogResult = frm.ShowDialog();
         if (dialogResult == DialogResult.OK)
@@ -466,13 +466,13 @@ namespace Praticus.FGas.UserControls
 
     private void btnEditTecnico_Click(object sender, EventArgs e)
     {
-      using (FrmBaseDialogCtrl frm = new FrmBaseDialogCtrl(FrmBaseDialogCtrl.Mode.Edit))
+      using (Praticus.Forms.FrmBase frm = new Praticus.Forms.FrmBase())
       {
         Common.ElencoPersonale info = gridViewTecnici.GetFocusedRow() as Common.ElencoPersonale;
         CtrlPersonaleCertificato ctrl = new CtrlPersonaleCertificato();
         ctrl.SetData(info);
 
-        frm.SetCtrl(ctrl, null, FormBorderStyle.FixedSingle, false);
+        frm.AddControl(ctrl, null, FormBorderStyle.FixedSingle, false);
         frm.Text = "Personale certificato";
         DialogResult dialogResult = frm.ShowDialog();
         if (dialogResult == DialogResult.OK)

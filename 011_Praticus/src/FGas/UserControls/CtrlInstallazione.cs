@@ -149,7 +149,7 @@ namespace Praticus.FGas.UserControls
         {
             // The new entry joins the list only on OK. On cancel it is dropped and the list stays
             // as it was.
-            using (FormDetail f = new FormDetail(FormDetail.DetailMode.OkCancel))
+            using (Praticus.Forms.FrmBase f = new Praticus.Forms.FrmBase())
             {
                 FgasAggiunto fgasAggiunto = new FgasAggiunto();
 
@@ -158,7 +158,7 @@ namespace Praticus.FGas.UserControls
                 CtrlFGasAggiunto userControl = new CtrlFGasAggiunto();
                 userControl.SetData(fgasAggiunto);
 
-                f.ShowWorkspace(userControl, null, FormBorderStyle.FixedSingle, false);
+                f.AddControl(userControl, null, FormBorderStyle.FixedSingle, false);
                 if (f.ShowDialog() == DialogResult.OK)
                 {
                     installazioneClone.FgasAggiunto.Add(fgasAggiunto);
@@ -186,7 +186,7 @@ namespace Praticus.FGas.UserControls
         /// </summary>
         private void btnModificaFGas_Click(object sender, EventArgs e)
         {
-            using (FormDetail f = new FormDetail(FormDetail.DetailMode.OkCancel))
+            using (Praticus.Forms.FrmBase f = new Praticus.Forms.FrmBase())
             {
                 FgasAggiunto fgasAggiunto = gridViewFGasTrattati.GetFocusedRow() as FgasAggiunto;
                 CtrlFGasAggiunto userControl = new CtrlFGasAggiunto();
@@ -194,7 +194,7 @@ namespace Praticus.FGas.UserControls
                 f.Text = "F-Gas aggiunto";
 
                 userControl.SetData(fgasAggiunto);
-                f.ShowWorkspace(userControl, null, FormBorderStyle.FixedSingle, false);
+                f.AddControl(userControl, null, FormBorderStyle.FixedSingle, false);
 
                 var dialogResult = f.ShowDialog();
                 this.gridFgasTrattati.RefreshDataSource();
@@ -203,7 +203,7 @@ namespace Praticus.FGas.UserControls
 
         private void btnFGasPresenti_Click(object sender, EventArgs e)
         {
-            using (FormDetail f = new FormDetail(FormDetail.DetailMode.OkCancel))
+            using (Praticus.Forms.FrmBase f = new Praticus.Forms.FrmBase())
             {
                 CtrlFGas userControl = new CtrlFGas();
 
@@ -216,7 +216,7 @@ namespace Praticus.FGas.UserControls
                 userControl.SetData(installazioneClone.FgasPresente);
                 userControl.SetPnlMiscelaNota(true);
 
-                f.ShowWorkspace(userControl, null, FormBorderStyle.FixedSingle, false);
+                f.AddControl(userControl, null, FormBorderStyle.FixedSingle, false);
                 DialogResult dialogResult = f.ShowDialog();
                 if (dialogResult == DialogResult.OK)
                 {
@@ -234,7 +234,7 @@ namespace Praticus.FGas.UserControls
 
         private void btnFGasRecuperati_Click(object sender, EventArgs e)
         {
-            using (FormDetail f = new FormDetail(FormDetail.DetailMode.OkCancel))
+            using (Praticus.Forms.FrmBase f = new Praticus.Forms.FrmBase())
             {
                 CtrlFGas userControl = new CtrlFGas();
 
@@ -247,7 +247,7 @@ namespace Praticus.FGas.UserControls
                 userControl.SetData(installazioneClone.FgasRecuperato);
                 userControl.SetPnlMiscelaNota(true);
 
-                f.ShowWorkspace(userControl, null, FormBorderStyle.FixedSingle, false);
+                f.AddControl(userControl, null, FormBorderStyle.FixedSingle, false);
                 DialogResult dialogResult = f.ShowDialog();
                 if (dialogResult == DialogResult.OK)
                 {
@@ -267,7 +267,7 @@ namespace Praticus.FGas.UserControls
         /// </summary>
         private void btnModificaGasPresenti_Click(object sender, EventArgs e)
         {
-            using (FormDetail f = new FormDetail(FormDetail.DetailMode.OkCancel))
+            using (Praticus.Forms.FrmBase f = new Praticus.Forms.FrmBase())
             {
                 CtrlFGas userControl = new CtrlFGas();
 
@@ -277,7 +277,7 @@ namespace Praticus.FGas.UserControls
                 userControl.SetData(installazioneClone.FgasPresente);
                 userControl.SetPnlMiscelaNota(true);
 
-                f.ShowWorkspace(userControl, null, FormBorderStyle.FixedSingle, false);
+                f.AddControl(userControl, null, FormBorderStyle.FixedSingle, false);
                 DialogResult dialogResult = f.ShowDialog();
                 if (dialogResult == DialogResult.OK)
                 {
@@ -294,7 +294,7 @@ namespace Praticus.FGas.UserControls
         /// </summary>
         private void btnModificaGasRecuperati_Click(object sender, EventArgs e)
         {
-            using (FormDetail f = new FormDetail(FormDetail.DetailMode.OkCancel))
+            using (Praticus.Forms.FrmBase f = new Praticus.Forms.FrmBase())
             {
                 CtrlFGas userControl = new CtrlFGas();
                 f.Text = "F-Gas";
@@ -303,7 +303,7 @@ namespace Praticus.FGas.UserControls
                 userControl.SetData(installazioneClone.FgasRecuperato);
                 userControl.SetPnlMiscelaNota(true);
 
-                f.ShowWorkspace(userControl, null, FormBorderStyle.FixedSingle, false);
+                f.AddControl(userControl, null, FormBorderStyle.FixedSingle, false);
                 DialogResult dialogResult = f.ShowDialog();
                 if (dialogResult == DialogResult.OK)
                 {

@@ -100,14 +100,14 @@ namespace Praticus.FGas.UserControls
 
         private void btnAddFGas_Click(object sender, EventArgs e)
         {
-            using (FormStd form = new FormStd(VisualBehaviour.Dialog))
+            using (Praticus.Forms.FrmBase form = new Praticus.Forms.FrmBase())
             {
                 FgasAggiunto fgasAggiunto = new FgasAggiunto();
                 CtrlFGasAggiunto ctrlFGasAggiunto = new CtrlFGasAggiunto();
 
                 form.Text = " F-Gas";
                 ctrlFGasAggiunto.SetData(fgasAggiunto);
-                form.Add(ctrlFGasAggiunto, null, FormBorderStyle.FixedSingle, false);
+                form.AddControl(ctrlFGasAggiunto, null, FormBorderStyle.FixedSingle, false);
 
                 if (form.ShowDialog() == DialogResult.OK)
                 {
@@ -134,7 +134,7 @@ namespace Praticus.FGas.UserControls
 
         private void btnModificaFGas_Click(object sender, EventArgs e)
         {
-            using (FormStd form = new FormStd(VisualBehaviour.Dialog))
+            using (Praticus.Forms.FrmBase form = new Praticus.Forms.FrmBase())
             {
                 // The focused row is edited in place inside the dialog, so changes stay even if
                 // the dialog is closed without OK; the grid is not refreshed here.
@@ -143,7 +143,7 @@ namespace Praticus.FGas.UserControls
 
                 form.Text = "F-Gas aggiunto";
                 ctrlFGasAggiunto.SetData(fgasAggiunto);
-                form.Add(ctrlFGasAggiunto, null, FormBorderStyle.FixedSingle, false);
+                form.AddControl(ctrlFGasAggiunto, null, FormBorderStyle.FixedSingle, false);
 
                 form.ShowDialog();
             }
@@ -151,7 +151,7 @@ namespace Praticus.FGas.UserControls
 
         private void btnFGasPresenti_Click(object sender, EventArgs e)
         {
-            using (FormStd form = new FormStd(VisualBehaviour.Dialog))
+            using (Praticus.Forms.FrmBase form = new Praticus.Forms.FrmBase())
             {
                 CtrlFGas ctrl = new CtrlFGas();
 
@@ -165,7 +165,7 @@ namespace Praticus.FGas.UserControls
                 ctrl.SetData(manutezioneClone.FgasPresente);
                 ctrl.SetPnlMiscelaNota(true);
 
-                form.Add(ctrl, null, FormBorderStyle.FixedSingle, false);
+                form.AddControl(ctrl, null, FormBorderStyle.FixedSingle, false);
 
                 if (form.ShowDialog() == DialogResult.OK)
                 {
@@ -182,7 +182,7 @@ namespace Praticus.FGas.UserControls
 
         private void btnFGasRecuperati_Click(object sender, EventArgs e)
         {
-            using (FormStd form = new FormStd(VisualBehaviour.Dialog))
+            using (Praticus.Forms.FrmBase form = new Praticus.Forms.FrmBase())
             {
                 CtrlFGas ctrlFGasRecuperati = new CtrlFGas();
 
@@ -193,7 +193,7 @@ namespace Praticus.FGas.UserControls
                 manutezioneClone.FgasRecuperato = new FGasRecuperato();
                 ctrlFGasRecuperati.SetData(manutezioneClone.FgasRecuperato);
                 ctrlFGasRecuperati.SetPnlMiscelaNota(true);
-                form.Add(ctrlFGasRecuperati, null, FormBorderStyle.FixedSingle, false);
+                form.AddControl(ctrlFGasRecuperati, null, FormBorderStyle.FixedSingle, false);
 
                 var res = form.ShowDialog();
                 if (res == DialogResult.OK)
@@ -211,7 +211,7 @@ namespace Praticus.FGas.UserControls
 
         private void btnModificaGasPresenti_Click(object sender, EventArgs e)
         {
-            using (FormStd form = new FormStd(VisualBehaviour.Dialog))
+            using (Praticus.Forms.FrmBase form = new Praticus.Forms.FrmBase())
             {
                 CtrlFGas ctrl = new CtrlFGas();
 
@@ -220,7 +220,7 @@ namespace Praticus.FGas.UserControls
                 ctrl.SetData(manutezioneClone.FgasPresente);
                 ctrl.SetPnlMiscelaNota(true);
 
-                form.Add(ctrl, null, FormBorderStyle.FixedSingle, false);
+                form.AddControl(ctrl, null, FormBorderStyle.FixedSingle, false);
 
                 if (form.ShowDialog() == DialogResult.OK)
                 {
@@ -233,7 +233,7 @@ namespace Praticus.FGas.UserControls
 
         private void btnModificaGasRecuperati_Click(object sender, EventArgs e)
         {
-            using (FormStd form = new FormStd(VisualBehaviour.Dialog))
+            using (Praticus.Forms.FrmBase form = new Praticus.Forms.FrmBase())
             {
                 CtrlFGas ctrl = new CtrlFGas();
 
@@ -242,7 +242,7 @@ namespace Praticus.FGas.UserControls
                 ctrl.SetData(manutezioneClone.FgasRecuperato);
                 ctrl.SetPnlMiscelaNota(true);
 
-                form.Add(ctrl, null, FormBorderStyle.FixedSingle, false);
+                form.AddControl(ctrl, null, FormBorderStyle.FixedSingle, false);
 
                 if (form.ShowDialog() == DialogResult.OK)
                 {

@@ -66,7 +66,7 @@ namespace Praticus.FGas.UserControls
 
         private void btnAddFGas_Click(object sender, EventArgs e)
         {
-            using (LocForm frmFgas = new LocForm(LocForm.LocButtonMode.okCancel))
+            using (Praticus.Forms.FrmBase frmFgas = new Praticus.Forms.FrmBase())
             {
                 // The dialog fills this new object in place. It joins the list only on OK, so a
                 // cancelled dialog adds nothing.
@@ -100,7 +100,7 @@ namespace Praticus.FGas.UserControls
 
         private void btnModificaFGas_Click(object sender, EventArgs e)
         {
-            using (LocForm frmFgas = new LocForm(LocForm.LocButtonMode.okCancel))
+            using (Praticus.Forms.FrmBase frmFgas = new Praticus.Forms.FrmBase())
             {
                 // The focused row object is passed to the dialog and edited in place, so its
                 // changes stay in the clone whatever the dialog result.
@@ -117,7 +117,7 @@ namespace Praticus.FGas.UserControls
 
         private void btnFGasPresenti_Click(object sender, EventArgs e)
         {
-            using (LocForm frmFgas = new LocForm(LocForm.LocButtonMode.okCancel))
+            using (Praticus.Forms.FrmBase frmFgas = new Praticus.Forms.FrmBase())
             {
                 CtrlFGas ctrlFGas = new CtrlFGas();
                 frmFgas.Text = "F-Gas";
@@ -147,7 +147,7 @@ namespace Praticus.FGas.UserControls
 
         private void btnFGasRecuperati_Click(object sender, EventArgs e)
         {
-            using (LocForm frmFgas = new LocForm(LocForm.LocButtonMode.okCancel))
+            using (Praticus.Forms.FrmBase frmFgas = new Praticus.Forms.FrmBase())
             {
                 CtrlFGas ctrlFGas = new CtrlFGas();
                 frmFgas.Text = " F-Gas";
@@ -172,7 +172,7 @@ namespace Praticus.FGas.UserControls
 
         private void btnModificaGasPresenti_Click(object sender, EventArgs e)
         {
-            using (LocForm frmFgas = new LocForm(LocForm.LocButtonMode.okCancel))
+            using (Praticus.Forms.FrmBase frmFgas = new Praticus.Forms.FrmBase())
             {
                 CtrlFGas ctrlFGas = new CtrlFGas();
                 frmFgas.Text = "F-Gas";
@@ -193,7 +193,7 @@ namespace Praticus.FGas.UserControls
 
         private void btnModificaGasRecuperati_Click(object sender, EventArgs e)
         {
-            using (LocForm frmFgas = new LocForm(LocForm.LocButtonMode.okCancel))
+            using (Praticus.Forms.FrmBase frmFgas = new Praticus.Forms.FrmBase())
             {
                 CtrlFGas ctrlFGas = new CtrlFGas();
                 frmFgas.Text = "F-Gas";

@@ -1,3 +1,4 @@
+using Intervento = Praticus.Common.LibrettoUsoManutenzione.Intervento;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
