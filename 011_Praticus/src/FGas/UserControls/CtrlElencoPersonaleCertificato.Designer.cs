@@ -44,7 +44,7 @@ namespace Praticus.FGas.UserControls
     private void InitializeComponent()
     {
       this.components = new System.ComponentModel.Container();
-      this.panelControlEx1 = new Solrozo.Base.UI.ControlStyles.PanelControlEx(this.components);
+      this.panelControlEx1 = new App.Panels.TitledPanel(this.components);
       this.btnCopiaInArchivio = new DevExpress.XtraEditors.SimpleButton();
       this.btnApriArchivio = new DevExpress.XtraEditors.SimpleButton();
       this.btnEditTecnico = new DevExpress.XtraEditors.SimpleButton();
@@ -397,7 +397,7 @@ namespace Praticus.FGas.UserControls
 
     #endregion
 
-    private Solrozo.Base.UI.ControlStyles.PanelControlEx panelControlEx1;
+    private App.Panels.TitledPanel panelControlEx1;
     private DevExpress.XtraEditors.SimpleButton btnEditTecnico;
     private DevExpress.XtraEditors.SimpleButton btnAddTecnico;
     private DevExpress.XtraEditors.SimpleButton btnRemTecnico;

@@ -20,7 +20,7 @@ namespace Praticus.PrestazioniCEI648.Wizard
         private DevExpress.XtraEditors.StyleController sc_12 = new DevExpress.XtraEditors.StyleController();
 		private DevExpress.XtraEditors.SimpleButton btnWizardVerifiche;
 		private CtrlLivelloPrestazioni ctrlLivelloPrestazioni;
-		private Solrozo.Base.UI.PanelSpecializzato pnlRiepilogo;
+		private App.Panels.TitledPanel pnlRiepilogo;
 		private UnitaAbitativa unitaAbitativa = null;
 		private System.ComponentModel.IContainer components = null;
 		
@@ -96,7 +96,7 @@ namespace Praticus.PrestazioniCEI648.Wizard
 			DevExpress.Utils.ToolTipItem toolTipItem = new DevExpress.Utils.ToolTipItem();
 			this.ctrlLivelloPrestazioni = new CtrlLivelloPrestazioni();
 			this.btnWizardVerifiche = new DevExpress.XtraEditors.SimpleButton();
-			this.pnlRiepilogo = new Solrozo.Base.UI.PanelSpecializzato(this.components);
+			this.pnlRiepilogo = new App.Panels.TitledPanel(this.components);
 			this.pnlMain.BeginInit();
 			this.pnlMain.SuspendLayout();
 			this.sc_01.BeginInit();
