@@ -1,4 +1,4 @@
-using Solrozo.ControlStyles;
+using StyleLabelStandard = A.StandardLabelStyleController;
 
 namespace Praticus.UserControls
 {

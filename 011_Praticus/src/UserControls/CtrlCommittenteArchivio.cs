@@ -1,18 +1,26 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
-using Praticus.BaseData;
 using Praticus.Biz;
 using Praticus.Common;
-using Praticus.Ext;
 using Praticus.Utility;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Praticus.Common.Enums;
+using DataChangedEventArgs = Praticus.Event.ModifiedDataEventArgs;
 namespace Praticus.UserControls
 {
     public class CtrlCommittenteArchivio : Solrozo.Archivio.UI.SolrozoUC, Solrozo.Archivio.UI.ISolrozoTitledControl
     {
+        private bool AutoScroll;
+        private bool HasChanges;
+        private DevExpress.XtraEditors.StyleController styleControllerCampo = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerCampoEvidenziato = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerCampoGrassetto = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerCampoGrassettoGrigio = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerCollegamento = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerEtichettaGrigia = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerEtichettaSecondaria = new DevExpress.XtraEditors.StyleController();
 
         bool loading;
 
@@ -21,7 +29,7 @@ namespace Praticus.UserControls
 
         private List<Comune> comuniCommittente = new List<Comune>();
         private System.ComponentModel.IContainer components = null;
-        private Solrozo.ControlStyles.SolrozoPanelControl pnlCommittente;
+        private App.Panels.TitledPanel pnlCommittente;
         private LabelControl labelControl9;
         private TextEdit txtEmailCommittente;
         private TextEdit txtIndirizzo;
@@ -434,7 +442,7 @@ namespace Praticus.UserControls
             DevExpress.Utils.ToolTipItem toolTipItem18 = new DevExpress.Utils.ToolTipItem();
             DevExpress.Utils.SuperToolTip superToolTip19 = new DevExpress.Utils.SuperToolTip();
             DevExpress.Utils.ToolTipItem toolTipItem19 = new DevExpress.Utils.ToolTipItem();
-            this.pnlCommittente = new Solrozo.ControlStyles.SolrozoPanelControl(this.components);
+            this.pnlCommittente = new App.Panels.TitledPanel(this.components);
             this.labelControl9 = new DevExpress.XtraEditors.LabelControl();
             this.txtEmailCommittente = new DevExpress.XtraEditors.TextEdit();
             this.txtIndirizzo = new DevExpress.XtraEditors.TextEdit();

@@ -13,6 +13,7 @@ namespace Praticus.UserControls
     /// </summary>
     public class CtrlModelli : CtrlBasePraticus
     {
+        private bool haScatenatoEvento;
         /// <summary>
         /// Stays null until SetData receives a CertificazioneImpianto.
         /// </summary>
@@ -136,7 +137,7 @@ namespace Praticus.UserControls
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.pnlContenitore = new ControlStyles.Panels.Panel(this.components);
+            this.pnlContenitore = new App.Panels.TitledPanel(this.components);
             this.btnApriDocumentoCorrente = new DevExpress.XtraEditors.SimpleButton();
             this.gridCtrlStampe = new DevExpress.XtraGrid.GridControl();
             this.gridViewStampe = new DevExpress.XtraGrid.Views.Grid.GridView();
@@ -264,7 +265,7 @@ namespace Praticus.UserControls
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
-        private ControlStyles.Panels.Panel pnlContenitore;
+        private App.Panels.TitledPanel pnlContenitore;
 
         private DevExpress.XtraEditors.SimpleButton btnApriDocumentoCorrente;
 

@@ -10,6 +10,7 @@ namespace Praticus.UserControls
 {
     public partial class CtrlRMSezioniCIG : Praticus.UserControls.CtrlBasePraticus
     {
+        private bool isModify;
         #region Events
 
         public event TipoApparecchioEventHandler TipoApparecchioChanged;
@@ -26,7 +27,7 @@ namespace Praticus.UserControls
         public CtrlRMSezioniCIG()
         {
             InitializeComponent();
-            HelpFileLink = Resources.HelpFiles.NuovoMateriale;
+            HelpFile = Resources.HelpFiles.NuovoMateriale;
         }
 
         #endregion Constructor

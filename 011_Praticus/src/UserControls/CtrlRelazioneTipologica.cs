@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using ControlStyles_OLD.Controls;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using Praticus.Common.Enums;
@@ -9,11 +8,13 @@ using Praticus.Biz;
 using Praticus.Forms;
 using Praticus.Interfaces;
 using Praticus.Common;
+using ModificaEventArgs = Praticus.Event.ModifiedDataEventArgs;
 
 namespace Praticus.UserControls
 {
     public partial class CtrlRelazioneTipologica : CtrlBasePraticus
     {
+        private bool modificato;
         Praticus.Interfaces.IRelazioneTipologica relazioneClone = null;
         Praticus.Interfaces.IRelazioneTipologica relazione = null;
         bool consentiModifica = true;
@@ -21,7 +22,7 @@ namespace Praticus.UserControls
         public CtrlRelazioneTipologica()
         {
             InitializeComponent();
-            this.helpDesc = HelpFiles.CtrlDatiGeneraliImpianto;
+            this.HelpFile = HelpFiles.CtrlDatiGeneraliImpianto;
         }
 
         public override void SetData(object obj)
@@ -39,7 +40,7 @@ namespace Praticus.UserControls
                 // The clone receives every edit and Commit copies it back, so Undo can discard
                 // changes. The cast needs obj to be a RelazioneTipologica.RelazioneTipologica, or
                 // it throws InvalidCastException.
-                relazioneClone = ((RelazioneTipologica.RelazioneTipologica)obj).Clone();
+                relazioneClone = ((Praticus.Common.RelazioneTipologica.RelazioneTipologica)obj).Clone();
                 relazione = obj as IRelazioneTipologica;
 
                 // LoadData and SetLayout read certificazione, so the CertificazioneImpianto must

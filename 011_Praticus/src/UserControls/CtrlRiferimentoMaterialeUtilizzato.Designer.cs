@@ -1,7 +1,11 @@
+using PanelTitolato = App.Panels.TitledPanel;
 namespace Praticus.UserControls
 {
     partial class CtrlRiferimentoMaterialeUtilizzato
     {
+        private DevExpress.XtraEditors.StyleController styleControllerCollegamento = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerNota = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerTestoGrigio = new DevExpress.XtraEditors.StyleController();
         private System.ComponentModel.IContainer components = null;
 
         protected override void Dispose(bool disposing)

@@ -9,10 +9,8 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Praticus.Biz;
 using Praticus.Common;
-using Praticus.FGas.Biz;
 using Praticus.FGas.Common;
 using Praticus.Forms;
-using Praticus.Procedures;
 using Praticus.Properties;
 using Praticus.UserControls;
 using System;
@@ -131,7 +129,7 @@ namespace Praticus.FGas.UserControls
             frm.Text = " F-Gas";
             ctrlFGas.SetData(fGas);
 
-            frm.SetCtrl(ctrlFGas, null, FormBorderStyle.FixedSingle, false);
+            frm.AddControl(ctrlFGas, null, FormBorderStyle.FixedSingle, false);
         }
         private void btnEliminaFGas_Click(object sender, EventArgs e)
         {

@@ -7,6 +7,16 @@ namespace Praticus.FGas.UserControls
 {
   public class CtrlElencoPersonaleCertificato : CtrlBaseADFPraticus
   {
+        private Praticus.UserControls.StyleControllerManager controlStyleProvider1 = new Praticus.UserControls.StyleControllerManager();
+        private DevExpress.XtraEditors.StyleController chk_analitico = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController flatButtonHook1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController flatLabel1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController flatLensCasella = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController flatPanelEx1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController rdo_dataInstallazione = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController rdo_delineato = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController repFlatHyperLinkEditEx1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController roundCtrlBorder1 = new DevExpress.XtraEditors.StyleController();
     /// <summary> 
     /// Required designer variable.
     /// </summary>
@@ -34,7 +44,7 @@ namespace Praticus.FGas.UserControls
     private void InitializeComponent()
     {
       this.components = new System.ComponentModel.Container();
-      this.panelControlEx1 = new Solrozo.Base.UI.ControlStyles.PanelControlEx(this.components);
+      this.panelControlEx1 = new App.Panels.TitledPanel(this.components);
       this.btnCopiaInArchivio = new DevExpress.XtraEditors.SimpleButton();
       this.btnApriArchivio = new DevExpress.XtraEditors.SimpleButton();
       this.btnEditTecnico = new DevExpress.XtraEditors.SimpleButton();
@@ -387,7 +397,7 @@ namespace Praticus.FGas.UserControls
 
     #endregion
 
-    private Solrozo.Base.UI.ControlStyles.PanelControlEx panelControlEx1;
+    private App.Panels.TitledPanel panelControlEx1;
     private DevExpress.XtraEditors.SimpleButton btnEditTecnico;
     private DevExpress.XtraEditors.SimpleButton btnAddTecnico;
     private DevExpress.XtraEditors.SimpleButton btnRemTecnico;
@@ -424,13 +434,13 @@ namespace Praticus.FGas.UserControls
 
     private void btnAddTecnico_Click(object sender, EventArgs e)
     {
-      using (FrmBaseDialogCtrl frm = new FrmBaseDialogCtrl(FrmBaseDialogCtrl.Mode.Edit))
+      using (Praticus.Forms.FrmBase frm = new Praticus.Forms.FrmBase())
       {
         Common.ElencoPersonale info = new Common.ElencoPersonale();
         CtrlPersonaleCertificato ctrl = new CtrlPersonaleCertificato();
         ctrl.SetData(info);
 
-        frm.SetCtrl(ctrl, null, FormBorderStyle.FixedSingle, false);
+        frm.AddControl(ctrl, null, FormBorderStyle.FixedSingle, false);
         frm.Text = "Personale certificato";
         DialogResult dialogResult = frm.ShowDialog();
         if (dialogResult == DialogResult.OK)
@@ -456,13 +466,13 @@ namespace Praticus.FGas.UserControls
 
     private void btnEditTecnico_Click(object sender, EventArgs e)
     {
-      using (FrmBaseDialogCtrl frm = new FrmBaseDialogCtrl(FrmBaseDialogCtrl.Mode.Edit))
+      using (Praticus.Forms.FrmBase frm = new Praticus.Forms.FrmBase())
       {
         Common.ElencoPersonale info = gridViewTecnici.GetFocusedRow() as Common.ElencoPersonale;
         CtrlPersonaleCertificato ctrl = new CtrlPersonaleCertificato();
         ctrl.SetData(info);
 
-        frm.SetCtrl(ctrl, null, FormBorderStyle.FixedSingle, false);
+        frm.AddControl(ctrl, null, FormBorderStyle.FixedSingle, false);
         frm.Text = "Personale certificato";
         DialogResult dialogResult = frm.ShowDialog();
         if (dialogResult == DialogResult.OK)

@@ -2,6 +2,16 @@ namespace Praticus.FGas.UserControls
 {
     partial class CtrlFGas
     {
+        private Praticus.UserControls.StyleControllerManager styleController11 = new Praticus.UserControls.StyleControllerManager();
+        private DevExpress.XtraEditors.StyleController styleController10 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController2 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController3 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController4 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController5 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController6 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController7 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController8 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController9 = new DevExpress.XtraEditors.StyleController();
         /// <summary> 
         /// Required designer variable.
         /// </summary>
@@ -29,7 +39,7 @@ namespace Praticus.FGas.UserControls
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.pnlGas = new ControlStyles.PanelControlStd.PanelControlLt(this.components);
+            this.pnlGas = new App.Panels.TitledPanel(this.components);
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
             this.pnlMiscelaNota = new DevExpress.XtraEditors.PanelControl();
             this.chkMiscelaNonNota = new DevExpress.XtraEditors.CheckEdit();
@@ -422,7 +432,7 @@ namespace Praticus.FGas.UserControls
 
         #endregion
 
-        private ControlStyles.PanelControlStd.PanelControlLt pnlGas;
+        private App.Panels.TitledPanel pnlGas;
         private DevExpress.XtraEditors.LabelControl labelControl5;
         private DevExpress.XtraEditors.LabelControl labelControl4;
         private DevExpress.XtraEditors.LabelControl labelControl3;

@@ -1,7 +1,4 @@
 using Solrozo;
-using Solrozo.Archivio;
-using Solrozo.Archivio.Stampa;
-using Solrozo.Base.Dati;
 using Solrozo.Stampa;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
@@ -9,16 +6,26 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Praticus.FGas.Common;
 using Praticus.UserControls;
-using Praticus.Validation;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using PanelControlEx = App.Panels.TitledPanel;
 
 namespace Praticus.FGas.UserControls
 {
     public class CtrlInstallazione : CtrlBasePraticus
     {
+        private DevExpress.XtraEditors.StyleController styleControl = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControlDisabled = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControlItalic = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControlLabel = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControlLink = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControlMemo = new DevExpress.XtraEditors.StyleController();
+        private Praticus.UserControls.StyleControllerManager styleControlProvider = new Praticus.UserControls.StyleControllerManager();
+        private DevExpress.XtraEditors.StyleController styleControlRequired = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerGroup1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerGroup2 = new DevExpress.XtraEditors.StyleController();
         private LabelControl labelControl5;
         private PanelControlEx panelControlEx4;
         private DateEdit deDataScontrino;
@@ -142,7 +149,7 @@ namespace Praticus.FGas.UserControls
         {
             // The new entry joins the list only on OK. On cancel it is dropped and the list stays
             // as it was.
-            using (FormDetail f = new FormDetail(FormDetail.DetailMode.OkCancel))
+            using (Praticus.Forms.FrmBase f = new Praticus.Forms.FrmBase())
             {
                 FgasAggiunto fgasAggiunto = new FgasAggiunto();
 
@@ -151,7 +158,7 @@ namespace Praticus.FGas.UserControls
                 CtrlFGasAggiunto userControl = new CtrlFGasAggiunto();
                 userControl.SetData(fgasAggiunto);
 
-                f.ShowWorkspace(userControl, null, FormBorderStyle.FixedSingle, false);
+                f.AddControl(userControl, null, FormBorderStyle.FixedSingle, false);
                 if (f.ShowDialog() == DialogResult.OK)
                 {
                     installazioneClone.FgasAggiunto.Add(fgasAggiunto);
@@ -179,7 +186,7 @@ namespace Praticus.FGas.UserControls
         /// </summary>
         private void btnModificaFGas_Click(object sender, EventArgs e)
         {
-            using (FormDetail f = new FormDetail(FormDetail.DetailMode.OkCancel))
+            using (Praticus.Forms.FrmBase f = new Praticus.Forms.FrmBase())
             {
                 FgasAggiunto fgasAggiunto = gridViewFGasTrattati.GetFocusedRow() as FgasAggiunto;
                 CtrlFGasAggiunto userControl = new CtrlFGasAggiunto();
@@ -187,7 +194,7 @@ namespace Praticus.FGas.UserControls
                 f.Text = "F-Gas aggiunto";
 
                 userControl.SetData(fgasAggiunto);
-                f.ShowWorkspace(userControl, null, FormBorderStyle.FixedSingle, false);
+                f.AddControl(userControl, null, FormBorderStyle.FixedSingle, false);
 
                 var dialogResult = f.ShowDialog();
                 this.gridFgasTrattati.RefreshDataSource();
@@ -196,7 +203,7 @@ namespace Praticus.FGas.UserControls
 
         private void btnFGasPresenti_Click(object sender, EventArgs e)
         {
-            using (FormDetail f = new FormDetail(FormDetail.DetailMode.OkCancel))
+            using (Praticus.Forms.FrmBase f = new Praticus.Forms.FrmBase())
             {
                 CtrlFGas userControl = new CtrlFGas();
 
@@ -209,7 +216,7 @@ namespace Praticus.FGas.UserControls
                 userControl.SetData(installazioneClone.FgasPresente);
                 userControl.SetPnlMiscelaNota(true);
 
-                f.ShowWorkspace(userControl, null, FormBorderStyle.FixedSingle, false);
+                f.AddControl(userControl, null, FormBorderStyle.FixedSingle, false);
                 DialogResult dialogResult = f.ShowDialog();
                 if (dialogResult == DialogResult.OK)
                 {
@@ -227,7 +234,7 @@ namespace Praticus.FGas.UserControls
 
         private void btnFGasRecuperati_Click(object sender, EventArgs e)
         {
-            using (FormDetail f = new FormDetail(FormDetail.DetailMode.OkCancel))
+            using (Praticus.Forms.FrmBase f = new Praticus.Forms.FrmBase())
             {
                 CtrlFGas userControl = new CtrlFGas();
 
@@ -240,7 +247,7 @@ namespace Praticus.FGas.UserControls
                 userControl.SetData(installazioneClone.FgasRecuperato);
                 userControl.SetPnlMiscelaNota(true);
 
-                f.ShowWorkspace(userControl, null, FormBorderStyle.FixedSingle, false);
+                f.AddControl(userControl, null, FormBorderStyle.FixedSingle, false);
                 DialogResult dialogResult = f.ShowDialog();
                 if (dialogResult == DialogResult.OK)
                 {
@@ -260,7 +267,7 @@ namespace Praticus.FGas.UserControls
         /// </summary>
         private void btnModificaGasPresenti_Click(object sender, EventArgs e)
         {
-            using (FormDetail f = new FormDetail(FormDetail.DetailMode.OkCancel))
+            using (Praticus.Forms.FrmBase f = new Praticus.Forms.FrmBase())
             {
                 CtrlFGas userControl = new CtrlFGas();
 
@@ -270,7 +277,7 @@ namespace Praticus.FGas.UserControls
                 userControl.SetData(installazioneClone.FgasPresente);
                 userControl.SetPnlMiscelaNota(true);
 
-                f.ShowWorkspace(userControl, null, FormBorderStyle.FixedSingle, false);
+                f.AddControl(userControl, null, FormBorderStyle.FixedSingle, false);
                 DialogResult dialogResult = f.ShowDialog();
                 if (dialogResult == DialogResult.OK)
                 {
@@ -287,7 +294,7 @@ namespace Praticus.FGas.UserControls
         /// </summary>
         private void btnModificaGasRecuperati_Click(object sender, EventArgs e)
         {
-            using (FormDetail f = new FormDetail(FormDetail.DetailMode.OkCancel))
+            using (Praticus.Forms.FrmBase f = new Praticus.Forms.FrmBase())
             {
                 CtrlFGas userControl = new CtrlFGas();
                 f.Text = "F-Gas";
@@ -296,7 +303,7 @@ namespace Praticus.FGas.UserControls
                 userControl.SetData(installazioneClone.FgasRecuperato);
                 userControl.SetPnlMiscelaNota(true);
 
-                f.ShowWorkspace(userControl, null, FormBorderStyle.FixedSingle, false);
+                f.AddControl(userControl, null, FormBorderStyle.FixedSingle, false);
                 DialogResult dialogResult = f.ShowDialog();
                 if (dialogResult == DialogResult.OK)
                 {
@@ -346,14 +353,14 @@ namespace Praticus.FGas.UserControls
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CtrlInstallazione));
             this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
-            this.panelControlEx4 = new Solrozo.PanelControlEx(this.components);
+            this.panelControlEx4 = new PanelControlEx(this.components);
             this.deDataScontrino = new DevExpress.XtraEditors.DateEdit();
             this.labelControl6 = new DevExpress.XtraEditors.LabelControl();
             this.chkComunicazioneVendita = new DevExpress.XtraEditors.CheckEdit();
             this.labelControl7 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl9 = new DevExpress.XtraEditors.LabelControl();
             this.txtNumeroScontrino = new DevExpress.XtraEditors.TextEdit();
-            this.panelControlEx5 = new Solrozo.PanelControlEx(this.components);
+            this.panelControlEx5 = new PanelControlEx(this.components);
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
             this.btnModificaGasPresenti = new DevExpress.XtraEditors.SimpleButton();
             this.btnModificaGasRecuperati = new DevExpress.XtraEditors.SimpleButton();

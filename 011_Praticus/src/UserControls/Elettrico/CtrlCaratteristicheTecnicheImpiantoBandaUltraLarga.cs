@@ -1,11 +1,10 @@
 using System;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraRichEdit.Utils;
 using Praticus.Common;
-using Praticus.Common.Elaborati;
 using Praticus.Forms;
 using Praticus.Properties;
-using Praticus.UserControls.Base;
+using PanelControlEx = App.Panels.TitledPanel;
+using ModifiedEventArgs = Praticus.Event.ModifiedDataEventArgs;
 
 namespace Praticus.UserControls.Elettrico;
 
@@ -16,6 +15,7 @@ namespace Praticus.UserControls.Elettrico;
 /// </summary>
 public class CtrlCaratteristicheTecnicheImpiantoBandaUltraLarga : CtrlBasePraticus
 {
+        private bool IsModified;
     private DevExpress.XtraEditors.SimpleButton btnIndicazioniCompilazione;
     private PanelControlEx panelControlEx3;
     private DevExpress.XtraEditors.LabelControl lblRiferimentoPdC;
@@ -118,7 +118,7 @@ public class CtrlCaratteristicheTecnicheImpiantoBandaUltraLarga : CtrlBasePratic
     private void btnDescrizioneAccessiBL_Click(object sender, EventArgs e)
     {
         using var frmRTFEditor = new FrmRTFEditor();
-        frmRTFEditor.ctrlTextEditor.SetContent(rtbDescrizioneAccessiBL.RtfText);
+        frmRTFEditor.ctrlTextEditor.SetRtf(rtbDescrizioneAccessiBL.RtfText);
         frmRTFEditor.ShowDialog();
         // Any result other than OK leaves both the control and the document untouched.
         if (frmRTFEditor.DialogResult != System.Windows.Forms.DialogResult.OK)
@@ -136,7 +136,7 @@ public class CtrlCaratteristicheTecnicheImpiantoBandaUltraLarga : CtrlBasePratic
     private void btnDescrizioneInfrastrutturaBL_Click(object sender, EventArgs e)
     {
         using var frmRTFEditor = new FrmRTFEditor();
-        frmRTFEditor.ctrlTextEditor.SetContent(rtbDescrizioneStrutturaBL.RtfText);
+        frmRTFEditor.ctrlTextEditor.SetRtf(rtbDescrizioneStrutturaBL.RtfText);
         frmRTFEditor.ShowDialog();
         if (frmRTFEditor.DialogResult != System.Windows.Forms.DialogResult.OK)
             return;

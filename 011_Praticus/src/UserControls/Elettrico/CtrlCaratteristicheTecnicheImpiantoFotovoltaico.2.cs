@@ -3,6 +3,9 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using SolrozoPanel = App.Panels.TitledPanel;
 
 #endregion
 

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Praticus.UserControls.Elettrico
 {
-    public class CtrlDispesoreDiTerra : Praticus.CtrlBasePraticus
+    public class CtrlDispesoreDiTerra : Praticus.UserControls.CtrlBasePraticus
     {
         private Praticus.Common.Elettrico.DispersoreDiTerra dispersore;
         private Praticus.Common.Elettrico.DispersoreDiTerra dispersoreCloned;

@@ -11,6 +11,7 @@ using Praticus.Common;
 using Praticus.Forms;
 using Praticus.Biz;
 using Praticus.Event;
+using PanelTitolato = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls.Elettrico
 {
@@ -20,6 +21,7 @@ namespace Praticus.UserControls.Elettrico
     /// </summary>
     public class CtrlTrasmissioniINAIL : CtrlBasePraticus
     {
+        private bool IsModified;
         #region Campi privati
 
         private List<TrasmissioneINAIL462> trasmissioni = null;

@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using Praticus.Common.Classi;
 using Praticus.Common.Termoidraulico.TabelleGas;
 using System;
 using Praticus.Resources;
@@ -13,7 +12,12 @@ namespace Praticus.UserControls.Termoidraulico
     /// </summary>
     public class CtrlSez1QuadroBEsistenti : CtrlBasePraticus
     {
-        Solrozo.ControlStyles.TitlePanel pnlAllegatiTecniciObbilgatoriSchema1;
+        private bool Modificato;
+        private DevExpress.XtraEditors.StyleController styleEditEvidenziato = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelAccento = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelBold = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleTitolo = new DevExpress.XtraEditors.StyleController();
+        App.Panels.TitledPanel pnlAllegatiTecniciObbilgatoriSchema1;
         LabelControl labelControl4;
         DevExpress.XtraEditors.TextEdit txtAltro;
         LabelControl labelControl14;
@@ -41,7 +45,7 @@ namespace Praticus.UserControls.Termoidraulico
         public CtrlSez1QuadroBEsistenti()
         {
             InitializeComponent();
-            HelpContext = HelpFiles.DatiAllegatiCIGAEEG;
+            HelpFile = HelpFiles.DatiAllegatiCIGAEEG;
         }
         /// <summary>
         /// Any argument that is not a DatiAllegatiCIG, null included, is ignored. The current
@@ -195,7 +199,7 @@ namespace Praticus.UserControls.Termoidraulico
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.pnlAllegatiTecniciObbilgatoriSchema1 = new Solrozo.ControlStyles.TitlePanel(this.components);
+            this.pnlAllegatiTecniciObbilgatoriSchema1 = new App.Panels.TitledPanel(this.components);
             this.chkCompatibilitaImpiantoPreesistente = new DevExpress.XtraEditors.CheckEdit();
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
