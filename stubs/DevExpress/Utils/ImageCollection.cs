@@ -13,12 +13,24 @@ namespace DevExpress.Utils
         public ImageList.ImageCollection Images { get; set; }
     }
 
+    /// <summary>The images of an ImageCollection: Add gives the new image's index.</summary>
+    public partial class ImageCollectionImages : System.Collections.IEnumerable
+    {
+        readonly ImageList.ImageCollection images;
+        internal ImageCollectionImages(ImageList.ImageCollection images) { this.images = images; }
+        public int Add(Image image) { images.Add(image); return images.Count - 1; }
+        public void SetKeyName(int index, string name) => images.SetKeyName(index, name);
+        public Image this[int index] => images[index];
+        public int Count => images.Count;
+        public System.Collections.IEnumerator GetEnumerator() => images.GetEnumerator();
+    }
+
     public partial class ImageCollection : Component, ISupportInitialize
     {
         readonly ImageList list = new ImageList { ColorDepth = ColorDepth.Depth32Bit };
         public ImageCollection() { }
         public ImageCollection(IContainer container) { container?.Add(this); }
-        public ImageList.ImageCollection Images => list.Images;
+        public ImageCollectionImages Images => new ImageCollectionImages(list.Images);
         public Size ImageSize { get => list.ImageSize; set => list.ImageSize = value; }
         public Color TransparentColor { get => list.TransparentColor; set => list.TransparentColor = value; }
         public ColorDepth ColorDepth { get => list.ColorDepth; set => list.ColorDepth = value; }

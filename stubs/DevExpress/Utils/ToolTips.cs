@@ -14,7 +14,10 @@ namespace DevExpress.Utils
     }
     public partial class ToolTipTitleItem : ToolTipItem { }
 
-    public partial class ToolTipItemCollection : List<ToolTipItem> { }
+    public partial class ToolTipItemCollection : List<ToolTipItem>
+    {
+        public new int Add(ToolTipItem item) { base.Add(item); return Count - 1; }
+    }
 
     public partial class SuperToolTip
     {

@@ -151,7 +151,7 @@ namespace DevExpress.XtraBars
         {
             object list = Manager?.Images;
             if (index < 0 || list == null) return null;
-            var images = list is ImageCollection ic ? ic.Images : (list as ImageList)?.Images;
+            var images = list is ImageCollection ic ? ic.ImageList.Images : (list as ImageList)?.Images;
             return images != null && index < images.Count ? images[index] : null;
         }
 

@@ -107,13 +107,14 @@ namespace DevExpress.XtraBars
     {
         readonly ILinksOwner owner;
         internal LinksInfo(ILinksOwner owner) { this.owner = owner; }
-        public new void Add(LinkPersistInfo info)
+        public new int Add(LinkPersistInfo info)
         {
             base.Add(info);
-            if (info?.Item == null) return;
+            if (info?.Item == null) return Count - 1;
             var link = owner.ItemLinks.Add(info.Item, info.BeginGroup);
             link.Visible = info.Visible;
             link.UserDefine = info.UserDefine; link.UserPaintStyle = info.PaintStyle; link.UserWidth = info.Width;
+            return Count - 1;
         }
         public new void AddRange(IEnumerable<LinkPersistInfo> infos) { foreach (var i in infos) Add(i); }
     }

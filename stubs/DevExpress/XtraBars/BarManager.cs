@@ -128,7 +128,7 @@ namespace DevExpress.XtraBars
     {
         readonly BarManager manager;
         internal BarItems(BarManager manager) { this.manager = manager; }
-        public new void Add(BarItem item) { if (item == null || Contains(item)) return; base.Add(item); if (item.Manager == null) item.Manager = manager; }
+        public new int Add(BarItem item) { if (item == null) return -1; if (Contains(item)) return IndexOf(item); base.Add(item); if (item.Manager == null) item.Manager = manager; return Count - 1; }
         public new void AddRange(IEnumerable<BarItem> items) { foreach (var i in items) Add(i); }
     }
 

@@ -188,11 +188,12 @@ namespace DevExpress.XtraVerticalGrid
             ed.Focus();
         }
         /// <summary>Writes the open editor's value to the selected object (raises CellValueChanged when it changed).</summary>
-        public void PostEditor()
+        public bool PostEditor()
         {
-            if (editor == null || !editor.IsModified) return;
+            if (editor == null || !editor.IsModified) return true;
             editor.IsModified = false;
             if (!Equals(editor.EditValue, GetRowValue(editRow))) SetValue(editRow, editor.EditValue);
+            return true;
         }
         void SetValue(EditorRow r, object value)
         {
