@@ -10,11 +10,9 @@ using Solrozo.Stampa.RTF;
 using Praticus.Biz;
 using Praticus.Common;
 using Praticus.Common.DataElements;
-using Solrozo.CEI.Base.Main;
 using System.ComponentModel.DataAnnotations;
 using Praticus.Common.Enums;
 using VectorDraw.Globals;
-using Solrozo.Archivio.UI;
 
 namespace Praticus.RTF
 {

@@ -1,6 +1,9 @@
 using Solrozo.Stampa;
+using Solrozo.Stampa.RTF;
 using Praticus.Common;
+using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Text;
 
@@ -61,6 +64,45 @@ namespace Praticus.RTF
                 return "[  ]";
         }
 
+        protected StringBuilder GetFileRTF(string filePath)
+        {
+            return new StringBuilder(File.ReadAllText(filePath, Encoding.Default));
+        }
+
+        /// <summary>
+        /// Writes the table's title and its bold header row (repeated on each page) and returns a
+        /// row of the same columns for the caller to fill and append once per record.
+        /// </summary>
+        protected RTFTableRow ComponiTabellaCaratteristicheTecniche(StringBuilder buffer, string titolo, string intestazioni, int[] larghezze, int numeroColonne)
+        {
+            if (!string.IsNullOrEmpty(titolo))
+                buffer.Append(RTFComposerBase.Bold(titolo)).Append(RTFComposerBase.EnterString);
+            RTFTableRow intestazione = new RTFTableRow(numeroColonne);
+            intestazione.CellsWidth(larghezze);
+            intestazione.CellsText(intestazioni);
+            intestazione.RowBold = true;
+            intestazione.RepeatAllPages = true;
+            buffer.Append(intestazione);
+            RTFTableRow riga = new RTFTableRow(numeroColonne);
+            riga.CellsWidth(larghezze);
+            return riga;
+        }
+
+        /// <summary>
+        /// Writes a table: a bold header row from the piped captions, repeated on each page, then
+        /// one row per record, and closes it so the following text is not drawn in the last row.
+        /// </summary>
+        protected void ComponiTabella(StringBuilder buffer, string intestazioni, int[] larghezze, IEnumerable<string[]> righe)
+        {
+            RTFTableRow riga = ComponiTabellaCaratteristicheTecniche(buffer, string.Empty, intestazioni, larghezze, larghezze.Length);
+            foreach (string[] valori in righe)
+            {
+                riga.CellsText(valori);
+                buffer.Append(riga);
+            }
+            buffer.Append(RTFComposerBase.EndTableString);
+        }
+
         public RTFManagerBase()
         {
             IsComposizioneChiamata = true;
@@ -74,15 +116,15 @@ namespace Praticus.RTF
         {
             // The alignment argument is ignored; the image is always placed with the default
             // alignment at exactly x by y.
-            buffer.Append(RTF.SetImageRTF(immagine, new Size(x, y), default(HorizontalAlignment)));
+            buffer.Append(DocumentEditor.RtfImageComposer.ImageToRtf(immagine, new Size(x, y), default(HorizontalAlignment)));
         }
         protected void InserisciImmagine(StringBuilder buffer, Image immagine, int perc, bool adatta)
         {
             // The adatta flag has no effect here; only the percentage scale and the default
             // alignment reach SetImageRTF.
-            buffer.Append(RTF.SetImageRTF(immagine, perc, default(HorizontalAlignment)));
+            buffer.Append(DocumentEditor.RtfImageComposer.ImageToRtf(immagine, perc, default(HorizontalAlignment)));
         }
-        protected void InserisciImmagine(StringBuilder buffer, string pathImmagine, int perc, bool adatta)
+        protected void InserisciImmagine(StringBuilder buffer, string pathImmagine, int perc, bool adatta = false)
         {
             // Image.FromFile throws if the path is missing or not an image, and the loaded image
             // is never disposed here.

@@ -1,9 +1,9 @@
+using static Solrozo.Stampa.RTF.RTFComposerBase;
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
-using Solrozo.Stampa.PDF;
 using Solrozo.Stampa.RTF;
 using Praticus.Common;
 using Praticus.Common.Elettrico;

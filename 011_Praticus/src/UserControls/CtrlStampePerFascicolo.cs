@@ -7,7 +7,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Praticus.Common;
-using Solrozo.CEI.Biz;
 using System.IO;
 using Praticus.Output;
 using Praticus.PraticusDbObjects;

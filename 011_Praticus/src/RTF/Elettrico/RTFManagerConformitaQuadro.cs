@@ -2,7 +2,6 @@ using Praticus.Biz;
 using Praticus.Common;
 using Praticus.Common.Elettrico;
 using Praticus.Global;
-using Praticus.Logger;
 using System;
 using System.Text;
 

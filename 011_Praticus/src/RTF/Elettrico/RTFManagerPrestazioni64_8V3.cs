@@ -2,25 +2,11 @@ using Solrozo.Stampa.RTF;
 using System;
 using System.Collections.Generic;
 using System.Text;
-using Praticus.Base.Pdf;
 using Praticus.Common.Elettrico;
-using Praticus.Common.Elettrico.EF.Calcolo;
 using Praticus.Common.Enums;
-using Praticus.Data.Elettrico;
 using Praticus.Global;
-using Praticus.Impianti;
-using Praticus.Impianti.Common;
 using Praticus.PrestazioniCEI648;
-using Praticus.Utility.Base;
-using Praticus.Utility.Conversion;
-using Praticus.Utility.Strings;
-using Praticus.Utility.DataTypes.String;
 using System.Linq;
-using Solrozo.Base.Exceptions;
-using Solrozo.Base.Utils;
-using Solrozo.CEI;
-using Praticus.Utility.ClassiComuni;
-using Praticus.Utility.Utils;
 using TERNConnectionManager = Praticus.Data.NET.Std.TERN.TERNConnectionManager;
 
 namespace Praticus.RTF.Elettrico

@@ -7,17 +7,10 @@ using System.Web;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.Services;
 using DevExpress.XtraRichEdit.API.Native;
 
-using Solrozo.Richedit.RTF;
 
-using Solrozo.Archivio;
-using Solrozo.Archivio.Model;
-using Solrozo.Base;
-using Solrozo.Base.UI;
 using Solrozo.Stampa.RTF;
-using Solrozo.CEI;
 
 using Praticus.Biz;
 using Praticus.Common;

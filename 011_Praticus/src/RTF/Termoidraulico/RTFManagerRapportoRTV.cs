@@ -12,7 +12,6 @@ using Praticus.Biz;
 using Praticus.Global;
 using Solrozo.Stampa;
 using Solrozo.Stampa.RTF;
-using Solrozo.Archivio;
 
 namespace Praticus.RTF.Termoidraulico
 {

@@ -7,7 +7,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.ViewInfo;
-using Solrozo.Base;
 using PriMus.GlobalResource.TreeView;
 using System;
 using System.Collections.Generic;
