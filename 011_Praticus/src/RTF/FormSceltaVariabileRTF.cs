@@ -172,7 +172,7 @@ namespace Praticus.RTF {
 			if (IsSelectionValid) {
 				DialogResult = DialogResult.OK;
 			} else {
-				Fider2.Common.Dialog.FormComunicazioni.ShowMessage("Selezionare nell'albero dell'interfaccia un nodo input.", false);
+				MessageBox.Show("Selezionare nell'albero dell'interfaccia un nodo input.");
 			}
 		}
 		private void treeListVariabili_MouseHover(object sender, System.EventArgs e) {

@@ -1,3 +1,5 @@
-// Joins: the names 011's print code uses for 002's composer types.
+// Joins: the names 011's print code uses for 002's composer types and 004's editors.
 global using ModuliRad = Solrozo.Stampa.RTF.RTFManagerBase;
 global using PrintingTable = Solrozo.Stampa.RTF.Table.PrintingTableBase;
+global using PraticusRTFEditor = Praticus.UserControls.CtrlRtfEditor;
+global using CtrlTextEditor = DocumentEditor.CtrlTextEditor;

@@ -111,8 +111,8 @@ namespace Praticus.UserControls
             // Subscribed once for the life of the control, unlike the composition progress
             // handler, which Componi adds and removes on each call.
             this.ctrlTextEditor.ProgressPDFEvent += new ProgressHandler(ctrlTextEditor_PDFProgress);
-            this.ctrlTextEditor.ApriEditorDocumento += new ApriEditorDocumentoHandler(ctrlTextEditor_ApriEditorDocumento);
-            this.ctrlTextEditor.EliminaDocumento += new EliminaDocumentoHandler(ctrlTextEditor_EliminaDocumento);
+            this.ctrlTextEditor.ModificaDocumentoRichiesta += ctrlTextEditor_ApriEditorDocumento;
+            this.ctrlTextEditor.EliminazioneRichiesta += ctrlTextEditor_EliminaDocumento;
         }
         #endregion
 
@@ -472,7 +472,7 @@ namespace Praticus.UserControls
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CtrlStampaBase));
             this.pnlContainerCtrlTextEditor = new DevExpress.XtraEditors.PanelControl();
-            this.ctrlTextEditor = new Solrozo.Archivio.UI.CtrlTextEditor();
+            this.ctrlTextEditor = new DocumentEditor.CtrlTextEditor();
             this.lblTitolo = new System.Windows.Forms.Label();
             this.pnlData = new DevExpress.XtraEditors.PanelControl();
             ((System.ComponentModel.ISupportInitialize)(this.pnlMain)).BeginInit();
@@ -583,7 +583,7 @@ namespace Praticus.UserControls
         /// <summary>
         /// Componentistica WinForm.
         /// </summary>
-        protected Solrozo.Archivio.UI.CtrlTextEditor ctrlTextEditor;
+        protected DocumentEditor.CtrlTextEditor ctrlTextEditor;
 
         /// <summary>
         /// Componentistica WinForm.

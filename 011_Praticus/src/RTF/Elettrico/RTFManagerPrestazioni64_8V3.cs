@@ -7,7 +7,6 @@ using Praticus.Common.Enums;
 using Praticus.Global;
 using Praticus.PrestazioniCEI648;
 using System.Linq;
-using TERNConnectionManager = Praticus.Data.NET.Std.TERN.TERNConnectionManager;
 
 namespace Praticus.RTF.Elettrico
 {

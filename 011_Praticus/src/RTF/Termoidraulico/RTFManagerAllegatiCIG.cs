@@ -1112,7 +1112,7 @@ namespace Praticus.RTF.Termoidraulico
                             CertificazioneImpiantoElettrico certEl = this.datoConfiguratore as CertificazioneImpiantoElettrico;
                             if (certEl != null)
                             {
-                                Elettrico.CaratteristicheTecnicheElettrico carEl = certEl.CaratteristicheTecniche as Elettrico.CaratteristicheTecnicheElettrico;
+                                Common.Elettrico.CaratteristicheTecnicheElettrico carEl = certEl.CaratteristicheTecniche as Common.Elettrico.CaratteristicheTecnicheElettrico;
                                 if (carEl != null && !String.IsNullOrEmpty(carEl.CriterioServizioAltro))
                                 {
                                     buffer.Append(carEl.CriterioServizioAltro);
