@@ -1,3 +1,4 @@
+global using PraticusRTFEditor = Praticus.UserControls.CtrlRtfEditor;
 using Praticus.Common;
 using Praticus.Common.DataElements;
 
