@@ -16,6 +16,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
+using PanelTitolo = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls
 {

@@ -1,3 +1,4 @@
+using PanelControlEx = App.Panels.TitledPanel;
 namespace Praticus.UserControls
 {
     partial class CtrlStampePerFascicolo

@@ -13,6 +13,7 @@ using System.Resources;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Windows.Forms;
+using PanelControlTitolo = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls.ArchivioModelli
 {
