@@ -70,7 +70,7 @@ namespace Praticus.UserControls
                 {
 					// Each document's template is aligned to the certification type before the
 					// list is shown or generated.
-					DataStoreManager.AllineaModelloAttestazioneBandaUltraLarga(stampaDocumento.ModelloPerStampa, impianto.TipoCertificazione);
+					DataStoreManager.AllineaModelloAttestazioneBandaUltraLarga(stampaDocumento.ModelloPerStampa, impianto.TipoCertificazione, false);
 				}
                 // Composing all needs at least one ticked document. Cancelling all needs one that
                 // is both ticked and already generated.
