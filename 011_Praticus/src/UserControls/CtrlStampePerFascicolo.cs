@@ -8,8 +8,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Praticus.Common;
 using System.IO;
-using Praticus.Output;
-using Praticus.PraticusDbObjects;
 using Praticus.Common.Elettrico;
 using Praticus.Biz;
 using Praticus.Resources;
@@ -144,7 +142,7 @@ namespace Praticus.UserControls
         {
             bool isOk = stampeDisponibili.Exists(x => x.Selezionato) || disegniDisponibili.Exists(x => x.Selezionato) || allegatiDisponibili.Exists(x => x.Selezionato);
             if (!isOk)
-                Solrozo.CEI.PraticusUtils.MostraErrore("Nessun documento selezionato per la creazione del fascicolo!", false);
+                MessageBox.Show("Nessun documento selezionato per la creazione del fascicolo!");
             return isOk;
         }
 
