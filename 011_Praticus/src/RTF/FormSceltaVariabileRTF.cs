@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.Office.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
@@ -13,6 +12,7 @@ using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
 using Praticus;
 using Praticus.Common;
+using PanelControlEx = App.Panels.TitledPanel;
 
 namespace Praticus.RTF {
 	public class FormSceltaVariabileRTF:System.Windows.Forms.Form {
@@ -173,7 +173,7 @@ namespace Praticus.RTF {
 			if (IsSelectionValid) {
 				DialogResult = DialogResult.OK;
 			} else {
-				Fider2.Common.Dialog.FormComunicazioni.ShowMessage("Selezionare nell'albero dell'interfaccia un nodo input.", false);
+				MessageBox.Show("Selezionare nell'albero dell'interfaccia un nodo input.");
 			}
 		}
 		private void treeListVariabili_MouseHover(object sender, System.EventArgs e) {
@@ -206,7 +206,7 @@ namespace Praticus.RTF {
 			this.colEtichettaCampo = new DevExpress.XtraTreeList.Columns.TreeListColumn();
 			this.colNomeVariabile = new DevExpress.XtraTreeList.Columns.TreeListColumn();
 			this.imageList1 = new System.Windows.Forms.ImageList(this.components);
-			this.panelControlEx1 = new DevExpress.XtraEditors.PanelControlEx(this.components);
+			this.panelControlEx1 = new PanelControlEx(this.components);
 			((System.ComponentModel.ISupportInitialize)(this.treeListVariabili)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.panelControlEx1)).BeginInit();
 			this.panelControlEx1.SuspendLayout();

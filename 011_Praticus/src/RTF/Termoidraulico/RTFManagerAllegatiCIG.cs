@@ -7,17 +7,10 @@ using System.Web;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.Services;
 using DevExpress.XtraRichEdit.API.Native;
 
-using Solrozo.Richedit.RTF;
 
-using Solrozo.Archivio;
-using Solrozo.Archivio.Model;
-using Solrozo.Base;
-using Solrozo.Base.UI;
 using Solrozo.Stampa.RTF;
-using Solrozo.CEI;
 
 using Praticus.Biz;
 using Praticus.Common;
@@ -1119,7 +1112,7 @@ namespace Praticus.RTF.Termoidraulico
                             CertificazioneImpiantoElettrico certEl = this.datoConfiguratore as CertificazioneImpiantoElettrico;
                             if (certEl != null)
                             {
-                                Elettrico.CaratteristicheTecnicheElettrico carEl = certEl.CaratteristicheTecniche as Elettrico.CaratteristicheTecnicheElettrico;
+                                Common.Elettrico.CaratteristicheTecnicheElettrico carEl = certEl.CaratteristicheTecniche as Common.Elettrico.CaratteristicheTecnicheElettrico;
                                 if (carEl != null && !String.IsNullOrEmpty(carEl.CriterioServizioAltro))
                                 {
                                     buffer.Append(carEl.CriterioServizioAltro);
