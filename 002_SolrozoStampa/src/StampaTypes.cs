@@ -15,7 +15,8 @@ namespace Solrozo.Stampa
         RIGHT,
         Left = LEFT,
         Center = CENTER,
-        Right = RIGHT
+        Right = RIGHT,
+        Centrato = CENTER
     }
 }
 
@@ -26,7 +27,8 @@ namespace Solrozo.Stampa.RTF
     {
         TOP,
         CENTER,
-        BOTTOM
+        BOTTOM,
+        Length0 = TOP
     }
 
     /// <summary>Border width of a table cell in twips; NONE (and Length0) write no border.</summary>

@@ -22,6 +22,9 @@ namespace Solrozo.Stampa.RTF
         public const string LINE_FEED = "\n";
 
         public const string EnterString = @"\par ";
+        public const string Endl = EnterString;
+        public const HorizontalAlignment Left = HorizontalAlignment.LEFT;
+        public const HorizontalAlignment Center = HorizontalAlignment.CENTER;
 
         public const string TabString = @"\tab ";
 
