@@ -61,11 +61,8 @@ namespace Praticus.Archivi.Common
             {
                 using (DBContext dbContext = GetNewDBContext())
                 {
-                    // EnsureCreated builds the schema only when the database is missing.
-                    bool bb = dbContext.Database.EnsureCreated();
                     Cursor.Current = Cursors.WaitCursor;
-                    // Migrate applies any pending migrations recorded as missing in
-                    // __EFMigrationsHistory.
+                    // Migrate creates the schema of a new file and applies pending migrations.
                     dbContext.Database.Migrate();
                     // Clearing before reading means a reload replaces the list instead of adding
                     // duplicates.
