@@ -1,15 +1,12 @@
 using Solrozo.Archivio;
 using Solrozo.Common;
-using Solrozo.Common.Core;
 using Solrozo.Common.Interfaces;
 using Solrozo.Draw.Gest;
-using Solrozo.Stampa.DB;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Storage;
 using Praticus.Archivi.Archivio;
 using Praticus.Archivi.Models;
 using Praticus.Common;
-using Praticus.Common.Archivio;
 using Praticus.Common.DataElements;
 using Praticus.Global;
 using Praticus.Global.Core;
@@ -21,6 +18,7 @@ using System.Linq;
 using System.Windows.Forms;
 using VectorDraw.Form.Dialog;
 using Praticus.Archivi.DataElements;
+using Solrozo.Archivio.Common;
 
 namespace Praticus.Archivi.Common
 {

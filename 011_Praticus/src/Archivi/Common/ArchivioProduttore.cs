@@ -2,7 +2,6 @@ using System;
 using Solrozo.Common;
 using Solrozo.Common.Interfaces;
 using Solrozo.Draw.Gest.View;
-using Solrozo.Draw.View;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Data.Sqlite;
 using Praticus.Archivi.Archivio;
@@ -16,6 +15,7 @@ using System.IO;
 using System.Linq;
 using VectorDraw.Form.Dialog;
 using Praticus.Archivi.Language;
+using Solrozo.Archivio.Common;
 
 namespace Praticus.Archivi.Common
 {
@@ -343,7 +343,7 @@ namespace Praticus.Archivi.Common
                         VersioneProgramma = ApplicationInfo.ApplicationFullVersion,
                         Versione = archivioProduttoreView.Versione,
                         Revisione = archivioProduttoreView.Revisione,
-                        TipoArchivio = (int?)archivioProduttoreView.TipoDocumento
+                        TipoArchivio = (int)archivioProduttoreView.TipoDocumento
                     };
                     var bb = dbContext.Versione.Add(versioneRow);
                     var cc = dbContext.SaveChanges();
@@ -382,7 +382,7 @@ namespace Praticus.Archivi.Common
                 versioneRow.Nome = this.Nome;
                 versioneRow.Marca = this.Descrizione;
                 versioneRow.Sigla = this.Sigla;
-                versioneRow.TipoArchivio = (int?)this.TipoDocumento;
+                versioneRow.TipoArchivio = (int)this.TipoDocumento;
                 versioneRow.Versione = versione;
                 versioneRow.Revisione = revisione;
                 var bb = dbContext.SaveChanges();
