@@ -1,4 +1,3 @@
-using DevExpress.Office.Utils;
 using DevExpress.Spreadsheet;
 using DevExpress.Utils.Extensions;
 using Microsoft.EntityFrameworkCore;
@@ -16,6 +15,8 @@ using System.Dynamic;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
+using Praticus.Views;
+using IArchivio = Praticus.Archivi.Common.IArchivioProduttore;
 
 namespace Praticus.Archivi.Biz
 {

@@ -19,7 +19,7 @@ namespace Solrozo.Archivio.Common
 namespace Praticus.Archivi.Archivio
 {
     /// <summary>The archive behind a manufacturer file: loads and discharges its elements.</summary>
-    public interface IArchivio
+    public interface IArchivio : Praticus.Archivi.Common.IArchivioDiRicerca
     {
         string Nome { get; set; }
         string DBPath { get; set; }
@@ -77,6 +77,7 @@ namespace Praticus.Archivi.Common
         string Versione { get; set; }
         string Revisione { get; set; }
         Solrozo.Archivio.Common.TipoDocumento TipoDocumento { get; set; }
+        bool IsModified { get; }
     }
 
     /// <summary>A manufacturer archive file as the lists and the manager see it.</summary>
@@ -88,6 +89,19 @@ namespace Praticus.Archivi.Common
         bool IsModified { get; set; }
         int TipoDocumentoInt { get; }
         IArchivio Archivio { get; set; }
+        void Save();
+    }
+
+    /// <summary>An archive that can be searched by name.</summary>
+    public interface IArchivioDiRicerca
+    {
+        string Nome { get; set; }
+    }
+
+    /// <summary>A document bound to an archive, given to a search.</summary>
+    public abstract class DocumentoBase : IDocumento
+    {
+        public IArchivio Archivio { get; set; }
     }
 
     /// <summary>Version data of an archive file.</summary>
@@ -111,6 +125,7 @@ namespace Praticus.Archivi.Common
         public string FileName { get { return string.Empty; } }
         public string FilePath { get { return string.Empty; } set { } }
         public bool IsModified { get { return false; } set { } }
+        public void Save() { }
         public int TipoDocumentoInt { get { return (int)Solrozo.Archivio.Common.TipoDocumento.SuperArchivio; } }
         public IDictionary<string, string> ArchiviDefault { get; } = new Dictionary<string, string>();
         public override string ToString() { return Nome; }
