@@ -4,6 +4,9 @@ using System.Linq;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
 using System.IO;
+using Archive2 = Praticus.Archivi.Common.IArchivioProduttore;
+using ArchiveProducer = Praticus.Archivi.Common.IArchivioProduttoreView;
+using ExtendedPanelControl = App.Panels.TitledPanel;
 
 namespace App.Archivi
 {
@@ -110,6 +113,7 @@ namespace App.Archivi
 		// Attributi privati
 		private List<Archive2> _archivi;
 		private ArchiveProducer _provider;
+		private string _tipoProsp;
 		private System.ComponentModel.IContainer _components;
 		private DevExpress.XtraEditors.LabelControl lblNome;
 		private DevExpress.XtraEditors.TextEdit txtNome;

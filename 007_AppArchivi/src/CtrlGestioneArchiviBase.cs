@@ -11,6 +11,11 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using System.IO;
+using Archive2 = Praticus.Archivi.Common.IArchivioProduttore;
+using ArchiveProducer = Praticus.Archivi.Common.IArchivioProduttoreView;
+using DocumentType = Solrozo.Archivio.Common.TipoDocumento;
+using ArchiviProduttoreManager = Praticus.Archivi.Biz.ArchiviProduttoreManager;
+using ArchiveOperationMessages = Praticus.Archivi.Language.ResCtrlGestioneArchivi;
 
 namespace App.Archivi
 {
@@ -166,7 +171,7 @@ namespace App.Archivi
   	            new ArchivioDialog(ArchivioDialog.ArchivioDialogMode.Modifica))
   	        {
                 ArchiveProducer archProdView = this.GetArchivioProduttoreViewInstance();
-                archProdView.TipoDocumento = DocumentType.Utente;
+                archProdView.TipoDocumento = DocumentType.ArchivioUtente;
   	            using (CtrlDatiArchivio ctrlDatiArchivio = GetCtrlDatiArchivio())
   	            {
                   ctrlDatiArchivio.ArchivioProduttoreView = archProdView;
@@ -201,7 +206,7 @@ namespace App.Archivi
             // Edit, delete and duplicate all read the first selected row without checking that one
             // exists.
             Archive2 archiviProduttoreView = this.GridView.GetRow(this.GridView.GetSelectedRows()[0]) as Archive2;
-            if (archiviProduttoreView.TipoDocumento == DocumentType.ProgrammaCaptureSpecter)
+            if (archiviProduttoreView.TipoDocumento == DocumentType.Archivio)
             {
                 MessageService.ShowWarning(ArchiveOperationMessages.ImpossibileModificareArchivioProgramma, false);
                 return;
@@ -259,7 +264,7 @@ namespace App.Archivi
         protected void DeleteArchivioClick(object sender, EventArgs e)
         {
             Archive2 archiviProduttoreView = this.GridView.GetRow(this.GridView.GetSelectedRows()[0]) as Archive2;
-            if (archiviProduttoreView.TipoDocumento == DocumentType.ProgrammaCaptureSpecter)
+            if (archiviProduttoreView.TipoDocumento == DocumentType.Archivio)
             {
                 MessageService.ShowWarning(ArchiveOperationMessages.ImpossibileEliminareArchivioProgramma, false);
                 return;

@@ -3,6 +3,9 @@ namespace App.Archivi {
   using System.Windows.Forms;
   using System.Drawing;
   using System.Data;
+  using Document = Praticus.Common.Documento;
+  using ArchiveItem = Praticus.Common.Documento;
+  using Resources = Praticus.Properties.Resources;
 
   public sealed class ToolbarControl: UserControl {
 		private System.ComponentModel.IContainer components;
@@ -162,7 +165,7 @@ namespace App.Archivi {
 			this.flowLayoutPanel.SuspendLayout();
 			this.SuspendLayout();
 
-			this.SearchButton.ImageOptions.Image = Resources.Find;
+			this.SearchButton.ImageOptions.Image = Praticus.ResVarie.Find;
 			this.SearchButton.ImageOptions.Location = ImageLocation.MiddleLeft;
 			this.SearchButton.Location = new Point(0, 256);
 			this.SearchButton.Margin = new Padding(0, 0, 0, 8);
@@ -182,7 +185,7 @@ namespace App.Archivi {
 			this.DuplicateButton.Text = "...";
 			this.DuplicateButton.ToolTip = "Duplica l'elemento selezionato";
 
-			this.PurgeButton.ImageOptions.Image = Resources.PuliziaArchivio;
+			this.PurgeButton.ImageOptions.Image = Praticus.ResArchivi.PuliziaArchivio;
 			this.PurgeButton.ImageOptions.Location = ImageLocation.MiddleLeft;
 			this.PurgeButton.Location = new Point(0, 224);
 			this.PurgeButton.Margin = new Padding(0, 0, 0, 8);
@@ -192,7 +195,7 @@ namespace App.Archivi {
 			this.PurgeButton.Text = "...";
 			this.PurgeButton.ToolTip = "Elimina dall'archivio gli elementi non usati nell'impianto";
 
-			this.SwapButton.ImageOptions.Image = Resources.ScambiaDatoInArchivio;
+			this.SwapButton.ImageOptions.Image = Praticus.ResArchivi.ScambiaDatoInArchivio;
 			this.SwapButton.ImageOptions.Location = ImageLocation.MiddleLeft;
 			this.SwapButton.Location = new Point(0, 192);
 			this.SwapButton.Margin = new Padding(0, 0, 0, 8);

@@ -78,6 +78,7 @@ namespace Praticus.Archivi.Common
         string Revisione { get; set; }
         Solrozo.Archivio.Common.TipoDocumento TipoDocumento { get; set; }
         bool IsModified { get; }
+        void CopyValuesFrom(IArchivioProduttore archivio);
     }
 
     /// <summary>A manufacturer archive file as the lists and the manager see it.</summary>
@@ -87,6 +88,11 @@ namespace Praticus.Archivi.Common
         string FileName { get; }
         string FilePath { get; set; }
         bool IsModified { get; set; }
+        string Descrizione { get; set; }
+        string Sigla { get; set; }
+        string Versione { get; set; }
+        string Revisione { get; set; }
+        Solrozo.Archivio.Common.TipoDocumento TipoDocumento { get; set; }
         int TipoDocumentoInt { get; }
         IArchivio Archivio { get; set; }
         void Save();
@@ -126,7 +132,12 @@ namespace Praticus.Archivi.Common
         public string FilePath { get { return string.Empty; } set { } }
         public bool IsModified { get { return false; } set { } }
         public void Save() { }
-        public int TipoDocumentoInt { get { return (int)Solrozo.Archivio.Common.TipoDocumento.SuperArchivio; } }
+        public string Descrizione { get { return "Tutti"; } set { } }
+        public string Sigla { get { return "Tutti"; } set { } }
+        public string Versione { get { return string.Empty; } set { } }
+        public string Revisione { get { return string.Empty; } set { } }
+        public Solrozo.Archivio.Common.TipoDocumento TipoDocumento { get { return Solrozo.Archivio.Common.TipoDocumento.SuperArchivio; } set { } }
+        public int TipoDocumentoInt { get { return (int)TipoDocumento; } }
         public IDictionary<string, string> ArchiviDefault { get; } = new Dictionary<string, string>();
         public override string ToString() { return Nome; }
         protected abstract IArchivio GetArchivioInstance();

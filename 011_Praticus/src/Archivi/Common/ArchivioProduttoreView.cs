@@ -27,6 +27,17 @@ namespace Praticus.Views
             }
         }
 
+        /// <summary>Starts the view from an existing archive's values.</summary>
+        public void CopyValuesFrom(IArchivioProduttore archivio)
+        {
+            Nome = archivio.Nome;
+            Descrizione = archivio.Descrizione;
+            Sigla = archivio.Sigla;
+            Versione = archivio.Versione;
+            Revisione = archivio.Revisione;
+            TipoDocumento = archivio.TipoDocumento;
+        }
+
         private void Set(ref string field, string value)
         {
             if (field != value) { field = value; IsModified = true; }
