@@ -1,4 +1,4 @@
-using Praticus.CommonForms;
+using PanelControlTitolo = App.Panels.TitledPanel;
 using Praticus.Resources;
 
 namespace Praticus.Archivi.UserControls

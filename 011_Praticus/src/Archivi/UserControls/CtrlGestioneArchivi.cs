@@ -2,10 +2,10 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using Praticus.Archivi.Common;
-using Praticus.Archivi.Containers;
 using Praticus.Archivi.Language;
-using Praticus.CommonForms;
+using PanelControlTitolo = App.Panels.TitledPanel;
 using Praticus.Resources;
+using ctrlDatiArchivio = App.Archivi.ArchiveDataControl;
 
 namespace Praticus.Archivi.UserControls
 {
@@ -77,13 +77,13 @@ namespace Praticus.Archivi.UserControls
             return new Views.ArchivioProduttoreView();
         }
 
-        protected override Base.ctrlDatiArchivioBase GetCtrlDatiArchivio()
+        protected override App.Archivi.CtrlDatiArchivio GetCtrlDatiArchivio()
         {
             // Each call builds a new data control tied to its own help file.
             return new ctrlDatiArchivio(Resources.HelpFiles.CtrlDatiArchivio);
         }
 
-        protected override Global.ArchiviProduttoreManager GetArchiviProduttoreManager()
+        protected override Biz.ArchiviProduttoreManager GetArchiviProduttoreManager()
         {
             return Global.Core.ArchiviProduttoreManager;
         }
