@@ -215,7 +215,7 @@ namespace Praticus.EditorArchivioSimboli
                         VectorDraw.Professional.vdFigures.vdInsert ins = UtilityDrawer.DrawBlocco(ctrlVDrawAnteprima.vdDraw.ActiveDocument, new VectorDraw.Geometry.gPoint(), blk.Name);
 
                         //Nel caso in cui il pulsante è premuto aggiungi il blocco e il suo corrispettivo descrittivo
-                        Blocco b = AggiungiBloccoDescrittivo(archivioCorrente, idParent, blk.Name, Blocco.TipoBlocco.BLOCCO, frmNomeBlocco.NomeDescrittivo);
+                        Blocco b = AggiungiBloccoDescrittivo(archivioCorrente, idParent, blk.Name, Blocco.TipoBlocco.BLOCCO, frmNomeBlocco.NomeDescrittivo, true);
 
                         bloccoDescrittivoCorrente = b;
                         SetTreeList();

@@ -310,7 +310,7 @@ namespace Praticus.EditorArchivioSimboli
 
             if (bloccoDescrittivoCorrente.Tipo == Blocco.TipoBlocco.BLOCCO)
             {
-                TreeListNode selectedNode = GetNodeByData<Blocco>(treeListCorrente, treeListCorrente.Nodes, bloccoDescrittivoCorrente);
+                TreeListNode selectedNode = GetNodeByData(treeListCorrente, treeListCorrente.Nodes, bloccoDescrittivoCorrente);
                 if (selectedNode != null)
                 {
                     // SelezionaNodo resets currentIndexBloc to 0 when a category is selected. The
@@ -333,7 +333,7 @@ namespace Praticus.EditorArchivioSimboli
         {
             if (bloccoDescrittivoCorrente.Tipo == Blocco.TipoBlocco.BLOCCO)
             {
-                TreeListNode selectedNode = GetNodeByData<Blocco>(treeListCorrente, treeListCorrente.Nodes, bloccoDescrittivoCorrente);
+                TreeListNode selectedNode = GetNodeByData(treeListCorrente, treeListCorrente.Nodes, bloccoDescrittivoCorrente);
                 if (selectedNode != null)
                 {
                     int indice = currentIndexBloc;

@@ -223,7 +223,7 @@ namespace Praticus.EditorArchivioSimboli
             // rejected with a message.
             if ((bloccoDescrittivoCorrente == null) || (bloccoDescrittivoCorrente.Tipo == Blocco.TipoBlocco.CATEGORIA))
             {
-                Blocco.VisualizzaInformazione(StringheArchivioSimboli.SelezionareSimbolo, false);
+                App.Forms.MessageDialogs.ShowInfo(StringheArchivioSimboli.SelezionareSimbolo, false);
                 esito = false;
             }
 

@@ -117,7 +117,7 @@ namespace Praticus.EditorArchivioSimboli
                     // When inserting a category, or renaming, only a category under the same
                     // parent counts as a clash. When renaming a symbol, matches with other symbols
                     // are ignored.
-                    if (bloccoCp.Tipo == TipoBlocco.CATEGORIA && bloccoCp.ParentID == parentID)
+                    if (bloccoCp.Tipo == Blocco.TipoBlocco.CATEGORIA && bloccoCp.ParentID == parentID)
                     {
                         if (!isRenaming)
                         {
