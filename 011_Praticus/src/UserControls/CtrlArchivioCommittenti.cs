@@ -3,7 +3,7 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 using Praticus.Common;
 using Praticus.DAL;
-using Praticus.Modules.Schedulazione;
+using PanelControlTitolo = App.Panels.TitledPanel;
 using Praticus.Properties;
 using System;
 using System.Collections.Generic;
