@@ -10,6 +10,7 @@ using Praticus.Archivio;
 using Praticus.Forms;
 using Praticus.Global;
 using Praticus.Resources;
+using PanelTitolo = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls
 {
