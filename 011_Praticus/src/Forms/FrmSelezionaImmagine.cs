@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Collections.Generic;
 
-using Solrozo.CEI.Common;
 
 using VectorDraw.Actions;
 using VectorDraw.Professional;
@@ -43,8 +42,8 @@ namespace Praticus.Forms
 		private System.Windows.Forms.OpenFileDialog openFileDialog;
 		private DevExpress.XtraTab.XtraTabControl xtraTabImmagini;
 		private DevExpress.XtraTab.XtraTabPage xtraTabPageVarie;
-		private GarvaTro.CtrlTitolino pnlAnteprima;
-		private GarvaTro.CtrlTitolino pnlElenco;
+		private App.Panels.TitledPanel pnlAnteprima;
+		private App.Panels.TitledPanel pnlElenco;
 
 		private List<Immagine> listaBlocchiImmaginiProgramma = null;
 		private List<Immagine> listaBlocchiImmaginiUtente = null;
@@ -261,7 +260,7 @@ namespace Praticus.Forms
                     }
                     catch
                     {
-                        MyPublicFunctions.ApriFinestraAvvisi( string.Format( "Impossibile accedere al file '{0}'.\r\nVerificare che il file non sia in uso da qualche altro processo.", strImageSource ), false );
+                        App.Forms.MessageDialogs.ShowAlert( string.Format( "Impossibile accedere al file '{0}'.\r\nVerificare che il file non sia in uso da qualche altro processo.", strImageSource ), false );
                     }
                 }
             }
@@ -294,7 +293,7 @@ namespace Praticus.Forms
 			// open with a warning.
 			if ( SelectedImage.Equals( string.Empty ) )
 			{
-				MyPublicFunctions.ManageWarningMessage( "Selezionare una immagine da aggiungere alla tavola.", false );
+				App.Forms.MessageDialogs.ShowWarning( "Selezionare una immagine da aggiungere alla tavola.", false );
 			}
 			else
 				this.DialogResult = DialogResult.OK;
@@ -318,7 +317,7 @@ namespace Praticus.Forms
 					// checked again here.
 					if ( !drawManager.IsImageFile( sorgente ) )
 					{
-						MyPublicFunctions.ManageWarningMessage( "Attenzione!!!\nCon questa procedura si possono aggiungere solo file immagine.\nInserimento annullato.", false );
+						App.Forms.MessageDialogs.ShowWarning( "Attenzione!!!\nCon questa procedura si possono aggiungere solo file immagine.\nInserimento annullato.", false );
 						return;
 					}
 
@@ -349,7 +348,7 @@ namespace Praticus.Forms
 					{
 						// Any failure in the copy or attribute steps ends up here, and nothing is
 						// added to the list.
-						MyPublicFunctions.ApriFinestraAvvisi( "Impossibile aggiungere il file specificato all'elenco delle immagini di sistema.", false );
+						App.Forms.MessageDialogs.ShowAlert( "Impossibile aggiungere il file specificato all'elenco delle immagini di sistema.", false );
 					}
 				}
 			}
@@ -418,10 +417,10 @@ namespace Praticus.Forms
 			this.btnAnnulla = new DevExpress.XtraEditors.SimpleButton();
 			this.btnOK = new DevExpress.XtraEditors.SimpleButton();
 			this.panelControl3 = new DevExpress.XtraEditors.PanelControl();
-			this.pnlAnteprima = new GarvaTro.CtrlTitolino(this.components);
+			this.pnlAnteprima = new App.Panels.TitledPanel(this.components);
 			this.picAnteprima = new System.Windows.Forms.PictureBox();
 			this.panelControl4 = new DevExpress.XtraEditors.PanelControl();
-			this.pnlElenco = new GarvaTro.CtrlTitolino(this.components);
+			this.pnlElenco = new App.Panels.TitledPanel(this.components);
 			this.xtraTabImmagini = new DevExpress.XtraTab.XtraTabControl();
 			this.xtraTabPageVarie = new DevExpress.XtraTab.XtraTabPage();
 			this.gridCtrlImageList = new DevExpress.XtraGrid.GridControl();

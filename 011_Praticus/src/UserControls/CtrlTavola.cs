@@ -19,6 +19,12 @@ namespace Praticus.UserControls
 
     public class CtrlTavola : CtrlBasePraticus
     {
+        private DevExpress.XtraEditors.StyleController styleControllerBoldGrigio = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerEvidenziato = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerGrigio = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerHotTrack = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerLabelGrigio = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerObbligatorio = new DevExpress.XtraEditors.StyleController();
         private Tavola tavola = null;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private ModifyElencoTavoleEventHandler ModifyElencoTavoleEventp;
@@ -67,7 +73,7 @@ namespace Praticus.UserControls
         public CtrlTavola()
         {
             this.InitializeComponent();
-            this.PraticusHelpKey = Praticus.Resources.HelpFiles.CtrlDatiTavola;
+            this.HelpFile = Praticus.Resources.HelpFiles.CtrlDatiTavola;
             this.InitializeEvents();
         }
 
@@ -393,12 +399,12 @@ namespace Praticus.UserControls
             if (e.Page == this.xtraTabDisegno)
             {
                 this.ctrlTavolaDati.Commit();
-                this.PraticusHelpKey = Praticus.Resources.HelpFiles.CtrlVectorDraw;
+                this.HelpFile = Praticus.Resources.HelpFiles.CtrlVectorDraw;
             }
             else if (e.Page == this.xtraTabDati)
             {
                 this.ctrlVectorDraw.Commit();
-                this.PraticusHelpKey = Praticus.Resources.HelpFiles.CtrlDatiTavola;
+                this.HelpFile = Praticus.Resources.HelpFiles.CtrlDatiTavola;
             }
         }
 

@@ -4,7 +4,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Praticus.Archivio.Analizza;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Drawing.Text;
@@ -39,35 +38,14 @@ using Praticus.Disegno;
 using Praticus.Disegno.DrawState;
 using Praticus.Common.Enums;
 using Praticus.Common.Tavole;
-using Praticus.Base;
 using Praticus.Biz;
 using StileDisegno = Praticus.Disegno.StringheDisegno;
-using AllaArchivio = Praticus.Archivio.Enums;
-using AllaBase = Praticus.Base.Enums;
-using Praticus.Archivio.Enums;
-using Praticus.EditorArchivio;
-using Solrozo.Archivio.Enums;
 using Praticus.DrawState;
-using Praticus.DrawState.StatoPratica;
 using Praticus.EditorArchivioSimboli;
 using VectorDraw.Professional.ctrlCommon;
 using Praticus.Disegno.PersonalizzazioniDisegno;
-using static Praticus.Common.Enums.EnumCommon;
-using Praticus.CEI.DichiarazioneDiConformita;
-using DS = Praticus.Common.Enums.EnumDrawState;
-using DevExpress.XtraRichEdit.Model;
-using CPO = Praticus.Controlli.ControllaPraticaOptions;
-using CPM = Praticus.Controlli.ControllaPraticaMessages;
-using Praticus.Archivio.Causale;
 using DevExpress.XtraRichEdit.API.Native;
-using Praticus.Archivio;
-using StampaEconomica = Praticus.Economia.Stampa;
-using Praticus.Richieste;
 using Praticus.Stampa;
-using Praticus.Stampa.Automatica;
-using Praticus.Stampa.Automatica.NewAutomation;
-using Praticus.Calcoli;
-using Solrozo.CEI;
 using Bitmap = System.Drawing.Bitmap;
 using Point = System.Drawing.Point;
 using Polyline = VectorDraw.Professional.vdFigures.vdPolyline;
@@ -77,13 +55,12 @@ using RotateFlipType = System.Drawing.RotateFlipType;
 using RectangleF = System.Drawing.RectangleF;
 using Image = System.Drawing.Image;
 using Size = System.Drawing.Size;
-using Solrozo.Base.Language;
-using Solrozo.TEControl.Enums;
 
 namespace Praticus.UserControls
 {
     public partial class CtrlVectorDraw : CtrlBasePraticus, IDrawableContainer
     {
+        private bool regEvent;
         /// <summary>
         /// Opens the plan file into the VectorDraw document and sets its snap, grip, layer-lock and
         /// point-style defaults. The order matters: the document is created and emptied before
@@ -269,7 +246,7 @@ namespace Praticus.UserControls
                                 RiferimentoMaterialePratica foundMeta = mul.GetRiferimentiAlMateriale().Find(
                                 delegate(RiferimentoMaterialePratica tmp)
                                 {
-                                    return tmp.Riferimento == entitaTavola1;
+                                    return tmp.Riferimento == entitaTavola1.Riferimento;
                                 });
                                 if (foundMeta != null)
                                     entitaTavola1.RiferimentoMaterialePratica = foundMeta;
@@ -330,7 +307,7 @@ namespace Praticus.UserControls
                     RiferimentoMaterialePratica foundMeta = mul.GetRiferimentiAlMateriale().Find(
                     delegate (RiferimentoMaterialePratica tmp)
                     {
-                        return tmp.Riferimento == simbolo;
+                        return tmp.Riferimento == simbolo.Riferimento;
                     });
                     if (foundMeta != null)
                         simbolo.RiferimentoMaterialePratica = foundMeta;
@@ -354,7 +331,7 @@ namespace Praticus.UserControls
                     img.FileName = Path.Combine(docManager.FolderPathDocumento, Path.GetFileName(img.FileName));
                     Immagine immagineCollegata = tavola.Immagine.Find(delegate (Immagine tmp)
                     {
-                        return tmp.FileName == Path.GetFileName(img.FileName);
+                        return tmp.NomeFileConEstensione == Path.GetFileName(img.FileName);
                     });
                 }
                 else
@@ -362,7 +339,7 @@ namespace Praticus.UserControls
                     img.FileName = Path.Combine(docManager.FolderPathImmagini, Path.GetFileName(img.FileName));
                     Immagine immagineCollegata = tavola.Immagine.Find(delegate (Immagine tmp)
                     {
-                        return tmp.FileName == img.FileName;
+                        return tmp.NomeFileConEstensione == img.FileName;
                     });
                 }
                 img.Update();

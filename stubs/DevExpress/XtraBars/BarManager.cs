@@ -128,13 +128,13 @@ namespace DevExpress.XtraBars
     {
         readonly BarManager manager;
         internal BarItems(BarManager manager) { this.manager = manager; }
-        public new void Add(BarItem item) { if (item == null || Contains(item)) return; base.Add(item); if (item.Manager == null) item.Manager = manager; }
+        public new int Add(BarItem item) { if (item == null) return -1; if (Contains(item)) return IndexOf(item); base.Add(item); if (item.Manager == null) item.Manager = manager; return Count - 1; }
         public new void AddRange(IEnumerable<BarItem> items) { foreach (var i in items) Add(i); }
     }
 
     public partial class BarDockControls : List<BarDockControl>
     {
-        public new void Add(BarDockControl c) { if (!Contains(c)) base.Add(c); }
+        public new int Add(BarDockControl c) { if (!Contains(c)) base.Add(c); return IndexOf(c); }
     }
 
     public partial class BarManagerCategory

@@ -2,6 +2,16 @@ namespace Praticus.FGas.UserControls
 {
     public partial class CtrlOperatore
     {
+        private DevExpress.XtraEditors.StyleController accentLabelStyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController boldEditStyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController boldLabelStyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController grayLabelStyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController headerLabelStyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController highlightEditStyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController linkLabelStyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController normalEditStyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController normalLabelStyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController titleStyleController = new DevExpress.XtraEditors.StyleController();
         /// <summary> 
         /// Variabile di progettazione necessaria.
         /// </summary>
@@ -29,7 +39,7 @@ namespace Praticus.FGas.UserControls
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.pnlDatiIdentificativiOperatore = new Solrozo.ControlStyles.Panel.TitledPanel(this.components);
+            this.pnlDatiIdentificativiOperatore = new App.Panels.TitledPanel(this.components);
             this.btnCopiaInArchivio = new DevExpress.XtraEditors.SimpleButton();
             this.btnApriArchivio = new DevExpress.XtraEditors.SimpleButton();
             this.labelControl6 = new DevExpress.XtraEditors.LabelControl();
@@ -44,7 +54,7 @@ namespace Praticus.FGas.UserControls
             this.txtRagioneSocialeOperatore = new DevExpress.XtraEditors.TextEdit();
             this.lblCognomeCommittente = new DevExpress.XtraEditors.LabelControl();
             this.txtCodiceFiscaleOperatore = new DevExpress.XtraEditors.TextEdit();
-            this.pnlUtilizzatore = new Solrozo.ControlStyles.Panel.TitledPanel(this.components);
+            this.pnlUtilizzatore = new App.Panels.TitledPanel(this.components);
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
             this.txtEMailUtilizzatore = new DevExpress.XtraEditors.TextEdit();
@@ -560,7 +570,7 @@ namespace Praticus.FGas.UserControls
 
         }
 
-        private Solrozo.ControlStyles.Panel.TitledPanel pnlDatiIdentificativiOperatore;
+        private App.Panels.TitledPanel pnlDatiIdentificativiOperatore;
         private DevExpress.XtraEditors.LabelControl labelControl9;
         private DevExpress.XtraEditors.LabelControl lblNomeCommittente;
         private DevExpress.XtraEditors.TextEdit txtEmailOperatore;
@@ -569,7 +579,7 @@ namespace Praticus.FGas.UserControls
         private DevExpress.XtraEditors.TextEdit txtCodiceFiscaleOperatore;
         private DevExpress.XtraEditors.LabelControl labelControl1;
         private DevExpress.XtraEditors.TextEdit txtReferente;
-        private Solrozo.ControlStyles.Panel.TitledPanel pnlUtilizzatore;
+        private App.Panels.TitledPanel pnlUtilizzatore;
         private DevExpress.XtraEditors.LabelControl labelControl3;
         private DevExpress.XtraEditors.LabelControl labelControl4;
         private DevExpress.XtraEditors.TextEdit txtEMailUtilizzatore;

@@ -2,6 +2,10 @@ namespace Praticus.FGas.UserControls
 {
     partial class CtrlRiparazione
     {
+        private DevExpress.XtraEditors.StyleController styleControllerEtichettaObbligatoria = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerLineaPannello = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerSelezione = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerTitoloPannello = new DevExpress.XtraEditors.StyleController();
         /// <summary> 
         /// Variabile di progettazione necessaria.
         /// </summary>
@@ -30,7 +34,7 @@ namespace Praticus.FGas.UserControls
         {
             this.components = new System.ComponentModel.Container();
             this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
-            this.panelControlEx5 = new Solrozo.ControlStyles.PanelControlEx(this.components);
+            this.panelControlEx5 = new App.Panels.TitledPanel(this.components);
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
             this.btnModificaGasPresenti = new DevExpress.XtraEditors.SimpleButton();
             this.btnModificaGasRecuperati = new DevExpress.XtraEditors.SimpleButton();
@@ -544,7 +548,7 @@ namespace Praticus.FGas.UserControls
         #endregion
 
         private DevExpress.XtraEditors.LabelControl labelControl5;
-        private Solrozo.ControlStyles.PanelControlEx panelControlEx5;
+        private App.Panels.TitledPanel panelControlEx5;
         private DevExpress.XtraEditors.SimpleButton btnModificaGasPresenti;
         private DevExpress.XtraEditors.SimpleButton btnModificaGasRecuperati;
         private DevExpress.XtraEditors.SimpleButton btnRemoveFGasRecuperati;

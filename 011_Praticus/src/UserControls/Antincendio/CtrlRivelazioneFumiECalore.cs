@@ -18,9 +18,20 @@ using Praticus.Common;
 using Praticus.Common.Antincendio;
 
 using ResSezioneDatiInput = Praticus.ResSezioneDatiInput;
+using PanelControlTitolo = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls.Antincendio {
     public class CtrlRivelazioneFumiECalore : CtrlBasePraticus {
+        private DevExpress.XtraEditors.StyleController cSBase_UStyleLabel = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController cSBase_UStyleMemoCaption = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController cSBase_UStyleMemoContent = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController cSBase_UStyleTxtCaption = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController cSBase_UStyleTxtContent = new DevExpress.XtraEditors.StyleController();
+        private bool modifiedDatiInput;
+        private DevExpress.XtraEditors.StyleController styleController2 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController3 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController4 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController5 = new DevExpress.XtraEditors.StyleController();
         public RivelazioneFumoECalore rivelazioneFumoECalore;
         public RivelazioneFumoECalore rivelazioneFumoECaloreClone;
 
@@ -253,7 +264,7 @@ namespace Praticus.UserControls.Antincendio {
 
         private void richEditDetCentraleControllo_Click(object sender, EventArgs e) {
             using (FrmRTFEditor frmEdit = new FrmRTFEditor()) {
-                frmEdit.ctrlTextEditor.SetContent(richEditDetCentraleControllo.RtfText);
+                frmEdit.ctrlTextEditor.SetRtf(richEditDetCentraleControllo.RtfText);
                 DialogResult ris = frmEdit.ShowDialog();
                 // Only on OK are both the preview and the clone updated. A cancelled editor leaves
                 // the stored RTF as it was.
@@ -269,7 +280,7 @@ namespace Praticus.UserControls.Antincendio {
 
         private void richEditCarattAlimentazione_Click(object sender, EventArgs e) {
             using (FrmRTFEditor frmEdit = new FrmRTFEditor()) {
-                frmEdit.ctrlTextEditor.SetContent(richEditCarattAlimentazione.RtfText);
+                frmEdit.ctrlTextEditor.SetRtf(richEditCarattAlimentazione.RtfText);
                 DialogResult ris = frmEdit.ShowDialog();
                 if (frmEdit.DialogResult == DialogResult.OK) {
                     richEditCarattAlimentazione.RtfText = frmEdit.GetContent();

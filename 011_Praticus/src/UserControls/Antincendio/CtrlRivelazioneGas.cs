@@ -7,7 +7,8 @@ using DevExpress.XtraBars;
 using Praticus.Common;
 using Praticus.Common.Antincendio;
 using Praticus.Forms;
-using Praticus.Forms.UcIntegrazioneGAS;
+using PanelControlEx = App.Panels.TitledPanel;
+using EventArgsBool = Praticus.Event.ModifiedDataEventArgs;
 
 namespace Praticus.UserControls.Antincendio;
 
@@ -18,6 +19,7 @@ namespace Praticus.UserControls.Antincendio;
 /// </summary>
 public class CtrlRivelazioneGas : CtrlBasePraticus
 {
+        private bool IsModified;
     public RivelazioneGas rivelazioneGas;
     public RivelazioneGas rivelazioneGasClone;
 
@@ -107,7 +109,7 @@ public class CtrlRivelazioneGas : CtrlBasePraticus
     {
         using FrmRTFEditor frm = new ();
         
-        frm.ctrlTextEditor.SetContent(richEditCentralina.RtfText);
+        frm.ctrlTextEditor.SetRtf(richEditCentralina.RtfText);
         frm.ShowDialog();
         // The editor's text is taken only on OK. Any other close leaves the description and the
         // clone as they were.
@@ -125,7 +127,7 @@ public class CtrlRivelazioneGas : CtrlBasePraticus
     {
         using FrmRTFEditor frm = new ();
         
-        frm.ctrlTextEditor.SetContent(richEditDescrizioneImpianto.RtfText);
+        frm.ctrlTextEditor.SetRtf(richEditDescrizioneImpianto.RtfText);
         DialogResult res = frm.ShowDialog();
         if (frm.DialogResult == DialogResult.OK)
         {

@@ -2,7 +2,7 @@ using Praticus.Event;
 
 namespace Praticus.UserControls.Elettrico
 {
-    public class CtrlTrasmissioneINAIL : Praticus.CtrlBasePraticus
+    public class CtrlTrasmissioneINAIL : Praticus.UserControls.CtrlBasePraticus
     {
         private DevExpress.XtraTab.XtraTabControl tabControl;
         private DevExpress.XtraTab.XtraTabPage tabPageDati;

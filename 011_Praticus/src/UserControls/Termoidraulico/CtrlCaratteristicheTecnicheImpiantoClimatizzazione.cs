@@ -9,7 +9,6 @@ using Praticus.Common.Enums;
 using DevExpress.XtraRichEdit;
 using Praticus.Common.Termoidraulico;
 using Praticus.Forms;
-using Praticus.UserControls.Gas;
 using Praticus.UserControls.Termoidraulico;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraBars.Helpers;
@@ -22,6 +21,17 @@ namespace Praticus.UserControls.Termoidraulico
 {
     public class CtrlCaratteristicheTecnicheImpiantoClimatizzazione : CtrlBasePraticus
     {
+        private Praticus.UserControls.StyleControllerManager styleLabelLink = new Praticus.UserControls.StyleControllerManager();
+        private bool IsDirty;
+        private DevExpress.XtraEditors.StyleController styleLabelBold1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelBoldGray3 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelDescrizione = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelGovBlue = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelNota = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelObbligatoria = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelObbligatoriaBold1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelRed = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleReadOnly = new DevExpress.XtraEditors.StyleController();
         #region Variabili
 
         protected List<Tipologia> tipoImpiantoGas, collegamentiApparecchi, apparecchiGas, tipoCannaFumaria;
@@ -299,9 +309,9 @@ namespace Praticus.UserControls.Termoidraulico
 
         private DevExpress.XtraTab.XtraTabControl tabControl;
         private DevExpress.XtraEditors.SimpleButton btnIndicazioniCompilazione;
-        private Solrozo.ControlStyles.StyleLabelStandard styleLabelStandard1;
+        private A.StandardLabelStyleController styleLabelStandard1;
         private DevExpress.XtraTab.XtraTabPage tabRiepologoComponentiEMateriali;
-        private Solrozo.ControlStyles.PanelControlEx panelControlEx5;
+        private App.Panels.TitledPanel panelControlEx5;
         private DevExpress.XtraGrid.GridControl gridCtrlMaterialiEComponenti;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewMaterialiEComponenti;
         private DevExpress.XtraGrid.Columns.GridColumn colRiferimento;
@@ -319,12 +329,12 @@ namespace Praticus.UserControls.Termoidraulico
         private DevExpress.XtraGrid.Columns.GridColumn gcUbicazione;
         private DevExpress.XtraTab.XtraTabPage tabRefrigerazione;
         private DevExpress.XtraTab.XtraTabPage tabClimatizazzione;
-        private Solrozo.ControlStyles.PanelControlEx panelControlEx4;
+        private App.Panels.TitledPanel panelControlEx4;
         private DevExpress.XtraEditors.PanelControl panelControl2;
         private DevExpress.XtraRichEdit.RichEditControl rtbDescrizioneImpRefrigerazione;
         private DevExpress.XtraEditors.SimpleButton btnRtfRefrigerazione;
         private DevExpress.XtraEditors.LabelControl labelControl4;
-        private Solrozo.ControlStyles.PanelControlEx panelControlEx6;
+        private App.Panels.TitledPanel panelControlEx6;
         private DevExpress.XtraEditors.PanelControl panelControl3;
         private DevExpress.XtraRichEdit.RichEditControl rtbDescrizioneImpClimatizzazione;
         private DevExpress.XtraEditors.SimpleButton btnRTFClimatizzazione;
@@ -341,7 +351,7 @@ namespace Praticus.UserControls.Termoidraulico
         private DevExpress.XtraBars.BarButtonItem tbRadiatoriInGhisa;
         private DevExpress.XtraBars.BarButtonItem tbAltro;
         private DevExpress.XtraTab.XtraTabPage tabAerazioneVentilazione;
-        private Solrozo.ControlStyles.PanelControlEx panelControlEx2;
+        private App.Panels.TitledPanel panelControlEx2;
         private DevExpress.XtraEditors.PanelControl pnlDescrizioneAerazioneVentilazione;
         private DevExpress.XtraRichEdit.RichEditControl rtbDescrizioneAerazioneVentilazione;
         private DevExpress.XtraEditors.SimpleButton btnDescrizioneAerazioneVentilazione;
@@ -362,7 +372,7 @@ namespace Praticus.UserControls.Termoidraulico
             this.components = new System.ComponentModel.Container();
             this.tabControl = new DevExpress.XtraTab.XtraTabControl();
             this.tabRefrigerazione = new DevExpress.XtraTab.XtraTabPage();
-            this.panelControlEx4 = new Solrozo.ControlStyles.PanelControlEx(this.components);
+            this.panelControlEx4 = new App.Panels.TitledPanel(this.components);
             this.panelControl2 = new DevExpress.XtraEditors.PanelControl();
             this.rtbDescrizioneImpRefrigerazione = new DevExpress.XtraRichEdit.RichEditControl();
             this.barManager1 = new DevExpress.XtraBars.BarManager(this.components);
@@ -377,21 +387,21 @@ namespace Praticus.UserControls.Termoidraulico
             this.tbAltro = new DevExpress.XtraBars.BarButtonItem();
             this.btnRtfRefrigerazione = new DevExpress.XtraEditors.SimpleButton();
             this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
-            this.styleLabelStandard1 = new Solrozo.ControlStyles.StyleLabelStandard();
+            this.styleLabelStandard1 = new A.StandardLabelStyleController();
             this.tabClimatizazzione = new DevExpress.XtraTab.XtraTabPage();
-            this.panelControlEx6 = new Solrozo.ControlStyles.PanelControlEx(this.components);
+            this.panelControlEx6 = new App.Panels.TitledPanel(this.components);
             this.panelControl3 = new DevExpress.XtraEditors.PanelControl();
             this.rtbDescrizioneImpClimatizzazione = new DevExpress.XtraRichEdit.RichEditControl();
             this.btnRTFClimatizzazione = new DevExpress.XtraEditors.SimpleButton();
             this.labelControl6 = new DevExpress.XtraEditors.LabelControl();
             this.tabAerazioneVentilazione = new DevExpress.XtraTab.XtraTabPage();
-            this.panelControlEx2 = new Solrozo.ControlStyles.PanelControlEx(this.components);
+            this.panelControlEx2 = new App.Panels.TitledPanel(this.components);
             this.pnlDescrizioneAerazioneVentilazione = new DevExpress.XtraEditors.PanelControl();
             this.rtbDescrizioneAerazioneVentilazione = new DevExpress.XtraRichEdit.RichEditControl();
             this.btnDescrizioneAerazioneVentilazione = new DevExpress.XtraEditors.SimpleButton();
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
             this.tabRiepologoComponentiEMateriali = new DevExpress.XtraTab.XtraTabPage();
-            this.panelControlEx5 = new Solrozo.ControlStyles.PanelControlEx(this.components);
+            this.panelControlEx5 = new App.Panels.TitledPanel(this.components);
             this.lblHelp = new Solrozo.Archivio.UI.ActionLabel();
             this.btnDettagli = new DevExpress.XtraEditors.SimpleButton();
             this.gridCtrlMaterialiEComponenti = new DevExpress.XtraGrid.GridControl();

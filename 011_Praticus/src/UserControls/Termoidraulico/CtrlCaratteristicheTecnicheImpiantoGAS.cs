@@ -5,9 +5,7 @@ using DevExpress.XtraEditors;
 using Praticus.Biz;
 using Praticus.Common.Termoidraulico;
 using Praticus.Forms;
-using Praticus.Common.Log;
 using Praticus.Common.Enums;
-using Praticus.Biz.Helpers;
 using Praticus.Common.RelazioneTipologica;
 using Solrozo.Stampa;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
@@ -193,7 +191,7 @@ namespace Praticus.UserControls.Termoidraulico
 		{
 			using (FrmRTFEditor dialog = new FrmRTFEditor())
 			{
-				dialog.ctrlTextEditor.SetDati(rtbDescrizioneImpiantoGas.RtfText);
+				dialog.ctrlTextEditor.SetRtf(rtbDescrizioneImpiantoGas.RtfText);
 
 				DialogResult DR = dialog.ShowDialog();
 				if (dialog.DialogResult == DialogResult.OK)
@@ -210,7 +208,7 @@ namespace Praticus.UserControls.Termoidraulico
 		{
 			using (FrmRTFEditor dialog = new FrmRTFEditor())
 			{
-				dialog.ctrlTextEditor.SetDati(rtbDescrizioneCannaFumariaCamino.RtfText);
+				dialog.ctrlTextEditor.SetRtf(rtbDescrizioneCannaFumariaCamino.RtfText);
 
 				DialogResult DR = dialog.ShowDialog();
 				if (dialog.DialogResult == DialogResult.OK)
@@ -225,7 +223,7 @@ namespace Praticus.UserControls.Termoidraulico
 		{
 			using (FrmRTFEditor dialog = new FrmRTFEditor())
 			{
-				dialog.ctrlTextEditor.SetDati(rtbDescrizioneAerazioneVentilazione.RtfText);
+				dialog.ctrlTextEditor.SetRtf(rtbDescrizioneAerazioneVentilazione.RtfText);
 
 				DialogResult DR = dialog.ShowDialog();
 				if (dialog.DialogResult == DialogResult.OK)

@@ -4,7 +4,6 @@ using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraTab;
 using Praticus.Common;
 using Praticus.Common.Termoidraulico;
-using Praticus.Common.Utils;
 using Praticus.Forms;
 using Praticus.Properties;
 using System;
@@ -12,6 +11,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using TitlePanel = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls.Termoidraulico
 {

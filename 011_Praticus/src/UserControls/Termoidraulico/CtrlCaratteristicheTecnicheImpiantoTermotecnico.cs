@@ -9,6 +9,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using PanelControlEx = App.Panels.TitledPanel;
+using StyleLabelStandard = A.StandardLabelStyleController;
 
 namespace Praticus.UserControls.Termoidraulico
 {
@@ -20,6 +22,12 @@ namespace Praticus.UserControls.Termoidraulico
     /// </summary>
     public class CtrlCaratteristicheTecnicheImpiantoTermotecnico : CtrlBasePraticus
     {
+        private bool modificheInCorso;
+        private DevExpress.XtraEditors.StyleController styleInput = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleInputBold = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleInputLabelBold = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelAccento = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelGrigio = new DevExpress.XtraEditors.StyleController();
         public CtrlCaratteristicheTecnicheImpiantoTermotecnico()
         {
             InitializeComponent();
@@ -382,7 +390,7 @@ namespace Praticus.UserControls.Termoidraulico
             // the result into both the preview and the model; Cancel keeps the old content.
             using (FrmRTFEditor frm = new())
             {
-                frm.ctrlTextEditor.SetContent(this.rtbDescrizioneImpRiscaldamento.RtfText);
+                frm.ctrlTextEditor.SetRtf(this.rtbDescrizioneImpRiscaldamento.RtfText);
                 DialogResult result = frm.ShowDialog();
                 if (frm.DialogResult == DialogResult.OK)
                 {
@@ -395,7 +403,7 @@ namespace Praticus.UserControls.Termoidraulico
         {
             using (FrmRTFEditor frm = new())
             {
-                frm.ctrlTextEditor.SetContent(this.rtbDescrizioneImpClimatizzazione.RtfText);
+                frm.ctrlTextEditor.SetRtf(this.rtbDescrizioneImpClimatizzazione.RtfText);
                 DialogResult result = frm.ShowDialog();
                 if (frm.DialogResult == DialogResult.OK)
                 {
@@ -427,7 +435,7 @@ namespace Praticus.UserControls.Termoidraulico
             // Same modal editor pattern as for heating: only OK updates the flue description.
             using (FrmRTFEditor frm = new())
             {
-                frm.ctrlTextEditor.SetContent(this.rtbDescrizioneCannaFumariaCamino.RtfText);
+                frm.ctrlTextEditor.SetRtf(this.rtbDescrizioneCannaFumariaCamino.RtfText);
                 DialogResult result = frm.ShowDialog();
                 if (frm.DialogResult == DialogResult.OK)
                 {
@@ -442,7 +450,7 @@ namespace Praticus.UserControls.Termoidraulico
             // Same modal editor pattern: only OK updates the ventilation description.
             using (FrmRTFEditor frm = new())
             {
-                frm.ctrlTextEditor.SetContent(this.rtbDescrizioneAerazioneVentilazione.RtfText);
+                frm.ctrlTextEditor.SetRtf(this.rtbDescrizioneAerazioneVentilazione.RtfText);
                 frm.ShowDialog();
                 if (frm.DialogResult == DialogResult.OK)
                 {

@@ -1,3 +1,7 @@
+using StyleEditStandard = A.StandardEditStyleController;
+using StyleLabelStandard = A.StandardLabelStyleController;
+using StyleLabelWarning = A.WarningLabelStyleController;
+using PanelTitolato = App.Panels.TitledPanel;
 namespace Praticus.UserControls.Termoidraulico
 {
     using System;
@@ -17,6 +21,7 @@ namespace Praticus.UserControls.Termoidraulico
     /// </summary>
     public class CtrlSezioneVociControlloRTV : CtrlBasePraticus
     {
+        private bool modificato;
         /// <summary>
         /// I dati passati al costruttore.
         /// </summary>
