@@ -1,15 +1,12 @@
 using Solrozo.Archivio;
 using Solrozo.Common;
-using Solrozo.Common.Core;
 using Solrozo.Common.Interfaces;
 using Solrozo.Draw.Gest;
-using Solrozo.Stampa.DB;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Storage;
 using Praticus.Archivi.Archivio;
 using Praticus.Archivi.Models;
 using Praticus.Common;
-using Praticus.Common.Archivio;
 using Praticus.Common.DataElements;
 using Praticus.Global;
 using Praticus.Global.Core;
@@ -21,6 +18,7 @@ using System.Linq;
 using System.Windows.Forms;
 using VectorDraw.Form.Dialog;
 using Praticus.Archivi.DataElements;
+using Solrozo.Archivio.Common;
 
 namespace Praticus.Archivi.Common
 {
@@ -61,11 +59,8 @@ namespace Praticus.Archivi.Common
             {
                 using (DBContext dbContext = GetNewDBContext())
                 {
-                    // EnsureCreated builds the schema only when the database is missing.
-                    bool bb = dbContext.Database.EnsureCreated();
                     Cursor.Current = Cursors.WaitCursor;
-                    // Migrate applies any pending migrations recorded as missing in
-                    // __EFMigrationsHistory.
+                    // Migrate creates the schema of a new file and applies pending migrations.
                     dbContext.Database.Migrate();
                     // Clearing before reading means a reload replaces the list instead of adding
                     // duplicates.
