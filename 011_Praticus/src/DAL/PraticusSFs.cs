@@ -81,7 +81,7 @@ namespace Praticus.DAL
         /// Reads the version entry from the container root through a temp copy, which is always
         /// removed afterwards.
         /// </summary>
-        public static bool ReadVersionInfo(string path, Praticus.DAL.VersionInfo version)
+        public static bool ReadVersionInfo(string path, Storage.VersionInfo version)
         {
             bool ok = true;
 
@@ -106,7 +106,7 @@ namespace Praticus.DAL
                     System.IO.File.WriteAllText(fullPath, strValue);
 
 
-                    ok = version.Load(fullPath);
+                    ok = version.ReadFromFile(fullPath);
                 }
                 else
                     ok = false;
@@ -128,7 +128,7 @@ namespace Praticus.DAL
         /// Needs an existing container at path, since it is opened with Open and not Create; the
         /// version entry is added at the root.
         /// </summary>
-        public static bool WriteVersionInfo(string path, Praticus.DAL.VersionInfo version)
+        public static bool WriteVersionInfo(string path, Storage.VersionInfo version)
         {
             bool ok = true;
 
@@ -138,7 +138,7 @@ namespace Praticus.DAL
 
                 // A false result from Save is overwritten by the following steps when they
                 // succeed, so the method only reports failure through an exception.
-                ok = version.Save(fullPath);
+                ok = version.WriteToFile(fullPath);
 
                 SolFS.SolFileStream solFileStream = new SolFS.SolFileStream(path, '/');
 

@@ -28,9 +28,9 @@ namespace Praticus.Global
             // because Windows reads it as a separator and would add a folder level.
             folderPathTemp = string.Format(@"{0}{2}{1}\{3}",
                 Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData),
-                Praticus.Core.ApplicationInfo.ApplicationName.Replace("/", "_"),
+                Global.Core.ApplicationInfo.ApplicationName.Replace("/", "_"),
                 @"\",
-                Praticus.Core.ApplicationInfo.ApplicationBaseVersionNumTxt);
+                Global.Core.ApplicationInfo.ApplicationBaseVersionNumTxt);
 
             // The per-user paths are fixed once, in the static constructor, and are only strings:
             // no directory is created here.

@@ -1,0 +1,12 @@
+namespace Praticus.Global
+{
+    /// <summary>Base of ApplicationData: 010's application settings, with the general parameters as the derived class names them.</summary>
+    public class ApplicationDataBase : Storage.ApplicationSettings
+    {
+        protected Storage.AppSettings parametriGenerali
+        {
+            get { return GeneralParams; }
+            set { GeneralParams = value; }
+        }
+    }
+}

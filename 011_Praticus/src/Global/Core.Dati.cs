@@ -1,0 +1,28 @@
+using System.IO;
+
+namespace Praticus.Global
+{
+    /// <summary>Start and close of the program: the working folders, the installed containers and the user's data.</summary>
+    public static partial class Core
+    {
+        public static ApplicationData ApplicationData { get; private set; }
+
+        /// <summary>
+        /// Clears and creates the working folders, unpacks the installed containers (throws when
+        /// one is missing) and creates the user's data.
+        /// </summary>
+        public static void Initialise()
+        {
+            FileSystem.FileSystemManager.Initialise();
+            Directory.CreateDirectory(PathManager.FolderPathDoc);
+            DAL.PraticusSys.Initialise();
+            ApplicationData = new ApplicationData();
+        }
+
+        /// <summary>Removes the converted legacy files and the working folders.</summary>
+        public static void CloseDown()
+        {
+            FileSystem.FileSystemManager.CloseDown();
+        }
+    }
+}
