@@ -43,14 +43,14 @@ using Praticus.Common.Enums;
 using Praticus.Common.Const;
 using Praticus.Resources;
 using Praticus.Common.Enums.Attributes;
-using Praticus.Global.Core;
+using static Praticus.Global.Core;
 using Praticus.UserControls;
 
 using A = Solrozo;
 using Comandi = Praticus.Resources.ResourceNames.Toolbars;
 using ErrorLanguage = Praticus.Language.Error;
 using ResInfoMessages = Praticus.Language.ResInfoMessages;
-using static Praticus.Global.Core.ApplicationData;
+using static Praticus.Global.ApplicationData;
 using Solrozo.GestoreLicenze.Common;
 
 

@@ -23,7 +23,7 @@ using Praticus.Common.Utils;
 using Praticus.Forms;
 using Praticus.Forms.Fgas;
 using Praticus.Global;
-using Praticus.Global.Core;
+using static Praticus.Global.Core;
 using Praticus.Settings;
 using Praticus.UserControls;
 using Praticus.UserControls.ArchivioModelli;

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using Praticus.Common;
 using Praticus.Common.DataElements;
 using System;
-using Praticus.Global.Core;
+using static Praticus.Global.Core;
 using Praticus.Common.Interventi;
 using DevExpress.XtraRichEdit.Fields;
 using Solrozo.Draw.Controlli;

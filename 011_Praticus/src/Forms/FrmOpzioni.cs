@@ -1,7 +1,7 @@
 using DevExpress.XtraEditors;
 using static Praticus.Biz.DataStoreManager;
 using Praticus.Common;
-using Praticus.Global.Core;
+using static Praticus.Global.Core;
 using Praticus.Resources;
 using System;
 using System.Windows.Forms;

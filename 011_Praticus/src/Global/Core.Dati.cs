@@ -7,6 +7,9 @@ namespace Praticus.Global
     {
         public static ApplicationData ApplicationData { get; private set; }
 
+        /// <summary>The manufacturers' material archives, with the user's default archive.</summary>
+        public static Archivi.Biz.ArchiviProduttoreManager ArchiviProduttoreManager { get; private set; }
+
         /// <summary>
         /// Clears and creates the working folders, unpacks the installed containers (throws when
         /// one is missing) and creates the user's data.
@@ -17,11 +20,13 @@ namespace Praticus.Global
             Directory.CreateDirectory(PathManager.FolderPathDoc);
             DAL.PraticusSys.Initialise();
             ApplicationData = new ApplicationData();
+            ArchiviProduttoreManager = new Archivi.Biz.ArchiviProduttoreManager(ApplicationData.ArchivioDefault);
         }
 
-        /// <summary>Removes the converted legacy files and the working folders.</summary>
+        /// <summary>Closes the material archives, removes the converted legacy files and the working folders.</summary>
         public static void CloseDown()
         {
+            ArchiviProduttoreManager?.Closedown();
             FileSystem.FileSystemManager.CloseDown();
         }
     }

@@ -123,5 +123,13 @@ namespace Praticus.Global
             public static DialogResult Warning(string testo, bool html) => DevExpress.XtraEditors.XtraMessageBox.Show(testo, ApplicationInfo.ApplicationName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             public static DialogResult Question(string testo, bool html) => DevExpress.XtraEditors.XtraMessageBox.Show(testo, ApplicationInfo.ApplicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
         }
+
+        public static class Logging
+        {
+            public static class LogManager
+            {
+                public static DialogResult ShowMessage(string testo, bool html) => ManageMessage.Warning(testo, html);
+            }
+        }
     }
 }

@@ -16,7 +16,7 @@ using Praticus.Event;
 using Solrozo.Archivio.Database;
 using Solrozo.Archivio;
 using Praticus.Global;
-using Praticus.Global.Core;
+using static Praticus.Global.Core;
 using DevExpress.XtraGrid;
 using Praticus.Editors;
 using Praticus.UserControls.Termoidraulico;

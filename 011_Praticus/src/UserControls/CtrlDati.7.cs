@@ -10,7 +10,7 @@ using Praticus.Common.FGas;
 using Praticus.Common.Termoidraulico;
 using Praticus.Common.Termoidraulico.RTV;
 using Praticus.Event;
-using Praticus.Global.Core;
+using static Praticus.Global.Core;
 using Praticus.RTF;
 using Praticus.RTF.Elettrico;
 using Praticus.RTF.Termoidraulico;

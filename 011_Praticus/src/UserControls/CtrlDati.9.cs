@@ -11,7 +11,7 @@ using Praticus.Common.Termoidraulico.TabelleGas;
 using Praticus.Customs.Lanrovel;
 using Praticus.Event;
 using Praticus.Forms;
-using Praticus.Global.Core;
+using static Praticus.Global.Core;
 using Praticus.UserControls.Elettrico;
 using Praticus.UserControls.Termoidraulico;
 
