@@ -103,5 +103,22 @@ namespace Program.Tests
         {
             Assert.False(Praticus.DAL.PraticusSfs.Salva(Guid.NewGuid().ToString(), Path.Combine(Path.GetTempPath(), "mai.DiCo")));
         }
+    
+        [Fact]
+        public void MainWindow_KeptBoundsComeBack_AndBoundsOffEveryScreenMaximise()
+        {
+            var parametri = new ApplicationData().ParametriGenerali.ResizeFormMain;
+            using (var form = new Form { StartPosition = FormStartPosition.Manual, Bounds = new System.Drawing.Rectangle(10, 20, 300, 200) })
+            using (var nuova = new Form())
+            {
+                parametri.SaveSizeMainForm(form, null);
+                parametri.ResizeAccordingFormMainProperties(nuova);
+                Assert.Equal(new System.Drawing.Rectangle(10, 20, 300, 200), nuova.Bounds);
+
+                parametri.WindowLocation = new System.Drawing.Point(-100000, -100000);
+                parametri.ResizeAccordingFormMainProperties(nuova);
+                Assert.Equal(FormWindowState.Maximized, nuova.WindowState);
+            }
+        }
     }
 }
