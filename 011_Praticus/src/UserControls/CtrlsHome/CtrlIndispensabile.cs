@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using Praticus.Classes.Licence;
+using LicenceBase = Storage.LicenseBase;
 
 namespace Praticus.UserControls.CtrlsHome
 {
