@@ -3,6 +3,7 @@ using System.Xml;
 
 using Praticus.Common;
 using Praticus.DAL;
+using static Praticus.Global.Core;
 
 namespace Praticus.Biz
 {

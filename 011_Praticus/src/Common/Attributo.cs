@@ -4,7 +4,6 @@ using System.Text;
 using System.Xml;
 using DevExpress.XtraEditors;
 using Praticus.Common;
-using static Praticus.Common.Constants;
 using Praticus.DAL;
 
 namespace Praticus.Common

@@ -3,8 +3,6 @@ using static Praticus.Biz.DataStoreManager;
 using Praticus.Common.DataElements;
 using Praticus.Common.RelazioneTipologica;
 using Praticus.Common.Tavole;
-using Praticus.Ds;
-using Praticus.GestioneInput.UI;
 using Praticus.Interfaces;
 using System;
 using System.Collections.Generic;
@@ -135,7 +133,7 @@ namespace Praticus.Common
             set { listaConstraint = value; }
         }
 
-        public ListaOggetti<Tavola> ListaTavole
+        public ListaGenerica<Tavola> ListaTavole
         {
             get { return allegati.Tavole; }
             set { allegati.Tavole = value; }

@@ -149,7 +149,7 @@ namespace Praticus.Common
         internal bool HaBloccoPerReplica(string nomeBlocco)
         {
             string[] blocchi = nomeBloccoPerReplica.Split('|');
-            if (blocchi.FindIndex(its => its.Equals(nomeBlocco, StringComparison.OrdinalIgnoreCase)) != -1) return true;            
+            if (Array.FindIndex(blocchi, its => its.Equals(nomeBlocco, StringComparison.OrdinalIgnoreCase)) != -1) return true;            
 
             return false;
         }
