@@ -29,7 +29,7 @@ namespace Praticus.Biz
                 // A title already in the list is skipped, so a standard found in both archives, or
                 // already in the template, is added only once. The program archive is read first,
                 // so its entries keep their position ahead of user ones.
-                if (listaStringheCostanti.ListaVociDisponibili.Find(x => x.Testo == norma.Titolo) == null)
+                if (listaStringheCostanti.ListaVociDisponibili.Find(x => x.Valore == norma.Titolo) == null)
                 {
                     StringaElencoConstanti ComboItem = new StringaElencoConstanti(norma.Titolo);
                     listaStringheCostanti.ListaVociDisponibili.Add(ComboItem);

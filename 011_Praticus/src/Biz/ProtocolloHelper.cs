@@ -59,7 +59,7 @@ namespace Praticus.Biz
         {
             if (value >= numeroProtocollo 
                 || (value < numeroProtocollo 
-                    && Biz.CeiMisc.ShowMessageBoxQuestion("Il numero di protocollo inserito è inferiore al numero di protocollo corrente. Sei sicuro di voler tornare indietro con la numerazione?", false) 
+                    && MessageHelper.ShowQuestion("Il numero di protocollo inserito è inferiore al numero di protocollo corrente. Sei sicuro di voler tornare indietro con la numerazione?", false) 
                         == DialogResult.Yes))
             {
                 numeroProtocollo = value;

@@ -1,8 +1,6 @@
 using System.Xml;
 using Praticus.Biz;
 using Praticus.DAL;
-using Praticus.Interfacce;
-using Praticus.Util;
 
 
 namespace Praticus.Common
@@ -10,7 +8,7 @@ namespace Praticus.Common
 	/// <summary>
 	/// Technician: a Persona plus registry data and company name.
 	/// </summary>
-	public class Tecnico : Persona, ITecnico
+	public class Tecnico : Persona
 	{
 		private string albo = string.Empty;
 		private string numeroIscrizione = string.Empty;
