@@ -7,7 +7,7 @@ using O2S.Components.PDF4NET.Graphics.Colors;
 using O2S.Components.PDF4NET.Graphics.ColorSpaces;
 using O2S.Components.PDF4NET.PDFFile;
 using Praticus.Global;
-using Praticus.Global.Core;
+using static Praticus.Global.Core;
 
 namespace Praticus.Biz
 {

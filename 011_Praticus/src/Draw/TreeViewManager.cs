@@ -7,7 +7,7 @@ using Praticus.Common.Enums;
 using Praticus.Common.Termoidraulico;
 using Praticus.Common.Termoidraulico.RTV;
 using Praticus.Common.Termoidraulico.TabelleGas;
-using Praticus.Global.Core;
+using static Praticus.Global.Core;
 using Praticus.Interfaces;
 using Praticus.Language;
 using Praticus.PrestazioniCEI648;

@@ -16,7 +16,7 @@ using VectorDraw.Render;
 using VectorDraw.Serialize;
 
 using Praticus.Common;
-using Praticus.Global.Core;
+using static Praticus.Global.Core;
 
 namespace Praticus.EditorArchivioSimboli
 {

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraPrinting;
-using Praticus.Global.Core;
+using static Praticus.Global.Core;
 
 using Praticus.Common;
 using Praticus.Common.Enums;

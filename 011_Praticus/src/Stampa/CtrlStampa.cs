@@ -6,7 +6,7 @@ using DevExpress.XtraEditors;
 using Praticus.Biz;
 using Praticus.Common;
 using Praticus.Global;
-using Praticus.Global.Core;
+using static Praticus.Global.Core;
 using Praticus.Stampa.Formati;
 using VectorDraw.Professional.Control;
 using static Praticus.Stampa.Formati.DatiFormatoFogli;

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using Praticus.Common.Enums;
-using Praticus.Global.Core;
+using static Praticus.Global.Core;
 using Praticus.Properties;
 
 namespace Praticus.UserControls;

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using System.Linq;
 using DevExpress.XtraEditors;
 using Praticus.Common;
-using Praticus.Global.Core;
+using static Praticus.Global.Core;
 using PanelControlEx = App.Panels.TitledPanel;
 namespace Praticus.UserControls
 {

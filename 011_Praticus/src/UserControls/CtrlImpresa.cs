@@ -8,7 +8,7 @@ using Praticus.Common.Enums;
 using Praticus.Forms;
 using Praticus.Language;
 using Praticus.Global;
-using Praticus.Global.Core;
+using static Praticus.Global.Core;
 using Praticus.Properties;
 using Praticus.Resources;
 using DevExpress.Utils;

@@ -12,7 +12,7 @@ using Praticus.Common.Antincendio;
 using Praticus.Common.Enums;
 using Praticus.Common.LibrettoUsoManutenzione;
 using Praticus.Forms;
-using Praticus.Global.Core;
+using static Praticus.Global.Core;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -3,7 +3,7 @@ using DevExpress.XtraEditors.Controls;
 using Praticus.Biz;
 using Praticus.Common;
 using Praticus.Common.Enums;
-using Praticus.Global.Core;
+using static Praticus.Global.Core;
 using Praticus.Global.Helpers;
 using Praticus.Global.UI;
 using Praticus.Language;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Praticus.Global.Core;
+using static Praticus.Global.Core;
 using System.Drawing;
 using DevExpress.XtraBars.Controls;
 using DevExpress.XtraEditors;

@@ -16,7 +16,7 @@ using Praticus.Common.Enums;
 using Praticus.Event;
 using Praticus.Forms;
 using Praticus.Global;
-using Praticus.Global.Core;
+using static Praticus.Global.Core;
 using Praticus.Global.Core.Business;
 using Praticus.Global.Core.IO;
 using Praticus.Global.Core.Logging;

@@ -10,7 +10,7 @@ using DevExpress.XtraEditors.Repository;
 using Praticus.Biz;
 using Praticus.Common;
 using Praticus.Global;
-using Praticus.Global.Core;
+using static Praticus.Global.Core;
 using Praticus.QuadroElettrico;
 using Praticus.QuadroElettrico.NetworkElements;
 using Praticus.Stampa;

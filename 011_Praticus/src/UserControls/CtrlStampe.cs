@@ -8,7 +8,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using Praticus.Biz;
 using Praticus.Common;
 using Praticus.Common.Enums;
-using Praticus.Global.Core;
+using static Praticus.Global.Core;
 using Praticus.Resources;
 using System;
 using System.Collections.Generic;

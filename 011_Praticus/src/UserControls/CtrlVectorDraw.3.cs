@@ -20,7 +20,7 @@ using VectorDraw.Professional.vdPrimaries;
 using VectorDraw.Render;
 using Praticus.Global;
 using Praticus.Common;
-using Praticus.Global.Core;
+using static Praticus.Global.Core;
 using Praticus.EditorArchivioSimboli;
 using Praticus.Language;
 using Praticus.Disegno;

@@ -13,7 +13,7 @@ using Praticus.DrawState.Disegno;
 using Praticus.EditorArchivioSimboli;
 using Praticus.Forms;
 using Praticus.Global;
-using Praticus.Global.Core;
+using static Praticus.Global.Core;
 using Praticus.Language;
 using Praticus.Properties;
 using Praticus.Resources;

@@ -1,7 +1,7 @@
 using DevExpress.XtraEditors;
 using Praticus.Archivi.Common;
 using Praticus.Archivi.Interfaces;
-using Praticus.Global.Core;
+using static Praticus.Global.Core;
 using System.Collections.Generic;
 using System.Linq;
 

@@ -9,7 +9,7 @@ using Praticus.Archivi.Models;
 using Praticus.Common;
 using Praticus.Common.DataElements;
 using Praticus.Global;
-using Praticus.Global.Core;
+using static Praticus.Global.Core;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;

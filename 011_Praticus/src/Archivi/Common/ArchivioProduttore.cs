@@ -9,7 +9,7 @@ using Praticus.Archivi.Common;
 using Praticus.Archivi.Interfaces;
 using Praticus.Archivi.Models;
 using Praticus.Global;
-using Praticus.Global.Core;
+using static Praticus.Global.Core;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;

@@ -22,7 +22,7 @@ using Praticus.Common;
 using Praticus.Disegno;
 using VectorDraw.Serialize;
 using System.Linq;
-using Praticus.Global.Core;
+using static Praticus.Global.Core;
 using VectorDraw.Professional.UndoRedo;
 using Praticus.CADHistory;
 using VectorDraw.Render;

@@ -4,7 +4,7 @@ using Praticus.Disegno;
 using Praticus.Event;
 using Praticus.Forms;
 using Praticus.Global;
-using Praticus.Global.Core;
+using static Praticus.Global.Core;
 using Praticus.Language;
 using Praticus.QuadroElettrico;
 using Praticus.QuadroElettrico.Biz;

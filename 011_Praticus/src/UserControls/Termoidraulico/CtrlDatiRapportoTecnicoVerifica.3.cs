@@ -8,7 +8,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using Praticus.Biz;
 using Praticus.Forms;
 using Praticus.Biz.Termoidraulico;
-using Praticus.Global.Core;
+using static Praticus.Global.Core;
 using Praticus.Language;
 using Praticus.Common.Termoidraulico.RTV;
 using Praticus.Common;
