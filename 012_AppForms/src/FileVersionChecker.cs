@@ -2,13 +2,14 @@ namespace App.Forms;
 
 using System.Windows.Forms;
 using System.IO;
+using Storage;
 
 /// <summary>
 /// Runs the pre-open checks as a chain. Cancellazione_VersioneValida starts true and each step runs
 /// only while it is still true. The first failing step shows its own message and clears the flag,
 /// so later steps stay silent.
 /// </summary>
-public class FileVersionChecker : FileCheckerBase
+public class FileVersionChecker
 {
     private bool versioneValida = false;
 
@@ -99,18 +100,18 @@ public class FileVersionChecker : FileCheckerBase
         // A fixed name in the temp folder is used, so two checks at the same moment would share
         // the file. The finally block deletes it on success and on failure.
         string tempFile = Path.Combine(Path.GetTempPath(), "Version.info");
-        ArchiveFile archive = null;
+        SolFsStorageAdapter archive = null;
         try
         {
-            archive = new ArchiveFile(filePath, '/');
-            var opened = archive.Open(ArchiveFile.OpenMode.Read);
+            archive = new SolFsStorageAdapter(filePath, '/');
+            var opened = archive.OpenStorage(SolFsStorageAdapter.OpenMode.Open);
 
-            var extracted = archive.ExtractFile("/" + "Version.info", tempFile);
-            archive.Close();
+            var extracted = archive.ExportFile("/" + "Version.info", tempFile);
+            archive.CloseStorage();
 
-            // The validity flag takes the result of LoadFromFile, so a missing or unreadable entry
+            // The validity flag takes the result of ReadFromFile, so a missing or unreadable entry
             // also fails the open.
-            Cancellazione_VersioneValida = versionInfo.LoadFromFile(tempFile);
+            Cancellazione_VersioneValida = versionInfo.ReadFromFile(tempFile);
         }
         catch (System.Exception)
         {
@@ -233,21 +234,19 @@ public class FileVersionChecker : FileCheckerBase
     {
     }
 
-    protected static bool IsCountryAllowed(CountryInfo.CountryType country, AppInfo appInfo)
+    protected static bool IsCountryAllowed(DocumentInfo.CountryCode country, AppInfo appInfo)
     {
-        // An Italian build accepts Italy and Both. Otherwise only an international build with an
-        // International file passes, so Both is never accepted by a build that is only
-        // international.
+        // An Italian build accepts Italian files. Otherwise only an international build with an
+        // International file passes; an English file passes neither.
         if (appInfo.IsItalianVersion)
         {
             switch (country)
             {
-                case CountryInfo.CountryType.Italy:
-                case CountryInfo.CountryType.Both:
+                case DocumentInfo.CountryCode.Italian:
                     return true;
             }
         }
 
-        return appInfo.IsInternationalVersion && country == CountryInfo.CountryType.International;
+        return appInfo.IsInternationalVersion && country == DocumentInfo.CountryCode.International;
     }
 }

@@ -65,4 +65,17 @@ namespace App.Forms
         internal static Bitmap Recenti => (Bitmap)rm.GetObject("Recenti");
         internal static Bitmap RicercaBrowser => (Bitmap)rm.GetObject("RicercaBrowser");
     }
+    /// <summary>Messages of FileVersionChecker.</summary>
+    internal static class FileErrorResources
+    {
+        private static readonly ResourceManager rm = new ResourceManager("App.Forms.FileErrorResources", typeof(FileErrorResources).Assembly);
+        internal static string FileInesistente => rm.GetString("FileInesistente");
+        internal static string FileInUso => rm.GetString("FileInUso");
+        internal static string FileNonCompatibile => rm.GetString("FileNonCompatibile");
+        internal static string FileNonDiApplicazione => rm.GetString("FileNonDiApplicazione");
+        internal static string ECountryDocNonSupportata => rm.GetString("ECountryDocNonSupportata");
+        internal static string FileVersioneAggiornata => rm.GetString("FileVersioneAggiornata");
+        internal static string MessaggioNotOPENFileEDU => rm.GetString("MessaggioNotOPENFileEDU");
+        internal static string QConversioneFile => rm.GetString("QConversioneFile");
+    }
 }
