@@ -162,10 +162,12 @@ namespace VectorDraw.Professional.vdObjects
                 TextHeight = st.TextHeight, DecimalPrecision = st.DecimalPrecision, ScaleFactor = st.LinearScaleFactor, TextVerJust = st.TextVerJust }));
         });
 
-        public bool CmdText(string text, object point, double height, double rotation = 0) => Run("CmdText", () =>
+        /// <summary>A null height takes the active text style's.</summary>
+        public bool CmdText(string text, object point, object height, double rotation = 0) => Run("CmdText", () =>
         {
             var p = Point(point, null); if (p == null) return false;
-            var t = Prepare(new vdText { TextString = text, Height = height, Rotation = rotation, InsertionPoint = p });
+            double h = height is IConvertible c ? c.ToDouble(System.Globalization.CultureInfo.InvariantCulture) : doc.ActiveTextStyle?.Height ?? 1;
+            var t = Prepare(new vdText { TextString = text, Height = h, Rotation = rotation, InsertionPoint = p });
             return Add(t);
         });
 

@@ -193,6 +193,13 @@ namespace VectorDraw.Professional.vdCollections
     public class vdCurves : List<vdPrimaries.vdFigure>
     {
     }
+
+    /// <summary>A list of names.</summary>
+    public class StringArray : List<string>
+    {
+        public bool Contains(string value, bool ignoreCase) =>
+            Exists(s => string.Equals(s, value, ignoreCase ? StringComparison.OrdinalIgnoreCase : StringComparison.Ordinal));
+    }
 }
 
 namespace VectorDraw.Professional.vdObjects

@@ -29,7 +29,7 @@ namespace VectorDraw.Professional.vdPrimaries
         public vdLineType LineType { get; set; }
         public VdConstLineWeight LineWeight { get; set; } = VdConstLineWeight.vdLnWtByLwDefault;
         public virtual vdHatchProperties HatchProperties { get; set; }
-        public enum VisibilityEnum { Visible = 0, Invisible = 1 }
+        public enum VisibilityEnum { Visible = 0, Invisible = 1, VisibleOn = Visible }
         public VisibilityEnum visibility { get; set; }
         public string ToolTip { get; set; }
         public string Label { get; set; }

@@ -103,7 +103,7 @@ namespace Praticus.Stampa
         {
             DatiFoglio datiFoglio = DataStoreManagerDatiFogli.GetDatiFoglio(datiStampa.GetFormato());
             StampaHelper.StampaConFiligranaPopup(vdraw.ActiveDocument, tavola.Descrizione, datiFoglio, this,
-                ApplicationInfo.IsEducationalVersion, ApplicationData.BaseParametriGenerali.PrinterSettings, true);
+                ApplicationInfo.IsEducationalVersion, Core.ApplicationData.BaseParametriGenerali.PrinterSettings, true);
         }
     }
 }

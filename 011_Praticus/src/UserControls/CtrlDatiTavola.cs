@@ -12,7 +12,7 @@ namespace Praticus.UserControls
         public CtrlDatiTavola()
         {
             InitializeComponent();
-            Aiuto = HelpFiles.CtrlDatiTavola;
+            HelpFile = HelpFiles.CtrlDatiTavola;
         }
 
         public event ModifyElencoTavoleEventHandler ModifyElencoTavoleEvent;
@@ -44,7 +44,7 @@ namespace Praticus.UserControls
             txtRevisione.EditValueChanged -= new System.EventHandler(txtRevisione_EditValueChanged);
 
             // The text editors' handlers are detached while loading, so filling them does not set
-            // IsModified, rerun validation or notify listeners. The date editor keeps its handler.
+            // HasBeenModified, rerun validation or notify listeners. The date editor keeps its handler.
             txtDescrizione.Text = tavola.Descrizione;
             txtElaborato.Text = tavola.Elaborato;
             txtRevisione.Text = tavola.Revisione;
@@ -124,7 +124,7 @@ namespace Praticus.UserControls
             bool validation = ValidateData();
             if (validation)
             {
-                IsModified = true;
+                HasBeenModified = true;
 
                 OnModifiedElencoTavole(new ModifyElencoTavoleEventArgs(impianto, impianto.AllegatiETavole.Tavole));
             }
@@ -137,17 +137,17 @@ namespace Praticus.UserControls
 
         private void txtElaborato_EditValueChanged(object sender, EventArgs e)
         {
-            IsModified = true;
+            HasBeenModified = true;
         }
 
         private void txtRevisione_EditValueChanged(object sender, EventArgs e)
         {
-            IsModified = true;
+            HasBeenModified = true;
         }
 
         private void data_EditValueChanged(object sender, EventArgs e)
         {
-            IsModified = true;
+            HasBeenModified = true;
         }
 
         private void txtDescrizione_Enter(object sender, EventArgs e)

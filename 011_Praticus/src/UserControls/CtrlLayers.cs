@@ -45,7 +45,7 @@ namespace Praticus.UserControls
         public CtrlLayers()
         {
             InitializeComponent();
-            ContextHelpPage = HelpFiles.CtrlLayers;
+            HelpFile = HelpFiles.CtrlLayers;
         }
         #endregion
 

@@ -121,9 +121,9 @@ namespace Praticus.UserControls
             // The three lists (saved preferences, bottoniRecenti and the submenu links) are kept
             // parallel by index. They are trimmed from the end backwards so the lower indices stay
             // valid. With a limit of 5 and 7 buttons, indices 6 and 5 are removed.
-            if (nButtonToChange >= ApplicationData.ParametriGenerali.MaxSimboliRecentiNumber)
+            if (nButtonToChange >= Core.ApplicationData.ParametriGenerali.MaxSimboliRecentiNumber)
             {
-                for (int i = nButtonToChange; i >= ApplicationData.ParametriGenerali.MaxSimboliRecentiNumber; i--)
+                for (int i = nButtonToChange; i >= Core.ApplicationData.ParametriGenerali.MaxSimboliRecentiNumber; i--)
                 {
                     DataStoreManager.CADToolbarPreferences.CADToolbarButtons.RemoveAt(i);
                     bottoniRecenti.RemoveAt(i);
@@ -266,7 +266,7 @@ namespace Praticus.UserControls
                 // When the recents list is full, the oldest entry (the last index) is evicted from
                 // the saved preferences, from disk (its icon), from the list and from the menu.
                 // Each removal is guarded because the three collections can differ in length.
-                if (bottoniRecenti.Count == ApplicationData.ParametriGenerali.MaxSimboliRecentiNumber)
+                if (bottoniRecenti.Count == Core.ApplicationData.ParametriGenerali.MaxSimboliRecentiNumber)
                 {
                     var lastIndex = bottoniRecenti.Count - 1;
 

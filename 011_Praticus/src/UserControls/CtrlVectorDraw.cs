@@ -220,7 +220,7 @@ namespace Praticus.UserControls
             SetEvent();
             blockCursor = Cursors.Arrow;
 
-            HelpCode = HelpFiles.CtrlVectorDraw;
+            HelpFile = HelpFiles.CtrlVectorDraw;
 
             this.outParamFormato = new OutParameterFormato();
 
@@ -549,7 +549,7 @@ namespace Praticus.UserControls
             switch (action)
             {
                 case EnumNotifableAction.ModifiedObject:
-                    AbilitaPulsanteSalva = true;
+                    HasBeenModified = true;
                     break;
                 case EnumNotifableAction.ExitState:
                     if (consentiStatoSeleziona)

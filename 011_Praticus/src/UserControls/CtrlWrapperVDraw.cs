@@ -72,7 +72,7 @@ namespace Praticus.UserControls
             
             cmbSelezionaTipo.EditValueChanged += CmbSelezionaTipo_EditValueChanged;
             
-            HelpFileName = HelpFiles.CtrlVectorDraw;
+            HelpFile = HelpFiles.CtrlVectorDraw;
         }
 
         /// <summary>

@@ -29,6 +29,7 @@ using VectorDraw.Render;
 using VectorDraw.Professional.ImageObjects.ImageSelfLoader.Filters;
 using Praticus.EditorArchivioSimboli;
 using Praticus.Disegno.ActionsSave;
+using Praticus.Forms;
 
 namespace Praticus.UserControls
 {

@@ -82,7 +82,7 @@ namespace Praticus.UserControls.Elettrico
         private void txtUbicazione_EditValueChanged(object sender, EventArgs e)
         {
             quadro.Ubicazione = txtUbicazione.Text;
-            ModificheEffettuate = true;
+            HasBeenModified = true;
         }
 
         private void txtDescrizione_EditValueChanged(object sender, EventArgs e)
@@ -92,7 +92,7 @@ namespace Praticus.UserControls.Elettrico
             // the text is selected so the next keystroke replaces it.
             if (ValidateData())
             {
-                ModificheEffettuate = true;
+                HasBeenModified = true;
                 // The rename event is raised before the value is stored, so handlers still read
                 // the old name from quadro.Descrizione and the new one from the event arguments.
                 OnModifiedNomeQuadro(new ModifyNomeQuadroEventArgs(impianto, quadro, txtDescrizione.Text));
@@ -170,7 +170,7 @@ namespace Praticus.UserControls.Elettrico
             chkDispositiviConformiEMC.Checked = quadro.DispositviElettrociConformiEMC;
             chkDispositiviElettronici.Checked = quadro.AssenzaDispositiviElettronici;
             chkProveVerificheCEIEN61439.Checked  =  quadro.EsitoPositivoVericihe61439;
-            ModificheEffettuate = false;
+            HasBeenModified = false;
             SetEvents(true);
         }
         /// <summary>
@@ -180,10 +180,10 @@ namespace Praticus.UserControls.Elettrico
         {
             // The modified flag is passed to the document only once. It is then cleared, so a
             // second Commit with no new edits leaves the document as it is.
-            if (ModificheEffettuate)
+            if (HasBeenModified)
             {
                 docManager.Documento.IsModified = true;
-                ModificheEffettuate = false;
+                HasBeenModified = false;
             }
         }
         /// <summary>
@@ -223,58 +223,58 @@ namespace Praticus.UserControls.Elettrico
 
         private void txtGradoIP_EditValueChanged(object sender, EventArgs e)
         {
-            ModificheEffettuate = true;
+            HasBeenModified = true;
             quadro.GradoDiProtezione = txtGradoIP.Text;
         }
 
         private void SpinEdit2_EditValueChanged(object sender, EventArgs e)
         {
-            ModificheEffettuate = true;
+            HasBeenModified = true;
             quadro.TensioneNominale = Convert.ToDouble(seTensioneNominale.EditValue);
 
         }
 
         private void SpinEdit1_EditValueChanged(object sender, EventArgs e)
         {
-            ModificheEffettuate = true;
+            HasBeenModified = true;
             quadro.CorrenteNominale = Convert.ToDouble(seCorrenteNominale.EditValue);
         }
 
         private void txtSiglaQuadro_EditValueChanged(object sender, EventArgs e)
         {
             quadro.SiglaIdentificativa = txtSiglaQuadro.Text;
-            ModificheEffettuate = true;
+            HasBeenModified = true;
         }
 
         private void ChkProveVerificheCEIEN61439_CheckedChanged(object sender, EventArgs e)
         {
             quadro.EsitoPositivoVericihe61439 = chkProveVerificheCEIEN61439.Checked;
-            ModificheEffettuate = true;
+            HasBeenModified = true;
         }
 
         private void ChkDispositiviElettronici_CheckedChanged(object sender, EventArgs e)
         {
             quadro.AssenzaDispositiviElettronici = chkDispositiviElettronici.Checked;
-            ModificheEffettuate = true;
+            HasBeenModified = true;
         }
 
         private void ChkDispositiviConformiEMC_CheckedChanged(object sender, EventArgs e)
         {
             quadro.DispositviElettrociConformiEMC = chkDispositiviConformiEMC.Checked;
-            ModificheEffettuate = true;
+            HasBeenModified = true;
         }
 
         private void Data_EditValueChanged(object sender, EventArgs e)
         {
             quadro.Data = deData.DateTime;
-            ModificheEffettuate = true;
+            HasBeenModified = true;
         }
 
         private void btnSvuota_Click(object sender, EventArgs e)
         {
             quadro.NormeSeguite.Clear();
             gridCtrlNorme.RefreshDataSource();
-            ModificheEffettuate = true;
+            HasBeenModified = true;
         }
 
         /// <summary>
@@ -304,7 +304,7 @@ namespace Praticus.UserControls.Elettrico
             // standard straight away.
             gridViewNorme.FocusedRowHandle = gridViewNorme.GetRowHandle(quadro.NormeSeguite.Count - 1);
             gridViewNorme.ShowEditor();
-            ModificheEffettuate = true;
+            HasBeenModified = true;
         }
 
         /// <summary>
@@ -316,13 +316,13 @@ namespace Praticus.UserControls.Elettrico
             NormaConformita norma = gridViewNorme.GetRow(gridViewNorme.FocusedRowHandle) as NormaConformita;
             bool success = quadro.NormeSeguite.Remove(norma);
             gridCtrlNorme.RefreshDataSource();
-            ModificheEffettuate = true;
+            HasBeenModified = true;
         }
 
         private void data_EditValueChanged_1(object sender, EventArgs e)
         {
             quadro.Data = deData.DateTime;
-            ModificheEffettuate = true;
+            HasBeenModified = true;
         }
 
         /// <summary>

@@ -73,7 +73,7 @@ namespace Praticus.UserControls.Elettrico
 
             InitToolbar();
             InitImageList();
-            HelpNameSpace = Resources.HelpFiles.CtrlQuadro;
+            HelpFile = Resources.HelpFiles.CtrlQuadro;
             vdraw.MouseClick += Vdraw_MouseClick;
             vdraw.KeyDown += Vdraw_KeyDown;
 
@@ -176,17 +176,17 @@ namespace Praticus.UserControls.Elettrico
             // Commit runs first so the drawing file under FolderPathTavole reflects the current
             // state before the export dialog opens.
             Commit();
-            ActionSave actionSave = new ActionSave(App.Commands.UiStrings.SALVASUFILE, saveDefaultName, FiltroEstensioniDxfDwg);
+            ActionSave actionSave = new ActionSave(App.Commands.UiStrings.SALVASUFILE, saveDefaultName, docManager.Documento);
             actionSave.Save(vdraw);
         }
         public override void SetData(object obj)
         {
             // DocManager must be passed in before the Quadro, because LoadData uses
-            // docManager.Documento. IsModified is cleared before loading so that building the
+            // docManager.Documento. HasBeenModified is cleared before loading so that building the
             // drawing does not count as an edit.
             if (obj is Praticus.QuadroElettrico.NetworkElements.Quadro)
             {
-                IsModified = false;
+                HasBeenModified = false;
                 quadro = obj as Praticus.QuadroElettrico.NetworkElements.Quadro;
                 quadroManager = new QuadroManager(quadro);
                 LoadData();
@@ -204,7 +204,7 @@ namespace Praticus.UserControls.Elettrico
         {
             // The document flag is raised only when there were edits, but the drawing is written
             // to disk on every call.
-            if (IsModified)
+            if (HasBeenModified)
                 docManager.Documento.IsModified = true;
             bool saved = vdraw.ActiveDocument.SaveAs(Path.Combine(docManager.FolderPathTavole, quadro.FileVDCL));
         }
@@ -494,7 +494,7 @@ namespace Praticus.UserControls.Elettrico
                 Aggiungi(categoria);
             // The editor is marked modified after any category button click, even when no
             // component ends up being added.
-            IsModified = true;
+            HasBeenModified = true;
         }
         private void btnDelProtezione_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -569,7 +569,7 @@ namespace Praticus.UserControls.Elettrico
         private void CtrlProprietaElementoQuadro1_ModifiedDataEvent(object sender, ModifiedDataEventArgs e)
         {
             if (e.Modified)
-                IsModified = true;
+                HasBeenModified = true;
         }
         #endregion Event
 

@@ -19,7 +19,6 @@ using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Drawing;
 using VectorDraw.Professional.vdObjects;
-using static Solrozo.ControlStyles.CtrlArgs;
 
 namespace Praticus.UserControls.Elettrico
 {

@@ -22,7 +22,7 @@ namespace Praticus.UserControls.Elettrico
             InitializeComponent();
             // Set after InitializeComponent, so the help callout is assigned once the child
             // controls exist.
-            calloutHelp = Praticus.Resources.HelpFiles.CtrlQuadri;
+            HelpFile = Praticus.Resources.HelpFiles.CtrlQuadri;
         }
 
         /// <summary>

@@ -167,7 +167,7 @@ namespace Praticus.UserControls.Proprieta
             if (!allFamilies.Contains("Verdana"))
                 allFamilies.Add("Verdana");
 
-            repFontFamily.Items.AddRange(allFamilies);
+            repFontFamily.Items.AddRange(allFamilies.ToArray());
         }
 
         private void SetPropGuaina()
@@ -306,7 +306,7 @@ namespace Praticus.UserControls.Proprieta
             }
             else
             {
-                Alert("Per accedere ai 'Dati installazione' è necessario selezionare l'articolo in 'Materiali e componenti'.");
+                App.Forms.MessageDialogs.ShowAlert("Per accedere ai 'Dati installazione' è necessario selezionare l'articolo in 'Materiali e componenti'.");
             }
             return ret;
         }
@@ -346,7 +346,7 @@ namespace Praticus.UserControls.Proprieta
             }
             else
             {
-                Alert("Per accedere ai 'Dati installazione' è necessario selezionare l'articolo in 'Materiali e componenti'.");
+                App.Forms.MessageDialogs.ShowAlert("Per accedere ai 'Dati installazione' è necessario selezionare l'articolo in 'Materiali e componenti'.");
             }
             return ret;
         }
@@ -396,7 +396,7 @@ namespace Praticus.UserControls.Proprieta
             }
             else
             {
-                Alert("Per accedere ai 'Dati installazione' è necessario selezionare l'articolo in 'Materiali e componenti'.");
+                App.Forms.MessageDialogs.ShowAlert("Per accedere ai 'Dati installazione' è necessario selezionare l'articolo in 'Materiali e componenti'.");
             }
             return ret;
         }

@@ -9,7 +9,6 @@ using VectorDraw.Professional.vdFigures;
 using VectorDraw.Professional.vdObjects;
 using VectorDraw.Professional.vdPrimaries;
 using VectorDraw.Serialize;
-using static Solrozo.Base.UI.Windows.Forms.WinFormUtilities;
 using Praticus.Language;
 using Praticus.Common.Enums;
 using DevExpress.XtraVerticalGrid;
@@ -498,7 +497,7 @@ namespace Praticus.UserControls.Proprieta {
                     // Removal is offered only when the current material has a non-empty Codice and
                     // the user answers Yes.
                     if(!string.IsNullOrEmpty(this.simbolo.RiferimentoMaterialePratica.Materiale.Codice) &&
-                        MessageCustomBox("Vuoi eliminare il materiale associato al simbolo selezionato?", false) == DialogResult.Yes) {
+                        App.Forms.MessageDialogs.AskWarningYesNo("Vuoi eliminare il materiale associato al simbolo selezionato?", false) == DialogResult.Yes) {
                         // Every reference of the old material that points to this symbol is
                         // removed, not just the first, before the link is cleared.
                         this.simbolo.RiferimentoMaterialePratica.Materiale.GetRiferimentiAlMateriale().RemoveAll(item => item.IDElementoInTavola == this.simbolo.Id);
@@ -596,7 +595,7 @@ namespace Praticus.UserControls.Proprieta {
                 // Ottengo il riferimento al materiale associato al simbolo
                 if(this.entitaTavola.RiferimentoMaterialePratica.Materiale != null) {
                     // Unlike the symbol case, no Codice check is made before asking.
-                    if(MessageCustomBox("Vuoi eliminare il materiale associato al simbolo selezionato?", false) == DialogResult.Yes) {
+                    if(App.Forms.MessageDialogs.AskWarningYesNo("Vuoi eliminare il materiale associato al simbolo selezionato?", false) == DialogResult.Yes) {
                         // References are matched here by the entity Id.
                         this.entitaTavola.RiferimentoMaterialePratica.Materiale.GetRiferimentiAlMateriale().RemoveAll(item => item.IDElementoInTavola == this.entitaTavola.Id);
                         this.entitaTavola.RiferimentoMaterialePratica.Materiale = null;
