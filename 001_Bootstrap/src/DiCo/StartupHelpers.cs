@@ -37,7 +37,7 @@ namespace DiCo
 
 	internal static class ErrorReporter
 	{
-		internal static void Report(string message, bool showDetails) =>
+		internal static void Report(string message, bool flag) =>
 			MessageBox.Show(message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 	}
 
