@@ -8,6 +8,7 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using SubSystems.TE;
+using Solrozo.Stampa.Events;
 
 namespace DocumentEditor
 {
@@ -153,8 +154,39 @@ namespace DocumentEditor
             return true;
         }
 
-        /// <summary>Writes the document as PDF.</summary>
-        public bool SalvaPdf(string fileName) => tern.SaveTerPdf(fileName);
+        /// <summary>Writes the document as PDF, raising ProgressPDFEvent at start and end.</summary>
+        public bool SalvaPdf(string fileName)
+        {
+            ProgressPDFEvent?.Invoke(this, new ProgressEventArgs(fileName, 0, ProgressAction.Start));
+            try { return tern.SaveTerPdf(fileName); }
+            finally { ProgressPDFEvent?.Invoke(this, new ProgressEventArgs(fileName, 100, ProgressAction.Stop)); }
+        }
+        #endregion
+
+        #region composition (print screens)
+        /// <summary>When false, the request to open the report for editing is not passed on.</summary>
+        public bool EnableModificaRelazioneButton { get; set; } = true;
+        /// <summary>The author the hosts set for exported PDFs; the editor only keeps it.</summary>
+        public string PDFAuthor { get; set; }
+        /// <summary>When set, Componi asks before replacing a modified document.</summary>
+        public bool ShowMessaggioPerditaDatiPresentiComposizione { get; set; }
+        public event ProgressHandler ProgressPDFEvent;
+
+        /// <summary>Composes RTFManager's template (its FilePath, else the current text) and shows
+        /// the result as a modified document.</summary>
+        public void Componi()
+        {
+            if (RTFManager == null) return;
+            if (ShowMessaggioPerditaDatiPresentiComposizione && tern.Modified &&
+                MessageBox.Show(this, "Le modifiche al documento andranno perse. Continuare?", Titolo, MessageBoxButtons.YesNo) != DialogResult.Yes)
+                return;
+            string modello = File.Exists(RTFManager.FilePath) ? File.ReadAllText(RTFManager.FilePath, System.Text.Encoding.Default) : TestoCorrente;
+            TestoCorrente = RTFManager.ElaboraRTF(new System.Text.StringBuilder(modello));
+            tern.Modified = true;
+        }
+
+        /// <summary>Puts the picture on every page as a watermark (educational licence).</summary>
+        public void AggiungiImmaginePerEducational(string fileName) => LoadWatermark(fileName);
         #endregion
 
         #region hooks the editors override
@@ -262,7 +294,7 @@ namespace DocumentEditor
 
         /// <summary>Clears the document and the composition data (new, empty document).</summary>
         protected void SvuotaDatiComposizione() => ResetDefaults();
-        protected void RichiestaModificaDocumento(EventArgs e) => ModificaDocumentoRichiesta?.Invoke(this, e);
+        protected void RichiestaModificaDocumento(EventArgs e) { if (EnableModificaRelazioneButton) ModificaDocumentoRichiesta?.Invoke(this, e); }
 
         protected void UC_TextEditor_Load(object sender, EventArgs e) => RefreshEditor();
         protected void CtrlTextEditor_Load(object sender, EventArgs e) => RefreshEditor();

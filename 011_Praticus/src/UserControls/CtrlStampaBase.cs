@@ -17,9 +17,7 @@ using Praticus.Event;
 using Praticus.Forms;
 using Praticus.Global;
 using static Praticus.Global.Core;
-using Praticus.Global.Core.Business;
-using Praticus.Global.Core.IO;
-using Praticus.Global.Core.Logging;
+using Praticus.RTF;
 
 
 namespace Praticus.UserControls
@@ -428,7 +426,7 @@ namespace Praticus.UserControls
             // follows fails.
             if (stampaDocumento != null)
             {
-                if (LogManager.ShowQuestion("Cancellare il documento generato?", false) == DialogResult.Yes)
+                if (MessageHelper.ShowQuestion("Cancellare il documento generato?", false) == DialogResult.Yes)
                 {
                     //Azzero il campo stampa generata in caso di conformità di quadro.
                     if (stampaDocumento.TipoStampa == TipoStampaCertificazione.CONFORMITA_QUADRO)

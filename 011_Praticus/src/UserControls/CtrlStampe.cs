@@ -49,13 +49,14 @@ namespace Praticus.UserControls
 		private SimpleButton btnSelezionaTutti;
 
 		private IContainer components = null;
+		private DevExpress.XtraEditors.StyleController styleEditEvidenziato = new DevExpress.XtraEditors.StyleController(), styleEditGrassetto = new DevExpress.XtraEditors.StyleController(), styleEditGrigio = new DevExpress.XtraEditors.StyleController(), styleLabelEvidenziata = new DevExpress.XtraEditors.StyleController(), styleLabelNote = new DevExpress.XtraEditors.StyleController(), styleLabelSecondaria = new DevExpress.XtraEditors.StyleController(), styleTitolo = new DevExpress.XtraEditors.StyleController();
 
 		public event ModificaStampeEventHandler ModificaStampeEvent;
 
 		public CtrlStampe()
 		{
 			InitializeComponent();
-            LinkControllo = Resources.HelpFiles.CtrlStampe;
+            HelpFile = Resources.HelpFiles.CtrlStampe;
         }
 
         /// <summary>
@@ -119,23 +120,23 @@ namespace Praticus.UserControls
         /// </summary>
         public override void Commit()
         {
-            if (IsModified)
+            if (HasBeenModified)
             {
                 docManager.Documento.IsModified = true;
             }
-            IsModified = false;
+            HasBeenModified = false;
         }
 
 
         /// <summary>
-        /// IsModified is set only when a handler is attached. With no subscriber, nothing is marked
+        /// HasBeenModified is set only when a handler is attached. With no subscriber, nothing is marked
         /// for Commit.
         /// </summary>
         public void OnModificaStampeEvent(ModificaStampeEventArg e)
         {
             if (ModificaStampeEvent != null)
             {
-                IsModified = true;
+                HasBeenModified = true;
                 ModificaStampeEvent(this, e);
             }
         }

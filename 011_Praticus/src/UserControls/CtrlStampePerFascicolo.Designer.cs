@@ -4,6 +4,7 @@ namespace Praticus.UserControls
     partial class CtrlStampePerFascicolo
     {
         private System.ComponentModel.IContainer components = null;
+        private DevExpress.XtraEditors.StyleController styleControllerEditor = new DevExpress.XtraEditors.StyleController(), styleControllerEvidenziato = new DevExpress.XtraEditors.StyleController(), styleControllerGrassetto = new DevExpress.XtraEditors.StyleController(), styleControllerMagenta = new DevExpress.XtraEditors.StyleController(), styleControllerTestoGrigio = new DevExpress.XtraEditors.StyleController();
 
         protected override void Dispose(bool disposing)
         {

@@ -19,12 +19,13 @@ namespace Praticus.UserControls
         List<StampaDocumento> stampeDisponibili = new List<StampaDocumento>();
         List<DatoConfiguratoreConDisegno> disegniDisponibili = new List<DatoConfiguratoreConDisegno>();
         List<Allegato> allegatiDisponibili = new List<Allegato>();
+        bool dalFillerFitto;
 
         public CtrlStampePerFascicolo()
         {
             InitializeComponent();
 
-            HelpIndex = HelpFiles.CtrlStampePerFascicolo;
+            HelpFile = HelpFiles.CtrlStampePerFascicolo;
         }
 
         /// <summary>
@@ -131,7 +132,7 @@ namespace Praticus.UserControls
 
         private void CtrlStampePerFascicolo_HelpRequested(object sender, System.Windows.Forms.HelpEventArgs hlpevent)
         {
-            Praticus.MessageBoxInstance.ShowHelp(HelpFiles.CtrlStampePerFascicolo);
+            ShowHelp();
         }
 
         /// <summary>

@@ -7,7 +7,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.ViewInfo;
-using PriMus.GlobalResource.TreeView;
+using Praticus.Draw;
+using CategoryTypeNode = App.Forms.BaseTreeNode;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -50,6 +51,7 @@ namespace Praticus.UserControls.ArchivioModelli
         private Bar bar;
         private BarButtonItem tbNuovoModello;
         private object oggettoCorrente = null;
+        private StyleController sceLabel = new StyleController(), sceLabelNoWrap = new StyleController(), scePanel = new StyleController(), sceLabelTitolo = new StyleController(), sceComboBoxEdit = new StyleController(), sceTextEdit = new StyleController(), sceGroupControl = new StyleController(), sceGroupControlHelp = new StyleController(), sceButton = new StyleController(), linkLavoro = new StyleController();
         private System.ComponentModel.IContainer components = null;
                 
         #endregion
@@ -767,7 +769,7 @@ namespace Praticus.UserControls.ArchivioModelli
             var command = this.tvDocumento.SelectedNode as CategoryTypeNode;
             if (command != null && command.Data is ModelloPerStampa)
             {
-                if (Praticus.Global.Core.Utility.MessageBoxShowConferma("Eliminare il modello selezionato?", false) == DialogResult.Yes)
+                if (MessageHelper.ShowQuestion("Eliminare il modello selezionato?", false) == DialogResult.Yes)
                 {
                     var model = command.Data as ModelloPerStampa;
                     if (model != null)

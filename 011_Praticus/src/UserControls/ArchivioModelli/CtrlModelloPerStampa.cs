@@ -26,6 +26,8 @@ namespace Praticus.UserControls.ArchivioModelli
 		private Praticus.Event.ModifyModelloPerStampaHandler ?modifyModelloEventDelegate;
 
 		private DevExpress.XtraEditors.PanelControl pnlCentrale = null!;
+		private bool dataModified;
+		private DevExpress.XtraEditors.StyleController styleControllerEditBoldGrigio = new DevExpress.XtraEditors.StyleController(), styleControllerLabelFont = new DevExpress.XtraEditors.StyleController(), styleControllerLabelGrigia = new DevExpress.XtraEditors.StyleController(), styleControllerLabelMagenta = new DevExpress.XtraEditors.StyleController(), styleControllerTitoloSezione = new DevExpress.XtraEditors.StyleController();
 
 		private CtrlTextEditor ctrlTextEditor = null!;
 
@@ -174,7 +176,7 @@ namespace Praticus.UserControls.ArchivioModelli
 		public CtrlModelloPerStampa()
 		{
 			InitializeComponent();
-			base.HelpStringKey = Resources.HelpFiles.CtrlStampaDocumento;
+			base.HelpFile = Resources.HelpFiles.CtrlStampaDocumento;
 			this.ctrlTextEditor.ShowBtnEliminaDocumento = false;
 			this.ctrlTextEditor.ShowBtnInserisciVariabile = true;
 			this.ctrlTextEditor.ShowBtnEsportaVariabili = false;

@@ -6,6 +6,8 @@ using Praticus.Forms;
 using Praticus.Properties;
 using SubSystems.TE;
 using System.Windows.Forms;
+using BaseTitledPanelContainerControl = App.Panels.TitledPanel;
+using DocumentManagerRTF = Praticus.RTF.RTFManagerBase;
 
 
 namespace Praticus.UserControls.ArchivioModelli
@@ -28,6 +30,7 @@ namespace Praticus.UserControls.ArchivioModelli
         private DevExpress.XtraEditors.ButtonEdit beModelloCorrente;
         private ModelloPerStampa modelloPerStampa = null;
         private System.ComponentModel.IContainer components = null;
+        private DevExpress.XtraEditors.StyleController styleDisabled = new DevExpress.XtraEditors.StyleController(), styleEditor = new DevExpress.XtraEditors.StyleController(), styleGroupBox = new DevExpress.XtraEditors.StyleController(), styleLabel1 = new DevExpress.XtraEditors.StyleController(), styleLabel2 = new DevExpress.XtraEditors.StyleController(), styleLabel3 = new DevExpress.XtraEditors.StyleController(), styleLabel4 = new DevExpress.XtraEditors.StyleController(), styleLabel5 = new DevExpress.XtraEditors.StyleController(), styleRequired = new DevExpress.XtraEditors.StyleController();
 
         public CtrlStampaModello()
         {
@@ -105,7 +108,7 @@ namespace Praticus.UserControls.ArchivioModelli
                             }
                             else
                             {
-                                Helper.ShowWarning("Seleziona un modello valido!", false);
+                                MessageHelper.ShowWarning("Seleziona un modello valido!", false);
                             }
                         }
                     }
@@ -152,9 +155,9 @@ namespace Praticus.UserControls.ArchivioModelli
             this.lblMessaggioStampa = new System.Windows.Forms.Label();
             this.btnComponiStampa = new DevExpress.XtraEditors.SimpleButton();
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
-            this.pnlModelloContainer = new A.BaseTitledPanelContainerControl(this.components);
+            this.pnlModelloContainer = new BaseTitledPanelContainerControl(this.components);
             this.beModelloCorrente = new DevExpress.XtraEditors.ButtonEdit();
-            this.pnlAnteprimaContainer = new A.BaseTitledPanelContainerControl(this.components);
+            this.pnlAnteprimaContainer = new BaseTitledPanelContainerControl(this.components);
             this.pnlAnteprima = new DevExpress.XtraEditors.PanelControl();
             this.tern1 = new SubSystems.TE.Tern();
             this.pnlCenter = new DevExpress.XtraEditors.PanelControl();
