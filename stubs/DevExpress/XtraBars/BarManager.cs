@@ -232,9 +232,17 @@ namespace DevExpress.XtraBars
         public BarAndDockingController(IContainer container) { container?.Add(this); }
         public string PaintStyleName { get; set; }
         public BarControllerProperties PropertiesBar { get; } = new BarControllerProperties();
-        public Utils.AppearanceObject AppearancesBar { get; } = new Utils.AppearanceObject();
+        public BarAppearances AppearancesBar { get; } = new BarAppearances();
         public void BeginInit() { }
         public void EndInit() { }
+    }
+    public partial class BarAppearances
+    {
+        public BarStateAppearances StatusBarAppearance { get; } = new BarStateAppearances();
+    }
+    public partial class BarStateAppearances
+    {
+        public Utils.AppearanceObject Normal { get; } = new Utils.AppearanceObject();
     }
     public partial class BarControllerProperties
     {

@@ -36,6 +36,9 @@ namespace DevExpress.XtraTreeList.Nodes
         }
         public void Expand() => Expanded = true;
         public void Collapse() => Expanded = false;
+        /// <summary>Expands this node, and its descendants too when asked.</summary>
+        public void Expand(bool recursive) { if (recursive) ExpandAll(); else Expand(); }
+        public void Collapse(bool recursive) { Collapse(); if (recursive) foreach (var n in Self()) n.Expanded = false; }
         public object this[object column] { get => GetValue(column); set => SetValue(column, value); }
         public void ExpandAll() { foreach (var n in Self()) { n.expanded = true; TreeList.ExpandView(n, true); } }
         internal IEnumerable<TreeListNode> Self() => new[] { this }.Concat(Nodes.SelectMany(n => n.Self()));
