@@ -1,5 +1,8 @@
 using System;
 using System.IO;
+using System.Linq;
+using Microsoft.EntityFrameworkCore;
+using Praticus.Archivi.Models;
 using Praticus.EditorArchivioSimboli;
 using Xunit;
 
@@ -59,6 +62,53 @@ namespace Program.Tests
             var e = Assert.Throws<Exception>(() => ArchivioBlocchiStream.Load(file));
             Assert.Equal("Nodo assente", e.Message);
             Assert.Throws<Exception>(() => ArchivioBlocchiStream.Save(new ArchivioBlocchi(), file));
+        }
+
+        // J44 materials archive: a producer's SQLite archive created through DBContext and its
+        // migration; two materials added, one found, one deleted, the rest read back on reopening.
+        [Fact]
+        public void ArchivioMaterialiCreatoCercatoEdEliminato()
+        {
+            var db = Path.ChangeExtension(file, ".db");
+            try
+            {
+                using (var ctx = new DBContext(db))
+                {
+                    ctx.Database.Migrate();
+                    Assert.False(ctx.HaMaterialeGenerico);
+                    ctx.MaterialeGenerico.Add(new MaterialeGenericoRow { Id = "1", Codice = "INT-16", Marca = "Acme", Descrizione = "Interruttore 16A" });
+                    ctx.MaterialeGenerico.Add(new MaterialeGenericoRow { Id = "2", Codice = "PR-10", Marca = "Acme", Descrizione = "Presa 10A" });
+                    ctx.SaveChanges();
+
+                    var trovato = ctx.MaterialeGenerico.Where(m => m.Descrizione.Contains("Presa")).Single();
+                    Assert.Equal("PR-10", trovato.Codice);
+                    ctx.MaterialeGenerico.Remove(ctx.MaterialeGenerico.Single(m => m.Id == "1"));
+                    ctx.SaveChanges();
+                }
+                using (var ctx = new DBContext(db))
+                {
+                    Assert.Empty(ctx.Database.GetPendingMigrations());
+                    var resto = ctx.MaterialeGenerico.ToList();
+                    Assert.Equal("2", Assert.Single(resto).Id);
+                }
+            }
+            finally { if (File.Exists(db)) File.Delete(db); }
+        }
+
+        [Fact]
+        public void MaterialeSenzaMarcaRifiutato()
+        {
+            var db = Path.ChangeExtension(file, ".db");
+            try
+            {
+                using (var ctx = new DBContext(db))
+                {
+                    ctx.Database.Migrate();
+                    ctx.MaterialeGenerico.Add(new MaterialeGenericoRow { Id = "1", Codice = "X" });
+                    Assert.Throws<DbUpdateException>(() => ctx.SaveChanges());
+                }
+            }
+            finally { if (File.Exists(db)) File.Delete(db); }
         }
     }
 }

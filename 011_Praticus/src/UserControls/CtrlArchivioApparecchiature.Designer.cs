@@ -2,6 +2,16 @@ namespace Praticus.UserControls
 {
     partial class CtrlArchivioApparecchiature
     {
+        private DevExpress.XtraEditors.StyleController scOptionPresenterElementiObbligatorio = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController scOptionPresenterLabel = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController scOptionPresenterLabelElementoObbligatorio = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController scOptionPresenterTextBox = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController scOptionPresenterTextBoxDefault = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController scOptionPresenterTextBoxDefaultEditAppearance = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController scOptionPresenterTextBoxDefaultReadOnly = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController scOptionPresenterTextBoxDefaultStyle = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController scOptionPresenterTitoloTabBianco = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController sc_default = new DevExpress.XtraEditors.StyleController();
         /// <summary> 
         /// Required designer variable.
         /// </summary>

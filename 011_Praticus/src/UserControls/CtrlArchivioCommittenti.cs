@@ -21,6 +21,16 @@ namespace Praticus.UserControls
     /// </summary>
     public class CtrlArchivioCommittenti : CtrlBasePraticus
     {
+        private DevExpress.XtraEditors.StyleController styleController11 = new DevExpress.XtraEditors.StyleController();
+        private StyleControllerManager styleController13 = new StyleControllerManager();
+        private DevExpress.XtraEditors.StyleController styleController2 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController3 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController4 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController5 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController6 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController7 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController8 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController9 = new DevExpress.XtraEditors.StyleController();
         #region CAMPI DI INPUT/OUTPUT
 
         /// <summary>
@@ -62,7 +72,7 @@ namespace Praticus.UserControls
             InitializeComponent();
 
             //Help
-            this.HelpUrl = Resources.HelpFiles.CtrlArchivioCommittenti;
+            this.HelpFile = Resources.HelpFiles.CtrlArchivioCommittenti;
         }
         #endregion
 

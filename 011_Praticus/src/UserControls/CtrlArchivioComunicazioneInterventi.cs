@@ -26,6 +26,10 @@ namespace Praticus.UserControls
 {
     public class CtrlArchivioComunicazioneInterventi : CtrlBasePraticus
     {
+        private DevExpress.XtraEditors.StyleController styleControllerCollegamento = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerEtichettaGrigia = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerEtichettaNormale = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerEtichettaObbligatoria = new DevExpress.XtraEditors.StyleController();
         private List<ComunicazioneIntervento> comunicazioneInterventi;
         private PanelControlTitolo pnlArchivoAttrezzature;
         private DevExpress.XtraGrid.GridControl gridCtrlComunicazioneInterventi;

@@ -9,6 +9,14 @@ namespace Praticus.UserControls
 {
   public class CtrlArchivioImprese : CtrlBasePraticus
   {
+    private DevExpress.XtraEditors.StyleController styleCollegamento = new DevExpress.XtraEditors.StyleController();
+    private DevExpress.XtraEditors.StyleController styleDescrizione = new DevExpress.XtraEditors.StyleController();
+    private DevExpress.XtraEditors.StyleController styleEditor = new DevExpress.XtraEditors.StyleController();
+    private DevExpress.XtraEditors.StyleController styleEditorEvidenziato = new DevExpress.XtraEditors.StyleController();
+    private DevExpress.XtraEditors.StyleController styleEditorGrassetto = new DevExpress.XtraEditors.StyleController();
+    private DevExpress.XtraEditors.StyleController styleEtichettaSecondaria = new DevExpress.XtraEditors.StyleController();
+    private DevExpress.XtraEditors.StyleController styleNota = new DevExpress.XtraEditors.StyleController();
+    private DevExpress.XtraEditors.StyleController styleTitolo = new DevExpress.XtraEditors.StyleController();
     #region Variabili di classe
     private List<Common.Impresa> imprese;
     private PanelControlTitolo pnlCommittenti;
@@ -30,7 +38,7 @@ namespace Praticus.UserControls
     {
       this.InitializeComponent();
       
-      this.CtrlHelpFile = Resources.HelpFiles.CtrlArchivioImprese;
+      this.HelpFile = Resources.HelpFiles.CtrlArchivioImprese;
     }
 
     #endregion

@@ -11,6 +11,16 @@ namespace Praticus.UserControls
 {
     public class CtrlArchivioOperatori : CtrlBasePraticus
     {
+        private DevExpress.XtraEditors.StyleController SBaseGrid = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController SBaseLink = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController STesto = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController Sbase = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController SbaseBoldGray = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController SbaseCombo = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController SbaseDate = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController SbaseGray = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController SfontBold = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController SsimpleBold = new DevExpress.XtraEditors.StyleController();
 
         private List<Operatore> operatori;
 

@@ -9,6 +9,13 @@ namespace Praticus.UserControls
 {
 	public class CtrlArchivioPersonaleCertificato : CtrlBasePraticus
 	{
+		private DevExpress.XtraEditors.StyleController styleEditEvidenziato = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController styleEditGrassetto = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController styleEditGrassettoGrigio = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController styleEtichettaEvidenziata = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController styleEtichettaNormale = new DevExpress.XtraEditors.StyleController();
+		private StyleControllerManager styleProvider = new StyleControllerManager();
+		private DevExpress.XtraEditors.StyleController styleTitolo = new DevExpress.XtraEditors.StyleController();
 		private List<ElencoPersonale> ElencoPersonaleCertificato;
 		private PanelControlPraticus pnlCommittenti;
 		private DevExpress.XtraGrid.GridControl gridCtrlPersonaleCertificato;
@@ -32,7 +39,7 @@ namespace Praticus.UserControls
 		{
 			InitializeComponent();
 
-			helpFilePath = Resources.HelpFiles.CtrlArchivioCommittenti;
+			HelpFile = Resources.HelpFiles.CtrlArchivioCommittenti;
 		}
 
 		/// <summary>

@@ -2,6 +2,14 @@ namespace Praticus.UserControls
 {
     partial class CtrlArchivioVendite
     {
+        private DevExpress.XtraEditors.StyleController styleDescrizione = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleEditor = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleEditorEvidenziato = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleEditorGrassetto = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleEditorGrigio = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleEtichettaEvidenziata = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleEtichettaSecondaria = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleTitolo = new DevExpress.XtraEditors.StyleController();
         private System.ComponentModel.IContainer components = null;
 
         protected override void Dispose(bool disposing)

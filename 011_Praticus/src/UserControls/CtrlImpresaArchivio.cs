@@ -6,7 +6,6 @@ using Praticus.Common;
 using Praticus.Biz;
 using Praticus.Common.Enums;
 using DevExpress.XtraEditors.Repository;
-using Praticus.Archivio;
 using Praticus.Forms;
 using Praticus.Global;
 using Praticus.Resources;
@@ -20,6 +19,14 @@ namespace Praticus.UserControls
     /// </summary>
     public class CtrlImpresaArchivio : CtrlBasePraticus
     {
+        private DevExpress.XtraEditors.StyleController styleEditEvidenziato = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleEditGrassetto = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleEditGrassettoGrigio = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelDescrizione = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelEvidenziata = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelLink = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelSelezionata = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelTitolo = new DevExpress.XtraEditors.StyleController();
         private DevExpress.XtraEditors.LabelControl labelControl17;
         private DevExpress.XtraEditors.LabelControl labelControl16;
         private DevExpress.XtraEditors.LabelControl labelControl15;
@@ -84,13 +91,16 @@ namespace Praticus.UserControls
         private DevExpress.XtraEditors.TextEdit txtCognomeTecnico;
         private DevExpress.XtraEditors.TextEdit txtCFTecnico;
         private List<Comune> comuneDitta = new List<Comune>();
+        bool Modified { get { return HasBeenModified; } set { HasBeenModified = value; } }
+        void SetEditableState(EditableState state) { OnModifiedData(new ModifiedDataEventArgs(state.Modified)); }
+        class EditableState { public readonly bool Modified; public EditableState(bool modified) { Modified = modified; } }
         private Impresa impresaCloned = null;
         private Impresa impresa = null;
 
         public CtrlImpresaArchivio()
         {
             InitializeComponent();
-            HelpKeyWord = HelpFiles.CtrlImpresa;
+            HelpFile = HelpFiles.CtrlImpresa;
             InitializeDataSource();
         }
 
@@ -499,7 +509,7 @@ namespace Praticus.UserControls
         {
             // With no image set there is nothing to remove, so the question is never asked.
             if (impresaCloned.Immagine == null) { return; }
-            if (ToolBox.ShowMessageQuestion("Eliminare il logo associato all'impresa?", false) == DialogResult.Yes) {
+            if (Core.ManageMessage.Question("Eliminare il logo associato all'impresa?", false) == DialogResult.Yes) {
                 // The name and the image are cleared together, so the clone never keeps a logo
                 // name without an image.
                 impresaCloned.Logo = String.Empty;
@@ -537,7 +547,7 @@ namespace Praticus.UserControls
                 Modified = true;
             }
             catch {
-                ToolBox.ShowMessageWarning("Impossibile caricare il file '" + System.IO.Path.GetFileName(filename) + "'.\r\nVerificare che il file non sia usato da qualche altra applicazione.", false);
+                Core.ManageMessage.Warning("Impossibile caricare il file '" + System.IO.Path.GetFileName(filename) + "'.\r\nVerificare che il file non sia usato da qualche altra applicazione.", false);
             }
         }
 

@@ -23,6 +23,16 @@ namespace Praticus.Archivi.UserControls.CtrlDataElements
     /// </summary>
     public class CtrlMaterialeGenerico : AbsDataElementUserControl, ICtrlDataElement, ITitledDataElement
     {
+        private DevExpress.XtraEditors.StyleController scAvviso = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController scEdit = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController scEditEvidenziato = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController scEditGrassetto = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController scEtichetta = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController scEtichettaGrassetto = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController scEtichettaSecondaria = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController scLabel = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController scLink = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController scTitolo = new DevExpress.XtraEditors.StyleController();
         private DevExpress.XtraEditors.PanelControl pnlMain;
         private PanelTitolato pnlDatiGenerali;
         private DevExpress.XtraEditors.LabelControl lblCodice;
