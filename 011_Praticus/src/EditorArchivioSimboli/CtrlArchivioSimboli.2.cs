@@ -2,10 +2,7 @@ using DevExpress.XtraTreeList.Nodes;
 using Praticus.Common.Enums;
 using Praticus.Global;
 using Praticus.Language;
-using Praticus.Shared.Documento;
 using Praticus.UserControls;
-using Praticus.Variabili;
-using Praticus.WizardStati.Utils;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -33,7 +30,7 @@ namespace Praticus.EditorArchivioSimboli
             //1) CONTROLLA CHE SIA STATO INSERITO UN VALORE NELLA RICERCA
             if (String.IsNullOrEmpty(nomeBloccoDaCercare))
             {
-                Global.StampaMessaggioInformazione("Indicare un nome di blocco da cercare.");
+                Global.Core.ManageMessage.Show("Indicare un nome di blocco da cercare.", false);
                 return;
             }
 
@@ -87,10 +84,10 @@ namespace Praticus.EditorArchivioSimboli
                 // -1 here means nothing was found anywhere. Otherwise earlier matches exist and
                 // only the rest of the list was empty.
                 if (indiceRicercaCorrente == -1)
-                    Global.StampaMessaggioInformazione("La ricerca nella libreria specificata non ha trovato alcuna corrispondenza.");
+                    Global.Core.ManageMessage.Show("La ricerca nella libreria specificata non ha trovato alcuna corrispondenza.", false);
                 else
                 {
-                    Global.StampaMessaggioInformazione("La ricerca nella parte restante della libreria specificata non ha trovato altre corrispondenze.");
+                    Global.Core.ManageMessage.Show("La ricerca nella parte restante della libreria specificata non ha trovato altre corrispondenze.", false);
                     indiceRicercaCorrente = -1;
                 }
             }
@@ -223,12 +220,12 @@ namespace Praticus.EditorArchivioSimboli
                 }
                 catch (Exception)
                 {
-                    Global.ApriMessaggioAttenzioneOperazioneAnnullata(Language.StringheArchivioSimboli.FormatoNonValido);
+                    Global.Core.ManageMessage.Warning(Language.StringheArchivioSimboli.FormatoNonValido, false);
                 }
             }
             else
             {
-                Global.ApriMessaggioAttenzioneOperazioneAnnullata(Language.StringheArchivioSimboli.SpecificareCategoria);
+                Global.Core.ManageMessage.Warning(Language.StringheArchivioSimboli.SpecificareCategoria, false);
             }
         }
 
@@ -748,7 +745,7 @@ namespace Praticus.EditorArchivioSimboli
                 }
                 else
                 {
-                    Global.StampaMessaggioInformazione(string.Format(StringheArchivioSimboli.BloccoPresenteUtente, string.Format("'{0}'", parentIdTemp)));
+                    Global.Core.ManageMessage.Show(string.Format(StringheArchivioSimboli.BloccoPresenteUtente, string.Format("'{0}'", parentIdTemp)), false);
                 }
                 // Set even when the block was a duplicate, so selection points to the name that
                 // was asked for.

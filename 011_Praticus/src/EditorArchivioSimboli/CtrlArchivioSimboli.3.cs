@@ -4,7 +4,6 @@ using DevExpress.XtraTreeList.Nodes;
 using Praticus.Biz;
 using Praticus.Common;
 using Praticus.Common.Enums;
-using Praticus.Configurazioni;
 using Praticus.Language;
 using Praticus.UserControls;
 using System;
@@ -34,19 +33,16 @@ using VectorDraw.Professional.vdFigures;
 using VectorDraw.Professional.vdObjects;
 using VectorDraw.Professional.vdPrimaries;
 using VectorDraw.Professional.vdUtilities;
-using static Praticus.Language.LingueSupportate;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
-using Praticus.Biz.Messaggi;
-using Praticus.Biz.SincronizzazioneCloud;
-using Praticus.Draw.UI;
-using Praticus.Archivio;
 using System.Linq;
 
 namespace Praticus.EditorArchivioSimboli
 {
     public partial class CtrlArchivioSimboli : CtrlBaseADFPraticus
     {
+        static void ShowMessage(string testo) { Global.Core.ManageMessage.Show(testo, false); }
+        static DialogResult ShowQuestionDialog(string testo) { return Global.Core.ManageMessage.Question(testo, false); }
 
         #region Eventi e Handlers
 

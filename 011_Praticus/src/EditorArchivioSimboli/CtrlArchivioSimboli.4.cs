@@ -50,7 +50,7 @@ namespace Praticus.EditorArchivioSimboli
         {
             if (bloccoDescrittivoCorrente == null)
             {
-                CtrlMessageBox.Show(light.SelezionareNodoPerAggiungereCategoria, false);
+                Global.Core.ManageMessage.Show(light.SelezionareNodoPerAggiungereCategoria, false);
                 SetTreeList();
                 return;
             }
@@ -106,7 +106,7 @@ namespace Praticus.EditorArchivioSimboli
         {
             if (bloccoDescrittivoCorrente == null)
             {
-                CtrlMessageBox.Show(light.RinominaElemento, false);
+                Global.Core.ManageMessage.Show(light.RinominaElemento, false);
                 return;
             }
 

@@ -2,6 +2,15 @@ namespace Praticus.EditorArchivioSimboli
 {
     partial class CtrlArchivioSimboli
     {
+        private DevExpress.XtraEditors.ComboBoxEdit edtClienteComune = new DevExpress.XtraEditors.ComboBoxEdit();
+        private DevExpress.XtraEditors.ComboBoxEdit edtClienteIndirizzo = new DevExpress.XtraEditors.ComboBoxEdit();
+        private DevExpress.XtraEditors.ComboBoxEdit edtClienteInteno = new DevExpress.XtraEditors.ComboBoxEdit();
+        private DevExpress.XtraEditors.ComboBoxEdit edtClientePIVA_CF = new DevExpress.XtraEditors.ComboBoxEdit();
+        private DevExpress.XtraEditors.ComboBoxEdit edtClienteRagioneSociale = new DevExpress.XtraEditors.ComboBoxEdit();
+        private DevExpress.XtraEditors.ComboBoxEdit edtClienteReferente = new DevExpress.XtraEditors.ComboBoxEdit();
+        private DevExpress.XtraEditors.ComboBoxEdit edtConcessionario = new DevExpress.XtraEditors.ComboBoxEdit();
+        private DevExpress.XtraEditors.ComboBoxEdit edtPOD = new DevExpress.XtraEditors.ComboBoxEdit();
+        private DevExpress.XtraEditors.ComboBoxEdit edtProtocollo = new DevExpress.XtraEditors.ComboBoxEdit();
         /// <summary> 
         /// Required designer variable.
         /// </summary>

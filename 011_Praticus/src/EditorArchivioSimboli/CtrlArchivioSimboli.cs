@@ -139,7 +139,7 @@ namespace Praticus.EditorArchivioSimboli
             deltaCurrentIndexBloc = dimensioneAnteprima * dimensioneAnteprima - 1;
 
             // Assegnamento file di help           
-            HelpFileName = Praticus.Resources.HelpFiles.CtrlArchivioSimboli;
+            HelpFile = Praticus.Resources.HelpFiles.CtrlArchivioSimboli;
 
             // Aggiorniamo grafica
             this.AggiornaGrafica();

@@ -148,7 +148,7 @@ namespace Praticus.EditorArchivioSimboli
                     // nothing is added or saved.
                     if (archivioToAdd == ArchivioOrigine.DOCUMENTO)
                     {
-                        if (UtilityMessages.VisualizzaMessageBoxYesNo(StringheArchivioSimboli.NomeBloccoPresenteDocumentoUsareStesso, false) == DialogResult.Yes)
+                        if (Global.Core.ManageMessage.Question(StringheArchivioSimboli.NomeBloccoPresenteDocumentoUsareStesso, false) == DialogResult.Yes)
                         {
                             vdBlockToInsert = newProposedBlock;
                         }
@@ -156,7 +156,7 @@ namespace Praticus.EditorArchivioSimboli
                     }
                     else if (archivioToAdd == ArchivioOrigine.UTENTE)
                     {
-                        UtilityMessages.VisualizzaMessageBox(StringheArchivioSimboli.NomeBloccoPresenteUtente, false);
+                        Global.Core.ManageMessage.Show(StringheArchivioSimboli.NomeBloccoPresenteUtente, false);
                         isSelectPopup = true;
                     }
                     // For any other archive level, a clash returns the clone without adding it or

@@ -1,5 +1,5 @@
 // The dialog and message boxes of the clients archive (J48), written from their caller
-// (CtrlArchivioCommittenti.cs) on 012's FrmBaseDialogCtrl and MessageDialogs.
+// (CtrlArchivioCommittenti.cs) on 011's FrmBase and 012's MessageDialogs.
 using System;
 using System.Windows.Forms;
 using App.Forms;
@@ -12,13 +12,14 @@ namespace Solrozo.Base.UI
     {
         public enum Operazione { Nuovo }
 
-        private readonly FrmBaseDialogCtrl frm = new FrmBaseDialogCtrl(FrmBaseDialogCtrl.ButtonsMode.OkCancel);
+        private readonly Praticus.Forms.FrmBase frm = new Praticus.Forms.FrmBase();
 
         public WinGeneral(Operazione operazione) { }
 
-        public void AddControl(DataEditorControl ctrl, string titolo, FormBorderStyle borderStyle)
+        public void AddControl(Control ctrl, string titolo, FormBorderStyle borderStyle)
         {
-            frm.AttachCtrl(ctrl, titolo, borderStyle);
+            frm.AddControl(ctrl, null, borderStyle);
+            if (titolo != null) frm.Text = titolo;
         }
 
         public DialogResult ShowDialog() { return frm.ShowDialog(); }

@@ -1,5 +1,5 @@
 // The dialog and message boxes of the firms archive (J49), written from their caller
-// (CtrlArchivioImprese.cs) on 012's FrmBaseDialogCtrl and MessageDialogs.
+// (CtrlArchivioImprese.cs) on 011's FrmBase and 012's MessageDialogs.
 using System;
 using System.Windows.Forms;
 using App.Forms;
@@ -12,15 +12,16 @@ namespace Praticus.UserControls
     {
         public enum TipoFinestra { Dialogo }
 
-        private readonly FrmBaseDialogCtrl frm = new FrmBaseDialogCtrl(FrmBaseDialogCtrl.ButtonsMode.OkCancel);
+        private readonly Praticus.Forms.FrmBase frm = new Praticus.Forms.FrmBase();
 
         public FrmContenitore(TipoFinestra tipo) { }
 
         public string Text { get { return frm.Text; } set { frm.Text = value; } }
 
-        public void AddControl(DataEditorControl ctrl, string titolo, FormBorderStyle borderStyle, bool insertButtons)
+        public void AddControl(Control ctrl, string titolo, FormBorderStyle borderStyle, bool insertButtons)
         {
-            frm.AttachCtrl(ctrl, titolo, borderStyle, insertButtons);
+            frm.AddControl(ctrl, null, borderStyle);
+            if (titolo != null) frm.Text = titolo;
         }
 
         public DialogResult ShowDialog() { return frm.ShowDialog(); }

@@ -21,7 +21,7 @@ namespace Praticus.UserControls
         {
             InitializeComponent();
 
-            HelpFileNameWithoutExtension = Resources.HelpFiles.ArchivioMaterialiComponenti;
+            HelpFile = Resources.HelpFiles.ArchivioMaterialiComponenti;
         }
 
         private FiltroMateriali filtroUsato = null;
@@ -429,7 +429,7 @@ namespace Praticus.UserControls
                 {
                     // The new item gets its version text at creation. The dialog fills it in
                     // place, and it is added to the list only on OK.
-                    MaterialePratica materialeUtilizzato = new MaterialePratica(ApplicationInfo.ApplicationBaseVersionNumTxt);
+                    MaterialePratica materialeUtilizzato = new MaterialePratica(Global.Core.ApplicationInfo.ApplicationBaseVersionNumTxt);
                     frmBaseDialogCtrlADFPraticus.SetCtrl(ctrlMaterialeUtilizzato);
                     frmBaseDialogCtrlADFPraticus.SetMode(FrmBaseDialogCtrlADFPraticus.Mode.Edit);
                     frmBaseDialogCtrlADFPraticus.SetData(materialeUtilizzato);
@@ -443,7 +443,7 @@ namespace Praticus.UserControls
                 }
             }
             // The control is marked edited even when the dialog is cancelled.
-            IsEdited = true;
+            HasBeenModified = true;
         }
 
         /// <summary>
@@ -472,7 +472,7 @@ namespace Praticus.UserControls
             {
                 // The duplicate is a new object copied from the focused row and appended at the
                 // end of the clone list.
-                MaterialePratica materialePratica = new MaterialePratica(ApplicationInfo.ApplicationBaseVersionNumTxt);
+                MaterialePratica materialePratica = new MaterialePratica(Global.Core.ApplicationInfo.ApplicationBaseVersionNumTxt);
                 materialePratica.Copy(materialeUtilizzato);
                 archivioMaterialiClone.Add(materialePratica);
                 RefreshDataSource();
@@ -701,7 +701,7 @@ namespace Praticus.UserControls
 
             archivioMaterialiClone.AddRange(dcfhelper.MaterialiPratica);
             RefreshDataSource();
-            IsEdited = true;
+            HasBeenModified = true;
         }
     }
 }

@@ -1,3 +1,4 @@
+using PanelTitolo = App.Panels.TitledPanel;
 namespace Praticus.UserControls
 {
     partial class CtrlArchivioVendite

@@ -92,7 +92,7 @@ namespace Praticus.UserControls
         private DevExpress.XtraEditors.TextEdit txtCFTecnico;
         private List<Comune> comuneDitta = new List<Comune>();
         bool Modified { get { return HasBeenModified; } set { HasBeenModified = value; } }
-        void SetEditableState(EditableState state) { OnModifiedData(new ModifiedDataEventArgs(state.Modified)); }
+        void SetEditableState(EditableState state) { OnModifiedData(new Praticus.Event.ModifiedDataEventArgs(state.Modified)); }
         class EditableState { public readonly bool Modified; public EditableState(bool modified) { Modified = modified; } }
         private Impresa impresaCloned = null;
         private Impresa impresa = null;

@@ -7,6 +7,9 @@ using Praticus.Archivi.Common;
 using Solrozo.Common.Interfaces;
 using Microsoft.EntityFrameworkCore;
 using Praticus.Archivi.Models;
+using Archives;
+using IRow = Archives.IDataRow;
+using IDocumento = Praticus.Common.Documento;
 
 namespace Praticus.Archivi.DataElements
 {
@@ -40,7 +43,7 @@ namespace Praticus.Archivi.DataElements
         /// <summary>
         /// Lets the base class create an empty element of this concrete type.
         /// </summary>
-        protected override DataElement GetInstance()
+        protected override IDataElement GetInstance()
         {
             return (DataElement)new MaterialeGenerico();
         }
@@ -49,7 +52,7 @@ namespace Praticus.Archivi.DataElements
         /// Looks only in the in-memory list of the document's archive, not in the database, so Load
         /// must have run first.
         /// </summary>
-        public override DataElement FindDataElementByCodiceAndMarca(IDocumento documento, string codice, string marca)
+        public override IDataElement FindDataElementByCodiceAndMarca(IDocumento documento, string codice, string marca)
         {
             return ((ArchivioPraticus)documento.Archivio).FindDataElement(typeof(MaterialeGenerico), codice, marca);    
         }
@@ -58,7 +61,7 @@ namespace Praticus.Archivi.DataElements
         /// Match relies on Equals(object), which this class does not override, so it follows the
         /// base class rule.
         /// </summary>
-        protected override DataElement FindDataElement(IDocumento documento)
+        protected override IDataElement FindDataElement(IDocumento documento)
         {
             return ((ArchivioPraticus)documento.Archivio).ListaDataElement.Find((Predicate<MaterialeGenerico>)((MaterialeGenerico x) => x.Equals((object)this)));
         }

@@ -2,7 +2,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace Praticus.Archivi.Models
 {
-    public class MaterialeGenericoRow : Solrozo.ControlStyles.Archivi.Interface.DataTable.IDataTableClass, Solrozo.ControlStyles.Archivi.Interface.Row.IValidateObject
+    public class MaterialeGenericoRow : Solrozo.ControlStyles.Archivi.Interface.DataTable.IDataTableClass, Solrozo.ControlStyles.Archivi.Interface.Row.IValidateObject, Archives.IDataRow
     {
         public MaterialeGenericoRow()
         {
