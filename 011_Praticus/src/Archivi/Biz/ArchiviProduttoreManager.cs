@@ -439,7 +439,7 @@ namespace Praticus.Archivi.Biz
                 ex.LogError();
 
                 // info path corretto
-                Messages.AscErrore(ResArchivioProduttoreManager.ArchivioPathErrato, log: false);
+                Global.Core.ManageMessage.Warning(ResArchivioProduttoreManager.ArchivioPathErrato, false);
             }
         }
 
@@ -463,7 +463,7 @@ namespace Praticus.Archivi.Biz
                 {
                     ex.LogError();
 
-                    Messages.AscErrore(String.Format(ResArchivioProduttoreManager.ArchivioCorrotto, ex.Message), log: false);
+                    Global.Core.ManageMessage.Warning(String.Format(ResArchivioProduttoreManager.ArchivioCorrotto, ex.Message), false);
                 }
             }
         }
@@ -784,7 +784,7 @@ namespace Praticus.Archivi.Biz
                 }
                 else
                 {
-                    Messages.AscErrore("Non riesco a leggere i dati generali dal nome di file " + fileName, log: false);
+                    Global.Core.ManageMessage.Warning("Non riesco a leggere i dati generali dal nome di file " + fileName, false);
                 }
             }
 

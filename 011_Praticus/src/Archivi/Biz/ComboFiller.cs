@@ -19,9 +19,9 @@ namespace Praticus.Archivi.Biz
             List<IArchivioProduttoreConSettore> lista = new List<IArchivioProduttoreConSettore>();
 
             if (settore == SettoriArchivioProduttore.ND)
-                lista.AddRange(ArchiviProduttoreManager.Archivi.Cast<IArchivioProduttoreConSettore>());
+                lista.AddRange(Global.Core.ArchiviProduttoreManager.Archivi.Cast<IArchivioProduttoreConSettore>());
             else
-                lista.AddRange(ArchiviProduttoreManager.Archivi.Cast<IArchivioProduttoreConSettore>()
+                lista.AddRange(Global.Core.ArchiviProduttoreManager.Archivi.Cast<IArchivioProduttoreConSettore>()
                                                                .Where(a => a.SettoreArchivioProduttore == settore));
 
             // Matching is by Nome only, so a document whose name is already listed is not added

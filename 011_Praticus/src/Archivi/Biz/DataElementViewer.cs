@@ -2,6 +2,9 @@ using Praticus.Archivi.Interfaces;
 using Praticus.Archivi.UI.SchedeArchivio;
 using Praticus.Archivi.UserControls.CtrlDataElements;
 using System.Windows.Forms;
+using Archives;
+using Praticus.Archivi.Common;
+using Praticus.Event;
 
 namespace Praticus.Archivi.Biz
 {

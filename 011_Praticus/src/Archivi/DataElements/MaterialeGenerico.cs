@@ -97,6 +97,15 @@ namespace Praticus.Archivi.DataElements
             };
         }
 
+        /// <summary>
+        /// Puts the material in the archive's list when it is not there yet (a new one).
+        /// </summary>
+        public void LinkToArchivio(ArchivioProduttore archivio)
+        {
+            var lista = ((ArchivioPraticus)archivio.Archivio).ListaDataElement;
+            if (!lista.Contains(this)) lista.Add(this);
+        }
+
         public override void AddDataElement(IDocumento documento)
         {
             ((ArchivioPraticus)documento.Archivio).ListaDataElement.Add(this);

@@ -2,6 +2,7 @@ using Praticus.Archivi.Models;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using ArchivioPraticusBase = Solrozo.Archivio.ArchivioSolrozo;
 
 namespace Praticus.Archivi.Filtri
 {

@@ -3,17 +3,13 @@ using Microsoft.EntityFrameworkCore.Internal;
 using Praticus.Archivi.Common;
 using Praticus.Archivi.DataElements;
 using Praticus.Archivi.Language;
-using Praticus.Archivi.UserControls.CtrlMessageBox;
-using Praticus.CommonControls;
-using Praticus.CommonControls.UserControls.CtrlMessageBox;
-using Praticus.FormattedMessages;
-using Praticus.OpenSaveControlPanel.Dialogs;
-using Praticus.Utility.UI;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using PanelTitolato = App.Panels.TitledPanel;
+using CtrlHeader = App.Forms.HeaderControl;
 
 namespace Praticus.Archivi.UserControls.CtrlDataElements
 {
@@ -120,17 +116,17 @@ namespace Praticus.Archivi.UserControls.CtrlDataElements
                 return true;
             else if (string.IsNullOrEmpty(materialeGenericoClone.Codice))
             {
-                CtrlMsgbox.Show(ResStringheArchivio.IndicareCodice, false);
+                Global.Core.ManageMessage.Warning(ResStringheArchivio.IndicareCodice, false);
                 return false;
             }
             else if (string.IsNullOrEmpty(materialeGenericoClone.Marca))
             {
-                CtrlMsgbox.Show(ResStringheArchivio.IndicareMarca, false);
+                Global.Core.ManageMessage.Warning(ResStringheArchivio.IndicareMarca, false);
                 return false;
             }
             else if (string.IsNullOrEmpty(materialeGenericoClone.Descrizione))
             {
-                CtrlMsgbox.Show(ResStringheArchivio.IndicareDescrizione, false);
+                Global.Core.ManageMessage.Warning(ResStringheArchivio.IndicareDescrizione, false);
                 return false;
             }
             else
@@ -142,7 +138,7 @@ namespace Praticus.Archivi.UserControls.CtrlDataElements
                 // collides only when the Id differs.
                 if (itemWithCode != null && (isNew || itemWithCode.Id != materialeGenericoClone.Id))
                 {
-                    CtrlMsgbox.Show(ResStringheArchivio.WarningCodiceGiaPresenteInArchivio, false);
+                    Global.Core.ManageMessage.Warning(ResStringheArchivio.WarningCodiceGiaPresenteInArchivio, false);
                     return false;
                 }
                 else return true;

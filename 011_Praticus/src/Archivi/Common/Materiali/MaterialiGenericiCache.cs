@@ -1,0 +1,11 @@
+// Written from its caller (FiltroMaterialeGenericoDE): the generic materials shared by the searches.
+using System.Collections.Generic;
+using Praticus.Common.DataElements;
+
+namespace Praticus.Archivi.Common.Materiali
+{
+    public static class MaterialiGenericiCache
+    {
+        public static List<DataElement> ListaDataElement { get; } = new List<DataElement>();
+    }
+}
