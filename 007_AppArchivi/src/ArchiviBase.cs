@@ -54,6 +54,8 @@ namespace App.Archivi
         public static void Show(string message, bool topMost) { MessageDialogs.ShowInfo(message, topMost); }
         public static void ShowWarning(string message, bool topMost) { MessageDialogs.ShowWarning(message, topMost); }
         public static void ShowError(string message, bool topMost) { MessageDialogs.ShowError(message, topMost); }
+        public static void ShowInfo(string message, bool topMost) { MessageDialogs.ShowInfo(message, topMost); }
+        public static DialogResult AskConfirmation(string message, bool topMost) { return AskQuestion(message, topMost); }
         public static DialogResult AskQuestion(string message, bool topMost)
         {
             return XtraMessageBox.Show(message, Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question);

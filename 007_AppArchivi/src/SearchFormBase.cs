@@ -8,6 +8,10 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using Archives;
+using Document = Archives.IDocumentFile;
+using DataElement = Archives.IDataElement;
+using SearchAndWarningMessages = Praticus.Archivi.Language.ResStringheArchivio;
 
 namespace App.Archivi
 {
