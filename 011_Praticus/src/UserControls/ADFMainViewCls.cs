@@ -35,6 +35,35 @@ namespace Praticus.UserControls
 
         public string HelpFile { get { return helpFile; } set { helpFile = value; } }
 
+        // The names the pages use to set their help topic.
+        public string HelpFileName { get { return helpFile; } set { helpFile = value; } }
+        public string HelpFileNameWithoutExtension { get { return helpFile; } set { helpFile = value; } }
+        public string ContextHelpPage { get { return helpFile; } set { helpFile = value; } }
+        public string IdHelpFile { get { return helpFile; } set { helpFile = value; } }
+        public string HelpStringKey { get { return helpFile; } set { helpFile = value; } }
+        public string CodHelpFile { get { return helpFile; } set { helpFile = value; } }
+        public string HelpFileUrl { get { return helpFile; } set { helpFile = value; } }
+        public string CtrlHelpFile { get { return helpFile; } set { helpFile = value; } }
+
+        /// <summary>Whether the user changed the page (the names the pages use).</summary>
+        public bool IsModified { get { return modified; } set { modified = value; } }
+        protected bool ModificheEffettuate { get { return modified; } set { modified = value; } }
+
+        public bool IsReadOnly { get { return devReadOnly; } }
+
+        /// <summary>Shows a warning to the user.</summary>
+        protected void Alert(string messaggio)
+        {
+            MessageBox.Show(this, messaggio, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+        }
+
+        /// <summary>Asks the user a yes/no question; defaultSi makes Yes the default button.</summary>
+        protected DialogResult MessageCustomBox(string domanda, bool defaultSi)
+        {
+            return MessageBox.Show(this, domanda, Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question,
+                defaultSi ? MessageBoxDefaultButton.Button1 : MessageBoxDefaultButton.Button2);
+        }
+
         /// <summary>Whether the user changed the page since it was loaded or committed.</summary>
         public bool HasBeenModified { get { return modified; } set { modified = value; } }
 

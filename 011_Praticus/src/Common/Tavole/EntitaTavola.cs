@@ -1375,7 +1375,7 @@ namespace Praticus.Common.Tavole
         {
             if (etichettaVisibile)
             {
-                text.visibility = vdFigure.VisibilityEnum.VisibleOn;
+                text.visibility = vdFigure.VisibilityEnum.Visible;
                 double maxDistance = 0.0;
                 int indice1 = 0;
                 int indice2 = 0;
