@@ -116,6 +116,7 @@ namespace Praticus.UserControls
         protected StyleControllerManager styleManager = new StyleControllerManager();
         protected StyleControllerManager styleControllerManager = new StyleControllerManager();
         protected StyleControllerManager styLblSoloLetturas = new StyleControllerManager();
+        protected StyleControllerManager skinStyleController = new StyleControllerManager();
         protected StyleController colBase = new StyleController();
         protected StyleController ctrlHeader1Appearance = new StyleController();
         protected StyleController ctrlHeader1AppearanceDisabled = new StyleController();
@@ -249,6 +250,9 @@ namespace Praticus.UserControls
         {
             if (control is BaseControl c) c.StyleController = styleController;
         }
+
+        /// <summary>Gives the control back the skin's own look (no style controller).</summary>
+        public void SetSkinStyle(Control control) { SetStyleController(control, null); }
 
         public void BeginInit() { }
 

@@ -186,12 +186,12 @@ namespace Praticus.UserControls
             // The usage list depends on the certificate type, so it is rebuilt on every load. This
             // uses the certificazione from an earlier SetData call with the certificate, which has
             // to come before SetData with the material. Each list starts with the blank
-            // NONINDICATO entry, so an unset kind can still be shown.
+            // NON_INDICATO entry, so an unset kind can still be shown.
             if (this.certificazione.TipoCertificazione == TipoCertificazione.IMPIANTO_GAS ||
                 this.certificazione.TipoCertificazione == TipoCertificazione.IMPIANTO_TERMOIDRAULICO)
             {
                 this.cmbTipoMateriale.Properties.Items.AddRange(new object[] {
-                    new ImageComboBoxItem("", (int)TipoImpiegoMateriale.NONINDICATO),
+                    new ImageComboBoxItem("", (int)TipoImpiegoMateriale.NON_INDICATO),
                     new ImageComboBoxItem("apparecchi e componenti", (int)TipoImpiegoMateriale.APPARECCHIO),
                     new ImageComboBoxItem ("tubazioni",(int)TipoImpiegoMateriale.TUBAZIONE),
                     new ImageComboBoxItem ("pezzi speciali",(int)TipoImpiegoMateriale.PEZZOSPECIALE),
@@ -201,26 +201,26 @@ namespace Praticus.UserControls
             else if (this.certificazione.TipoCertificazione == TipoCertificazione.IMPIANTO_CLIMATIZZAZIONE)
             {
                 this.cmbTipoMateriale.Properties.Items.AddRange(new object[] {
-                    new ImageComboBoxItem("", (int)TipoImpiegoMateriale.NONINDICATO),
+                    new ImageComboBoxItem("", (int)TipoImpiegoMateriale.NON_INDICATO),
                     new ImageComboBoxItem ("apparecchi e componenti",(int)TipoImpiegoMateriale.APPARECCHIO),
                     new ImageComboBoxItem ("tubazioni",(int)TipoImpiegoMateriale.TUBAZIONE),
                     new ImageComboBoxItem ("pezzi speciali",(int)TipoImpiegoMateriale.PEZZOSPECIALE),
-                    new ImageComboBoxItem ("conduttori/cavi",(int)TipoImpiegoMateriale.CAVI),
+                    new ImageComboBoxItem ("conduttori/cavi",(int)TipoImpiegoMateriale.CONDUTTORI_CAVI),
                     new ImageComboBoxItem("aerazione e ventilazione",(int)TipoImpiegoMateriale.AERAZIONEVENTILAZIONE)});
             }
             else if (this.certificazione.TipoCertificazione == TipoCertificazione.IMPIANTO_ANTINCENDIO)
             {
                 this.cmbTipoMateriale.Properties.Items.AddRange(new object[] {
-                    new ImageComboBoxItem("", (int)TipoImpiegoMateriale.NONINDICATO),
+                    new ImageComboBoxItem("", (int)TipoImpiegoMateriale.NON_INDICATO),
                     new ImageComboBoxItem("apparecchi antincendio", (int)TipoImpiegoMateriale.APPARECCHIO),
                     new ImageComboBoxItem ("tubazioni",(int)TipoImpiegoMateriale.TUBAZIONE)});
             }
             else if (this.certificazione.TipoCertificazione == TipoCertificazione.IMPIANTO_RIVELATORI)
             {
                 this.cmbTipoMateriale.Properties.Items.AddRange(new object[] {
-                    new ImageComboBoxItem("", (int)TipoImpiegoMateriale.NONINDICATO),
-                    new ImageComboBoxItem("rivelazione gas", (int)TipoImpiegoMateriale.RIVELAZIONE_GAS),
-                    new ImageComboBoxItem("rivelazione fumo e calore", (int)TipoImpiegoMateriale.RIVELAZIONE_FUMO),
+                    new ImageComboBoxItem("", (int)TipoImpiegoMateriale.NON_INDICATO),
+                    new ImageComboBoxItem("rivelazione gas", (int)TipoImpiegoMateriale.RIVELATORI_GAS),
+                    new ImageComboBoxItem("rivelazione fumo e calore", (int)TipoImpiegoMateriale.RIVELATORI_FUMO),
                     new ImageComboBoxItem ("condutture",(int)TipoImpiegoMateriale.TUBAZIONE)});
             }
             else if (this.certificazione.TipoCertificazione == TipoCertificazione.IMPIANTO_ELETTRICO ||
@@ -228,43 +228,43 @@ namespace Praticus.UserControls
                     this.certificazione.TipoCertificazione == TipoCertificazione.IMPIANTO_SOLLEVAMENTO)
             {
                 this.cmbTipoMateriale.Properties.Items.AddRange(new object[] {
-                    new ImageComboBoxItem("", (int)TipoImpiegoMateriale.NONINDICATO),
+                    new ImageComboBoxItem("", (int)TipoImpiegoMateriale.NON_INDICATO),
                     new ImageComboBoxItem("apparecchi e componenti", (int)TipoImpiegoMateriale.APPARECCHIO),
                     new ImageComboBoxItem ("quadri", (int)TipoImpiegoMateriale.QUADRI),
                     new ImageComboBoxItem ("conduttori circuiti dorsali", (int)TipoImpiegoMateriale.CONDUTTORE_DORSALI),
                     new ImageComboBoxItem ("conduttori circuiti terminali", (int)TipoImpiegoMateriale.CONDUTTORE_TERMINALI),
-                    new ImageComboBoxItem ("interruttori differenziali dorsali/terminali", (int)TipoImpiegoMateriale.INTERRUTTORE_DIFFERENZIALE),
-                    new ImageComboBoxItem ("interruttori magnetotermici dorsali/terminali", (int)TipoImpiegoMateriale.INTERRUTTORE_MAGNETOTERMICO),
-                    new ImageComboBoxItem ("interruttori magnetotermici differenziali dorsali/terminali", (int)TipoImpiegoMateriale.INTERRUTTORE_MAGNETOTERMICO_DIFFERENZIALE),
-                    new ImageComboBoxItem ("fusibili circuiti dorsali/terminali", (int)TipoImpiegoMateriale.FUSIBILE),
-                    new ImageComboBoxItem ("dispersori di terra", (int)TipoImpiegoMateriale.DISPERSORE),
+                    new ImageComboBoxItem ("interruttori differenziali dorsali/terminali", (int)TipoImpiegoMateriale.INT_DIFF_DORSALI_TERMINALI),
+                    new ImageComboBoxItem ("interruttori magnetotermici dorsali/terminali", (int)TipoImpiegoMateriale.INT_MAGT_DORSALI_TERMINALI),
+                    new ImageComboBoxItem ("interruttori magnetotermici differenziali dorsali/terminali", (int)TipoImpiegoMateriale.INT_MAGTDIFF_DORSALI_TERMINALI),
+                    new ImageComboBoxItem ("fusibili circuiti dorsali/terminali", (int)TipoImpiegoMateriale.FUSIBILE_DORSALI_TERMINALI),
+                    new ImageComboBoxItem ("dispersori di terra", (int)TipoImpiegoMateriale.DISPERSORE_TERRA),
                     new ImageComboBoxItem ("involucri interni", (int)TipoImpiegoMateriale.INVOLUCRO_INTERNO),
                     new ImageComboBoxItem ("involucri esterni", (int)TipoImpiegoMateriale.INVOLUCRO_ESTERNO),
-                    new ImageComboBoxItem ("impianti elettronici", (int)TipoImpiegoMateriale.IMPIANTO_ELETTRONICO),
-                    new ImageComboBoxItem ("scariche atmosferiche", (int)TipoImpiegoMateriale.SCARICA_ATMOSFERICA)});
+                    new ImageComboBoxItem ("impianti elettronici", (int)TipoImpiegoMateriale.IMPIANTI_ELETTRONICI),
+                    new ImageComboBoxItem ("scariche atmosferiche", (int)TipoImpiegoMateriale.SCARICHE_ATMOSFERICHE)});
             }
             else if (this.certificazione.TipoCertificazione == TipoCertificazione.IMPIANTO_FOTOVOLTAICO)
             {
                 this.cmbTipoMateriale.Properties.Items.AddRange(new object[] {
-                    new ImageComboBoxItem("", (int)TipoImpiegoMateriale.NONINDICATO),
+                    new ImageComboBoxItem("", (int)TipoImpiegoMateriale.NON_INDICATO),
                     new ImageComboBoxItem("apparecchi e componenti", (int)TipoImpiegoMateriale.APPARECCHIO),
                     new ImageComboBoxItem ("quadri", (int)TipoImpiegoMateriale.QUADRI),
                     new ImageComboBoxItem ("conduttori circuiti dorsali", (int)TipoImpiegoMateriale.CONDUTTORE_DORSALI),
                     new ImageComboBoxItem ("conduttori circuiti terminali", (int)TipoImpiegoMateriale.CONDUTTORE_TERMINALI),
-                    new ImageComboBoxItem ("interruttori differenziali dorsali/terminali", (int)TipoImpiegoMateriale.INTERRUTTORE_DIFFERENZIALE),
-                    new ImageComboBoxItem ("interruttori magnetotermici dorsali/terminali", (int)TipoImpiegoMateriale.INTERRUTTORE_MAGNETOTERMICO),
-                    new ImageComboBoxItem ("interruttori magnetotermici differenziali dorsali/terminali", (int)TipoImpiegoMateriale.INTERRUTTORE_MAGNETOTERMICO_DIFFERENZIALE),
-                    new ImageComboBoxItem ("fusibili circuiti dorsali/terminali", (int)TipoImpiegoMateriale.FUSIBILE),
-                    new ImageComboBoxItem ("dispersori di terra", (int)TipoImpiegoMateriale.DISPERSORE),
+                    new ImageComboBoxItem ("interruttori differenziali dorsali/terminali", (int)TipoImpiegoMateriale.INT_DIFF_DORSALI_TERMINALI),
+                    new ImageComboBoxItem ("interruttori magnetotermici dorsali/terminali", (int)TipoImpiegoMateriale.INT_MAGT_DORSALI_TERMINALI),
+                    new ImageComboBoxItem ("interruttori magnetotermici differenziali dorsali/terminali", (int)TipoImpiegoMateriale.INT_MAGTDIFF_DORSALI_TERMINALI),
+                    new ImageComboBoxItem ("fusibili circuiti dorsali/terminali", (int)TipoImpiegoMateriale.FUSIBILE_DORSALI_TERMINALI),
+                    new ImageComboBoxItem ("dispersori di terra", (int)TipoImpiegoMateriale.DISPERSORE_TERRA),
                     new ImageComboBoxItem ("involucri interni", (int)TipoImpiegoMateriale.INVOLUCRO_INTERNO),
                     new ImageComboBoxItem ("involucri esterni", (int)TipoImpiegoMateriale.INVOLUCRO_ESTERNO),
-                    new ImageComboBoxItem ("scariche atmosferiche", (int)TipoImpiegoMateriale.SCARICA_ATMOSFERICA)});
+                    new ImageComboBoxItem ("scariche atmosferiche", (int)TipoImpiegoMateriale.SCARICHE_ATMOSFERICHE)});
             }
             else if (certificazione.TipoCertificazione == TipoCertificazione.IMPIANTO_ANTENNE_TV)
             {
                 this.cmbTipoMateriale.Properties.Items.AddRange(new object[] {
-                    new ImageComboBoxItem("", (int)TipoImpiegoMateriale.NONINDICATO),
-                    new ImageComboBoxItem("antenna", (int)TipoImpiegoMateriale.ANTENNA),
+                    new ImageComboBoxItem("", (int)TipoImpiegoMateriale.NON_INDICATO),
+                    new ImageComboBoxItem("antenna", (int)TipoImpiegoMateriale.ANTENNE_TV),
                     new ImageComboBoxItem ("condutture per impianto TV", (int)TipoImpiegoMateriale.TUBAZIONE),
                     new ImageComboBoxItem ("distribuzione e/o amplificazione", (int)TipoImpiegoMateriale.DISTRIBUZIONE_AMPLIFICAZIONE),
                     new ImageComboBoxItem ("cavo per la distribuzione", (int)TipoImpiegoMateriale.CAVO_DISTRIBUZIONE),
@@ -274,7 +274,7 @@ namespace Praticus.UserControls
             else
             {
                 this.cmbTipoMateriale.Properties.Items.AddRange(new object[] {
-                    new ImageComboBoxItem("", (int)TipoImpiegoMateriale.NONINDICATO),
+                    new ImageComboBoxItem("", (int)TipoImpiegoMateriale.NON_INDICATO),
                     new ImageComboBoxItem("apparecchi e componenti", (int)TipoImpiegoMateriale.APPARECCHIO),
                     new ImageComboBoxItem ("tubazioni",(int)TipoImpiegoMateriale.TUBAZIONE),
                     new ImageComboBoxItem ("pezzi speciali",(int)TipoImpiegoMateriale.PEZZOSPECIALE)});

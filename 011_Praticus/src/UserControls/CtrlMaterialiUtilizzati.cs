@@ -9,6 +9,7 @@ using Praticus.Archivi.DataElements;
 using Praticus.Biz;
 using Praticus.Common;
 using Praticus.Common.Antincendio;
+using Praticus.Common.DataElements;
 using Praticus.Common.Enums;
 using Praticus.Common.LibrettoUsoManutenzione;
 using Praticus.Forms;
@@ -135,10 +136,10 @@ namespace Praticus.UserControls
 				this.RITipoImpiego.Items.AddRange(new DevExpress.XtraEditors.Controls.ImageComboBoxItem[] {
 				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Apparecchi e componenti", (int)TipoImpiegoMateriale.APPARECCHIO,-1),
 				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Tubazioni",(int)TipoImpiegoMateriale.TUBAZIONE,-1),
-				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Pezzi speciali",(int)TipoImpiegoMateriale.PEZZO_SPECIALE,-1),
+				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Pezzi speciali",(int)TipoImpiegoMateriale.PEZZOSPECIALE,-1),
 				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Canne fumarie/camini",(int)TipoImpiegoMateriale.CANNAFUMARIACAMINO,-1),
 				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Aereazione/ventilazione",(int)TipoImpiegoMateriale.AERAZIONEVENTILAZIONE,-1),
-				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Non specificato",(int)TipoImpiegoMateriale.NESSUNO,-1),
+				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Non specificato",(int)TipoImpiegoMateriale.NON_INDICATO,-1),
 
 			});
 			}
@@ -147,10 +148,10 @@ namespace Praticus.UserControls
 				this.RITipoImpiego.Items.AddRange(new DevExpress.XtraEditors.Controls.ImageComboBoxItem[] {
 				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Apparecchi e componenti", (int)TipoImpiegoMateriale.APPARECCHIO,-1),
 				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Tubazioni",(int)TipoImpiegoMateriale.TUBAZIONE,-1),
-				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Pezzi speciali",(int)TipoImpiegoMateriale.PEZZO_SPECIALE,-1),
+				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Pezzi speciali",(int)TipoImpiegoMateriale.PEZZOSPECIALE,-1),
 				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Conduttori/cavi",(int)TipoImpiegoMateriale.CONDUTTORI_CAVI,-1),
 				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Aereazione/ventilazione",(int)TipoImpiegoMateriale.AERAZIONEVENTILAZIONE,-1),
-				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Non specificato",(int)TipoImpiegoMateriale.NESSUNO,-1),
+				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Non specificato",(int)TipoImpiegoMateriale.NON_INDICATO,-1),
 			});
 			}
 			else if (certificazione.TipoCertificazione == TipoCertificazione.IMPIANTO_IDROSANITARIO)
@@ -158,8 +159,8 @@ namespace Praticus.UserControls
 				this.RITipoImpiego.Items.AddRange(new DevExpress.XtraEditors.Controls.ImageComboBoxItem[] {
 				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Apparecchi e componenti", (int)TipoImpiegoMateriale.APPARECCHIO,-1),
 				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Tubazioni",(int)TipoImpiegoMateriale.TUBAZIONE,-1),
-				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Pezzi speciali",(int)TipoImpiegoMateriale.PEZZO_SPECIALE,-1),
-				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Non specificato",(int)TipoImpiegoMateriale.NESSUNO,-1),
+				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Pezzi speciali",(int)TipoImpiegoMateriale.PEZZOSPECIALE,-1),
+				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Non specificato",(int)TipoImpiegoMateriale.NON_INDICATO,-1),
 			});
 			}
 			else if (certificazione.TipoCertificazione == TipoCertificazione.IMPIANTO_ELETTRICO ||
@@ -167,18 +168,18 @@ namespace Praticus.UserControls
 				certificazione.TipoCertificazione == TipoCertificazione.IMPIANTO_FOTOVOLTAICO)
 			{
 				RITipoImpiego.Items.AddRange(new object[] {
-				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("",(int)TipoImpiegoMateriale.NESSUNO,-1),
+				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("",(int)TipoImpiegoMateriale.NON_INDICATO,-1),
 				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Apparecchi e componenti",(int)TipoImpiegoMateriale.APPARECCHIO,-1),
-				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("quadri", (int)TipoImpiegoMateriale.QUADRO,-1),
+				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("quadri", (int)TipoImpiegoMateriale.QUADRI,-1),
 				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("conduttori circuiti dorsali", (int)TipoImpiegoMateriale.CONDUTTORE_DORSALI,-1),
 				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("conduttori circuiti terminali", (int)TipoImpiegoMateriale.CONDUTTORE_TERMINALI,-1),
-				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("interruttori differenziali dorsali/terminali", (int)TipoImpiegoMateriale.INTERRUTTORE_DIFFERENZIALE,-1),
-				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("interruttori magnetotermici dorsali/terminali", (int)TipoImpiegoMateriale.MAGNETO_TERMICO,-1),
-				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("interruttori magnetotermici differenziali dorsali/terminali", (int)TipoImpiegoMateriale.MAGNETO_TERMICO_DIFFERENZIALE,-1),
-				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("fusibili circuiti dorsali/terminali", (int)TipoImpiegoMateriale.FUSIBILE,-1),
+				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("interruttori differenziali dorsali/terminali", (int)TipoImpiegoMateriale.INT_DIFF_DORSALI_TERMINALI,-1),
+				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("interruttori magnetotermici dorsali/terminali", (int)TipoImpiegoMateriale.INT_MAGT_DORSALI_TERMINALI,-1),
+				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("interruttori magnetotermici differenziali dorsali/terminali", (int)TipoImpiegoMateriale.INT_MAGTDIFF_DORSALI_TERMINALI,-1),
+				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("fusibili circuiti dorsali/terminali", (int)TipoImpiegoMateriale.FUSIBILE_DORSALI_TERMINALI,-1),
 				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("dispersori di terra",  (int)TipoImpiegoMateriale.DISPERSORE_TERRA,-1),
-				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("involucri interni", (int)TipoImpiegoMateriale.INVOLUCRI_INTERNI,-1),
-				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("involucri esterni", (int)TipoImpiegoMateriale.INVOLUCRI_ESTERNI,-1),
+				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("involucri interni", (int)TipoImpiegoMateriale.INVOLUCRO_INTERNO,-1),
+				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("involucri esterni", (int)TipoImpiegoMateriale.INVOLUCRO_ESTERNO,-1),
 				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("impianti elettronici", (int)TipoImpiegoMateriale.IMPIANTI_ELETTRONICI,-1),
 				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("scariche atmosferiche",  (int)TipoImpiegoMateriale.SCARICHE_ATMOSFERICHE,-1),
 			});
@@ -186,19 +187,19 @@ namespace Praticus.UserControls
 			else if (certificazione.TipoCertificazione == TipoCertificazione.IMPIANTO_ANTENNE_TV)
 			{
 				this.RITipoImpiego.Items.AddRange(new DevExpress.XtraEditors.Controls.ImageComboBoxItem[] {
-				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("",(int)TipoImpiegoMateriale.NESSUNO,-1),
-				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("antenna", (int)TipoImpiegoMateriale.ANTENNA,-1),
+				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("",(int)TipoImpiegoMateriale.NON_INDICATO,-1),
+				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("antenna", (int)TipoImpiegoMateriale.ANTENNE_TV,-1),
 				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("condutture per impianto TV",(int)TipoImpiegoMateriale.TUBAZIONE,-1),
-				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("distribuzione e/o amplificazione",(int)TipoImpiegoMateriale.DISTRIBUZIONE_SEGNALE,-1),
+				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("distribuzione e/o amplificazione",(int)TipoImpiegoMateriale.DISTRIBUZIONE_AMPLIFICAZIONE,-1),
 				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("cavo per la distribuzione",(int)TipoImpiegoMateriale.CAVO_DISTRIBUZIONE,-1),
-				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("involucri interni",(int)TipoImpiegoMateriale.INVOLUCRI_INTERNI,-1),
-				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("involucri esterni",(int)TipoImpiegoMateriale.INVOLUCRI_ESTERNI,-1),
+				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("involucri interni",(int)TipoImpiegoMateriale.INVOLUCRO_INTERNO,-1),
+				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("involucri esterni",(int)TipoImpiegoMateriale.INVOLUCRO_ESTERNO,-1),
 			});
 			}
 			else if (certificazione.TipoCertificazione == TipoCertificazione.IMPIANTO_ANTINCENDIO)
 			{
 				this.RITipoImpiego.Items.AddRange(new DevExpress.XtraEditors.Controls.ImageComboBoxItem[] {
-				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("",(int)TipoImpiegoMateriale.NESSUNO,-1),
+				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("",(int)TipoImpiegoMateriale.NON_INDICATO,-1),
 				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("apparecchi antincendio", (int)TipoImpiegoMateriale.APPARECCHIO,-1),
 				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("tubazioni", (int)TipoImpiegoMateriale.TUBAZIONE,-1),
 			});
@@ -206,9 +207,9 @@ namespace Praticus.UserControls
 			else if (certificazione.TipoCertificazione == TipoCertificazione.IMPIANTO_RIVELATORI)
 			{
 				this.RITipoImpiego.Items.AddRange(new DevExpress.XtraEditors.Controls.ImageComboBoxItem[] {
-				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("",(int)TipoImpiegoMateriale.NESSUNO,-1),
-				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("rivelazione gas", (int)TipoImpiegoMateriale.RIVELATORE_GAS,-1),
-				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("rivelazione fumo e calore", (int)TipoImpiegoMateriale.RIVELATORE_FUMO_CALORE,-1),
+				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("",(int)TipoImpiegoMateriale.NON_INDICATO,-1),
+				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("rivelazione gas", (int)TipoImpiegoMateriale.RIVELATORI_GAS,-1),
+				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("rivelazione fumo e calore", (int)TipoImpiegoMateriale.RIVELATORI_FUMO,-1),
 				new DevExpress.XtraEditors.Controls.ImageComboBoxItem("condutture", (int)TipoImpiegoMateriale.TUBAZIONE,-1),
 			});
 			}
@@ -1643,7 +1644,7 @@ namespace Praticus.UserControls
 					riferimentoMaterialePratica.InSez3FAllegatiCIG = true;
 					riferimentoMaterialePratica.InSez3GAllegatiCIG = true;
 				}
-				else if (selezionato.TipoImpiegoMateriale != TipoImpiegoMateriale.NESSUNO)
+				else if (selezionato.TipoImpiegoMateriale != TipoImpiegoMateriale.NON_INDICATO)
 				{
 					riferimentoMaterialePratica.InSez2AllegatiCIG = true;
 				}

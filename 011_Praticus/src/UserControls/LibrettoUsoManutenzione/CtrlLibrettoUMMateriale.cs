@@ -4,6 +4,7 @@ using Praticus.Biz;
 using Praticus.Common.Enums;
 using Praticus.Common.LibrettoUsoManutenzione;
 using Praticus.Common;
+using Intervento = Praticus.Common.LibrettoUsoManutenzione.Intervento;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
