@@ -49,7 +49,7 @@ namespace Praticus
 			{
 				// Answering No leaves DialogResult unset and the dialog open; Commit runs only
 				// after Yes, before OK closes it.
-				if (VMsg.Show("Verranno aggiornati i valori secondo quanto impostato sul wizard. Continuare?", false) == DialogResult.Yes)
+				if (Praticus.Global.Core.ManageMessage.Question("Verranno aggiornati i valori secondo quanto impostato sul wizard. Continuare?", false) == DialogResult.Yes)
 				{
 					ctrlVerifiche1.Commit();
 					this.DialogResult = DialogResult.OK;

@@ -180,7 +180,7 @@ namespace GarvaTro
             GruppoInput gruppoRichiesto = sezioneInput.Gruppi.Find(x => x.LabelTab == selectedTab);
             if (gruppoRichiesto == null)
             {
-                SolrozoMessageBox.AMBShowAvviso(ResCtrlIntestazionePagina.ErroreCopiaDatiGeneratore, false);
+                Praticus.Global.Core.ManageMessage.Warning(ResCtrlIntestazionePagina.ErroreCopiaDatiGeneratore, false);
                 return;
             }
             Clipboard.Clear();
@@ -248,26 +248,26 @@ namespace GarvaTro
         /// </summary>
         private void btnIncollaDatiGeneratore_Click(object sender, EventArgs e)
         {
-            if( SolrozoMessageBox.AMBShowQuestion(ResCtrlIntestazionePagina.WarningSovrascritturaGeneratore, false) == DialogResult.No)
+            if( Praticus.Global.Core.ManageMessage.Question(ResCtrlIntestazionePagina.WarningSovrascritturaGeneratore, false) == DialogResult.No)
                 return;
             GruppoInput gruppoRichiesto = sezioneInput.Gruppi.Find(x => x.LabelTab == selectedTab);
             if (gruppoRichiesto == null)
             {
-                SolrozoMessageBox.AMBShowAvviso(ResCtrlIntestazionePagina.ErroreIncollaDatiGeneratore, false);
+                Praticus.Global.Core.ManageMessage.Warning(ResCtrlIntestazionePagina.ErroreIncollaDatiGeneratore, false);
                 return;
             }
 
             IDataObject data = Clipboard.GetDataObject();
             if (data.GetFormats().Length == 0 || (data.GetFormats().Length > 0 && !data.GetFormats()[0].Equals("System.String")))
             {
-                SolrozoMessageBox.AMBShowAvviso(ResCtrlIntestazionePagina.ErroreIncollaDatiGeneratore, false);
+                Praticus.Global.Core.ManageMessage.Warning(ResCtrlIntestazionePagina.ErroreIncollaDatiGeneratore, false);
                 return;
             }
 
             String dataColpired = data.GetData("System.String") as string;
             if (!dataColpired.StartsWith("Generatore"))
             {
-                SolrozoMessageBox.AMBShowAvviso(ResCtrlIntestazionePagina.ErroreIncollaDatiGeneratore, false);
+                Praticus.Global.Core.ManageMessage.Warning(ResCtrlIntestazionePagina.ErroreIncollaDatiGeneratore, false);
                 return;
             }
 

@@ -72,7 +72,7 @@ namespace Praticus.UserControls
             Allegato allegatoCorrente = gridViewAllegati.GetFocusedRow() as Allegato;
             if (allegatoCorrente != null)
             {
-                if (UtilityMessage.ShowMessageConfirmQuestion("Stampare tutti gli allegati?", false) == DialogResult.No)
+                if (Praticus.Global.Core.ManageMessage.Question("Stampare tutti gli allegati?", false) == DialogResult.No)
                     return;
 
                 // Both flags are taken before printing. They choose the final message: mixed list
@@ -85,12 +85,12 @@ namespace Praticus.UserControls
                 impianto.AllegatiETavole.Allegati.ListaAllegati.ForEach(its => Stampa(its, false));
 
                 if (allegatiNonInseriti && allegatiInseriti)
-                    UtilityMessage.ShowMessageInfo("L'operazione richiesta è andata a buon fine. Per alcune voci in elenco NON è stato possibile completare la stessa in quanto l'allegato non è stato ancora associato.", false);
+                    Praticus.Global.Core.ManageMessage.Show("L'operazione richiesta è andata a buon fine. Per alcune voci in elenco NON è stato possibile completare la stessa in quanto l'allegato non è stato ancora associato.", false);
                 else
                     if (!allegatiInseriti)
-                    UtilityMessage.ShowMessageError("Impossibile procedere con l'operazione richiesta: NON è stato associato un file alle voci in elenco.", false);
+                    Praticus.Global.Core.ManageMessage.Warning("Impossibile procedere con l'operazione richiesta: NON è stato associato un file alle voci in elenco.", false);
                 else if (!allegatiNonInseriti)
-                    UtilityMessage.ShowMessageInfo("Operazione completata con successo.", false);
+                    Praticus.Global.Core.ManageMessage.Show("Operazione completata con successo.", false);
 
             }
         }
@@ -137,7 +137,7 @@ namespace Praticus.UserControls
         {
             Allegato allegatoCorrente = gridViewAllegati.GetFocusedRow() as Allegato;
             if (allegatoCorrente != null)
-                if (UtilityMessage.ShowMessageConfirmQuestion("Eliminare l'allegato selezionato?", false) == DialogResult.Yes)
+                if (Praticus.Global.Core.ManageMessage.Question("Eliminare l'allegato selezionato?", false) == DialogResult.Yes)
                 {
                     #region Elimino file allegato
                     // The file is deleted before the entry leaves the list. A failed delete is
@@ -176,7 +176,7 @@ namespace Praticus.UserControls
             Allegato allegatoCorrente = gridViewAllegati.GetFocusedRow() as Allegato;
             if (allegatoCorrente != null && allegatoCorrente.Inserito)
             {
-                if (UtilityMessage.ShowMessageConfirmQuestion("Esportare l'allegato selezionato?", false) == DialogResult.No)
+                if (Praticus.Global.Core.ManageMessage.Question("Esportare l'allegato selezionato?", false) == DialogResult.No)
                     return;
 
                 string srcFile = Path.Combine(docManager.FolderPathAllegati, allegatoCorrente.FileName);
@@ -192,11 +192,11 @@ namespace Praticus.UserControls
                     {
                         // An existing destination file is overwritten.
                         File.Copy(srcFile, dest, true);
-                        UtilityMessage.ShowMessageInfo("L'allegato è stato esportato con successo.", false);
+                        Praticus.Global.Core.ManageMessage.Show("L'allegato è stato esportato con successo.", false);
                     }
                     catch
                     {
-                        UtilityMessage.ShowMessageWarning("Impossibile esportare l'allegato selezionato.", false);
+                        Praticus.Global.Core.ManageMessage.Warning("Impossibile esportare l'allegato selezionato.", false);
                     }
                 }
             }
@@ -204,7 +204,7 @@ namespace Praticus.UserControls
             {
                 // Reached when the focused entry has no file associated. With no focused row
                 // nothing is shown.
-                UtilityMessage.ShowMessageWarning("Impossibile esportare l'allegato selezionato.", false);
+                Praticus.Global.Core.ManageMessage.Warning("Impossibile esportare l'allegato selezionato.", false);
             }
         }
 
@@ -215,11 +215,11 @@ namespace Praticus.UserControls
             // are refused before Stampa is called.
             if (allegatoCorrente == null)
             {
-                UtilityMessage.ShowMessageError("Non ci sono documenti da stampare.", false);
+                Praticus.Global.Core.ManageMessage.Warning("Non ci sono documenti da stampare.", false);
             }
             else if(!allegatoCorrente.Inserito)
             {
-                UtilityMessage.ShowMessageError("Impossibile stampare l'allegato selezionato.\r\nNon è stato associato alcun file all'allegato selezionato.", false);
+                Praticus.Global.Core.ManageMessage.Warning("Impossibile stampare l'allegato selezionato.\r\nNon è stato associato alcun file all'allegato selezionato.", false);
             }
             else
             {
@@ -241,7 +241,7 @@ namespace Praticus.UserControls
                 // Extensions are compared case-insensitively, so ".rtf" and ".RTF" both match.
                 if (Path.GetExtension(srcFile).Equals(".RTF", StringComparison.OrdinalIgnoreCase))
                 {
-                    if (showMessage && UtilityMessage.ShowMessageQuestion("Stampare il file associato?", false) == DialogResult.No)
+                    if (showMessage && Praticus.Global.Core.ManageMessage.Question("Stampare il file associato?", false) == DialogResult.No)
                         return;
 
                     FrmRTFEditor frm = new FrmRTFEditor();
@@ -249,12 +249,12 @@ namespace Praticus.UserControls
                 }
                 else if (Path.GetExtension(srcFile).Equals(".DWG", StringComparison.OrdinalIgnoreCase) || Path.GetExtension(srcFile).Equals(".DXF", StringComparison.OrdinalIgnoreCase))
                 {
-                    if (showMessage && UtilityMessage.ShowMessageQuestion("Stampare il file associato?", false) == DialogResult.No)
+                    if (showMessage && Praticus.Global.Core.ManageMessage.Question("Stampare il file associato?", false) == DialogResult.No)
                         return;
                 }
                 else if (Path.GetExtension(srcFile).Equals(".PDF", StringComparison.OrdinalIgnoreCase))
                 {
-                    if (showMessage && UtilityMessage.ShowMessageQuestion("Stampare il file associato?", false) == DialogResult.No)
+                    if (showMessage && Praticus.Global.Core.ManageMessage.Question("Stampare il file associato?", false) == DialogResult.No)
                         return;
 
                     // PDF files are printed through the full-screen viewer form built on the file
@@ -269,12 +269,12 @@ namespace Praticus.UserControls
                                     + " consente di stampare solo file in formato RTF o PDF."
                                     + "\r\nPer procedere con la stampa di questo documento, esportare il file sul computer locale quindi utilizzare un programma specifico.";
 
-                    UtilityMessage.ShowMessageInfo(messaggio, false);
+                    Praticus.Global.Core.ManageMessage.Show(messaggio, false);
                 }
             }
             else if (showMessage)
             {
-                UtilityMessage.ShowMessageError("Impossibile stampare l'allegato selezionato.\r\nNon è stato associato alcun file all'allegato selezionato.", false);
+                Praticus.Global.Core.ManageMessage.Warning("Impossibile stampare l'allegato selezionato.\r\nNon è stato associato alcun file all'allegato selezionato.", false);
             }
         }
         #endregion

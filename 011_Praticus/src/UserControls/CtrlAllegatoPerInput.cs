@@ -296,7 +296,7 @@ namespace Praticus.UserControls
                     newFileName = System.IO.Path.Combine(docManager.FolderPathAllegati, newFileName);
                     redo = System.IO.File.Exists(newFileName);
 
-                    if (redo) WinMsg.ShowError("Il nome indicato esiste già per il progetto corrente.\r\nScegliere un nome differente per l'allegato.");
+                    if (redo) Praticus.Global.Core.ManageMessage.Warning("Il nome indicato esiste già per il progetto corrente.\r\nScegliere un nome differente per l'allegato.", false);
                 }
 
                 // The input is set to the new name before the copy; if the copy fails the error is
@@ -395,7 +395,7 @@ namespace Praticus.UserControls
             }
             else
             {
-                WinMsg.ShowError("Prima di associare la tavola è necessario rimuovere l'allegato già esistente.");
+                Praticus.Global.Core.ManageMessage.Warning("Prima di associare la tavola è necessario rimuovere l'allegato già esistente.", false);
             }
         }
 
@@ -404,7 +404,7 @@ namespace Praticus.UserControls
             // faccio prima di tutto una prima chiarezza: se per caso l'allegato invece che riferirsi a un file esternamente caricato
             // fosse associato a una tavola del progetto corrente non provo a cancellare il file perché si tratta di un fail grave
 
-            if (WinMsg.ShowYesNo("Rimuovere il file allegato?") == DialogResult.Yes)
+            if (Praticus.Global.Core.ManageMessage.Question("Rimuovere il file allegato?", false) == DialogResult.Yes)
             {
                 DatoAllegatoInput datoPerAllegato = input.GetDataElement() as DatoAllegatoInput;
 

@@ -175,9 +175,9 @@ namespace Praticus.UserControls
                 (cmbTipoCommittente.SelectedIndex == 1 && string.IsNullOrEmpty(txtNome.Text)) ||
                 (cmbTipoCommittente.SelectedIndex == 2 && string.IsNullOrEmpty(txtNome.Text)))
             {
-                PraticusMessageBox.ShowWarning("Prima di salvare il committente in archivio, è necessario compilare la sezione di dati anagrafici.", false);
+                Praticus.Global.Core.ManageMessage.Warning("Prima di salvare il committente in archivio, è necessario compilare la sezione di dati anagrafici.", false);
             }
-            else if (PraticusMessageBox.ShowQuestion("Aggiungere il committente all'archivio dei committenti?", false) == DialogResult.Yes)
+            else if (Praticus.Global.Core.ManageMessage.Question("Aggiungere il committente all'archivio dei committenti?", false) == DialogResult.Yes)
             {
                 // Commit pushes the on-screen values into po first; without it the archive would
                 // receive the values from before the last edits.
@@ -201,7 +201,7 @@ namespace Praticus.UserControls
                     frm.StartPosition = FormStartPosition.CenterParent;
                     if (frm.ShowDialog() == DialogResult.OK)
                     {
-                        if (PraticusMessageBox.ShowQuestion("Sostituire i dati presenti per il committente con quelli provenienti dall'archivio?", false) == DialogResult.Yes)
+                        if (Praticus.Global.Core.ManageMessage.Question("Sostituire i dati presenti per il committente con quelli provenienti dall'archivio?", false) == DialogResult.Yes)
                         {
                             Committente committenteSelezionato = ctrlArc.GetSelectedData();
                             if (committenteSelezionato != null)

@@ -269,7 +269,7 @@ namespace Praticus.UserControls {
     /// </summary>
     private void btnReimpostaComune_Click(object sender, EventArgs e) {
       if(this.cmbComune.EditValue != null) {
-        if(Messaggi.Domanda("Annullare i dati sul comune dell'edificio?", false)==DialogResult.Yes) {
+        if(Praticus.Global.Core.ManageMessage.Question("Annullare i dati sul comune dell'edificio?", false)==DialogResult.Yes) {
           this.cmbComune.EditValue = null;
           this.txtProvincia.Text = string.Empty;
           this.txtCAP.Text = string.Empty;

@@ -103,13 +103,13 @@ namespace Praticus.UserControls
 		{
 			if (string.IsNullOrWhiteSpace(FilePath))
 			{
-				ApplicationUser.ShowMessage("Selezionare un file da importare.", false);
+				Praticus.Global.Core.ManageMessage.Warning("Selezionare un file da importare.", false);
 				return false;
 			}
 
             if (!File.Exists(FilePath))
             {
-                ApplicationUser.ShowMessage("Il file selezionato non esiste.", false);
+                Praticus.Global.Core.ManageMessage.Warning("Il file selezionato non esiste.", false);
                 return false;
             }
 
@@ -117,7 +117,7 @@ namespace Praticus.UserControls
             string extension = System.IO.Path.GetExtension(FilePath).ToLower();
             if (extension != ".csv" && extension != ".xlsx" && extension != ".xls")
             {
-                ApplicationUser.ShowMessage("Formato file non supportato. Utilizzare file .xlsx o .csv", false);
+                Praticus.Global.Core.ManageMessage.Warning("Formato file non supportato. Utilizzare file .xlsx o .csv", false);
                 return false;
             }
 
@@ -129,19 +129,19 @@ namespace Praticus.UserControls
             int marchiaturaIndex = GetSelectedIndex(cmbMarchiatura);
             if (codiceIndex < 0)
             {
-                ApplicationUser.ShowMessage("Selezionare la colonna del Codice.", false);
+                Praticus.Global.Core.ManageMessage.Warning("Selezionare la colonna del Codice.", false);
                 return false;
             }
             if (descrizioneIndex < 0)
             {
-                ApplicationUser.ShowMessage("Selezionare la colonna della Descrizione.", false);
+                Praticus.Global.Core.ManageMessage.Warning("Selezionare la colonna della Descrizione.", false);
                 return false;
             }
             // Checked on its own before the general duplicate test so this pair gets a specific
             // message.
             if (codiceIndex == descrizioneIndex)
             {
-                ApplicationUser.ShowMessage("Le colonne Codice e Descrizione devono essere diverse.", false);
+                Praticus.Global.Core.ManageMessage.Warning("Le colonne Codice e Descrizione devono essere diverse.", false);
                 return false;
             }
             var indices = new[]
@@ -158,7 +158,7 @@ namespace Praticus.UserControls
             // count as duplicates.
             if (indices.Count != indices.Distinct().Count())
             {
-                ApplicationUser.ShowMessage("La stessa colonna del file non può essere associata a più campi.", false);
+                Praticus.Global.Core.ManageMessage.Warning("La stessa colonna del file non può essere associata a più campi.", false);
                 return false;
             }
 

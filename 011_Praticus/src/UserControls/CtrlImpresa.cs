@@ -201,7 +201,7 @@ namespace Praticus.UserControls
             // the technical manager.
             if (impresaCloned.Responsabili.Count > 0 && impresaCloned.GetResponsabileTecnico() == null)
             {
-                UtilityMessages.ShowInformation(
+                Praticus.Global.Core.ManageMessage.Show(
                     "Selezionare il responsabile tecnico.",false);
 
                 return false;
@@ -603,7 +603,7 @@ namespace Praticus.UserControls
         {
             if (impresaCloned.Responsabili.Count == 1)
             {
-                UtilityMessages.ShowInformation(
+                Praticus.Global.Core.ManageMessage.Show(
                     "Impossibile rimuovere tutti i responsabili tecnici.",false);
 
                 return;
@@ -701,7 +701,7 @@ namespace Praticus.UserControls
                     {
                         // An exception from the copy, the load or the resize ends here with a
                         // message naming the file.
-                        UtilityMessages.ShowError("Impossibile caricare il file '" + System.IO.Path.GetFileName(selectedImagePath) + "'.\r\nVerificare che il file non sia usato da qualche altra applicazione.",false);
+                        Praticus.Global.Core.ManageMessage.Warning("Impossibile caricare il file '" + System.IO.Path.GetFileName(selectedImagePath) + "'.\r\nVerificare che il file non sia usato da qualche altra applicazione.",false);
                     }
 
                 }
@@ -715,7 +715,7 @@ namespace Praticus.UserControls
 
             if (impresaCloned.Immagine != null)
             {
-                if (UtilityMessages.ShowQuestion("Eliminare il logo associato all'impresa?",false) == DialogResult.Yes)
+                if (Praticus.Global.Core.ManageMessage.Question("Eliminare il logo associato all'impresa?",false) == DialogResult.Yes)
                 {
                     impresaCloned.Logo = string.Empty;
                     impresaCloned.Immagine = null;
@@ -743,7 +743,7 @@ namespace Praticus.UserControls
 
                     if (frm.ShowDialog() == DialogResult.OK)
                     {
-                        if (UtilityMessages.ShowQuestion(
+                        if (Praticus.Global.Core.ManageMessage.Question(
                             "Sostituire i dati presenti per l'impresa con quelli provenienti dall'archivio?",false) == DialogResult.Yes)
                         {
                             Impresa impresaSel = ctrl.GetSelectedData();
@@ -800,7 +800,7 @@ namespace Praticus.UserControls
         {
 
 
-            if (UtilityMessages.ShowQuestion(
+            if (Praticus.Global.Core.ManageMessage.Question(
                 "Aggiungere l'impresa all'archivio delle imprese?",false) == DialogResult.Yes)
             {
                 // Commit first, so that the archived copy includes edits not yet committed from

@@ -74,19 +74,19 @@ namespace Praticus.UserControls
 
 			if (codiceIndex < 0)
 			{
-				AlertErrore.Instance.Show("Selezionare la colonna del Codice.", false);
+				Praticus.Global.Core.ManageMessage.Warning("Selezionare la colonna del Codice.", false);
 				return false;
 			}
 			if (descrizioneIndex < 0)
 			{
-				AlertErrore.Instance.Show("Selezionare la colonna della Descrizione.", false);
+				Praticus.Global.Core.ManageMessage.Warning("Selezionare la colonna della Descrizione.", false);
 				return false;
 			}
 			// Checked on its own so this pair gets its own message before the general duplicate
 			// check.
 			if (codiceIndex == descrizioneIndex)
 			{
-				AlertErrore.Instance.Show("Le colonne Codice e Descrizione devono essere diverse.", false);
+				Praticus.Global.Core.ManageMessage.Warning("Le colonne Codice e Descrizione devono essere diverse.", false);
 				return false;
 			}
 
@@ -97,7 +97,7 @@ namespace Praticus.UserControls
 				.ToList();
 			if (selectedIndexes.Count != selectedIndexes.Distinct().Count())
 			{
-				AlertErrore.Instance.Show("La stessa colonna del file non può essere associata a più campi.", false);
+				Praticus.Global.Core.ManageMessage.Warning("La stessa colonna del file non può essere associata a più campi.", false);
 				return false;
 			}
 

@@ -183,7 +183,7 @@ namespace Praticus.FGas.UserControls
 		{
 			if (string.IsNullOrEmpty(this.apparecchiaturaInterventoClone.Localizzazione.Comune))
 			{
-				Utility.Alert("Indicare il comune dove è ubicata l'apparecchiatura.", false);
+				Praticus.Global.Core.ManageMessage.Warning("Indicare il comune dove è ubicata l'apparecchiatura.", false);
 				return false;
 			}
 
@@ -286,9 +286,9 @@ namespace Praticus.FGas.UserControls
 			using (var ctrl = new Praticus.UserControls.CtrlArchivioApparecchiature())
 			{
 				if (ctrl.AddApperacchiaturaArchivio(this.apparecchiaturaInterventoClone))
-					Utility.Info("L'apparecchiatura " + this.apparecchiaturaInterventoClone.Matricola + " è stata aggiunta all'archivio.", false);
+					Praticus.Global.Core.ManageMessage.Show("L'apparecchiatura " + this.apparecchiaturaInterventoClone.Matricola + " è stata aggiunta all'archivio.", false);
 				else
-					Utility.Info("L'apparecchiatura " + this.apparecchiaturaInterventoClone.Matricola + " è già presente nell'archivio.", false);
+					Praticus.Global.Core.ManageMessage.Show("L'apparecchiatura " + this.apparecchiaturaInterventoClone.Matricola + " è già presente nell'archivio.", false);
 			}
 		}
 		#endregion Event Handlers

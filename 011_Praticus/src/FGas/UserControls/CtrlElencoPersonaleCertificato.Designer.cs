@@ -456,7 +456,7 @@ namespace Praticus.FGas.UserControls
     private void btnRemTecnico_Click(object sender, EventArgs e)
     {
       Common.ElencoPersonale info = gridViewTecnici.GetFocusedRow() as Common.ElencoPersonale;
-      if (DlgMessage.ShowQuestionYesNo("Sei sicuro di voler rimuovere il personale certicato?") == System.Windows.Forms.DialogResult.Yes)
+      if (Praticus.Global.Core.ManageMessage.Question("Sei sicuro di voler rimuovere il personale certicato?", false) == System.Windows.Forms.DialogResult.Yes)
       {
         bool ret = interventoBase.PersonaleCertificato.Remove(info);
         this.btnEditTecnico.Enabled = interventoBase.PersonaleCertificato.Count > 0;
@@ -515,9 +515,9 @@ namespace Praticus.FGas.UserControls
         if (info != null)
         {
           if (ctrl.AddPersonaleCertificatoArchivio(info))
-            DlgMessage.ShowInformation("Il personale certificato " + info.Cognome + " " + info.Nome + " è stato aggiunto all'archivio.");
+            Praticus.Global.Core.ManageMessage.Show("Il personale certificato " + info.Cognome + " " + info.Nome + " è stato aggiunto all'archivio.", false);
           else
-            DlgMessage.ShowInformation("Il personale certificato " + info.Cognome + " " + info.Nome + " è già presente nell'archivio.");
+            Praticus.Global.Core.ManageMessage.Show("Il personale certificato " + info.Cognome + " " + info.Nome + " è già presente nell'archivio.", false);
         }
 
       }

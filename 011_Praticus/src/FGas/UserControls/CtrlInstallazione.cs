@@ -138,7 +138,7 @@ namespace Praticus.FGas.UserControls
             // validation, which is skipped when the list is empty.
             if (installazioneClone.PersonaleCertificato.Count == 0)
             {
-                Praticus.ManageMessage.Show("Inserire personale certificato.", false);
+                Praticus.Global.Core.ManageMessage.Show("Inserire personale certificato.", false);
                 return false;
             }
             else

@@ -91,7 +91,7 @@ namespace Praticus.FGas.UserControls
             // A job with no certified staff is rejected before the base checks run.
             if (this.manutezioneClone.PersonaleCertificato.Count == 0)
             {
-                MessageBoxForm.ShowMsg("Inserire personale certificato.", false);
+                Praticus.Global.Core.ManageMessage.Warning("Inserire personale certificato.", false);
                 return false;
             }
 

@@ -134,7 +134,7 @@ namespace Praticus.PrestazioniCEI648.Wizard
         {
             if (unitaAbitativa.ListaVani.Count == 0)
             {
-                Messaggi.MostraAvviso("Per procedere con il wizard è necessario inserire almeno un ambiente.", false);
+                Praticus.Global.Core.ManageMessage.Warning("Per procedere con il wizard è necessario inserire almeno un ambiente.", false);
                 return false;
             }
             else
@@ -264,7 +264,7 @@ namespace Praticus.PrestazioniCEI648.Wizard
             }
             else
             {
-                Messaggi.MostraAvviso("Selezionare l'ambiente da duplicare.", false);
+                Praticus.Global.Core.ManageMessage.Warning("Selezionare l'ambiente da duplicare.", false);
             }
         }
 
@@ -273,7 +273,7 @@ namespace Praticus.PrestazioniCEI648.Wizard
             Vano vanoSelezionato = this.GetAmbienteSelezionato();
             if (vanoSelezionato != null)
             {
-                if (Messaggi.MostraDomanda("Eliminare l'ambiente selezionato?", false) == DialogResult.Yes)
+                if (Praticus.Global.Core.ManageMessage.Question("Eliminare l'ambiente selezionato?", false) == DialogResult.Yes)
                 {
                     bool removed = unitaAbitativa.ListaVani.Remove(vanoSelezionato);
 

@@ -63,7 +63,7 @@ namespace Praticus.UserControls.Antincendio
             // Whitespace-only names pass this check; only null or empty is refused.
             if (string.IsNullOrEmpty(zonaCloned.Nome))
             {
-                Messaggi.MostraMessaggioErrore("Inserire un nome per la zona.", false);
+                Praticus.Global.Core.ManageMessage.Warning("Inserire un nome per la zona.", false);
 
                 return false;
             }

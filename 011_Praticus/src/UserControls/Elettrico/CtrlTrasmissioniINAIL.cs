@@ -166,7 +166,7 @@ namespace Praticus.UserControls.Elettrico
             }
             else
             {
-                Messaggi.ShowAlert(ResStringhe.AlertSelezionareUnDocumentoAVideo, false);
+                Praticus.Global.Core.ManageMessage.Warning(ResStringhe.AlertSelezionareUnDocumentoAVideo, false);
             }
         }
         
@@ -181,7 +181,7 @@ namespace Praticus.UserControls.Elettrico
             if (t != null)
             {                
                 // Removal always asks for confirmation first.
-                DialogResult Res = Messaggi.ShowMsgYesNo("Eliminare il documento selezionato?", false);
+                DialogResult Res = Praticus.Global.Core.ManageMessage.Question("Eliminare il documento selezionato?", false);
                 if (Res == DialogResult.Yes)
                 {                    
                         impianto.TrasmissioniINAIL.Remove(t);

@@ -187,7 +187,7 @@ namespace Praticus.UserControls.LibrettoUsoManutenzione
             Requisito r = gridViewRequisiti.GetRow(gridViewRequisiti.FocusedRowHandle) as Requisito;
             if (r != null)
             {
-                DialogResult res = Formatta.inp.MsgDomanda("Eliminare il rigo selezionato?", false);
+                DialogResult res = Praticus.Global.Core.ManageMessage.Question("Eliminare il rigo selezionato?", false);
                 if (res == DialogResult.Yes)
                 {
                     bool ok = librettoUMMateriale.Requisiti.Remove(r);
@@ -205,7 +205,7 @@ namespace Praticus.UserControls.LibrettoUsoManutenzione
             Controllo r = gridViewControlli.GetRow(gridViewControlli.FocusedRowHandle) as Controllo;
             if (r != null)
             {
-                DialogResult res = Formatta.inp.MsgDomanda("Eliminare il rigo selezionato?", false);
+                DialogResult res = Praticus.Global.Core.ManageMessage.Question("Eliminare il rigo selezionato?", false);
                 if (res == DialogResult.Yes)
                 {
                     bool ok = librettoUMMateriale.Controlli.Remove(r);
@@ -221,7 +221,7 @@ namespace Praticus.UserControls.LibrettoUsoManutenzione
             Intervento r = gridViewInterventi.GetRow(gridViewInterventi.FocusedRowHandle) as Intervento;
             if (r != null)
             {
-                DialogResult res = Formatta.inp.MsgDomanda("Eliminare il rigo selezionato?", false);
+                DialogResult res = Praticus.Global.Core.ManageMessage.Question("Eliminare il rigo selezionato?", false);
                 if (res == DialogResult.Yes)
                 {
                     librettoUMMateriale.Interventi.Remove(r);
@@ -237,7 +237,7 @@ namespace Praticus.UserControls.LibrettoUsoManutenzione
             Prestazione r = gridViewPrestazioni.GetRow(gridViewPrestazioni.FocusedRowHandle) as Prestazione;
             if (r != null)
             {
-                DialogResult res = Formatta.inp.MsgDomanda("Eliminare il rigo selezionato?", false);
+                DialogResult res = Praticus.Global.Core.ManageMessage.Question("Eliminare il rigo selezionato?", false);
                 if (res == DialogResult.Yes)
                 {
                     librettoUMMateriale.Prestazioni.Remove(r);
@@ -363,7 +363,7 @@ namespace Praticus.UserControls.LibrettoUsoManutenzione
         /// </summary>
         private void BtnSvuotaRequisiti_Click(object sender, EventArgs e)
         {
-            DialogResult ok = Formatta.inp.MsgDomanda("Svuotare l'elenco dei requisiti?", false);
+            DialogResult ok = Praticus.Global.Core.ManageMessage.Question("Svuotare l'elenco dei requisiti?", false);
             if (ok == DialogResult.Yes)
             {
                 librettoUMMateriale.Requisiti.Clear();
@@ -376,7 +376,7 @@ namespace Praticus.UserControls.LibrettoUsoManutenzione
 
         private void BtnSvuotaControlli_Click(object sender, EventArgs e)
         {
-            DialogResult ok = Formatta.inp.MsgDomanda("Svuotare l'elenco dei controlli?", false);
+            DialogResult ok = Praticus.Global.Core.ManageMessage.Question("Svuotare l'elenco dei controlli?", false);
             if (ok == DialogResult.Yes)
             {
                 librettoUMMateriale.Controlli.Clear();
@@ -389,7 +389,7 @@ namespace Praticus.UserControls.LibrettoUsoManutenzione
 
         private void BtnSvuotaInterventi_Click(object sender, EventArgs e)
         {
-            DialogResult ok = Formatta.inp.MsgDomanda("Svuotare l'elenco degli interventi?", false);
+            DialogResult ok = Praticus.Global.Core.ManageMessage.Question("Svuotare l'elenco degli interventi?", false);
             if (ok == DialogResult.Yes)
             {
                 librettoUMMateriale.Interventi.Clear();
@@ -402,7 +402,7 @@ namespace Praticus.UserControls.LibrettoUsoManutenzione
 
         private void BtnSvuotaPrestazioni_Click(object sender, EventArgs e)
         {
-            DialogResult ok = Formatta.inp.MsgDomanda("Svuotare l'elenco delle prestazioni?", false);
+            DialogResult ok = Praticus.Global.Core.ManageMessage.Question("Svuotare l'elenco delle prestazioni?", false);
             if (ok == DialogResult.Yes)
             {
                 librettoUMMateriale.Prestazioni.Clear();
@@ -442,9 +442,9 @@ namespace Praticus.UserControls.LibrettoUsoManutenzione
             // The message depends on any archive row still being flagged as selected, not only the
             // rows added in this click.
             if (DataStoreManager.ArchivioDescrizioniLibrettoUtente.Requisiti.Exists(x => x.Selezionato))
-                Formatta.inp.MsgInfo("I dati selezionati sono stati copiati nell'archivio utente", false);
+                Praticus.Global.Core.ManageMessage.Show("I dati selezionati sono stati copiati nell'archivio utente", false);
             else
-                Formatta.inp.MsgAvviso("Nessun requisito selezionato", false);
+                Praticus.Global.Core.ManageMessage.Warning("Nessun requisito selezionato", false);
         }
 
         private void btnSalvaPrestazioni_Click(object sender, EventArgs e)
@@ -460,9 +460,9 @@ namespace Praticus.UserControls.LibrettoUsoManutenzione
             DataStoreManager.ArchivioDescrizioniLibrettoUtente.Prestazioni.AddRange(listaClean.Cast<Prestazione>().ToList());
 
             if (DataStoreManager.ArchivioDescrizioniLibrettoUtente.Prestazioni.Exists(x => x.Selezionato))
-                Formatta.inp.MsgInfo("I dati selezionati sono stati copiati nell'archivio utente", false);
+                Praticus.Global.Core.ManageMessage.Show("I dati selezionati sono stati copiati nell'archivio utente", false);
             else
-                Formatta.inp.MsgAvviso("Nessun requisito selezionato", false);
+                Praticus.Global.Core.ManageMessage.Warning("Nessun requisito selezionato", false);
         }
 
         private void btnSalvaControlli_Click(object sender, EventArgs e)
@@ -478,9 +478,9 @@ namespace Praticus.UserControls.LibrettoUsoManutenzione
             DataStoreManager.ArchivioDescrizioniLibrettoUtente.Controlli.AddRange(listaClean.Cast<Controllo>().ToList());
 
             if (DataStoreManager.ArchivioDescrizioniLibrettoUtente.Controlli.Exists(x => x.Selezionato))
-                Formatta.inp.MsgInfo("I dati selezionati sono stati copiati nell'archivio utente", false);
+                Praticus.Global.Core.ManageMessage.Show("I dati selezionati sono stati copiati nell'archivio utente", false);
             else
-                Formatta.inp.MsgAvviso("Nessun requisito selezionato", false);
+                Praticus.Global.Core.ManageMessage.Warning("Nessun requisito selezionato", false);
         }
 
         private void btnSalvaInterventi_Click(object sender, EventArgs e)
@@ -496,9 +496,9 @@ namespace Praticus.UserControls.LibrettoUsoManutenzione
             DataStoreManager.ArchivioDescrizioniLibrettoUtente.Interventi.AddRange(listaClean.Cast<Intervento>().ToList());
 
             if (DataStoreManager.ArchivioDescrizioniLibrettoUtente.Interventi.Exists(x => x.Selezionato))
-                Formatta.inp.MsgInfo("I dati selezionati sono stati copiati nell'archivio utente", false);
+                Praticus.Global.Core.ManageMessage.Show("I dati selezionati sono stati copiati nell'archivio utente", false);
             else
-                Formatta.inp.MsgAvviso("Nessun requisito selezionato", false);
+                Praticus.Global.Core.ManageMessage.Warning("Nessun requisito selezionato", false);
 
         }
 

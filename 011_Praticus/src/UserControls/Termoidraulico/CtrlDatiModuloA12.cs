@@ -162,7 +162,7 @@ namespace Praticus.UserControls.Termoidraulico {
             // Both fields are required. Null and empty strings are rejected, but whitespace-only
             // text passes.
             if (string.IsNullOrEmpty(moduloClone.MatricolaContatore) || string.IsNullOrEmpty(moduloClone.CodicePuntoRiconsenga)) {
-                Utility.Alert("Indicare la matricola del contatore e il codice del punto di riconsegna.", false);
+                Praticus.Global.Core.ManageMessage.Warning("Indicare la matricola del contatore e il codice del punto di riconsegna.", false);
                 return false;
             } else {
                 return true;
@@ -342,7 +342,7 @@ namespace Praticus.UserControls.Termoidraulico {
                 }
             } else {
                 if (opzione != null) {
-                    Utility.Alert(ResStringhe.AlertVoceSenzaDettagli, false);
+                    Praticus.Global.Core.ManageMessage.Warning(ResStringhe.AlertVoceSenzaDettagli, false);
                 }
             }
         }
@@ -365,7 +365,7 @@ namespace Praticus.UserControls.Termoidraulico {
                 }
             } else {
                 if (opzione != null) {
-                    Utility.Alert(ResStringhe.AlertVoceSenzaDettagli, false);
+                    Praticus.Global.Core.ManageMessage.Warning(ResStringhe.AlertVoceSenzaDettagli, false);
                 }
             }
         }

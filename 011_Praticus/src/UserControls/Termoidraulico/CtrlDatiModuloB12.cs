@@ -92,7 +92,7 @@ namespace Praticus.UserControls.Termoidraulico
             // empty both fail, but whitespace passes.
             if (String.IsNullOrEmpty(modelloClone.MatricolaContatore) || String.IsNullOrEmpty(modelloClone.CodicePuntoRiconsenga))
             {
-                UiHelper.ShowAlert("Indicare la matricola del contatore e il codice del punto di riconsegna.", false);
+                Praticus.Global.Core.ManageMessage.Warning("Indicare la matricola del contatore e il codice del punto di riconsegna.", false);
                 return false;
             }
 
@@ -100,7 +100,7 @@ namespace Praticus.UserControls.Termoidraulico
             // holding at once.
             if (!modelloClone.IsEsitoNegativo() && !modelloClone.IsEsitoPositivo())
             {
-                UiHelper.ShowAlert("Indicare se si tratta di esito positivo o esito negativo.", false);
+                Praticus.Global.Core.ManageMessage.Warning("Indicare se si tratta di esito positivo o esito negativo.", false);
                 return false;
             }
 
@@ -243,7 +243,7 @@ namespace Praticus.UserControls.Termoidraulico
             }
             else if (row != null)
             {                                
-                UiHelper.ShowAlert(ResStringhe.AlertVoceSenzaDettagli, false);
+                Praticus.Global.Core.ManageMessage.Warning(ResStringhe.AlertVoceSenzaDettagli, false);
             }
         }
 
@@ -270,7 +270,7 @@ namespace Praticus.UserControls.Termoidraulico
             }
             else if (row != null)
             {
-                UiHelper.ShowAlert(ResStringhe.AlertVoceSenzaDettagli, false);
+                Praticus.Global.Core.ManageMessage.Warning(ResStringhe.AlertVoceSenzaDettagli, false);
             }
         }
 

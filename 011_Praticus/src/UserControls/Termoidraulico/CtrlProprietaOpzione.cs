@@ -61,7 +61,7 @@ namespace Praticus.UserControls.Termoidraulico
             // refused. The text box is read-only, so the description cannot be entered here.
             if (string.IsNullOrEmpty(this.apparecchioClone.Descrizione))
             {
-                MessageBoxPraticus.Show(ResStringhe.AlertIndicareDescrizione, false);
+                Praticus.Global.Core.ManageMessage.Warning(ResStringhe.AlertIndicareDescrizione, false);
                 return false;
             }
             return true;

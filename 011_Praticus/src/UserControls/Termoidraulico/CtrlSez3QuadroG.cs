@@ -153,7 +153,7 @@ namespace Praticus.UserControls.Termoidraulico
             }
             else
             {
-                MessageBoxPraticus.ShowError("Nel progetto dell'impianto NON è stato ancora inserito alcun materiale nella sezione 'Materiali utilizzati'.", false);
+                Praticus.Global.Core.ManageMessage.Warning("Nel progetto dell'impianto NON è stato ancora inserito alcun materiale nella sezione 'Materiali utilizzati'.", false);
             }
             // This reload and the modified flag run on every path, including cancel and the
             // no-materials message.
@@ -163,7 +163,7 @@ namespace Praticus.UserControls.Termoidraulico
 
         private void btnRimuovi_Click(object sender, System.EventArgs e)
         {
-            if (MessageBoxPraticus.YesNo("Eliminare il rigo selezionato?" , false) == DialogResult.Yes)
+            if (Praticus.Global.Core.ManageMessage.Question("Eliminare il rigo selezionato?" , false) == DialogResult.Yes)
             {
                 RigaQuadroG riga = gridViewRigheTabella6.GetFocusedRow() as RigaQuadroG;
                 // Removal only clears the section 3G flag. The reference stays attached to its
@@ -201,7 +201,7 @@ namespace Praticus.UserControls.Termoidraulico
                 }
             }
             else if (gridViewRigheTabella6.DataRowCount > 0)
-                MessageBoxPraticus.ShowWarning("Selezionare un elemento a video.", false);
+                Praticus.Global.Core.ManageMessage.Warning("Selezionare un elemento a video.", false);
         }
 
         private void btnDuplica_Click(object sender, System.EventArgs e)

@@ -117,7 +117,7 @@ namespace Praticus.UserControls.Termoidraulico
 
             if (!result)
             {
-                Messaggi.MostraAvviso(string.Format(Praticus.ResStringhe.AlertSezioniRTVNonCompleteIndoneita, this.sezioneClone.DescrizioneSezione), false);
+                Praticus.Global.Core.ManageMessage.Warning(string.Format(Praticus.ResStringhe.AlertSezioniRTVNonCompleteIndoneita, this.sezioneClone.DescrizioneSezione), false);
                 // Flags the tab page that holds this control as the invalid one. This needs
                 // SetParentPage to have been called first, and it stores null when the parent is
                 // not an XtraTabPage.

@@ -1,22 +1,8 @@
 using System.Drawing;
 using System.Windows.Forms;
-using Praticus.Global;
 
 namespace Praticus.UserControls.LibrettoUsoManutenzione
 {
-    /// <summary>The booklet pages' message boxes (Formatta.inp.Msg...); the flag is kept for their signature.</summary>
-    internal static class Formatta
-    {
-        internal static readonly Messaggi inp = new Messaggi();
-
-        internal sealed class Messaggi
-        {
-            public DialogResult MsgDomanda(string testo, bool html) => Core.ManageMessage.Question(testo, html);
-            public DialogResult MsgInfo(string testo, bool html) => Core.ManageMessage.Show(testo, html);
-            public DialogResult MsgAvviso(string testo, bool html) => Core.ManageMessage.Warning(testo, html);
-        }
-    }
-
     /// <summary>The buttons an InputDlg shows.</summary>
     internal enum InputDlgTypes { Ok }
 
