@@ -370,7 +370,7 @@ namespace Praticus.PrestazioniCEI648
             if (vano != null)
             {
                 // Removal happens only after the user confirms.
-                if (messaggio.PraticusMsgQuestion("Eliminare l'ambiente selezionato?") == DialogResult.Yes)
+                if (Praticus.Global.Core.ManageMessage.Question("Eliminare l'ambiente selezionato?", false) == DialogResult.Yes)
                 {
                     bool bRes = unitaAbitativaClone.ListaVani.Remove(vano);
                     gridCtrlDettagliVani.RefreshDataSource();
@@ -409,7 +409,7 @@ namespace Praticus.PrestazioniCEI648
             // btnAggiungiDomotica_Click are always created that way.
             if (dettaglio != null && dettaglio.Modificabile)
             {
-                if (messaggio.PraticusMsgQuestion(StringhePrestazioni.QEliminareApparecchiatura) == DialogResult.Yes)
+                if (Praticus.Global.Core.ManageMessage.Question(StringhePrestazioni.QEliminareApparecchiatura, false) == DialogResult.Yes)
                 {
                     bool bRes = unitaAbitativaClone.ListaDomotica.Remove(dettaglio);
                     gridCtrlDomotica.RefreshDataSource();

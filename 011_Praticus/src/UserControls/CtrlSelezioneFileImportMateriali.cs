@@ -35,14 +35,14 @@ namespace Praticus.UserControls
         {
             if (string.IsNullOrWhiteSpace(this.FilePath))
             {
-                Globals.Messages.DisplayError("Selezionare un file da importare.", false);
+                Praticus.Global.Core.ManageMessage.Warning("Selezionare un file da importare.", false);
                 return false;
             }
 
             // Runs after the blank check, so an empty box gets its own message.
             if (!System.IO.File.Exists(this.FilePath))
             {
-                Globals.Messages.DisplayError("Il file selezionato non esiste.", false);
+                Praticus.Global.Core.ManageMessage.Warning("Il file selezionato non esiste.", false);
                 return false;
             }
 
@@ -51,7 +51,7 @@ namespace Praticus.UserControls
             string extension = System.IO.Path.GetExtension(this.FilePath).ToLower();
             if (extension != ".csv" && extension != ".xlsx" && extension != ".xls")
             {
-                Globals.Messages.DisplayError("Formato file non supportato. Utilizzare file .xlsx o .csv", false);
+                Praticus.Global.Core.ManageMessage.Warning("Formato file non supportato. Utilizzare file .xlsx o .csv", false);
                 return false;
             }
 

@@ -94,7 +94,7 @@ namespace Praticus.FGas.UserControls
 			// with items but no selected row still fails validation.
 			if (gridViewInterventi.SelectedRowsCount == 0)
 			{
-				"Inserire almeno una comunicazione".ShowWarningBox();
+				Praticus.Global.Core.ManageMessage.Warning("Inserire almeno una comunicazione", false);
 				result = false;
 			}
 			return result;
@@ -152,7 +152,7 @@ namespace Praticus.FGas.UserControls
 			}
 			else
 			{
-				"Selezionare un'intervento nell'elenco a video.".ShowWarningBox();
+				Praticus.Global.Core.ManageMessage.Warning("Selezionare un'intervento nell'elenco a video.", false);
 			}
 		}
 

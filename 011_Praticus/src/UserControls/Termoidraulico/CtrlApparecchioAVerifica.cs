@@ -125,7 +125,7 @@ namespace Praticus.UserControls.Termoidraulico
             IsModifiedData = true;
         }
 
-        private void CtrlSezione_2_2_1_a_ModifiedData(object sender, ModifiedDataEventHandler e)
+        private void CtrlSezione_2_2_1_a_ModifiedData(object sender, Praticus.Event.ModifiedDataEventArgs e)
         {
             IsModifiedData = true;
         }

@@ -517,13 +517,13 @@ namespace Praticus.UserControls.Termoidraulico
             }
             else
             {
-                Forms.FrmMsgBox.ShowError(ResStringhe.AlertElementoEsistente, false);
+                Praticus.Global.Core.ManageMessage.Warning(ResStringhe.AlertElementoEsistente, false);
             }
         }
 
         private void BtnRemove_Click(object sender, EventArgs e)
         {
-            if (Forms.FrmMsgBox.ShowQuestion(ResStringhe.QEliminareElementi, false) == DialogResult.Yes)
+            if (Praticus.Global.Core.ManageMessage.Question(ResStringhe.QEliminareElementi, false) == DialogResult.Yes)
             {
                 var rows = gridViewInterventi.GetSelectedRows();
                 foreach (var row in rows)
@@ -549,7 +549,7 @@ namespace Praticus.UserControls.Termoidraulico
 
         private void BtnSvuotaIntervento_Click(object sender, EventArgs e)
         {
-            if (Forms.FrmMsgBox.ShowQuestion(ResStringhe.QSvuotareElementi, false) == DialogResult.Yes)
+            if (Praticus.Global.Core.ManageMessage.Question(ResStringhe.QSvuotareElementi, false) == DialogResult.Yes)
             {
                 interventi.RemoveRange(0, interventi.Count);
                 //aggiorno griglia corrente

@@ -119,7 +119,7 @@ namespace Praticus.UserControls.Termoidraulico
             // meter serial.
             if (String.IsNullOrEmpty(datiImpianto.MatricolaContatore) || String.IsNullOrEmpty(datiImpianto.CodicePuntoRiconsegna))
             {
-                A.Message.ShowWarning("Non sono stati indicati per l'impianto in questione i dati sul codice PDR o sulla matricola del contatore.", false);
+                Praticus.Global.Core.ManageMessage.Warning("Non sono stati indicati per l'impianto in questione i dati sul codice PDR o sulla matricola del contatore.", false);
             }
 
             // Defaults are applied after the prefill, so any field both of them set ends up with
@@ -160,7 +160,7 @@ namespace Praticus.UserControls.Termoidraulico
             {
                 // The list changes only on an explicit Yes. Any other answer leaves it and the
                 // modified flag untouched.
-                if (A.Message.ShowConfirmOperation("Eliminare il modulo selezionato?", false) == DialogResult.Yes)
+                if (Praticus.Global.Core.ManageMessage.Question("Eliminare il modulo selezionato?", false) == DialogResult.Yes)
                 {
                     impianto.ModuliA12.Remove(moduloSelezionato);
                     gridCtrlModuliA12.RefreshDataSource();
@@ -197,7 +197,7 @@ namespace Praticus.UserControls.Termoidraulico
             }
             else
             {
-                A.Message.ShowWarning(ResStringhe.AlertSelezionareUnDocumentoAVideo, false);
+                Praticus.Global.Core.ManageMessage.Warning(ResStringhe.AlertSelezionareUnDocumentoAVideo, false);
             }
         }
 

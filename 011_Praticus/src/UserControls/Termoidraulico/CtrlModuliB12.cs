@@ -119,7 +119,7 @@ namespace Praticus.UserControls.Termoidraulico
             if (String.IsNullOrEmpty(datiGeneraliImpianto.MatricolaContatore) ||
                 String.IsNullOrEmpty(datiGeneraliImpianto.CodicePuntoRiconsegna))
             {
-                Message.ShowWarning("Non sono stati indicati per l'impianto in questione i dati sul codice PDR o sulla matricola del contatore.");
+                Praticus.Global.Core.ManageMessage.Warning("Non sono stati indicati per l'impianto in questione i dati sul codice PDR o sulla matricola del contatore.", false);
             }
 
             ModulisticaHelper.SetModuloB12Default(m);
@@ -159,7 +159,7 @@ namespace Praticus.UserControls.Termoidraulico
             if (m != null)
             {
                 // Only Yes deletes. No and Cancel both leave the list as it is.
-                if (Message.ShowYesNoCancel("Eliminare il modulo selezionato?") == DialogResult.Yes)
+                if (Praticus.Global.Core.ManageMessage.Question("Eliminare il modulo selezionato?", false) == DialogResult.Yes)
                 {
                     bool removed = impianto.ModuliB12.Remove(m);
                     gridCtrlModuliB12.RefreshDataSource();
@@ -210,7 +210,7 @@ namespace Praticus.UserControls.Termoidraulico
             }
             else
             {
-                Message.ShowWarning(ResStringhe.AlertSelezionareUnDocumentoAVideo);
+                Praticus.Global.Core.ManageMessage.Warning(ResStringhe.AlertSelezionareUnDocumentoAVideo, false);
             }
         }
 

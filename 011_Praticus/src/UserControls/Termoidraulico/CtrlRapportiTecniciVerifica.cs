@@ -168,7 +168,7 @@ namespace Praticus.UserControls.Termoidraulico
             // The warning does not stop the insert. The report is still created, and the meter
             // fields are copied even when they are empty.
             if (string.IsNullOrEmpty(datiGen.MatricolaContatore) || string.IsNullOrEmpty(datiGen.CodicePuntoRiconsegna))
-                mBox.ShowAlert("Non sono stati indicati per l'impianto in questione i dati sul codice PDR o sulla matricola del contatore.", false);
+                Praticus.Global.Core.ManageMessage.Warning("Non sono stati indicati per l'impianto in questione i dati sul codice PDR o sulla matricola del contatore.", false);
 
             // Meter serial and PDR code are copied before the defaults are applied, so
             // SetRTVDefault sees them already filled in.
@@ -224,7 +224,7 @@ namespace Praticus.UserControls.Termoidraulico
             if (current != null)
             {
                 // Nothing is removed until the user confirms.
-                if (mBox.ShowQuestion(ResStringhe.AlertEliminareModuloSelezionato, false) == DialogResult.Yes)
+                if (Praticus.Global.Core.ManageMessage.Question(ResStringhe.AlertEliminareModuloSelezionato, false) == DialogResult.Yes)
                 {
                     bool res = ((CertificazioneImpiantoTermoidraulico)certificazione).RapportiRTV.Remove(current);
 
@@ -279,7 +279,7 @@ namespace Praticus.UserControls.Termoidraulico
             }
             else
             {
-                mBox.ShowAlert(ResStringhe.AlertSelezionareUnDocumentoAVideo, false);
+                Praticus.Global.Core.ManageMessage.Warning(ResStringhe.AlertSelezionareUnDocumentoAVideo, false);
             }
         }
 

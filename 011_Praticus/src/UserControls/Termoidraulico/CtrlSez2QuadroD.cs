@@ -186,7 +186,7 @@ namespace Praticus.UserControls.Termoidraulico
             }
             else
             {                
-                CommonPratica.OpenMessage("Nel progetto dell'impianto NON è stato ancora inserito alcun materiale nella sezione 'Materiali utilizzati'.", false);
+                Praticus.Global.Core.ManageMessage.Show("Nel progetto dell'impianto NON è stato ancora inserito alcun materiale nella sezione 'Materiali utilizzati'.", false);
             }
             // The grid is rebuilt from dati in every branch, including cancel and the message
             // path.
@@ -196,7 +196,7 @@ namespace Praticus.UserControls.Termoidraulico
 
         private void btnRimuovi_Click(object sender, EventArgs e)
         {
-            if (CommonPratica.OpenQuestion("Eliminare il rigo selezionato?", false) == DialogResult.Yes)
+            if (Praticus.Global.Core.ManageMessage.Question("Eliminare il rigo selezionato?", false) == DialogResult.Yes)
             {
                 Common.Termoidraulico.TabelleGas.RigaQuadroD riga = gridViewTabella2.GetFocusedRow() as Common.Termoidraulico.TabelleGas.RigaQuadroD;
                 // Removing only clears the section 2 flag. The reference stays on its material and
@@ -235,7 +235,7 @@ namespace Praticus.UserControls.Termoidraulico
                 }
             }
             else if (gridViewTabella2.RowCount > 0)
-                CommonPratica.OpenWarning("Selezionare un elemento a video.", false);
+                Praticus.Global.Core.ManageMessage.Warning("Selezionare un elemento a video.", false);
         }
 
         private void btnDuplica_Click(object sender, EventArgs e)

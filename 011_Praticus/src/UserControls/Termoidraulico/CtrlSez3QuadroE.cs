@@ -142,7 +142,7 @@ namespace Praticus.UserControls.Termoidraulico
             }
             else
             {
-                Confirm.Telerik.Warning("Nel progetto dell'impianto NON è stato ancora inserito alcun materiale nella sezione 'Materiali utilizzati'.");
+                Praticus.Global.Core.ManageMessage.Warning("Nel progetto dell'impianto NON è stato ancora inserito alcun materiale nella sezione 'Materiali utilizzati'.", false);
             }
 
 
@@ -155,7 +155,7 @@ namespace Praticus.UserControls.Termoidraulico
 
         private void btnRimuoviSez3QuadroE_Click(object sender, System.EventArgs e)
         {
-            if (Confirm.Telerik.YesNo("Eliminare il rigo selezionato?") == DialogResult.Yes)
+            if (Praticus.Global.Core.ManageMessage.Question("Eliminare il rigo selezionato?", false) == DialogResult.Yes)
             {
                 RigaQuadroE riga = gridViewRigheTabella4.GetFocusedRow() as RigaQuadroE;
                 // Removing a row only clears this flag; the reference stays on its material, and
@@ -194,7 +194,7 @@ namespace Praticus.UserControls.Termoidraulico
             }
             else if (gridViewRigheTabella4.DataRowCount > 0)
             {
-                Confirm.Telerik.Info("Selezionare un elemento a video.");
+                Praticus.Global.Core.ManageMessage.Show("Selezionare un elemento a video.", false);
             }
         }
 

@@ -240,8 +240,8 @@ namespace Praticus.UserControls.Termoidraulico
             }
             else
             {
-                WinUtil.ErrorMessageOK("Nel progetto dell'impianto NON è stato ancora inserito " +
-                       "alcun materiale nella sezione 'Materiali utilizzati'.");
+                Praticus.Global.Core.ManageMessage.Warning("Nel progetto dell'impianto NON è stato ancora inserito " +
+                       "alcun materiale nella sezione 'Materiali utilizzati'.", false);
             }
 
             // The grid and totals are reloaded on every path, including cancel and the no-material
@@ -258,7 +258,7 @@ namespace Praticus.UserControls.Termoidraulico
         /// </summary>
         private void BtnRimuoviSez3QuadroF_Click(object sender, EventArgs e)
         {
-            if (WinUtil.QuestionMessageYesNo("Eliminare il rigo selezionato?") == DialogResult.Yes)
+            if (Praticus.Global.Core.ManageMessage.Question("Eliminare il rigo selezionato?", false) == DialogResult.Yes)
             {
                 RigaQuadroF rigaDaRimuovere = gridViewRigheTabella5.GetFocusedRow() as RigaQuadroF;
 
@@ -313,7 +313,7 @@ namespace Praticus.UserControls.Termoidraulico
             else
             if (gridViewRigheTabella5.DataRowCount > 0)
             {
-                WinUtil.WarningMessageOK("Selezionare un elemento a video.");
+                Praticus.Global.Core.ManageMessage.Warning("Selezionare un elemento a video.", false);
             }
         }
 
