@@ -7,7 +7,7 @@ namespace Praticus.PrestazioniCEI648.Wizard
     using Praticus.Common.Enums;
     using Praticus.UserControls;
 
-    public class CtrlCEI648Passo1 : CtrlBasePraticus, IPassoWizard
+    public class CtrlCEI648Passo1 : CtrlBasePraticus, Praticus.UserControls.Wizard.IWizardControl
     {
         private bool Modificato;
         private DevExpress.XtraEditors.StyleController styleEditor = new DevExpress.XtraEditors.StyleController();

@@ -9,7 +9,7 @@ using Praticus.UserControls;
 using System;
 
 namespace Praticus.PrestazioniCEI648.Wizard {
-	public partial class CtrlCEI648Passo2 : CtrlBasePraticus, ICtrlBasePassoWizard {
+	public partial class CtrlCEI648Passo2 : CtrlBasePraticus, Praticus.UserControls.Wizard.IWizardControl {
         private bool ChangedData;
 		#region Attributi
 		//Attributi dominio

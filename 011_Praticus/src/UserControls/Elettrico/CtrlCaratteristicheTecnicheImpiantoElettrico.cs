@@ -93,7 +93,7 @@ namespace Praticus.UserControls.Elettrico
 
             // The free-text "altro" description is only meaningful while an "altro" criterion is
             // in the list.
-            CriterioDiServizio isAltro = caratteristicheTecnicheClone.CriteriServizio.Find(i => i.ID == (int)EnumCriterioServizio.altro);
+            CriterioDiServizio isAltro = caratteristicheTecnicheClone.CriteriServizio.Find(i => i.ID == (int)CriterioDiServizio.Enum.Altro);
 
             if (isAltro != null)
                 this.txtDescrizioneAltriInterventi.Enabled = true;
@@ -261,7 +261,7 @@ namespace Praticus.UserControls.Elettrico
             Point m = this.PointToScreen(new Point(X, Y));
             popupMenu.ShowPopup(m);
 
-            this.txtDescrizioneAltriInterventi.Enabled = caratteristicheTecnicheClone.CriteriServizio.Find(i => i.ID == (int)EnumCriterioServizio.altro) != null ? true : false;
+            this.txtDescrizioneAltriInterventi.Enabled = caratteristicheTecnicheClone.CriteriServizio.Find(i => i.ID == (int)CriterioDiServizio.Enum.Altro) != null ? true : false;
         }
 
         private void BtnRemCriterio_Click(object sender, EventArgs e)
@@ -278,7 +278,7 @@ namespace Praticus.UserControls.Elettrico
 
                 // Re-evaluates the "altro" rule after removal. Removing the "altro" criterion also
                 // clears its description text.
-                if (caratteristicheTecnicheClone.CriteriServizio.Find(x => x.ID == (int)(EnumCriterioServizio.altro)) != null)
+                if (caratteristicheTecnicheClone.CriteriServizio.Find(x => x.ID == (int)(CriterioDiServizio.Enum.Altro)) != null)
                 {
                     this.txtDescrizioneAltriInterventi.Enabled = true;
                 }
@@ -494,7 +494,7 @@ namespace Praticus.UserControls.Elettrico
                 caratteristicheTecnicheClone.CriteriServizio.Add(item);
                 gridCtrlCriteriServizio.RefreshDataSource();
 
-                CriterioDiServizio isAltro = caratteristicheTecnicheClone.CriteriServizio.Find(i => i.ID == (int)EnumCriterioServizio.altro);
+                CriterioDiServizio isAltro = caratteristicheTecnicheClone.CriteriServizio.Find(i => i.ID == (int)CriterioDiServizio.Enum.Altro);
 
                 if (isAltro != null)
                     this.txtDescrizioneAltriInterventi.Enabled = true;
@@ -506,7 +506,7 @@ namespace Praticus.UserControls.Elettrico
             }
             else
             {
-                AlertInfo(ResStringhe.AlertElementoEsistente);
+                Alert(ResStringhe.AlertElementoEsistente);
             }
 
             // Set even when the item was rejected as a duplicate.

@@ -62,7 +62,7 @@ namespace Praticus.UserControls.Elettrico
 			}
 			else
 			{
-				Utility.msg(ResStringhe.AlertElementoEsistente, false);
+				Praticus.Global.Core.ManageMessage.Warning(ResStringhe.AlertElementoEsistente, false);
 			}
 			HaveChanges = true;
 		}

@@ -208,7 +208,7 @@ namespace Praticus.UserControls.Elettrico
             // The free-text field for other interventions is usable only while the service
             // criteria list holds the "Altro" entry; without it the stored text is cleared so no
             // orphan description stays in the data.
-            var cc = caratteristicheTecnicheClone.CriteriServizio.Find(i => i.ID == (int)Praticus.Common.Enums.EnumCriteriServizio.Altro);
+            var cc = caratteristicheTecnicheClone.CriteriServizio.Find(i => i.ID == (int)Common.CriterioDiServizio.Enum.Altro);
             if (cc != null)
                 txtDescrizioneAltriInterventi.Enabled = true;
             else
@@ -275,7 +275,7 @@ namespace Praticus.UserControls.Elettrico
             var carat = certificazione.CaratteristicheTecniche;
             // With no features on the certificate the grid gets an empty list rather than null.
             if (carat != null)
-                lst.AddRange(carat.GetRighe(certificazione, Common.Enums.EnumTipologicaPraticus.ImpiantoElettrico));
+                lst.AddRange(carat.GetRighe(certificazione, 22));
 
             gridCtrlMaterialiEComponenti.DataSource = lst;
         }
@@ -348,13 +348,13 @@ namespace Praticus.UserControls.Elettrico
             // the materials check still runs.
             if (imgComboTipoFornitura.EditValue != null)
                 caratteristicheTecnicheClone.TipoFornitura = (EnumsElettrico.EnumTipoFornitura)imgComboTipoFornitura.EditValue;
-            CheckRigaMateriali(true);
+            catHangling = true;
         }
 
         private void SeFattoreDiPontenza_EditValueChanged(object sender, EventArgs e)
         {
             caratteristicheTecnicheClone.FattoreDiPotenza = Convert.ToDouble(seFattorePotenza.EditValue);
-            CheckRigaMateriali(true);
+            catHangling = true;
         }
 
         /// <summary>
@@ -369,7 +369,7 @@ namespace Praticus.UserControls.Elettrico
             popupMenu.ShowPopup(point);
             // Computed right after ShowPopup, so it reflects the list as it stood when the menu
             // opened, not the item picked from it.
-            txtDescrizioneAltriInterventi.Enabled = caratteristicheTecnicheClone.CriteriServizio.Find(i => i.ID == (int)Praticus.Common.Enums.EnumCriteriServizio.Altro) != null;
+            txtDescrizioneAltriInterventi.Enabled = caratteristicheTecnicheClone.CriteriServizio.Find(i => i.ID == (int)Common.CriterioDiServizio.Enum.Altro) != null;
         }
 
         private void BtnRemCriterio_Click(object sender, EventArgs e)
@@ -382,7 +382,7 @@ namespace Praticus.UserControls.Elettrico
             {
                 var ris = caratteristicheTecnicheClone.CriteriServizio.Remove(rigaCriterio);
                 gridCtrlCriteriServizio.RefreshDataSource();
-                var cc = caratteristicheTecnicheClone.CriteriServizio.Find(i => i.ID == (int)Praticus.Common.Enums.EnumCriteriServizio.Altro);
+                var cc = caratteristicheTecnicheClone.CriteriServizio.Find(i => i.ID == (int)Common.CriterioDiServizio.Enum.Altro);
                 if (cc != null)
                     txtDescrizioneAltriInterventi.Enabled = true;
                 else
@@ -393,7 +393,7 @@ namespace Praticus.UserControls.Elettrico
                     caratteristicheTecnicheClone.CriterioServizioAltro = string.Empty;
                 }
                 txtDescrizioneAltriInterventi.Text = caratteristicheTecnicheClone.CriterioServizioAltro;
-                CheckRigaMateriali(true);
+                catHangling = true;
             }
         }
 
@@ -401,40 +401,40 @@ namespace Praticus.UserControls.Elettrico
         {
             if (imgComboSistemaAlimentazione.EditValue != null)
                 caratteristicheTecnicheClone.SistemaAlimentazione = (EnumsElettrico.EnumSistemaAlimentazione)imgComboSistemaAlimentazione.EditValue;
-            CheckRigaMateriali(true);
+            catHangling = true;
         }
 
         private void ImgComboCorrenteCC_EditValueChanged(object sender, EventArgs e)
         {
             if (imgComboCorrenteCC.EditValue != null)
                 caratteristicheTecnicheClone.CorrenteCCOrigine = Convert.ToDouble(imgComboCorrenteCC.EditValue);
-            CheckRigaMateriali(true);
+            catHangling = true;
         }
 
         private void SeCadutaTensione_EditValueChanged(object sender, EventArgs e)
         {
             caratteristicheTecnicheClone.CadutaDiTensione = Convert.ToDouble(seCadutaTensione.EditValue);
-            CheckRigaMateriali(true);
+            catHangling = true;
         }
 
         private void ImgComboSistemaElettrico_EditValueChanged(object sender, EventArgs e)
         {
             if (imgComboSistemaElettrico.EditValue != null)
                 caratteristicheTecnicheClone.SistemaElettrico = (EnumsElettrico.EnumSistemaElettrico)imgComboSistemaElettrico.EditValue;
-            CheckRigaMateriali(true);
+            catHangling = true;
         }
 
         private void ImgTipoApparecchiatureQuadri_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (imgTipoApparecchiatureQuadri.EditValue != null)
                 caratteristicheTecnicheClone.TipoApparecchiatureQuadri = (EnumsElettrico.EnumTipoApparecchiatureQuadri)imgTipoApparecchiatureQuadri.EditValue;
-            CheckRigaMateriali(true);
+            catHangling = true;
         }
 
         private void ImgMassimaCorrenteImpiego_EditValueChanged(object sender, EventArgs e)
         {
             caratteristicheTecnicheClone.MassimaCorrenteImpiego = Convert.ToDouble(imgMassimaCorrenteImpiego.EditValue);
-            CheckRigaMateriali(true);
+            catHangling = true;
         }
 
         private void BtnAddPosa_Click(object sender, EventArgs e)
@@ -445,7 +445,7 @@ namespace Praticus.UserControls.Elettrico
             gridCtrlPosaConduttureDorsali.RefreshDataSource();
             gridViewPosaConduttureDorsali.MoveLast();
             gridViewPosaConduttureDorsali.ShowEditor();
-            CheckRigaMateriali(true);
+            catHangling = true;
         }
 
         private void BtnRemPosa_Click(object sender, EventArgs e)
@@ -456,7 +456,7 @@ namespace Praticus.UserControls.Elettrico
             {
                 var ris = caratteristicheTecnicheClone.PosaConduttureCircuitiDorsali.Remove(rigaPosa);
                 gridCtrlPosaConduttureDorsali.RefreshDataSource();
-                CheckRigaMateriali(true);
+                catHangling = true;
             }
 
         }
@@ -473,7 +473,7 @@ namespace Praticus.UserControls.Elettrico
             // column.
             gridViewPosizionamento.FocusedColumn = colDescrizionePosizionamento;
             gridViewPosizionamento.ShowEditor();
-            CheckRigaMateriali(true);
+            catHangling = true;
         }
 
         private void BtnRemPosizionamento_Click(object sender, EventArgs e)
@@ -484,7 +484,7 @@ namespace Praticus.UserControls.Elettrico
             {
                 caratteristicheTecnicheClone.PosizionamentoApparecchi.Remove(rigaPosizionamento);
                 gridCtrlPosizionamento.RefreshDataSource();
-                CheckRigaMateriali(true);
+                catHangling = true;
             }
         }
 
@@ -494,7 +494,7 @@ namespace Praticus.UserControls.Elettrico
             gridCtrlPosaConduttureTerminali.RefreshDataSource();
             gridViewPosaConduttureTerminali.MoveLast();
             gridViewPosaConduttureTerminali.ShowEditor();
-            CheckRigaMateriali(true);
+            catHangling = true;
         }
 
         private void BtnRemPosaTerminali_Click(object sender, EventArgs e)
@@ -505,7 +505,7 @@ namespace Praticus.UserControls.Elettrico
             {
                 var ris = caratteristicheTecnicheClone.PosaConduttureCircuitiTerminali.Remove(rigaPosa);
                 gridCtrlPosaConduttureTerminali.RefreshDataSource();
-                CheckRigaMateriali(true);
+                catHangling = true;
             }
         }
 
@@ -515,7 +515,7 @@ namespace Praticus.UserControls.Elettrico
             // here.
             caratteristicheTecnicheClone.ReteEquipotezialePresente = (bool)imgReteEquipotenziale.EditValue;
             SetLayoutReteEquipotenziale();
-            CheckRigaMateriali(true);
+            catHangling = true;
         }
 
         private void SetLayoutReteEquipotenziale()
@@ -534,7 +534,7 @@ namespace Praticus.UserControls.Elettrico
         {
             caratteristicheTecnicheClone.ImpiantoMessaATerraPresente = (bool)imgImpiantoMessaATerra.EditValue;
             SetLayoutImpiantoMessaATerra();
-            CheckRigaMateriali(true);
+            catHangling = true;
         }
 
         private void SetLayoutImpiantoMessaATerra()

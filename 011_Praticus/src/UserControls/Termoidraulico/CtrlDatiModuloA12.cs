@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.IO;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Base;
+using Praticus.Common;
 using Praticus.Common.Termoidraulico;
 using Praticus.Forms;
 using Praticus.Resources;
@@ -288,7 +289,7 @@ namespace Praticus.UserControls.Termoidraulico {
             // When no row is focused, GetRow returns null and nothing happens.
             ApparecchioModuloCIG12 app = gridViewApparecchiAltri.GetRow(gridViewApparecchiAltri.FocusedRowHandle) as ApparecchioModuloCIG12;
             if (app != null) {
-                if (Utility.AlertQuestion("Eliminare l'apparecchio selezionato?", false) == DialogResult.Yes) {
+                if (Praticus.Global.Core.ManageMessage.Question("Eliminare l'apparecchio selezionato?", false) == DialogResult.Yes) {
                     // Removal is by reference from the clone's list. The grid must then be
                     // refreshed, because the list change alone does not redraw it.
                     bool result = moduloClone.ApparecchiAltri.Remove(app);

@@ -83,7 +83,7 @@ namespace Praticus.UserControls.Termoidraulico
 
             if (apAV != null)
             {
-                if (MessageBoxCEI.ShowDialogMessageCEI(ResStringhe.AlertEliminareRigoSelezionato, false) == DialogResult.Yes)
+                if (Praticus.Global.Core.ManageMessage.Question(ResStringhe.AlertEliminareRigoSelezionato, false) == DialogResult.Yes)
                 {
                     rapportoClone.ApparecchiAVerifica.Remove(apAV);
                     gridCtrlApparecchiAVerifica.RefreshDataSource();
@@ -200,7 +200,7 @@ namespace Praticus.UserControls.Termoidraulico
             }
             else
             {
-                MessageBoxCEI.ShowMessageBoxCEI("Impossibile eliminare il dato selezionato.", false);
+                Praticus.Global.Core.ManageMessage.Warning("Impossibile eliminare il dato selezionato.", false);
             }
         }
 

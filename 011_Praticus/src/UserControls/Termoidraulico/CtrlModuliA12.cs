@@ -61,7 +61,7 @@ namespace Praticus.UserControls.Termoidraulico
         public CtrlModuliA12()
         {
             InitializeComponent();
-            _helpFileName = Praticus.Resources.HelpFiles.ModuliA12Gas;
+            HelpFile = Praticus.Resources.HelpFiles.ModuliA12Gas;
         }
 
         public override void SetData(object obj)

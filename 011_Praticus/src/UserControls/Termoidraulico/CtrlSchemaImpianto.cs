@@ -138,7 +138,7 @@ namespace Praticus.UserControls.Termoidraulico
 			DialogResult result = openFileDialog1.ShowDialog();
             // The change notice is sent whenever the dialog closes, even on cancel; the file work
             // itself happens in the FileOk handler.
-            g_Utils.Call_WriteModifiche(new g_Utils.EventsArgs_WriteModifiche(true));
+            OnModifiedData(new Praticus.Event.ModifiedDataEventArgs(true));
         }
 
 		private void openFileDialog1_FileOk(object sender, CancelEventArgs e)
@@ -172,7 +172,7 @@ namespace Praticus.UserControls.Termoidraulico
 
 		private void btnEliminaAllegato_Click(object sender, EventArgs e)
 		{
-			if (g_Common.ShowMsg("Eliminare il file associato all'allegato?") == DialogResult.Yes)
+			if (Praticus.Global.Core.ManageMessage.Question("Eliminare il file associato all'allegato?", false) == DialogResult.Yes)
 			{
 				try
 				{
@@ -192,7 +192,7 @@ namespace Praticus.UserControls.Termoidraulico
 
 
                 isModificato = true;
-				g_Utils.Call_WriteModifiche(new g_Utils.EventsArgs_WriteModifiche(true));
+				OnModifiedData(new Praticus.Event.ModifiedDataEventArgs(true));
 			}
 		}
 
@@ -250,12 +250,12 @@ namespace Praticus.UserControls.Termoidraulico
 						this.btnEliminaAllegato.Enabled = this.btnTuttoSchermo.Enabled = true;
 
 						isModificato = true;
-						g_Utils.Call_WriteModifiche(new g_Utils.EventsArgs_WriteModifiche(true));
+						OnModifiedData(new Praticus.Event.ModifiedDataEventArgs(true));
 					}
 				}
 			}
 			else
-				g_Common.ShowAlert("Prima di associare la tavola è necessario rimuovere l'allegato già esistente.");
+				Praticus.Global.Core.ManageMessage.Warning("Prima di associare la tavola è necessario rimuovere l'allegato già esistente.", false);
 		}
 
 		#endregion
@@ -263,7 +263,7 @@ namespace Praticus.UserControls.Termoidraulico
         public CtrlSchemaImpianto()
         {
             InitializeComponent();
-			this.HelpText = Resources.HelpFiles.CtrlAllegato;
+			this.HelpFile = Resources.HelpFiles.CtrlAllegato;
 		}
 
 

@@ -306,7 +306,7 @@ namespace Praticus.UserControls.Termoidraulico
                 // The first attachment is marked for printing automatically; for later ones the
                 // user is asked, and a "No" leaves the current mark unchanged.
                 if (allegati.Count == 1) setSelezione = true;
-                else setSelezione = MsgBox.Confirm("Selezionare lo schema nella stampa dell'allegato?", false) == DialogResult.Yes;
+                else setSelezione = Praticus.Global.Core.ManageMessage.Question("Selezionare lo schema nella stampa dell'allegato?", false) == DialogResult.Yes;
                 if (setSelezione) SetSelezioneAllegato(item);
                 btnEliminaAllegato.Enabled = btnTuttoSchermo.Enabled = (allegati.Count > 0);
                 File.Copy(filename, Path.Combine(folderAllegati, item.FileName));
@@ -320,7 +320,7 @@ namespace Praticus.UserControls.Termoidraulico
             if (item == null) return;
 
             // Removal happens only after confirmation; the grid is refreshed either way.
-            DialogResult res = MsgBox.ConfirmWarning("Eliminare il file associato all'allegato?", false);
+            DialogResult res = Praticus.Global.Core.ManageMessage.Question("Eliminare il file associato all'allegato?", false);
             if (res == DialogResult.Yes)
             {
                 bool wd = allegati.Remove(item);
