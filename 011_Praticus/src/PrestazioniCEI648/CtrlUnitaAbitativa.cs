@@ -37,7 +37,7 @@ namespace Praticus.PrestazioniCEI648
         public CtrlUnitaAbitativa()
         {
             InitializeComponent();
-            cHelp = HelpFiles.CtrlUnitaAbitativa;
+            HelpFile = HelpFiles.CtrlUnitaAbitativa;
 
             InitImageList();
 

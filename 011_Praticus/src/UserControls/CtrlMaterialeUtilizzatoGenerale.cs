@@ -72,12 +72,12 @@ namespace Praticus.UserControls
             bool valid = true;
             if (string.IsNullOrEmpty(materialePratica.Codice))
             {
-                AlertManager.Julia.ShowAlert("Indicare il CODICE del materiale.", false);
+                Praticus.Global.Core.ManageMessage.Warning("Indicare il CODICE del materiale.", false);
                 valid = false;
             }
             else if (string.IsNullOrEmpty(materialePratica.Descrizione))
             {
-                AlertManager.Julia.ShowAlert("Indicare la DESCRIZIONE del materiale.", false);
+                Praticus.Global.Core.ManageMessage.Warning("Indicare la DESCRIZIONE del materiale.", false);
                 valid = false;
             }
 

@@ -94,7 +94,7 @@ namespace Praticus.UserControls
             }
             else
             {
-                this.ShowAlert(ResStringhe.AlertSelezionareUnDocumentoAVideo);
+                this.Alert(ResStringhe.AlertSelezionareUnDocumentoAVideo);
             }
         }
 

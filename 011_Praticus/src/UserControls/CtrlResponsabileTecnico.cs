@@ -374,7 +374,7 @@ namespace Praticus.UserControls
             if (impresa == null)
                 return;
 
-            if(Utils.ShowMessageYN("Vuoi sostituire i dati correnti con quelli del titolare?", false) == DialogResult.Yes)
+            if(Praticus.Global.Core.ManageMessage.Question("Vuoi sostituire i dati correnti con quelli del titolare?", false) == DialogResult.Yes)
             {
                 this.txtRuoloRT.Text         = impresa.RuoloTitolare;
                 this.txtNomeRT.Text          = impresa.NomeTitolare;

@@ -83,13 +83,13 @@ namespace Praticus.UserControls
             // assigned.
             if (riferimentoMaterialePraticaClone.IsMaterialeDaAssegnare && riferimentoMaterialePraticaClone.Materiale == null)
             {
-                Common.Utils.ShowMessageError("Impossibile completare l'inserimento dell'installazione: il materiale NON è stato selezionato.", false);
+                Praticus.Global.Core.ManageMessage.Warning("Impossibile completare l'inserimento dell'installazione: il materiale NON è stato selezionato.", false);
                 isValid = false;
             }
 
             if (string.IsNullOrEmpty(riferimentoMaterialePraticaClone.Riferimento))
             {
-                Common.Utils.ShowMessageWarning("Indicare la SIGLA/RIFERIMENTO dell'installazione.", false);
+                Praticus.Global.Core.ManageMessage.Warning("Indicare la SIGLA/RIFERIMENTO dell'installazione.", false);
 
                 // Tab index 0 is "Dati dell'installazione". Tab indices follow the designer's
                 // TabPages order, so reordering the pages changes which tab is selected here.
@@ -102,7 +102,7 @@ namespace Praticus.UserControls
             // index 1 is "Dati allegati CIG".
             if (isValid && certificazione.TipoCertificazione == TipoCertificazione.IMPIANTO_GAS && riferimentoMaterialePraticaClone.Materiale != null && riferimentoMaterialePraticaClone.Materiale.TipoImpiegoMateriale == TipoImpiegoMateriale.TUBAZIONE && riferimentoMaterialePraticaClone.Lunghezza == 0)
             {
-                Common.Utils.ShowMessageError("Impossibile completare l'inserimento dell'installazione: la lunghezza della tubazione inserita è uguale a 0.", false);
+                Praticus.Global.Core.ManageMessage.Warning("Impossibile completare l'inserimento dell'installazione: la lunghezza della tubazione inserita è uguale a 0.", false);
                 xtraTabControl1.SelectedTabPage = xtraTabControl1.TabPages[1];
                 isValid = false;
             }

@@ -53,7 +53,7 @@ namespace Praticus.FGas.UserControls
             // At least one certified person is required before saving.
             if (controlloClone.PersonaleCertificato.Count == 0)
             {
-                Solrozo.Base.Common.FinestraDialogo.MostraErrore("Inserire personale certificato.",false);
+                Praticus.Global.Core.ManageMessage.Warning("Inserire personale certificato.",false);
                 return false;
             }
             return base.ValidateData();

@@ -167,11 +167,11 @@ namespace Praticus.FGas.UserControls
                 // committed. A false result means the operator is already archived.
                 if (ctrlArchivioOperatori.AddOperatoreArchivio(operatoreClone))
                 {
-                    PraticusManager.WriteInfoText(string.Format("L'operatore {0} è stato aggiunto all'archivio.", this.operatoreClone.Denominazione), false);
+                    Praticus.Global.Core.ManageMessage.Show(string.Format("L'operatore {0} è stato aggiunto all'archivio.", this.operatoreClone.Denominazione), false);
                 }
                 else
                 {
-                    PraticusManager.WriteInfoText($"L'operatore {operatoreClone.Denominazione} è già presente nell'archivio.", false);
+                    Praticus.Global.Core.ManageMessage.Show($"L'operatore {operatoreClone.Denominazione} è già presente nell'archivio.", false);
                 }
             }
         }

@@ -131,7 +131,7 @@ namespace Praticus.PrestazioniCEI648.Wizard
             // for an empty selection.
             if (dtl != null && dtl.Modificabile == true)
             {
-                if (ClsMain.MessageBoxQ(StringhePrestazioni.QEliminareApparecchiatura, false) == System.Windows.Forms.DialogResult.Yes)
+                if (Praticus.Global.Core.ManageMessage.Question(StringhePrestazioni.QEliminareApparecchiatura, false) == System.Windows.Forms.DialogResult.Yes)
                 {
                     bool esito = unitaAbitativa.ListaDomotica.Remove(dtl);
                     gridCtrlDomotica.RefreshDataSource();

@@ -64,7 +64,7 @@ namespace Praticus.UserControls.Elettrico
         {
             if (string.IsNullOrEmpty(dispersoreCloned.Picchetto))
             {
-                HelperGUI.ShowError("Inserire una descrizione del picchetto.", false);
+                Praticus.Global.Core.ManageMessage.Warning("Inserire una descrizione del picchetto.", false);
                 return false;
             }
 

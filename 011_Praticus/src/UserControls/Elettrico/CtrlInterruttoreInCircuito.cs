@@ -109,13 +109,13 @@ namespace Praticus.UserControls.Elettrico
             // Description and material are required; location and tag may stay empty.
             if (string.IsNullOrEmpty(interruttoreCloned.Descrizione))
             {
-                UIHelper.Alert("Inserire una descrizione per l'elemento.", false);
+                Praticus.Global.Core.ManageMessage.Warning("Inserire una descrizione per l'elemento.", false);
                 return false;
             }
 
             if (this.interruttoreCloned.Materiale == null)
             {
-                UIHelper.Alert("Assegnare un materiale all'elemento.", false);
+                Praticus.Global.Core.ManageMessage.Warning("Assegnare un materiale all'elemento.", false);
                 return false;
             }
 

@@ -137,7 +137,7 @@ namespace Praticus.UserControls.LibrettoUsoManutenzione
 
         private void btnRimuoviSelezionati_Click(object sender, EventArgs e)
         {
-            if (Solrozo.UI.MessageBoxEx.Show("Sei sicuro di voler rimuovere gli elementi selezionati?", false) == DialogResult.Yes)
+            if (Praticus.Global.Core.ManageMessage.Question("Sei sicuro di voler rimuovere gli elementi selezionati?", false) == DialogResult.Yes)
             {
                 // Each user archive list drops every entry flagged as selected, not only those
                 // shown in the grid. The counts are returned but not used.
@@ -159,7 +159,7 @@ namespace Praticus.UserControls.LibrettoUsoManutenzione
 
         private void btnSvuotaArchivio_Click(object sender, EventArgs e)
         {
-            if (Solrozo.UI.MessageBoxEx.Show("Continuando eliminerai l'intero archivio utente, vuoi procedere?", false) == DialogResult.Yes)
+            if (Praticus.Global.Core.ManageMessage.Question("Continuando eliminerai l'intero archivio utente, vuoi procedere?", false) == DialogResult.Yes)
             {
                 // Only the first entry's type decides which user archive list is emptied, and that
                 // whole list is cleared, not just the entries of the current installation type.

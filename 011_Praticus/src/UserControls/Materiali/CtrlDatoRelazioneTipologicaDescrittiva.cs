@@ -104,7 +104,7 @@ namespace Praticus.UserControls.Materiali
         {
             // Confirmation comes first because ComponiPunto overwrites whatever text the user
             // already typed for this point; answering No leaves the point untouched.
-            if ((Ut.MessageBox_YesNoQuestion(("Per il punto corrente, eventuale testo già presente verrà sostituito dalla composizione automatica." + System.Environment.NewLine) + "Continuare?", false)) == System.Windows.Forms.DialogResult.Yes)
+            if ((Praticus.Global.Core.ManageMessage.Question(("Per il punto corrente, eventuale testo già presente verrà sostituito dalla composizione automatica." + System.Environment.NewLine) + "Continuare?", false)) == System.Windows.Forms.DialogResult.Yes)
             {
                 RelazioneTipologicaDescrittivaManager.ComponiPunto(this.DatoRelazioneTipologica, (CertificazioneImpiantoGAS)certificazione, DatiAllegatiCIG);
                 // Reload so the editors show the composed text; LoadData mutes the change events,

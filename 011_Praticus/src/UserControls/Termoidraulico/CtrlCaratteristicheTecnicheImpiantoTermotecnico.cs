@@ -279,7 +279,7 @@ namespace Praticus.UserControls.Termoidraulico
         private void BtnRemove_Click(object sender, EventArgs e)
         {
             // Nothing is removed unless the user answers Yes.
-            if (ResStringhe.QEliminareElementi.StampaDomanda(false) == DialogResult.Yes)
+            if (Praticus.Global.Core.ManageMessage.Question(ResStringhe.QEliminareElementi, false) == DialogResult.Yes)
 
             {
                 // The selected rows are first turned into objects, and only then removed. Removing
@@ -309,7 +309,7 @@ namespace Praticus.UserControls.Termoidraulico
 
         private void BtnSvuotaIntervento_Click(object sender, EventArgs e)
         {
-            if (ResStringhe.QSvuotareElementi.StampaDomanda(false) == DialogResult.Yes)
+            if (Praticus.Global.Core.ManageMessage.Question(ResStringhe.QSvuotareElementi, false) == DialogResult.Yes)
             {
                 // RemoveRange over the whole count empties the list, and with zero items it does
                 // nothing. The description is cleared too, because no "Altro" row can remain.
@@ -364,7 +364,7 @@ namespace Praticus.UserControls.Termoidraulico
             }
             else
             {
-                ResStringhe.AlertElementoEsistente.StampaAlert(false);
+                Praticus.Global.Core.ManageMessage.Warning(ResStringhe.AlertElementoEsistente, false);
             }
 
             modificheInCorso = true;

@@ -76,7 +76,7 @@ namespace Praticus.UserControls.Termoidraulico
         public CtrlDatiGeneraliImpiantoTermoidraulico()
         {
             InitializeComponent();
-            helpString = Praticus.Resources.HelpFiles.ImpiantoGas;
+            HelpFile = Praticus.Resources.HelpFiles.ImpiantoGas;
         }
 
         public override void SetData(object obj)

@@ -56,7 +56,7 @@ namespace Praticus.UserControls.Termoidraulico
             InitializeComponent();
 
             // Help In linea
-            helpFileName = Resources.HelpFiles.DatiAllegatiCIGAEEG;
+            HelpFile = Resources.HelpFiles.DatiAllegatiCIGAEEG;
         }
         #endregion
 

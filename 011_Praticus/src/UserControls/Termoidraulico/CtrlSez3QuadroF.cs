@@ -25,7 +25,7 @@ namespace Praticus.UserControls.Termoidraulico
         {
             InitializeComponent();
 
-            helpFilePath = HelpFiles.DatiAllegatiCIGAEEG;
+            HelpFile = HelpFiles.DatiAllegatiCIGAEEG;
         }
 
         #region metodi virtuali

@@ -36,7 +36,7 @@ namespace Praticus.Customs.Lanrovel.UserControls
             InitializeComponent();
             // Links the control to its help topic; keep this after InitializeComponent so designer
             // settings cannot overwrite it.
-            TagDocumentazione = HelpFiles.CtrlDatiGenerali;
+            HelpFile = HelpFiles.CtrlDatiGenerali;
         }
 
         private void linkLanrovel_Click(object sender, EventArgs e)
