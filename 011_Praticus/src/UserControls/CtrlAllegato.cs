@@ -149,12 +149,12 @@ public class CtrlAllegato : CtrlBasePraticus
     {
         if (string.IsNullOrEmpty(txtTitolo.Text))
         {
-            uc.ShowErrorMessage("Indicare un titolo per l'allegato.", false);
+            Praticus.Global.Core.ManageMessage.Warning("Indicare un titolo per l'allegato.", false);
             return false;
         }
         if (string.IsNullOrEmpty(txtDescrizione.Text))
         {
-            uc.ShowErrorMessage("Indicare una breve descrizione per l'allegato.", false);
+            Praticus.Global.Core.ManageMessage.Warning("Indicare una breve descrizione per l'allegato.", false);
             return false;
         }
         return true;
@@ -264,7 +264,7 @@ public class CtrlAllegato : CtrlBasePraticus
 
     private void btnEliminaAllegato_Click(object sender, EventArgs e)
     {
-        if (uc.ShowQuestionMessage("Eliminare il file associato all'allegato?", false) == DialogResult.Yes)
+        if (Praticus.Global.Core.ManageMessage.Question("Eliminare il file associato all'allegato?", false) == DialogResult.Yes)
         {
             try
             {

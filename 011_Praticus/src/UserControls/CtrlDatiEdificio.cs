@@ -21,7 +21,6 @@ namespace Praticus.UserControls {
   using Praticus.Event;
   using Praticus.Resources;
   using Praticus.Properties;
-  using PraticusForms;
   public partial class CtrlDatiEdificio : CtrlBasePraticus {
         private bool isModified;
     /// <summary>
@@ -36,7 +35,7 @@ namespace Praticus.UserControls {
     #region Eventi
     public event DragEventHandler DragDropNode;
     public void OnDragDropNode(DragEventArgs e) { if (DragDropNode != null)DragDropNode(this,e); }
-    public event StampaCIEventHandler StampaCartelloInformativoEvent;
+    public event EventHandler<StampaCIEventArgs> StampaCartelloInformativoEvent;
     public void OnStampaCartelloInformativoEvent(StampaCIEventArgs e) { if (StampaCartelloInformativoEvent != null)StampaCartelloInformativoEvent(this,e); }
     #endregion
     #region Implementazione BASE

@@ -148,9 +148,9 @@ namespace Praticus.Common.DataElements
 				foreach (XmlNode childNode in cNodeValue.ChildNodes)
 				{
 					// The cell kind falls back to 0 when the node is missing, and the column type
-					// falls back to Extra.
+					// falls back to NonIndicato.
 					int int_TipoColonnaFoglio = XmlHelper.GetInt(childNode, XMLConstants.NodoTypeColonnaFoglio, 0);
-					tipoColonna = (DatoConfiguratore.EnumTipoColonna)XmlHelper.GetInt(childNode, "TipoColonnaTabellaMateriali", (int)DatoConfiguratore.EnumTipoColonna.Extra);
+					tipoColonna = (DatoConfiguratore.EnumTipoColonna)XmlHelper.GetInt(childNode, "TipoColonnaTabellaMateriali", (int)DatoConfiguratore.EnumTipoColonna.NonIndicato);
 					// A cell of an unknown kind is skipped, so the loaded row can have fewer
 					// columns than the saved one and the positions of later cells shift.
 					switch (int_TipoColonnaFoglio)
