@@ -71,7 +71,7 @@ namespace Praticus.UserControls {
 
         public CtrlProfessionista() {
             InitializeComponent();
-            ctrlHelp = Praticus.Resources.HelpFiles.CtrlProfessionista;
+            HelpFile = Praticus.Resources.HelpFiles.CtrlProfessionista;
         }
 
         #endregion Constructor and Destructor

@@ -319,7 +319,7 @@ public class CtrlCaratteristicheTecnicheImpiantoBandaUltraLarga : CtrlBasePratic
         btnIndicazioniCompilazione.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
         btnIndicazioniCompilazione.Appearance.Options.UseBackColor = true;
         btnIndicazioniCompilazione.Appearance.Options.UseFont = true;
-        btnIndicazioniCompilazione.ImageOptions.Image = Resources.GuidaCompilazione;
+        btnIndicazioniCompilazione.ImageOptions.Image = Properties.Resources.GuidaCompilazione;
         btnIndicazioniCompilazione.Location = new System.Drawing.Point(0, 0);
         btnIndicazioniCompilazione.Name = "btnIndicazioniCompilazione";
         btnIndicazioniCompilazione.Size = new System.Drawing.Size(180, 24);

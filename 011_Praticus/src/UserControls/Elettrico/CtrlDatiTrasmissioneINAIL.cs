@@ -169,24 +169,24 @@ namespace Praticus.UserControls.Elettrico
         {
             if (string.IsNullOrEmpty(trCloned.AnagraficaDatoreLavoro))
             {
-                Solrozo.Base.UI.Utility.ShowWarning("Indicare l'anagrafica del datore di lavoro.", false);
+                Praticus.Global.Core.ManageMessage.Warning("Indicare l'anagrafica del datore di lavoro.", false);
                 return false;
             }
             if (string.IsNullOrEmpty(trCloned.RagioneSocialeDitta))
             {
-                Solrozo.Base.UI.Utility.ShowWarning("Indicare la ragione sociale della ditta.", false);
+                Praticus.Global.Core.ManageMessage.Warning("Indicare la ragione sociale della ditta.", false);
                 return false;
             }
             // NonIndicata counts as missing, so the user must choose a transmission type before
             // the report is accepted.
             if (trCloned.TipoTrasmissione == TrasmissioneINAILCongiunta.EnumTipoTrasmissione.NonIndicata)
             {
-                Solrozo.Base.UI.Utility.ShowWarning("Indicare il tipo di trasmissione.", false);
+                Praticus.Global.Core.ManageMessage.Warning("Indicare il tipo di trasmissione.", false);
                 return false;
             }
             if (trCloned.TipoAttivita == TrasmissioneINAIL462.EnumTipoAttivitaDitta.NonIndicata)
             {
-                Solrozo.Base.UI.Utility.ShowWarning("Indicare il tipo di attività della ditta.", false);
+                Praticus.Global.Core.ManageMessage.Warning("Indicare il tipo di attività della ditta.", false);
                 return false;
             }
 

@@ -99,7 +99,7 @@ namespace Praticus.UserControls.Termoidraulico
         {
             // A new list on every call, so each reload replaces the grid rows rather than adding
             // to them.
-            List<RelazioneTipologica.RiferimentoMaterialeUM> righe = new List<RelazioneTipologica.RiferimentoMaterialeUM>();
+            List<Common.RelazioneTipologica.RiferimentoMaterialeUM> righe = new List<Common.RelazioneTipologica.RiferimentoMaterialeUM>();
             // Groups 11, 12 and 13 are appended in this order, and that order is the grid's row
             // order before any user sorting.
             righe.AddRange(CaratteristicheTecniche.GetRighe(certificazioneImpianto, 11));
@@ -652,7 +652,7 @@ namespace Praticus.UserControls.Termoidraulico
             btnIndicazioniCompilazione.Appearance.Font = new Font("Tahoma", 8.25F, FontStyle.Bold);
             btnIndicazioniCompilazione.Appearance.Options.UseBackColor = true;
             btnIndicazioniCompilazione.Appearance.Options.UseFont = true;
-            btnIndicazioniCompilazione.ImageOptions.Image = Resources.GuidaCompilazione;
+            btnIndicazioniCompilazione.ImageOptions.Image = Properties.Resources.GuidaCompilazione;
             btnIndicazioniCompilazione.Location = new Point(0, 0);
             btnIndicazioniCompilazione.Name = "btnIndicazioniCompilazione";
             btnIndicazioniCompilazione.Size = new Size(180, 24);
