@@ -23,7 +23,7 @@ namespace Praticus.Forms
             this.InitializeComponent();
             this.Paint += new PaintEventHandler(this.FrmHelpNormativo_Paint);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmRifNormativa_FormClosing);
-            this.Icon = ResIconDico.applicazione;
+            this.Icon = Praticus.Resources.ResIconDico.applicazione;
         }
         #endregion
         #region proprietà
