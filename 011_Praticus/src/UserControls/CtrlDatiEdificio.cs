@@ -21,7 +21,6 @@ namespace Praticus.UserControls {
   using Praticus.Event;
   using Praticus.Resources;
   using Praticus.Properties;
-  using PraticusForms;
   public partial class CtrlDatiEdificio : CtrlBasePraticus {
         private bool isModified;
     /// <summary>
@@ -36,7 +35,7 @@ namespace Praticus.UserControls {
     #region Eventi
     public event DragEventHandler DragDropNode;
     public void OnDragDropNode(DragEventArgs e) { if (DragDropNode != null)DragDropNode(this,e); }
-    public event StampaCIEventHandler StampaCartelloInformativoEvent;
+    public event EventHandler<StampaCIEventArgs> StampaCartelloInformativoEvent;
     public void OnStampaCartelloInformativoEvent(StampaCIEventArgs e) { if (StampaCartelloInformativoEvent != null)StampaCartelloInformativoEvent(this,e); }
     #endregion
     #region Implementazione BASE
@@ -269,7 +268,7 @@ namespace Praticus.UserControls {
     /// </summary>
     private void btnReimpostaComune_Click(object sender, EventArgs e) {
       if(this.cmbComune.EditValue != null) {
-        if(Messaggi.Domanda("Annullare i dati sul comune dell'edificio?", false)==DialogResult.Yes) {
+        if(Praticus.Global.Core.ManageMessage.Question("Annullare i dati sul comune dell'edificio?", false)==DialogResult.Yes) {
           this.cmbComune.EditValue = null;
           this.txtProvincia.Text = string.Empty;
           this.txtCAP.Text = string.Empty;

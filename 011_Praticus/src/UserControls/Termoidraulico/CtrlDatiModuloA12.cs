@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.IO;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Base;
+using Praticus.Common;
 using Praticus.Common.Termoidraulico;
 using Praticus.Forms;
 using Praticus.Resources;
@@ -162,7 +163,7 @@ namespace Praticus.UserControls.Termoidraulico {
             // Both fields are required. Null and empty strings are rejected, but whitespace-only
             // text passes.
             if (string.IsNullOrEmpty(moduloClone.MatricolaContatore) || string.IsNullOrEmpty(moduloClone.CodicePuntoRiconsenga)) {
-                Utility.Alert("Indicare la matricola del contatore e il codice del punto di riconsegna.", false);
+                Praticus.Global.Core.ManageMessage.Warning("Indicare la matricola del contatore e il codice del punto di riconsegna.", false);
                 return false;
             } else {
                 return true;
@@ -288,7 +289,7 @@ namespace Praticus.UserControls.Termoidraulico {
             // When no row is focused, GetRow returns null and nothing happens.
             ApparecchioModuloCIG12 app = gridViewApparecchiAltri.GetRow(gridViewApparecchiAltri.FocusedRowHandle) as ApparecchioModuloCIG12;
             if (app != null) {
-                if (Utility.AlertQuestion("Eliminare l'apparecchio selezionato?", false) == DialogResult.Yes) {
+                if (Praticus.Global.Core.ManageMessage.Question("Eliminare l'apparecchio selezionato?", false) == DialogResult.Yes) {
                     // Removal is by reference from the clone's list. The grid must then be
                     // refreshed, because the list change alone does not redraw it.
                     bool result = moduloClone.ApparecchiAltri.Remove(app);
@@ -342,7 +343,7 @@ namespace Praticus.UserControls.Termoidraulico {
                 }
             } else {
                 if (opzione != null) {
-                    Utility.Alert(ResStringhe.AlertVoceSenzaDettagli, false);
+                    Praticus.Global.Core.ManageMessage.Warning(ResStringhe.AlertVoceSenzaDettagli, false);
                 }
             }
         }
@@ -365,7 +366,7 @@ namespace Praticus.UserControls.Termoidraulico {
                 }
             } else {
                 if (opzione != null) {
-                    Utility.Alert(ResStringhe.AlertVoceSenzaDettagli, false);
+                    Praticus.Global.Core.ManageMessage.Warning(ResStringhe.AlertVoceSenzaDettagli, false);
                 }
             }
         }
