@@ -14,6 +14,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Xml;
+using static Praticus.Global.Core;
 
 namespace Praticus.Biz
 {

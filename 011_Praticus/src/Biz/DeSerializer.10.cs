@@ -1,15 +1,8 @@
 using DevExpress.XtraGrid.Base;
 using Praticus.Common;
 using Praticus.Common.DataElements;
-using Praticus.Common.ErroriConversione;
-using Praticus.Common.Interfaces;
-using Praticus.Common.Rapporto;
-using Praticus.Common.Scelte;
 using Praticus.DAL;
 using Praticus.Global;
-using Praticus.Logic;
-using Praticus.QuerySystem.Interfaces;
-using Praticus.QuerySystem.Querys;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -18,9 +11,8 @@ using System.Runtime.CompilerServices;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml;
+using Constraint = Praticus.Common.Constraint;
 using static Praticus.Common.DataElements.DatoStringa;
-using static Praticus.Common.Rapporto.RigaRapporto;
-using static Praticus.QuerySystem.Querys.TabelleQry;
 
 
 namespace Praticus.Biz
@@ -86,11 +78,11 @@ namespace Praticus.Biz
             if (nodoInput[XMLConstants.NodoStampaComeCheck] != null)
             {
                 bool StampaComeCheck = XmlHelper.GetBool(nodoInput, XMLConstants.NodoStampaComeCheck, false);
-                campoInput.StampaComeCheck = StampaComeCheck ? Input.TipoStampaCheckBox.Check : Input.TipoStampaCheckBox.SiNo;
+                campoInput.StampaComeCheck = StampaComeCheck ? Input.TipoStampaCheckBox.CHECK_SEMPLICE : Input.TipoStampaCheckBox.STRINGA_SI_NO;
             }
             else
             {
-                campoInput.StampaComeCheck = (Input.TipoStampaCheckBox)XmlHelper.GetInt(nodoInput, XMLConstants.NodoTipoStampaCheck, (int)Input.TipoStampaCheckBox.SiNo);
+                campoInput.StampaComeCheck = (Input.TipoStampaCheckBox)XmlHelper.GetInt(nodoInput, XMLConstants.NodoTipoStampaCheck, (int)Input.TipoStampaCheckBox.STRINGA_SI_NO);
             }
 
             campoInput.NoInputAssociato = XmlHelper.GetBool(nodoInput, XMLConstants.NodoNoInputAssociato, false);

@@ -8,6 +8,7 @@ using Praticus.Disegno;
 using Praticus.Common.Enums;
 using Solrozo.Archivio.UI;
 using System.Collections.Generic;
+using Constraint = Praticus.Common.Constraint;
 
 namespace Praticus.Biz
 {

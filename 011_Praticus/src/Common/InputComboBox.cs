@@ -1,4 +1,5 @@
 using System;
+using DevExpress.XtraEditors;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Praticus.Common.DataElements;

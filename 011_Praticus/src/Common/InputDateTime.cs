@@ -1,4 +1,5 @@
 using System;
+using DevExpress.XtraEditors;
 using System.Windows.Forms;
 
 

@@ -1,5 +1,6 @@
 using Praticus;
 using System;
+using DevExpress.XtraEditors;
 using Praticus.Common.DataElements;
 
 namespace Praticus.Common

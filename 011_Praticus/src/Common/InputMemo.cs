@@ -1,3 +1,4 @@
+using DevExpress.XtraEditors;
 using Praticus.Common.DataElements;
 
 namespace Praticus.Common

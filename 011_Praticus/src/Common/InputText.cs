@@ -1,4 +1,5 @@
 using System;
+using DevExpress.XtraEditors;
 using Praticus.Common.DataElements;
 using System.Windows.Forms;
 using Praticus.Common;

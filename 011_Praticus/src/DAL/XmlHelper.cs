@@ -45,6 +45,8 @@ namespace Praticus.DAL
         /// An empty or non-numeric value, or one outside the int range, gives defaultValue. Parsing
         /// uses the current thread culture.
         /// </summary>
+        public static int GetInt(System.Xml.XmlNode parentNode, string childNodeName) { return GetInt(parentNode, childNodeName, 0); }
+
         public static int GetInt(System.Xml.XmlNode parentNode, string childNodeName, int defaultValue)
         {
             int retValue = defaultValue;
