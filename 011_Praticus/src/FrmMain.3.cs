@@ -13,36 +13,22 @@ using DevExpress.XtraEditors.Controls;
 
 using O2S.Components.PDF4NET;
 
-using Solrozo.Draw.Rendering;
 
 using AppConfig = Solrozo.Base.AppConfig;
 
-using Solrozo.Archivio.UI.Hierarchy;
-using Solrozo.Archivio.Hierarchy;
-using Solrozo.CEI.CtrlADF;
-using Solrozo.CEI.Common.NormativaIso;
-using Solrozo.CEI.Common.ADFExtensions;
 
 using Solrozo.GestoreLicenze;
 using Solrozo.GestoreLicenze.DllUpdater;
 
-using Solrozo.Base.Utility;
-using Solrozo.Base.Security;
 
-using Solrozo.Stampa.Printing;
 
-using Solrozo.Archivio.PDFArchivio;
 
-using Solrozo.NotifyFile;
 
 using Praticus.Biz;
 using Praticus.Forms;
 using Praticus.Event;
-using Praticus.Source;
 using Praticus.Common.Enums;
-using Praticus.Common.Const;
 using Praticus.Resources;
-using Praticus.Common.Enums.Attributes;
 using static Praticus.Global.Core;
 using Praticus.UserControls;
 

@@ -1,34 +1,19 @@
 #region Using directives
 
-using AMU;
-using Solrozo.ADF.DrawControl;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using DevExpress.XtraRichEdit.Layout;
-using Quabenia;
 using Praticus.Archivi.Biz;
 using Praticus.Archivi.Common;
-using Praticus.Archivi.UI;
 using Praticus.Biz;
-using Praticus.Biz.AutoUpdate;
-using Praticus.Biz.BandaUltraLarga;
-using Praticus.Biz.Gas;
-using Praticus.Biz.HelperControls;
-using Praticus.Biz.SDK;
 using Praticus.Common;
 using Praticus.Common.BandaUltraLarga;
 using Praticus.Common.Enums;
-using Praticus.Common.Messaggi;
-using Praticus.Common.Utils;
 using Praticus.Forms;
-using Praticus.Forms.Fgas;
 using Praticus.Global;
 using static Praticus.Global.Core;
-using Praticus.Settings;
 using Praticus.UserControls;
 using Praticus.UserControls.ArchivioModelli;
 using Praticus.UserControls.CtrlsHome;
-using Praticus.UserControls.Gas;
 using SolFS5;
 using System;
 using System.IO;

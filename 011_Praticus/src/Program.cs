@@ -1,6 +1,5 @@
 using Praticus.Common;
 using Praticus.Global;
-using Praticus.UI;
 using System;
 using System.IO;
 using System.Threading;

@@ -4,17 +4,8 @@ using Praticus.Common;
 using Praticus.Common.DataElements;
 using System;
 using static Praticus.Global.Core;
-using Praticus.Common.Interventi;
-using DevExpress.XtraRichEdit.Fields;
-using Solrozo.Draw.Controlli;
-using Solrozo.Draw.Core;
-using Solrozo.Archivio.Archivio;
-using Praticus.Common.Archivio;
-using Solrozo.Base.UI.Forms;
 using DevExpress.XtraEditors;
-using Praticus.Common.Testo;
 using O2S.Components.PDF4NET.PDFFile;
-using Praticus.Common.Competenze;
 using O2S.Components.PDFRender4NET;
 using O2S.Components.PDF4NET.IO;
 using DevExpress.XtraPrinting;
@@ -22,13 +13,10 @@ using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.API.Native;
 using O2S.Components.PDF4NET.Graphics.Shading;
 using Praticus.Common.Elettrico;
-using Praticus.TuttoEdifici.Generator;
 using static Praticus.Biz.TeEdSchemi.CaratteristicheTecnicheImpiantoElettrico;
-using Praticus.Global.Misure;
 using VectorDraw.Geometry;
 using Polyline = VectorDraw.Geometry.Polyline;
 using Point = VectorDraw.Geometry.Point;
-using Solrozo.Archivio.Base;
 
 namespace Praticus.Biz
 {

@@ -1,8 +1,6 @@
 using DevExpress.Utils;
 using DevExpress.Utils.Extensions;
 using DevExpress.XtraEditors;
-using Draw;
-using Praticus.Global.Settings;
 using Praticus.Language;
 using Praticus.Stampa;
 using System;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Constraint = Praticus.Common.Constraint;
 
 using Praticus.Common;
 using Praticus.Common.DataElements;
@@ -552,7 +553,7 @@ namespace Praticus.Biz
                     InputListaOggetti oggettoExternal = extInput as InputListaOggetti;
                     // For lists of objects, only string lists are used, and the combo is left
                     // untouched when there is no data.
-                    if (oggettoExternal.TipoOggetti != Input.TipoOggetti.STRINGA) return;
+                    if (oggettoExternal.TipoOggetti != Input.TipoOggetti.STRINGHE) return;
                     DatoListaStringhe datoDaOggetti = oggettoExternal.GetDataElement() as DatoListaStringhe;
                     if (datoDaOggetti == null) return;
                     ((InputComboBox)inp).ListaStringheValori.Clear();
@@ -887,7 +888,7 @@ namespace Praticus.Biz
                         {
                             switch (oggetto.TipoOggetti)
                             {
-                                case Input.TipoOggetti.STRINGA:
+                                case Input.TipoOggetti.STRINGHE:
                                     GridControl gr = oggetto.Control as GridControl;
                                     DatoListaStringhe val = oggetto.GetDataElement() as DatoListaStringhe;
 
@@ -1062,7 +1063,7 @@ namespace Praticus.Biz
 
                                 case Input.TipoInput.LISTA_OGGETTI:
                                     InputListaOggetti oggettoExternal = inp as InputListaOggetti;
-                                    if (oggettoExternal.TipoOggetti != Input.TipoOggetti.STRINGA) break;
+                                    if (oggettoExternal.TipoOggetti != Input.TipoOggetti.STRINGHE) break;
                                     DatoListaStringhe datoDaOggetti = oggettoExternal.GetDataElement() as DatoListaStringhe;
                                     if (datoDaOggetti == null) break;
                                     colonna.VociCombo.Clear();
@@ -1455,7 +1456,7 @@ namespace Praticus.Biz
                         {
                             switch (oggetto.TipoOggetti)
                             {
-                                case Input.TipoOggetti.STRINGA:
+                                case Input.TipoOggetti.STRINGHE:
                                     GridControl gr = oggetto.Control as GridControl;
                                     GridView vi = gr.ViewCollection[0] as GridView;
                                     if (vi != null)
@@ -1581,7 +1582,7 @@ namespace Praticus.Biz
                         {
                             switch (oggetto.TipoOggetti)
                             {
-                                case Input.TipoOggetti.STRINGA:
+                                case Input.TipoOggetti.STRINGHE:
                                     GridControl gr = oggetto.Control as GridControl;
                                     GridView vi = gr.ViewCollection[0] as GridView;
                                     if (vi != null)
@@ -1949,7 +1950,7 @@ namespace Praticus.Biz
                                     InputListaOggetti ext = inp as InputListaOggetti;
                                     switch (ext.TipoOggetti)
                                     {
-                                        case Input.TipoOggetti.STRINGA:
+                                        case Input.TipoOggetti.STRINGHE:
                                             DatoListaStringhe val = ext.GetDataElement() as DatoListaStringhe;
                                             if (val.ListaValori.Count == 0)
                                             {

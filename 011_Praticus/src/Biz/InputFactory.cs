@@ -13,7 +13,6 @@ using Praticus.Common;
 using System.Data;
 using static Praticus.Common.Input;
 using Praticus.Common.DataElements;
-using Praticus.Common.Archivio.Tabelle;
 using Praticus.Language;
 using Praticus.Common.Enums;
 using Praticus.UserControls;
@@ -565,7 +564,7 @@ namespace Praticus.Biz
                 // the refresh calls still run.
                 switch (input.TipoOggetti)
                 {
-                    case TipoOggetti.LISTA_OGGETTI:
+                    case TipoOggetti.STRINGHE:
                         DatoListaStringhe oggettoLista = input.GetDataElement() as DatoListaStringhe;
                         if (oggettoLista != null)
                         {

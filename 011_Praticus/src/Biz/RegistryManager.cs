@@ -1,15 +1,6 @@
 using A;
-using Praticus.CCT.Biz;
 using Praticus.Common;
 using Praticus.Global;
-using Praticus.OperatoreConduttore.Biz;
-using Praticus.RuoliSistemaRiscaldamento.Biz;
-using Praticus.Software;
-using Praticus.Impianti;
-using Praticus.Global.Settings;
-using Praticus.CentraleTermica;
-using Praticus.Anagrafica;
-using Praticus.Settings;
 using Praticus.Common.Termoidraulico.RTV;
 
 namespace Praticus.Biz

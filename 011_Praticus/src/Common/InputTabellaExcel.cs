@@ -3,13 +3,11 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using Praticus.Common.DataElements;
-using DevExpress.Office.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Praticus.Common.Enums;
-using Praticus.Common.UI.Controls;
 using Praticus.Common;
 
 namespace Praticus.Common

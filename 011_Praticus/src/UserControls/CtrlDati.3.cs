@@ -13,21 +13,15 @@ using Praticus.Common.Elettrico;
 using Praticus.QuadroElettrico.NetworkElements;
 using System.IO;
 using Praticus.Event;
-using Solrozo.Archivio.Database;
 using Solrozo.Archivio;
 using Praticus.Global;
 using static Praticus.Global.Core;
 using DevExpress.XtraGrid;
-using Praticus.Editors;
 using Praticus.UserControls.Termoidraulico;
-using Solrozo.Base.Globalization;
 using Praticus.UserControls.Elettrico;
 using Praticus.Common.Schemi;
-using Praticus.Printing;
 using Praticus.Common.Enums;
-using Solrozo.CEI.Prestazioni;
 using Solrozo.Stampa;
-using Solrozo.Base.Error;
 using TreeNode = Solrozo.ControlStyles.TreeNode;
 
 namespace Praticus.UserControls

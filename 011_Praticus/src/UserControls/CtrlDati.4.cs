@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using Praticus.RTF;
 using Praticus.QuadroElettrico.NetworkElements;
 using Praticus.UserControls.ArchivioModelli;
-using Solrozo.Utils;
-using Solrozo.Stampa.Viewer;
 
 
 namespace Praticus.UserControls

@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using Praticus.Archivio;
 using Praticus.Biz;
 using Praticus.Common;
 using Praticus.Common.Enums;

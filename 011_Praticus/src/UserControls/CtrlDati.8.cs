@@ -1,6 +1,5 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using DevExpress.XtraRichEdit.Forms.Layout.Painters;
 using Microsoft.EntityFrameworkCore.Metadata.Internal;
 using Praticus.Biz;
 using Praticus.Common;
@@ -14,8 +13,6 @@ using Praticus.Common.Termoidraulico.TabelleGas;
 using Praticus.Event;
 using Praticus.Global;
 using Praticus.Interfaces;
-using Praticus.Managers;
-using Praticus.QuadroElettrico.Controls;
 using Praticus.QuadroElettrico.NetworkElements;
 using Praticus.PrestazioniCEI648;
 using Praticus.UserControls.ArchivioModelli;
@@ -26,8 +23,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Praticus.Customs.Lanrovel.UserControls;
-using Praticus.QuadroElettrico.Event;
-using Praticus.QuadroElettrico.Enumerati;
 using System.Runtime;
 using Praticus.UserControls.Antincendio;
 

@@ -5,26 +5,19 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Solrozo.Archivio.Documenti.Cartelle;
-using Solrozo.Archivio.Documenti.Modelli;
 using DevExpress.Data.WcfLinq.Helpers;
 using Praticus;
 using Praticus.Biz;
-using Praticus.Biz.Certificazioni;
-using Praticus.Biz.CostantiPratica;
 using static Praticus.Biz.DocManager;
 using Praticus.Biz.DocManager.Nodi;
-using Praticus.Biz.Documento;
 using Praticus.Common.Enums;
 using Praticus.Event;
 using Praticus.Global;
-using SolrozoColors;
 using DevExpress.Data.Async.Helpers;
 using DevExpress.Data.Linq.Helpers;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using Praticus.Data;
 using Praticus.UserControls.ArchivioModelli;
 
 #endregion

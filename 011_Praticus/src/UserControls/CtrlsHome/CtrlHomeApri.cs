@@ -1,5 +1,3 @@
-using SolrozoIntegrationLib;
-using ControlliRemoti;
 using DevExpress.Data.Filtering;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
@@ -10,7 +8,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraRichEdit;
-using PraticusWin;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

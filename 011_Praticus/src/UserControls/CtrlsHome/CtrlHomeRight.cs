@@ -1,5 +1,4 @@
 using DevExpress.XtraRichEdit.API.Native;
-using Praticus.General;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
