@@ -254,7 +254,7 @@ namespace Praticus.Common
                             }
                         }
                         // Archive tables also need a placeholder Id.
-                        if (isTabellaPerArchivio) obj[Colonne.Count] = Guid.NewGuid().ToString();
+                        if (isTabellaPerArchivio) obj[Colonne.Count] = System.Guid.NewGuid().ToString();
 
                         DataRow row2 = table.Rows.Add(obj);
 
@@ -315,7 +315,7 @@ namespace Praticus.Common
                             obj[j] = aux;
                         }
                     }
-                    if (isTabellaPerArchivio) obj[Colonne.Count] = Guid.NewGuid().ToString();
+                    if (isTabellaPerArchivio) obj[Colonne.Count] = System.Guid.NewGuid().ToString();
 
                     DataRow row = table.Rows.Add(obj);
 
@@ -434,7 +434,7 @@ namespace Praticus.Common
                 {
                     // Rows without an Id get a new one stored on the row itself, so later calls
                     // return the same Id.
-                    if (string.IsNullOrEmpty(riga.Id)) riga.Id = Guid.NewGuid().ToString();
+                    if (string.IsNullOrEmpty(riga.Id)) riga.Id = System.Guid.NewGuid().ToString();
                     DataElements.DataElement elemento = new Praticus.Common.DataElements.DataElement();
                     elemento.Id = riga.Id;
                     elemento.Codice = riga.Colonne[0].Valore;

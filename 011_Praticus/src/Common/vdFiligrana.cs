@@ -18,7 +18,7 @@ namespace Praticus.Common
         /// Builds a tiled watermark image from a source file and overlays it on the active layout;
         /// Rimuovi undoes what Applica added.
         /// </summary>
-        Formati.DatiFoglio datiFoglio;
+        DatiFoglio datiFoglio;
 
         vdImageDef imageDef = null;
         vdImage img = null;
@@ -27,7 +27,7 @@ namespace Praticus.Common
         string fileName = null;
         vdDocument activeDocument = null;
 
-        public vdFiligrana(vdDocument activeDocument, string fileName, Formati.DatiFoglio datiFoglio)
+        public vdFiligrana(vdDocument activeDocument, string fileName, DatiFoglio datiFoglio)
         {
             this.activeDocument = activeDocument;
             
