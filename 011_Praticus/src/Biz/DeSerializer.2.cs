@@ -198,7 +198,7 @@ namespace Praticus.Biz
                 }
                 else if (documento != null)
                 {
-                    impianto.DatiGenerali.ResponsabileTecnico = documento.Impresa.Responsabili.Find(x => x.ID == idResponsabileTecnico);
+                    impianto.DatiGenerali.ResponsabileTecnico = documento.Impresa.Responsabili.Find(x => x.Id == idResponsabileTecnico);
                     if (impianto.DatiGenerali.ResponsabileTecnico == null)
                         impianto.DatiGenerali.ResponsabileTecnico = documento.Impresa.GetResponsabileTecnico();
                 }
@@ -423,7 +423,7 @@ namespace Praticus.Biz
             nodoTipoRelazioneTipologica = xmlNodeCertificazioneImpianto["TipoRelazioneTipologica"];
             if (nodoTipoRelazioneTipologica != null)
             {
-                impianto.TipoRelazioneTipologica = (Enums.TipoDiRelazioneTipologica)XmlHelper.GetInt(xmlNodeCertificazioneImpianto, "TipoRelazioneTipologica", (int)Enums.TipoDiRelazioneTipologica.STANDARD);
+                impianto.TipoRelazioneTipologica = (Enums.TipoDiRelazioneTipologica)XmlHelper.GetInt(xmlNodeCertificazioneImpianto, "TipoRelazioneTipologica", (int)Enums.TipoDiRelazioneTipologica.PerRiferimento);
             }
 
             return impianto;
