@@ -14,7 +14,6 @@ using System.Linq;
 using System.Text;
 using System.Xml;
 
-using static Solrozo.CEI.DCF.ExportDocumentoBase;
 
 namespace Praticus.Biz
 {
