@@ -1695,7 +1695,7 @@ namespace Praticus.Biz
             if (btn.InputAssociato.GetDataElement() != null)
             {
                 string valore = ((DatoStringa)btn.InputAssociato.GetDataElement()).Valore;
-                frmEdit.ctrlTextEditor.LoadContent(valore);
+                frmEdit.ctrlTextEditor.SetRtf(valore);
             }
             DialogResult result = frmEdit.ShowDialog();
             if (frmEdit.DialogResult == DialogResult.OK)

@@ -1,3 +1,4 @@
+using App.Forms;
 using Praticus.Common.ArchivioModelli;
 using System;
 using System.Collections.Generic;

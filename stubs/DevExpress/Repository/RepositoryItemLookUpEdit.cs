@@ -16,6 +16,8 @@ namespace DevExpress.XtraEditors.Controls
     /// <summary>A column of a lookup's drop-down (the stand-in's list shows DisplayMember only).</summary>
     public partial class LookUpColumnInfo
     {
+        public LookUpColumnInfo(string fieldName, string caption) : this(fieldName, caption, 0) { }
+        public LookUpColumnInfo(string fieldName, string caption, int width) { FieldName = fieldName; Caption = caption; Width = width; Visible = true; }
         public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible,
             HorzAlignment alignment, ColumnSortOrder sortOrder, DefaultBoolean allowSort)
         {

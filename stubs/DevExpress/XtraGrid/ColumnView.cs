@@ -209,9 +209,14 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             Columns.Clear();
             if (props == null && DataSource != null) { AutoPopulate = false; RefreshData(); AutoPopulate = true; }
-            if (props == null) return;
+            if (props != null) AddColumns(props);
+        }
+        /// <summary>A column for every property of the given source's rows.</summary>
+        public void PopulateColumns(object dataSource) { Columns.Clear(); AddColumns(ListBindingHelper.GetListItemProperties(dataSource)); }
+        void AddColumns(PropertyDescriptorCollection properties)
+        {
             var cols = new List<GridColumn>();
-            foreach (PropertyDescriptor p in props)
+            foreach (PropertyDescriptor p in properties)
             {
                 if (p.PropertyType != typeof(string) && typeof(IList).IsAssignableFrom(p.PropertyType)) continue;
                 cols.Add(new GridColumn { FieldName = p.Name, Caption = p.DisplayName, Name = "col" + p.Name, VisibleIndex = cols.Count });
