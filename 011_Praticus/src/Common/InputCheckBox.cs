@@ -1,6 +1,6 @@
 using System;
-using DevExpress.XtraEditors;
 
+using DevExpress.XtraEditors;
 
 using Praticus.Common.DataElements;
 
