@@ -11,6 +11,10 @@ using System.Windows.Forms;
 using Archives;
 using Document = Archives.IDocumentFile;
 using DataElement = Archives.IDataElement;
+using Archive = Archives.IArchive;
+using Archive2 = Archives.IDocumentFile;
+using SearchFilter = Archives.SearchCriteriaBase;
+using DragPayload = Praticus.Archivi.Common.DraggableDataElements;
 using SearchAndWarningMessages = Praticus.Archivi.Language.ResStringheArchivio;
 
 namespace App.Archivi
@@ -59,7 +63,7 @@ namespace App.Archivi
             InitializeComponent();
             // HelpFile is virtual and read in the constructor, so an override runs before the
             // derived constructor body and must not rely on derived fields.
-            HelpFileName = HelpFile;
+            HelpTopic = HelpFile;
         }
 
         /// <summary>
@@ -331,7 +335,7 @@ namespace App.Archivi
                             // itself passes.
                             if ((elementoConStessoNome != null) && (!elementoConStessoNome.Equals(selezionato)))
                             {
-                                nomeArchivio = selezionato.CaptionDocumentoArchivio(currentDocument);
+                                nomeArchivio = selezionato.GetLabel((IDocumentEntry)currentDocument);
                                 if (MessageService.AskQuestion(
                                     String.Format(SearchAndWarningMessages.WarningElementoStessoNomePresenteScambio, nomeArchivio), false)
                                     == DialogResult.Yes)
@@ -340,8 +344,8 @@ namespace App.Archivi
                                     // On the confirmed path the clone is reset against the current
                                     // document before the swap; on the no-clash path the clone is
                                     // used without the reset.
-                                    clonedItem.ResetDocumentoArchivio(currentDocument);
-                                    var newItem = this.currentElement.SostituisciConEtichetta(clonedItem, currentDocument);
+                                    clonedItem.Remove((IDocumentEntry)currentDocument);
+                                    var newItem = this.currentElement.Transfer(clonedItem, (IDocumentEntry)currentDocument);
                                 }
                                 else
                                 {
@@ -351,7 +355,7 @@ namespace App.Archivi
                             else
                             {
                                 var clonedItem = selezionato.Clone();
-                                var newItem = this.currentElement.SostituisciConEtichetta(clonedItem, currentDocument);
+                                var newItem = this.currentElement.Transfer(clonedItem, (IDocumentEntry)currentDocument);
                             }
                         }
 
@@ -361,7 +365,7 @@ namespace App.Archivi
                         var elementoConStessoNome2 = FindDataElement(selezionato.Codice, selezionato.Marca);
                         if ((elementoConStessoNome2 != null) && (!elementoConStessoNome2.Equals(selezionato)))
                         {
-                            String nomeArchivio2 = selezionato.CaptionDocumentoArchivio(currentDocument);
+                            String nomeArchivio2 = selezionato.GetLabel((IDocumentEntry)currentDocument);
                             if (MessageService.AskQuestion(
                                    String.Format(SearchAndWarningMessages.WarningElementoStessoNomePresenteSeleziona, nomeArchivio2), false) 
                                    == DialogResult.No)
@@ -646,7 +650,7 @@ namespace App.Archivi
                         var component = GridView.GetRow(rowHandle) as DataElement;
                         if (component != null)
                         {
-                            component.RemoveComponent(currentArchiveDocument);
+                            component.Import((IDocumentEntry)currentArchiveDocument);
                         }
                     }
                     
@@ -676,7 +680,7 @@ namespace App.Archivi
                 // A fresh Guid keeps the copy from equalling the original where equality rests on
                 // Id.
                 ftcClone.Id = Guid.NewGuid().ToString();
-                ftcClone.ResetDocumentoArchivio(currentArchiveDocument);
+                ftcClone.Remove((IDocumentEntry)currentArchiveDocument);
                 EditElement(ftcClone);
             }
         }
@@ -704,7 +708,7 @@ namespace App.Archivi
                 // SelectElement can find it.
                 ResetAndSearch();
                 
-                DataElement addedItem = daElemento.AddToDocumentoArchivio(currentArchiveDocument);
+                DataElement addedItem = daElemento.LocateElement((IDocumentEntry)currentArchiveDocument);
                 GridCtrl.RefreshDataSource();
                 SelectElement(daElemento);
                 currentArchiveDocument.IsModified = true;
@@ -948,14 +952,14 @@ namespace App.Archivi
                     {
                         // The clone is reset against the current document only when a same-named
                         // element exists, before the question is shown.
-                        clonedElement.ResetDocumentoArchivio(currentDocument);
+                        clonedElement.Remove((IDocumentEntry)currentDocument);
                         addDialogResult = MessageService.AskQuestion(
                             String.Format(SearchAndWarningMessages.WarningElementoStessoNomePresenteAggiungi, clonedElement.Codice), false);
                     }
 
                     if (addDialogResult == DialogResult.Yes)
                     {
-                        clonedElement.AddToDocumentoArchivio(currentDocument);
+                        clonedElement.LocateElement((IDocumentEntry)currentDocument);
                         currentDocument.IsModified = true;
 
                         MessageService.ShowInfo(

@@ -202,6 +202,15 @@ namespace Praticus.Archivi.Language {
         }
         
         /// <summary>
+        ///   Cerca una stringa localizzata simile a WarningElementoStessoNomePresente.
+        /// </summary>
+        internal static string WarningElementoStessoNomePresente {
+            get {
+                return ResourceManager.GetString("WarningElementoStessoNomePresente", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Cerca una stringa localizzata simile a Esiste già un elemento con lo stesso nome , si può aggiungerlo solo in un archivio di tipo diverso..
         /// </summary>
         internal static string WarningElementoStessoNomePresenteAggiungi {

@@ -14,6 +14,11 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using BaseApplicationInfo = Storage.ApplicationInfo;
+using ApplicationDataBase = Praticus.Global.ApplicationDataBase;
+using BaseInfo = Storage.RecentFile;
+using RecentFolder = Storage.RecentFolder;
+using SolrozoControlArgs = Praticus.UserControls.CtrlsHome.CtrlHomeApriEvArgs;
 
 namespace Praticus.UserControls.CtrlsHome
 {
@@ -153,14 +158,14 @@ namespace Praticus.UserControls.CtrlsHome
                     // checked and handed on.
                     this.Refresh();
 
-                    string filePath = Praticus.Lib.FileFuncs.GetExistingFilePath(openFileDialog.FileName);
+                    string filePath = App.Forms.FileLockChecker.RicercaFile(openFileDialog.FileName);
                     // GetExistingFilePath returns an empty string when the chosen path cannot be
                     // resolved to an existing file. In that case the user gets a warning and no
                     // selection event is raised.
                     if (filePath.Equals(string.Empty))
                     {
                         string msg = string.Format(Language.ResCtrlHomeApri.IFileNonTrovato, openFileDialog.FileName);
-                        Praticus.Lib.CeiDialogHelper.MessageBoxWarning(msg, false);
+                        App.Forms.MessageDialogs.ShowWarning(msg, false);
                     }
                     else
                     {
@@ -172,7 +177,7 @@ namespace Praticus.UserControls.CtrlsHome
             {
                 // Any failure while showing the dialog or raising the selection is reported as a
                 // warning with the exception message, not rethrown.
-                Praticus.Lib.CeiDialogHelper.MessageBoxWarning(string.Format(Language.ResCtrlHomeApri.ECaricamentoFile_pErr, ex.Message), false);
+                App.Forms.MessageDialogs.ShowWarning(string.Format(Language.ResCtrlHomeApri.ECaricamentoFile_pErr, ex.Message), false);
             }
         }
 

@@ -5,6 +5,8 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using System.Xml;
+using CurrentLicenseBase = Storage.LicenseBase;
+using CurrentApplicationInfo = Storage.ApplicationInfo;
 
 
 namespace Praticus.UserControls.CtrlsHome
@@ -90,7 +92,7 @@ namespace Praticus.UserControls.CtrlsHome
 					List<XmlNode> filteredNodes = new List<XmlNode>();
 					foreach (XmlNode nodo in rootNode.ChildNodes)
 					{
-						int indiceFiltro = Utility.GetXmlNodeInt(nodo, "FILTROMODULI");
+						int indiceFiltro = DAL.XmlHelper.GetInt(nodo, "FILTROMODULI");
 						// Nodes whose FILTROMODULI index lies past the end of moduliAttivi are
 						// left out, so a short module array hides those entries instead of
 						// throwing.
@@ -106,11 +108,11 @@ namespace Praticus.UserControls.CtrlsHome
 					string cartella = Path.GetDirectoryName(filePathIndispensabili);
 					foreach(XmlNode nodo in filteredNodes)
 					{
-						string titolo = Utility.GetXmlNodeString(nodo, "TITOLO");
-						string descrizione = Utility.GetXmlNodeString(nodo, "DESCRIZIONE");
-						string achelp = Utility.GetXmlNodeString(nodo, "ACHELP");
+						string titolo = DAL.XmlHelper.GetString(nodo, "TITOLO");
+						string descrizione = DAL.XmlHelper.GetString(nodo, "DESCRIZIONE");
+						string achelp = DAL.XmlHelper.GetString(nodo, "ACHELP");
 
-						string previewname = Utility.GetXmlNodeString(nodo, "PREVIEWNAME");
+						string previewname = DAL.XmlHelper.GetString(nodo, "PREVIEWNAME");
 						string pathPreview = Path.Combine(cartella, previewname);
 
 						// The counter covers only the filtered nodes, so with 3 licensed entries
@@ -159,7 +161,7 @@ namespace Praticus.UserControls.CtrlsHome
 
 		private void lblAmicus_Click(object sender, EventArgs e)
 		{
-			licenseBase.AmiCus();
+			licenseBase.Friends();
 		}
 
 		private void lblVideoTutorial_Click(object sender, EventArgs e)
@@ -195,7 +197,7 @@ namespace Praticus.UserControls.CtrlsHome
 		private void CtrlHomeRight_HelpRequested(object sender, HelpEventArgs hlpevent)
 		{
 			// F1 anywhere in the panel opens the welcome help page.
-			Working.HtmlHelpFile.Show("Benvenuto.htm");
+			App.Forms.HelpService.ShowHelpTopic("Benvenuto.htm");
 		}
 	}
 }

@@ -1,0 +1,14 @@
+// Written from its implementer (SearchFormBase): a panel that searches an archive and gives back
+// what the user picked.
+using System.Collections.Generic;
+using Archives;
+
+namespace App.Archivi
+{
+    public interface IDataSearch
+    {
+        IDataElement Selezionato { get; }
+        List<IDataElement> Selezionati { get; }
+        void SetData(IDocumentFile documento, IDataElement elementoDaSelezionare, SearchMode mode);
+    }
+}

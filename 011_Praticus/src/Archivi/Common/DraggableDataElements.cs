@@ -1,0 +1,28 @@
+// Written from its callers (App.Archivi.SearchFormBase, CtrlMaterialiUtilizzati): the archive
+// elements dragged out of a grid, with the document they come from.
+using System.Collections;
+
+namespace Praticus.Archivi.Common
+{
+    public class DraggableDataElements
+    {
+        IList dataElements;
+        object documento;
+
+        public DraggableDataElements(IList dataElements, object documento)
+        {
+            this.dataElements = dataElements;
+            this.documento = documento;
+        }
+
+        public IList DataElements
+        {
+            get { return dataElements; }
+        }
+
+        public object Documento
+        {
+            get { return documento; }
+        }
+    }
+}

@@ -1,0 +1,19 @@
+// The home controls' base: 012's data editor (App.Forms.DataEditorControl), whose style controllers
+// the designers here set up under their own names.
+namespace Praticus.UserControls.CtrlsHome
+{
+    public class StyledUserControl : App.Forms.DataEditorControl
+    {
+        protected HeaderStyle styleControllerHeader => TitleStyles;
+        protected NoteStyle styleControllerLabel => SubtitleStyles;
+        protected BaseStyleController styleControllerLabelGray => NoteStyles;
+        protected SpecialEditStyle styleControllerEditBold => SpecialEditStyles;
+        protected SummaryEditStyle styleControllerEditRequired => SummaryEditStyles;
+        protected DisabledStyleController styleControllerEdit => DisabledEditStyles;
+        protected ErrorStyle styleControllerHighlight => HighlightStyles;
+        protected SpecialLabelStyle styleControllerEditBoldGray => LabelSpecialStyles;
+        protected ForeColorStyle styleControllerInfo => HintStyles;
+        protected LinkStyle styleControllerLink => LinkStyles;
+        protected App.Forms.PlainStyleController styleControllerProvider => AuxiliaryStyles;
+    }
+}
