@@ -12,6 +12,7 @@ namespace Praticus.UserControls
         private DevExpress.XtraEditors.StyleController scOptionPresenterTextBoxDefaultStyle = new DevExpress.XtraEditors.StyleController();
         private DevExpress.XtraEditors.StyleController scOptionPresenterTitoloTabBianco = new DevExpress.XtraEditors.StyleController();
         private DevExpress.XtraEditors.StyleController sc_default = new DevExpress.XtraEditors.StyleController();
+        private StyleControllerManager olControl = new StyleControllerManager();
         /// <summary> 
         /// Required designer variable.
         /// </summary>
@@ -39,7 +40,7 @@ namespace Praticus.UserControls
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.pnlArchivoAttrezzature = new Solrozo.Controlli.PnlBaseControl(this.components);
+            this.pnlArchivoAttrezzature = new App.Panels.TitledPanel(this.components);
             this.pnlEditButton = new DevExpress.XtraEditors.PanelControl();
             this.btnDuplica = new DevExpress.XtraEditors.SimpleButton();
             this.btnAddOperatore = new DevExpress.XtraEditors.SimpleButton();
@@ -227,10 +228,10 @@ namespace Praticus.UserControls
             // 
             // btnDuplica
             // 
-            this.btnDuplica.ImageOptions.Image = global::ResVarie.DuplicaNodo;
+            this.btnDuplica.ImageOptions.Image = global::Praticus.ResVarie.DuplicaNodo;
             this.btnDuplica.Location = new System.Drawing.Point(8, 56);
             this.btnDuplica.Name = "btnDuplica";
-            this.olControl.SetOptionPresenter(this.btnDuplica, null);
+            this.olControl.SetStyleController(this.btnDuplica, null);
             this.btnDuplica.Size = new System.Drawing.Size(24, 23);
             this.btnDuplica.TabIndex = 4;
             this.btnDuplica.Text = "Duplica apparecchiatura";
@@ -242,7 +243,7 @@ namespace Praticus.UserControls
             this.btnAddOperatore.ImageOptions.Image = global::Praticus.Properties.Resources.piu;
             this.btnAddOperatore.Location = new System.Drawing.Point(8, 8);
             this.btnAddOperatore.Name = "btnAddOperatore";
-            this.olControl.SetOptionPresenter(this.btnAddOperatore, null);
+            this.olControl.SetStyleController(this.btnAddOperatore, null);
             this.btnAddOperatore.Size = new System.Drawing.Size(24, 23);
             this.btnAddOperatore.TabIndex = 1;
             this.btnAddOperatore.Text = "Aggiungi apparecchiatura";
@@ -254,7 +255,7 @@ namespace Praticus.UserControls
             this.btnEliminaOperatore.ImageOptions.Image = global::Praticus.Properties.Resources.meno;
             this.btnEliminaOperatore.Location = new System.Drawing.Point(8, 32);
             this.btnEliminaOperatore.Name = "btnEliminaOperatore";
-            this.olControl.SetOptionPresenter(this.btnEliminaOperatore, null);
+            this.olControl.SetStyleController(this.btnEliminaOperatore, null);
             this.btnEliminaOperatore.Size = new System.Drawing.Size(24, 23);
             this.btnEliminaOperatore.TabIndex = 2;
             this.btnEliminaOperatore.Text = "Elmina apparecchiatura";
@@ -263,10 +264,10 @@ namespace Praticus.UserControls
             // 
             // btnModificaOperatore
             // 
-            this.btnModificaOperatore.ImageOptions.Image = global::ResSezioneDatiInput.Dettagli;
+            this.btnModificaOperatore.ImageOptions.Image = global::Praticus.ResSezioneDatiInput.Dettagli;
             this.btnModificaOperatore.Location = new System.Drawing.Point(8, 80);
             this.btnModificaOperatore.Name = "btnModificaOperatore";
-            this.olControl.SetOptionPresenter(this.btnModificaOperatore, null);
+            this.olControl.SetStyleController(this.btnModificaOperatore, null);
             this.btnModificaOperatore.Size = new System.Drawing.Size(24, 23);
             this.btnModificaOperatore.TabIndex = 3;
             this.btnModificaOperatore.Text = "Modifica apparecchiatura";
@@ -396,7 +397,7 @@ namespace Praticus.UserControls
 
         #endregion
 
-        private Solrozo.Controlli.PnlBaseControl pnlArchivoAttrezzature;
+        private App.Panels.TitledPanel pnlArchivoAttrezzature;
         private DevExpress.XtraGrid.GridControl gridCtrlApparecchiatura;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewApparecchiatura;
         private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repTesto;

@@ -74,7 +74,7 @@ namespace Praticus.UserControls
             {
                 Praticus.FGas.Common.Apparecchiatura app = GetSelectedData();
 
-                if (Praticus.Msg.ShowMsgYesNo("Eliminare l'Apparecchiatura " + app.Matricola + "?", false) == DialogResult.Yes)
+                if (Praticus.MessageHelper.ShowQuestion("Eliminare l'Apparecchiatura " + app.Matricola + "?", false) == DialogResult.Yes)
                 {
                     // Remove matches by the list's equality, so with a reference-equal row this
                     // removes that exact object.
@@ -91,8 +91,8 @@ namespace Praticus.UserControls
         /// </summary>
         private void btnAddApparecchiatura_Click(object sender, EventArgs e)
         {
-            using (Solrozo.Controlli.FrmBasePopUp frmAggiungiApp =
-                new Solrozo.Controlli.FrmBasePopUp(Solrozo.Controlli.FrmBasePopUp.SizeFormItem.Normale))
+            using (Praticus.Forms.FrmBase frmAggiungiApp =
+                new Praticus.Forms.FrmBase())
             {
                 Praticus.FGas.Common.Apparecchiatura app =
                             new Praticus.FGas.Common.Apparecchiatura();
@@ -102,7 +102,7 @@ namespace Praticus.UserControls
                 ctrlApparecchiatura.SetData(app);
                 /*Su archivio non compeiono le drpdownlist impliciti e le info di manuntenzione*/
                 ctrlApparecchiatura.SetVisibilyArchivio(false);
-                frmAggiungiApp.ShowControllo(ctrlApparecchiatura, null, System.Windows.Forms.FormBorderStyle.FixedSingle, false);
+                frmAggiungiApp.AddControl(ctrlApparecchiatura, null, System.Windows.Forms.FormBorderStyle.FixedSingle, false);
                 DialogResult ret = frmAggiungiApp.ShowDialog();
                 if (ret == System.Windows.Forms.DialogResult.OK)
                 {
@@ -123,15 +123,15 @@ namespace Praticus.UserControls
 
             if (app != null)
             {
-                using (Solrozo.Controlli.FrmBasePopUp frmAggiungiApp =
-                    new Solrozo.Controlli.FrmBasePopUp(Solrozo.Controlli.FrmBasePopUp.SizeFormItem.Normale))
+                using (Praticus.Forms.FrmBase frmAggiungiApp =
+                    new Praticus.Forms.FrmBase())
                 {
                     Praticus.FGas.UserControls.CtrlApparecchiatura ctrlApparecchiatura = new Praticus.FGas.UserControls.CtrlApparecchiatura();
                     frmAggiungiApp.Text = "Apparecchiatura F-Gas";
                     ctrlApparecchiatura.SetData(app);
                     /*Su archivio non compeiono le drpdownlist impliciti e le info di manuntenzione*/
                     ctrlApparecchiatura.SetVisibilyArchivio(false);
-                    frmAggiungiApp.ShowControllo(ctrlApparecchiatura, null, System.Windows.Forms.FormBorderStyle.FixedSingle, false);
+                    frmAggiungiApp.AddControl(ctrlApparecchiatura, null, System.Windows.Forms.FormBorderStyle.FixedSingle, false);
                     DialogResult ret = frmAggiungiApp.ShowDialog();
                     if (ret == System.Windows.Forms.DialogResult.OK)
                     {
@@ -141,7 +141,7 @@ namespace Praticus.UserControls
             }
             else
             {
-                Praticus.Msg.ShowMsgInfo("Selezionare un Apparecchiatura nell'elenco a video.", false);
+                Praticus.MessageHelper.ShowInfo("Selezionare un Apparecchiatura nell'elenco a video.", false);
             }
         }
 

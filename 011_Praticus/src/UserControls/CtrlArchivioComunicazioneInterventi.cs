@@ -1,16 +1,10 @@
 using DevExpress.XtraTreeList.Nodes;
-using Praticus.Archivio;
-using Praticus.Archivio.CEI;
-using Praticus.Archivio.CEI.TreeList;
-using Praticus.Control;
-using Praticus.CQTipologico;
-using Praticus.Data.DatiGenerali;
 using Praticus.Draw;
 using Praticus.Event;
 using Praticus.FGas.Common;
 using Praticus.FGas.UserControls;
-using Praticus.Intervento;
-using Praticus.Operazioni;
+using FrmBase = Praticus.Forms.FrmBase;
+using PanelControlTitolo = App.Panels.TitledPanel;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -144,7 +138,7 @@ namespace Praticus.UserControls
 
         public bool RimuoviInterventoFGas()
         {
-            DialogResult dialogResult = MessaggiUtente.Domanda("Sei sicuro di cancellare l'intervento selezionato?", false);
+            DialogResult dialogResult = MessageHelper.ShowQuestion("Sei sicuro di cancellare l'intervento selezionato?", false);
             if (dialogResult == DialogResult.Yes)
             {
                 ComunicazioneIntervento selectedRow = gridViewComunicazioneInterventi.GetFocusedRow() as ComunicazioneIntervento;
@@ -269,12 +263,12 @@ namespace Praticus.UserControls
                     var filename = saveXmlFileDialog.FileName;
                     doc.Save(filename);
 
-                    MessaggiUtente.Informazione("File salvato correttamente", false);
+                    MessageHelper.ShowInfo("File salvato correttamente", false);
                 }
             }
             else
             {
-                MessaggiUtente.Avviso("Selezionare almeno un intervento", false);
+                MessageHelper.ShowWarning("Selezionare almeno un intervento", false);
             }
         }
         #endregion

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 using Praticus.FGas.Common;
 using Praticus.Biz;
+using frmGenericControl = Praticus.Forms.FrmBase;
 
 namespace Praticus.UserControls
 {
@@ -105,7 +106,7 @@ namespace Praticus.UserControls
             {
                 var operatore = this.GetSelectedData();
                 // Nothing is removed unless the user answers Yes.
-                if (MsgBox.ShowMsgYesNo("Eliminare l'Operatore " + operatore.Denominazione + "?") == DialogResult.Yes)
+                if (MessageHelper.ShowQuestion("Eliminare l'Operatore " + operatore.Denominazione + "?", false) == DialogResult.Yes)
                 {
                     bool ret = this.operatori.Remove(operatore);
                     // Rebinding refreshes the grid after the removal.
@@ -149,7 +150,7 @@ namespace Praticus.UserControls
             }
             else
             {
-                MsgBox.ShowWarningMsgBox("Selezionare un Operatore nell'elenco a video.");
+                MessageHelper.ShowWarning("Selezionare un Operatore nell'elenco a video.", false);
             }
         }
 
@@ -163,7 +164,7 @@ namespace Praticus.UserControls
             ctrl.SetData(c);
             ctrl.SetPnlUtilizzatore(false);
 
-            frm.SetControllo(ctrl);
+            frm.AddControl(ctrl);
             ctrl.SetBtnArchivioOperatore(false);
             ctrl.MostraUtilizzatore = false;
             frm.Text = "Operatore";
@@ -195,7 +196,7 @@ namespace Praticus.UserControls
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.pnlCommittenti = new Solrozo.Base.UI.CtrlPannelloComGrafica(this.components);
+            this.pnlCommittenti = new App.Panels.TitledPanel(this.components);
             this.btnModificaOperatore = new DevExpress.XtraEditors.SimpleButton();
             this.btnAddOperatore = new DevExpress.XtraEditors.SimpleButton();
             this.btnEliminaOperatore = new DevExpress.XtraEditors.SimpleButton();
@@ -571,7 +572,7 @@ namespace Praticus.UserControls
 
         #endregion
 
-        private Solrozo.Base.UI.CtrlPannelloComGrafica pnlCommittenti;
+        private App.Panels.TitledPanel pnlCommittenti;
         private DevExpress.XtraGrid.GridControl gridCtrlOperatori;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewOperatori;
         private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repTesto;

@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Praticus.Biz;
 using Praticus.FGas.Common;
+using frmBase = Praticus.Forms.FrmBase;
+using PanelControlPraticus = App.Panels.TitledPanel;
 
 
 namespace Praticus.UserControls
@@ -102,7 +104,7 @@ namespace Praticus.UserControls
 
 				var p = GetSelectedData();
 
-				if (ControlloMessaggi.ShowMessageInterrogativoOK("Eliminare il personale certificato " + p.Cognome + p.Nome + "?") == DialogResult.Yes)
+				if (MessageHelper.ShowQuestion("Eliminare il personale certificato " + p.Cognome + p.Nome + "?", false) == DialogResult.Yes)
 				{
 					// Removal is by reference to the focused row object, so only that entry goes
 					// even if another has the same tax code.
@@ -115,7 +117,7 @@ namespace Praticus.UserControls
 
 		private void btnAddPersonaleCertificato_Click(object sender, EventArgs e)
 		{
-			using (frmBase frm = new frmBase(frmBase.SHOW_TYPE.OkCancel))
+			using (frmBase frm = new frmBase(frmBase.ButtonsVisibility.OkCancel))
 			{
 				ElencoPersonale p = new ElencoPersonale();
 				EditPersonaleCertificato(p, frm);
@@ -138,7 +140,7 @@ namespace Praticus.UserControls
 			var p = gridViewPersonaleCertificato.GetRow(gridViewPersonaleCertificato.FocusedRowHandle) as ElencoPersonale;
 			if (p != null)
 			{
-				using (frmBase frm = new frmBase(frmBase.SHOW_TYPE.OkCancel))
+				using (frmBase frm = new frmBase(frmBase.ButtonsVisibility.OkCancel))
 				{
 					EditPersonaleCertificato(p, frm);
 
@@ -150,7 +152,7 @@ namespace Praticus.UserControls
 			}
 			else
 			{
-				ControlloMessaggi.ShowMessageInterrogativoCancOK("Selezionare un Operatore nell'elenco a video.");
+				MessageHelper.ShowWarning("Selezionare un Operatore nell'elenco a video.", false);
 			}
 
 		}

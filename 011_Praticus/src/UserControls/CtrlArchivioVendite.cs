@@ -1,8 +1,5 @@
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Praticus.Gas;
-using Praticus.Gas.DevexpressExt;
-using Praticus.UserControls.ControlliFiscali;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -10,7 +7,7 @@ using System.Windows.Forms;
 using Praticus.FGas.Common;
 using Praticus.FGas.UserControls;
 using System.Xml;
-using Praticus.Tern.Utility;
+using FormBaseDialog = Praticus.Forms.FrmBase;
 
 namespace Praticus.UserControls
 {
@@ -66,13 +63,13 @@ namespace Praticus.UserControls
 
         public void AggiungiInterventoFGas()
         {
-            using (FormBaseDialog dlg = new FormBaseDialog(FormBaseDialog.MultiButtonMode.AnnullaSalva))
+            using (FormBaseDialog dlg = new FormBaseDialog(FormBaseDialog.ButtonsVisibility.OkCancel))
             {
                 ComunicazioneIntervento comunicazioneIntervento = new ComunicazioneIntervento();
                 CtrlOperatoreInterventi ctrlOperatoreInterventi = new CtrlOperatoreInterventi();
                 dlg.Text = "Comunicazione intervento F-Gas";
                 ctrlOperatoreInterventi.SetData(comunicazioneIntervento);
-                dlg.AddDettaglio(ctrlOperatoreInterventi, null, FormBorderStyle.FixedSingle, false);
+                dlg.AddControl(ctrlOperatoreInterventi, null, FormBorderStyle.FixedSingle, false);
                 DialogResult dialogResult = dlg.ShowDialog();
                 if (dialogResult == DialogResult.OK)
                 {
@@ -129,7 +126,7 @@ namespace Praticus.UserControls
 
         public void ModificaInterventoFGas()
         {
-            using (FormBaseDialog dlg = new FormBaseDialog(FormBaseDialog.MultiButtonMode.AnnullaSalva))
+            using (FormBaseDialog dlg = new FormBaseDialog(FormBaseDialog.ButtonsVisibility.OkCancel))
             {
                 // With no focused row this is null and the detail control receives null.
                 ComunicazioneIntervento comunicazioneIntervento = gridViewComunicazioneInterventi.GetFocusedRow() as ComunicazioneIntervento;
@@ -138,7 +135,7 @@ namespace Praticus.UserControls
                 // The dialog edits the focused report in place, so cancelling does not undo
                 // changes the detail control already wrote into it; OK only refreshes the grid.
                 ctrlOperatoreInterventi.SetData(comunicazioneIntervento);
-                dlg.AddDettaglio(ctrlOperatoreInterventi, null, FormBorderStyle.FixedSingle, false);
+                dlg.AddControl(ctrlOperatoreInterventi, null, FormBorderStyle.FixedSingle, false);
                 DialogResult dialogResult = dlg.ShowDialog();
                 if (dialogResult == DialogResult.OK)
                 {

@@ -10,9 +10,8 @@ using Praticus.Common.Enums;
 using DataChangedEventArgs = Praticus.Event.ModifiedDataEventArgs;
 namespace Praticus.UserControls
 {
-    public class CtrlCommittenteArchivio : Solrozo.Archivio.UI.SolrozoUC, Solrozo.Archivio.UI.ISolrozoTitledControl
+    public class CtrlCommittenteArchivio : ADFMainViewCls, App.Forms.ITitled
     {
-        private bool AutoScroll;
         private bool HasChanges;
         private DevExpress.XtraEditors.StyleController styleControllerCampo = new DevExpress.XtraEditors.StyleController();
         private DevExpress.XtraEditors.StyleController styleControllerCampoEvidenziato = new DevExpress.XtraEditors.StyleController();
@@ -150,7 +149,7 @@ namespace Praticus.UserControls
             // only of spaces still passes.
             if (string.IsNullOrEmpty(txtNome.Text) && string.IsNullOrEmpty(txtCognome.Text))
             {
-                "Completare l'anagrafica del committente.".ShowWarning(false);
+                MessageHelper.ShowWarning("Completare l'anagrafica del committente.", false);
                 return false;
             }
             else
@@ -308,7 +307,7 @@ namespace Praticus.UserControls
                 ConfiguraLayoutPerTipoCommittente();
 
                 HasChanges = true;
-                RaiseDataChanged(new DataChangedEventArgs(true));
+                OnModifiedData(new DataChangedEventArgs(true));
             }
 
         }
@@ -323,7 +322,7 @@ namespace Praticus.UserControls
                 ConfiguraLayoutCommittentePerResidenzaInItalia();
 
                 HasChanges = true;
-                RaiseDataChanged(new DataChangedEventArgs(true));
+                OnModifiedData(new DataChangedEventArgs(true));
             }
         }
 
@@ -345,7 +344,7 @@ namespace Praticus.UserControls
                 }
 
                 HasChanges = true;
-                RaiseDataChanged(new DataChangedEventArgs(true));
+                OnModifiedData(new DataChangedEventArgs(true));
             }
         }
 
@@ -383,7 +382,7 @@ namespace Praticus.UserControls
             if (!loading)
             {
                 HasChanges = true;
-                RaiseDataChanged(new DataChangedEventArgs(true));
+                OnModifiedData(new DataChangedEventArgs(true));
             }
         }
 
