@@ -298,7 +298,7 @@ namespace Praticus.Biz
                     {
                         ConformitaQuadro conquadro = new ConformitaQuadro(null);
                         conquadro.Load(child);
-                        conquadro.Quadro = ((CertificazioneImpiantoElettrico)impianto).Quadri.Find(x => x.ID == conquadro.IdQuadro);
+                        conquadro.Quadro = ((CertificazioneImpiantoElettrico)impianto).Quadri.Find(x => x.Id == conquadro.Quadro.Id);
                         
                         ((CertificazioneImpiantoElettrico)impianto).ConformitaQuadri.Add(conquadro);
                     }

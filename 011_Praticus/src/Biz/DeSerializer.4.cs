@@ -13,10 +13,7 @@ using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.API.Native;
 using O2S.Components.PDF4NET.Graphics.Shading;
 using Praticus.Common.Elettrico;
-using static Praticus.Biz.TeEdSchemi.CaratteristicheTecnicheImpiantoElettrico;
 using VectorDraw.Geometry;
-using Polyline = VectorDraw.Geometry.Polyline;
-using Point = VectorDraw.Geometry.Point;
 
 namespace Praticus.Biz
 {

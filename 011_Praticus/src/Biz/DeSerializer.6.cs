@@ -54,7 +54,7 @@ namespace Praticus.Biz
                         // Find returns the first material whose catalogue ID matches the row. Rows
                         // with no matching used material, or with no material references, are
                         // skipped without error.
-                        idmp = impianto.MaterialiUtilizzati.Find(mc => mc.GetIDCatalogo() == riga.ID);
+                        idmp = impianto.MaterialiUtilizzati.Find(mc => mc.Id == riga.Materiale?.Id);
                         if (idmp != null && idmp.GetRiferimentiAlMateriale() != null)
                         {
                             idmp.GetRiferimentiAlMateriale().ForEach(rif =>
@@ -78,7 +78,7 @@ namespace Praticus.Biz
                     MaterialePratica idmp = null;
                     foreach (var riga in matx6.Righe)
                     {
-                        idmp = impianto.MaterialiUtilizzati.Find(mc => mc.GetIDCatalogo() == riga.ID);
+                        idmp = impianto.MaterialiUtilizzati.Find(mc => mc.Id == riga.Materiale?.Id);
                         if (idmp != null && idmp.GetRiferimentiAlMateriale() != null)
                         {
                             idmp.GetRiferimentiAlMateriale().ForEach(rif =>
@@ -97,7 +97,7 @@ namespace Praticus.Biz
                     MaterialePratica idmp = null;
                     foreach (var riga in matx7.Righe)
                     {
-                        idmp = impianto.MaterialiUtilizzati.Find(mc => mc.GetIDCatalogo() == riga.ID);
+                        idmp = impianto.MaterialiUtilizzati.Find(mc => mc.Id == riga.Materiale?.Id);
                         if (idmp != null && idmp.GetRiferimentiAlMateriale() != null)
                         {
                             idmp.GetRiferimentiAlMateriale().ForEach(rif =>
@@ -142,7 +142,7 @@ namespace Praticus.Biz
                 {
                     foreach (var riga in matx1.Righe)
                     {
-                        idmp = impianto.MaterialiUtilizzati.Find(mc => mc.GetIDCatalogo() == riga.ID);
+                        idmp = impianto.MaterialiUtilizzati.Find(mc => mc.Id == riga.Materiale?.Id);
                         if (idmp != null && idmp.GetRiferimentiAlMateriale() != null)
                         {
                             idmp.GetRiferimentiAlMateriale().ForEach(rif =>
@@ -170,7 +170,7 @@ namespace Praticus.Biz
                 {
                     foreach (var riga in matx1.Righe)
                     {
-                        idmp = impianto.MaterialiUtilizzati.Find(mc => mc.GetIDCatalogo() == riga.ID);
+                        idmp = impianto.MaterialiUtilizzati.Find(mc => mc.Id == riga.Materiale?.Id);
                         if (idmp != null && idmp.GetRiferimentiAlMateriale() != null)
                         {
                             idmp.GetRiferimentiAlMateriale().ForEach(rif =>
@@ -198,7 +198,7 @@ namespace Praticus.Biz
                 {
                     foreach (var riga in matx1.Righe)
                     {
-                        idmp = impianto.MaterialiUtilizzati.Find(mc => mc.GetIDCatalogo() == riga.ID);
+                        idmp = impianto.MaterialiUtilizzati.Find(mc => mc.Id == riga.Materiale?.Id);
                         if (idmp != null && idmp.GetRiferimentiAlMateriale() != null)
                         {
                             idmp.GetRiferimentiAlMateriale().ForEach(rif =>
@@ -220,7 +220,7 @@ namespace Praticus.Biz
                     MaterialePratica idmp = null;
                     foreach (var riga in matx6.Righe)
                     {
-                        idmp = impianto.MaterialiUtilizzati.Find(mc => mc.GetIDCatalogo() == riga.ID);
+                        idmp = impianto.MaterialiUtilizzati.Find(mc => mc.Id == riga.Materiale?.Id);
                         if (idmp != null && idmp.GetRiferimentiAlMateriale() != null)
                         {
                             idmp.GetRiferimentiAlMateriale().ForEach(rif =>
@@ -239,7 +239,7 @@ namespace Praticus.Biz
                     MaterialePratica idmp = null;
                     foreach (var riga in matx7.Righe)
                     {
-                        idmp = impianto.MaterialiUtilizzati.Find(mc => mc.GetIDCatalogo() == riga.ID);
+                        idmp = impianto.MaterialiUtilizzati.Find(mc => mc.Id == riga.Materiale?.Id);
                         if (idmp != null && idmp.GetRiferimentiAlMateriale() != null)
                         {
                             idmp.GetRiferimentiAlMateriale().ForEach(rif =>

@@ -14,6 +14,7 @@ namespace Praticus.Biz
     using Praticus.Forms;
     using Praticus.Global;
     using Praticus.Resources;
+    using VectorDraw.Professional.vdObjects;
 
     /// <summary>
     /// Classe che contiene la conversione di un Documento da una versione ad una successiva.

@@ -1,11 +1,13 @@
 using Praticus.Common;
 using Praticus.Forms;
 using Praticus.Global;
+using static Praticus.Global.Core;
 using Praticus.Resources;
 using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using FileVersionCL = Storage.VersionInfo;
 
 namespace Praticus.Biz;
 
@@ -151,7 +153,7 @@ public class DocManager
         if (!File.Exists(filePath))
         {
             string msg = string.Format("Il file '{0}' non esiste.", filePath);
-            AziendaUtili.WindowsUtil.MessageError(msg, false);
+            MessageHelper.ShowError(msg, false);
             return false;
         }
 
@@ -172,23 +174,23 @@ public class DocManager
                 // An archive that contains the inner document zip is extracted in two steps: the
                 // inner zip is copied beside the folder, then unpacked into it. Save later leaves
                 // its new inner zip at this same folder path plus ".zip".
-                if (Zip.FileExistInZip(filePath, FileDoc.FileDocumentoZip))
+                if (Storage.ArchiveHelper.ArchiveContainsEntry(filePath, FileDoc.FileDocumentoZip))
                 {
                     string TempFile = PathCartellaDocumenti + ".zip";
-                    Result = Zip.ExtractFileFromArchive(filePath, FileDoc.FileDocumentoZip, TempFile)
+                    Result = Storage.ArchiveHelper.ExtractArchiveFile(filePath, FileDoc.FileDocumentoZip, TempFile)
                         && ZipLibrary.CompressZip.Extract(TempFile, PathCartellaDocumenti, "");
                 }
                 else
                 {
                     // Without the inner zip, the project file itself is extracted directly into
                     // the document folder.
-                    Result &= Zip.ExtractArchive(PathCartellaDocumenti, filePath);
+                    Result &= Storage.ArchiveHelper.ExtractArchiveToDirectory(PathCartellaDocumenti, filePath);
                 }
             }
             catch
             {
                 string msg = string.Format("Impossibile aprire il file di progetto '{0}'.", filePath);
-                AziendaUtili.WindowsUtil.MessageWarning(msg, false);
+                MessageHelper.ShowWarning(msg, false);
                 return false;
             }
         }
@@ -233,7 +235,7 @@ public class DocManager
 
         if (Temp == null)
         {
-            AziendaUtili.WindowsUtil.MessageWarning("Impossibile caricare il file selezionato.", false);
+            MessageHelper.ShowWarning("Impossibile caricare il file selezionato.", false);
             return false;
         }
         else
@@ -244,8 +246,8 @@ public class DocManager
             // archive instead take the technician and company data from the registry.
             if (!newDoc && !filePath.Equals(PathManager.FilePathArchivioProgramma))
             {
-                ApplicationData.RecentFilesManager.AddFile(FilePath);
-                ApplicationData.RecentFoldersManager.AddFolder(FolderPath);
+                Core.ApplicationData.RecentFilesManager.AddFile(FilePath);
+                Core.ApplicationData.RecentFoldersManager.AddFolder(FolderPath);
             }
             else
             {
@@ -467,7 +469,7 @@ public class DocManager
             // chiedo conferma
             string msg = string.Format("Salvare il file '{0}'?", fileName);
 
-            DialogResult choice = AziendaUtili.WindowsUtil.MessageYesNoCancel(msg, false);
+            DialogResult choice = MessageHelper.AskQuestion(msg, true);
             if (choice == DialogResult.No)
             {
                 // Answering No still lets the close go ahead without saving.
@@ -483,9 +485,9 @@ public class DocManager
         // like "save as".
         if (newDoc | bSalvaConNome)
         {
-            if (ApplicationData.DirDefault.Length > 0)
+            if (Core.ApplicationData.DirDefault.Length > 0)
             {
-                saveFileDialog1.InitialDirectory = ApplicationData.DirDefault;
+                saveFileDialog1.InitialDirectory = Core.ApplicationData.DirDefault;
             }
 
             saveFileDialog1.FileName = fileName;
@@ -496,7 +498,7 @@ public class DocManager
                 filePath = saveFileDialog1.FileName;
 
                 // Memorizzo l'ultima directory selezionata
-                ApplicationData.DirDefault = Path.GetDirectoryName(filePath);
+                Core.ApplicationData.DirDefault = Path.GetDirectoryName(filePath);
             }
             else
             {
@@ -516,14 +518,14 @@ public class DocManager
             if ((File.GetAttributes(filePath) & FileAttributes.ReadOnly) == FileAttributes.ReadOnly)
             {
                 string msg1 = string.Format("Impossibile salvare il file '{0}': file in sola lettura.", filePath);
-                AziendaUtili.WindowsUtil.MessageWarning(msg1, false);
+                MessageHelper.ShowWarning(msg1, false);
                 return false;
             }
 
             if (IsFileLocked(filePath))
             {
                 string msg1 = string.Format("Impossibile salvare il file '{0}': file in uso.", filePath);
-                AziendaUtili.WindowsUtil.MessageWarning(msg1, false);
+                MessageHelper.ShowWarning(msg1, false);
                 return false;
             }
         }
@@ -561,7 +563,7 @@ public class DocManager
         if (salvaXml == false)
         {
             ProgressManager.Stop();
-            AziendaUtili.WindowsUtil.MessageWarning("Impossibile salvare il documento.", false);
+            MessageHelper.ShowWarning("Impossibile salvare il documento.", false);
             return false;
         }
 
@@ -626,8 +628,8 @@ public class DocManager
         //Mi riblocco il documento.
         LockFile();
 
-        ApplicationData.RecentFilesManager.AddFile(FilePath);
-        ApplicationData.RecentFoldersManager.AddFolder(FolderPath);
+        Core.ApplicationData.RecentFilesManager.AddFile(FilePath);
+        Core.ApplicationData.RecentFoldersManager.AddFolder(FolderPath);
         return true;
     }
 
@@ -639,7 +641,7 @@ public class DocManager
     {
         UnlockFile();
         // Elimino eventuali file di appoggio
-        Classi.GestoreVariabili.ClearTempFileForVariabiles(this);
+        GestoreVariabili.ClearTempFileForVariabiles(this);
     }
 
     /// <summary>
@@ -689,7 +691,7 @@ public class DocManager
         if (open == false)
         {
             string msg = "Errore scompattazione file";
-            AziendaUtili.WindowsUtil.MessageWarning(msg, false);
+            MessageHelper.ShowWarning(msg, false);
             return false;
         }
 
@@ -796,22 +798,22 @@ public class DocManager
         try
         {
             // Backups are skipped when they are disabled or no backup folder is set.
-            if (!ApplicationData.BaseParametriGenerali.Backup)
+            if (!Core.ApplicationData.BaseParametriGenerali.Backup)
                 return;
 
-            if (ApplicationData.BaseParametriGenerali.FolderBackup.Length == 0)
+            if (Core.ApplicationData.BaseParametriGenerali.FolderBackup.Length == 0)
                 return;
 
 
-            System.IO.DirectoryInfo di = new DirectoryInfo(ApplicationData.BaseParametriGenerali.FolderBackup);
+            System.IO.DirectoryInfo di = new DirectoryInfo(Core.ApplicationData.BaseParametriGenerali.FolderBackup);
             if (di.Exists == false)
             {
                 di.Create();
             }
 
             string docName = Path.GetFileNameWithoutExtension(filePath);
-            string folderBackup = Path.Combine(ApplicationData.BaseParametriGenerali.FolderBackup, docName);
-            int numBackupMax = ApplicationData.BaseParametriGenerali.NumBackup;
+            string folderBackup = Path.Combine(Core.ApplicationData.BaseParametriGenerali.FolderBackup, docName);
+            int numBackupMax = Core.ApplicationData.BaseParametriGenerali.NumBackup;
 
             // cancello l'ultimo backup se esiste
             string backup99 = folderBackup + "_" + numBackupMax.ToString("00") + ApplicationInfo.FileExtension;

@@ -1,3 +1,4 @@
+using DevExpress.XtraPrinting;
 using Praticus.Common;
 using Praticus.Common.DataElements;
 using Praticus.Language;
@@ -21,7 +22,7 @@ namespace Praticus.Biz
             // The educational edition shows a message and exports nothing.
             if (Global.Core.ApplicationInfo.IsEducationalVersion)
             {
-                WinFormsAlert.Alert(ResExportManager.MessaggioNotExecuteEDU, false);
+                MessageHelper.ShowWarning(ResExportManager.MessaggioNotExecuteEDU, false);
                 return;
             }
 
@@ -38,7 +39,7 @@ namespace Praticus.Biz
             // "No" or a cancel exits without any message.
             if ((input is InputGrigliaPriMus || input is InputTabellaExcel) &&
                 input.GetDataElement() is DatoTabellaExcel dataElement && dataElement.Righe is not null && dataElement.Righe.Count > 0 &&
-                WinFormsAlert.ConfirmDialog("Esportare su file i dati della griglia?", false) == DialogResult.Yes && saveFileDialog.ShowDialog() == DialogResult.OK)
+                MessageHelper.ShowQuestion("Esportare su file i dati della griglia?", false) == DialogResult.Yes && saveFileDialog.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -74,15 +75,15 @@ namespace Praticus.Biz
                     // Success is judged by whether the file exists afterwards, so an existing file
                     // of the same name also counts as a success.
                     if (File.Exists(saveFileDialog.FileName))
-                        WinFormsAlert.AlertInformation(ResStringhe.AlertEsportazioneCompletataConSuccesso, false);
+                        MessageHelper.ShowInfo(ResStringhe.AlertEsportazioneCompletataConSuccesso, false);
                     else
-                        WinFormsAlert.ErrorMessage("Impossibile completare l'operazione di esportazione.\nVerificare che il file destinazione non sia in uso da una un'altra applicazione.", false);
+                        MessageHelper.ShowError("Impossibile completare l'operazione di esportazione.\nVerificare che il file destinazione non sia in uso da una un'altra applicazione.", false);
                 }
                 catch (Exception)
                 {
                     // Any exception during export gives the same generic message as a missing
                     // file.
-                    WinFormsAlert.ErrorMessage("Impossibile completare l'operazione di esportazione.\nVerificare che il file destinazione non sia in uso da una un'altra applicazione.", false);
+                    MessageHelper.ShowError("Impossibile completare l'operazione di esportazione.\nVerificare che il file destinazione non sia in uso da una un'altra applicazione.", false);
                 }
             }
         }

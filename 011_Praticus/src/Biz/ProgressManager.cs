@@ -1,5 +1,6 @@
 using Praticus.Forms;
 using Praticus.Global;
+using Praticus.Resources;
 
 namespace Praticus.Biz
 {
@@ -23,7 +24,7 @@ namespace Praticus.Biz
 				frm = new FrmProgress();
 			frm.Icon = ResIconDico.applicazione;
 			// Each Start resets the bar to 0 before showing the window.
-			frm.UpdateState(0);
+			frm.SetProgress(0);
 			frm.TopMost = true;
 			frm.BringToFront();
 			frm.Show();
@@ -43,19 +44,19 @@ namespace Praticus.Biz
 		public static void UpdateState(string message, int percent)
 		{
 			if (frm != null)
-				frm.UpdateState(message, percent);
+				frm.SetProgress(message, percent);
 		}
 
 		public static void UpdateState(string message)
 		{
 			if (frm != null)
-				frm.UpdateState(message);
+				frm.SetProgress(message);
 		}
 
 		public static void UpdateState(int percent)
 		{
 			if (frm != null)
-				frm.UpdateState(percent);
+				frm.SetProgress(percent);
 		}
 
 		public static void TopMost(bool setToTop)

@@ -2,6 +2,7 @@ using A;
 using Praticus.Common;
 using Praticus.Global;
 using Praticus.Common.Termoidraulico.RTV;
+using BaseApplicationInfo = Storage.ApplicationInfo;
 
 namespace Praticus.Biz
 {
@@ -22,7 +23,7 @@ namespace Praticus.Biz
 
         #region Properties
 
-        public string OperatoreRTVKey
+        public static string OperatoreRTVKey
         {
             // Subkey "Operatore" under BaseKey, always ending in a backslash, so the operator
             // values stay apart from the general parameters.
@@ -52,7 +53,7 @@ namespace Praticus.Biz
             SaveParametriGenerali();
         }
 
-        public void SaveTecnico(Tecnico tecnico)
+        public static void SaveTecnico(Tecnico tecnico)
         {
             My.Registry.WriteSerializableObject(ParametriGeneraliKey, XMLConstants.NodoTecnico, tecnico);
         }
@@ -61,7 +62,7 @@ namespace Praticus.Biz
         /// Fills the given instance in place instead of returning a new one; a null argument is
         /// ignored.
         /// </summary>
-        public void LoadTecnico(Tecnico tecnico)
+        public static void LoadTecnico(Tecnico tecnico)
         {
             if (tecnico != null)
             {
@@ -69,7 +70,7 @@ namespace Praticus.Biz
             }
         }
 
-        public void SaveImpresa(Impresa impresa)
+        public static void SaveImpresa(Impresa impresa)
         {
             My.Registry.WriteSerializableObject(ParametriGeneraliKey, XMLConstants.NodoImpresa, impresa);
         }
@@ -77,7 +78,7 @@ namespace Praticus.Biz
         /// <summary>
         /// Like LoadTecnico, this fills the caller's instance and does nothing on null.
         /// </summary>
-        public void LoadImpresa(Impresa impresa)
+        public static void LoadImpresa(Impresa impresa)
         {
             if (impresa != null)
             {
@@ -115,7 +116,7 @@ namespace Praticus.Biz
         /// The value names written here must match those read in LoadOperatore. Throws if the
         /// report or its SintesiRisultati is null.
         /// </summary>
-        public void SaveOperatore(RapportoTecnicoVerifica rapporto)
+        public static void SaveOperatore(RapportoTecnicoVerifica rapporto)
         {
             My.Registry.WriteValue(OperatoreRTVKey, "Cognome", rapporto.SintesiRisultati.CognomeOperatore);
             My.Registry.WriteValue(OperatoreRTVKey, "Nome", rapporto.SintesiRisultati.NomeOperatore);
@@ -135,7 +136,7 @@ namespace Praticus.Biz
         /// Each missing value becomes an empty string, so fields that were never saved are cleared
         /// rather than kept. Note that "TelefonoPortatile" maps to TelefonoCellulareDitta.
         /// </summary>
-        public void LoadOperatore(RapportoTecnicoVerifica rapporto)
+        public static void LoadOperatore(RapportoTecnicoVerifica rapporto)
         {
             rapporto.SintesiRisultati.CognomeOperatore = My.Registry.ReadValue(OperatoreRTVKey, "Cognome", string.Empty);
             rapporto.SintesiRisultati.NomeOperatore = My.Registry.ReadValue(OperatoreRTVKey, "Nome", string.Empty);

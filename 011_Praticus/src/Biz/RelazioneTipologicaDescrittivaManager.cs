@@ -403,7 +403,7 @@ namespace Praticus.Biz
 
             switch (datiAllegatiCIG.TipoImpiantoPerPunto17)
             {
-                case DatiAllegatiCIG.TipiImpiantiPerPunto17.NON_DOMESTICO:
+                case DatiAllegatiCIG.TipiImpiantiPerPunto17.ALTRO:
                     descrizione += "Dichiaro di aver verificato con esito positivo:" + Environment.NewLine +
                                    " - 1.L’idoneità del/ dei locale / i di installazione dell'impianto interno e degli apparecchi" + Environment.NewLine +
                                    " - 2.L'idoneità della corretta ventilazione e/o aerazione del/dei locale / i di installazione" + Environment.NewLine +

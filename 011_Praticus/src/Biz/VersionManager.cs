@@ -3,6 +3,8 @@ using Praticus.Common;
 using Praticus.Global;
 using System.IO;
 using System.Windows.Forms;
+using BaseApplicationInfo = Storage.ApplicationInfo;
+using VersionInfo = Storage.VersionInfo;
 
 namespace Praticus.Biz
 {
@@ -84,7 +86,7 @@ namespace Praticus.Biz
                 {
 
                     string messaggio = string.Format(Language.ResVersionManager.FileRealizzatoVersioneRecente, versionInfo.FileVersion);
-                    PraticusMessageBox.Show(messaggio, false);
+                    MessageHelper.ShowMessage(messaggio, false);
                 }
                 Utility = false;
             }
@@ -98,7 +100,7 @@ namespace Praticus.Biz
                 {
 
                     string messaggio = string.Format(Language.ResVersionManager.FileNonCompatibile1, Path.GetFileName(filePath), versionInfo.FileVersion);
-                    PraticusMessageBox.Show(messaggio, false);
+                    MessageHelper.ShowMessage(messaggio, false);
                 }
                 Utility = false;
             }
@@ -110,7 +112,7 @@ namespace Praticus.Biz
             if (Utility && !versionInfo.SoftwareName.Equals(Core.ApplicationInfo.ApplicationName))
             {
                 string messaggio = string.Format(Language.ResVersionManager.FileNonDiApplicazione, Path.GetFileName(filePath), Core.ApplicationInfo.ApplicationName);
-                PraticusMessageBox.Show(messaggio, false);
+                MessageHelper.ShowMessage(messaggio, false);
                 Utility = false;
             }
         }
@@ -129,7 +131,7 @@ namespace Praticus.Biz
                 if ((File.GetAttributes(filePath) & FileAttributes.ReadOnly) == FileAttributes.ReadOnly)
                 {
                     string message = string.Format(Language.ResVersionManager.FileSolaLettura, filePath);
-                    DialogResult dialogResult = PraticusMessageBox.ShowQuestion(message, false);
+                    DialogResult dialogResult = MessageHelper.ShowQuestion(message, false);
                     if (dialogResult == DialogResult.Yes)
                         File.SetAttributes(filePath, FileAttributes.Normal);
                     else
