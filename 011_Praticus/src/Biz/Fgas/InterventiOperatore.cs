@@ -4,6 +4,8 @@
 
 namespace Praticus.Biz.Fgas {
     using System.Xml.Serialization;
+    using Operatore = Praticus.FGas.Common.Operatore;
+    using Intervento = Praticus.FGas.Common.Intervento;
     
     
     /// <remarks/>
