@@ -313,9 +313,9 @@ namespace Praticus.Common
     public class DraggableDataMaterialiPratica
     {
         List<Praticus.Common.MaterialePratica> dataElements;
-        Solrozo.CEI.Entity.Documento documento;
+        CertificazioneImpianto documento;
 
-        public DraggableDataMaterialiPratica(List<Praticus.Common.MaterialePratica> dataElements, Solrozo.CEI.Entity.Documento documento)
+        public DraggableDataMaterialiPratica(List<Praticus.Common.MaterialePratica> dataElements, CertificazioneImpianto documento)
         {
             this.dataElements = dataElements;
             this.documento = documento;
@@ -326,7 +326,33 @@ namespace Praticus.Common
             get { return dataElements; }
         }
 
-        public Solrozo.CEI.Entity.Documento Documento
+        public CertificazioneImpianto Documento
+        {
+            get { return documento; }
+        }
+    }
+
+    /// <summary>
+    /// The archive copies of the dragged materials and the certificate they come from, as
+    /// DraggableDataMaterialiPratica carries the materials themselves.
+    /// </summary>
+    public class DraggableDataElements
+    {
+        List<Praticus.Common.DataElements.DataElement> dataElements;
+        CertificazioneImpianto documento;
+
+        public DraggableDataElements(List<Praticus.Common.DataElements.DataElement> dataElements, CertificazioneImpianto documento)
+        {
+            this.dataElements = dataElements;
+            this.documento = documento;
+        }
+
+        public List<Praticus.Common.DataElements.DataElement> DataElements
+        {
+            get { return dataElements; }
+        }
+
+        public CertificazioneImpianto Documento
         {
             get { return documento; }
         }

@@ -6,7 +6,7 @@ using static Praticus.Global.Core;
 
 using Praticus.Common;
 using Praticus.Common.Enums;
-using Praticus.Global.Reports;
+using RefreshEventArgs = Praticus.Event.ModifiedDataEventArgs;
 using Praticus.UserControls;
 
 
@@ -147,7 +147,7 @@ namespace Praticus.PrestazioniCEI648
 
         private void btnCalcola_Click(object sender, EventArgs e)
         {
-            Praticus.Global.Core.ApplicationData.ExportTreeListToExcel(this.treeList1, "VerificheV3", ApplicationInfo.IsEducationalVersion);
+            App.Forms.ExportHelper.ExportTreeListToXlsFile(this.treeList1, "VerificheV3", ApplicationInfo.IsEducationalVersion, Praticus.Global.Core.ApplicationData);
         }
 
         private void cmbLivelloProgetto_SelectedIndexChanged(object sender, EventArgs e)

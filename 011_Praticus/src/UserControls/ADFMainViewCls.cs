@@ -89,6 +89,7 @@ namespace Praticus.UserControls
         protected void FireCtrlHaveChanges(ModifiedDataEventArgs e) { OnModifiedData(e); }
         protected void CheckEditing(ModifiedDataEventArgs e) { OnModifiedData(e); }
         protected void BoundControlsChanged(ModifiedDataEventArgs e) { OnModifiedData(e); }
+        protected void OnRefresh(ModifiedDataEventArgs e) { OnModifiedData(e); }
 
         public virtual void SetData(object obj) { }
 

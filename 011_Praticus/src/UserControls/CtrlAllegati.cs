@@ -292,7 +292,7 @@ namespace Praticus.UserControls
 
         private void CtrlAllegati_HelpRequested(object sender, HelpEventArgs hlpevent)
         {
-            Pritalia.Helper.ShowHelp(HelpFiles.CtrlAllegato);
+            Praticus.Biz.Utilities.ShowHelp(HelpFiles.CtrlAllegato);
         }
 
         private void ShowDettagli()

@@ -11,7 +11,6 @@ using Praticus.Common.Termoidraulico;
 using Praticus.Properties;
 using Praticus.Event;
 using Praticus.Common.Enums;
-using static Praticus.Common.Costanti;
 using DevExpress.XtraEditors.Repository;
 using static Praticus.Common.MaterialePratica;
 
@@ -482,7 +481,7 @@ namespace Praticus.UserControls
         private DevExpress.XtraEditors.LabelControl labelControl6;
         private DevExpress.XtraEditors.LabelControl lblTipoImpiego;
         private DevExpress.XtraEditors.ImageComboBoxEdit cmbTipoMateriale;
-        private Praticus.Controls.ActionLabel icnAlertIntervento;
+        private Praticus.UserControls.ActionLabel icnAlertIntervento;
         private PanelControl pnlAlertIntervento;
         private LabelControl lblAlertIntervento;
         private PanelControl pnlGradoIP;
@@ -518,7 +517,7 @@ namespace Praticus.UserControls
             this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
             this.pnlAlertIntervento = new DevExpress.XtraEditors.PanelControl();
             this.lblAlertIntervento = new DevExpress.XtraEditors.LabelControl();
-            this.icnAlertIntervento = new Praticus.Controls.ActionLabel();
+            this.icnAlertIntervento = new Praticus.UserControls.ActionLabel();
             this.lblTipoImpiego = new DevExpress.XtraEditors.LabelControl();
             this.cmbTipoMateriale = new DevExpress.XtraEditors.ImageComboBoxEdit();
             this.labelControl6 = new DevExpress.XtraEditors.LabelControl();

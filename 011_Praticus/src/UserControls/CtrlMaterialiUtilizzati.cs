@@ -1,4 +1,5 @@
 using DevExpress.Export;
+using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
@@ -1040,8 +1041,8 @@ namespace Praticus.UserControls
 					if (daElencoArchivio.Count > 0)
 					{
 						DataObject dataObject = new DataObject();
-						dataObject.SetData(new DraggableDataElements(daElencoArchivio, this.CertPratica));
-						dataObject.SetData(new DraggableDataMaterialiPratica(daImpiantoList, this.CertPratica));
+						dataObject.SetData(new DraggableDataElements(daElencoArchivio, this.certificazione));
+						dataObject.SetData(new DraggableDataMaterialiPratica(daImpiantoList, this.certificazione));
 						DragDropEffects dde1 = this.gridViewMateriali.GridControl.DoDragDrop(dataObject, DragDropEffects.Copy);
 						downHitInfo = null;
 						// Marking the mouse event handled stops the grid from processing the move
@@ -1073,7 +1074,7 @@ namespace Praticus.UserControls
 
 		private void btnEsporta_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
-			ExportUtility.Export(this.gridViewMateriali, "Esportazione", ApplicationInfo.IsEducationalVersion, ApplicationData, ExportType.Default);
+			App.Forms.ExportHelper.ExportGridViewToFile(this.gridViewMateriali, "Esportazione", ApplicationInfo.IsEducationalVersion, ApplicationData, ExportType.Default);
 		}
 
 		private void btnImporta_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -174,17 +174,17 @@ namespace Praticus.UserControls
             // assigned.
             if (this.riferimentoMaterialePratica.IsMaterialeDaAssegnare && this.riferimentoMaterialePraticaClone.Materiale == null)
             {
-                Praticus.Controls.PraticusXtraMessageBox.Show("Impossibile completare l'inserimento dell'installazione: il materiale NON è stato selezionato.", false);
+                Praticus.Global.Core.ManageMessage.Show("Impossibile completare l'inserimento dell'installazione: il materiale NON è stato selezionato.", false);
                 esito = false;
             }
             else if (string.IsNullOrEmpty(this.riferimentoMaterialePraticaClone.Riferimento))
             {
-                Praticus.Controls.PraticusXtraMessageBox.Show("Indicare la SIGLA/RIFERIMENTO dell'installazione.", false);
+                Praticus.Global.Core.ManageMessage.Show("Indicare la SIGLA/RIFERIMENTO dell'installazione.", false);
                 esito = false;
             }
             else if (esito && this.certificazione.TipoCertificazione == TipoCertificazione.DICHIARAZIONE_CONFORMITA && this.riferimentoMaterialePraticaClone.Materiale != null && this.riferimentoMaterialePraticaClone.Materiale.TipoImpiegoMateriale == TipoImpiegoMateriale.TUBAZIONE && this.riferimentoMaterialePraticaClone.Lunghezza == 0)
             { 
-                Praticus.Controls.PraticusXtraMessageBox.Show("Impossibile completare l'inserimento dell'installazione: la lunghezza della tubazione inserita è uguale a 0.", false);
+                Praticus.Global.Core.ManageMessage.Show("Impossibile completare l'inserimento dell'installazione: la lunghezza della tubazione inserita è uguale a 0.", false);
                 esito = false;
             }
 

@@ -1,5 +1,6 @@
 using StyleLabelStandard = A.StandardLabelStyleController;
 using CommonPanelControl = App.Panels.TitledPanel;
+using IRTFManager = Solrozo.Stampa.RTF.RTFManagerBase;
 namespace Praticus.UserControls
 {
     public class CtrlStampaDocumento : CtrlStampaBase

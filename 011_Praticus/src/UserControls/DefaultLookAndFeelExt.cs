@@ -1,5 +1,8 @@
 using DevExpress.Utils;
 using System.Drawing;
+using StyleSettings = A.ThemeValues;
+using GlobalStyles = App.Panels.StyleSettings;
+using StyleControllerEx = A.PanelTitleStyleController;
 
 namespace Praticus.UserControls
 {

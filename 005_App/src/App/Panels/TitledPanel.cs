@@ -2,7 +2,7 @@ using DevExpress.XtraEditors;
 
 namespace App.Panels
 {
-    public sealed partial class TitledPanel : PanelControl
+    public partial class TitledPanel : PanelControl
     {
     }
 }

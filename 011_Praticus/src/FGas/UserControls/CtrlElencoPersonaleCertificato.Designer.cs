@@ -218,7 +218,7 @@ namespace Praticus.FGas.UserControls
       // btnCopiaInArchivio
       // 
       this.btnCopiaInArchivio.Anchor = System.Windows.Forms.AnchorStyles.None;
-      this.btnCopiaInArchivio.ImageOptions.Image = global::Praticus.FGas.ResArchivi.CopiaInArchivio;
+      this.btnCopiaInArchivio.ImageOptions.Image = global::Praticus.ResArchivi.CopiaInArchivio;
       this.btnCopiaInArchivio.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.TopCenter;
       this.btnCopiaInArchivio.Location = new System.Drawing.Point(712, 56);
       this.btnCopiaInArchivio.Name = "btnCopiaInArchivio";
@@ -232,7 +232,7 @@ namespace Praticus.FGas.UserControls
       // btnApriArchivio
       // 
       this.btnApriArchivio.Anchor = System.Windows.Forms.AnchorStyles.None;
-      this.btnApriArchivio.ImageOptions.Image = global::Praticus.FGas.ResVarie.ArchivioOperatori16;
+      this.btnApriArchivio.ImageOptions.Image = global::Praticus.ResVarie.ArchivioOperatori16;
       this.btnApriArchivio.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.TopCenter;
       this.btnApriArchivio.Location = new System.Drawing.Point(680, 56);
       this.btnApriArchivio.Name = "btnApriArchivio";
@@ -244,7 +244,7 @@ namespace Praticus.FGas.UserControls
       // 
       // btnEditTecnico
       // 
-      this.btnEditTecnico.ImageOptions.Image = global::Praticus.FGas.ResSezioneDatiInput.Dettagli;
+      this.btnEditTecnico.ImageOptions.Image = global::Praticus.ResSezioneDatiInput.Dettagli;
       this.btnEditTecnico.Location = new System.Drawing.Point(712, 32);
       this.btnEditTecnico.Name = "btnEditTecnico";
       this.btnEditTecnico.Size = new System.Drawing.Size(24, 23);

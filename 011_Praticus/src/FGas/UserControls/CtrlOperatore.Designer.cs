@@ -240,7 +240,7 @@ namespace Praticus.FGas.UserControls
             // btnCopiaInArchivio
             // 
             this.btnCopiaInArchivio.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.btnCopiaInArchivio.ImageOptions.Image = global::Praticus.FGas.ResArchivi.CopiaInArchivio;
+            this.btnCopiaInArchivio.ImageOptions.Image = global::Praticus.ResArchivi.CopiaInArchivio;
             this.btnCopiaInArchivio.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
             this.btnCopiaInArchivio.Location = new System.Drawing.Point(736, 56);
             this.btnCopiaInArchivio.Name = "btnCopiaInArchivio";
@@ -254,7 +254,7 @@ namespace Praticus.FGas.UserControls
             // btnApriArchivio
             // 
             this.btnApriArchivio.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.btnApriArchivio.ImageOptions.Image = global::Praticus.FGas.ResVarie.ArchivioOperatori16;
+            this.btnApriArchivio.ImageOptions.Image = global::Praticus.ResVarie.ArchivioOperatori16;
             this.btnApriArchivio.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
             this.btnApriArchivio.Location = new System.Drawing.Point(736, 32);
             this.btnApriArchivio.Name = "btnApriArchivio";

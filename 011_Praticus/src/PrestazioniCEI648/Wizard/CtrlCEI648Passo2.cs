@@ -44,12 +44,12 @@ namespace Praticus.PrestazioniCEI648.Wizard {
 		/// </summary>
 		private void InitImageList() {
 			this.imageListLivelli.Images.Clear();
-			this.imageListLivelli.Images.Add(Resources.Imgs.Elettrico.ResElettricoV3.Livello1);
-			this.imageListLivelli.Images.Add(Resources.Imgs.Elettrico.ResElettricoV3.Livello2);
-			this.imageListLivelli.Images.Add(Resources.Imgs.Elettrico.ResElettricoV3.Livello3);
+			this.imageListLivelli.Images.Add(ResElettricoV3.Livello1);
+			this.imageListLivelli.Images.Add(ResElettricoV3.Livello2);
+			this.imageListLivelli.Images.Add(ResElettricoV3.Livello3);
 			this.imageListEsito.Images.Clear();
-			this.imageListEsito.Images.Add(Resources.Imgs.Elettrico.ResElettricoV3.Errore);
-			this.imageListEsito.Images.Add(Resources.Imgs.Elettrico.ResElettricoV3.InCorrezione);
+			this.imageListEsito.Images.Add(ResElettricoV3.Errore);
+			this.imageListEsito.Images.Add(ResElettricoV3.InCorrezione);
 		}
 
 		public override void LoadData() {

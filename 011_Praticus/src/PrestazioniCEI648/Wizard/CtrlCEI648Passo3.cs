@@ -33,7 +33,7 @@ namespace Praticus.PrestazioniCEI648.Wizard
         private PanelControl pnlBackDatiGenerali;
         private RepositoryItemComboBox repDomotica;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
-        private Ctls.CtrlPanelRecap pnlRiepilogo;
+        private App.Panels.TitledPanel pnlRiepilogo;
         private PanelControl panelControl1;
         private RepositoryItemCheckEdit repositoryItemCheckEdit1;
         private RepositoryItemCheckEdit repDomoticaPresente;
@@ -186,7 +186,7 @@ namespace Praticus.PrestazioniCEI648.Wizard
             DevExpress.Utils.ToolTipItem toolTipItem2 = new DevExpress.Utils.ToolTipItem();
             this.repDomotica = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
             this.pnlBackDatiGenerali = new DevExpress.XtraEditors.PanelControl();
-            this.pnlRiepilogo = new Praticus.Ctls.CtrlPanelRecap(this.components);
+            this.pnlRiepilogo = new App.Panels.TitledPanel(this.components);
             this.btnAggiungiDomotica = new DevExpress.XtraEditors.SimpleButton();
             this.btnEliminaDomotica = new DevExpress.XtraEditors.SimpleButton();
             this.gridCtrlDomotica = new DevExpress.XtraGrid.GridControl();

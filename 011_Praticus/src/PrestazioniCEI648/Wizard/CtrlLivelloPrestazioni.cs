@@ -75,13 +75,13 @@ namespace Praticus.PrestazioniCEI648.Wizard
             switch (this.Livello)
             {
                 case EnumLivelliPrestazione64_8V3.LIVELLO_1:
-                    this.lblRisultati.Appearance.Image = global::Praticus.PrestazioniCEI648.ResElettricoV3.Livello1_big;
+                    this.lblRisultati.Appearance.Image = global::Praticus.ResElettricoV3.Livello1_big;
                     break;
                 case EnumLivelliPrestazione64_8V3.LIVELLO_2:
-                    this.lblRisultati.Appearance.Image = global::Praticus.PrestazioniCEI648.ResElettricoV3.Livello2_big;
+                    this.lblRisultati.Appearance.Image = global::Praticus.ResElettricoV3.Livello2_big;
                     break;
                 case EnumLivelliPrestazione64_8V3.LIVELLO_3:
-                    this.lblRisultati.Appearance.Image = global::Praticus.PrestazioniCEI648.ResElettricoV3.Livello3_big;
+                    this.lblRisultati.Appearance.Image = global::Praticus.ResElettricoV3.Livello3_big;
                     break;
                 default:
                     this.lblRisultati.Appearance.Image = null;

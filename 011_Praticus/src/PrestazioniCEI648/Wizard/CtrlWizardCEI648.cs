@@ -77,7 +77,7 @@ namespace Praticus.PrestazioniCEI648.Wizard
             // Guards against an index outside the sequence, so no help is shown rather than
             // throwing.
             if (currentStepIndex >= 0 && currentStepIndex < currentSequence.Length)
-                NewDiaSolrozo.Show(currentSequence[currentStepIndex].HelpFile);
+                Praticus.Biz.Utilities.ShowHelp(currentSequence[currentStepIndex].HelpFile);
         }
 
         private WizardStep NewStepDomotica()

@@ -75,7 +75,7 @@ namespace Praticus.UserControls.Elettrico
             // The rows come from the certificate's own technical data, not the clone. The cast
             // requires GetRighe to return RiferimentoMaterialeUM items for this code, or it
             // throws.
-            rifMat.AddRange((IEnumerable<RiferimentoMaterialeUM>)carTecn.GetRighe((Documento)certificazione, 22));
+            rifMat.AddRange((IEnumerable<RiferimentoMaterialeUM>)carTecn.GetRighe(certificazione, 22));
             // A new list is bound on every call, so the grid always shows a fresh read.
             gridCtrlMaterialiEComponenti.DataSource = rifMat;
         }

@@ -61,9 +61,9 @@ namespace Praticus.UserControls.Elettrico
                 trasmissioneINAIL.StampaDocumento = obj as Common.StampaDocumento;
                 ctrlStampaDocumento.StampaDocumento = trasmissioneINAIL.StampaDocumento;
             }
-            else if (obj as Common.RTFManager != null)
+            else if (obj as Solrozo.Stampa.RTF.RTFManagerBase != null)
             {
-                ctrlStampaDocumento.RTFManager = obj as Common.RTFManager;
+                ctrlStampaDocumento.RTFManager = obj as Solrozo.Stampa.RTF.RTFManagerBase;
                 ctrlStampaDocumento.CaricaMostraFile(trasmissioneINAIL.StampaDocumento.FullFileName);
             }
         }

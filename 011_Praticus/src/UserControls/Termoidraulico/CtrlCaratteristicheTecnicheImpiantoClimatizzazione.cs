@@ -325,7 +325,7 @@ namespace Praticus.UserControls.Termoidraulico
         private DevExpress.XtraEditors.SimpleButton btnDettagli;
         private System.Windows.Forms.SaveFileDialog saveFileDialog;
         private DevExpress.XtraGrid.Columns.GridColumn colSezione;
-        private Solrozo.Archivio.UI.ActionLabel lblHelp;
+        private Praticus.UserControls.ActionLabel lblHelp;
         private DevExpress.XtraGrid.Columns.GridColumn gcUbicazione;
         private DevExpress.XtraTab.XtraTabPage tabRefrigerazione;
         private DevExpress.XtraTab.XtraTabPage tabClimatizazzione;
@@ -402,7 +402,7 @@ namespace Praticus.UserControls.Termoidraulico
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
             this.tabRiepologoComponentiEMateriali = new DevExpress.XtraTab.XtraTabPage();
             this.panelControlEx5 = new App.Panels.TitledPanel(this.components);
-            this.lblHelp = new Solrozo.Archivio.UI.ActionLabel();
+            this.lblHelp = new Praticus.UserControls.ActionLabel();
             this.btnDettagli = new DevExpress.XtraEditors.SimpleButton();
             this.gridCtrlMaterialiEComponenti = new DevExpress.XtraGrid.GridControl();
             this.gridViewMaterialiEComponenti = new DevExpress.XtraGrid.Views.Grid.GridView();

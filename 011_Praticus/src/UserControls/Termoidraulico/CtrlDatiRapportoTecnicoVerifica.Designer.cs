@@ -1966,7 +1966,7 @@ namespace Praticus.UserControls.Termoidraulico
             // 
             // btnSalvaOperatore
             // 
-            this.btnSalvaOperatore.ImageOptions.Image = global::Praticus.Resources.TreeView.ResTreeView.Tecnico;
+            this.btnSalvaOperatore.ImageOptions.Image = global::Praticus.ResTreeView.Tecnico;
             this.btnSalvaOperatore.Location = new System.Drawing.Point(704, 24);
             this.btnSalvaOperatore.Name = "btnSalvaOperatore";
             this.btnSalvaOperatore.Size = new System.Drawing.Size(24, 23);

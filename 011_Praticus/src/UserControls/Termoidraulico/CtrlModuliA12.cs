@@ -43,7 +43,7 @@ namespace Praticus.UserControls.Termoidraulico
         #region components
         private System.ComponentModel.IContainer components = null;
 
-        private A.Controls.PannelloTrasparente pnlContenitore;
+        private App.Panels.TitledPanel pnlContenitore;
         private SimpleButton btnApriDocumentoCorrente;
         private DevExpress.XtraGrid.GridControl gridCtrlModuliA12;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewModuliA12;
@@ -244,7 +244,7 @@ namespace Praticus.UserControls.Termoidraulico
         private void InitializeComponent()
         {
             components = new System.ComponentModel.Container();
-            this.pnlContenitore = new A.Controls.PannelloTrasparente(components);
+            this.pnlContenitore = new App.Panels.TitledPanel(components);
             this.btnStampa = new DevExpress.XtraEditors.SimpleButton();
             this.btnRimuoviModulo = new DevExpress.XtraEditors.SimpleButton();
             this.btnAggiungiModulo = new DevExpress.XtraEditors.SimpleButton();

@@ -274,7 +274,7 @@ namespace Praticus.UserControls.Termoidraulico
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.pnlContenitore = new Solrozo.UI.Controls.NPSKinWindow(this.components);
+            this.pnlContenitore = new App.Panels.TitledPanel(this.components);
             this.btnStampa = new DevExpress.XtraEditors.SimpleButton();
             this.btnRimuoviModulo = new DevExpress.XtraEditors.SimpleButton();
             this.btnAggiungiModulo = new DevExpress.XtraEditors.SimpleButton();
@@ -435,7 +435,7 @@ namespace Praticus.UserControls.Termoidraulico
 
         }
 
-        private Solrozo.UI.Controls.NPSKinWindow pnlContenitore;
+        private App.Panels.TitledPanel pnlContenitore;
         private DevExpress.XtraEditors.SimpleButton btnApriDocumentoCorrente;
         private DevExpress.XtraGrid.GridControl gridCtrlModuliB12;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewModuliB12;

@@ -13,6 +13,7 @@ using Praticus.Common;
 using Praticus.Common.Termoidraulico;
 using Praticus.Event;
 using Praticus.Resources;
+using RTFManager = Solrozo.Stampa.RTF.RTFManagerBase;
 
 namespace Praticus.UserControls.Termoidraulico
 {

@@ -63,9 +63,9 @@ namespace Praticus.UserControls.Termoidraulico
                 stampaDocumento = obj as StampaDocumento;
                 ctrlStampaDocumento1.StampaDocumento = stampaDocumento;
             }
-            else if (obj is Solrozo.Stampa.RTFFileManager)
+            else if (obj is Solrozo.Stampa.RTF.RTFManagerBase)
             {
-                ctrlStampaDocumento1.RTFManager = obj as Solrozo.Stampa.RTFFileManager;
+                ctrlStampaDocumento1.RTFManager = obj as Solrozo.Stampa.RTF.RTFManagerBase;
                 ctrlStampaDocumento1.CaricaMostraFile(stampaDocumento.FullFileName);
             }
         }

@@ -42,7 +42,7 @@ namespace Praticus.UserControls.Termoidraulico
         private SimpleButton btnRimuoviRapporto;
         private SimpleButton btnAggiungiRapporto;
         private SimpleButton btnStampa;
-        private pnlControlloPadre pnlContenitore;
+        private App.Panels.TitledPanel pnlContenitore;
         private IContainer components = null;
         #endregion
 
@@ -356,7 +356,7 @@ namespace Praticus.UserControls.Termoidraulico
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.pnlContenitore = new Praticus.pnlControlloPadre(this.components);
+            this.pnlContenitore = new App.Panels.TitledPanel(this.components);
             this.btnStampa = new DevExpress.XtraEditors.SimpleButton();
             this.btnRimuoviRapporto = new DevExpress.XtraEditors.SimpleButton();
             this.btnAggiungiRapporto = new DevExpress.XtraEditors.SimpleButton();

@@ -25,7 +25,7 @@ namespace Praticus.UserControls.Termoidraulico
         private DevExpress.XtraEditors.StyleController simpleLabelItem2StyleController = new DevExpress.XtraEditors.StyleController();
         private DevExpress.XtraEditors.StyleController simpleLabelItemStyleController = new DevExpress.XtraEditors.StyleController();
         #region Controlli
-        private PanelControlPraticus pnlPredisposizioneInSicurezza;
+        private App.Panels.TitledPanel pnlPredisposizioneInSicurezza;
         private DevExpress.XtraEditors.SimpleButton btnDettagliTab4;
         private DevExpress.XtraEditors.SimpleButton btnAggiungiTab4;
         private DevExpress.XtraEditors.SimpleButton btnDuplicaTab4;
@@ -252,7 +252,7 @@ namespace Praticus.UserControls.Termoidraulico
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.pnlPredisposizioneInSicurezza = new Praticus.PanelControlPraticus(this.components);
+            this.pnlPredisposizioneInSicurezza = new App.Panels.TitledPanel(this.components);
             this.btnDettagliTab4 = new DevExpress.XtraEditors.SimpleButton();
             this.btnAggiungiTab4 = new DevExpress.XtraEditors.SimpleButton();
             this.btnDuplicaTab4 = new DevExpress.XtraEditors.SimpleButton();
