@@ -24,6 +24,14 @@ namespace Praticus.Common
         { 
         }
 
+        /// <summary>
+        /// Severity values of Gravita: 1 marks a blocking problem, as the validator sets it.
+        /// </summary>
+        public enum EnumGravitaProblemaRilevato
+        {
+            BLOCCANTE = 1
+        }
+
         public int Gravita
         {
             get { return gravita; }

@@ -466,6 +466,14 @@ namespace Praticus.Common
 			}
 		}
 
+		/// <summary>
+		/// Sets the value without cloning it.
+		/// </summary>
+		public void SetDataElement(DatoConfiguratore valore)
+		{
+			SetDataElement(valore, false);
+		}
+
 		public virtual void Refresh() 
 		{
 			// Passing the current value back with clone false leaves data as it is, because

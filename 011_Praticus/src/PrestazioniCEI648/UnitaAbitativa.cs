@@ -13,6 +13,8 @@ namespace Praticus.PrestazioniCEI648
     public class UnitaAbitativa
     {
         public string Id { get; set; }
+        /// <summary>Name of the unit printed in the 64-8 V3 report; nothing stores it, so it prints empty.</summary>
+        public string NameLabel { get; set; } = string.Empty;
 
         #region Private attributes
         public static double     AreaPerPotenzaIntGenerale = new double();

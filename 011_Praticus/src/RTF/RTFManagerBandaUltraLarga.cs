@@ -852,7 +852,7 @@ namespace Praticus.RTF
                         // dash-prefixed line per value, ending with ";" or, for the last, ".";
                         // with "TOT" they print the number of values. Other object kinds print
                         // nothing.
-                        case Input.TipoOggetti.CHECK_LIST:
+                        case Input.TipoOggetti.STRINGHE:
                             DatoListaStringhe lista2 = tmpListObject.GetDataElement() as DatoListaStringhe;
                             if (suffix.Equals(string.Empty))
                             {

@@ -2004,7 +2004,7 @@ namespace Praticus.RTF
         {
             // A disabled block input prints nothing; otherwise the block with the input's name is
             // composed.
-            if(!inp.GetState().Equals(Input.GetStatoEnum(Input.eStato.DISABLED)))
+            if(!inp.GetState().Equals("DISABLED"))
                 sb.Append(ComponiBlocco(inp.Name));
         }
 
@@ -2801,7 +2801,7 @@ namespace Praticus.RTF
                         var tc = (inp as InputListaOggetti);
                         switch(tc.TipoOggetti)
                         {
-                            case Common.Input.TipoOggetti.StringheInteri:
+                            case Common.Input.TipoOggetti.STRINGHE:
                                 {
                                     Praticus.Common.DataElements.DatoListaStringhe toReplace = (tc.GetDataElement() as Praticus.Common.DataElements.DatoListaStringhe);
 

@@ -4,6 +4,7 @@ using Praticus.Common.DataElements;
 using Praticus.Event;
 using Praticus.Forms;
 using Praticus.Properties;
+using O2S.Components.PDFView4NET;
 using System;
 using System.Windows.Forms;
 
@@ -302,7 +303,7 @@ namespace Praticus.UserControls
                 // The input is set to the new name before the copy; if the copy fails the error is
                 // swallowed and the input still points at the new name, which the next reload will
                 // treat as invalid.
-                input.SetDataElement(new DatoAllegatoInput(System.IO.Path.GetFileName(newFileName)));
+                input.SetDataElement(new DatoAllegatoInput(System.IO.Path.GetFileName(newFileName), false));
 
                 // copio poi il file che l'utente ha selezionato all'interno della cartella del progetto
                 try

@@ -4,8 +4,6 @@ using Praticus.Biz;
 using Praticus.Common;
 using Praticus.Common.Enums;
 using static Praticus.Global.Core;
-using Praticus.Global.Helpers;
-using Praticus.Global.UI;
 using Praticus.Language;
 using Praticus.Resources;
 using System;

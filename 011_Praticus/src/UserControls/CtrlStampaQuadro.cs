@@ -122,7 +122,7 @@ namespace Praticus.UserControls
                 quadro.QuadroDrawer.DrawStampa(vdraw.ActiveDocument, quadroClone, i + 1);
                 DatiFoglio datiFoglio = DataStoreManagerDatiFogli.GetDatiFoglio(datiStampaClone.GetFormato());
                 StampaHelper.StampaConFiligranaPopup(vdraw.ActiveDocument, quadroClone.Descrizione, datiFoglio, this,
-                    ApplicationInfo.IsEducationalVersion, ApplicationData.BaseParametriGenerali.PrinterSettings, i == 0);
+                    ApplicationInfo.IsEducationalVersion, Core.ApplicationData.BaseParametriGenerali.PrinterSettings, i == 0);
             }
         }
 

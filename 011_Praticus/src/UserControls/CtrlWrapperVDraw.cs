@@ -524,7 +524,7 @@ namespace Praticus.UserControls
                     continue;
                 }
 
-                var blocchiDescrittivo = archivio.Blocchi.Find(item => item.Tipo == Blocco.TipoBlocco.BLOCCO_DESCRITTIVO && item.ID == blocco.ParentID);
+                var blocchiDescrittivo = archivio.Blocchi.Find(item => item.Tipo == Blocco.TipoBlocco.CATEGORIA && item.ID == blocco.ParentID);
                 if (blocchiDescrittivo != null && !string.IsNullOrEmpty(blocchiDescrittivo.NomeDescrittivo))
                     return blocchiDescrittivo.NomeDescrittivo;
             }
