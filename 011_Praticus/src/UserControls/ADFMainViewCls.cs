@@ -90,6 +90,8 @@ namespace Praticus.UserControls
         protected void CheckEditing(ModifiedDataEventArgs e) { OnModifiedData(e); }
         protected void BoundControlsChanged(ModifiedDataEventArgs e) { OnModifiedData(e); }
         protected void OnRefresh(ModifiedDataEventArgs e) { OnModifiedData(e); }
+        protected void SignalGlobalEvent(ModifiedDataEventArgs e) { OnModifiedData(e); }
+        protected void WarningCommon(ModifiedDataEventArgs e) { OnModifiedData(e); }
 
         public virtual void SetData(object obj) { }
 

@@ -94,7 +94,7 @@ namespace Praticus.UserControls {
 			DevExpress.Utils.SuperToolTip superToolTip3062 = new DevExpress.Utils.SuperToolTip();
 			DevExpress.Utils.ToolTipItem toolTipItem3063 = new DevExpress.Utils.ToolTipItem();
 			this.pnlMainCentrale = new DevExpress.XtraEditors.PanelControl();
-			this.pnlContent1 = new Utility.SaveStateExpandablePanel(this.components);
+			this.pnlContent1 = new App.Panels.TitledPanel(this.components);
 			this.labelControl14 = new DevExpress.XtraEditors.LabelControl();
 			this.txtPecCommittente = new DevExpress.XtraEditors.TextEdit();
 			this.btnApriArchivio = new DevExpress.XtraEditors.SimpleButton();
@@ -135,7 +135,7 @@ namespace Praticus.UserControls {
 			this.txtCognome = new DevExpress.XtraEditors.TextEdit();
 			this.cmbComune = new DevExpress.XtraEditors.LookUpEdit();
 			this.txtCittaResidenzaCommittenteEstero = new DevExpress.XtraEditors.TextEdit();
-			this.pnlContent2 = new Utility.SaveStateExpandablePanel(this.components);
+			this.pnlContent2 = new App.Panels.TitledPanel(this.components);
 			this.labelControl25 = new DevExpress.XtraEditors.LabelControl();
 			this.txtPecProprietario = new DevExpress.XtraEditors.TextEdit();
 			this.txtEmailProprietario = new DevExpress.XtraEditors.TextEdit();

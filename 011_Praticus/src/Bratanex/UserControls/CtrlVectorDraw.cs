@@ -105,7 +105,7 @@ namespace Praticus.UserControls
                 // the list never points at a file that was not copied.
                 CopiaTavolaInArchivioSchemi(s);
                 DataStoreManager.SchemiUtente.GetSchemi().Add(s);
-                Forms.BaseDialog.ShowInfoDialog("La tavola è stata aggiunta all'archivio schemi utente, eventuali immagini presenti in questa tavola non verranno salvate nello schema generato", false);
+                MessageHelper.ShowInfo("La tavola è stata aggiunta all'archivio schemi utente, eventuali immagini presenti in questa tavola non verranno salvate nello schema generato", false);
                 this.ctrlWrapperVDraw.VectorDraw.ActiveDocument.GridMode = isGrwdMode;
             }
             catch
@@ -454,7 +454,7 @@ namespace Praticus.UserControls
 
         private void CtrlVectorDraw_HelpRequested(object sender, HelpEventArgs hlpevent)
         {
-            Forms.FrmHelp.WriteInCHM(Praticus.Resources.HelpFiles.AggiungiTavola);
+            Praticus.Biz.Utilities.ShowHelp(Praticus.Resources.HelpFiles.AggiungiTavola);
         }
 
         #region ActiveDocument EventHandlers
@@ -640,7 +640,7 @@ namespace Praticus.UserControls
         {
             if (ApplicationInfo.IsEducationalVersion)
             {
-                Forms.BaseDialog.ShowErrorDialog(string.Format("Versione EDUCATIONAL!!!{0}Impossibile procedere con l'esportazione della tavola grafica.", Environment.NewLine), false);
+                MessageHelper.ShowError(string.Format("Versione EDUCATIONAL!!!{0}Impossibile procedere con l'esportazione della tavola grafica.", Environment.NewLine), false);
                 return;
             }
             this.CancelAction();

@@ -95,7 +95,7 @@ namespace Praticus.FGas.UserControls
             // uncommitted edits. This panel has no field for it, so it must already be filled in.
             if (string.IsNullOrEmpty(apparecchiaturaInterventoClone.Localizzazione.Comune))
             {
-                Functions.MessageBoxWarning("Indicare il comune dove è ubicata l'apparecchiatura.", false);
+                MessageHelper.ShowWarning("Indicare il comune dove è ubicata l'apparecchiatura.", false);
                 return false;
             }
 

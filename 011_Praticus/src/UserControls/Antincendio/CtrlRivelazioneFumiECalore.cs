@@ -19,6 +19,7 @@ using Praticus.Common.Antincendio;
 
 using ResSezioneDatiInput = Praticus.ResSezioneDatiInput;
 using PanelControlTitolo = App.Panels.TitledPanel;
+using WarningCommonParameters = Praticus.Event.ModifiedDataEventArgs;
 
 namespace Praticus.UserControls.Antincendio {
     public class CtrlRivelazioneFumiECalore : CtrlBasePraticus {

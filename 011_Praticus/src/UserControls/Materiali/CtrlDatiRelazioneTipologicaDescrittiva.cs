@@ -263,7 +263,7 @@ namespace Praticus.UserControls.Materiali
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.pnlMaterialePratica = new Praticus.UserControls.SectionDevExpress.SectionPanel(this.components);
+            this.pnlMaterialePratica = new App.Panels.TitledPanel(this.components);
             this.pnlContainer = new System.Windows.Forms.Panel();
             this.pnlTubazione = new System.Windows.Forms.Panel();
             this.cmbTubazioneRiferimento = new DevExpress.XtraEditors.ImageComboBoxEdit();
@@ -726,7 +726,7 @@ namespace Praticus.UserControls.Materiali
 
         #endregion
 
-        private Praticus.UserControls.SectionDevExpress.SectionPanel pnlMaterialePratica;
+        private App.Panels.TitledPanel pnlMaterialePratica;
         /// <summary>
         /// Every child is docked to the top, so the last one added to Controls ends up highest. P13
         /// sits at the top and pnlTubazione at the bottom, below P11. Changing the order of the Add

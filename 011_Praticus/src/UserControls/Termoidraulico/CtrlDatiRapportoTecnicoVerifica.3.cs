@@ -12,6 +12,7 @@ using static Praticus.Global.Core;
 using Praticus.Language;
 using Praticus.Common.Termoidraulico.RTV;
 using Praticus.Common;
+using RefreshCommandButtons = Praticus.Event.ModifiedDataEventArgs;
 
 namespace Praticus.UserControls.Termoidraulico
 {
