@@ -4,7 +4,7 @@ using DevExpress.XtraBars;
 
 namespace DocumentEditor
 {
-    public sealed partial class CtrlTextEditor : DocumentEditorBase
+    public partial class CtrlTextEditor : DocumentEditorBase
     {
         #region degli eventi
 

@@ -11,7 +11,7 @@ using DevExpress.XtraTreeList.Columns;
 
 namespace DocumentEditor
 {
-	public sealed partial class CtrlTextEditor : DocumentEditorBase
+	public partial class CtrlTextEditor : DocumentEditorBase
 	{
 		//--------------------------------------------------------------------------------------------
 		#region Componenti designer

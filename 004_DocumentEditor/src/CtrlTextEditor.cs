@@ -6,7 +6,7 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DocumentEditor
 {
-   public sealed partial class CtrlTextEditor : DocumentEditorBase
+   public partial class CtrlTextEditor : DocumentEditorBase
    {
       /// <summary>
       /// Toolbar, menu and status items of the editor. They are created in InitializeComponent, so

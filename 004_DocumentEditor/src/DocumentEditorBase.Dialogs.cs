@@ -21,7 +21,7 @@ namespace DocumentEditor
             form.Show(this);
         }
 
-        protected void insertVariableItem_ItemClick(object sender, EventArgs e)
+        protected virtual void insertVariableItem_ItemClick(object sender, EventArgs e)
         {
             if (ReadOnly) return;
             using (var form = new VariablesForm(tern, FilePathVariabili)) form.ShowDialog(this);

@@ -7,7 +7,7 @@ namespace App.Forms
     /// Tree node that carries a data item and can keep its label in step with that item's
     /// NameLabel.
     /// </summary>
-    public sealed class BaseTreeNode : TreeNode
+    public sealed class BaseTreeNode : A.cd0f593c0dc6a0b478334358277eed41f
     {
         private object _Data;
         private bool _ChangeText;
@@ -25,7 +25,7 @@ namespace App.Forms
         #endregion
 
         #region proprietà
-        public object Data
+        public override object Data
         {
             get { return _Data; }
             set { _Data = value; }
@@ -48,7 +48,7 @@ namespace App.Forms
             get { return _Draggable; }
             set { _Draggable = value; }
         }
-        public Control UserControl
+        public override Control UserControl
         {
             get { return _UserControl; }
             set { _UserControl = value; }

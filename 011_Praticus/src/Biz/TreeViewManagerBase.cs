@@ -17,7 +17,7 @@ namespace Praticus.Biz
         {
         }
 
-        public BaseTreeNode AddNode(BaseTreeNode parentNode, object data, string text)
+        public BaseTreeNode AddNode(TreeNode parentNode, object data, string text)
         {
             BaseTreeNode node = new BaseTreeNode(data);
             // SetNode runs before the node is attached, so overrides see it without a parent.
@@ -38,7 +38,7 @@ namespace Praticus.Biz
             return node;
         }
 
-        public BaseTreeNode AddNode(BaseTreeNode parentNode, object data)
+        public BaseTreeNode AddNode(TreeNode parentNode, object data)
         {
             return AddNode(parentNode, data, string.Empty);
         }

@@ -15,7 +15,7 @@ namespace Praticus.UserControls
         {
         }
 
-        public Control UserControl
+        public virtual Control UserControl
         {
             get
             {
@@ -27,7 +27,7 @@ namespace Praticus.UserControls
             }
         }
 
-        public object Data
+        public virtual object Data
         {
             get
             {
@@ -38,5 +38,15 @@ namespace Praticus.UserControls
                 data = value;
             }
         }
+    }
+}
+
+namespace A
+{
+    /// <summary>
+    /// The document-tree node under its hashed name (CtrlDati.2.cs): a BaseNode; App.Forms.BaseTreeNode derives from it.
+    /// </summary>
+    public class cd0f593c0dc6a0b478334358277eed41f : Praticus.UserControls.BaseNode
+    {
     }
 }

@@ -310,7 +310,7 @@ namespace Praticus.UserControls
                                                 // dd_MM_yyyy. It must match the attachment naming
                                                 // character for character, or the transmission is
                                                 // skipped.
-                                                Praticus.Common.Allegato allegato = ctrlStampa.GetAllegatiSelezionati().Find(x => x.Descrizione.Equals($"Modello di trasmissione verifica periodica {trInail.Data.ToString("dd_MM_yyyy")}"));
+                                                Praticus.Common.Allegato allegato = ctrlStampa.GetAllegatiSelezionati().Find(x => x.Descrizione.Equals($"Modello di trasmissione verifica periodica {trInail.DataCantiere?.ToString("dd_MM_yyyy")}"));
                                                 if (allegato != null)
                                                 {
                                                     GeneraStampaTrasmissioneINAIL462(trInail.StampaDocumento, trInail, true);

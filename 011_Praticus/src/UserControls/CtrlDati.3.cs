@@ -22,7 +22,8 @@ using Praticus.UserControls.Elettrico;
 using Praticus.Common.Schemi;
 using Praticus.Common.Enums;
 using Solrozo.Stampa;
-using TreeNode = Solrozo.ControlStyles.TreeNode;
+using TreeNode = App.Forms.BaseTreeNode;
+using Question = Praticus.UserControls.MessageWin;
 
 namespace Praticus.UserControls
 {
@@ -49,7 +50,7 @@ namespace Praticus.UserControls
 
                 // The cast assumes SelectedNode is an Solrozo TreeNode. The as-check then ignores
                 // nodes whose data is not an installation, so other nodes are never removed here.
-                CertificazioneImpianto impianto = ((Solrozo.ControlStyles.TreeNode)tvDocumento.SelectedNode).Data as CertificazioneImpianto;
+                CertificazioneImpianto impianto = ((TreeNode)tvDocumento.SelectedNode).Data as CertificazioneImpianto;
                 if (impianto != null)
                 {
                     //nodo
@@ -148,7 +149,7 @@ namespace Praticus.UserControls
         /// <param name="quadro">Quadro da selezionare.</param>
         public void SelectNode(Quadro quadro)
         {
-            Solrozo.ControlStyles.TreeNode curNode = treeViewManager.FindNode(quadro, tvDocumento.Nodes);
+            TreeNode curNode = treeViewManager.FindNode(quadro, tvDocumento.Nodes);
             if (curNode != null)
             {
                 tvDocumento.SelectedNode = null;
@@ -228,10 +229,10 @@ namespace Praticus.UserControls
         {
             if (tvDocumento != null)
             {
-                Solrozo.ControlStyles.TreeNode curNode = tvDocumento.SelectedNode as Solrozo.ControlStyles.TreeNode;
+                TreeNode curNode = tvDocumento.SelectedNode as TreeNode;
                 if (curNode != null)
                 {
-                    Solrozo.ControlStyles.TreeNode parentNode = (curNode.Parent as Solrozo.ControlStyles.TreeNode);
+                    TreeNode parentNode = (curNode.Parent as TreeNode);
                     // A section node has an installation as its parent. The factory is initialised
                     // with that installation, and the cast will throw if the parent's data is not
                     // a CertificazioneImpianto.
@@ -276,7 +277,7 @@ namespace Praticus.UserControls
             if (currentControl != null && currentControl is CtrlBasePraticus)
             {
                 CtrlBasePraticus ctrlBase = currentControl as CtrlBasePraticus;
-                Solrozo.ControlStyles.TreeNode node = tvDocumento.SelectedNode as Solrozo.ControlStyles.TreeNode;
+                TreeNode node = tvDocumento.SelectedNode as TreeNode;
                 // node.Data is used without a check, so a control must only be current while an
                 // Solrozo TreeNode is selected.
                 ctrlBase.SetData(node.Data);
@@ -505,22 +506,22 @@ namespace Praticus.UserControls
             tvDocumento.ShowLines = true;
             tvDocumento.ShowPlusMinus = true;
 
-            Solrozo.ControlStyles.TreeNode nodeDatiGen =
+            TreeNode nodeDatiGen =
                 treeViewManager.AddNode(tvDocumento, docManager.Documento.DatiGenerali);
-            Solrozo.ControlStyles.TreeNode nodeDatiNumerici =
+            TreeNode nodeDatiNumerici =
                 treeViewManager.AddNode(
                 nodeDatiGen, docManager.Documento.ComposizioneDati);
 
             //DICHIARANTE
-            Solrozo.ControlStyles.TreeNode nodeTecnico =
+            TreeNode nodeTecnico =
                 treeViewManager.AddNode(nodeDatiGen, docManager.Documento.Tecnico);
 
             //IMPRESA
-            Solrozo.ControlStyles.TreeNode nodeImpresa =
+            TreeNode nodeImpresa =
                 treeViewManager.AddNode(nodeDatiGen, docManager.Documento.Impresa);
 
             //EDIFICIO E CARTELLO INFORMATIVO
-            Solrozo.ControlStyles.TreeNode nodeEdificio =
+            TreeNode nodeEdificio =
                 treeViewManager.AddNode(nodeDatiGen, docManager.Documento.EdificioECartelloInformativo);
 
             //CERTIFICAZIONI
@@ -601,7 +602,7 @@ namespace Praticus.UserControls
             }
         }
 
-        private void FocusNode(Solrozo.ControlStyles.TreeNode nodoRiattivato)
+        private void FocusNode(System.Windows.Forms.TreeNode nodoRiattivato)
         {
             tvDocumento.SelectedNode = null;
             // Clearing the selection before assigning it makes the tree raise its selection events
@@ -616,7 +617,7 @@ namespace Praticus.UserControls
             if (dlgRes == DialogResult.Yes)
             {
                 // A null check is needed because the selected node may not hold a board.
-                Quadro qRimosso = ((Solrozo.ControlStyles.TreeNode)tvDocumento.SelectedNode).Data as Quadro;
+                Quadro qRimosso = ((TreeNode)tvDocumento.SelectedNode).Data as Quadro;
                 if (qRimosso != null)
                 {
                     // This assumes the board sits under an electrical installation. The compliance
@@ -625,7 +626,7 @@ namespace Praticus.UserControls
                     CertificazioneImpiantoElettrico impianto = GetCertificazionePadre(tvDocumento.SelectedNode) as CertificazioneImpiantoElettrico;
                     impianto.Quadri.Remove(qRimosso);
 
-                    Solrozo.ControlStyles.TreeNode nodeQuadro = treeViewManager.FindNode(qRimosso, tvDocumento.Nodes);
+                    TreeNode nodeQuadro = treeViewManager.FindNode(qRimosso, tvDocumento.Nodes);
                     System.Windows.Forms.TreeNode parentNode = nodeQuadro.Parent;
                     parentNode.Nodes.Remove(nodeQuadro);
 
@@ -643,7 +644,7 @@ namespace Praticus.UserControls
                 Question.Show("Eliminare la tavola selezionata?");
             if (dlgRes == DialogResult.Yes)
             {
-                Tavola tavola = ((Solrozo.ControlStyles.TreeNode)tvDocumento.SelectedNode).Data as Tavola;
+                Tavola tavola = ((TreeNode)tvDocumento.SelectedNode).Data as Tavola;
                 if (tavola != null)
                 {
                     //rimuoviamo la tavola dal disco
@@ -680,7 +681,7 @@ namespace Praticus.UserControls
                 Question.Show("Eliminare l'allegato selezionato?");
             if (dlgRes == DialogResult.Yes)
             {
-                Allegato allegato = ((Solrozo.ControlStyles.TreeNode)tvDocumento.SelectedNode).Data as Allegato;
+                Allegato allegato = ((TreeNode)tvDocumento.SelectedNode).Data as Allegato;
                 if (allegato != null)
                 {
                     //rimuoviamo l'allegato dal disco
@@ -711,9 +712,9 @@ namespace Praticus.UserControls
         {
             if (impianto != null)
             {
-                Solrozo.ControlStyles.TreeNode nodeAllegati =
+                TreeNode nodeAllegati =
                     treeViewManager.FindNode(impianto.AllegatiETavole.Allegati, tvDocumento.Nodes);
-                Solrozo.ControlStyles.TreeNode nodeAllegato =
+                TreeNode nodeAllegato =
                     treeViewManager.FindNode(allegato, nodeAllegati.Nodes);
 
                 if (nodeAllegato != null)
@@ -738,16 +739,16 @@ namespace Praticus.UserControls
 
         private void EliminaAllegato(Allegato allegato, CertificazioneImpianto impianto)
         {
-            Solrozo.ControlStyles.TreeNode nodeAllegati =
+            TreeNode nodeAllegati =
                 treeViewManager.FindNode(impianto.AllegatiETavole.Allegati, tvDocumento.Nodes);
-            Solrozo.ControlStyles.TreeNode nodeAllegato =
+            TreeNode nodeAllegato =
                 treeViewManager.FindNode(allegato, nodeAllegati.Nodes);
 
             if (nodeAllegato != null)
                 nodeAllegati.Nodes.Remove(nodeAllegato);
         }
 
-        private void LoadImpianto(CertificazioneImpianto impianto, Solrozo.ControlStyles.TreeNode nodeImpianto)
+        private void LoadImpianto(CertificazioneImpianto impianto, TreeNode nodeImpianto)
         {
             ProgressManager.Start();
             ProgressManager.UpdateState(
@@ -834,7 +835,7 @@ namespace Praticus.UserControls
             ProgressManager.Stop();
         }
 
-        private void LoadStampe(CertificazioneImpianto impianto, Solrozo.ControlStyles.TreeNode nodeImpianto)
+        private void LoadStampe(CertificazioneImpianto impianto, TreeNode nodeImpianto)
         {
             ProgressManager.UpdateState(95);
 

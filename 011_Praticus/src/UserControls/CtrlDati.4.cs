@@ -7,6 +7,8 @@ using System.Windows.Forms;
 using Praticus.RTF;
 using Praticus.QuadroElettrico.NetworkElements;
 using Praticus.UserControls.ArchivioModelli;
+using DataTreeNode = App.Forms.BaseTreeNode;
+using CertificazioneIMpiantoRivelatori = Praticus.Common.Antincendio.CertificazioneImpiantoRivelatori;
 
 
 namespace Praticus.UserControls
@@ -147,7 +149,7 @@ namespace Praticus.UserControls
         /// <param name="datoConfiguratore"></param>
         /// <param name="creaSeNonEsiste"></param>
         /// <returns></returns>
-        private RTFManagerBase GeneraStampa(StampaDocumento stampaDocumento, DatoConfiguratore datoConfiguratore, bool creaSeNonEsiste)
+        private RTFManagerBase GeneraStampa(StampaDocumento stampaDocumento, DatoConfiguratore datoConfiguratore, bool creaSeNonEsiste = true)
         {
             if (this.ctrlStampaDocumento == null)
             {
@@ -344,11 +346,11 @@ namespace Praticus.UserControls
             var ci = datoConfiguratore as Common.CertificazioneImpianto;
 
             // The model is aligned before it is tested for ultra-broadband, because the test below
-            // reads the aligned model. When the data is not a CertificazioneImpianto, ELETTRICO is
+            // reads the aligned model. When the data is not a CertificazioneImpianto, IMPIANTO_ELETTRICO is
             // used as the certification type.
             DataStoreManager.AllineaModelloAttestazioneBandaUltraLarga(
                 stampaDocumento.ModelloPerStampa,
-                ci != null ? ci.TipoCertificazione : Enums.TipoCertificazione.ELETTRICO,
+                ci != null ? ci.TipoCertificazione : Enums.TipoCertificazione.IMPIANTO_ELETTRICO,
                 false);
 
             bool isBandaUltraLarga = DataStoreManager.IsModelloAttestazioneBandaUltraLarga(stampaDocumento.ModelloPerStampa);

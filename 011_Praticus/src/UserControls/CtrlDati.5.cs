@@ -15,6 +15,7 @@ using System.Linq;
 using Praticus.Forms;
 using Praticus.UserControls.Termoidraulico;
 using Praticus.Common.Termoidraulico.TabelleGas;
+using VariabileRTFEventArgs = System.EventArgs;
 
 namespace Praticus.UserControls
 {
@@ -146,11 +147,11 @@ namespace Praticus.UserControls
                                     // every other type goes through GeneraStampaModelli.
                                     if (mod.ModelloPerStampa.Proprieta.TipoStampaCertificazione == TipoStampaCertificazione.ALLEGATI_H_E_I || mod.ModelloPerStampa.Proprieta.TipoStampaCertificazione == TipoStampaCertificazione.ALLEGATI_TECNICI_OBBLIGATORI)
                                     {
-                                        ErrorType retVal = GeneraStampaModelliGAS(mod, e.Modello);
+                                        var retVal = GeneraStampaModelliGAS(mod, e.Modello, true, false);
                                     }
                                     else
                                     {
-                                        ErrorType retVal = GeneraStampaModelli(mod, e.Modello);
+                                        var retVal = GeneraStampaModelli(mod, e.Modello, true, false);
                                     }
                                 }
 

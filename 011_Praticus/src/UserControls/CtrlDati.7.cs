@@ -28,6 +28,9 @@ using Solrozo.Archivio.UI;
 using Praticus.Global;
 using Solrozo.Base;
 using Solrozo.Base.UI;
+using Nodo = App.Forms.BaseTreeNode;
+using CsStampa = Praticus.RTF.RTFManagerBase;
+using IControlloDati = Praticus.UserControls.ADFMainViewCls;
 
 namespace Praticus.UserControls
 {
@@ -316,7 +319,7 @@ namespace Praticus.UserControls
                         // The load result is not checked.
                         this.CreaRTFEditorForModello();
                         ctrlM.ArchivioMode = false;
-                        Boolean apriFile = ctrlTEModelloRTF.LoadFile(((ModelloPerStampa)((Nodo)node).Data).Rtf);
+                        Boolean apriFile = ctrlTEModelloRTF.CaricaFile(((ModelloPerStampa)((Nodo)node).Data).Rtf);
                     }
 
                     else if (ctrl is CtrlStampaModello

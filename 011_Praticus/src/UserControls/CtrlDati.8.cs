@@ -25,6 +25,9 @@ using System.Windows.Forms;
 using Praticus.Customs.Lanrovel.UserControls;
 using System.Runtime;
 using Praticus.UserControls.Antincendio;
+using TreeNodeEx = App.Forms.BaseTreeNode;
+using MultiSelectEvent = Praticus.Event.SelectedTreeNodeEventArgs;
+using CtrlBase = Praticus.UserControls.ADFMainViewCls;
 
 namespace Praticus.UserControls
 {
@@ -68,7 +71,7 @@ namespace Praticus.UserControls
         /// <summary>
         /// Fornisce la referenza del controllo relativo all'aggetto passato come parametro.
         /// </summary>
-        private UserControl GetCtrlFromObject(object data, object parent)
+        private UserControl GetCtrlFromObject(object data, object parent = null)
         {
             // Returns null when no branch matches. The caller must handle a node with no editor.
             UserControl? ctrl = null;
@@ -454,7 +457,7 @@ namespace Praticus.UserControls
                 Quadro SelectedQuadro = node.Data as Quadro;
                 // The confirmation dialog uses the same helper as deletions. Only an explicit Yes
                 // creates the drawing.
-                if (InterfacciaStandard.MessaggioElimina("Creare una tavola dal quadro '" + SelectedQuadro.Descrizione + "'?", false) == DialogResult.Yes)
+                if (Core.ManageMessage.Question("Creare una tavola dal quadro '" + SelectedQuadro.Descrizione + "'?", false) == DialogResult.Yes)
                 {
                     // The switchboard itself is sent as the payload. Subscribers create and insert
                     // the drawing.

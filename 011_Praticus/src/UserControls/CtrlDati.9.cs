@@ -14,6 +14,8 @@ using Praticus.Forms;
 using static Praticus.Global.Core;
 using Praticus.UserControls.Elettrico;
 using Praticus.UserControls.Termoidraulico;
+using DocTreeNode = App.Forms.BaseTreeNode;
+using ICommittable = Praticus.UserControls.ICommit;
 
 namespace Praticus.UserControls;
 
@@ -291,7 +293,7 @@ public partial class CtrlDati : UserControl
                 // Selection is turned back on before adding, so that AggiungiAllegato can select
                 // the new node.
                 selectNodeEnabled = true;
-                ((FrmDoc)Parent.FindForm()).ControlloDocumento.AggiungiAllegato(allegato2, fromDragAndDrop: true);
+                ((FrmDoc)Parent.FindForm()).ControlloDocumento.AggiungiAllegato(allegato2, true);
             }
         }
         else if (nodeFrom.Data is Tavola)
@@ -339,7 +341,7 @@ public partial class CtrlDati : UserControl
                     tavola2.FileVDCL = string.Empty;
                 }
                 selectNodeEnabled = true;
-                AggiungiTavola(tavola2, fromDragAndDrop: true, aggiungiAlDocumento: true);
+                AggiungiTavola(tavola2, true, true);
                 // The drawing is added first because its parent plant is looked up from the tree.
                 tavolaDropContext.certificazione = GetCertificazionePadre(tavola2) as CertificazioneImpianto;
                 foreach (RiferimentoMaterialePratica item in tavola2.GetRiferimentiMaterialiUtilizzatiTavola())
@@ -408,7 +410,7 @@ public partial class CtrlDati : UserControl
                     quadro2.FileVDCL = string.Empty;
                 }
                 selectNodeEnabled = true;
-                ((FrmDoc)Parent.FindForm()).ControlloDocumento.AggiungiQuadro(quadro2, fromDragAndDrop: true);
+                ((FrmDoc)Parent.FindForm()).ControlloDocumento.AggiungiQuadro(quadro2, true);
             }
         }
         else if (nodeFrom.Data is DatiGenerali)

@@ -15,7 +15,7 @@ namespace Praticus.UserControls
         {
             components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CtrlDati));
-            this.ctrlTEModelloRTF = new TternEdit2023.CtrlTernEdit();
+            this.ctrlTEModelloRTF = new CtrlTEModelloRTF();
             this.ctrlDatiGenerali = new Praticus.UserControls.CtrlDatiGenerali();
             this.ctrlDatiGeneraliImpianto = new Praticus.UserControls.CtrlDatiGeneraliImpianto();
             this.ctrlDatiGeneraliRaccoltaR = new Praticus.UserControls.CtrlDatiGeneraliRaccoltaR();

@@ -9,7 +9,6 @@ using DevExpress.Data.WcfLinq.Helpers;
 using Praticus;
 using Praticus.Biz;
 using static Praticus.Biz.DocManager;
-using Praticus.Biz.DocManager.Nodi;
 using Praticus.Common.Enums;
 using Praticus.Event;
 using Praticus.Global;
@@ -19,6 +18,9 @@ using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using Praticus.UserControls.ArchivioModelli;
+using Praticus.Draw;
+using VoceMenuEventArgs = Praticus.Event.ModifiedDataEventArgs;
+using SelectedNodeEventArgs = Praticus.Event.SelectedTreeNodeEventArgs;
 
 #endregion
 
@@ -144,6 +146,7 @@ namespace Praticus.UserControls {
         #endregion
 
         private DocManager docManager = null;
+        private GruppoPerReplicaSelectedTabEventHandler qn;
         /// <summary>
         /// Input-section controls created for the categories; categoriaAttiva refers to the one
         /// currently shown, or null when none is shown.

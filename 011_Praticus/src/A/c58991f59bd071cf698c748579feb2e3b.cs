@@ -1,0 +1,10 @@
+namespace A
+{
+    /// <summary>
+    /// The pratica's data-input page under its hashed name (CtrlDati.2.cs): a CtrlBaseADFPraticus;
+    /// CtrlBasePraticus derives from it.
+    /// </summary>
+    public class c58991f59bd071cf698c748579feb2e3b : Praticus.UserControls.CtrlBaseADFPraticus
+    {
+    }
+}

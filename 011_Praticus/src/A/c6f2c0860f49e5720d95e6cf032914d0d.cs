@@ -1,0 +1,9 @@
+namespace A
+{
+    /// <summary>
+    /// The template RTF editor (CtrlTEModelloRTF) under its hashed name (CtrlDati.2.cs).
+    /// </summary>
+    public class c6f2c0860f49e5720d95e6cf032914d0d : Praticus.UserControls.CtrlTEModelloRTF
+    {
+    }
+}

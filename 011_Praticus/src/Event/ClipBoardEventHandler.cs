@@ -1,0 +1,4 @@
+namespace Praticus.Event
+{
+    public delegate void ClipBoardEventHandler(object sender, ClipBoardEventArgs e);
+}

@@ -1,0 +1,4 @@
+namespace Praticus.Event
+{
+    public delegate void GeneraRelazioneEventHandler(object sender, GeneraRelazioneEventArgs e);
+}
