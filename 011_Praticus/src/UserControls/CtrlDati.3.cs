@@ -23,7 +23,8 @@ using Praticus.Common.Schemi;
 using Praticus.Common.Enums;
 using Solrozo.Stampa;
 using TreeNode = App.Forms.BaseTreeNode;
-using Question = Praticus.UserControls.MessageWin;
+using Question = Solrozo.Base.UI.MessageWin;
+using RelazioneTipologica = Praticus.Common.RelazioneTipologica.RelazioneTipologica;
 
 namespace Praticus.UserControls
 {
