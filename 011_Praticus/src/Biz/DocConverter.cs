@@ -302,7 +302,7 @@ namespace Praticus.Biz
                         SetModelloStampa(modello, SottoCategoriaModelloPerStampa.AllegatiCIG, TipoStampaCertificazione.ALLEGATI_TECNICI_OBBLIGATORI);
 
                     if (modello.ModelloPerStampa.Proprieta.TipoModello == SottoCategoriaModelloPerStampa.AllegatiAEEG)
-                        SetModelloStampa(modello, SottoCategoriaModelloPerStampa.AllegatiAEEG, modello.TipoStampa = TipoStampaCertificazione.COMPLETA_CON_ALLEGATI_ED_AEEG);
+                        SetModelloStampa(modello, SottoCategoriaModelloPerStampa.AllegatiAEEG, modello.TipoStampa = TipoStampaCertificazione.ALLEGATI_H_E_I);
 
                     if (modello.ModelloPerStampa.Proprieta.TipoModello == SottoCategoriaModelloPerStampa.DichiarazioneProgettista)
                         SetModelloStampa(modello, SottoCategoriaModelloPerStampa.DichiarazioneProgettista, TipoStampaCertificazione.STANDARD);

@@ -331,32 +331,6 @@ namespace Praticus.Common
             get { return documento; }
         }
     }
-
-    /// <summary>
-    /// The archive copies of the dragged materials and the certificate they come from, as
-    /// DraggableDataMaterialiPratica carries the materials themselves.
-    /// </summary>
-    public class DraggableDataElements
-    {
-        List<Praticus.Common.DataElements.DataElement> dataElements;
-        CertificazioneImpianto documento;
-
-        public DraggableDataElements(List<Praticus.Common.DataElements.DataElement> dataElements, CertificazioneImpianto documento)
-        {
-            this.dataElements = dataElements;
-            this.documento = documento;
-        }
-
-        public List<Praticus.Common.DataElements.DataElement> DataElements
-        {
-            get { return dataElements; }
-        }
-
-        public CertificazioneImpianto Documento
-        {
-            get { return documento; }
-        }
-    }
 }
 
 namespace Praticus.Common

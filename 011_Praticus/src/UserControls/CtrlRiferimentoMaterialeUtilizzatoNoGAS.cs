@@ -182,7 +182,7 @@ namespace Praticus.UserControls
                 Praticus.Global.Core.ManageMessage.Show("Indicare la SIGLA/RIFERIMENTO dell'installazione.", false);
                 esito = false;
             }
-            else if (esito && this.certificazione.TipoCertificazione == TipoCertificazione.DICHIARAZIONE_CONFORMITA && this.riferimentoMaterialePraticaClone.Materiale != null && this.riferimentoMaterialePraticaClone.Materiale.TipoImpiegoMateriale == TipoImpiegoMateriale.TUBAZIONE && this.riferimentoMaterialePraticaClone.Lunghezza == 0)
+            else if (esito && this.certificazione.TipoCertificazione == TipoCertificazione.IMPIANTO_GAS && this.riferimentoMaterialePraticaClone.Materiale != null && this.riferimentoMaterialePraticaClone.Materiale.TipoImpiegoMateriale == TipoImpiegoMateriale.TUBAZIONE && this.riferimentoMaterialePraticaClone.Lunghezza == 0)
             { 
                 Praticus.Global.Core.ManageMessage.Show("Impossibile completare l'inserimento dell'installazione: la lunghezza della tubazione inserita è uguale a 0.", false);
                 esito = false;
