@@ -16,6 +16,10 @@ using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
+using Praticus.Converter2011;
+using Praticus.Common.Termoidraulico.RTV;
+using DataTreeNode = Praticus.UserControls.BaseNode;
+using dlgInformazione = Praticus.MessageHelper;
 
 namespace Praticus
 {
@@ -397,7 +401,7 @@ namespace Praticus
                         // The default directory and the recent-files entry are updated even when
                         // LoadDocument returns false.
                         SetDirDefault(Path.GetDirectoryName(filePath));
-                        ApplicationData.RecentFilesManager.AddRecentDocument(filePath);
+                        ApplicationData.RecentFilesManager.AddFile(filePath);
 
                         File.SetAttributes(filePath, faOld);
                     }

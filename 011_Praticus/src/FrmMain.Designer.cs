@@ -3,6 +3,8 @@ namespace Praticus {
   using System;
   using System.Drawing;
   using System.Windows.Forms;
+  using DevExpress.Utils;
+  using DevExpress.XtraBars;
 
   partial class FrmMain {
 

@@ -19,6 +19,11 @@ using VectorDraw.Professional.vdPrimaries;
 using VectorDraw.Serialize;
 using DevExpressCol = DevExpress.XtraGrid.Columns;
 using DevExpressRib = DevExpress.XtraBars.Ribbon;
+using RibbonControlExt = DevExpress.XtraBars.Ribbon.RibbonControl;
+using CtrlHardwareInfo = App.Forms.HardwareInfoControl;
+using PanelControlExt = App.Panels.TitledPanel;
+using StyleLabel = A.StandardLabelStyleController;
+using ResIconDico = Praticus.Resources.ResIconDico;
 
 namespace Praticus
 {
@@ -335,7 +340,7 @@ namespace Praticus
 			// Ctrl Home Right
 			ctrlHomeRight.SetData(ApplicationInfo,License , Global.Core.ApplicationData.HomeInfo, PathManager.FilePathIndispensabili, new bool[] { true, License.IsModuloImpiantoElettricoAttivo, License.IsModuloImpiantoAntincendioAttivo, true, License.IsModuloImpiantoTermoidraulicoAttivo });
 			// Ctrl Hardware
-			ctrlHardwareInfo.SetData(ApplicationInfo.ApplicationName, ApplicationInfo.ApplicationFullVersion, "IT");
+			ctrlHardwareInfo.SetSource(ApplicationInfo.ApplicationName, ApplicationInfo.ApplicationFullVersion, "IT");
 
 			// This runs after all the fixed visibility choices above, so it works on the final set
 			// of visible ribbon items.

@@ -5,6 +5,8 @@ using System.IO;
 using System.Threading;
 using System.Windows.Forms;
 using static Praticus.Global.Core;
+using IpcClientChannel = DiCo.RemotingClient;
+using PriateryFunction = DiCo.ProcessLocator;
 
 namespace Praticus
 {

@@ -33,6 +33,10 @@ namespace DiCo
 		}
 
 		internal static string ConvertFileToString(string path) => Path.GetFullPath(path);
+
+		// The names 011's Program gives the same two helpers.
+		internal static Process PreviousInstance() => FindRunningInstance();
+		internal static string GetFullPath(string path) => ConvertFileToString(path);
 	}
 
 	internal static class ErrorReporter
@@ -41,7 +45,9 @@ namespace DiCo
 			MessageBox.Show(message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 	}
 
-	// Sends text to the windows that carry a window property named after the channel, as WM_COPYDATA.
+	// Sends text to the windows that carry a window property named after the channel, as WM_COPYDATA
+	// (Unicode text; dwData carries the property's value, so the receiver, CopyData3.CopyData in 011,
+	// knows the channel).
 	internal sealed class RemotingClient : IDisposable
 	{
 		internal sealed class Channel
@@ -49,8 +55,12 @@ namespace DiCo
 			private readonly string name;
 			internal Channel(string name) { this.name = name; }
 
-			internal void Send(string text)
+			internal int Invoke(string text) => Send(text);
+
+			// The answer of the last window the text was sent to (0 when none).
+			internal int Send(string text)
 			{
+				int answer = 0;
 				byte[] data = System.Text.Encoding.Unicode.GetBytes(text);
 				IntPtr buffer = Marshal.AllocHGlobal(data.Length);
 				try
@@ -59,7 +69,8 @@ namespace DiCo
 					var cds = new CopyDataStruct { dwData = IntPtr.Zero, cbData = data.Length, lpData = buffer };
 					EnumWindows((hWnd, _) =>
 					{
-						if (GetProp(hWnd, name) != IntPtr.Zero) SendMessage(hWnd, 0x004A, IntPtr.Zero, ref cds);
+						cds.dwData = GetProp(hWnd, name);
+						if (cds.dwData != IntPtr.Zero) answer = (int)SendMessage(hWnd, 0x004A, IntPtr.Zero, ref cds);
 						return true;
 					}, IntPtr.Zero);
 				}
@@ -67,6 +78,7 @@ namespace DiCo
 				{
 					Marshal.FreeHGlobal(buffer);
 				}
+				return answer;
 			}
 		}
 
@@ -74,6 +86,7 @@ namespace DiCo
 		{
 			private readonly Dictionary<string, Channel> channels = new Dictionary<string, Channel>();
 			internal void Add(string name) { if (!channels.ContainsKey(name)) channels.Add(name, new Channel(name)); }
+			internal void AddChannel(string name) => Add(name);
 			internal Channel this[string name] => channels[name];
 		}
 

@@ -1,4 +1,5 @@
 using Praticus.Biz;
+using TreeNodeStateIcon = Praticus.UserControls.BaseNode;
 
 namespace Praticus.Event
 {

@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
+using TitledPanelControl = App.Panels.TitledPanel;
 
 namespace Praticus.Forms
 {

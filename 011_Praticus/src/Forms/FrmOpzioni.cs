@@ -5,6 +5,8 @@ using static Praticus.Global.Core;
 using Praticus.Resources;
 using System;
 using System.Windows.Forms;
+using PanelGeneralControl = App.Panels.TitledPanel;
+using HeaderControlSmall = App.Forms.HeaderControl;
 
 namespace Praticus.Forms
 {
@@ -76,7 +78,7 @@ namespace Praticus.Forms
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmOpzioni));
             this.btnOK = new DevExpress.XtraEditors.SimpleButton();
             this.btnAnnulla = new DevExpress.XtraEditors.SimpleButton();
-            this.pnlBackup = new Praticus.Common.PanelGeneralControl(this.components);
+            this.pnlBackup = new PanelGeneralControl(this.components);
             this.pnlDatiBackup = new DevExpress.XtraEditors.PanelControl();
             this.txtBackupFolder = new DevExpress.XtraEditors.TextEdit();
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
@@ -88,13 +90,13 @@ namespace Praticus.Forms
             this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
             this.seNumDocumenti = new DevExpress.XtraEditors.SpinEdit();
             this.pnlMain = new DevExpress.XtraEditors.PanelControl();
-            this.pnlGenerale = new Praticus.Common.PanelGeneralControl(this.components);
+            this.pnlGenerale = new PanelGeneralControl(this.components);
             this.seMaxNumeroSimboliRecenti = new DevExpress.XtraEditors.SpinEdit();
             this.lblNumeroSimboliRecenti = new DevExpress.XtraEditors.LabelControl();
             this.seNumeroUltimoProtocollo = new DevExpress.XtraEditors.SpinEdit();
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
-            this.ctrlHeader = new Praticus.Common.HeaderControlSmall();
+            this.ctrlHeader = new HeaderControlSmall();
             this.pnlBottom = new DevExpress.XtraEditors.PanelControl();
             ((System.ComponentModel.ISupportInitialize)(this.pnlBackup)).BeginInit();
             this.pnlBackup.SuspendLayout();

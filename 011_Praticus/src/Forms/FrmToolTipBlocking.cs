@@ -19,6 +19,9 @@ namespace Praticus.Forms
         private DevExpress.XtraEditors.StyleController scLabelBold = new DevExpress.XtraEditors.StyleController();
         private DevExpress.XtraEditors.StyleController scLabelEvidenziata = new DevExpress.XtraEditors.StyleController();
         private DevExpress.XtraEditors.StyleController scLabelSecondaria = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController scLabel = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController scLabelFont = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController scLink = new DevExpress.XtraEditors.StyleController();
         #region " Codice generato da Progettazione Windows Form "
 
         private DevExpress.XtraEditors.LabelControl lblMessaggio;
@@ -335,7 +338,7 @@ namespace Praticus.Forms
         /// </summary>
         private void FrmToolTipBlocking_HelpRequested(object sender, HelpEventArgs hlpevent)
         {
-            FormUtility.OpenHelpWindow(Praticus.Resources.HelpFiles.ErroreInput);
+            Biz.Utilities.ShowHelp(Praticus.Resources.HelpFiles.ErroreInput);
         }
 
         #endregion "Metodi e funzioni degli eventi"

@@ -10,6 +10,8 @@ using Praticus.Biz;
 using Praticus.Common;
 using Praticus.Common.DataElements;
 using Praticus.Language;
+using StyleControllerEditStandard = A.StandardEditStyleController;
+using CtrlHeader = App.Forms.HeaderControl;
 
 namespace GarvaTro
 {

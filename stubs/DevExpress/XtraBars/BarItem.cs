@@ -84,7 +84,7 @@ namespace DevExpress.XtraBars
         public int ImageIndexDisabled { get => ImageOptions.DisabledImageIndex; set => ImageOptions.DisabledImageIndex = value; }
         public string ShortcutKeyDisplayString { get; set; }
         public bool AllowRightClickInMenu { get; set; } = true;
-        public bool AllowHtmlText { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowHtmlText { get; set; }
         public BarItemLinkAlignment Alignment { get; set; }
         public int Width { get; set; }
         /// <summary>The links that show this item.</summary>
