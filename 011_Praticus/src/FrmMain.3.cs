@@ -14,7 +14,7 @@ using DevExpress.XtraEditors.Controls;
 using O2S.Components.PDF4NET;
 
 
-using AppConfig = Solrozo.Base.AppConfig;
+// using AppConfig = Solrozo.Base.AppConfig; (not used here; no such class in the program)
 
 
 using Solrozo.GestoreLicenze;
@@ -31,9 +31,12 @@ using Praticus.Common.Enums;
 using Praticus.Resources;
 using static Praticus.Global.Core;
 using Praticus.UserControls;
+using Praticus.Common;
+using Praticus.Converter2011;
+using Praticus.Archivi.Common;
 
 using A = Solrozo;
-using Comandi = Praticus.Resources.ResourceNames.Toolbars;
+// using Comandi = Praticus.Resources.ResourceNames.Toolbars; (not used here; no such class in the program)
 using ErrorLanguage = Praticus.Language.Error;
 using ResInfoMessages = Praticus.Language.ResInfoMessages;
 using static Praticus.Global.ApplicationData;
@@ -222,7 +225,7 @@ namespace Praticus
         {
             using (FrmOpzioni form = new FrmOpzioni())
             {
-                form.SetData(ParametriGenerali);
+                form.SetData(ApplicationData.ParametriGenerali);
                 DialogResult dlgRes = form.ShowDialog();
                 // The status bar protocol number is refreshed whatever the options dialog
                 // returned.
@@ -231,7 +234,7 @@ namespace Praticus
         }
 
         // Apri Ultimo Archivio utilizzato
-        private void OpenRecentFile(Solrozo.Base.RecentFile recentFile)
+        private void OpenRecentFile(Storage.RecentFile recentFile)
         {
             #region DA_MIGLIORARE
             string filePath = Solrozo.Base.PathUtils.EscapeFilename(recentFile.FilePath);
@@ -251,7 +254,7 @@ namespace Praticus
         }
 
         // Apri Ultima Cartella utilizzata
-        private void OpenRecentFolder(Solrozo.Base.RecentFolder recentFolder)
+        private void OpenRecentFolder(Storage.RecentFolder recentFolder)
         {
             #region DA_MIGLIORARE
             string folderPath = Solrozo.Base.PathUtils.EscapeFilename(recentFolder.FolderPath);
@@ -328,7 +331,7 @@ namespace Praticus
         {
             using (EditorArchivioSimboli.FrmArchivioSimboli frmArchivioSimboli = new EditorArchivioSimboli.FrmArchivioSimboli())
             {
-                frmArchivioSimboli.SetData(tipoArchivio);
+                frmArchivioSimboli.SetData(tipoArchivio, null);
                 DialogResult result = frmArchivioSimboli.ShowDialog();
 
                 // The active document reloads symbols after the archive dialog closes, whatever
@@ -537,7 +540,7 @@ namespace Praticus
             ImpostaToolbar();
             // In FGas mode the FGas ribbon page is hidden again, and New stays visible.
             if (isFGas)
-                SetVisibiliFGas(showRibbonPage: false, barVisibility: BarItemVisibility.Never, rb_Nuovo: BarItemVisibility.Always);
+                SetVisibiliFGas(false, BarItemVisibility.Never, BarItemVisibility.Always);
         }
 
         private void backStageViewControl_DoubleClick(object sender, EventArgs e)

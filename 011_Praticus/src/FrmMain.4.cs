@@ -19,7 +19,10 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using VectorDraw.Professional.ActionCollectionPro;
-using RenderFile = Praticus.Global.RenderFile;
+// using RenderFile = Praticus.Global.RenderFile; (not used here; no such class in the program)
+using InfoSolFile = Storage.RecentFile;
+using DirectorySoliPraticus = Storage.RecentFolder;
+using ResIconDico = Praticus.Resources.ResIconDico;
 
 #endregion Using directives
 
@@ -394,7 +397,7 @@ namespace Praticus
             }
             else if (e.Item == tabInfoSistema)
             {
-                ctrlHardwareInfo.SetData();
+                ctrlHardwareInfo.InitializeDocument();
                 SpostaHomeRight(pnlInfoSistemaHomeRight);
             }
             else if (e.Item == tabLicenzaEducational)
@@ -420,7 +423,7 @@ namespace Praticus
             // Same reason as above for the hardware information: the tab may be selected before
             // the view is shown.
             if (backStageViewControl.SelectedTab == tabInfoSistema)
-                ctrlHardwareInfo.SetData();
+                ctrlHardwareInfo.InitializeDocument();
         }
 
         private void ribbonControl1_BeforeApplicationButtonContentControlShow(object sender, EventArgs e)

@@ -17,3 +17,25 @@ namespace Praticus
         private static DialogResult Mostra(string testo, MessageBoxButtons bottoni, MessageBoxIcon icona) => XtraMessageBox.Show(testo, Global.Core.ApplicationInfo.ApplicationName, bottoni, icona);
     }
 }
+
+namespace Praticus
+{
+    /// <summary>The message calls written on the text itself ("...".ShowMsgInfo()).</summary>
+    internal static class Msg
+    {
+        public static DialogResult ShowMsgInfo(this string testo) => MessageHelper.ShowInfo(testo, false);
+        public static DialogResult ShowMsgAskYesNo(this string testo) => MessageHelper.ShowQuestion(testo, false);
+    }
+
+    /// <summary>A warning to the user (FrmMain).</summary>
+    internal static class Alert
+    {
+        public static DialogResult Show(string testo) => MessageHelper.ShowWarning(testo, false);
+    }
+
+    /// <summary>A yes/no question to the user (FrmMain).</summary>
+    internal static class Messaggio
+    {
+        public static DialogResult Show(string testo, bool showAppLogo) => MessageHelper.ShowQuestion(testo, showAppLogo);
+    }
+}

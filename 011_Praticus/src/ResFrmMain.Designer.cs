@@ -643,5 +643,23 @@ namespace Praticus {
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
+
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a ApriArchivio.
+        /// </summary>
+        internal static string ApriArchivio {
+            get {
+                return ResourceManager.GetString("ApriArchivio", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a AArchivioProduttoreGiaAperto {0}.
+        /// </summary>
+        internal static string AArchivioProduttoreGiaAperto {
+            get {
+                return ResourceManager.GetString("AArchivioProduttoreGiaAperto", resourceCulture);
+            }
+        }
     }
 }

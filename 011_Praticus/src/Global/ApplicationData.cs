@@ -90,6 +90,15 @@ namespace Praticus.Global
         {
             get { return archivioDefault; }
         }
+
+        /// <summary>Choices of the user kept while the program runs (FrmMain).</summary>
+        public OpzioniUtente Opzioni { get; } = new OpzioniUtente();
+
+        public sealed class OpzioniUtente
+        {
+            /// <summary>The dialog of the new document's first sizes is shown until the user unticks it.</summary>
+            public bool VisualizzaFormDimensioniIniziali { get; set; } = true;
+        }
         #region private
 
         /// <summary>

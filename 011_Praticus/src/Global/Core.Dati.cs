@@ -7,6 +7,13 @@ namespace Praticus.Global
     {
         public static ApplicationData ApplicationData { get; private set; }
 
+        /// <summary>The choices of the new documents that FrmMain keeps for the next ones.</summary>
+        public static class ApplicationDataCEI
+        {
+            /// <summary>The standard chosen when the last document was created.</summary>
+            public static Common.Enums.TipoNormativa NormativaDefaultSelezionata { get; set; }
+        }
+
         /// <summary>The manufacturers' material archives, with the user's default archive.</summary>
         public static Archivi.Biz.ArchiviProduttoreManager ArchiviProduttoreManager { get; private set; }
 

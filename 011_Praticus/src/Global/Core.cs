@@ -30,6 +30,9 @@ namespace Praticus.Global
 
             /// <summary>The default models of the program archive are edited only in the internal version.</summary>
             public bool IsArchivioProgrammaEditabile => IsInternalVersion;
+
+            /// <summary>This is the declaration (and check) program: the licence service knows it as Dico.</summary>
+            public bool IsVersioneDichiarazioneVerifica => ApplicationType == (int)Solrozo.GestoreLicenze.DllUpdater.DllUpdaterHelper.SoftwareID.Dico;
         }
 
         /// <summary>
