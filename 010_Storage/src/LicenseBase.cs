@@ -91,6 +91,10 @@ namespace Storage
 		{
 		}
 
+		public virtual void AmiCus()
+		{
+		}
+
 		/// <summary>
 		/// Returns 40 uppercase hex characters, an SHA-1 of key + local-time stamp + salt, so the
 		/// result changes every minute.

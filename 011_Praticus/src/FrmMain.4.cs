@@ -318,7 +318,7 @@ namespace Praticus
                 using (FrmBaseDialogCtrlADFPraticus frm = new FrmBaseDialogCtrlADFPraticus())
                 {
                     frm.SetCtrl(ctrl);
-                    frm.SetMode(Solrozo.ADF.DrawControl.FrmBaseDialogCtrlADF.Mode.View);
+                    frm.SetMode(FrmBaseDialogCtrlADFPraticus.Mode.View);
                     frm.FormBorderStyle = FormBorderStyle.Sizable;
                     frm.Icon = ResIconDico.applicazione;
                     frm.Text = "Archivio modelli";
@@ -646,7 +646,7 @@ namespace Praticus
                 using (FrmBaseDialogCtrlADFPraticus frm = new FrmBaseDialogCtrlADFPraticus())
                 {
                     frm.SetCtrl(ctrl);
-                    frm.SetMode(Solrozo.ADF.DrawControl.FrmBaseDialogCtrlADF.Mode.View);
+                    frm.SetMode(FrmBaseDialogCtrlADFPraticus.Mode.View);
                     frm.Text = "Archivio operatori F-Gas";
                     frm.ShowDialog();
                 }
@@ -662,7 +662,7 @@ namespace Praticus
                 using (FrmBaseDialogCtrlADFPraticus frm = new FrmBaseDialogCtrlADFPraticus())
                 {
                     frm.SetCtrl(ctrl);
-                    frm.SetMode(Solrozo.ADF.DrawControl.FrmBaseDialogCtrlADF.Mode.View);
+                    frm.SetMode(FrmBaseDialogCtrlADFPraticus.Mode.View);
                     frm.Text = "Archivio apparecchiature F-Gas";
                     frm.ShowDialog();
                 }
@@ -678,7 +678,7 @@ namespace Praticus
                 using (FrmBaseDialogCtrlADFPraticus frm = new FrmBaseDialogCtrlADFPraticus())
                 {
                     frm.SetCtrl(ctrl);
-                    frm.SetMode(Solrozo.ADF.DrawControl.FrmBaseDialogCtrlADF.Mode.View);
+                    frm.SetMode(FrmBaseDialogCtrlADFPraticus.Mode.View);
                     frm.Text = "Archivio personale certificato F-Gas";
                     frm.ShowDialog();
                 }
