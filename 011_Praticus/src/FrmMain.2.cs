@@ -18,7 +18,7 @@ using System.IO;
 using System.Windows.Forms;
 using Praticus.Converter2011;
 using Praticus.Common.Termoidraulico.RTV;
-using DataTreeNode = Praticus.UserControls.BaseNode;
+using DataTreeNode = App.Forms.BaseTreeNode;
 using dlgInformazione = Praticus.MessageHelper;
 
 namespace Praticus

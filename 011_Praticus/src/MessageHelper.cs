@@ -20,11 +20,12 @@ namespace Praticus
 
 namespace Praticus
 {
-    /// <summary>The message calls written on the text itself ("...".ShowMsgInfo()).</summary>
+    /// <summary>The message calls written on the text itself ("...".ShowMsgInfo()) or as Msg.ShowMsgInfo(testo, logo).</summary>
     internal static class Msg
     {
-        public static DialogResult ShowMsgInfo(this string testo) => MessageHelper.ShowInfo(testo, false);
-        public static DialogResult ShowMsgAskYesNo(this string testo) => MessageHelper.ShowQuestion(testo, false);
+        public static DialogResult ShowMsgInfo(this string testo, bool showAppLogo = false) => MessageHelper.ShowInfo(testo, showAppLogo);
+        public static DialogResult ShowMsgAskYesNo(this string testo, bool showAppLogo = false) => MessageHelper.ShowQuestion(testo, showAppLogo);
+        public static DialogResult ShowMsgYesNo(this string testo, bool showAppLogo = false) => MessageHelper.ShowQuestion(testo, showAppLogo);
     }
 
     /// <summary>A warning to the user (FrmMain).</summary>

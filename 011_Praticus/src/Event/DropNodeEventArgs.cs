@@ -1,5 +1,5 @@
 using Praticus.Biz;
-using TreeNodeStateIcon = Praticus.UserControls.BaseNode;
+using TreeNodeStateIcon = App.Forms.BaseTreeNode;
 
 namespace Praticus.Event
 {
