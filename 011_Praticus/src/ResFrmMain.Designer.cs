@@ -65,12 +65,11 @@ namespace Praticus {
         }
         
         /// <summary>
-        ///   Cerca una risorsa Bitmap localizzata di tipo System.Drawing.Bitmap.
+        ///   Cerca una stringa localizzata simile a Apri (the text of the button that opens an archive).
         /// </summary>
-        internal static System.Drawing.Bitmap Apri {
+        internal static string Apri {
             get {
-                object obj = ResourceManager.GetObject("Apri", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ResourceManager.GetString("Apri", resourceCulture);
             }
         }
         
