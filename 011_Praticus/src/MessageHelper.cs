@@ -17,3 +17,26 @@ namespace Praticus
         private static DialogResult Mostra(string testo, MessageBoxButtons bottoni, MessageBoxIcon icona) => XtraMessageBox.Show(testo, Global.Core.ApplicationInfo.ApplicationName, bottoni, icona);
     }
 }
+
+namespace Praticus
+{
+    /// <summary>The message calls written on the text itself ("...".ShowMsgInfo()) or as Msg.ShowMsgInfo(testo, logo).</summary>
+    internal static class Msg
+    {
+        public static DialogResult ShowMsgInfo(this string testo, bool showAppLogo = false) => MessageHelper.ShowInfo(testo, showAppLogo);
+        public static DialogResult ShowMsgAskYesNo(this string testo, bool showAppLogo = false) => MessageHelper.ShowQuestion(testo, showAppLogo);
+        public static DialogResult ShowMsgYesNo(this string testo, bool showAppLogo = false) => MessageHelper.ShowQuestion(testo, showAppLogo);
+    }
+
+    /// <summary>A warning to the user (FrmMain).</summary>
+    internal static class Alert
+    {
+        public static DialogResult Show(string testo) => MessageHelper.ShowWarning(testo, false);
+    }
+
+    /// <summary>A yes/no question to the user (FrmMain).</summary>
+    internal static class Messaggio
+    {
+        public static DialogResult Show(string testo, bool showAppLogo) => MessageHelper.ShowQuestion(testo, showAppLogo);
+    }
+}

@@ -65,12 +65,11 @@ namespace Praticus {
         }
         
         /// <summary>
-        ///   Cerca una risorsa Bitmap localizzata di tipo System.Drawing.Bitmap.
+        ///   Cerca una stringa localizzata simile a Apri (the text of the button that opens an archive).
         /// </summary>
-        internal static System.Drawing.Bitmap Apri {
+        internal static string Apri {
             get {
-                object obj = ResourceManager.GetObject("Apri", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
+                return ResourceManager.GetString("Apri", resourceCulture);
             }
         }
         
@@ -641,6 +640,24 @@ namespace Praticus {
             get {
                 object obj = ResourceManager.GetObject("WebTV", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a ApriArchivio.
+        /// </summary>
+        internal static string ApriArchivio {
+            get {
+                return ResourceManager.GetString("ApriArchivio", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a AArchivioProduttoreGiaAperto {0}.
+        /// </summary>
+        internal static string AArchivioProduttoreGiaAperto {
+            get {
+                return ResourceManager.GetString("AArchivioProduttoreGiaAperto", resourceCulture);
             }
         }
     }

@@ -1,4 +1,5 @@
 using Praticus.Biz;
+using TreeNodeStateIcon = App.Forms.BaseTreeNode;
 
 namespace Praticus.Event
 {
