@@ -661,6 +661,9 @@ namespace A
             control.StyleController = styleController;
         }
 
+        /// <summary>The same for a label, which the designer passes here too.</summary>
+        public void SetStyleControllerEx(LabelControl control, IStyleController styleController) => control.StyleController = styleController;
+
         public IStyleController GetStyleControllerEx(BaseControl control)
         {
             return control.StyleController;

@@ -18,15 +18,15 @@ namespace Praticus.UserControls
             /// </summary>
             public void AggiornaRiferimento(RiferimentoMaterialePratica elem)
             {
-                Materiale mat = DataStoreManager.Database.GetArticoloPerIdDb(elem.Materiale.IdDbArticoloInizialePerUtilizzo);
+                MaterialePratica mat = DataStoreManager.ArchivioMaterialiManager.ArchivioMateriali.Find(x => x.Id == elem.Materiale.Id);
                 if (mat != null)
-                    elem.TestoRiferimento = mat.CodiceDescrizioneMateriale;
+                    elem.Riferimento = mat.Codice + "-" + mat.Descrizione;
             }
         }
 
         /// <summary>
         /// A material reference of the dropped Tavola, matched against the plant's materials by
-        /// IdDbArticoloInizialePerUtilizzo, as AggiungiTavolaDaSchema does.
+        /// Id, as AggiungiTavolaDaSchema does.
         /// </summary>
         private sealed class RiferimentoContext
         {
@@ -34,7 +34,7 @@ namespace Praticus.UserControls
 
             public bool IsStessoMateriale(MaterialePratica element)
             {
-                return element.IdDbArticoloInizialePerUtilizzo == riferimentoMaterialePratica.Materiale.IdDbArticoloInizialePerUtilizzo;
+                return element.Id == riferimentoMaterialePratica.Materiale.Id;
             }
 
             public bool IsMaterialeCorrispondente(MaterialePratica element)

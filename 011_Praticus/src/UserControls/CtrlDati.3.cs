@@ -455,15 +455,15 @@ namespace Praticus.UserControls
                             foreach (RiferimentoMaterialePratica riferimentoMateriale in newTav.GetRiferimentiMaterialiUtilizzatiTavola())
                             {
                                 // Materials are added only when no material with the same
-                                // IdDbArticoloInizialePerUtilizzo is in the installation yet. This
+                                // Id is in the installation yet. This
                                 // avoids duplicates in the installation's material list.
                                 if (
                                     riferimentoMateriale.Materiale != null &&
                                     impianto.MaterialiUtilizzati.Find(delegate(MaterialePratica element)
                                     {
                                         return
-                                        element.IdDbArticoloInizialePerUtilizzo ==
-                                        riferimentoMateriale.Materiale.IdDbArticoloInizialePerUtilizzo;
+                                        element.Id ==
+                                        riferimentoMateriale.Materiale.Id;
                                     })
                                     == null
                                 )
@@ -475,9 +475,9 @@ namespace Praticus.UserControls
                             {
                                 // elem.Materiale is read here without a null check, even though
                                 // the loop above checks it.
-                                Materiale mat = DataStoreManager.Database.GetArticoloPerIdDb(elem.Materiale.IdDbArticoloInizialePerUtilizzo);
+                                MaterialePratica mat = DataStoreManager.ArchivioMaterialiManager.ArchivioMateriali.Find(x => x.Id == elem.Materiale.Id);
                                 if (mat != null)
-                                    elem.TestoRiferimento = mat.CodiceDescrizioneMateriale;
+                                    elem.Riferimento = mat.Codice + "-" + mat.Descrizione;
                             }
                             );
 
