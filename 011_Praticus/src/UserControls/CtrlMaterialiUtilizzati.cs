@@ -7,6 +7,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Praticus.Archivi.Common;
 using Praticus.Archivi.DataElements;
+using Praticus.Archivi.UserControls.CtrlCercaDataElements;
 using Praticus.Biz;
 using Praticus.Common;
 using Praticus.Common.Antincendio;
@@ -986,7 +987,7 @@ namespace Praticus.UserControls
 			if (e.Data.GetDataPresent(typeof(DraggableDataElements).FullName.ToString(), true))
 			{
 				DraggableDataElements data = (DraggableDataElements)e.Data.GetData(typeof(DraggableDataElements).FullName);
-				List<DataElement> dataElements = (List<DataElement>)data.DataElements;
+				List<DataElement> dataElements = data.DataElements.Cast<DataElement>().ToList();
 				AggiungiMaterialeDaArchivio(dataElements);
 			}
 			else

@@ -1,0 +1,10 @@
+// Written from its caller (FrmMain.3.cs, CtrlCercaMaterialeGenerico.SetData): where the actions on
+// a searched archive come from.
+namespace Praticus.Common.Enums
+{
+    public enum OriginePulsantiAzione
+    {
+        /// <summary>The search is in a window of its own, with no dialog buttons around it.</summary>
+        Esterno
+    }
+}
