@@ -592,7 +592,7 @@ namespace Praticus.Biz
 
                         ((TextEdit)input.Control).EditValue = input.ValoreMinimo.ToString();
                         ((TextEdit)input.Control).Text = input.ValoreMinimo.ToString();
-                        input.SetDataElement(new Common.DataElements.DatoIntero(input.ValoreMinimo), false);
+                        input.SetDataElement(new Common.DataElements.DatoIntero(input.ValoreMinimo));
                         ((TextEdit)input.Control).Refresh();
 
                         ((TextEdit)input.Control).Leave += documento.GetEventFactory().textEdit_Leave;
@@ -609,7 +609,7 @@ namespace Praticus.Biz
                         ((TextEdit)input.Control).EditValue = input.ValoreMassimo.ToString();
                         ((TextEdit)input.Control).Text = input.ValoreMassimo.ToString();
                         ((TextEdit)input.Control).Refresh();
-                        input.SetDataElement(new Common.DataElements.DatoIntero(input.ValoreMassimo), false);
+                        input.SetDataElement(new Common.DataElements.DatoIntero(input.ValoreMassimo));
 
                         ((TextEdit)input.Control).Leave += documento.GetEventFactory().textEdit_Leave;
                         ((TextEdit)input.Control).Validated += documento.GetEventFactory().txtGenerico_Validated;
@@ -617,7 +617,7 @@ namespace Praticus.Biz
                     else
                     {
                         // Only an in-range value is stored as entered.
-                        input.SetDataElement(new Common.DataElements.DatoIntero(numero), false);
+                        input.SetDataElement(new Common.DataElements.DatoIntero(numero));
                     }
                 }
                 catch (Exception ex)
@@ -626,14 +626,14 @@ namespace Praticus.Biz
 
                     // After a parse failure, both the control and the data element are reset to 0.
                     // This happens even if 0 is outside the range.
-                    input.SetDataElement(new Common.DataElements.DatoIntero(0), false);
+                    input.SetDataElement(new Common.DataElements.DatoIntero(0));
 
                     ((TextEdit)input.Control).Leave -= documento.GetEventFactory().textEdit_Leave;
                     ((TextEdit)input.Control).Validated -= documento.GetEventFactory().txtGenerico_Validated;
 
                     ((TextEdit)input.Control).EditValue = 0;
                     ((TextEdit)input.Control).Text = "0";
-                    input.SetDataElement(new Common.DataElements.DatoIntero(0), false);
+                    input.SetDataElement(new Common.DataElements.DatoIntero(0));
                     ((TextEdit)input.Control).Refresh();
 
                     ((TextEdit)input.Control).Validated += documento.GetEventFactory().txtGenerico_Validated;
@@ -679,7 +679,7 @@ namespace Praticus.Biz
 
                         ((TextEdit)input.Control).Text = input.ValoreMinimo.ToString(CultureManager.CurrentCulture);
                         ((TextEdit)input.Control).Refresh();
-                        input.SetDataElement(new Common.DataElements.DatoDecimal(input.ValoreMinimo), false);
+                        input.SetDataElement(new Common.DataElements.DatoDecimal(input.ValoreMinimo));
 
                         ((TextEdit)input.Control).Leave += documento.GetEventFactory().textEdit_Leave;
                         ((TextEdit)input.Control).Validated += documento.GetEventFactory().txtGenerico_Validated;
@@ -694,14 +694,14 @@ namespace Praticus.Biz
 
                         ((TextEdit)input.Control).Text = input.ValoreMassimo.ToString(CultureManager.CurrentCulture);
                         ((TextEdit)input.Control).Refresh();
-                        input.SetDataElement(new Common.DataElements.DatoDecimal(input.ValoreMassimo), false);
+                        input.SetDataElement(new Common.DataElements.DatoDecimal(input.ValoreMassimo));
 
                         ((TextEdit)input.Control).Validated += documento.GetEventFactory().txtGenerico_Validated;
                         ((TextEdit)input.Control).Leave += documento.GetEventFactory().textEdit_Leave;
                     }
                     else
                     {
-                        input.SetDataElement(new Common.DataElements.DatoDecimal(numero), false);
+                        input.SetDataElement(new Common.DataElements.DatoDecimal(numero));
                     }
                 }
                 catch (Exception ex)
@@ -710,14 +710,14 @@ namespace Praticus.Biz
                     // The control is shown the literal text "0.00", which is not formatted with
                     // the culture.
                     messaggio = string.Format("Valore non valido per un campo decimale.", new string[] { });
-                    input.SetDataElement(null, false);
+                    input.SetDataElement(null);
 
                     ((TextEdit)input.Control).Leave -= documento.GetEventFactory().textEdit_Leave;
                     ((TextEdit)input.Control).Validated -= documento.GetEventFactory().txtGenerico_Validated;
 
                     ((TextEdit)input.Control).Text = "0.00";
                     ((TextEdit)input.Control).Refresh();
-                    input.SetDataElement(new Common.DataElements.DatoDecimal(0.00M), false);
+                    input.SetDataElement(new Common.DataElements.DatoDecimal(0.00M));
 
                     ((TextEdit)input.Control).Leave += documento.GetEventFactory().textEdit_Leave;
                     ((TextEdit)input.Control).Validated += documento.GetEventFactory().txtGenerico_Validated;
@@ -767,7 +767,7 @@ namespace Praticus.Biz
                     combo.SelectedIndexChanged -= Documento.GetEventFactory().comboBoxEdit_SelectedIndexChanged;
 
                     // Aggiornamento dati
-                    input.SetDataElement(new Common.DataElements.DatoStringa(input.ValoreMinimo, false), false);
+                    input.SetDataElement(new Common.DataElements.DatoStringa(input.ValoreMinimo, false));
                     combo.SelectedIndexChanged += Documento.GetEventFactory().comboBoxEdit_SelectedIndexChanged;
                 }
                 else if (!input.ValoreMassimo.Equals("<defmax>")
@@ -788,13 +788,13 @@ namespace Praticus.Biz
                     combo.SelectedIndexChanged -= Documento.GetEventFactory().comboBoxEdit_SelectedIndexChanged;
                     
                     // Aggiornamento dati
-                    input.SetDataElement(new Common.DataElements.DatoStringa(input.ValoreMassimo, false), false);
+                    input.SetDataElement(new Common.DataElements.DatoStringa(input.ValoreMassimo, false));
                     combo.SelectedIndexChanged += Documento.GetEventFactory().comboBoxEdit_SelectedIndexChanged;
                 }
                 else
                 {
                     // Aggiornamento dati
-                    input.SetDataElement(new Common.DataElements.DatoStringa(voceCombo.Valore,false), false);
+                    input.SetDataElement(new Common.DataElements.DatoStringa(voceCombo.Valore,false));
                 }
             }
             else
@@ -805,7 +805,7 @@ namespace Praticus.Biz
                     ComboItem voceCombo = (ComboItem)combo.SelectedItem;
                     
                     // Aggiornamento dati
-                    input.SetDataElement(new Common.DataElements.DatoStringa(voceCombo.Valore,false), false);
+                    input.SetDataElement(new Common.DataElements.DatoStringa(voceCombo.Valore,false));
                 }
             }
 
@@ -831,7 +831,7 @@ namespace Praticus.Biz
                 if (txt.EditValue != null)
                 {
                     // Aggiornamento dati
-                    input.SetDataElement(new Common.DataElements.DatoStringa(txt.Text, true), false);
+                    input.SetDataElement(new Common.DataElements.DatoStringa(txt.Text, true));
 
                 }
             }
@@ -857,7 +857,7 @@ namespace Praticus.Biz
                 if (txt.EditValue != null)
                 {
                     // Aggiornamento dati
-                    input.SetDataElement(new Common.DataElements.DatoDateTime(txt.DateTime), false);
+                    input.SetDataElement(new Common.DataElements.DatoDateTime(txt.DateTime));
 
                 }
             }
@@ -885,7 +885,7 @@ namespace Praticus.Biz
                 if (txt.EditValue != null)
                 {
                     // Aggiornamento dati
-                    input.SetDataElement(new Common.DataElements.DatoStringa(txt.Text, true), false);
+                    input.SetDataElement(new Common.DataElements.DatoStringa(txt.Text, true));
                 }
             }
 
@@ -911,7 +911,7 @@ namespace Praticus.Biz
             if (check != null)
             {
                 // Aggiornamento dati
-                input.SetDataElement(new Common.DataElements.DatoBoolean(check.Checked), false);
+                input.SetDataElement(new Common.DataElements.DatoBoolean(check.Checked));
             }
 
             // Notifica dell'esito
