@@ -50,13 +50,19 @@ namespace CopyData3
                 this.owner = owner;
             }
 
-            /// <summary>Marks the window with a property named after the channel, valued with its number (from 1).</summary>
+            /// <summary>
+            /// Marks the window with a property named after the channel, valued with its number (from 1).
+            /// Where the system has no window properties (Mono on X11) the window is left unmarked, so no
+            /// other copy finds it.
+            /// </summary>
             public void Add(string name)
             {
                 if (names.Contains(name))
                     return;
                 names.Add(name);
-                SetProp(owner.Handle, name, (IntPtr)names.Count);
+                try { SetProp(owner.Handle, name, (IntPtr)names.Count); }
+                catch (EntryPointNotFoundException) { }
+                catch (DllNotFoundException) { }
             }
 
             internal string this[IntPtr number]

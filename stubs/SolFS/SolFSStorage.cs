@@ -96,10 +96,12 @@ namespace SolFS
             open = true;
         }
 
-        public void Close()
+        public void Close() { Close(true); }
+
+        internal void Close(bool save)
         {
             CheckOpen();
-            Save();
+            if (save) Save();
             open = false;
             entries.Clear();
         }

@@ -9,26 +9,28 @@ namespace SolFS
         public enum FileAccessMode { Open, Create }
 
         readonly SolFSStorage storage;
-        bool open;
+        bool open, readOnly;
 
         public SolFileStream(string fileName, char separator)
         {
             storage = new SolFSStorage { FileName = fileName, PathSeparator = separator };
         }
 
-        public bool OpenForRead(FileAccessMode mode) { return OpenStorage(mode); }
+        public bool OpenForRead(FileAccessMode mode) { return OpenStorage(mode, true); }
 
-        public bool OpenForWrite(FileAccessMode mode) { return OpenStorage(mode); }
+        public bool OpenForWrite(FileAccessMode mode) { return OpenStorage(mode, false); }
 
-        bool OpenStorage(FileAccessMode mode)
+        bool OpenStorage(FileAccessMode mode, bool read)
         {
             storage.Open(mode == FileAccessMode.Create ? StorageOpenMode.Create : StorageOpenMode.Update);
+            readOnly = read;
             return open = true;
         }
 
+        /// <summary>Closes the container; one opened for reading is left on disk as it was.</summary>
         public void CloseDown()
         {
-            if (open) storage.Close();
+            if (open) storage.Close(!readOnly);
             open = false;
         }
 

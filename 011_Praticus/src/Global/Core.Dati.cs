@@ -17,9 +17,16 @@ namespace Praticus.Global
         /// <summary>The manufacturers' material archives, with the user's default archive.</summary>
         public static Archivi.Biz.ArchiviProduttoreManager ArchiviProduttoreManager { get; private set; }
 
+        /// <summary>The user's settings in the registry: loaded at start, saved at close.</summary>
+        private static Biz.RegistryManager registryManager;
+
+        /// <summary>The archives were loaded at start, so they are saved (the user archive packed again) at close.</summary>
+        private static bool archiviCaricati;
+
         /// <summary>
         /// Clears and creates the working folders, unpacks the installed containers (throws when
-        /// one is missing) and creates the user's data.
+        /// one is missing), creates the user's data with the settings kept in the registry and
+        /// loads the archives.
         /// </summary>
         public static void Initialise()
         {
@@ -27,13 +34,25 @@ namespace Praticus.Global
             Directory.CreateDirectory(PathManager.FolderPathDoc);
             DAL.PraticusSys.Initialise();
             ApplicationData = new ApplicationData();
+            registryManager = new Biz.RegistryManager();
+            registryManager.Initialise(ApplicationInfo, System.Windows.Forms.Application.ExecutablePath);
+            Biz.DataStoreManager.Initialise();
+            archiviCaricati = true;
             ArchiviProduttoreManager = new Archivi.Biz.ArchiviProduttoreManager(ApplicationData.ArchivioDefault);
         }
 
-        /// <summary>Closes the material archives, removes the converted legacy files and the working folders.</summary>
+        /// <summary>
+        /// Closes the material archives, saves the archives and the settings loaded at start, removes
+        /// the converted legacy files and the working folders.
+        /// </summary>
         public static void CloseDown()
         {
             ArchiviProduttoreManager?.Closedown();
+            if (archiviCaricati)
+                Biz.DataStoreManager.CloseDown();
+            archiviCaricati = false;
+            registryManager?.Closedown();
+            registryManager = null;
             FileSystem.FileSystemManager.CloseDown();
         }
     }
