@@ -36,9 +36,10 @@ namespace Praticus.Global
             ApplicationData = new ApplicationData();
             registryManager = new Biz.RegistryManager();
             registryManager.Initialise(ApplicationInfo, System.Windows.Forms.Application.ExecutablePath);
+            // DataStoreManager.Initialise also loads the material archives of this manager.
+            ArchiviProduttoreManager = new Archivi.Biz.ArchiviProduttoreManager(ApplicationData.ArchivioDefault);
             Biz.DataStoreManager.Initialise();
             archiviCaricati = true;
-            ArchiviProduttoreManager = new Archivi.Biz.ArchiviProduttoreManager(ApplicationData.ArchivioDefault);
         }
 
         /// <summary>
