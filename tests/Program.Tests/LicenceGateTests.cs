@@ -1,16 +1,64 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using Praticus;
+using Praticus.Global;
 using Praticus.UserControls;
 using Xunit;
 
 namespace Program.Tests
 {
     // 011's licence gates: with the licence service's stand-in refusing, every module check answers
-    // not active and the features behind it stay closed.
+    // not active and the features behind it stay closed; the main window's licence commands still run.
     public class LicenceGateTests
     {
         static T Field<T>(object owner, string name) =>
             (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+
+        static void Click(Control button) =>
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(button, new object[] { EventArgs.Empty });
+
+        static void Click(BarItem item) =>
+            typeof(BarItem).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(item, new object[] { null });
+
+        /// <summary>The main window as the start builds it, after the program's initialisers.</summary>
+        static FrmMain MainWindow()
+        {
+            if (Core.ApplicationData == null)
+                Core.Initialise();
+            return new FrmMain(new string[0]);
+        }
+
+        /// <summary>Runs the message loop for a while (the main window's commands finish asynchronously).</summary>
+        static void Pump(int milliseconds, Func<bool> done = null)
+        {
+            var clock = Stopwatch.StartNew();
+            while (clock.ElapsedMilliseconds < milliseconds && !(done?.Invoke() ?? false))
+                Application.DoEvents();
+        }
+
+        // Plays the user on the dialogs that open while the timer runs: notes each one (a message
+        // box's text, else the form's name and its labels) and answers it.
+        static Timer Answer(List<string> shown, DialogResult answer = DialogResult.Cancel)
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    var text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    shown.Add((string)text?.GetValue(f) ?? f.Name + ": " + string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
+                    f.DialogResult = answer;
+                }
+            };
+            timer.Start();
+            return timer;
+        }
 
         // The data tree's toolbar: the add buttons of each module (electrical, heating/gas,
         // fire-safety) are disabled.
@@ -21,6 +69,74 @@ namespace Program.Tests
                 foreach (var button in new[] { "tbAggiungiElettricoCivile", "tbAggiungiFotovoltaico", "tbAggiungiGAS",
                     "tbAggiungiClimatizzazione", "tbAggiungiAntincendio", "tbAggiungiRivelatori" })
                     Assert.False(Field<BarItem>(ctrl, button).Enabled, button);
+        }
+
+        // The main window's ribbon hides each module's new installations; the home page's buy
+        // button of a module opens the purchase dialog.
+        [Fact]
+        public void MainWindow_ModulesNotActive_HideTheirInstallations_AndBuyingOpensThePurchaseDialog()
+        {
+            var shown = new List<string>();
+            using (var main = MainWindow())
+            {
+                foreach (var item in new[] { "tbAggiungiImpiantoElettricoCivile", "tbAggiungiImpiantoGas", "tbAggiungiImpiantoAntincendio" })
+                    Assert.Equal(BarItemVisibility.Never, Field<BarItem>(main, item).Visibility);
+                using (Answer(shown))
+                {
+                    Click(Field<SimpleButton>(main, "btnAcquistaAntincendio"));
+                    Pump(500);
+                }
+            }
+            Assert.Contains(shown, s => s.StartsWith("FrmAcquistaPraticus") && s.Contains("Praticus-37/08"));
+        }
+
+        // Creating a pratica is gated by the web licence's permission: no wizard opens (the wizard
+        // would come two seconds after the click).
+        [Fact]
+        public void NewPratica_WebLicenceNotActive_OpensNoWizard()
+        {
+            var shown = new List<string>();
+            using (var main = MainWindow())
+            using (Answer(shown, DialogResult.OK))
+            {
+                Click(Field<BarItem>(main, "tbNuovo"));
+                Pump(3000);
+                Assert.Null(main.ActiveMdiChild);
+            }
+            Assert.Empty(shown);
+        }
+
+        // The information command shows the web licence as not active.
+        [Fact]
+        public void Informazioni_ShowsTheLicenceNotActive()
+        {
+            var shown = new List<string>();
+            using (var main = MainWindow())
+            using (Answer(shown))
+            {
+                Click(Field<BarItem>(main, "tbInformazioni"));
+                Pump(500);
+            }
+            Assert.Contains(shown, s => s.StartsWith("FrmInfoSistema") && s.Contains("Licenza non attiva"));
+        }
+
+        // Moving the licence, confirmed: the licence of this PC is freed, the web licence checked again
+        // is not active, so the user is told and the main window closes.
+        [Fact]
+        public void SpostaLicenza_Confirmed_TellsTheLicenceIsGoneAndClosesTheMainWindow()
+        {
+            var shown = new List<string>();
+            using (var main = MainWindow())
+            {
+                main.Show();
+                using (Answer(shown, DialogResult.Yes))
+                {
+                    Click(Field<SimpleButton>(main, "tbSpostaLicenza"));
+                    Pump(5000, () => main.IsDisposed);
+                }
+                Assert.True(main.IsDisposed);
+            }
+            Assert.Contains(shown, s => s.Contains("non è più attiva"));
         }
     }
 }
