@@ -43,7 +43,7 @@ namespace Program.Tests
         }
 
         // Plays the user on the dialogs that open while the timer runs: notes each one (a message
-        // box's text, else the form's name and its labels) and answers it.
+        // box's text, else the form's name, title and labels) and answers it.
         static Timer Answer(List<string> shown, DialogResult answer = DialogResult.Cancel)
         {
             var timer = new Timer { Interval = 100 };
@@ -52,7 +52,7 @@ namespace Program.Tests
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                 {
                     var text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    shown.Add((string)text?.GetValue(f) ?? f.Name + ": " + string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
+                    shown.Add((string)text?.GetValue(f) ?? f.Name + ": " + f.Text + " " + string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
                     f.DialogResult = answer;
                 }
             };
@@ -126,15 +126,16 @@ namespace Program.Tests
         public void SpostaLicenza_Confirmed_TellsTheLicenceIsGoneAndClosesTheMainWindow()
         {
             var shown = new List<string>();
+            bool closed = false;
             using (var main = MainWindow())
             {
-                main.Show();
+                main.FormClosed += (s, e) => closed = true;
                 using (Answer(shown, DialogResult.Yes))
                 {
                     Click(Field<SimpleButton>(main, "tbSpostaLicenza"));
-                    Pump(5000, () => main.IsDisposed);
+                    Pump(5000, () => closed);
                 }
-                Assert.True(main.IsDisposed);
+                Assert.True(closed);
             }
             Assert.Contains(shown, s => s.Contains("non è più attiva"));
         }
