@@ -357,7 +357,6 @@ namespace DocumentEditor
         protected void JustifyCheckItem_CheckedChanged(object sender, EventArgs e) => Align(Tern.CmdAlignLeft, 3);
         protected void indentItem_ItemClick(object sender, EventArgs e) => tern.TerCommand(Tern.CmdIndent);
         protected void outdentItem_ItemClick(object sender, EventArgs e) => tern.TerCommand(Tern.CmdOutdent);
-        protected void bulletsItem_ItemClick(object sender, EventArgs e) => tern.TerCommand(Tern.CmdBullet);
         protected void numberingItem_ItemClick(object sender, EventArgs e) => tern.TerCommand(Tern.CmdBullet);
         protected void dateTimeItem_ItemClick(object sender, EventArgs e) => tern.InsertTerText(DateTime.Now.ToString("g"), true);
         protected void pageNumberItem_ItemClick(object sender, EventArgs e)

@@ -2,7 +2,8 @@
 // control over a RichTextBox that keeps a real document. It loads and saves RTF and text (strings,
 // files, streams), searches and replaces, inserts text and pictures, reports pages and the cursor,
 // runs the few commands its callers send and writes a simple PDF of the text. Licence keys,
-// rulers, scroll bars and view options are only stored.
+// rulers, scroll bars and view options are only stored. Paragraph spacing and borders, which the
+// RichTextBox does not keep, are kept by TernParagraphs.cs.
 using System;
 using System.Drawing;
 using System.IO;
@@ -11,7 +12,7 @@ using System.Windows.Forms;
 
 namespace SubSystems.TE
 {
-    public class Tern : Control
+    public partial class Tern : Control
     {
         /// <summary>Lines of text counted as one page for the page count and the PDF.</summary>
         public const int LinesPerPage = 50;
@@ -28,7 +29,7 @@ namespace SubSystems.TE
         {
             Controls.Add(box);
             box.SelectionChanged += (s, e) => TerSelectionChanged?.Invoke(this, EventArgs.Empty);
-            box.TextChanged += (s, e) => TerSelectionChanged?.Invoke(this, EventArgs.Empty);
+            box.TextChanged += (s, e) => { KeepParagraphs(); TerSelectionChanged?.Invoke(this, EventArgs.Empty); };
         }
 
         /// <summary>Raised when the caret, the selection or the text changes.</summary>
@@ -76,18 +77,28 @@ namespace SubSystems.TE
                 rtfBeforeHandle = box.IsHandleCreated ? null : data;
             }
             else { box.Text = data; rtfBeforeHandle = null; }
+            ReadParagraphs(data);
             box.Select(0, 0);
             box.Modified = false;
             return true;
         }
 
         /// <summary>The document as RTF.</summary>
-        public string GetTerBuffer() => box.Rtf;
+        public string GetTerBuffer() => WriteParagraphs(box.Rtf);
 
         protected override void OnHandleCreated(EventArgs e)
         {
             base.OnHandleCreated(e);
-            if (rtfBeforeHandle != null) { box.Rtf = rtfBeforeHandle; rtfBeforeHandle = null; box.Modified = false; }
+            if (rtfBeforeHandle != null)
+            {
+                var keep = paragraphs;
+                int start = box.SelectionStart, length = box.SelectionLength;
+                box.Rtf = rtfBeforeHandle;
+                paragraphs = keep;
+                box.Select(start, length);
+                rtfBeforeHandle = null;
+                box.Modified = false;
+            }
         }
 
         /// <summary>Loads an .rtf or text file.</summary>
@@ -106,7 +117,7 @@ namespace SubSystems.TE
             string ext = Path.GetExtension(fileName).ToLowerInvariant();
             if (ext == ".pdf") return SaveTerPdf(fileName);
             else if (ext == ".txt") File.WriteAllText(fileName, box.Text, Encoding.Default);
-            else File.WriteAllText(fileName, box.Rtf, Encoding.ASCII);
+            else File.WriteAllText(fileName, GetTerBuffer(), Encoding.ASCII);
             box.Modified = false;
             return true;
         }

@@ -22,6 +22,27 @@ namespace Program.Tests
             public Editor() { InitializeEditor(); DocumentChanged += (s, e) => Changes++; }
             public void NewDocument() => newDocumentItem_ItemClick(this, EventArgs.Empty);
             public void Lock() => lockDocumentItem_ItemClick(this, EventArgs.Empty);
+            public void ParagraphSpacing() => lineSpacingItem_ItemClick(this, EventArgs.Empty);
+            public void ParagraphBorders() => bulletsItem_ItemClick(this, EventArgs.Empty);
+        }
+
+        /// <summary>Runs the command; the modal dialog it opens is filled in and closed with OK.</summary>
+        static void WithDialog(Action command, Action<Form> fill)
+        {
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form open in System.Linq.Enumerable.ToList(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
+                    {
+                        timer.Stop();
+                        fill(open);
+                        open.DialogResult = DialogResult.OK;
+                    }
+                };
+                timer.Start();
+                command();
+            }
         }
 
         /// <summary>A click on a button of a page that is not shown.</summary>
@@ -164,6 +185,41 @@ namespace Program.Tests
                 find.Controls.Find("txtTrova", true)[0].Text = "caldaia";
                 Click(replaceAll);
                 Assert.StartsWith("quadro A, quadro B e quadro C", editor.TextEditor.Text);
+            }
+        }
+
+        [Fact]
+        public void ParagraphSpacingAndBorder_SetInTheirDialogs_AreInTheSavedRtf_AndSurviveReading()
+        {
+            using (var editor = new Editor())
+            {
+                editor.TestoCorrente = Rtf;
+                editor.TextEditor.TerSetCaretPos(editor.TextEditor.Text.IndexOf("Committente"));
+                WithDialog(editor.ParagraphSpacing, form =>
+                {
+                    ((DevExpress.XtraEditors.SpinEdit)form.Controls.Find("seSpazioPrima", true)[0]).EditValue = 12;
+                    ((DevExpress.XtraEditors.SpinEdit)form.Controls.Find("seSpazioDopo", true)[0]).EditValue = 6;
+                });
+                WithDialog(editor.ParagraphBorders, form => ((DevExpress.XtraEditors.CheckEdit)form.Controls.Find("ceBordoInferiore", true)[0]).Checked = true);
+                Assert.True(editor.Modified);
+
+                string saved = Path.Combine(dir, "paragrafi.rtf");
+                editor.SalvaRtf(saved);
+                string rtf = File.ReadAllText(saved);
+                // Only the second paragraph has them, and the text stays in place.
+                Assert.Contains(@"\par\pard\sb240\sa120\brdrb\brdrs\brdrw10 ", rtf);
+                Assert.Equal(1, rtf.Split(new[] { @"\sb240" }, StringSplitOptions.None).Length - 1);
+
+                using (var again = new Editor())
+                {
+                    again.CaricaFile(saved);
+                    Assert.Equal(editor.TextEditor.Text, again.TextEditor.Text);
+                    again.TextEditor.InsertTerText("Oggetto: impianto" + Environment.NewLine, true);
+                    string rtf2 = again.TestoCorrente;
+                    // A line typed above moves the format along with its paragraph.
+                    Assert.True(rtf2.IndexOf(@"\sb240") > rtf2.IndexOf("Relazione tecnica"));
+                    Assert.True(rtf2.IndexOf(@"\sb240") < rtf2.IndexOf("Committente"));
+                }
             }
         }
     }
