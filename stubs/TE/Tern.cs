@@ -24,12 +24,15 @@ namespace SubSystems.TE
 
         readonly RichTextBox box = new RichTextBox { Dock = DockStyle.Fill, BorderStyle = BorderStyle.None, HideSelection = false };
         string rtfBeforeHandle;
+        /// <summary>The RTF as loaded, given back as it is until the document is edited (the
+        /// RichTextBox drops the colour table, the style sheet and most formatting).</summary>
+        string rtfLoaded;
 
         public Tern()
         {
             Controls.Add(box);
             box.SelectionChanged += (s, e) => TerSelectionChanged?.Invoke(this, EventArgs.Empty);
-            box.TextChanged += (s, e) => { KeepParagraphs(); TerSelectionChanged?.Invoke(this, EventArgs.Empty); };
+            box.TextChanged += (s, e) => { rtfLoaded = null; KeepParagraphs(); TerSelectionChanged?.Invoke(this, EventArgs.Empty); };
         }
 
         /// <summary>Raised when the caret, the selection or the text changes.</summary>
@@ -71,20 +74,22 @@ namespace SubSystems.TE
         public bool SetTerBuffer(string data, string title)
         {
             data = data ?? "";
-            if (data.TrimStart().StartsWith("{\\rtf", StringComparison.Ordinal))
+            bool rtf = data.TrimStart().StartsWith("{\\rtf", StringComparison.Ordinal);
+            if (rtf)
             {
                 try { box.Rtf = data; } catch (ArgumentException) { return false; }
                 rtfBeforeHandle = box.IsHandleCreated ? null : data;
             }
             else { box.Text = data; rtfBeforeHandle = null; }
             ReadParagraphs(data);
+            rtfLoaded = rtf ? data : null;
             box.Select(0, 0);
             box.Modified = false;
             return true;
         }
 
         /// <summary>The document as RTF.</summary>
-        public string GetTerBuffer() => WriteParagraphs(box.Rtf);
+        public string GetTerBuffer() => rtfLoaded ?? WriteParagraphs(box.Rtf);
 
         protected override void OnHandleCreated(EventArgs e)
         {
@@ -92,9 +97,11 @@ namespace SubSystems.TE
             if (rtfBeforeHandle != null)
             {
                 var keep = paragraphs;
+                string loaded = rtfLoaded;
                 int start = box.SelectionStart, length = box.SelectionLength;
                 box.Rtf = rtfBeforeHandle;
                 paragraphs = keep;
+                rtfLoaded = loaded;
                 box.Select(start, length);
                 rtfBeforeHandle = null;
                 box.Modified = false;
@@ -136,14 +143,15 @@ namespace SubSystems.TE
         /// no style keeps that part.</summary>
         public bool TerSetFont(string name, float size, FontStyle? style = null)
         {
+            rtfLoaded = null;
             Font f = box.SelectionFont ?? box.Font;
             try { box.SelectionFont = new Font(string.IsNullOrEmpty(name) ? f.FontFamily.Name : name, size > 0 ? size : f.Size, style ?? f.Style); }
             catch (ArgumentException) { return false; }
             return true;
         }
 
-        public void TerSetTextColor(Color color) => box.SelectionColor = color;
-        public void TerSetBackColor(Color color) => box.SelectionBackColor = color;
+        public void TerSetTextColor(Color color) { rtfLoaded = null; box.SelectionColor = color; }
+        public void TerSetBackColor(Color color) { rtfLoaded = null; box.SelectionBackColor = color; }
 
         public void TerSetZoom(int percent)
         {
@@ -243,6 +251,7 @@ namespace SubSystems.TE
 
         public bool TerCommand(int command)
         {
+            rtfLoaded = null;
             switch (command)
             {
                 case CmdHdrFtr: InHdrFtr = !InHdrFtr; return true;

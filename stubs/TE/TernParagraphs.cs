@@ -42,6 +42,7 @@ namespace SubSystems.TE
         bool SetParagraphs(Func<ParaFormat, ParaFormat> change)
         {
             if (box.ReadOnly) return false;
+            rtfLoaded = null;
             int last = Math.Min(LineOf(box.SelectionStart + box.SelectionLength), paragraphs.Count - 1);
             for (int i = LineOf(box.SelectionStart); i <= last; i++) paragraphs[i] = change(paragraphs[i]);
             box.Modified = true;
