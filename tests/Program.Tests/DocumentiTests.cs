@@ -7,6 +7,11 @@ using Praticus.Common;
 using Praticus.Global;
 using Praticus.RTF;
 using Praticus.UserControls;
+using Praticus.Common.BandaUltraLarga;
+using Praticus.Common.Termoidraulico;
+using Praticus.Forms;
+using Praticus.RTF.Termoidraulico;
+using Praticus.UserControls.Termoidraulico;
 using Xunit;
 
 namespace Program.Tests
@@ -17,6 +22,8 @@ namespace Program.Tests
     public class DocumentiTests : IDisposable
     {
         readonly DocManager docManager = new DocManager();
+        readonly string dir = Path.Combine(Path.GetTempPath(), "t12-documenti-" + Guid.NewGuid().ToString("N"));
+        const string Intestazione = @"{\rtf1\ansi\deff0{\fonttbl{\f0\fswiss Arial;}}{\colortbl;\red0\green0\blue0;}{\stylesheet{\s0 Normal;}}";
 
         public DocumentiTests()
         {
@@ -24,11 +31,23 @@ namespace Program.Tests
             if (Core.ApplicationData == null)
                 typeof(Core).GetProperty(nameof(Core.ApplicationData)).SetValue(null, new ApplicationData());
             Directory.CreateDirectory(docManager.FolderPathStampe);
+            Directory.CreateDirectory(dir);
             docManager.Documento.Committente.Nome = "Mario";
             docManager.Documento.Committente.Cognome = "Rossi";
         }
 
-        public void Dispose() { if (Directory.Exists(docManager.FolderPathDocumento)) Directory.Delete(docManager.FolderPathDocumento, true); }
+        public void Dispose()
+        {
+            if (Directory.Exists(docManager.FolderPathDocumento)) Directory.Delete(docManager.FolderPathDocumento, true);
+            Directory.Delete(dir, true);
+        }
+
+        /// <summary>A print template where the program keeps it (its ZENDARO models folder).</summary>
+        static void Modello(string file, string corpo)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            File.WriteAllText(file, Intestazione + corpo + "}");
+        }
 
         /// <summary>The installed data folder of the sources (011_Praticus/data).</summary>
         static string Dati(string relativo)
@@ -85,6 +104,47 @@ namespace Program.Tests
             Assert.Contains("Via Roma 1", rtf);
             Assert.Contains("Impianto elettrico appartamento", rtf);
             Assert.DoesNotContain("#COMMCOGNOME#", rtf);
+        }
+    
+        [Fact]
+        public void RapportoGas_ModuloA12_ComposedByItsScreen()
+        {
+            Modello(PathManagerTermoIdraulico.FileModelloModuloA12, @"\pard Portata termica #PORTATA_TERMICA# kW, apparecchi #NUMERO_APPARECCHI#\par");
+            var impianto = new CertificazioneImpiantoGAS();
+            docManager.Documento.Certificazioni.Add(impianto);
+            var modulo = new ModuloA12 { PortataTermicaComplessiva = 34, NumeroPianiCottura = 1, NumeroCaldaiaACS = 1 };
+            var stampa = new StampaDocumento { TipoStampa = Praticus.Common.Enums.TipoStampaCertificazione.TERMOIDRAULICO_MODULO_A_12, FileName = "a12.rtf",
+                FullFileName = Path.Combine(docManager.FolderPathStampe, "a12.rtf"), Descrizione = "Modulo A/12 - Linee Guida CIG 12" };
+            // CtrlDati.7 for an A/12 node, then the print tab.
+            using (var ctrl = new CtrlModuloA12())
+            {
+                ctrl.SetData(docManager);
+                ctrl.SetData(modulo);
+                ctrl.SetData(stampa);
+                ctrl.SetData(new RTFManagerModuloA12CIG(docManager, impianto, modulo, stampa));
+                typeof(CtrlModuloA12).GetMethod("GeneraDocumentoDiStampa", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(ctrl, null);
+            }
+            string rtf = File.ReadAllText(stampa.FullFileName);
+            Assert.Contains("Portata termica " + 34.0.ToString("N1") + " kW, apparecchi 2", rtf);
+        }
+
+        [Fact]
+        public void AttestazioneBUL_StandAlone_SavedAndReopenedByItsForm()
+        {
+            string file = Path.Combine(dir, "attestazione.bul");
+            var documento = DocumentoBandaUltraLarga.Nuovo();
+            documento.DatiAttestazione.NumeroAttestazione = "12/2026";
+            documento.DatiEdificio.Indirizzo = "Via Roma 1";
+            documento.Salva(file);
+            Assert.False(documento.Modificato);
+
+            using (var frm = new FrmBandaUltraLarga(file))
+            {
+                Assert.Equal("12/2026", frm.Documento.DatiAttestazione.NumeroAttestazione);
+                Assert.Equal("Via Roma 1", frm.Documento.DatiEdificio.Indirizzo);
+                Assert.Equal(file, frm.Documento.NomeFile);
+                Assert.False(frm.Documento.Modificato);
+            }
         }
     }
 }
