@@ -12,6 +12,11 @@ using Praticus.Common.Termoidraulico;
 using Praticus.Forms;
 using Praticus.RTF.Termoidraulico;
 using Praticus.UserControls.Termoidraulico;
+using Praticus.Common.Elettrico;
+using Praticus.QuadroElettrico.NetworkElements;
+using Praticus.RTF.Elettrico;
+using System.Collections.Generic;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace Program.Tests
@@ -145,6 +150,48 @@ namespace Program.Tests
                 Assert.Equal(file, frm.Documento.NomeFile);
                 Assert.False(frm.Documento.Modificato);
             }
+        }
+    
+        [Fact]
+        public void ConformitaQuadro_ComposedFromItsModel_AndMarkedGenerated()
+        {
+            Modello(PathManagerElettrico.FilePathElettricoModelloConformitaQuadro, @"\pard #RAGIONE_SOCIALE_IMPRESA#: quadro #SIGLA_QUADRO# #DESCRIZIONE_QUADRO#\par");
+            docManager.Documento.Impresa.RagioneSocialeDitta = "Elettro Srl";
+            var conformita = new ConformitaQuadro(new Quadro { SiglaIdentificativa = "QG", Descrizione = "Quadro generale" });
+            var stampa = new StampaDocumento { TipoStampa = Praticus.Common.Enums.TipoStampaCertificazione.CONFORMITA_QUADRO,
+                FullFileName = Path.Combine(docManager.FolderPathStampe, conformita.Id + ".rtf") };
+            // CtrlDati.GeneraStampa for a switchboard's conformity.
+            using (var ctrl = new CtrlStampaDocumento())
+            {
+                ctrl.ShowProgressComposizione = false;
+                ctrl.ComponiRTF(docManager, stampa, new RTFManagerConformitaQuadro(docManager, conformita, stampa), true, conformita, null);
+            }
+            Assert.Contains("Elettro Srl: quadro QG Quadro generale", File.ReadAllText(stampa.FullFileName));
+            Assert.True(conformita.StampaGenerata);
+        }
+
+        static int Pagine(string pdf) => Regex.Matches(File.ReadAllText(pdf, System.Text.Encoding.GetEncoding(1252)), @"/Type\s*/Page\b").Count;
+
+        [Fact]
+        public void FascicoloPdf_OfTwoDocumentsAndAnAttachment_HasTheirPages()
+        {
+            string lunga = Path.Combine(docManager.FolderPathStampe, "relazione.rtf"), breve = Path.Combine(docManager.FolderPathStampe, "dichiarazione.rtf");
+            File.WriteAllText(lunga, Intestazione + string.Concat(Enumerable.Range(1, 70).Select(i => @"\pard Riga " + i + @"\par")) + "}");
+            File.WriteAllText(breve, Intestazione + @"\pard Dichiarazione\par}");
+            string allegato = Path.Combine(dir, "visura.pdf");
+            using (var editor = new DocumentEditor.CtrlTextEditor())
+            {
+                editor.TestoCorrente = "Visura camerale";
+                editor.SalvaPdf(allegato);
+            }
+            // CtrlDati.CreaFascicoloPDF: prints then attachments turned into PDFs, then merged.
+            var pdf = (List<string>)typeof(PDFService).GetMethod("ConvertListOfRTFFileToPDFFormat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
+                .Invoke(null, new object[] { new List<string> { lunga, breve, allegato } });
+            string fascicolo = Path.Combine(dir, "Fascicolo.pdf");
+            PDFService.ConcatenateListOfFilesIntoOne(pdf, fascicolo, true, false);
+
+            Assert.Equal(new[] { 2, 1, 1 }, pdf.Select(Pagine));
+            Assert.Equal(4, Pagine(fascicolo));
         }
     }
 }
