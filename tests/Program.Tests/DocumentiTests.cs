@@ -1,0 +1,197 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Praticus.Biz;
+using Praticus.Common;
+using Praticus.Global;
+using Praticus.RTF;
+using Praticus.UserControls;
+using Praticus.Common.BandaUltraLarga;
+using Praticus.Common.Termoidraulico;
+using Praticus.Forms;
+using Praticus.RTF.Termoidraulico;
+using Praticus.UserControls.Termoidraulico;
+using Praticus.Common.Elettrico;
+using Praticus.QuadroElettrico.NetworkElements;
+using Praticus.RTF.Elettrico;
+using System.Collections.Generic;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Program.Tests
+{
+    // 011 documents (issue 18, J35-J43): an installation's prints composed from the installed
+    // templates into the pratica's Documenti folder by the print screens and the RTF managers, as
+    // CtrlDati does, behind the licence gate.
+    public class DocumentiTests : IDisposable
+    {
+        readonly DocManager docManager = new DocManager();
+        readonly string dir = Path.Combine(Path.GetTempPath(), "t12-documenti-" + Guid.NewGuid().ToString("N"));
+        const string Intestazione = @"{\rtf1\ansi\deff0{\fonttbl{\f0\fswiss Arial;}}{\colortbl;\red0\green0\blue0;}{\stylesheet{\s0 Normal;}}";
+
+        public DocumentiTests()
+        {
+            Praticus.FileSystem.FileSystemManager.Initialise();
+            if (Core.ApplicationData == null)
+                typeof(Core).GetProperty(nameof(Core.ApplicationData)).SetValue(null, new ApplicationData());
+            Directory.CreateDirectory(docManager.FolderPathStampe);
+            Directory.CreateDirectory(dir);
+            docManager.Documento.Committente.Nome = "Mario";
+            docManager.Documento.Committente.Cognome = "Rossi";
+        }
+
+        public void Dispose()
+        {
+            if (Directory.Exists(docManager.FolderPathDocumento)) Directory.Delete(docManager.FolderPathDocumento, true);
+            Directory.Delete(dir, true);
+        }
+
+        /// <summary>A print template where the program keeps it (its ZENDARO models folder).</summary>
+        static void Modello(string file, string corpo)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            File.WriteAllText(file, Intestazione + corpo + "}");
+        }
+
+        /// <summary>The installed data folder of the sources (011_Praticus/data).</summary>
+        static string Dati(string relativo)
+        {
+            var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (!Directory.Exists(Path.Combine(dir.FullName, "011_Praticus", "data"))) dir = dir.Parent;
+            return Path.Combine(dir.FullName, "011_Praticus", "data", relativo);
+        }
+
+        /// <summary>The electrical certification as installed, added to the pratica as
+        /// FrmDoc.AddCertificazione does.</summary>
+        CertificazioneImpianto Impianto()
+        {
+            const string xml = "CertificazioneImpiantoElettrico.xml";
+            // The installed file has no CATEGORIE_INPUT, which DeSerializer.CompletaCaricamentoImpianto
+            // reads without a check (reported for the installed data): an empty one is added.
+            string testo = File.ReadAllText(Dati("containers/Archivi/ArchivioCertificazioni.mdb/XmlCertificazioni/" + xml));
+            File.WriteAllText(Path.Combine(PathManager.FolderPathModelliXML, xml), testo.Replace("</ATTIVITA>", "<CATEGORIE_INPUT/></ATTIVITA>"));
+            var impianto = DeSerializer.LoadXmlImpianto(xml);
+            Assert.NotNull(impianto);
+            foreach (var stampa in impianto.StampeImpianto.StampeDocumento)
+                stampa.FullFileName = Path.Combine(docManager.FolderPathStampe, stampa.FileName);
+            docManager.Documento.Certificazioni.Add(impianto);
+            return impianto;
+        }
+
+        /// <summary>CtrlDati.GeneraStampa for a declaration: the model's RTF in the print screen,
+        /// composed by RTFManagerImpianto and saved.</summary>
+        RTFManagerBase Genera(StampaDocumento stampa, CertificazioneImpianto impianto)
+        {
+            using (var ctrl = new CtrlStampaDocumento())
+            {
+                var manager = new RTFManagerImpianto(docManager, impianto, stampa);
+                ctrl.ShowProgressComposizione = false;
+                ctrl.TestoCorrente = stampa.ModelloPerStampa.Rtf;
+                ctrl.ComponiRTF(docManager, stampa, manager, true, impianto, null);
+                return manager;
+            }
+        }
+
+        [Fact]
+        public void DichiarazioneDiConformita_ComposedIntoDocumenti_WithClientAndInstallationData()
+        {
+            var impianto = Impianto();
+            impianto.DatiGenerali.Note = "Impianto elettrico appartamento";
+            docManager.Documento.Edificio.Indirizzo = "Via Roma 1";
+            var stampa = impianto.StampeImpianto.StampeDocumento.Single();
+
+            Genera(stampa, impianto);
+
+            Assert.Equal(Path.Combine(docManager.FolderPathStampe, "DichiarazioneConformitaElettrico.rtf"), stampa.FullFileName);
+            string rtf = File.ReadAllText(stampa.FullFileName);
+            Assert.Contains("Mario Rossi", rtf);
+            Assert.Contains("Via Roma 1", rtf);
+            Assert.Contains("Impianto elettrico appartamento", rtf);
+            Assert.DoesNotContain("#COMMCOGNOME#", rtf);
+        }
+    
+        [Fact]
+        public void RapportoGas_ModuloA12_ComposedByItsScreen()
+        {
+            Modello(PathManagerTermoIdraulico.FileModelloModuloA12, @"\pard Portata termica #PORTATA_TERMICA# kW, apparecchi #NUMERO_APPARECCHI#\par");
+            var impianto = new CertificazioneImpiantoGAS();
+            docManager.Documento.Certificazioni.Add(impianto);
+            var modulo = new ModuloA12 { PortataTermicaComplessiva = 34, NumeroPianiCottura = 1, NumeroCaldaiaACS = 1 };
+            var stampa = new StampaDocumento { TipoStampa = Praticus.Common.Enums.TipoStampaCertificazione.TERMOIDRAULICO_MODULO_A_12, FileName = "a12.rtf",
+                FullFileName = Path.Combine(docManager.FolderPathStampe, "a12.rtf"), Descrizione = "Modulo A/12 - Linee Guida CIG 12" };
+            // CtrlDati.7 for an A/12 node, then the print tab.
+            using (var ctrl = new CtrlModuloA12())
+            {
+                ctrl.SetData(docManager);
+                ctrl.SetData(modulo);
+                ctrl.SetData(stampa);
+                ctrl.SetData(new RTFManagerModuloA12CIG(docManager, impianto, modulo, stampa));
+                typeof(CtrlModuloA12).GetMethod("GeneraDocumentoDiStampa", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(ctrl, null);
+            }
+            string rtf = File.ReadAllText(stampa.FullFileName);
+            Assert.Contains("Portata termica " + 34.0.ToString("N1") + " kW, apparecchi 2", rtf);
+        }
+
+        [Fact]
+        public void AttestazioneBUL_StandAlone_SavedAndReopenedByItsForm()
+        {
+            string file = Path.Combine(dir, "attestazione.bul");
+            var documento = DocumentoBandaUltraLarga.Nuovo();
+            documento.DatiAttestazione.NumeroAttestazione = "12/2026";
+            documento.DatiEdificio.Indirizzo = "Via Roma 1";
+            documento.Salva(file);
+            Assert.False(documento.Modificato);
+
+            using (var frm = new FrmBandaUltraLarga(file))
+            {
+                Assert.Equal("12/2026", frm.Documento.DatiAttestazione.NumeroAttestazione);
+                Assert.Equal("Via Roma 1", frm.Documento.DatiEdificio.Indirizzo);
+                Assert.Equal(file, frm.Documento.NomeFile);
+                Assert.False(frm.Documento.Modificato);
+            }
+        }
+    
+        [Fact]
+        public void ConformitaQuadro_ComposedFromItsModel_AndMarkedGenerated()
+        {
+            Modello(PathManagerElettrico.FilePathElettricoModelloConformitaQuadro, @"\pard #RAGIONE_SOCIALE_IMPRESA#: quadro #SIGLA_QUADRO# #DESCRIZIONE_QUADRO#\par");
+            docManager.Documento.Impresa.RagioneSocialeDitta = "Elettro Srl";
+            var conformita = new ConformitaQuadro(new Quadro { SiglaIdentificativa = "QG", Descrizione = "Quadro generale" });
+            var stampa = new StampaDocumento { TipoStampa = Praticus.Common.Enums.TipoStampaCertificazione.CONFORMITA_QUADRO,
+                FullFileName = Path.Combine(docManager.FolderPathStampe, conformita.Id + ".rtf") };
+            // CtrlDati.GeneraStampa for a switchboard's conformity.
+            using (var ctrl = new CtrlStampaDocumento())
+            {
+                ctrl.ShowProgressComposizione = false;
+                ctrl.ComponiRTF(docManager, stampa, new RTFManagerConformitaQuadro(docManager, conformita, stampa), true, conformita, null);
+            }
+            Assert.Contains("Elettro Srl: quadro QG Quadro generale", File.ReadAllText(stampa.FullFileName));
+            Assert.True(conformita.StampaGenerata);
+        }
+
+        static int Pagine(string pdf) => Regex.Matches(File.ReadAllText(pdf, System.Text.Encoding.GetEncoding(1252)), @"/Type\s*/Page\b").Count;
+
+        [Fact]
+        public void FascicoloPdf_OfTwoDocumentsAndAnAttachment_HasTheirPages()
+        {
+            string lunga = Path.Combine(docManager.FolderPathStampe, "relazione.rtf"), breve = Path.Combine(docManager.FolderPathStampe, "dichiarazione.rtf");
+            File.WriteAllText(lunga, Intestazione + string.Concat(Enumerable.Range(1, 70).Select(i => @"\pard Riga " + i + @"\par")) + "}");
+            File.WriteAllText(breve, Intestazione + @"\pard Dichiarazione\par}");
+            string allegato = Path.Combine(dir, "visura.pdf");
+            using (var editor = new DocumentEditor.CtrlTextEditor())
+            {
+                editor.TestoCorrente = "Visura camerale";
+                editor.SalvaPdf(allegato);
+            }
+            // CtrlDati.CreaFascicoloPDF: prints then attachments turned into PDFs, then merged.
+            var pdf = (List<string>)typeof(PDFService).GetMethod("ConvertListOfRTFFileToPDFFormat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
+                .Invoke(null, new object[] { new List<string> { lunga, breve, allegato } });
+            string fascicolo = Path.Combine(dir, "Fascicolo.pdf");
+            PDFService.ConcatenateListOfFilesIntoOne(pdf, fascicolo, true, false);
+
+            Assert.Equal(new[] { 2, 1, 1 }, pdf.Select(Pagine));
+            Assert.Equal(4, Pagine(fascicolo));
+        }
+    }
+}
