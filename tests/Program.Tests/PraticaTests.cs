@@ -1,0 +1,245 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Praticus.Biz;
+using Praticus.Common;
+using Praticus.Forms;
+using Praticus.Global;
+using Xunit;
+
+namespace Program.Tests
+{
+    // 011 the pratica's life (issue 15): new from the empty template, save, open, close, import,
+    // check, undo, through FrmDoc and DocManager as FrmMain joins them, behind the licence gate.
+    public class PraticaTests : IDisposable
+    {
+        readonly string dir = Path.Combine(Path.GetTempPath(), "t15-pratica-" + Guid.NewGuid().ToString("N"));
+        readonly string template;
+        readonly List<string> messaggi = new List<string>();
+
+        public PraticaTests()
+        {
+            Directory.CreateDirectory(dir);
+            // The start as Core.Initialise leaves it, without the installed containers.
+            Praticus.FileSystem.FileSystemManager.Initialise();
+            Directory.CreateDirectory(PathManager.FolderPathDoc);
+            if (Core.ApplicationData == null)
+                typeof(Core).GetProperty(nameof(Core.ApplicationData)).SetValue(null, new ApplicationData());
+            // The empty template (FileEmpty) as installed.
+            template = Contenitore("FileEmpty", "<PraticusDoc/>", Core.ApplicationInfo.FileVersion);
+        }
+
+        /// <summary>A pratica container as the template is made: a zip holding the document XML and
+        /// the version entry that each save puts back into the container.</summary>
+        string Contenitore(string nome, string xml, decimal versione, string programma = null)
+        {
+            string file = Path.Combine(dir, nome), info = Path.Combine(dir, "versione");
+            new Storage.VersionInfo { SoftwareName = programma ?? Core.ApplicationInfo.ApplicationName, FileVersion = versione }.WriteToFile(info);
+            using (var zip = ZipFile.Open(file, ZipArchiveMode.Create))
+            {
+                using (var w = new StreamWriter(zip.CreateEntry("FileNameDocumento").Open()))
+                    w.Write(xml);
+                zip.CreateEntryFromFile(info, "FileNameVersioneInfo");
+            }
+            return file;
+        }
+
+        /// <summary>FrmMain.ApriFile's check of the file before it is loaded.</summary>
+        static bool Verifica(string file, ConversioneFormato conversione) =>
+            (bool)typeof(DocManager).Assembly.GetType("Praticus.Biz.VersionManager")
+                .GetMethod("CheckFile", new[] { typeof(string), typeof(ConversioneFormato), typeof(bool) })
+                .Invoke(null, new object[] { file, conversione, true });
+
+        public void Dispose() { Directory.Delete(dir, true); }
+
+        /// <summary>Runs azione answering each modal window: message boxes with risposta (their text
+        /// is kept in messaggi), the save dialog with the file salvaCome.</summary>
+        void Rispondi(Action azione, DialogResult risposta = DialogResult.OK, string salvaCome = null)
+        {
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        var testo = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                        var dialogo = f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) as FileDialog;
+                        if (testo != null)
+                            messaggi.Add((string)testo.GetValue(f));
+                        if (dialogo != null && salvaCome != null)
+                        {
+                            Campo<ComboBox>(dialogo, "fileNameComboBox").Text = salvaCome;
+                            Campo<Button>(dialogo, "openSaveButton").PerformClick();
+                        }
+                        else
+                            f.DialogResult = dialogo != null ? DialogResult.Cancel : risposta;
+                    }
+                };
+                timer.Start();
+                azione();
+            }
+        }
+
+        static T Campo<T>(object o, string nome)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                var f = t.GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance);
+                if (f != null)
+                    return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(nome);
+        }
+
+        FrmDoc Nuova()
+        {
+            var frm = new FrmDoc(template, null, true, false);
+            Assert.True(frm.DocLoaded);
+            frm.LoadUserInterface();
+            return frm;
+        }
+
+        FrmDoc Apri(string file)
+        {
+            var frm = new FrmDoc(file, new ConversioneFormato(), false, false);
+            Assert.True(frm.DocLoaded);
+            frm.LoadUserInterface();
+            return frm;
+        }
+
+        string Salvata(string nome, string cognome)
+        {
+            string file = Path.Combine(dir, nome + ".DiCo");
+            using (var frm = Nuova())
+            {
+                frm.DocManager.Documento.Committente.Cognome = cognome;
+                Rispondi(() => Assert.True(frm.SaveDocument(false, false), string.Join("|", messaggi)), salvaCome: file);
+                frm.DocManager.CloseDocument();
+            }
+            return file;
+        }
+
+        [Fact]
+        public void NuovaPratica_DalModelloVuoto_EUnDocumentoNonSalvatoConIlSuoAlbero()
+        {
+            using (var frm = Nuova())
+            {
+                Assert.Matches("^'Documento[0-9]+'$", frm.Text);
+                Assert.True(frm.DocManager.SaveBeforeClose());
+                Assert.True(Directory.Exists(frm.DocManager.FolderPathDocumento));
+                var albero = (TreeView)frm.ControlloDocumento.Controls.Find("tvDocumento", true)[0];
+                Assert.NotEmpty(albero.Nodes);
+                Assert.NotNull(frm.CurrentNode);
+            }
+        }
+
+        [Fact]
+        public void PraticaSalvata_RiapertaDaCapo_DaGliStessiDati()
+        {
+            string file = Salvata("Rossi", "Rossi");
+
+            Assert.Empty(messaggi);
+            Assert.Equal(file, Core.ApplicationData.RecentFilesManager.RecentFiles[0].FilePath);
+            using (var frm = Apri(file))
+            {
+                Assert.Equal("Rossi", frm.DocManager.Documento.Committente.Cognome);
+                Assert.False(frm.DocManager.SaveBeforeClose());
+                Assert.Equal("'Rossi' (" + dir + ")", frm.Text);
+                frm.DocManager.CloseDocument();
+            }
+        }
+    
+        [Fact]
+        public void SalvaConNome_ScriveUnAltroFile_ELasciaIlPrimoComEra()
+        {
+            string rossi = Salvata("Rossi", "Rossi"), bianchi = Path.Combine(dir, "Bianchi.DiCo");
+            using (var frm = Apri(rossi))
+            {
+                frm.DocManager.Documento.Committente.Cognome = "Bianchi";
+                Rispondi(() => Assert.True(frm.SaveDocument(false, true)), salvaCome: bianchi);
+                Assert.Equal(bianchi, frm.DocManager.FilePath);
+                Assert.Equal("'Bianchi' (" + dir + ")", frm.Text);
+                frm.DocManager.CloseDocument();
+            }
+            using (var frm = Apri(rossi))
+            {
+                Assert.Equal("Rossi", frm.DocManager.Documento.Committente.Cognome);
+                frm.DocManager.CloseDocument();
+            }
+            using (var frm = Apri(bianchi))
+            {
+                Assert.Equal("Bianchi", frm.DocManager.Documento.Committente.Cognome);
+                frm.DocManager.CloseDocument();
+            }
+        }
+
+        [Fact]
+        public void Chiusura_DiUnaPraticaModificata_ChiedeSeSalvare_EAnnullaLaTieneAperta()
+        {
+            string file = Salvata("Rossi", "Rossi");
+            var frm = Apri(file);
+            frm.Show();
+            frm.DocManager.Documento.Committente.Cognome = "Verdi";
+            frm.DocManager.Documento.IsModified = true;
+
+            Rispondi(frm.Close, DialogResult.Cancel);
+            Assert.Equal(new[] { "Salvare il file 'Rossi'?" }, messaggi);
+            Assert.False(frm.IsDisposed);
+
+            Rispondi(frm.Close, DialogResult.No);
+            Assert.True(frm.IsDisposed);
+            using (var again = Apri(file))
+            {
+                Assert.Equal("Rossi", again.DocManager.Documento.Committente.Cognome);
+                again.DocManager.CloseDocument();
+            }
+        }
+
+        [Fact]
+        public void FileMancante_ODanneggiato_NonSiApre_ColSuoMessaggio()
+        {
+            string manca = Path.Combine(dir, "manca.DiCo"), rotto = Path.Combine(dir, "rotto.DiCo");
+            File.WriteAllText(rotto, "non è una pratica");
+
+            Rispondi(() => Assert.False(new FrmDoc(manca, new ConversioneFormato(), false, false).DocLoaded));
+            Rispondi(() => Assert.False(new FrmDoc(rotto, new ConversioneFormato(), false, false).DocLoaded));
+
+            Assert.Equal(new[] { "Il file '" + manca + "' non esiste.", "Impossibile caricare il file selezionato." }, messaggi);
+        }
+
+        [Fact]
+        public void FileDiUnAltroProgramma_ODiUnaVersionePiuNuova_VieneRifiutatoDalControllo()
+        {
+            string altro = Contenitore("altro.DiCo", "<PraticusDoc/>", Core.ApplicationInfo.FileVersion, "AltroProgramma");
+            string nuovo = Contenitore("nuovo.DiCo", "<PraticusDoc/>", Core.ApplicationInfo.FileVersion + 1);
+
+            Rispondi(() => Assert.False(Verifica(altro, new ConversioneFormato())));
+            Rispondi(() => Assert.False(Verifica(nuovo, new ConversioneFormato())));
+
+            Assert.Contains(messaggi, m => m.Contains("altro.DiCo"));
+        }
+
+        [Fact]
+        public void FileDiUnaVersionePrecedente_ConfermatoSiConverte()
+        {
+            string vecchio = Contenitore("vecchio.DiCo",
+                "<PraticusDoc/>", 4.50m);
+            var conversione = new ConversioneFormato();
+
+            Rispondi(() => Assert.True(Verifica(vecchio, conversione)), DialogResult.Yes);
+            Assert.Single(messaggi);
+            Assert.Equal(4.50m, conversione.VersioneOrigineDocumento);
+            using (var frm = new FrmDoc(vecchio, conversione, false, false))
+            {
+                Assert.True(frm.DocLoaded);
+                // The step to 7.00 gives the document its images folder.
+                Assert.True(Directory.Exists(frm.DocManager.FolderPathImmagini));
+                frm.DocManager.CloseDocument();
+            }
+        }
+    }
+}
