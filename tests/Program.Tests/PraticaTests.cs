@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using Praticus.Biz;
 using Praticus.Common;
+using Praticus.Event;
 using Praticus.Forms;
 using Praticus.Global;
 using Xunit;
@@ -29,6 +30,11 @@ namespace Program.Tests
             Directory.CreateDirectory(PathManager.FolderPathDoc);
             if (Core.ApplicationData == null)
                 typeof(Core).GetProperty(nameof(Core.ApplicationData)).SetValue(null, new ApplicationData());
+            if (DataStoreManager.Comuni == null)
+            {
+                DataStoreManager.LoadComuni();
+                DataStoreManager.LoadProvince();
+            }
             // The empty template (FileEmpty) as installed.
             template = Contenitore("FileEmpty", "<PraticusDoc/>", Core.ApplicationInfo.FileVersion);
         }
@@ -238,6 +244,44 @@ namespace Program.Tests
                 Assert.True(frm.DocLoaded);
                 // The step to 7.00 gives the document its images folder.
                 Assert.True(Directory.Exists(frm.DocManager.FolderPathImmagini));
+                frm.DocManager.CloseDocument();
+            }
+        }
+    
+        static TreeView Albero(FrmDoc frm) => (TreeView)frm.ControlloDocumento.Controls.Find("tvDocumento", true)[0];
+
+        [Fact]
+        public void AvantiNellAlbero_MostraIlNodoSeguente_EDiceAllaFinestraDoveSiPuoAndare()
+        {
+            using (var frm = Apri(Salvata("Rossi", "Rossi")))
+            {
+                var passi = new List<NavigatoreEventArgs>();
+                frm.NavigatoreEvent += (s, e) => passi.Add(e);
+                Assert.Equal("Dati Generali", frm.CurrentNode.Text);
+
+                frm.ControlloDocumento.MoveNextNode();
+
+                Assert.Equal("Committente e Proprietario", frm.CurrentNode.Text);
+                Assert.True(passi.Last().NextEnabled && passi.Last().PrevEnabled);
+                Assert.Equal("Rossi", Campo<Control>(frm.ControlloDocumento, "currentControl").Controls.Find("txtCognome", true)[0].Text);
+                frm.DocManager.CloseDocument();
+            }
+        }
+
+        [Fact]
+        public void Annulla_RiportaIlValorePrecedenteDelCampo()
+        {
+            using (var frm = Apri(Salvata("Rossi", "Rossi")))
+            {
+                frm.ControlloDocumento.MoveNextNode();
+                Control cognome = Campo<Control>(frm.ControlloDocumento, "currentControl").Controls.Find("txtCognome", true)[0];
+                cognome.Text = "Verdi";
+
+                frm.Undo();
+                frm.Commit();
+
+                Assert.Equal("Rossi", cognome.Text);
+                Assert.Equal("Rossi", frm.DocManager.Documento.Committente.Cognome);
                 frm.DocManager.CloseDocument();
             }
         }
