@@ -285,5 +285,37 @@ namespace Program.Tests
                 frm.DocManager.CloseDocument();
             }
         }
+    
+        [Fact]
+        public void Opzioni_ConIlBackupAttivo_OgniSalvataggioRuotaLeCopie()
+        {
+            string file = Salvata("Rossi", "Rossi"), backup = Path.Combine(dir, "Backup");
+            var parametri = Core.ApplicationData.ParametriGenerali;
+            try
+            {
+                using (var opzioni = new FrmOpzioni())
+                {
+                    opzioni.Show();
+                    typeof(FrmOpzioni).GetMethod("SetData", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(opzioni, new object[] { parametri });
+                    Campo<DevExpress.XtraEditors.CheckEdit>(opzioni, "chkBackup").Checked = true;
+                    Campo<DevExpress.XtraEditors.TextEdit>(opzioni, "txtBackupFolder").Text = backup;
+                    Campo<DevExpress.XtraEditors.SpinEdit>(opzioni, "seNumBackup").Value = 2;
+                    Campo<DevExpress.XtraEditors.SimpleButton>(opzioni, "btnOK").PerformClick();
+                }
+                using (var frm = Apri(file))
+                {
+                    for (int i = 0; i < 3; i++)
+                        Assert.True(frm.SaveDocument(false, false));
+                    frm.DocManager.CloseDocument();
+                }
+            }
+            finally
+            {
+                parametri.Backup = false;
+            }
+
+            string ext = Core.ApplicationInfo.FileExtension;
+            Assert.Equal(new[] { "Rossi_01" + ext, "Rossi_02" + ext }, Directory.GetFiles(backup).Select(Path.GetFileName).OrderBy(n => n));
+        }
     }
 }
