@@ -317,5 +317,37 @@ namespace Program.Tests
             string ext = Core.ApplicationInfo.FileExtension;
             Assert.Equal(new[] { "Rossi_01" + ext, "Rossi_02" + ext }, Directory.GetFiles(backup).Select(Path.GetFileName).OrderBy(n => n));
         }
+    
+        [Fact]
+        public void ImportaDatiGenerali_DaUnAltraPratica_CopiaSoloLeSezioniScelte()
+        {
+            string da = Path.Combine(dir, "Da.DiCo");
+            using (var frm = Nuova())
+            {
+                frm.DocManager.Documento.Committente.Cognome = "Neri";
+                frm.DocManager.Documento.Edificio.Indirizzo = "Via Roma 1";
+                frm.DocManager.Documento.Tecnico.Cognome = "Gialli";
+                Rispondi(() => Assert.True(frm.SaveDocument(false, false)), salvaCome: da);
+                frm.DocManager.CloseDocument();
+            }
+            using (var frm = Apri(Salvata("A", "Rossi")))
+            {
+                Documento doc = frm.DocManager.Documento;
+                // FrmMain.CopiaDatiGenerali with committente and edificio ticked: the other
+                // pratica is read into its own DocManager, read-only.
+                var mgrFrom = new DocManager();
+                Assert.True(mgrFrom.Load(da, null, false, true));
+                doc.Committente.Copy(mgrFrom.Documento.Committente);
+                doc.Edificio.Copy(mgrFrom.Documento.Edificio);
+                frm.ControlloDocumento.AggiornaDatiCorrenti();
+                mgrFrom.CloseDocument();
+
+                Assert.Equal("Neri", doc.Committente.Cognome);
+                Assert.Equal("Via Roma 1", doc.Edificio.Indirizzo);
+                Assert.NotEqual("Gialli", doc.Tecnico.Cognome);
+                Assert.False(frm.DocManager.IsFileLocked(da));
+                frm.DocManager.CloseDocument();
+            }
+        }
     }
 }
