@@ -19,7 +19,8 @@ namespace DevExpress.Utils
         readonly ImageList.ImageCollection images;
         internal ImageCollectionImages(ImageList.ImageCollection images) { this.images = images; }
         public int Add(Image image) { images.Add(image); return images.Count - 1; }
-        public void SetKeyName(int index, string name) => images.SetKeyName(index, name);
+        /// <summary>Names an image; the designers name the images of their blank resources too, which are absent here.</summary>
+        public void SetKeyName(int index, string name) { if (index < images.Count) images.SetKeyName(index, name); }
         public Image this[int index] => images[index];
         public int Count => images.Count;
         public System.Collections.IEnumerator GetEnumerator() => images.GetEnumerator();

@@ -1,0 +1,134 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Praticus.Biz;
+using Praticus.Common;
+using Praticus.Common.Elettrico;
+using Praticus.Common.Enums;
+using Praticus.Common.Termoidraulico;
+using Praticus.UserControls;
+using Praticus.UserControls.Termoidraulico;
+using Xunit;
+using Nodo = App.Forms.BaseTreeNode;
+
+namespace Program.Tests
+{
+    // Issue 16: the content of a pratica edited in its tree (J19-J29, F-Gas documents). A new
+    // DocManager's document is shown in a CtrlDati (as FrmDoc.LoadUserInterface does); the module
+    // licence is refused, so the installations are added as FrmDoc.AddCertificazione does after
+    // its gate, built in code as DeSerializer builds them.
+    public class ContenutoTests : IDisposable
+    {
+        readonly Form form = new Form();
+        readonly Timer dialoghi = new Timer { Interval = 150 };
+        readonly List<string> mostrati = new List<string>();
+        readonly DocManager dm = new DocManager();
+        readonly CtrlDati dati = new CtrlDati { Dock = DockStyle.Fill };
+        readonly TreeView albero;
+
+        static ContenutoTests()
+        {
+            if (Praticus.Global.Core.ApplicationData == null)
+                typeof(Praticus.Global.Core).GetProperty("ApplicationData").SetValue(null, new Praticus.Global.ApplicationData());
+            DataStoreManager.LoadComuni();
+            DataStoreManager.LoadProvince();
+        }
+
+        public ContenutoTests()
+        {
+            // Message boxes the pages raise are noted and closed.
+            dialoghi.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    mostrati.Add(f.Text);
+                    f.Close();
+                }
+            };
+            dialoghi.Start();
+            form.Controls.Add(dati);
+            form.Show();
+            dati.SetDocManager(dm);
+            dati.LoadData();
+            albero = (TreeView)dati.Controls.Find("tvDocumento", true)[0];
+        }
+
+        public void Dispose()
+        {
+            dialoghi.Dispose();
+            form.Dispose();
+        }
+
+        CertificazioneImpianto Aggiungi(CertificazioneImpianto impianto)
+        {
+            impianto.IdInDocumento = Guid.NewGuid().ToString();
+            dm.Documento.Certificazioni.Add(impianto);
+            dati.AggiungiImpianto(impianto);
+            return impianto;
+        }
+
+        static CertificazioneImpiantoGAS Gas() => new CertificazioneImpiantoGAS { DatiGenerali = new DatiGeneraliImpiantoTermoidraulico() };
+
+        IEnumerable<TreeNode> Nodi(TreeNodeCollection nodi) => nodi.Cast<TreeNode>().SelectMany(n => Nodi(n.Nodes).Prepend(n));
+
+        TreeNode Nodo(object data) => Nodi(albero.Nodes).First(n => (n as Nodo)?.Data == data);
+
+        /// <summary>Selects the node of the data in the tree and gives the page the tree shows for it.</summary>
+        T Pagina<T>(object data) where T : Control
+        {
+            albero.SelectedNode = Nodo(data);
+            Application.DoEvents();
+            return Assert.IsType<T>(typeof(CtrlDati).GetField("currentControl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dati));
+        }
+
+        static T Campo<T>(Control pagina, string nome) where T : Control => (T)pagina.Controls.Find(nome, true)[0];
+
+        // J19: an electrical and a gas installation added to the pratica get their nodes under
+        // "Impianti e Certificazioni", each with its page.
+        [Fact]
+        public void ImpiantiAggiunti_HannoNodoEPagina()
+        {
+            var elettrico = Aggiungi(new CertificazioneImpiantoElettrico());
+            var gas = Aggiungi(Gas());
+
+            var impianti = Nodo(dm.Documento.Certificazioni);
+            Assert.Equal(new object[] { elettrico, gas }, impianti.Nodes.Cast<Nodo>().Select(n => n.Data));
+            Assert.Same(gas, (albero.SelectedNode as Nodo).Data);
+            Pagina<CtrlDatiGeneraliImpianto>(elettrico);
+            Pagina<CtrlDatiGeneraliImpiantoTermoidraulico>(gas);
+        }
+
+        // J20: the client typed on its page reaches the document when the user moves to another node.
+        [Fact]
+        public void Committente_ScrittoNelDocumentoCambiandoNodo()
+        {
+            var pagina = Pagina<CtrlCommittenteProprietario>(dm.Documento.ComposizioneDati);
+            Campo<TextEdit>(pagina, "txtCognome").Text = "Rossi";
+            Campo<TextEdit>(pagina, "txtCodiceFiscale").Text = "RSSMRA80A01H501U";
+
+            Pagina<CtrlProfessionista>(dm.Documento.Tecnico);
+
+            Assert.Equal("Rossi", dm.Documento.Committente.Cognome);
+            Assert.Equal("RSSMRA80A01H501U", dm.Documento.Committente.CodiceFiscale);
+        }
+
+        // J21: the installation's general data and protocol number written back by its page.
+        [Fact]
+        public void DatiGeneraliImpianto_NoteEProtocollo()
+        {
+            var elettrico = Aggiungi(new CertificazioneImpiantoElettrico());
+            var pagina = Pagina<CtrlDatiGeneraliImpianto>(elettrico);
+            Campo<MemoEdit>(pagina, "memoDescrizione").Text = "Rifacimento quadro";
+            Campo<TextEdit>(pagina, "txtProtocollo").Text = "42";
+
+            Pagina<CtrlCommittenteProprietario>(dm.Documento.ComposizioneDati);
+
+            Assert.Equal("Rifacimento quadro", elettrico.DatiGenerali.Note);
+            Assert.Equal("42", elettrico.NumeroProtocollo.ToString());
+        }
+    }
+}
