@@ -26,6 +26,7 @@ namespace Program.Tests
         readonly Form form = new Form();
         readonly Timer dialoghi = new Timer { Interval = 150 };
         readonly List<string> mostrati = new List<string>();
+        DialogResult risposta = DialogResult.Cancel;
         readonly DocManager dm = new DocManager();
         readonly CtrlDati dati = new CtrlDati { Dock = DockStyle.Fill };
         readonly TreeView albero;
@@ -36,6 +37,7 @@ namespace Program.Tests
                 typeof(Praticus.Global.Core).GetProperty("ApplicationData").SetValue(null, new Praticus.Global.ApplicationData());
             DataStoreManager.LoadComuni();
             DataStoreManager.LoadProvince();
+            DataStoreManager.LoadAllegatiStandard();
         }
 
         public ContenutoTests()
@@ -46,7 +48,7 @@ namespace Program.Tests
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                 {
                     mostrati.Add(f.Text);
-                    f.Close();
+                    f.DialogResult = risposta;
                 }
             };
             dialoghi.Start();
@@ -70,6 +72,17 @@ namespace Program.Tests
             dati.AggiungiImpianto(impianto);
             return impianto;
         }
+
+        /// <summary>The sections of the installation, as LoadImpianto shows them when the module's licence is active.</summary>
+        void Sezioni(CertificazioneImpianto impianto, params SezioneInput.TipoSpecialeSezioneInput[] tipi)
+        {
+            foreach (var tipo in tipi)
+                impianto.SezioniInput.Add(new SezioneInput(tipo.ToString()) { TipoSpeciale = tipo });
+            typeof(CtrlDati).GetMethod("LoadImpianto", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dati, new object[] { impianto, Nodo(impianto) });
+        }
+
+        static void Clic(object pagina, string gestore) =>
+            pagina.GetType().GetMethod(gestore, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pagina, new object[] { null, null });
 
         static CertificazioneImpiantoGAS Gas() => new CertificazioneImpiantoGAS { DatiGenerali = new DatiGeneraliImpiantoTermoidraulico() };
 
@@ -98,6 +111,8 @@ namespace Program.Tests
             var impianti = Nodo(dm.Documento.Certificazioni);
             Assert.Equal(new object[] { elettrico, gas }, impianti.Nodes.Cast<Nodo>().Select(n => n.Data));
             Assert.Same(gas, (albero.SelectedNode as Nodo).Data);
+            // The module licence is refused: the installation shows no sections.
+            Assert.Empty(Nodo(gas).Nodes);
             Pagina<CtrlDatiGeneraliImpianto>(elettrico);
             Pagina<CtrlDatiGeneraliImpiantoTermoidraulico>(gas);
         }
@@ -129,6 +144,67 @@ namespace Program.Tests
 
             Assert.Equal("Rifacimento quadro", elettrico.DatiGenerali.Note);
             Assert.Equal("42", elettrico.NumeroProtocollo.ToString());
+        }
+    
+        // J22: the gas technical characteristics: the connection type applies only to appliance
+        // type 4, and choosing another appliance type drops it.
+        [Fact]
+        public void CaratteristicheTecnicheGas_CollegamentoSoloPerApparecchioTipo4()
+        {
+            var gas = (CertificazioneImpiantoGAS)Aggiungi(Gas());
+            Sezioni(gas, SezioneInput.TipoSpecialeSezioneInput.CaratteristicheTecniche);
+            var caratteristiche = (CaratteristicheTecnicheTermoidraulico)gas.CaratteristicheTecniche;
+            var pagina = Pagina<CtrlCaratteristicheTecnicheImpiantoGAS>(gas.SezioniInput[0]);
+            var apparecchi = Campo<LookUpEdit>(pagina, "leApparecchiGas");
+            var collegamento = Campo<LookUpEdit>(pagina, "leCollegApparecchi");
+
+            apparecchi.EditValue = 4;
+            Assert.True(collegamento.Enabled);
+            collegamento.EditValue = 2;
+            Assert.Equal(4, caratteristiche.ApparecchiGas.ID);
+            Assert.Equal(2, caratteristiche.CollegamentoApparecchiGas.ID);
+
+            apparecchi.EditValue = 5;
+            Assert.False(collegamento.Enabled);
+            Assert.Null(caratteristiche.CollegamentoApparecchiGas);
+        }
+
+        // J23: the materials used: emptying the list asks first; No keeps it, Yes empties it.
+        [Fact]
+        public void MaterialiUtilizzati_SvuotaDopoConferma()
+        {
+            var elettrico = Aggiungi(new CertificazioneImpiantoElettrico());
+            Sezioni(elettrico, SezioneInput.TipoSpecialeSezioneInput.MaterialiUtilizzati);
+            elettrico.MaterialiUtilizzati.Add(new MaterialePratica(Praticus.Global.Core.ApplicationInfo.ApplicationBaseVersionNumTxt));
+            elettrico.MaterialiUtilizzati.Add(new MaterialePratica(Praticus.Global.Core.ApplicationInfo.ApplicationBaseVersionNumTxt));
+            var pagina = Pagina<CtrlMaterialiUtilizzati>(elettrico.SezioniInput[0]);
+
+            risposta = DialogResult.No;
+            Clic(pagina, "btnSvuotaMateriali_ItemClick");
+            Assert.Equal(2, elettrico.MaterialiUtilizzati.Count);
+
+            risposta = DialogResult.Yes;
+            Clic(pagina, "btnSvuotaMateriali_ItemClick");
+            Assert.Empty(elettrico.MaterialiUtilizzati);
+        }
+
+        // J29: deleting an installation's node asks first, then removes it from the tree and the pratica.
+        [Fact]
+        public void EliminaNodo_RimuoveImpiantoDopoConferma()
+        {
+            var elettrico = Aggiungi(new CertificazioneImpiantoElettrico());
+            var gas = Aggiungi(Gas());
+            albero.SelectedNode = Nodo(elettrico);
+
+            risposta = DialogResult.No;
+            dati.EliminaNodo();
+            Assert.Equal(2, dm.Documento.Certificazioni.Count);
+
+            risposta = DialogResult.Yes;
+            dati.EliminaNodo();
+            Assert.Equal(new[] { gas }, dm.Documento.Certificazioni);
+            Assert.DoesNotContain(Nodi(albero.Nodes), n => (n as Nodo)?.Data == elettrico);
+            Assert.True(dm.Documento.IsModified);
         }
     }
 }

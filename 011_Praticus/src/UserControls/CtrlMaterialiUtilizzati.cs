@@ -795,8 +795,9 @@ namespace Praticus.UserControls
 			this.btnIncollaTabellaDaMemoria.Enabled = false;
 			var iData = Clipboard.GetDataObject();
 			// The paste button is enabled only when the first clipboard format is plain string
-			// data containing the Idcertificazione marker written by btnCopia.
-			if (iData.GetFormats().Length > 0 && iData.GetFormats()[0].Equals("System.String"))
+			// data containing the Idcertificazione marker written by btnCopia. Mono gives no data
+			// object for an empty clipboard.
+			if (iData != null && iData.GetFormats().Length > 0 && iData.GetFormats()[0].Equals("System.String"))
 			{
 				var xd = iData.GetData("System.String") as string;
 				if (xd.Contains("Idcertificazione"))
