@@ -24,7 +24,7 @@ namespace VectorDraw.Professional.vdPrimaries
         vdColor penColor = new vdColor { ByLayer = true };
 
         public vdLayer Layer { get; set; }
-        public vdColor PenColor { get => penColor; set => penColor = value; }
+        public vdColor PenColor { get => penColor; set => penColor = value ?? new vdColor { ByLayer = true }; } // null: the default colour (by layer)
         public double PenWidth { get; set; }
         public vdLineType LineType { get; set; }
         public VdConstLineWeight LineWeight { get; set; } = VdConstLineWeight.vdLnWtByLwDefault;

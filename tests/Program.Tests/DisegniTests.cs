@@ -171,5 +171,48 @@ namespace Program.Tests
                 Assert.False(frm.LoadData());
             }
         }
+
+        static CategoriaProtezione Categoria(string blocco)
+        {
+            var xml = new System.Xml.XmlDocument();
+            xml.LoadXml("<Categoria><NomeBlocco>" + blocco + "</NomeBlocco><Combinazioni/></Categoria>");
+            var c = new CategoriaProtezione();
+            c.Load(xml.DocumentElement);
+            return c;
+        }
+
+        static object Manager(Quadro quadro) => Activator.CreateInstance(typeof(Quadro).Assembly.GetType("Praticus.QuadroElettrico.Biz.QuadroManager"), quadro);
+
+        static ComponenteQuadro Esegui(object manager, string metodo, params object[] args) =>
+            (ComponenteQuadro)manager.GetType().GetMethod(metodo).Invoke(manager, args);
+
+        static List<string> Simboli(vdDocument doc) =>
+            doc.ActiveLayOut.Entities.OfType<vdInsert>().Select(i => i.Block.Name).Where(n => n == "MT" || n == "DIFF").ToList();
+
+        // J34 the electrical panel: protections added under each other, the single-line diagram
+        // drawn from them; deleting one redraws the diagram without it, its child moving up.
+        [Fact]
+        public void Quadro_ProtezioniNelloSchemaUnifilare()
+        {
+            var doc = NuovoDisegno();
+            foreach (var nome in new[] { "SimboloQuadro", "MT", "DIFF" }) Blocco(doc, nome);
+            var quadro = new Quadro();
+            var manager = Manager(quadro);
+            var generale = Esegui(manager, "AddComponenteFiglio", null, Categoria("MT"));
+            var differenziale = Esegui(manager, "AddComponenteFiglio", generale, Categoria("DIFF"));
+            generale.DescrizioneComponente = "Generale";
+
+            quadro.QuadroDrawer.Draw(doc, new Documento(), quadro);
+
+            Assert.Equal(new[] { "DIFF", "MT" }, Simboli(doc).OrderBy(n => n));
+            Assert.Contains(doc.ActiveLayOut.Entities.Cast<vdFigure>(), f => (f as vdText)?.TextString == "Generale" || (f as vdMText)?.TextString == "Generale");
+
+            Esegui(manager, "DelProtezione", generale);
+            quadro.QuadroDrawer.Draw(doc, new Documento(), quadro);
+
+            Assert.Equal(new[] { differenziale }, quadro.Componenti);
+            Assert.Null(differenziale.Padre);
+            Assert.Equal(new[] { "DIFF" }, Simboli(doc));
+        }
     }
 }
