@@ -298,8 +298,8 @@ namespace VectorDraw.Professional.vdObjects
 
         public bool SaveAs(string fileName) => SaveAs(fileName, null, null);
 
-        /// <summary>Writes the drawing: DXF for .dxf/.dwg names or DXF* types, a picture for EMF/WMF/JPG/BMP/PNG,
-        /// and the stand-in's XML model for every other name (.vdcl, .vdml, ...). PDF is not written.</summary>
+        /// <summary>Writes the drawing: DXF for .dxf/.dwg names or DXF* types, a picture for EMF/WMF/JPG/BMP/PNG, a PDF page for PDF,
+        /// and the stand-in's XML model for every other name (.vdcl, .vdml, ...).</summary>
         public bool SaveAs(string fileName, Image preview, string type)
         {
             string ext = System.IO.Path.GetExtension(fileName ?? "").TrimStart('.').ToUpperInvariant();
@@ -307,7 +307,7 @@ namespace VectorDraw.Professional.vdObjects
             try
             {
                 if (key.StartsWith("DXF") || ext == "DXF" || ext == "DWG" || key == "HPG") return Serialize.DxfWriter.Write(this, fileName);
-                if (key == "PDF") return false;
+                if (key == "PDF") return Serialize.PdfWriter.Write(this, fileName);
                 if (key == "EMF" || key == "WMF" || key == "JPG" || key == "BMP" || key == "PNG") return Serialize.ImageWriter.Write(this, fileName, key);
                 bool ok = Serialize.vdXml.Save(this, fileName);
                 if (ok && type == null) { FileName = fileName; IsModified = false; }

@@ -214,5 +214,32 @@ namespace Program.Tests
             Assert.Null(differenziale.Padre);
             Assert.Equal(new[] { "DIFF" }, Simboli(doc));
         }
+
+        // J33 export of a sheet: to DXF through the export dialog's format list, to PDF as the
+        // sheet's silent export does (PDFActionSave); the frame added for the PDF goes away again
+        // and the locked layers stay locked.
+        [Fact]
+        public void EsportaTavola_DxfEPdf()
+        {
+            using (var vd = new VectorDraw.Professional.Control.VectorDrawBaseControl())
+            {
+                vd.EnsureDocument();
+                var doc = vd.ActiveDocument;
+                Add(doc, new vdLine(new gPoint(0, 0), new gPoint(50, 20)), "LayerElettrico").Layer.Lock = true;
+                Add(doc, new vdText { TextString = "Quadro QG", InsertionPoint = new gPoint(5, 5), Height = 2 });
+                var formati = StoreCADManager.GetFilter().Split('|').Where((x, i) => i % 2 == 0).ToList();
+                string dxf = Path.Combine(dir, "tavola.dxf"), pdf = Path.Combine(dir, "tavola.pdf");
+
+                Assert.True(StoreCADManager.SaveVdraw(doc, formati.IndexOf("DXF 2013 (*.dxf)") + 1, dxf));
+                new Praticus.Disegno.ActionsSave.PDFActionSave("", pdf, new Documento(), false).Save(vd);
+
+                string testo = File.ReadAllText(dxf);
+                Assert.Contains("LINE", testo);
+                Assert.Contains("Quadro QG", testo);
+                Assert.StartsWith("%PDF", File.ReadAllText(pdf));
+                Assert.Equal(2, doc.ActiveLayOut.Entities.Count);
+                Assert.True(doc.Layers.FindName("LayerElettrico").Lock);
+            }
+        }
     }
 }
