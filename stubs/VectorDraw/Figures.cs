@@ -364,8 +364,10 @@ namespace VectorDraw.Professional.vdFigures
     {
         public vdImageDef ImageDefinition { get; set; }
         public gPoint InsertionPoint { get; set; } = new gPoint();
-        public double Width { get; set; }
-        public double Height { get; set; }
+        double? width, height;
+        /// <summary>Unless set, the picture's size in pixels times ImageScale.</summary>
+        public double Width { get => width ?? (ImageDefinition?.GetImage()?.Width ?? 0) * ImageScale; set => width = value; }
+        public double Height { get => height ?? (ImageDefinition?.GetImage()?.Height ?? 0) * ImageScale; set => height = value; }
         public double Rotation { get; set; }
         public double ImageScale { get; set; } = 1;
         public VdConstImg Display { get; set; } = VdConstImg.VdDraw;

@@ -241,5 +241,66 @@ namespace Program.Tests
                 Assert.True(doc.Layers.FindName("LayerElettrico").Lock);
             }
         }
+
+        string Foto(int w, int h)
+        {
+            string file = Path.Combine(dir, "pianta.png");
+            using (var bmp = new Bitmap(w, h))
+            {
+                using (var g = Graphics.FromImage(bmp)) g.Clear(Color.SteelBlue);
+                bmp.Save(file, System.Drawing.Imaging.ImageFormat.Png);
+            }
+            return file;
+        }
+
+        static vdRect Rettangolo(double x, double y, double w, double h) =>
+            new vdRect { InsertionPoint = new gPoint(x, y), Width = w, Height = h };
+
+        // J32 a picture as the sheet's background (FrmWizardImmagineSfondo): a copy goes into
+        // the pratica's images on the locked background layer; a crop reaching past the picture is
+        // cut to the picture and saved as its own file.
+        [Fact]
+        public void ImmagineDiSfondo_CopiataERitagliata()
+        {
+            string foto = Foto(200, 100);
+            using (var frm = new FrmWizardImmagineSfondo { FileName = foto })
+            {
+                frm.SetPath(dir);
+                frm.LoadData();
+
+                Assert.True(File.Exists(frm.FileGrayName));
+                Assert.True(frm.ImageVD.Layer.Lock);
+                Assert.Equal("LayerSfondo", frm.ImageVD.Layer.Name);
+
+                frm.RectCutVD = Rettangolo(150, -20, 100, 70);
+                Assert.True(frm.Cut());
+                using (var ritaglio = new Bitmap(frm.FileGrayNameCut))
+                    Assert.Equal(new Size(50, 50), ritaglio.Size);
+                Assert.Equal(50, frm.RectCutVD.Width);
+                Assert.True(frm.ImageCutVD.Layer.Frozen);
+
+                // A crop wholly outside the picture is refused.
+                frm.RectCutVD = Rettangolo(300, 300, 10, 10);
+                Assert.False(frm.Cut());
+            }
+        }
+
+        // J32 a PDF as background: its first page becomes a picture of the page's size.
+        [Fact]
+        public void PdfDiSfondo_PaginaComeImmagine()
+        {
+            string pdf = Path.Combine(dir, "pianta.pdf");
+            var doc = NuovoDisegno();
+            Add(doc, new vdLine(new gPoint(0, 0), new gPoint(40, 20)));
+            Assert.True(doc.SaveAs(pdf));
+
+            using (var frm = new FrmLoadVD())
+            {
+                string png = frm.ImportaFileComePDF(dir, pdf);
+                Assert.Equal(Path.Combine(dir, "pianta.png"), png);
+                using (var img = new Bitmap(png))
+                    Assert.InRange(img.Width / (double)img.Height, 1.9, 2.1);
+            }
+        }
     }
 }
