@@ -4,12 +4,15 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using Praticus.Common;
 using Praticus.Common.Elettrico;
 using Praticus.Common.Tavole;
 using Praticus.Disegno;
 using Praticus.Disegno.PersonalizzazioniDisegno;
+using Praticus.Biz;
 using Praticus.Forms;
+using Praticus.UserControls;
 using Praticus.QuadroElettrico;
 using Praticus.QuadroElettrico.NetworkElements;
 using VectorDraw.Geometry;
@@ -300,6 +303,95 @@ namespace Program.Tests
                 Assert.Equal(Path.Combine(dir, "pianta.png"), png);
                 using (var img = new Bitmap(png))
                     Assert.InRange(img.Width / (double)img.Height, 1.9, 2.1);
+            }
+        }
+
+        // The sheet's editor (CtrlVectorDraw) on a pratica whose folder is under the test's
+        // temporary folder, with a blank sheet made as CltrElencoTavolePerSelezione makes it.
+        sealed class Editor : IDisposable
+        {
+            public readonly Form Form = new Form();
+            public readonly CtrlVectorDraw Ctrl = new CtrlVectorDraw { Dock = DockStyle.Fill };
+            public readonly DocManager DocManager = new DocManager();
+            public readonly Tavola Tavola = new Tavola { Descrizione = "Piano terra", Guid = Guid.NewGuid().ToString() };
+            readonly Queue<Action> input = new Queue<Action>();
+
+            public Editor(string dir)
+            {
+                typeof(Praticus.Global.PathManager).GetField("folderPathDoc", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, dir);
+                if (Praticus.Global.Core.ApplicationData == null)
+                    typeof(Praticus.Global.Core).GetProperty("ApplicationData").SetValue(null, new Praticus.Global.ApplicationData());
+                // The installed symbol libraries, empty.
+                foreach (var f in typeof(DataStoreManager).GetFields(BindingFlags.NonPublic | BindingFlags.Static).Where(f => f.FieldType == typeof(Praticus.EditorArchivioSimboli.ArchivioBlocchi)))
+                    if (f.GetValue(null) == null) f.SetValue(null, new Praticus.EditorArchivioSimboli.ArchivioBlocchi());
+                Directory.CreateDirectory(DocManager.FolderPathTavole);
+                Tavola.FileVDCL = Tavola.Guid + ".vdcl";
+                using (var frmVd = new FrmLoadVD())
+                {
+                    frmVd.CreateEmptyDoc();
+                    frmVd.UpdateLayersToCurrentVersion();
+                    frmVd.SaveVDCL(FileVDCL, string.Empty, string.Empty, false, 50);
+                }
+                Form.Size = new Size(800, 600);
+                Form.Controls.Add(Ctrl);
+                Form.Show();
+                Ctrl.SetData(DocManager);
+                Ctrl.SetData(new Documento());
+                Ctrl.SetData(new CertificazioneImpiantoElettrico());
+                Ctrl.SetData(Tavola);
+                Ctrl.LoadData();
+                VectorDraw.ActionStart += (object sender, string name, ref bool cancel) =>
+                {
+                    if (name == "BaseAction_ActionGetPoint" && input.Count > 0) VectorDraw.BeginInvoke(input.Dequeue());
+                };
+            }
+
+            public string FileVDCL => Path.Combine(DocManager.FolderPathTavole, Tavola.FileVDCL);
+            public string History => Path.Combine(DocManager.FolderPathDocumento, "History");
+
+            T Campo<T>(string nome) => (T)typeof(CtrlVectorDraw).GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Ctrl);
+            public VectorDraw.Professional.Control.VectorDrawBaseControl VectorDraw => Campo<CtrlWrapperVDraw>("ctrlWrapperVDraw").VectorDraw;
+            public vdDocument Documento => VectorDraw.ActiveDocument;
+
+            public void Premi(string pulsante)
+            {
+                var item = Campo<DevExpress.XtraBars.BarItem>(pulsante);
+                typeof(DevExpress.XtraBars.BarItem).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(item, new object[] { null });
+            }
+
+            public void Clic(int x, int y) => input.Enqueue(() => Evento("OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, x, y, 0)));
+            public void Esc() => input.Enqueue(() => Evento("OnKeyDown", new KeyEventArgs(Keys.Escape)));
+            void Evento(string nome, EventArgs e) => typeof(Control).GetMethod(nome, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(VectorDraw, new object[] { e });
+
+            public void Dispose() => Form.Dispose();
+        }
+
+        // J30 drawing on a sheet: a line drawn with the Linea tool makes a history snapshot in the
+        // pratica's History folder; undo takes it away, redo brings it back; leaving the sheet
+        // saves it to its .vdcl (the line is there on reopening) and clears the history.
+        [Fact]
+        public void Tavola_LineaDisegnataAnnullataESalvata()
+        {
+            using (var editor = new Editor(dir))
+            {
+                editor.Clic(100, 100);
+                editor.Clic(300, 200);
+                editor.Esc();
+                editor.Premi("tbLinea");
+
+                Assert.Single(editor.Documento.Model.Entities.OfType<vdLine>());
+                Assert.Equal(2, Directory.GetFiles(editor.History, "*.vdcl").Length);
+                editor.Premi("tbUndo");
+                Assert.Empty(editor.Documento.Model.Entities.OfType<vdLine>());
+                editor.Premi("tbRedo");
+                Assert.Single(editor.Documento.Model.Entities.OfType<vdLine>());
+
+                editor.Ctrl.Commit();
+
+                var letto = NuovoDisegno();
+                Assert.True(letto.Open(editor.FileVDCL));
+                Assert.Single(letto.Model.Entities.OfType<vdLine>());
+                Assert.False(Directory.Exists(editor.History));
             }
         }
     }
