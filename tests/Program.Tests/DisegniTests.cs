@@ -394,5 +394,27 @@ namespace Program.Tests
                 Assert.False(Directory.Exists(editor.History));
             }
         }
+
+        static bool EsportaAbilitato()
+        {
+            using (var ctrl = new CtrlVectorDraw())
+                return ((DevExpress.XtraBars.BarItem)typeof(CtrlVectorDraw).GetField("tbEsporta", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ctrl)).Enabled;
+        }
+
+        // J33 an Educational build cannot export a sheet: the sheet editor's export button is off.
+        [Fact]
+        public void Educational_EsportazioneTavolaDisattivata()
+        {
+            Assert.True(EsportaAbilitato());
+            Praticus.Global.Core.ApplicationInfo.SetLicenseType(Storage.ApplicationInfo.LicenseType.Educational);
+            try
+            {
+                Assert.False(EsportaAbilitato());
+            }
+            finally
+            {
+                Praticus.Global.Core.ApplicationInfo.SetLicenseType(Storage.ApplicationInfo.LicenseType.Commercial);
+            }
+        }
     }
 }
