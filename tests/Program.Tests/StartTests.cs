@@ -73,6 +73,25 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void Settings_ChangedBeforeTheClose_ComeBackAtTheNextStart()
+        {
+            Core.Initialise();
+            int prima = Core.ApplicationData.ParametriGenerali.NumBackup, altro = prima == 7 ? 6 : 7;
+            try
+            {
+                Core.ApplicationData.ParametriGenerali.NumBackup = altro;
+                Core.CloseDown();
+                Core.Initialise();
+                Assert.Equal(altro, Core.ApplicationData.ParametriGenerali.NumBackup);
+            }
+            finally
+            {
+                Core.ApplicationData.ParametriGenerali.NumBackup = prima;
+                Core.CloseDown();
+            }
+        }
+
+        [Fact]
         public void Main_LicenceRefused_ShowsTheActivationFormAndEndsWithoutTheMainWindow()
         {
             var shown = new List<string>();
