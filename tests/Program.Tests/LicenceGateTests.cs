@@ -9,6 +9,7 @@ using DevExpress.XtraEditors;
 using Praticus;
 using Praticus.Global;
 using Praticus.UserControls;
+using Praticus.UserControls.ArchivioModelli;
 using Xunit;
 
 namespace Program.Tests
@@ -26,11 +27,17 @@ namespace Program.Tests
         static void Click(BarItem item) =>
             typeof(BarItem).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(item, new object[] { null });
 
-        /// <summary>The main window as the start builds it, after the program's initialisers.</summary>
-        static FrmMain MainWindow()
+        /// <summary>The program's initialisers, as the start runs them (once).</summary>
+        static void Initialise()
         {
             if (Core.ApplicationData == null)
                 Core.Initialise();
+        }
+
+        /// <summary>The main window as the start builds it.</summary>
+        static FrmMain MainWindow()
+        {
+            Initialise();
             return new FrmMain(new string[0]);
         }
 
@@ -69,6 +76,20 @@ namespace Program.Tests
                 foreach (var button in new[] { "tbAggiungiElettricoCivile", "tbAggiungiFotovoltaico", "tbAggiungiGAS",
                     "tbAggiungiClimatizzazione", "tbAggiungiAntincendio", "tbAggiungiRivelatori" })
                     Assert.False(Field<BarItem>(ctrl, button).Enabled, button);
+        }
+
+        // The models archive holds its two roots (default, personalised) and no installation's models.
+        [Fact]
+        public void ModelsArchive_ModulesNotActive_ListsNoInstallation()
+        {
+            Initialise();
+            using (var ctrl = new CtrlArchivioModelli())
+            {
+                ctrl.InitTreeView();
+                var tree = Field<TreeView>(ctrl, "tvDocumento");
+                Assert.Equal(2, tree.Nodes.Count);
+                Assert.All(tree.Nodes.Cast<TreeNode>(), n => Assert.Empty(n.Nodes));
+            }
         }
 
         // The main window's ribbon hides each module's new installations; the home page's buy
