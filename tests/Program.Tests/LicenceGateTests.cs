@@ -141,24 +141,34 @@ namespace Program.Tests
             Assert.Contains(shown, s => s.StartsWith("FrmInfoSistema") && s.Contains("Licenza non attiva"));
         }
 
-        // Moving the licence, confirmed: the licence of this PC is freed, the web licence checked again
-        // is not active, so the user is told and the main window closes.
+        // Moving the licence: declined, nothing happens; confirmed, the licence of this PC is freed,
+        // the web licence checked again is not active, so the user is told and the main window closes.
         [Fact]
-        public void SpostaLicenza_Confirmed_TellsTheLicenceIsGoneAndClosesTheMainWindow()
+        public void SpostaLicenza_DeclinedKeepsTheWindow_ConfirmedTellsTheLicenceIsGoneAndCloses()
         {
-            var shown = new List<string>();
+            var declined = new List<string>();
+            var confirmed = new List<string>();
             bool closed = false;
             using (var main = MainWindow())
             {
                 main.FormClosed += (s, e) => closed = true;
-                using (Answer(shown, DialogResult.Yes))
+                var button = Field<SimpleButton>(main, "tbSpostaLicenza");
+                using (Answer(declined, DialogResult.No))
                 {
-                    Click(Field<SimpleButton>(main, "tbSpostaLicenza"));
+                    Click(button);
+                    Pump(1000);
+                }
+                Assert.Single(declined);
+                Assert.False(closed);
+
+                using (Answer(confirmed, DialogResult.Yes))
+                {
+                    Click(button);
                     Pump(5000, () => closed);
                 }
                 Assert.True(closed);
             }
-            Assert.Contains(shown, s => s.Contains("non è più attiva"));
+            Assert.Contains(confirmed, s => s.Contains("non è più attiva"));
         }
     }
 }
