@@ -92,16 +92,19 @@ namespace Program.Tests
             }
         }
 
-        // The main window's ribbon hides each module's new installations; the home page's buy
-        // button of a module opens the purchase dialog.
+        // The main window's ribbon hides each module's new installations, the F-Gas button (heating
+        // module) leaves the ribbon as it is; the home page's buy button of a module opens the
+        // purchase dialog.
         [Fact]
-        public void MainWindow_ModulesNotActive_HideTheirInstallations_AndBuyingOpensThePurchaseDialog()
+        public void MainWindow_ModulesNotActive_HideInstallationsAndFGas_AndBuyingOpensThePurchaseDialog()
         {
             var shown = new List<string>();
             using (var main = MainWindow())
             {
                 foreach (var item in new[] { "tbAggiungiImpiantoElettricoCivile", "tbAggiungiImpiantoGas", "tbAggiungiImpiantoAntincendio" })
                     Assert.Equal(BarItemVisibility.Never, Field<BarItem>(main, item).Visibility);
+                Click(Field<SimpleButton>(main, "comunicazioneInterventi"));
+                Assert.Equal(BarItemVisibility.Never, Field<BarItem>(main, "btnArchivioOperatori").Visibility);
                 using (Answer(shown))
                 {
                     Click(Field<SimpleButton>(main, "btnAcquistaAntincendio"));
