@@ -9,6 +9,7 @@ using DevExpress.XtraEditors;
 using Praticus;
 using Praticus.Global;
 using Praticus.UserControls;
+using Praticus.UserControls.ArchivioModelli;
 using Xunit;
 
 namespace Program.Tests
@@ -26,11 +27,17 @@ namespace Program.Tests
         static void Click(BarItem item) =>
             typeof(BarItem).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(item, new object[] { null });
 
-        /// <summary>The main window as the start builds it, after the program's initialisers.</summary>
-        static FrmMain MainWindow()
+        /// <summary>The program's initialisers, as the start runs them (once).</summary>
+        static void Initialise()
         {
             if (Core.ApplicationData == null)
                 Core.Initialise();
+        }
+
+        /// <summary>The main window as the start builds it.</summary>
+        static FrmMain MainWindow()
+        {
+            Initialise();
             return new FrmMain(new string[0]);
         }
 
@@ -71,16 +78,33 @@ namespace Program.Tests
                     Assert.False(Field<BarItem>(ctrl, button).Enabled, button);
         }
 
-        // The main window's ribbon hides each module's new installations; the home page's buy
-        // button of a module opens the purchase dialog.
+        // The models archive holds its two roots (default, personalised) and no installation's models.
         [Fact]
-        public void MainWindow_ModulesNotActive_HideTheirInstallations_AndBuyingOpensThePurchaseDialog()
+        public void ModelsArchive_ModulesNotActive_ListsNoInstallation()
+        {
+            Initialise();
+            using (var ctrl = new CtrlArchivioModelli())
+            {
+                ctrl.InitTreeView();
+                var tree = Field<TreeView>(ctrl, "tvDocumento");
+                Assert.Equal(2, tree.Nodes.Count);
+                Assert.All(tree.Nodes.Cast<TreeNode>(), n => Assert.Empty(n.Nodes));
+            }
+        }
+
+        // The main window's ribbon hides each module's new installations, the F-Gas button (heating
+        // module) leaves the ribbon as it is; the home page's buy button of a module opens the
+        // purchase dialog.
+        [Fact]
+        public void MainWindow_ModulesNotActive_HideInstallationsAndFGas_AndBuyingOpensThePurchaseDialog()
         {
             var shown = new List<string>();
             using (var main = MainWindow())
             {
                 foreach (var item in new[] { "tbAggiungiImpiantoElettricoCivile", "tbAggiungiImpiantoGas", "tbAggiungiImpiantoAntincendio" })
                     Assert.Equal(BarItemVisibility.Never, Field<BarItem>(main, item).Visibility);
+                Click(Field<SimpleButton>(main, "comunicazioneInterventi"));
+                Assert.Equal(BarItemVisibility.Never, Field<BarItem>(main, "btnArchivioOperatori").Visibility);
                 using (Answer(shown))
                 {
                     Click(Field<SimpleButton>(main, "btnAcquistaAntincendio"));
@@ -120,24 +144,34 @@ namespace Program.Tests
             Assert.Contains(shown, s => s.StartsWith("FrmInfoSistema") && s.Contains("Licenza non attiva"));
         }
 
-        // Moving the licence, confirmed: the licence of this PC is freed, the web licence checked again
-        // is not active, so the user is told and the main window closes.
+        // Moving the licence: declined, nothing happens; confirmed, the licence of this PC is freed,
+        // the web licence checked again is not active, so the user is told and the main window closes.
         [Fact]
-        public void SpostaLicenza_Confirmed_TellsTheLicenceIsGoneAndClosesTheMainWindow()
+        public void SpostaLicenza_DeclinedKeepsTheWindow_ConfirmedTellsTheLicenceIsGoneAndCloses()
         {
-            var shown = new List<string>();
+            var declined = new List<string>();
+            var confirmed = new List<string>();
             bool closed = false;
             using (var main = MainWindow())
             {
                 main.FormClosed += (s, e) => closed = true;
-                using (Answer(shown, DialogResult.Yes))
+                var button = Field<SimpleButton>(main, "tbSpostaLicenza");
+                using (Answer(declined, DialogResult.No))
                 {
-                    Click(Field<SimpleButton>(main, "tbSpostaLicenza"));
+                    Click(button);
+                    Pump(1000);
+                }
+                Assert.Single(declined);
+                Assert.False(closed);
+
+                using (Answer(confirmed, DialogResult.Yes))
+                {
+                    Click(button);
                     Pump(5000, () => closed);
                 }
                 Assert.True(closed);
             }
-            Assert.Contains(shown, s => s.Contains("non è più attiva"));
+            Assert.Contains(confirmed, s => s.Contains("non è più attiva"));
         }
     }
 }
