@@ -25,6 +25,13 @@ namespace Praticus.Archivi.Models
 
         public DbSet<VersioneRow> Versione { get; set; }
 
+        protected override void OnModelCreating(ModelBuilder modelBuilder)
+        {
+            // The keys are generated on add, as the migration's model has them (EF Core 3 no longer does it by itself).
+            modelBuilder.Entity<VersioneRow>().Property(v => v.Id).ValueGeneratedOnAdd();
+            modelBuilder.Entity<MaterialeGenericoRow>().Property(m => m.Id).ValueGeneratedOnAdd();
+        }
+
         protected override void OnConfiguring(DbContextOptionsBuilder optionsBuilder)
         {
             // Only the file-name constructor sets fileName; a context built from an options

@@ -1,0 +1,285 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml;
+using DevExpress.XtraGrid.Views.Grid;
+using Praticus.Archivi.Biz;
+using Praticus.Archivi.Common;
+using Praticus.Archivi.Models;
+using Praticus.Archivi.UserControls.CtrlCercaDataElements;
+using Praticus.Biz;
+using Praticus.Common;
+using Praticus.FGas.Common;
+using Praticus.Global;
+using Praticus.UserControls;
+using Praticus.Views;
+using Xunit;
+
+namespace Program.Tests
+{
+    // 011 archives (J44-J51) opened as FrmMain opens them: the producers' material archives on
+    // SQLite, the price list conversion, the clients, firms and F-Gas registers and the
+    // intervention notices export.
+    public class ArchiviJobsTests : IDisposable
+    {
+        readonly string dir = Path.Combine(Path.GetTempPath(), "archivi-jobs-" + Guid.NewGuid().ToString("N"));
+        readonly List<string> creati = new List<string>();
+
+        public ArchiviJobsTests() { Directory.CreateDirectory(dir); }
+
+        public void Dispose()
+        {
+            Directory.Delete(dir, true);
+            creati.ForEach(File.Delete);
+        }
+
+        internal static T Find<T>(Control parent, string name) where T : Control
+        {
+            return parent.Controls.Find(name, true).OfType<T>().Single();
+        }
+
+        internal static T Field<T>(object o, string name)
+        {
+            for (var t = o.GetType(); t != null; t = t.BaseType)
+            {
+                var f = t.GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(name);
+        }
+
+        // Plays the user: each modal window that opens while the timer runs is handed to answer.
+        internal static Timer OnModal(Action<Form> answer)
+        {
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    answer(f);
+            };
+            timer.Start();
+            return timer;
+        }
+
+        internal static IEnumerable<Control> All(Control c)
+        {
+            foreach (Control child in c.Controls)
+            {
+                yield return child;
+                foreach (var d in All(child)) yield return d;
+            }
+        }
+
+        // A message box is answered with the button whose text is given; a file dialog gets the path.
+        internal static Timer Answer(string button, string path = null)
+        {
+            return OnModal(f =>
+            {
+                var name = All(f).OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
+                if (name != null && path != null)
+                {
+                    name.Text = path;
+                    All(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+                    return;
+                }
+                var b2 = All(f).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == button);
+                if (b2 != null) b2.PerformClick(); else f.Close();
+            });
+        }
+
+        // The program's manufacturer archives (Core.ArchiviProduttoreManager), loaded from their folders.
+        internal static ArchiviProduttoreManager Produttori()
+        {
+            var manager = new ArchiviProduttoreManager("default");
+            typeof(Core).GetProperty("ArchiviProduttoreManager").SetValue(null, manager);
+            manager.Initialize();
+            return manager;
+        }
+
+        // A price list sheet: a heading row, then code, description, brand.
+        internal static string Listino(string path, params string[][] righe)
+        {
+            string Cella(string v) => "<c t=\"inlineStr\"><is><t>" + v + "</t></is></c>";
+            var rows = new[] { new[] { "Codice", "Descrizione", "Marca" } }.Concat(righe)
+                .Select((r, i) => "<row r=\"" + (i + 1) + "\">" + string.Concat(r.Select(Cella)) + "</row>");
+            string parti = path + ".parti";
+            var files = new Dictionary<string, string>
+            {
+                ["[Content_Types].xml"] = "<Types xmlns=\"http://schemas.openxmlformats.org/package/2006/content-types\"><Default Extension=\"rels\" ContentType=\"application/vnd.openxmlformats-package.relationships+xml\"/><Default Extension=\"xml\" ContentType=\"application/xml\"/><Override PartName=\"/xl/workbook.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.sheet.main+xml\"/><Override PartName=\"/xl/worksheets/sheet1.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.worksheet+xml\"/></Types>",
+                ["_rels/.rels"] = "<Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\"><Relationship Id=\"rId1\" Type=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships/officeDocument\" Target=\"xl/workbook.xml\"/></Relationships>",
+                ["xl/workbook.xml"] = "<workbook xmlns=\"http://schemas.openxmlformats.org/spreadsheetml/2006/main\" xmlns:r=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships\"><sheets><sheet name=\"Listino\" sheetId=\"1\" r:id=\"rId1\"/></sheets></workbook>",
+                ["xl/_rels/workbook.xml.rels"] = "<Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\"><Relationship Id=\"rId1\" Type=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships/worksheet\" Target=\"worksheets/sheet1.xml\"/></Relationships>",
+                ["xl/worksheets/sheet1.xml"] = "<worksheet xmlns=\"http://schemas.openxmlformats.org/spreadsheetml/2006/main\"><sheetData>" + string.Concat(rows) + "</sheetData></worksheet>",
+            };
+            foreach (var f in files)
+            {
+                string p = Path.Combine(parti, f.Key);
+                Directory.CreateDirectory(Path.GetDirectoryName(p));
+                File.WriteAllText(p, f.Value);
+            }
+            Assert.True(ZipHelper.MoveFileInDirectory(parti, path));
+            return path;
+        }
+
+        static readonly string[][] TreMateriali =
+        {
+            new[] { "INT-16", "Interruttore 16A", "Acme" },
+            new[] { "PR-10", "Presa 10A", "Acme" },
+            new[] { "PR-16", "Presa 16A", "Beta" },
+        };
+
+        internal ArchivioProduttore NuovoArchivio(ArchiviProduttoreManager manager)
+        {
+            var view = new ArchivioProduttoreView { Nome = "Prova" + Guid.NewGuid().ToString("N").Substring(0, 8), Descrizione = "Archivio di prova", Sigla = "PRV" };
+            var archivio = (ArchivioProduttore)manager.Archivi[manager.AggiungiArchivio(view)];
+            creati.Add(archivio.FilePath);
+            return archivio;
+        }
+
+        // J44: a user archive added to the producers, an Excel price list made here imported into it,
+        // then searched in the archive window (CtrlCercaMaterialeGenerico) by description.
+        [Fact]
+        public void J44_ArchivioProduttore_ListinoImportatoECercato()
+        {
+            var manager = Produttori();
+            var archivio = NuovoArchivio(manager);
+            string xlsx = Listino(Path.Combine(dir, "listino.xlsx"), TreMateriali);
+
+            Assert.Equal(3, manager.ImportaMaterialiDaExcel(archivio, xlsx));
+            Assert.Equal(0, manager.ImportaMaterialiDaExcel(archivio, xlsx));
+
+            using (var form = new Form())
+            using (var ctrl = new CtrlCercaMaterialeGenerico())
+            {
+                form.Controls.Add(ctrl);
+                form.Show();
+                ctrl.SetData(archivio, null, Praticus.Common.Enums.OriginePulsantiAzione.Esterno);
+                ctrl.LockCmbOrigineDati();
+                Field<Control>(ctrl, "txtDescrizione").Text = "Presa";
+                Field<Button>(ctrl, "btnCerca").PerformClick();
+                var trovati = (System.Collections.IEnumerable)Field<DevExpress.XtraGrid.GridControl>(ctrl, "gridCtrlMateriali").DataSource;
+                Assert.Equal(new[] { "PR-10", "PR-16" }, trovati.Cast<Archives.IDataElement>().Select(m => m.Codice).OrderBy(c => c));
+            }
+
+            Assert.True(manager.EliminaArchivio(archivio));
+            Assert.False(File.Exists(archivio.FilePath));
+            Assert.DoesNotContain(archivio.Nome, Produttori().GetArchiviProduttori());
+        }
+
+        // J44 rules: a file that is no spreadsheet is refused (-1) and adds nothing; rows without a
+        // code are skipped; the same code under another brand is another material.
+        [Fact]
+        public void J44_ListinoNonValidoRifiutato_RigheSenzaCodiceSaltate()
+        {
+            var manager = Produttori();
+            var archivio = NuovoArchivio(manager);
+            string falso = Path.Combine(dir, "falso.xlsx");
+            File.WriteAllText(falso, "non un foglio");
+
+            Assert.Equal(-1, manager.ImportaMaterialiDaExcel(archivio, falso));
+            string xlsx = Listino(Path.Combine(dir, "l.xlsx"), new[] { "", "Senza codice", "Acme" }, new[] { "C1", "Cavo", "Acme" }, new[] { "C1", "Cavo", "Beta" });
+            Assert.Equal(2, manager.ImportaMaterialiDaExcel(archivio, xlsx));
+            using (var db = new DBContext(archivio.FilePath))
+                Assert.Equal(new[] { "Acme", "Beta" }, db.MaterialeGenerico.Select(m => m.Marca).OrderBy(m => m).ToArray());
+            manager.EliminaArchivio(archivio);
+        }
+
+        // J45: the hidden conversion page turns every xlsx of a folder into a producer archive of the
+        // sector; the DCF conversion needs the PriMus component, which is absent, and makes nothing.
+        [Fact]
+        public void J45_ListiniConvertitiInArchivi_DcfSenzaPriMusNonConverte()
+        {
+            var manager = new ArchiviProduttoreManager("default");
+            manager.Initialize();
+            string settore = PathManager.FolderPathArchiviMaterialiTermosanitati;
+            var prima = Directory.GetFiles(settore);
+            Listino(Path.Combine(dir, "LisProva_2017.xlsx"), TreMateriali);
+            File.WriteAllText(Path.Combine(dir, "LisAltro_2017.dcf"), "dcf");
+
+            manager.ArchiviProduttoriDaExcel(dir, SettoriArchivioProduttore.TERMOIDRAULICO);
+            manager.ArchiviProduttoriDaDcf(dir, SettoriArchivioProduttore.TERMOIDRAULICO);
+
+            var nuovi = Directory.GetFiles(settore).Except(prima).ToList();
+            creati.AddRange(nuovi);
+            string db = Assert.Single(nuovi);
+            Assert.StartsWith("Prova_2017", Path.GetFileName(db));
+            using (var ctx = new DBContext(db))
+                Assert.Equal(3, ctx.MaterialeGenerico.Count());
+            Assert.False(File.Exists(Path.Combine(dir, "LisAltro_2017.xpwe")));
+        }
+
+        // J48: a client pasted from the companion program's clipboard XML; the one whose tax code is
+        // already in the archive is left out (and told); the export puts the archive on the clipboard.
+        [Fact]
+        public void J48_CommittentiImportatiDaLibrettoEdEsportati()
+        {
+            var archivio = new ArchivioCommittentiManager();
+            archivio.ListaCommittenti.Add(new Committente { Cognome = "Rossi", Nome = "Mario", CodiceFiscale = "RSSMRA" });
+            using (var form = new Form())
+            using (var ctrl = new CtrlArchivioCommittenti())
+            {
+                form.Controls.Add(ctrl);
+                form.Show();
+                ctrl.SetData(archivio.ListaCommittenti);
+                Clipboard.SetText("<LIBRETTO-PRATICUS><Committenti>"
+                    + "<Committente><Tipo>0</Tipo><Nome>Luca</Nome><Cognome>Bianchi</Cognome><CodiceFiscale>BNCLCU</CodiceFiscale><Comune>Roma</Comune></Committente>"
+                    + "<Committente><Tipo>0</Tipo><Nome>Mario</Nome><Cognome>Rossi</Cognome><CodiceFiscale>RSSMRA</CodiceFiscale></Committente>"
+                    + "</Committenti></LIBRETTO-PRATICUS>");
+                Assert.True(CtrlArchivioCommittenti.CheckClipBoardContent());
+
+                using (Answer("OK"))
+                    Find<Button>(ctrl, "btnImportaCommittentiDaLibretto").PerformClick();
+
+                Assert.Equal(new[] { "RSSMRA", "BNCLCU" }, archivio.ListaCommittenti.Select(c => c.CodiceFiscale));
+                Assert.Equal("Roma", archivio.ListaCommittenti[1].Comune);
+
+                using (Answer("OK"))
+                    Find<Button>(ctrl, "btnEsportaCommittenteLibretto").PerformClick();
+                var esportato = new XmlDocument();
+                esportato.LoadXml(Clipboard.GetText());
+                Assert.Equal("PRATICUS-LIBRETTO", esportato.DocumentElement.Name);
+                Assert.Equal(2, esportato.SelectNodes("//Committente").Count);
+                Assert.False(CtrlArchivioCommittenti.CheckClipBoardContent());
+            }
+        }
+
+        // J48: a client modified in the archive is found again after a restart, through the XML the
+        // data store writes (Root/Committenti).
+        [Fact]
+        public void J48_CommittenteModificatoRitrovatoDopoRiavvio()
+        {
+            var archivio = new ArchivioCommittentiManager();
+            var c = new Committente { Cognome = "Verdi", Nome = "Anna", CodiceFiscale = "VRDNNA", TipoCommittente = Praticus.Common.Enums.TipoCommittente.PERSONA };
+            archivio.ListaCommittenti.Add(c);
+            c.Indirizzo = "Via Roma";
+
+            var doc = new XmlDocument();
+            doc.AppendChild(doc.CreateElement("Root")).AppendChild(archivio.Save(doc));
+            string file = Path.Combine(dir, "committenti.xml");
+            doc.Save(file);
+
+            var riletto = new XmlDocument();
+            riletto.Load(file);
+            var dopo = new ArchivioCommittentiManager();
+            dopo.Load(riletto.DocumentElement);
+            var r = Assert.Single(dopo.ListaCommittenti);
+            Assert.Equal(c.DescrizioneEstesa, r.DescrizioneEstesa);
+            Assert.Equal("VRDNNA", r.CodiceFiscale);
+            Assert.Contains("Via Roma", r.DescrizioneEstesa);
+        }
+
+        // J48 rule: a file without the Committenti node throws, with the archive already emptied.
+        [Fact]
+        public void J48_ArchivioSenzaNodoCommittentiRifiutato()
+        {
+            var archivio = new ArchivioCommittentiManager();
+            archivio.ListaCommittenti.Add(new Committente());
+            var doc = new XmlDocument();
+            doc.LoadXml("<Root><Altro/></Root>");
+            Assert.Throws<NullReferenceException>(() => archivio.Load(doc.DocumentElement));
+            Assert.Empty(archivio.ListaCommittenti);
+        }
+    }
+}
