@@ -281,5 +281,99 @@ namespace Program.Tests
             Assert.Throws<NullReferenceException>(() => archivio.Load(doc.DocumentElement));
             Assert.Empty(archivio.ListaCommittenti);
         }
+        static T Mostra<T>(Form form, T ctrl) where T : Control
+        {
+            form.Controls.Add(ctrl);
+            form.Show();
+            return ctrl;
+        }
+
+        // J49: a firm deleted from the archive window after the Yes; the rest saved under Root/Imprese
+        // and read back after a restart.
+        [Fact]
+        public void J49_ImpresaEliminataIlRestoRiletto()
+        {
+            var archivio = new ArchivioImpreseManager();
+            archivio.ListaImprese.Add(new Impresa { RagioneSocialeDitta = "Alfa srl", PartitaIvaDitta = "111" });
+            archivio.ListaImprese.Add(new Impresa { RagioneSocialeDitta = "Beta spa", PartitaIvaDitta = "222" });
+            using (var form = new Form())
+            {
+                var ctrl = Mostra(form, new CtrlArchivioImprese());
+                ctrl.SetData(archivio.ListaImprese);
+                Field<GridView>(ctrl, "gridViewImprese").FocusedRowHandle = 0;
+                using (Answer("No"))
+                    Field<Button>(ctrl, "btnEliminaImpresa").PerformClick();
+                Assert.Equal(2, archivio.ListaImprese.Count);
+                using (Answer("Yes"))
+                    Field<Button>(ctrl, "btnEliminaImpresa").PerformClick();
+            }
+            var doc = new XmlDocument();
+            doc.AppendChild(doc.CreateElement("Root")).AppendChild(archivio.Save(doc));
+            var dopo = new ArchivioImpreseManager();
+            dopo.Load(doc.DocumentElement);
+            Assert.Equal("Beta spa - P.IVA222", Assert.Single(dopo.ListaImprese).DescrizioneEstesa);
+        }
+
+        // J50: the F-Gas operators register: an operator deleted after the Yes; the shared register
+        // takes an operator once per tax code; the register saved and read back.
+        [Fact]
+        public void J50_RegistroOperatori_EliminaECodiceFiscaleDoppioRifiutato()
+        {
+            var lista = new List<Operatore> { new Operatore { Denominazione = "Frigo srl", CodiceFiscale = "FRG1" }, new Operatore { Denominazione = "Clima snc", CodiceFiscale = "CLM2" } };
+            using (var form = new Form())
+            {
+                var ctrl = Mostra(form, new CtrlArchivioOperatori());
+                ctrl.SetData(lista);
+                Field<GridView>(ctrl, "gridViewOperatori").FocusedRowHandle = 1;
+                using (Answer("Yes"))
+                    Field<Button>(ctrl, "btnEliminaOperatore").PerformClick();
+                Assert.Equal("FRG1", Assert.Single(lista).CodiceFiscale);
+
+                string cf = "DUP" + Guid.NewGuid().ToString("N");
+                var registro = DataStoreManager.ArchivioOperatoriFGasManager.ListaOperatori;
+                Assert.True(ctrl.AddOperatoreArchivio(new Operatore { CodiceFiscale = cf }));
+                Assert.False(ctrl.AddOperatoreArchivio(new Operatore { CodiceFiscale = cf, Denominazione = "Altro" }));
+                Assert.Single(registro, o => o.CodiceFiscale == cf);
+                registro.RemoveAll(o => o.CodiceFiscale == cf);
+            }
+            var manager = new ArchivioOperatoriFGasManager { ListaOperatori = lista };
+            var doc = new XmlDocument();
+            doc.AppendChild(doc.CreateElement("Root")).AppendChild(manager.Save(doc));
+            var dopo = new ArchivioOperatoriFGasManager();
+            dopo.Load(doc.DocumentElement);
+            Assert.Equal("Frigo srl", Assert.Single(dopo.ListaOperatori).Denominazione);
+        }
+
+        // J51: the intervention notices: only the marked notice goes to the comunicazione_interventi
+        // file and is then flagged exported and hidden; with none marked nothing is written.
+        [Fact]
+        public void J51_ComunicazioneInterventiEsportata()
+        {
+            var lista = new List<ComunicazioneIntervento> { new ComunicazioneIntervento { Selezionato = true }, new ComunicazioneIntervento() };
+            string file = Path.Combine(dir, "interventi.xml");
+            using (var form = new Form())
+            {
+                var ctrl = Mostra(form, new CtrlArchivioComunicazioneInterventi());
+                ctrl.SetData(lista);
+                using (Answer("OK", file))
+                    ctrl.EsportaInterventoFGas();
+                ctrl.LoadData();
+                Assert.Equal(1, Field<GridView>(ctrl, "gridViewComunicazioneInterventi").RowCount);
+            }
+            var doc = new XmlDocument();
+            doc.Load(file);
+            Assert.Equal("comunicazione_interventi", doc.DocumentElement.Name);
+            Assert.Equal(1, doc.DocumentElement.ChildNodes.Count);
+            Assert.True(lista[0].Esportato);
+            Assert.False(lista[1].Esportato);
+
+            lista.ForEach(c => c.Selezionato = false);
+            File.Delete(file);
+            var vuoto = new CtrlArchivioComunicazioneInterventi();
+            vuoto.SetData(lista);
+            using (Answer("OK", file))
+                vuoto.EsportaInterventoFGas();
+            Assert.False(File.Exists(file));
+        }
     }
 }
