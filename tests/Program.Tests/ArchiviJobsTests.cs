@@ -377,3 +377,44 @@ namespace Program.Tests
         }
     }
 }
+namespace Program.Tests
+{
+    // J47 symbol libraries (FrmMain.ApriArchivioSimboli): the electrical library window opened on a
+    // program and a user library made here; a category added to the user library through the
+    // name dialog, then found by name with the search.
+    public class ArchivioSimboliJobTests
+    {
+        static object Call(object o, string m, params object[] a) =>
+            o.GetType().GetMethod(m, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(o, a);
+
+        [Fact]
+        public void J47_CategoriaAggiuntaAllaLibreriaUtenteETrovata()
+        {
+            var utente = new Praticus.EditorArchivioSimboli.ArchivioBlocchi();
+            foreach (var n in new[] { "archivioSimboliElettricoProgramma", "archivioSimboliElettricoUtente" })
+            {
+                var a = n.EndsWith("Utente") ? utente : new Praticus.EditorArchivioSimboli.ArchivioBlocchi();
+                a.Blocchi.Add(new Praticus.EditorArchivioSimboli.Blocco { ID = n.EndsWith("Utente") ? "0ut" : "0", ParentID = "", NomeBlocco = "Radice", Tipo = Praticus.EditorArchivioSimboli.Blocco.TipoBlocco.CATEGORIA });
+                typeof(DataStoreManager).GetField(n, System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).SetValue(null, a);
+            }
+            using (var frm = new Praticus.EditorArchivioSimboli.FrmArchivioSimboli())
+            {
+                frm.SetData(Praticus.Common.Enums.TipoArchivio.ELETTRICO, null);
+                frm.Show();
+                var ctrl = ArchiviJobsTests.Field<Control>(frm, "ctrlArchivioSimboli");
+                var tab = ArchiviJobsTests.Field<DevExpress.XtraTab.XtraTabControl>(ctrl, "xtraTabControlArchiviSimboli");
+                tab.SelectedTabPage = ArchiviJobsTests.Field<DevExpress.XtraTab.XtraTabPage>(ctrl, "xtraTabPageUtente");
+                ctrl.GetType().GetField("bloccoDescrittivoCorrente", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(ctrl, utente.GetBloccoById("0ut"));
+                using (ArchiviJobsTests.OnModal(f =>
+                {
+                    ArchiviJobsTests.Field<Control>(f, "txtNomeBlocco").Text = "Quadri";
+                    ArchiviJobsTests.Field<Button>(f, "btnOk").PerformClick();
+                }))
+                    Call(ctrl, "barBtnAggiungiCategoria_ItemClick", null, null);
+                Assert.Equal("0ut", utente.GetBloccoByNome("Quadri").ParentID);
+                Call(ctrl, "CercaBlocco", "Quadri");
+                Assert.Equal("Quadri", ((Praticus.EditorArchivioSimboli.Blocco)((Praticus.EditorArchivioSimboli.CtrlArchivioSimboli)ctrl).GetBloccoSelezionato()).NomeBlocco);
+            }
+        }
+    }
+}
