@@ -173,13 +173,15 @@ namespace DocumentEditor
         public event ProgressHandler ProgressPDFEvent;
 
         /// <summary>Composes RTFManager's template (its FilePath, else the current text) and shows
-        /// the result as a modified document.</summary>
+        /// the result as a modified document; with neither, the document stays as it is.</summary>
         public void Componi()
         {
             if (RTFManager == null) return;
             if (ShowMessaggioPerditaDatiPresentiComposizione && tern.Modified &&
                 MessageBox.Show(this, "Le modifiche al documento andranno perse. Continuare?", Titolo, MessageBoxButtons.YesNo) != DialogResult.Yes)
                 return;
+            // No template file and an empty document: nothing to compose.
+            if (!File.Exists(RTFManager.FilePath) && tern.Text.Length == 0) return;
             string modello = File.Exists(RTFManager.FilePath) ? File.ReadAllText(RTFManager.FilePath, System.Text.Encoding.Default) : TestoCorrente;
             TestoCorrente = RTFManager.ElaboraRTF(new System.Text.StringBuilder(modello));
             tern.Modified = true;

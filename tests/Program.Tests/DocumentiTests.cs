@@ -193,5 +193,35 @@ namespace Program.Tests
             Assert.Equal(new[] { 2, 1, 1 }, pdf.Select(Pagine));
             Assert.Equal(4, Pagine(fascicolo));
         }
+    
+        [Fact]
+        public void UnknownVariable_IsComposedAsItsOwnName_TheOthersFilled()
+        {
+            var impianto = Impianto();
+            var stampa = impianto.StampeImpianto.StampeDocumento.Single();
+            stampa.ModelloPerStampa.Rtf = stampa.ModelloPerStampa.Rtf.Replace("#MAT_ELE#", "#VARIABILE_IGNOTA#");
+
+            Genera(stampa, impianto);
+
+            string rtf = File.ReadAllText(stampa.FullFileName);
+            Assert.Contains("VARIABILE_IGNOTA", rtf);
+            Assert.DoesNotContain("#VARIABILE_IGNOTA#", rtf);
+            Assert.Contains("Mario", rtf);
+        }
+
+        [Fact]
+        public void MissingModel_WritesNoDocument()
+        {
+            File.Delete(PathManagerElettrico.FilePathElettricoModelloConformitaQuadro);
+            var conformita = new ConformitaQuadro(new Quadro { SiglaIdentificativa = "QG" });
+            var stampa = new StampaDocumento { TipoStampa = Praticus.Common.Enums.TipoStampaCertificazione.CONFORMITA_QUADRO,
+                FullFileName = Path.Combine(docManager.FolderPathStampe, conformita.Id + ".rtf") };
+            using (var ctrl = new CtrlStampaDocumento())
+            {
+                ctrl.ShowProgressComposizione = false;
+                ctrl.ComponiRTF(docManager, stampa, new RTFManagerConformitaQuadro(docManager, conformita, stampa), true, conformita, null);
+            }
+            Assert.False(File.Exists(stampa.FullFileName));
+        }
     }
 }
