@@ -223,5 +223,38 @@ namespace Program.Tests
             }
             Assert.False(File.Exists(stampa.FullFileName));
         }
+    
+        /// <summary>The template archive as DataStoreManager.Initialise leaves it: the program
+        /// models are the installed certification's prints, the user archive is empty.</summary>
+        void ArchivioModelli(CertificazioneImpianto sorgente)
+        {
+            var programma = (ArchivioModelliManager)Activator.CreateInstance(typeof(ArchivioModelliManager), true);
+            programma.Modelli.AddRange(sorgente.StampeImpianto.StampeDocumento.Select(x => x.ModelloPerStampa));
+            var campi = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static;
+            typeof(DataStoreManager).GetField("archivioModelliProgramma", campi).SetValue(null, programma);
+            typeof(DataStoreManager).GetField("archivioModelliAll", campi).SetValue(null, null);
+            DataStoreManager.LoadModelliPerPraticaArchivioUtente();
+        }
+
+        [Fact]
+        public void CustomisedTemplate_IsComposedNext_AndTheResetPutsTheDefaultBack()
+        {
+            var impianto = Impianto();
+            var sorgente = DeSerializer.LoadXmlImpianto("CertificazioneImpiantoElettrico.xml");
+            ArchivioModelli(sorgente);
+            var stampa = impianto.StampeImpianto.StampeDocumento.Single();
+            stampa.ModelloPerStampa.Rtf = Intestazione + @"\pard Dichiarazione personalizzata per #COMMCOGNOME#\par}";
+
+            Genera(stampa, impianto);
+            Assert.Contains("Dichiarazione personalizzata per Rossi", File.ReadAllText(stampa.FullFileName));
+
+            // FrmMain.bbAggiornaRTF: each certification's prints back to the source defaults.
+            impianto.RipristinaModelliCertificazione(sorgente);
+
+            Assert.False(File.Exists(stampa.FullFileName));
+            Assert.Equal(sorgente.StampeImpianto.StampeDocumento.Single().ModelloPerStampa.Rtf, stampa.ModelloPerStampa.Rtf);
+            Genera(stampa, impianto);
+            Assert.Contains("DICHIARAZIONE DI CONFORMIT", File.ReadAllText(stampa.FullFileName));
+        }
     }
 }
