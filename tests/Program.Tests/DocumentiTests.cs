@@ -256,5 +256,58 @@ namespace Program.Tests
             Genera(stampa, impianto);
             Assert.Contains("DICHIARAZIONE DI CONFORMIT", File.ReadAllText(stampa.FullFileName));
         }
+    
+        [Fact]
+        public void Indice_ListsTheGeneratedDocuments()
+        {
+            Modello(PathManagerZendaro.FileModelloIndiceDocumento, @"\pard Indice per #COMMITTENTE#\par #ELENCO#\par");
+            docManager.Documento.CartelloInformativo.Committente = "Mario Rossi";
+            var impianto = Impianto();
+            Genera(impianto.StampeImpianto.StampeDocumento.Single(), impianto);
+            // CtrlDati.GeneraIndice.
+            var indice = new StampaDocumento { Descrizione = "Indice documenti allegati", FileName = "IndiceStampe.rtf",
+                TipoStampa = Praticus.Common.Enums.TipoStampaCertificazione.INDICE_STAMPE_IMPIANTO };
+            indice.FullFileName = Path.Combine(docManager.FolderPathStampe, indice.FileName);
+            var manager = new RTFManagerIndice(docManager, impianto) { FileDocumento = indice.FullFileName };
+            using (var ctrl = new CtrlStampaDocumento())
+            {
+                ctrl.ShowProgressComposizione = false;
+                ctrl.ComponiRTF(docManager, indice, manager, true, impianto, null);
+            }
+            string rtf = File.ReadAllText(indice.FullFileName);
+            Assert.Contains("Indice per Mario Rossi", rtf);
+            Assert.Contains(" - Dichiarazione di conformit", rtf);
+        }
+
+        [Fact]
+        public void DocumentEditedFromThePrintScreen_IsSavedAndShownAgain()
+        {
+            var impianto = Impianto();
+            var stampa = impianto.StampeImpianto.StampeDocumento.Single();
+            using (var ctrl = new CtrlStampaDocumento())
+            using (var timer = new Timer { Interval = 100 })
+            {
+                ctrl.ShowProgressComposizione = false;
+                ctrl.TestoCorrente = stampa.ModelloPerStampa.Rtf;
+                ctrl.ComponiRTF(docManager, stampa, new RTFManagerImpianto(docManager, impianto, stampa), true, impianto, null);
+                var viewer = (DocumentEditor.CtrlTextEditor)ctrl.Controls.Find("ctrlTextEditor", true)[0];
+                Assert.True(viewer.ReadOnly);
+                // The editor window the print screen opens: the user adds a line and confirms.
+                timer.Tick += (s, e) =>
+                {
+                    var frm = Application.OpenForms.OfType<FrmTextEditor>().FirstOrDefault(f => f.Modal);
+                    if (frm == null) return;
+                    timer.Stop();
+                    frm.ctrlTextEditor.TextEditor.InsertTerText("Nota del tecnico. ", true);
+                    frm.DialogResult = DialogResult.OK;
+                };
+                timer.Start();
+                typeof(DocumentEditor.DocumentEditorBase).GetMethod("RichiestaModificaDocumento", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(viewer, new object[] { EventArgs.Empty });
+
+                Assert.Contains("Nota del tecnico. ", File.ReadAllText(stampa.FullFileName));
+                Assert.StartsWith("Nota del tecnico. ", viewer.TextEditor.Text);
+            }
+        }
     }
 }
