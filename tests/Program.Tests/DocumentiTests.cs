@@ -12,6 +12,7 @@ using Praticus.Common.Termoidraulico;
 using Praticus.Forms;
 using Praticus.RTF.Termoidraulico;
 using Praticus.UserControls.Termoidraulico;
+using Praticus.UserControls.ArchivioModelli;
 using Praticus.Common.Elettrico;
 using Praticus.QuadroElettrico.NetworkElements;
 using Praticus.RTF.Elettrico;
@@ -308,6 +309,31 @@ namespace Program.Tests
                 Assert.Contains("Nota del tecnico. ", File.ReadAllText(stampa.FullFileName));
                 Assert.StartsWith("Nota del tecnico. ", viewer.TextEditor.Text);
             }
+        }
+    
+        [Fact]
+        public void Template_LockedIsNotChangedOnCommit_EditedInTheEditorIsKept()
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(PathManagerZendaro.FileImmagineModelloBloccato));
+            using (var png = new System.Drawing.Bitmap(4, 4))
+            using (var file = File.Create(PathManagerZendaro.FileImmagineModelloBloccato)) png.Save(file, System.Drawing.Imaging.ImageFormat.Png);
+            var modello = Impianto().StampeImpianto.StampeDocumento.Single().ModelloPerStampa;
+            string rtf = modello.Rtf;
+            using (var ctrl = new CtrlModelloPerStampa())
+            {
+                ctrl.SetData(docManager);
+                ctrl.SetData(modello);
+                ctrl.SetReadOnly();
+                ctrl.Commit();
+                Assert.Equal(rtf, modello.Rtf);
+
+                // Customised: the text edited in 004's editor becomes the template.
+                ctrl.UnSetReadOnly();
+                ((DocumentEditor.CtrlTextEditor)ctrl.Controls.Find("ctrlTextEditor", true)[0]).TextEditor.InsertTerText("Modello personalizzato ", true);
+                ctrl.Commit();
+            }
+            Assert.Contains("Modello personalizzato ", modello.Rtf);
+            Assert.True(docManager.Documento.IsModified);
         }
     }
 }
