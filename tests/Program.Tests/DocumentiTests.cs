@@ -12,6 +12,7 @@ using Praticus.Common.Termoidraulico;
 using Praticus.Forms;
 using Praticus.RTF.Termoidraulico;
 using Praticus.UserControls.Termoidraulico;
+using Praticus.UserControls.ArchivioModelli;
 using Praticus.Common.Elettrico;
 using Praticus.QuadroElettrico.NetworkElements;
 using Praticus.RTF.Elettrico;
@@ -192,6 +193,147 @@ namespace Program.Tests
 
             Assert.Equal(new[] { 2, 1, 1 }, pdf.Select(Pagine));
             Assert.Equal(4, Pagine(fascicolo));
+        }
+    
+        [Fact]
+        public void UnknownVariable_IsComposedAsItsOwnName_TheOthersFilled()
+        {
+            var impianto = Impianto();
+            var stampa = impianto.StampeImpianto.StampeDocumento.Single();
+            stampa.ModelloPerStampa.Rtf = stampa.ModelloPerStampa.Rtf.Replace("#MAT_ELE#", "#VARIABILE_IGNOTA#");
+
+            Genera(stampa, impianto);
+
+            string rtf = File.ReadAllText(stampa.FullFileName);
+            Assert.Contains("VARIABILE_IGNOTA", rtf);
+            Assert.DoesNotContain("#VARIABILE_IGNOTA#", rtf);
+            Assert.Contains("Mario", rtf);
+        }
+
+        [Fact]
+        public void MissingModel_WritesNoDocument()
+        {
+            File.Delete(PathManagerElettrico.FilePathElettricoModelloConformitaQuadro);
+            var conformita = new ConformitaQuadro(new Quadro { SiglaIdentificativa = "QG" });
+            var stampa = new StampaDocumento { TipoStampa = Praticus.Common.Enums.TipoStampaCertificazione.CONFORMITA_QUADRO,
+                FullFileName = Path.Combine(docManager.FolderPathStampe, conformita.Id + ".rtf") };
+            using (var ctrl = new CtrlStampaDocumento())
+            {
+                ctrl.ShowProgressComposizione = false;
+                ctrl.ComponiRTF(docManager, stampa, new RTFManagerConformitaQuadro(docManager, conformita, stampa), true, conformita, null);
+            }
+            Assert.False(File.Exists(stampa.FullFileName));
+        }
+    
+        /// <summary>The template archive as DataStoreManager.Initialise leaves it: the program
+        /// models are the installed certification's prints, the user archive is empty.</summary>
+        void ArchivioModelli(CertificazioneImpianto sorgente)
+        {
+            var programma = (ArchivioModelliManager)Activator.CreateInstance(typeof(ArchivioModelliManager), true);
+            programma.Modelli.AddRange(sorgente.StampeImpianto.StampeDocumento.Select(x => x.ModelloPerStampa));
+            var campi = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static;
+            typeof(DataStoreManager).GetField("archivioModelliProgramma", campi).SetValue(null, programma);
+            typeof(DataStoreManager).GetField("archivioModelliAll", campi).SetValue(null, null);
+            DataStoreManager.LoadModelliPerPraticaArchivioUtente();
+        }
+
+        [Fact]
+        public void CustomisedTemplate_IsComposedNext_AndTheResetPutsTheDefaultBack()
+        {
+            var impianto = Impianto();
+            var sorgente = DeSerializer.LoadXmlImpianto("CertificazioneImpiantoElettrico.xml");
+            ArchivioModelli(sorgente);
+            var stampa = impianto.StampeImpianto.StampeDocumento.Single();
+            stampa.ModelloPerStampa.Rtf = Intestazione + @"\pard Dichiarazione personalizzata per #COMMCOGNOME#\par}";
+
+            Genera(stampa, impianto);
+            Assert.Contains("Dichiarazione personalizzata per Rossi", File.ReadAllText(stampa.FullFileName));
+
+            // FrmMain.bbAggiornaRTF: each certification's prints back to the source defaults.
+            impianto.RipristinaModelliCertificazione(sorgente);
+
+            Assert.False(File.Exists(stampa.FullFileName));
+            Assert.Equal(sorgente.StampeImpianto.StampeDocumento.Single().ModelloPerStampa.Rtf, stampa.ModelloPerStampa.Rtf);
+            Genera(stampa, impianto);
+            Assert.Contains("DICHIARAZIONE DI CONFORMIT", File.ReadAllText(stampa.FullFileName));
+        }
+    
+        [Fact]
+        public void Indice_ListsTheGeneratedDocuments()
+        {
+            Modello(PathManagerZendaro.FileModelloIndiceDocumento, @"\pard Indice per #COMMITTENTE#\par #ELENCO#\par");
+            docManager.Documento.CartelloInformativo.Committente = "Mario Rossi";
+            var impianto = Impianto();
+            Genera(impianto.StampeImpianto.StampeDocumento.Single(), impianto);
+            // CtrlDati.GeneraIndice.
+            var indice = new StampaDocumento { Descrizione = "Indice documenti allegati", FileName = "IndiceStampe.rtf",
+                TipoStampa = Praticus.Common.Enums.TipoStampaCertificazione.INDICE_STAMPE_IMPIANTO };
+            indice.FullFileName = Path.Combine(docManager.FolderPathStampe, indice.FileName);
+            var manager = new RTFManagerIndice(docManager, impianto) { FileDocumento = indice.FullFileName };
+            using (var ctrl = new CtrlStampaDocumento())
+            {
+                ctrl.ShowProgressComposizione = false;
+                ctrl.ComponiRTF(docManager, indice, manager, true, impianto, null);
+            }
+            string rtf = File.ReadAllText(indice.FullFileName);
+            Assert.Contains("Indice per Mario Rossi", rtf);
+            Assert.Contains(" - Dichiarazione di conformit", rtf);
+        }
+
+        [Fact]
+        public void DocumentEditedFromThePrintScreen_IsSavedAndShownAgain()
+        {
+            var impianto = Impianto();
+            var stampa = impianto.StampeImpianto.StampeDocumento.Single();
+            using (var ctrl = new CtrlStampaDocumento())
+            using (var timer = new Timer { Interval = 100 })
+            {
+                ctrl.ShowProgressComposizione = false;
+                ctrl.TestoCorrente = stampa.ModelloPerStampa.Rtf;
+                ctrl.ComponiRTF(docManager, stampa, new RTFManagerImpianto(docManager, impianto, stampa), true, impianto, null);
+                var viewer = (DocumentEditor.CtrlTextEditor)ctrl.Controls.Find("ctrlTextEditor", true)[0];
+                Assert.True(viewer.ReadOnly);
+                // The editor window the print screen opens: the user adds a line and confirms.
+                timer.Tick += (s, e) =>
+                {
+                    var frm = Application.OpenForms.OfType<FrmTextEditor>().FirstOrDefault(f => f.Modal);
+                    if (frm == null) return;
+                    timer.Stop();
+                    frm.ctrlTextEditor.TextEditor.InsertTerText("Nota del tecnico. ", true);
+                    frm.DialogResult = DialogResult.OK;
+                };
+                timer.Start();
+                typeof(DocumentEditor.DocumentEditorBase).GetMethod("RichiestaModificaDocumento", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(viewer, new object[] { EventArgs.Empty });
+
+                Assert.Contains("Nota del tecnico. ", File.ReadAllText(stampa.FullFileName));
+                Assert.StartsWith("Nota del tecnico. ", viewer.TextEditor.Text);
+            }
+        }
+    
+        [Fact]
+        public void Template_LockedIsNotChangedOnCommit_EditedInTheEditorIsKept()
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(PathManagerZendaro.FileImmagineModelloBloccato));
+            using (var png = new System.Drawing.Bitmap(4, 4))
+            using (var file = File.Create(PathManagerZendaro.FileImmagineModelloBloccato)) png.Save(file, System.Drawing.Imaging.ImageFormat.Png);
+            var modello = Impianto().StampeImpianto.StampeDocumento.Single().ModelloPerStampa;
+            string rtf = modello.Rtf;
+            using (var ctrl = new CtrlModelloPerStampa())
+            {
+                ctrl.SetData(docManager);
+                ctrl.SetData(modello);
+                ctrl.SetReadOnly();
+                ctrl.Commit();
+                Assert.Equal(rtf, modello.Rtf);
+
+                // Customised: the text edited in 004's editor becomes the template.
+                ctrl.UnSetReadOnly();
+                ((DocumentEditor.CtrlTextEditor)ctrl.Controls.Find("ctrlTextEditor", true)[0]).TextEditor.InsertTerText("Modello personalizzato ", true);
+                ctrl.Commit();
+            }
+            Assert.Contains("Modello personalizzato ", modello.Rtf);
+            Assert.True(docManager.Documento.IsModified);
         }
     }
 }
