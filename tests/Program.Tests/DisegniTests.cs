@@ -30,9 +30,27 @@ namespace Program.Tests
     {
         readonly string dir = Path.Combine(Path.GetTempPath(), "dis-" + Guid.NewGuid().ToString("N"));
 
+        readonly Dictionary<string, object> cartelle = new Dictionary<string, object>();
+
         public DisegniTests() => Directory.CreateDirectory(dir);
 
-        public void Dispose() => Directory.Delete(dir, true);
+        public void Dispose()
+        {
+            foreach (var c in cartelle) CampoPathManager(c.Key).SetValue(null, c.Value);
+            Directory.Delete(dir, true);
+        }
+
+        static FieldInfo CampoPathManager(string nome) => typeof(Praticus.Global.PathManager).GetField(nome, BindingFlags.NonPublic | BindingFlags.Static);
+
+        // The program's per-user folders (pratiche, installed data) moved under the test's folder.
+        void CartelleUtente()
+        {
+            foreach (var nome in new[] { "folderPathDoc", "folderPathZendaro" })
+            {
+                cartelle[nome] = CampoPathManager(nome).GetValue(null);
+                CampoPathManager(nome).SetValue(null, Directory.CreateDirectory(Path.Combine(dir, nome)).FullName);
+            }
+        }
 
         static vdDocument NuovoDisegno()
         {
@@ -316,9 +334,8 @@ namespace Program.Tests
             public readonly Tavola Tavola = new Tavola { Descrizione = "Piano terra", Guid = Guid.NewGuid().ToString() };
             readonly Queue<Action> input = new Queue<Action>();
 
-            public Editor(string dir)
+            public Editor()
             {
-                typeof(Praticus.Global.PathManager).GetField("folderPathDoc", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, dir);
                 if (Praticus.Global.Core.ApplicationData == null)
                     typeof(Praticus.Global.Core).GetProperty("ApplicationData").SetValue(null, new Praticus.Global.ApplicationData());
                 // The installed symbol libraries, empty.
@@ -372,7 +389,8 @@ namespace Program.Tests
         [Fact]
         public void Tavola_LineaDisegnataAnnullataESalvata()
         {
-            using (var editor = new Editor(dir))
+            CartelleUtente();
+            using (var editor = new Editor())
             {
                 editor.Clic(100, 100);
                 editor.Clic(300, 200);
@@ -414,6 +432,30 @@ namespace Program.Tests
             finally
             {
                 Praticus.Global.Core.ApplicationInfo.SetLicenseType(Storage.ApplicationInfo.LicenseType.Commercial);
+            }
+        }
+
+        // J34 the panel's printout (FrmStampaQuadro): the print page shows the panel's
+        // protections, drawn with the installed panel symbols (File_Disegni_Quadri).
+        [Fact]
+        public void StampaQuadro_PaginaConLeProtezioni()
+        {
+            CartelleUtente();
+            var simboli = NuovoDisegno();
+            foreach (var nome in new[] { "SimboloQuadro", "MT", "DIFF" }) Blocco(simboli, nome);
+            Assert.True(simboli.SaveAs(Praticus.Global.PathManagerZendaro.FilePathDisegniQuadri));
+            var quadro = new Quadro { Descrizione = "QG" };
+            var manager = Manager(quadro);
+            Esegui(manager, "AddComponenteFiglio", Esegui(manager, "AddComponenteFiglio", null, Categoria("MT")), Categoria("DIFF"));
+
+            using (var frm = new FrmStampaQuadro())
+            {
+                frm.SetData(new Documento(), quadro);
+                var ctrl = frm.Controls.OfType<CtrlStampaQuadro>().Single();
+                var vdraw = (VectorDraw.Professional.Control.VectorDrawBaseControl)typeof(CtrlStampaQuadro).GetField("vdraw", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ctrl);
+                // The page is the panel framed in one block.
+                var pagina = vdraw.ActiveDocument.ActiveLayOut.Entities.OfType<vdInsert>().Single(x => x.Block.Name == "Quadro");
+                Assert.Equal(new[] { "DIFF", "MT" }, pagina.Block.Entities.OfType<vdInsert>().Select(x => x.Block.Name).Where(n => n == "MT" || n == "DIFF").OrderBy(n => n));
             }
         }
     }
