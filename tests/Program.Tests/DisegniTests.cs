@@ -45,7 +45,7 @@ namespace Program.Tests
         // The program's per-user folders (pratiche, installed data) moved under the test's folder.
         void CartelleUtente()
         {
-            foreach (var nome in new[] { "folderPathDoc", "folderPathZendaro" })
+            foreach (var nome in new[] { "folderPathDoc", "folderPathZendaro", "folderPathTemp" })
             {
                 cartelle[nome] = CampoPathManager(nome).GetValue(null);
                 CampoPathManager(nome).SetValue(null, Directory.CreateDirectory(Path.Combine(dir, nome)).FullName);
@@ -456,6 +456,41 @@ namespace Program.Tests
                 // The page is the panel framed in one block.
                 var pagina = vdraw.ActiveDocument.ActiveLayOut.Entities.OfType<vdInsert>().Single(x => x.Block.Name == "Quadro");
                 Assert.Equal(new[] { "DIFF", "MT" }, pagina.Block.Entities.OfType<vdInsert>().Select(x => x.Block.Name).Where(n => n == "MT" || n == "DIFF").OrderBy(n => n));
+            }
+        }
+
+        // J31 a sheet saved as a user scheme: the scheme (named in its dialog, confirmed with OK)
+        // joins the user's scheme archive and its drawing is copied into the archive's folder.
+        [Fact]
+        public void Tavola_SalvataComeSchemaUtente()
+        {
+            CartelleUtente();
+            DataStoreManager.SchemiUtente = new SchemiHelper();
+            string schemi = (string)typeof(DataStoreManager).Assembly.GetType("Praticus.Global.PathManagerArchivioUtente")
+                .GetProperty("FolderPathTavoleSchemi", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            Directory.CreateDirectory(schemi);
+            using (var editor = new Editor())
+            using (var conferma = new Timer { Interval = 50 })
+            {
+                editor.Clic(100, 100);
+                editor.Clic(300, 200);
+                editor.Esc();
+                editor.Premi("tbLinea");
+                // Each dialog that opens (the scheme's name, then the notice) is confirmed.
+                conferma.Tick += (s, e) =>
+                {
+                    foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.DialogResult = DialogResult.OK;
+                };
+                conferma.Start();
+                editor.Premi("btnSalvaSchema");
+                conferma.Stop();
+
+                var schema = DataStoreManager.SchemiUtente.GetSchemi().Single();
+                Assert.False(string.IsNullOrEmpty(schema.Titolo));
+                string file = Path.Combine(schemi, schema.FileName);
+                var letto = NuovoDisegno();
+                Assert.True(letto.Open(file));
+                Assert.Single(letto.Model.Entities.OfType<vdLine>());
             }
         }
     }
