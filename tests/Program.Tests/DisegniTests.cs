@@ -493,5 +493,45 @@ namespace Program.Tests
                 Assert.Single(letto.Model.Entities.OfType<vdLine>());
             }
         }
+
+        static string PercorsoInterno(string classe, string proprieta) =>
+            (string)typeof(DataStoreManager).Assembly.GetType("Praticus.Global." + classe).GetProperty(proprieta, BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public).GetValue(null);
+
+        // J30 a symbol of the program's electrical library placed on a sheet with a click: the
+        // sheet lists it, undo takes it away (drawing and list), redo brings it back, and the
+        // saved .vdcl has it.
+        [Fact]
+        public void Tavola_SimboloDellaLibreriaInserito()
+        {
+            CartelleUtente();
+            string libreria = PercorsoInterno("PathManagerArchivioProgramma", "FilePathArchivioSimboliProgrammaElettricoVDCL");
+            Directory.CreateDirectory(Path.GetDirectoryName(libreria));
+            var simboli = NuovoDisegno();
+            Blocco(simboli, "Presa");
+            Assert.True(simboli.SaveAs(libreria));
+            using (var editor = new Editor())
+            {
+                var wrapper = (CtrlWrapperVDraw)typeof(CtrlVectorDraw).GetField("ctrlWrapperVDraw", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(editor.Ctrl);
+                // "Inserisci simbolo", then the symbol chosen in the list, then its place.
+                editor.Premi("tbInserisciSimbolo");
+                editor.Clic(200, 150);
+                editor.Esc();
+                wrapper.OnObjectSelected(new Praticus.Event.ObjectSelectedEventArgs(
+                    new Praticus.EditorArchivioSimboli.Blocco { NomeBlocco = "Presa", ParentID = "0" }, Praticus.Common.Enums.TipoArchivio.ELETTRICO));
+
+                Assert.Single(editor.Documento.Model.Entities.OfType<vdInsert>(), i => i.Block.Name == "Presa");
+                Assert.Single(editor.Tavola.SimboliInTavola);
+                // Undo restores the drawing and the sheet's list of symbols together.
+                editor.Premi("tbUndo");
+                Assert.Empty(editor.Documento.Model.Entities.OfType<vdInsert>());
+                Assert.Empty(editor.Tavola.SimboliInTavola);
+                editor.Premi("tbRedo");
+                Assert.Single(editor.Tavola.SimboliInTavola);
+                editor.Ctrl.Commit();
+                var letto = NuovoDisegno();
+                Assert.True(letto.Open(editor.FileVDCL));
+                Assert.Single(letto.Model.Entities.OfType<vdInsert>(), i => i.Block.Name == "Presa");
+            }
+        }
     }
 }
