@@ -533,5 +533,28 @@ namespace Program.Tests
                 Assert.Single(letto.Model.Entities.OfType<vdInsert>(), i => i.Block.Name == "Presa");
             }
         }
+
+        // J33 the sheet's print preview (CtrlStampa) shows the saved sheet.
+        [Fact]
+        public void AnteprimaDiStampa_MostraLaTavola()
+        {
+            CartelleUtente();
+            using (var editor = new Editor())
+            using (var stampa = new Praticus.Stampa.CtrlStampa())
+            {
+                editor.Clic(100, 100);
+                editor.Clic(300, 200);
+                editor.Esc();
+                editor.Premi("tbLinea");
+                editor.Ctrl.Commit();
+
+                stampa.SetData(editor.DocManager);
+                stampa.SetData(new Documento());
+                stampa.SetData(editor.Tavola);
+
+                var vdraw = (VectorDraw.Professional.Control.VectorDrawBaseControl)typeof(Praticus.Stampa.CtrlStampa).GetField("vdraw", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(stampa);
+                Assert.Single(vdraw.ActiveDocument.Model.Entities.OfType<vdLine>(), l => l.Layer?.Name != "LayerFormato");
+            }
+        }
     }
 }
