@@ -23,9 +23,11 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // 011 drawings (J30-J34): sheets (tavole) drawn and reopened, sheets from a scheme
-    // (FrmLoadVD), backgrounds, export (StoreCADManager, PDFActionSave) and the electrical
-    // panel's single-line diagram (QuadroManager, QuadroDrawer).
+    // 011 drawings (J30-J34): sheets (tavole) drawn in their editor (CtrlVectorDraw) with undo
+    // and saved, sheets from a scheme (FrmLoadVD) and saved as schemes, backgrounds
+    // (FrmWizardImmagineSfondo, PDF pages), preview and export (CtrlStampa, StoreCADManager,
+    // PDFActionSave), the electrical panel's single-line diagram and printout (QuadroManager,
+    // QuadroDrawer, FrmStampaQuadro).
     public class DisegniTests : IDisposable
     {
         readonly string dir = Path.Combine(Path.GetTempPath(), "dis-" + Guid.NewGuid().ToString("N"));
