@@ -23,16 +23,36 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // 011 drawings (J30-J34): sheets (tavole) drawn and reopened, sheets from a scheme
-    // (FrmLoadVD), backgrounds, export (StoreCADManager, PDFActionSave) and the electrical
-    // panel's single-line diagram (QuadroManager, QuadroDrawer).
+    // 011 drawings (J30-J34): sheets (tavole) drawn in their editor (CtrlVectorDraw) with undo
+    // and saved, sheets from a scheme (FrmLoadVD) and saved as schemes, backgrounds
+    // (FrmWizardImmagineSfondo, PDF pages), preview and export (CtrlStampa, StoreCADManager,
+    // PDFActionSave), the electrical panel's single-line diagram and printout (QuadroManager,
+    // QuadroDrawer, FrmStampaQuadro).
     public class DisegniTests : IDisposable
     {
         readonly string dir = Path.Combine(Path.GetTempPath(), "dis-" + Guid.NewGuid().ToString("N"));
 
+        readonly Dictionary<string, object> cartelle = new Dictionary<string, object>();
+
         public DisegniTests() => Directory.CreateDirectory(dir);
 
-        public void Dispose() => Directory.Delete(dir, true);
+        public void Dispose()
+        {
+            foreach (var c in cartelle) CampoPathManager(c.Key).SetValue(null, c.Value);
+            Directory.Delete(dir, true);
+        }
+
+        static FieldInfo CampoPathManager(string nome) => typeof(Praticus.Global.PathManager).GetField(nome, BindingFlags.NonPublic | BindingFlags.Static);
+
+        // The program's per-user folders (pratiche, installed data) moved under the test's folder.
+        void CartelleUtente()
+        {
+            foreach (var nome in new[] { "folderPathDoc", "folderPathZendaro", "folderPathTemp" })
+            {
+                cartelle[nome] = CampoPathManager(nome).GetValue(null);
+                CampoPathManager(nome).SetValue(null, Directory.CreateDirectory(Path.Combine(dir, nome)).FullName);
+            }
+        }
 
         static vdDocument NuovoDisegno()
         {
@@ -316,9 +336,8 @@ namespace Program.Tests
             public readonly Tavola Tavola = new Tavola { Descrizione = "Piano terra", Guid = Guid.NewGuid().ToString() };
             readonly Queue<Action> input = new Queue<Action>();
 
-            public Editor(string dir)
+            public Editor()
             {
-                typeof(Praticus.Global.PathManager).GetField("folderPathDoc", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, dir);
                 if (Praticus.Global.Core.ApplicationData == null)
                     typeof(Praticus.Global.Core).GetProperty("ApplicationData").SetValue(null, new Praticus.Global.ApplicationData());
                 // The installed symbol libraries, empty.
@@ -372,7 +391,8 @@ namespace Program.Tests
         [Fact]
         public void Tavola_LineaDisegnataAnnullataESalvata()
         {
-            using (var editor = new Editor(dir))
+            CartelleUtente();
+            using (var editor = new Editor())
             {
                 editor.Clic(100, 100);
                 editor.Clic(300, 200);
@@ -414,6 +434,128 @@ namespace Program.Tests
             finally
             {
                 Praticus.Global.Core.ApplicationInfo.SetLicenseType(Storage.ApplicationInfo.LicenseType.Commercial);
+            }
+        }
+
+        // J34 the panel's printout (FrmStampaQuadro): the print page shows the panel's
+        // protections, drawn with the installed panel symbols (File_Disegni_Quadri).
+        [Fact]
+        public void StampaQuadro_PaginaConLeProtezioni()
+        {
+            CartelleUtente();
+            var simboli = NuovoDisegno();
+            foreach (var nome in new[] { "SimboloQuadro", "MT", "DIFF" }) Blocco(simboli, nome);
+            Assert.True(simboli.SaveAs(Praticus.Global.PathManagerZendaro.FilePathDisegniQuadri));
+            var quadro = new Quadro { Descrizione = "QG" };
+            var manager = Manager(quadro);
+            Esegui(manager, "AddComponenteFiglio", Esegui(manager, "AddComponenteFiglio", null, Categoria("MT")), Categoria("DIFF"));
+
+            using (var frm = new FrmStampaQuadro())
+            {
+                frm.SetData(new Documento(), quadro);
+                var ctrl = frm.Controls.OfType<CtrlStampaQuadro>().Single();
+                var vdraw = (VectorDraw.Professional.Control.VectorDrawBaseControl)typeof(CtrlStampaQuadro).GetField("vdraw", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ctrl);
+                // The page is the panel framed in one block.
+                var pagina = vdraw.ActiveDocument.ActiveLayOut.Entities.OfType<vdInsert>().Single(x => x.Block.Name == "Quadro");
+                Assert.Equal(new[] { "DIFF", "MT" }, pagina.Block.Entities.OfType<vdInsert>().Select(x => x.Block.Name).Where(n => n == "MT" || n == "DIFF").OrderBy(n => n));
+            }
+        }
+
+        // J31 a sheet saved as a user scheme: the scheme (named in its dialog, confirmed with OK)
+        // joins the user's scheme archive and its drawing is copied into the archive's folder.
+        [Fact]
+        public void Tavola_SalvataComeSchemaUtente()
+        {
+            CartelleUtente();
+            DataStoreManager.SchemiUtente = new SchemiHelper();
+            string schemi = (string)typeof(DataStoreManager).Assembly.GetType("Praticus.Global.PathManagerArchivioUtente")
+                .GetProperty("FolderPathTavoleSchemi", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            Directory.CreateDirectory(schemi);
+            using (var editor = new Editor())
+            using (var conferma = new Timer { Interval = 50 })
+            {
+                editor.Clic(100, 100);
+                editor.Clic(300, 200);
+                editor.Esc();
+                editor.Premi("tbLinea");
+                // Each dialog that opens (the scheme's name, then the notice) is confirmed.
+                conferma.Tick += (s, e) =>
+                {
+                    foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.DialogResult = DialogResult.OK;
+                };
+                conferma.Start();
+                editor.Premi("btnSalvaSchema");
+                conferma.Stop();
+
+                var schema = DataStoreManager.SchemiUtente.GetSchemi().Single();
+                Assert.False(string.IsNullOrEmpty(schema.Titolo));
+                string file = Path.Combine(schemi, schema.FileName);
+                var letto = NuovoDisegno();
+                Assert.True(letto.Open(file));
+                Assert.Single(letto.Model.Entities.OfType<vdLine>());
+            }
+        }
+
+        static string PercorsoInterno(string classe, string proprieta) =>
+            (string)typeof(DataStoreManager).Assembly.GetType("Praticus.Global." + classe).GetProperty(proprieta, BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public).GetValue(null);
+
+        // J30 a symbol of the program's electrical library placed on a sheet with a click: the
+        // sheet lists it, undo takes it away (drawing and list), redo brings it back, and the
+        // saved .vdcl has it.
+        [Fact]
+        public void Tavola_SimboloDellaLibreriaInserito()
+        {
+            CartelleUtente();
+            string libreria = PercorsoInterno("PathManagerArchivioProgramma", "FilePathArchivioSimboliProgrammaElettricoVDCL");
+            Directory.CreateDirectory(Path.GetDirectoryName(libreria));
+            var simboli = NuovoDisegno();
+            Blocco(simboli, "Presa");
+            Assert.True(simboli.SaveAs(libreria));
+            using (var editor = new Editor())
+            {
+                var wrapper = (CtrlWrapperVDraw)typeof(CtrlVectorDraw).GetField("ctrlWrapperVDraw", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(editor.Ctrl);
+                // "Inserisci simbolo", then the symbol chosen in the list, then its place.
+                editor.Premi("tbInserisciSimbolo");
+                editor.Clic(200, 150);
+                editor.Esc();
+                wrapper.OnObjectSelected(new Praticus.Event.ObjectSelectedEventArgs(
+                    new Praticus.EditorArchivioSimboli.Blocco { NomeBlocco = "Presa", ParentID = "0" }, Praticus.Common.Enums.TipoArchivio.ELETTRICO));
+
+                Assert.Single(editor.Documento.Model.Entities.OfType<vdInsert>(), i => i.Block.Name == "Presa");
+                Assert.Single(editor.Tavola.SimboliInTavola);
+                // Undo restores the drawing and the sheet's list of symbols together.
+                editor.Premi("tbUndo");
+                Assert.Empty(editor.Documento.Model.Entities.OfType<vdInsert>());
+                Assert.Empty(editor.Tavola.SimboliInTavola);
+                editor.Premi("tbRedo");
+                Assert.Single(editor.Tavola.SimboliInTavola);
+                editor.Ctrl.Commit();
+                var letto = NuovoDisegno();
+                Assert.True(letto.Open(editor.FileVDCL));
+                Assert.Single(letto.Model.Entities.OfType<vdInsert>(), i => i.Block.Name == "Presa");
+            }
+        }
+
+        // J33 the sheet's print preview (CtrlStampa) shows the saved sheet.
+        [Fact]
+        public void AnteprimaDiStampa_MostraLaTavola()
+        {
+            CartelleUtente();
+            using (var editor = new Editor())
+            using (var stampa = new Praticus.Stampa.CtrlStampa())
+            {
+                editor.Clic(100, 100);
+                editor.Clic(300, 200);
+                editor.Esc();
+                editor.Premi("tbLinea");
+                editor.Ctrl.Commit();
+
+                stampa.SetData(editor.DocManager);
+                stampa.SetData(new Documento());
+                stampa.SetData(editor.Tavola);
+
+                var vdraw = (VectorDraw.Professional.Control.VectorDrawBaseControl)typeof(Praticus.Stampa.CtrlStampa).GetField("vdraw", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(stampa);
+                Assert.Single(vdraw.ActiveDocument.Model.Entities.OfType<vdLine>(), l => l.Layer?.Name != "LayerFormato");
             }
         }
     }
