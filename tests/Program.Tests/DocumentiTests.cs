@@ -68,10 +68,7 @@ namespace Program.Tests
         CertificazioneImpianto Impianto()
         {
             const string xml = "CertificazioneImpiantoElettrico.xml";
-            // The installed file has no CATEGORIE_INPUT, which DeSerializer.CompletaCaricamentoImpianto
-            // reads without a check (reported for the installed data): an empty one is added.
-            string testo = File.ReadAllText(Dati("containers/Archivi/ArchivioCertificazioni.mdb/XmlCertificazioni/" + xml));
-            File.WriteAllText(Path.Combine(PathManager.FolderPathModelliXML, xml), testo.Replace("</ATTIVITA>", "<CATEGORIE_INPUT/></ATTIVITA>"));
+            File.Copy(Dati("containers/[/Archivi/ArchivioCertificazioni.mdb]/XmlCertificazioni/" + xml), Path.Combine(PathManager.FolderPathModelliXML, xml), true);
             var impianto = DeSerializer.LoadXmlImpianto(xml);
             Assert.NotNull(impianto);
             foreach (var stampa in impianto.StampeImpianto.StampeDocumento)
