@@ -349,5 +349,59 @@ namespace Program.Tests
                 frm.DocManager.CloseDocument();
             }
         }
+    
+        /// <summary>An installation added to the pratica as FrmDoc.AddCertificazione does once the
+        /// licence lets it: one section with one required text field shown in its page.</summary>
+        static InputText Impianto(FrmDoc frm, string sezione)
+        {
+            var impianto = new Praticus.Common.Elettrico.CertificazioneImpiantoElettrico { IdInDocumento = Guid.NewGuid().ToString(), DescrizioneBreve = "Impianti elettrici, elettronici" };
+            var campo = new InputText { Name = "Potenza", Label = "Potenza impegnata", AllowNull = false, Control = new DevExpress.XtraEditors.TextEdit() };
+            var gruppo = new GruppoInput("Dati");
+            gruppo.CampiDiInput.Add(campo);
+            impianto.SezioniInput.Add(new SezioneInput(sezione));
+            impianto.SezioniInput[0].Gruppi.Add(gruppo);
+            frm.DocManager.Documento.Certificazioni.Add(impianto);
+            frm.ControlloDocumento.AggiungiImpianto(impianto);
+            return campo;
+        }
+
+        [Fact]
+        public void VerificaDatiImmessi_SegnalaIlCampoObbligatorioVuoto_EPoiNullaQuandoEPieno()
+        {
+            using (var frm = Nuova())
+            {
+                InputText campo = null;
+                Rispondi(() => campo = Impianto(frm, "Dati tecnici"));
+                messaggi.Clear();
+
+                Rispondi(frm.VerificaDatiImmessi);
+                campo.SetDataElement(new Praticus.Common.DataElements.DatoStringa("3 kW", false), false);
+                Rispondi(frm.VerificaDatiImmessi);
+
+                Assert.Equal(new[] { "Segnalazione 1 di 1:\nNon è stato impostato alcun valore.", "Non sono stati trovati dati mancanti o non validi." }, messaggi);
+            }
+        }
+
+        [Fact]
+        public void TrascinaUnImpianto_SuUnAltraPratica_SenzaLicenzaDelModulo_NonLoCopia()
+        {
+            using (var da = Nuova())
+            using (var a = Nuova())
+            {
+                Rispondi(() => Impianto(da, "Dati tecnici"));
+                messaggi.Clear();
+                TreeNode impianto = Albero(da).Nodes[1].Nodes[0];
+                Albero(a).SelectedNode = Albero(a).Nodes[1];
+
+                var trascinato = new DataObject(typeof(App.Forms.BaseTreeNode).ToString(), impianto);
+                var drop = new DragEventArgs(trascinato, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy);
+                Rispondi(() => typeof(Praticus.UserControls.CtrlDati).GetMethod("tvDocumento_DragDrop", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(a.ControlloDocumento, new object[] { Albero(a), drop }));
+
+                Assert.Empty(a.DocManager.Documento.Certificazioni);
+                Assert.Empty(Albero(a).Nodes[1].Nodes);
+                Assert.Equal(new[] { "Funzione disponibile solo con il modulo acquistato e la licenza attiva (Praticus-37/08)." }, messaggi);
+            }
+        }
     }
 }
