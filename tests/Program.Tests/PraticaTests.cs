@@ -35,6 +35,8 @@ namespace Program.Tests
                 DataStoreManager.LoadComuni();
                 DataStoreManager.LoadProvince();
             }
+            // The last folder of the save dialog: this test's folder (the earlier tests' are gone).
+            Core.ApplicationData.DirDefault = dir;
             // The empty template (FileEmpty) as installed.
             template = Contenitore("FileEmpty", "<PraticusDoc/>", Core.ApplicationInfo.FileVersion);
         }
@@ -79,7 +81,7 @@ namespace Program.Tests
                         if (dialogo != null && salvaCome != null)
                         {
                             Campo<ComboBox>(dialogo, "fileNameComboBox").Text = salvaCome;
-                            Campo<Button>(dialogo, "openSaveButton").PerformClick();
+                            f.BeginInvoke((Action)Campo<Button>(dialogo, "openSaveButton").PerformClick);
                         }
                         else
                             f.DialogResult = dialogo != null ? DialogResult.Cancel : risposta;
