@@ -18,12 +18,16 @@ namespace Program.Tests
     // check, undo, through FrmDoc and DocManager as FrmMain joins them, behind the licence gate.
     public class PraticaTests : IDisposable
     {
-        readonly string dir = Path.Combine(Path.GetTempPath(), "t15-pratica-" + Guid.NewGuid().ToString("N"));
+        // One folder for every test: the save dialog (Mono's) remembers the last folder it saved
+        // in, and a later dialog started in a removed folder stops on an error; so it stays, empty.
+        readonly string dir = Path.Combine(Path.GetTempPath(), "pratica-tests");
         readonly string template;
         readonly List<string> messaggi = new List<string>();
 
         public PraticaTests()
         {
+            if (Directory.Exists(dir))
+                Directory.Delete(dir, true);
             Directory.CreateDirectory(dir);
             // The start as Core.Initialise leaves it, without the installed containers.
             Praticus.FileSystem.FileSystemManager.Initialise();
@@ -62,7 +66,11 @@ namespace Program.Tests
                 .GetMethod("CheckFile", new[] { typeof(string), typeof(ConversioneFormato), typeof(bool) })
                 .Invoke(null, new object[] { file, conversione, true });
 
-        public void Dispose() { Directory.Delete(dir, true); }
+        public void Dispose()
+        {
+            Directory.Delete(dir, true);
+            Directory.CreateDirectory(dir);
+        }
 
         /// <summary>Runs azione answering each modal window: message boxes with risposta (their text
         /// is kept in messaggi), the save dialog with the file salvaCome.</summary>
