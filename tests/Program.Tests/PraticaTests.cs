@@ -18,12 +18,16 @@ namespace Program.Tests
     // check, undo, through FrmDoc and DocManager as FrmMain joins them, behind the licence gate.
     public class PraticaTests : IDisposable
     {
-        readonly string dir = Path.Combine(Path.GetTempPath(), "t15-pratica-" + Guid.NewGuid().ToString("N"));
+        // One folder for every test: the save dialog (Mono's) remembers the last folder it saved
+        // in, and a later dialog started in a removed folder stops on an error; so it stays, empty.
+        readonly string dir = Path.Combine(Path.GetTempPath(), "pratica-tests");
         readonly string template;
         readonly List<string> messaggi = new List<string>();
 
         public PraticaTests()
         {
+            if (Directory.Exists(dir))
+                Directory.Delete(dir, true);
             Directory.CreateDirectory(dir);
             // The start as Core.Initialise leaves it, without the installed containers.
             Praticus.FileSystem.FileSystemManager.Initialise();
@@ -35,6 +39,8 @@ namespace Program.Tests
                 DataStoreManager.LoadComuni();
                 DataStoreManager.LoadProvince();
             }
+            // The last folder of the save dialog: this test's folder (the earlier tests' are gone).
+            Core.ApplicationData.DirDefault = dir;
             // The empty template (FileEmpty) as installed.
             template = Contenitore("FileEmpty", "<PraticusDoc/>", Core.ApplicationInfo.FileVersion);
         }
@@ -60,7 +66,11 @@ namespace Program.Tests
                 .GetMethod("CheckFile", new[] { typeof(string), typeof(ConversioneFormato), typeof(bool) })
                 .Invoke(null, new object[] { file, conversione, true });
 
-        public void Dispose() { Directory.Delete(dir, true); }
+        public void Dispose()
+        {
+            Directory.Delete(dir, true);
+            Directory.CreateDirectory(dir);
+        }
 
         /// <summary>Runs azione answering each modal window: message boxes with risposta (their text
         /// is kept in messaggi), the save dialog with the file salvaCome.</summary>
@@ -79,7 +89,7 @@ namespace Program.Tests
                         if (dialogo != null && salvaCome != null)
                         {
                             Campo<ComboBox>(dialogo, "fileNameComboBox").Text = salvaCome;
-                            Campo<Button>(dialogo, "openSaveButton").PerformClick();
+                            f.BeginInvoke((Action)Campo<Button>(dialogo, "openSaveButton").PerformClick);
                         }
                         else
                             f.DialogResult = dialogo != null ? DialogResult.Cancel : risposta;
@@ -347,6 +357,60 @@ namespace Program.Tests
                 Assert.NotEqual("Gialli", doc.Tecnico.Cognome);
                 Assert.False(frm.DocManager.IsFileLocked(da));
                 frm.DocManager.CloseDocument();
+            }
+        }
+    
+        /// <summary>An installation added to the pratica as FrmDoc.AddCertificazione does once the
+        /// licence lets it: one section with one required text field shown in its page.</summary>
+        static InputText Impianto(FrmDoc frm, string sezione)
+        {
+            var impianto = new Praticus.Common.Elettrico.CertificazioneImpiantoElettrico { IdInDocumento = Guid.NewGuid().ToString(), DescrizioneBreve = "Impianti elettrici, elettronici" };
+            var campo = new InputText { Name = "Potenza", Label = "Potenza impegnata", AllowNull = false, Control = new DevExpress.XtraEditors.TextEdit() };
+            var gruppo = new GruppoInput("Dati");
+            gruppo.CampiDiInput.Add(campo);
+            impianto.SezioniInput.Add(new SezioneInput(sezione));
+            impianto.SezioniInput[0].Gruppi.Add(gruppo);
+            frm.DocManager.Documento.Certificazioni.Add(impianto);
+            frm.ControlloDocumento.AggiungiImpianto(impianto);
+            return campo;
+        }
+
+        [Fact]
+        public void VerificaDatiImmessi_SegnalaIlCampoObbligatorioVuoto_EPoiNullaQuandoEPieno()
+        {
+            using (var frm = Nuova())
+            {
+                InputText campo = null;
+                Rispondi(() => campo = Impianto(frm, "Dati tecnici"));
+                messaggi.Clear();
+
+                Rispondi(frm.VerificaDatiImmessi);
+                campo.SetDataElement(new Praticus.Common.DataElements.DatoStringa("3 kW", false), false);
+                Rispondi(frm.VerificaDatiImmessi);
+
+                Assert.Equal(new[] { "Segnalazione 1 di 1:\nNon è stato impostato alcun valore.", "Non sono stati trovati dati mancanti o non validi." }, messaggi);
+            }
+        }
+
+        [Fact]
+        public void TrascinaUnImpianto_SuUnAltraPratica_SenzaLicenzaDelModulo_NonLoCopia()
+        {
+            using (var da = Nuova())
+            using (var a = Nuova())
+            {
+                Rispondi(() => Impianto(da, "Dati tecnici"));
+                messaggi.Clear();
+                TreeNode impianto = Albero(da).Nodes[1].Nodes[0];
+                Albero(a).SelectedNode = Albero(a).Nodes[1];
+
+                var trascinato = new DataObject(typeof(App.Forms.BaseTreeNode).ToString(), impianto);
+                var drop = new DragEventArgs(trascinato, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy);
+                Rispondi(() => typeof(Praticus.UserControls.CtrlDati).GetMethod("tvDocumento_DragDrop", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(a.ControlloDocumento, new object[] { Albero(a), drop }));
+
+                Assert.Empty(a.DocManager.Documento.Certificazioni);
+                Assert.Empty(Albero(a).Nodes[1].Nodes);
+                Assert.Equal(new[] { "Funzione disponibile solo con il modulo acquistato e la licenza attiva (Praticus-37/08)." }, messaggi);
             }
         }
     }
