@@ -156,6 +156,9 @@ namespace Praticus
                                     frm.ShowDialog();
                                     ApplicationData.Opzioni.VisualizzaFormDimensioniIniziali = frm.chkDimensioniDoc.Checked;
                                 }
+                                // The new pratica opens from the empty template with the ticked installations, unless the dialog was cancelled.
+                                if (frm.DialogResult != DialogResult.Cancel && LoadDocument(Global.PathManager.DocTemplate, null, true, false, out FrmDoc nuovo))
+                                    ctrl.TipiCertificazione.ForEach(nuovo.AddCertificazione);
                             }
                         }
                     }
