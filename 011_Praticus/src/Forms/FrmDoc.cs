@@ -10,6 +10,7 @@ using Praticus.Biz;
 using Praticus.Common;
 using Praticus.Common.Enums;
 using Praticus.Event;
+using Praticus.Language;
 using Praticus.QuadroElettrico.NetworkElements;
 using Praticus.UserControls;
 using ResIconDico = Praticus.Resources.ResIconDico;
@@ -205,6 +206,47 @@ namespace Praticus.Forms
             ctrlDati.AggiungiQuadro(quadro, true);
         }
 
+        /// <summary>
+        /// Adds a sheet under the installation of the selected node, its .vdcl written into the
+        /// sheets folder: blank, or holding the panel's single-line diagram without its frame, on
+        /// the electrical layer (as CtrlDisegnoQuadro.EsportaQuadroSuTavola leaves it).
+        /// </summary>
+        public void AggiungiTavola(Quadro quadro)
+        {
+            Tavola tavola = new Tavola() { Descrizione = quadro?.Descrizione ?? "<Nuova tavola>", Guid = Guid.NewGuid().ToString(), CreataDaQuadro = quadro != null };
+            tavola.FileVDCL = tavola.Guid + ".vdcl";
+            using (FrmLoadVD frmVd = new FrmLoadVD())
+            {
+                VectorDraw.Professional.vdObjects.vdDocument doc = frmVd.CreateEmptyDoc();
+                if (quadro != null)
+                    doc.Open(Praticus.Global.PathManagerZendaro.FilePathDisegniQuadri);
+                DrawManager.CreateLayers(doc);
+                quadro?.QuadroDrawer.Draw(doc, docManager.Documento, quadro);
+                foreach (VectorDraw.Professional.vdPrimaries.vdFigure entity in doc.ActiveLayOut.Entities)
+                {
+                    entity.Deleted = entity.Layer.Name == StringheLayer.LayerCorniceQuandro;
+                    entity.Layer = doc.Layers.FindName(StringheLayer.LayerElettrico);
+                    entity.PenColor.ByLayer = true;
+                }
+                doc.ClearEraseItems();
+                frmVd.SaveVDCL(Path.Combine(docManager.FolderPathTavole, tavola.FileVDCL), string.Empty, "Aggiunta della tavola in corso...", false, 50);
+            }
+            ctrlDati.AggiungiTavola(tavola, true, true);
+        }
+
+        /// <summary>
+        /// Adds a copy of the panel, with its own Id and drawing file, to the same installation.
+        /// </summary>
+        public void DuplicaQuadro(Quadro quadro)
+        {
+            Quadro copia = new Quadro();
+            copia.Copy(quadro);
+            copia.Id = Guid.NewGuid().ToString();
+            copia.FileVDCL = $"{copia.Id}{Praticus.DAL.Settings.EXT_QUADRO_ELETTRICO}";
+            copia.QuadroDrawer = new Praticus.QuadroElettrico.QuadroDrawer();
+            ctrlDati.AggiungiQuadro(copia, true);
+        }
+
         public void AggiungiTavolaDaSchema()
         {
             ctrlDati.AggiungiTavolaDaSchema();
@@ -288,8 +330,8 @@ namespace Praticus.Forms
         }
 
         /// <summary>
-        /// Context-menu requests of the tree that this window serves: add installation, switchboard
-        /// or attachment, delete node.
+        /// Context-menu requests of the tree that this window serves: add installation, switchboard,
+        /// sheet (blank or from a panel) or attachment, duplicate a panel, delete node.
         /// </summary>
         private void ctrlDati_ContextMenuEvent(object sender, ContextMenuEventArgs e)
         {
@@ -307,6 +349,15 @@ namespace Praticus.Forms
                     break;
                 case ContextMenuEventArgs.ContextMenuAction.ELIMINA_NODO:
                     EliminaNodo();
+                    break;
+                case ContextMenuEventArgs.ContextMenuAction.AGGIUNGI_TAVOLA:
+                    AggiungiTavola(null);
+                    break;
+                case ContextMenuEventArgs.ContextMenuAction.AGGIUNGI_TAVOLA_DA_QUADRO:
+                    AggiungiTavola(e.Data as Quadro);
+                    break;
+                case ContextMenuEventArgs.ContextMenuAction.DUPLICA_QUADRO:
+                    DuplicaQuadro((Quadro)e.Data);
                     break;
             }
         }
