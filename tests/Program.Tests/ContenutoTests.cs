@@ -27,6 +27,7 @@ namespace Program.Tests
         readonly Timer dialoghi = new Timer { Interval = 150 };
         readonly List<string> mostrati = new List<string>();
         DialogResult risposta = DialogResult.Cancel;
+        readonly Queue<Action<Form>> passi = new Queue<Action<Form>>();
         readonly DocManager dm = new DocManager();
         readonly CtrlDati dati = new CtrlDati { Dock = DockStyle.Fill };
         readonly TreeView albero;
@@ -42,14 +43,23 @@ namespace Program.Tests
 
         public ContenutoTests()
         {
-            // Message boxes the pages raise are noted and closed.
+            // A message box is noted and answered; another dialog gets the next step, or the answer.
             dialoghi.Tick += (s, e) =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                var modali = Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList();
+                var box = modali.FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                var dialogo = box ?? modali.LastOrDefault();
+                if (dialogo == null)
+                    return;
+                mostrati.Add(box == null ? dialogo.Text : (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(box) ?? box.Text);
+                if (box == null && passi.Count > 0)
                 {
-                    mostrati.Add(f.Text);
-                    f.DialogResult = risposta;
+                    // Run after the tick, so the message box a step raises gets the next tick.
+                    var passo = passi.Dequeue();
+                    dialogo.BeginInvoke((Action)(() => passo(dialogo)));
                 }
+                else
+                    dialogo.DialogResult = risposta;
             };
             dialoghi.Start();
             form.Controls.Add(dati);
@@ -81,8 +91,11 @@ namespace Program.Tests
             typeof(CtrlDati).GetMethod("LoadImpianto", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dati, new object[] { impianto, Nodo(impianto) });
         }
 
+        /// <summary>The handler of a button (Mono would close a dialog on its OK button even when the handler refuses).</summary>
         static void Clic(object pagina, string gestore) =>
             pagina.GetType().GetMethod(gestore, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pagina, new object[] { null, null });
+
+        static CertificazioneImpiantoElettrico Elettrico() => new CertificazioneImpiantoElettrico { TipoCertificazione = TipoCertificazione.IMPIANTO_ELETTRICO };
 
         static CertificazioneImpiantoGAS Gas() => new CertificazioneImpiantoGAS { DatiGenerali = new DatiGeneraliImpiantoTermoidraulico() };
 
@@ -105,7 +118,7 @@ namespace Program.Tests
         [Fact]
         public void ImpiantiAggiunti_HannoNodoEPagina()
         {
-            var elettrico = Aggiungi(new CertificazioneImpiantoElettrico());
+            var elettrico = Aggiungi(Elettrico());
             var gas = Aggiungi(Gas());
 
             var impianti = Nodo(dm.Documento.Certificazioni);
@@ -135,7 +148,7 @@ namespace Program.Tests
         [Fact]
         public void DatiGeneraliImpianto_NoteEProtocollo()
         {
-            var elettrico = Aggiungi(new CertificazioneImpiantoElettrico());
+            var elettrico = Aggiungi(Elettrico());
             var pagina = Pagina<CtrlDatiGeneraliImpianto>(elettrico);
             Campo<MemoEdit>(pagina, "memoDescrizione").Text = "Rifacimento quadro";
             Campo<TextEdit>(pagina, "txtProtocollo").Text = "42";
@@ -173,7 +186,7 @@ namespace Program.Tests
         [Fact]
         public void MaterialiUtilizzati_SvuotaDopoConferma()
         {
-            var elettrico = Aggiungi(new CertificazioneImpiantoElettrico());
+            var elettrico = Aggiungi(Elettrico());
             Sezioni(elettrico, SezioneInput.TipoSpecialeSezioneInput.MaterialiUtilizzati);
             elettrico.MaterialiUtilizzati.Add(new MaterialePratica(Praticus.Global.Core.ApplicationInfo.ApplicationBaseVersionNumTxt));
             elettrico.MaterialiUtilizzati.Add(new MaterialePratica(Praticus.Global.Core.ApplicationInfo.ApplicationBaseVersionNumTxt));
@@ -192,7 +205,7 @@ namespace Program.Tests
         [Fact]
         public void EliminaNodo_RimuoveImpiantoDopoConferma()
         {
-            var elettrico = Aggiungi(new CertificazioneImpiantoElettrico());
+            var elettrico = Aggiungi(Elettrico());
             var gas = Aggiungi(Gas());
             albero.SelectedNode = Nodo(elettrico);
 
@@ -205,6 +218,52 @@ namespace Program.Tests
             Assert.Equal(new[] { gas }, dm.Documento.Certificazioni);
             Assert.DoesNotContain(Nodi(albero.Nodes), n => (n as Nodo)?.Data == elettrico);
             Assert.True(dm.Documento.IsModified);
+        }
+    
+        // J26: an INAIL transmission is added only once its dialog is confirmed with the required
+        // data; a confirmation without the employer is refused with its message.
+        [Fact]
+        public void TrasmissioneINAIL_AggiuntaSoloConDatiRichiesti()
+        {
+            var elettrico = (CertificazioneImpiantoElettrico)Aggiungi(Elettrico());
+            Sezioni(elettrico);
+            var pagina = Pagina<Praticus.UserControls.Elettrico.CtrlTrasmissioniINAIL>(elettrico.TrasmissioniINAIL);
+            passi.Enqueue(f => Clic(f, "btnConferma_Click"));
+            passi.Enqueue(f =>
+            {
+                Campo<TextEdit>(f, "txtAnagraficaDatore").Text = "Bianchi Luigi";
+                Campo<TextEdit>(f, "txtRagioneSocialeDitta").Text = "Bianchi srl";
+                Campo<BaseEdit>(f, "imgComboTipoTrasmissione").EditValue = Praticus.Common.Elettrico.TrasmissioneINAILCongiunta.EnumTipoTrasmissione.MessaATerra;
+                Campo<BaseEdit>(f, "cmbAttivita").EditValue = (int)TrasmissioneINAIL462.EnumTipoAttivitaDitta.Ospedale;
+                Clic(f, "btnConferma_Click");
+            });
+
+            pagina.AggiungiTrasmissione();
+
+            Assert.Contains("Indicare l'anagrafica del datore di lavoro.", mostrati);
+            var t = Assert.Single(elettrico.TrasmissioniINAIL);
+            Assert.Equal("Bianchi srl", t.RagioneSocialeDitta);
+            Assert.Equal(TrasmissioneINAIL462.EnumTipoAttivitaDitta.Ospedale, t.TipoAttivita);
+        }
+
+        // J27: the CEI 64-8 V3 level of the dwelling from the rooms entered on its node: a 15 m2
+        // living room with 7 sockets, 2 light points and 1 TV outlet reaches level 2 (level 3 wants
+        // 8 and 3); a room below the level 1 minimum leaves the level undefined.
+        [Fact]
+        public void UnitaAbitativa_LivelloDaiVani()
+        {
+            var elettrico = (CertificazioneImpiantoElettrico)Aggiungi(Elettrico());
+            Sezioni(elettrico);
+            Pagina<Praticus.PrestazioniCEI648.CtrlUnitaAbitativa>(elettrico.UnitaAbitativa);
+            var ua = elettrico.UnitaAbitativa;
+            ua.ListaVani.Add(new Praticus.PrestazioniCEI648.Vano { TipoVano = TipoVano.SOGGIORNO, Area = 15, NumeroPrese = 7, NumeroPuntiLuce = 2, NumeroPreseTV = 1 });
+
+            Assert.Equal(EnumLivelliPrestazione64_8V3.LIVELLO_2, ua.GetLivelloArchitettonico(out int prese, out int previste));
+            Assert.Equal(7, prese);
+            Assert.Equal(5, previste);
+
+            ua.ListaVani.Add(new Praticus.PrestazioniCEI648.Vano { TipoVano = TipoVano.LETTO, Area = 10, NumeroPrese = 1, NumeroPuntiLuce = 1, NumeroPreseTV = 1 });
+            Assert.Equal(EnumLivelliPrestazione64_8V3.UNDEFINED, ua.GetLivelloArchitettonico(out prese, out previste));
         }
     }
 }
