@@ -73,6 +73,8 @@ namespace Program.Tests
         {
             dialoghi.Dispose();
             form.Dispose();
+            if (Directory.Exists(dm.FolderPathDocumento))
+                Directory.Delete(dm.FolderPathDocumento, true);
         }
 
         CertificazioneImpianto Aggiungi(CertificazioneImpianto impianto)
@@ -265,5 +267,45 @@ namespace Program.Tests
             ua.ListaVani.Add(new Praticus.PrestazioniCEI648.Vano { TipoVano = TipoVano.LETTO, Area = 10, NumeroPrese = 1, NumeroPuntiLuce = 1, NumeroPreseTV = 1 });
             Assert.Equal(EnumLivelliPrestazione64_8V3.UNDEFINED, ua.GetLivelloArchitettonico(out prese, out previste));
         }
+    
+        // J28: an attachment needs a title; once confirmed its file is copied into the pratica's
+        // attachments folder, and removing it deletes that copy.
+        [Fact]
+        public void Allegato_CopiatoNellaPraticaERimosso()
+        {
+            var elettrico = Aggiungi(Elettrico());
+            Sezioni(elettrico);
+            Directory.CreateDirectory(dm.FolderPathAllegati);
+            string sorgente = Path.Combine(dm.FolderPathDocumento, "verbale.pdf");
+            File.WriteAllText(sorgente, "%PDF-1.4");
+            var pagina = Pagina<CtrlAllegati>(elettrico.AllegatiETavole.Allegati);
+            passi.Enqueue(f => Clic(f, "btnConferma_Click"));
+            passi.Enqueue(f =>
+            {
+                var scheda = Nodi(f).OfType<CtrlAllegato>().First();
+                Campo<TextEdit>(scheda, "txtTitolo").Text = "Verbale";
+                Campo<TextEdit>(scheda, "txtDescrizione").Text = "Verbale di collaudo";
+                ((OpenFileDialog)scheda.GetType().GetField("openFileDialog", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(scheda)).FileName = sorgente;
+                Clic(scheda, "openFileDialog_FileOk");
+                Clic(f, "btnConferma_Click");
+            });
+
+            Clic(pagina, "btnAggiungi_Click");
+
+            Assert.Contains("Indicare un titolo per l'allegato.", mostrati);
+            var allegato = elettrico.AllegatiETavole.Allegati.ListaAllegati.Single(a => a.Titolo == "Verbale");
+            string copia = Path.Combine(dm.FolderPathAllegati, allegato.FileName);
+            Assert.Equal("%PDF-1.4", File.ReadAllText(copia));
+
+            var vista = (DevExpress.XtraGrid.Views.Grid.GridView)pagina.GetType().GetField("gridViewAllegati", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pagina);
+            vista.FocusedRowHandle = elettrico.AllegatiETavole.Allegati.ListaAllegati.IndexOf(allegato);
+            risposta = DialogResult.Yes;
+            Clic(pagina, "btnRimuovi_Click");
+
+            Assert.DoesNotContain(allegato, elettrico.AllegatiETavole.Allegati.ListaAllegati);
+            Assert.False(File.Exists(copia));
+        }
+
+        static IEnumerable<Control> Nodi(Control c) => c.Controls.Cast<Control>().SelectMany(x => Nodi(x).Prepend(x));
     }
 }
