@@ -306,6 +306,63 @@ namespace Program.Tests
             Assert.False(File.Exists(copia));
         }
 
+        // J24: a gas A/12 module takes the meter entered on the installation's general data;
+        // without the delivery point the add warns, and the module's dialog refuses it until the code is entered.
+        [Fact]
+        public void ModuloA12_RichiedeMatricolaEPuntoDiRiconsegna()
+        {
+            var gas = (CertificazioneImpiantoGAS)Aggiungi(Gas());
+            Sezioni(gas);
+            Campo<TextEdit>(Pagina<CtrlDatiGeneraliImpiantoTermoidraulico>(gas), "txtMatricolaContatore").Text = "M-1";
+            var pagina = Pagina<CtrlModuliA12>(gas.ModuliA12);
+            passi.Enqueue(f => Clic(f, "btnConferma_Click"));
+            passi.Enqueue(f =>
+            {
+                Campo<TextEdit>(f, "txtPuntoDiRiconsegna").Text = "PDR-7";
+                Clic(f, "btnConferma_Click");
+            });
+
+            pagina.AggiungiModulo();
+
+            Assert.Contains("Non sono stati indicati per l'impianto in questione i dati sul codice PDR o sulla matricola del contatore.", mostrati);
+            Assert.Contains("Indicare la matricola del contatore e il codice del punto di riconsegna.", mostrati);
+            var modulo = Assert.Single(gas.ModuliA12);
+            Assert.Equal("M-1", modulo.MatricolaContatore);
+            Assert.Equal("PDR-7", modulo.CodicePuntoRiconsenga);
+        }
+
+        // J25: an RTV report takes the meter and delivery point of the installation's general data
+        // and needs the owner's or the user's surname; a cancelled one is not kept.
+        [Fact]
+        public void RapportoRTV_RichiedeCognomeEAnnullatoNonResta()
+        {
+            var gas = (CertificazioneImpiantoGAS)Aggiungi(Gas());
+            Sezioni(gas);
+            var generali = Pagina<CtrlDatiGeneraliImpiantoTermoidraulico>(gas);
+            Campo<TextEdit>(generali, "txtMatricolaContatore").Text = "M-1";
+            Campo<TextEdit>(generali, "txtCodicePuntoRiconsegna").Text = "PDR-7";
+            var pagina = Pagina<CtrlRapportiTecniciVerifica>(gas.RapportiRTV);
+            passi.Enqueue(f => Clic(f, "btnConferma_Click"));
+            passi.Enqueue(f => f.DialogResult = DialogResult.Cancel);
+
+            pagina.AggiungiRapporto();
+
+            Assert.Contains("Indicare il cognome del proprietario e/o dell'utilizzatore.", mostrati);
+            Assert.Empty(gas.RapportiRTV);
+
+            passi.Enqueue(f =>
+            {
+                var scheda = Nodi(f).OfType<CtrlDatiRapportoTecnicoVerifica>().First();
+                var clone = (Praticus.Common.Termoidraulico.RTV.RapportoTecnicoVerifica)scheda.GetType().GetField("rapportoClone", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(scheda);
+                clone.Dati.CognomeUtilizzatore = "Verdi";
+                Clic(f, "btnConferma_Click");
+            });
+            pagina.AggiungiRapporto();
+
+            Assert.Equal("PDR-7", Assert.Single(gas.RapportiRTV).Dati.CodicePuntoRiconsegna);
+            Assert.DoesNotContain("Non sono stati indicati per l'impianto in questione i dati sul codice PDR o sulla matricola del contatore.", mostrati);
+        }
+
         static IEnumerable<Control> Nodi(Control c) => c.Controls.Cast<Control>().SelectMany(x => Nodi(x).Prepend(x));
     }
 }
