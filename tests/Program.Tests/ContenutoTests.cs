@@ -363,6 +363,42 @@ namespace Program.Tests
             Assert.DoesNotContain("Non sono stati indicati per l'impianto in questione i dati sul codice PDR o sulla matricola del contatore.", mostrati);
         }
 
+        // J51: the selected F-Gas intervention notices are exported to a comunicazione_interventi
+        // XML file and marked exported; with none selected the export is refused.
+        [Fact]
+        public void ComunicazioniFGas_EsportateInXml()
+        {
+            var inviata = new Praticus.FGas.Common.ComunicazioneIntervento { Selezionato = true };
+            var altra = new Praticus.FGas.Common.ComunicazioneIntervento();
+            var elenco = new List<Praticus.FGas.Common.ComunicazioneIntervento> { inviata, altra };
+            string xml = Path.Combine(dm.FolderPathDocumento, "comunicazione.xml");
+            Directory.CreateDirectory(dm.FolderPathDocumento);
+            using (var pagina = new CtrlArchivioComunicazioneInterventi())
+            {
+                pagina.SetData(elenco);
+                passi.Enqueue(f =>
+                {
+                    Nodi(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = xml;
+                    Nodi(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+                });
+                pagina.EsportaInterventoFGas();
+
+                var doc = new System.Xml.XmlDocument();
+                doc.Load(xml);
+                Assert.Equal("comunicazione_interventi", doc.DocumentElement.Name);
+                Assert.Equal("FGAS-IT-01.02.00", doc.DocumentElement.GetAttribute("versione"));
+                Assert.Equal("FGAS-ComunicazioneInterventi.xsd", doc.DocumentElement.GetAttribute("noNamespaceSchemaLocation", "http://www.w3.org/2001/XMLSchema-instance"));
+                Assert.Single(doc.DocumentElement.SelectNodes("operatore"));
+                Assert.True(inviata.Esportato);
+                Assert.False(altra.Esportato);
+
+                elenco.ForEach(c => c.Selezionato = false);
+                mostrati.Clear();
+                pagina.EsportaInterventoFGas();
+                Assert.Equal(new[] { "Selezionare almeno un intervento" }, mostrati);
+            }
+        }
+
         static IEnumerable<Control> Nodi(Control c) => c.Controls.Cast<Control>().SelectMany(x => Nodi(x).Prepend(x));
     }
 }
