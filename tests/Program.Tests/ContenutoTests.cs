@@ -146,6 +146,32 @@ namespace Program.Tests
             Assert.Equal("RSSMRA80A01H501U", dm.Documento.Committente.CodiceFiscale);
         }
 
+        // J20 and J29: the building's address is saved from its page; its notice-board check adds
+        // the notice-board node, filled with the client, and clearing it removes node and data.
+        [Fact]
+        public void Edificio_CartelloInformativoAggiuntoERimosso()
+        {
+            var committente = Pagina<CtrlCommittenteProprietario>(dm.Documento.ComposizioneDati);
+            Campo<TextEdit>(committente, "txtCognome").Text = "Rossi";
+            Campo<TextEdit>(committente, "txtNome").Text = "Mario";
+            var edificio = Pagina<CtrlDatiEdificio>(dm.Documento.EdificioECartelloInformativo);
+            Campo<TextEdit>(edificio, "txtIndirizzo").Text = "Via Roma 1";
+            var stampa = Campo<CheckEdit>(edificio, "chkStampaCI");
+
+            stampa.Checked = true;
+            Assert.Contains(albero.Nodes.Cast<Nodo>(), n => n.Data == dm.Documento.CartelloInformativo);
+            Assert.Equal("Rossi Mario", dm.Documento.CartelloInformativo.Committente);
+
+            Pagina<CtrlProfessionista>(dm.Documento.Tecnico);
+            Assert.True(dm.Documento.StampaCartelloInformativo);
+            Assert.Equal("Via Roma 1", dm.Documento.Edificio.Indirizzo);
+
+            Campo<CheckEdit>(Pagina<CtrlDatiEdificio>(dm.Documento.EdificioECartelloInformativo), "chkStampaCI").Checked = false;
+            Assert.False(dm.Documento.StampaCartelloInformativo);
+            Assert.DoesNotContain(albero.Nodes.Cast<Nodo>(), n => n.Data == dm.Documento.CartelloInformativo);
+            Assert.Equal(string.Empty, dm.Documento.CartelloInformativo.Committente);
+        }
+
         // J21: the installation's general data and protocol number written back by its page.
         [Fact]
         public void DatiGeneraliImpianto_NoteEProtocollo()
