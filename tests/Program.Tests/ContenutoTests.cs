@@ -187,6 +187,38 @@ namespace Program.Tests
             Assert.Equal("42", elettrico.NumeroProtocollo.ToString());
         }
     
+        // J21 rule: a generic input section's whole-number field is stored when the user leaves
+        // it (EventFactory on Validated); a value under its minimum is raised to the minimum, and
+        // the pratica's check reports the field while it has no value.
+        [Fact]
+        public void SezioneGenerica_CampoInteroPortatoAlMinimo()
+        {
+            var elettrico = Aggiungi(Elettrico());
+            var campo = new InputIntero { Name = "NumCircuiti", Label = "Numero circuiti", ValoreMinimo = 10, AllowNull = false };
+            var gruppo = new GruppoInput("Circuiti") { LabelTab = "Circuiti" };
+            gruppo.CampiDiInput.Add(campo);
+            var sezione = new SezioneInput("Dati impianto");
+            sezione.Gruppi.Add(gruppo);
+            elettrico.SezioniInput.Add(sezione);
+            Sezioni(elettrico);
+            albero.SelectedNode = Nodo(sezione);
+            Application.DoEvents();
+            var casella = Assert.IsAssignableFrom<TextEdit>(campo.Control);
+            var segnalato = dm.Documento.GetValidatore().ValidaCertificazione(elettrico).Single(d => d.CampoInput == campo);
+            Assert.Equal("Non è stato impostato alcun valore.", segnalato.DescrizioneNonConsistenza);
+            Action lascia = () => typeof(Control).GetMethod("OnValidated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(casella, new object[] { EventArgs.Empty });
+
+            casella.EditValue = "7";
+            lascia();
+            Assert.Equal("10", casella.EditValue);
+            Assert.Equal(10, ((Praticus.Common.DataElements.DatoIntero)campo.GetDataElement()).Valore);
+
+            casella.EditValue = "12";
+            lascia();
+            Assert.Equal(12, ((Praticus.Common.DataElements.DatoIntero)campo.GetDataElement()).Valore);
+            Assert.DoesNotContain(dm.Documento.GetValidatore().ValidaCertificazione(elettrico), d => d.CampoInput == campo);
+        }
+
         // J22: the gas technical characteristics: the connection type applies only to appliance
         // type 4, and choosing another appliance type drops it.
         [Fact]
