@@ -277,6 +277,48 @@ namespace Program.Tests
             Assert.Empty(elettrico.MaterialiUtilizzati);
         }
 
+        // J23: materials imported from a small xlsx through the import dialog: the columns are
+        // mapped from the header, a code already in the list is not added again.
+        [Fact]
+        public void MaterialiImportatiDaXlsx()
+        {
+            var elettrico = Aggiungi(Elettrico());
+            Sezioni(elettrico, SezioneInput.TipoSpecialeSezioneInput.MaterialiUtilizzati);
+            elettrico.MaterialiUtilizzati.Add(new MaterialePratica(Praticus.Global.Core.ApplicationInfo.ApplicationBaseVersionNumTxt) { Codice = "INT-16" });
+            var pagina = Pagina<CtrlMaterialiUtilizzati>(elettrico.SezioniInput[0]);
+            string xlsx = Xlsx(new[] { "Codice", "Descrizione", "Marca" }, new[] { "INT-16", "Interruttore 16A", "Acme" }, new[] { "PR-10", "Presa 10A", "Acme" });
+            passi.Enqueue(f =>
+            {
+                var import = Nodi(f).OfType<CtrlImportMateriali>().First();
+                import.FilePath = xlsx;
+                import.GetType().GetMethod("AggiornaMappatura", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(import, null);
+                Clic(f, "btnConferma_Click");
+            });
+
+            Clic(pagina, "btnImporta_ItemClick");
+
+            Assert.Contains(mostrati, m => m.Contains("Materiali aggiunti: 1") && m.Contains("non importati): 1"));
+            Assert.Equal(new[] { "INT-16", "PR-10" }, elettrico.MaterialiUtilizzati.Select(m => m.Codice));
+            Assert.Equal("Presa 10A", elettrico.MaterialiUtilizzati[1].Descrizione);
+            Assert.Equal("Acme", elettrico.MaterialiUtilizzati[1].Marca);
+        }
+
+        /// <summary>An xlsx of one sheet with inline strings, zipped by the program's own helper.</summary>
+        string Xlsx(params string[][] righe)
+        {
+            string cartella = Path.Combine(dm.FolderPathDocumento, "xlsx");
+            void Scrivi(string nome, string testo) { Directory.CreateDirectory(Path.GetDirectoryName(Path.Combine(cartella, nome))); File.WriteAllText(Path.Combine(cartella, nome), testo); }
+            Scrivi("[Content_Types].xml", "<?xml version=\"1.0\"?><Types xmlns=\"http://schemas.openxmlformats.org/package/2006/content-types\"><Default Extension=\"rels\" ContentType=\"application/vnd.openxmlformats-package.relationships+xml\"/><Default Extension=\"xml\" ContentType=\"application/xml\"/><Override PartName=\"/xl/workbook.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.sheet.main+xml\"/><Override PartName=\"/xl/worksheets/sheet1.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.worksheet+xml\"/></Types>");
+            Scrivi("_rels/.rels", "<?xml version=\"1.0\"?><Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\"><Relationship Id=\"rId1\" Type=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships/officeDocument\" Target=\"xl/workbook.xml\"/></Relationships>");
+            Scrivi("xl/workbook.xml", "<?xml version=\"1.0\"?><workbook xmlns=\"http://schemas.openxmlformats.org/spreadsheetml/2006/main\" xmlns:r=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships\"><sheets><sheet name=\"Materiali\" sheetId=\"1\" r:id=\"rId1\"/></sheets></workbook>");
+            Scrivi("xl/_rels/workbook.xml.rels", "<?xml version=\"1.0\"?><Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\"><Relationship Id=\"rId1\" Type=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships/worksheet\" Target=\"worksheets/sheet1.xml\"/></Relationships>");
+            var righeXml = righe.Select((r, i) => "<row r=\"" + (i + 1) + "\">" + string.Concat(r.Select((v, j) => "<c r=\"" + (char)('A' + j) + (i + 1) + "\" t=\"inlineStr\"><is><t>" + v + "</t></is></c>")) + "</row>");
+            Scrivi("xl/worksheets/sheet1.xml", "<?xml version=\"1.0\"?><worksheet xmlns=\"http://schemas.openxmlformats.org/spreadsheetml/2006/main\"><sheetData>" + string.Concat(righeXml) + "</sheetData></worksheet>");
+            string file = Path.Combine(dm.FolderPathDocumento, "materiali.xlsx");
+            Storage.ZipArchiveHelper.CompressDirectory(cartella, file);
+            return file;
+        }
+
         // J29: deleting an installation's node asks first, then removes it from the tree and the pratica.
         [Fact]
         public void EliminaNodo_RimuoveImpiantoDopoConferma()
