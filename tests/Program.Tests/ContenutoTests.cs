@@ -130,6 +130,8 @@ namespace Program.Tests
             Assert.Empty(Nodo(gas).Nodes);
             Pagina<CtrlDatiGeneraliImpianto>(elettrico);
             Pagina<CtrlDatiGeneraliImpiantoTermoidraulico>(gas);
+            // ... and its page offers the purchase.
+            Assert.Contains("Funzione disponibile solo con il modulo acquistato e la licenza attiva (Praticus-37/08).", mostrati);
         }
 
         // J20: the client typed on its page reaches the document when the user moves to another node.
