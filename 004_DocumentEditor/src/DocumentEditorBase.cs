@@ -173,13 +173,15 @@ namespace DocumentEditor
         public event ProgressHandler ProgressPDFEvent;
 
         /// <summary>Composes RTFManager's template (its FilePath, else the current text) and shows
-        /// the result as a modified document.</summary>
+        /// the result as a modified document; with neither, the document stays as it is.</summary>
         public void Componi()
         {
             if (RTFManager == null) return;
             if (ShowMessaggioPerditaDatiPresentiComposizione && tern.Modified &&
                 MessageBox.Show(this, "Le modifiche al documento andranno perse. Continuare?", Titolo, MessageBoxButtons.YesNo) != DialogResult.Yes)
                 return;
+            // No template file and an empty document: nothing to compose.
+            if (!File.Exists(RTFManager.FilePath) && tern.Text.Length == 0) return;
             string modello = File.Exists(RTFManager.FilePath) ? File.ReadAllText(RTFManager.FilePath, System.Text.Encoding.Default) : TestoCorrente;
             TestoCorrente = RTFManager.ElaboraRTF(new System.Text.StringBuilder(modello));
             tern.Modified = true;
@@ -357,7 +359,6 @@ namespace DocumentEditor
         protected void JustifyCheckItem_CheckedChanged(object sender, EventArgs e) => Align(Tern.CmdAlignLeft, 3);
         protected void indentItem_ItemClick(object sender, EventArgs e) => tern.TerCommand(Tern.CmdIndent);
         protected void outdentItem_ItemClick(object sender, EventArgs e) => tern.TerCommand(Tern.CmdOutdent);
-        protected void bulletsItem_ItemClick(object sender, EventArgs e) => tern.TerCommand(Tern.CmdBullet);
         protected void numberingItem_ItemClick(object sender, EventArgs e) => tern.TerCommand(Tern.CmdBullet);
         protected void dateTimeItem_ItemClick(object sender, EventArgs e) => tern.InsertTerText(DateTime.Now.ToString("g"), true);
         protected void pageNumberItem_ItemClick(object sender, EventArgs e)

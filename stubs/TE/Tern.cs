@@ -2,7 +2,8 @@
 // control over a RichTextBox that keeps a real document. It loads and saves RTF and text (strings,
 // files, streams), searches and replaces, inserts text and pictures, reports pages and the cursor,
 // runs the few commands its callers send and writes a simple PDF of the text. Licence keys,
-// rulers, scroll bars and view options are only stored.
+// rulers, scroll bars and view options are only stored. Paragraph spacing and borders, which the
+// RichTextBox does not keep, are kept by TernParagraphs.cs.
 using System;
 using System.Drawing;
 using System.IO;
@@ -11,7 +12,7 @@ using System.Windows.Forms;
 
 namespace SubSystems.TE
 {
-    public class Tern : Control
+    public partial class Tern : Control
     {
         /// <summary>Lines of text counted as one page for the page count and the PDF.</summary>
         public const int LinesPerPage = 50;
@@ -23,12 +24,15 @@ namespace SubSystems.TE
 
         readonly RichTextBox box = new RichTextBox { Dock = DockStyle.Fill, BorderStyle = BorderStyle.None, HideSelection = false };
         string rtfBeforeHandle;
+        /// <summary>The RTF as loaded, given back as it is until the document is edited (the
+        /// RichTextBox drops the colour table, the style sheet and most formatting).</summary>
+        string rtfLoaded;
 
         public Tern()
         {
             Controls.Add(box);
             box.SelectionChanged += (s, e) => TerSelectionChanged?.Invoke(this, EventArgs.Empty);
-            box.TextChanged += (s, e) => TerSelectionChanged?.Invoke(this, EventArgs.Empty);
+            box.TextChanged += (s, e) => { rtfLoaded = null; KeepParagraphs(); TerSelectionChanged?.Invoke(this, EventArgs.Empty); };
         }
 
         /// <summary>Raised when the caret, the selection or the text changes.</summary>
@@ -70,24 +74,38 @@ namespace SubSystems.TE
         public bool SetTerBuffer(string data, string title)
         {
             data = data ?? "";
-            if (data.TrimStart().StartsWith("{\\rtf", StringComparison.Ordinal))
+            bool rtf = data.TrimStart().StartsWith("{\\rtf", StringComparison.Ordinal);
+            if (rtf)
             {
                 try { box.Rtf = data; } catch (ArgumentException) { return false; }
                 rtfBeforeHandle = box.IsHandleCreated ? null : data;
             }
             else { box.Text = data; rtfBeforeHandle = null; }
+            ReadParagraphs(data);
+            rtfLoaded = rtf ? data : null;
             box.Select(0, 0);
             box.Modified = false;
             return true;
         }
 
         /// <summary>The document as RTF.</summary>
-        public string GetTerBuffer() => box.Rtf;
+        public string GetTerBuffer() => rtfLoaded ?? WriteParagraphs(box.Rtf);
 
         protected override void OnHandleCreated(EventArgs e)
         {
             base.OnHandleCreated(e);
-            if (rtfBeforeHandle != null) { box.Rtf = rtfBeforeHandle; rtfBeforeHandle = null; box.Modified = false; }
+            if (rtfBeforeHandle != null)
+            {
+                var keep = paragraphs;
+                string loaded = rtfLoaded;
+                int start = box.SelectionStart, length = box.SelectionLength;
+                box.Rtf = rtfBeforeHandle;
+                paragraphs = keep;
+                rtfLoaded = loaded;
+                box.Select(start, length);
+                rtfBeforeHandle = null;
+                box.Modified = false;
+            }
         }
 
         /// <summary>Loads an .rtf or text file.</summary>
@@ -106,7 +124,7 @@ namespace SubSystems.TE
             string ext = Path.GetExtension(fileName).ToLowerInvariant();
             if (ext == ".pdf") return SaveTerPdf(fileName);
             else if (ext == ".txt") File.WriteAllText(fileName, box.Text, Encoding.Default);
-            else File.WriteAllText(fileName, box.Rtf, Encoding.ASCII);
+            else File.WriteAllText(fileName, GetTerBuffer(), Encoding.ASCII);
             box.Modified = false;
             return true;
         }
@@ -125,14 +143,15 @@ namespace SubSystems.TE
         /// no style keeps that part.</summary>
         public bool TerSetFont(string name, float size, FontStyle? style = null)
         {
+            rtfLoaded = null;
             Font f = box.SelectionFont ?? box.Font;
             try { box.SelectionFont = new Font(string.IsNullOrEmpty(name) ? f.FontFamily.Name : name, size > 0 ? size : f.Size, style ?? f.Style); }
             catch (ArgumentException) { return false; }
             return true;
         }
 
-        public void TerSetTextColor(Color color) => box.SelectionColor = color;
-        public void TerSetBackColor(Color color) => box.SelectionBackColor = color;
+        public void TerSetTextColor(Color color) { rtfLoaded = null; box.SelectionColor = color; }
+        public void TerSetBackColor(Color color) { rtfLoaded = null; box.SelectionBackColor = color; }
 
         public void TerSetZoom(int percent)
         {
@@ -232,6 +251,7 @@ namespace SubSystems.TE
 
         public bool TerCommand(int command)
         {
+            rtfLoaded = null;
             switch (command)
             {
                 case CmdHdrFtr: InHdrFtr = !InHdrFtr; return true;
