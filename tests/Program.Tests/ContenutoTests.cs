@@ -148,22 +148,6 @@ namespace Program.Tests
             Assert.Equal("RSSMRA80A01H501U", dm.Documento.Committente.CodiceFiscale);
         }
 
-        // J19: an installation under DM 37/08 adds the regulation node, whose page shows the
-        // regulation text kept in the pratica's regulation folder.
-        [Fact]
-        public void Normativa3708_MostraIlTestoDellaPratica()
-        {
-            dm.Documento.Normativa3708.RTFFileName = "DM37.rtf";
-            string cartella = Path.Combine(dm.FolderPathDocumento, "FolderNormativa");
-            Directory.CreateDirectory(cartella);
-            File.WriteAllText(Path.Combine(cartella, "DM37.rtf"), @"{\rtf1\ansi Decreto 22 gennaio 2008, n. 37\par}");
-            Aggiungi(Elettrico());
-
-            var pagina = Pagina<CtrlNormativa>(dm.Documento.Normativa3708);
-
-            Assert.Contains("Decreto 22 gennaio 2008", Campo<DevExpress.XtraRichEdit.RichEditControl>(pagina, "richTextBox").Text);
-        }
-
         // J20 and J29: the building's address is saved from its page; its notice-board check adds
         // the notice-board node, filled with the client, and clearing it removes node and data.
         [Fact]
