@@ -27,6 +27,7 @@ namespace Program.Tests
         readonly Timer dialoghi = new Timer { Interval = 150 };
         readonly List<string> mostrati = new List<string>();
         DialogResult risposta = DialogResult.Cancel;
+        readonly Queue<Action<Form>> passi = new Queue<Action<Form>>();
         readonly DocManager dm = new DocManager();
         readonly CtrlDati dati = new CtrlDati { Dock = DockStyle.Fill };
         readonly TreeView albero;
@@ -42,14 +43,23 @@ namespace Program.Tests
 
         public ContenutoTests()
         {
-            // Message boxes the pages raise are noted and closed.
+            // A message box is noted and answered; another dialog gets the next step, or the answer.
             dialoghi.Tick += (s, e) =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                var modali = Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList();
+                var box = modali.FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                var dialogo = box ?? modali.LastOrDefault();
+                if (dialogo == null)
+                    return;
+                mostrati.Add(box == null ? dialogo.Text : (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(box) ?? box.Text);
+                if (box == null && passi.Count > 0)
                 {
-                    mostrati.Add(f.Text);
-                    f.DialogResult = risposta;
+                    // Run after the tick, so the message box a step raises gets the next tick.
+                    var passo = passi.Dequeue();
+                    dialogo.BeginInvoke((Action)(() => passo(dialogo)));
                 }
+                else
+                    dialogo.DialogResult = risposta;
             };
             dialoghi.Start();
             form.Controls.Add(dati);
@@ -63,6 +73,8 @@ namespace Program.Tests
         {
             dialoghi.Dispose();
             form.Dispose();
+            if (Directory.Exists(dm.FolderPathDocumento))
+                Directory.Delete(dm.FolderPathDocumento, true);
         }
 
         CertificazioneImpianto Aggiungi(CertificazioneImpianto impianto)
@@ -81,8 +93,11 @@ namespace Program.Tests
             typeof(CtrlDati).GetMethod("LoadImpianto", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dati, new object[] { impianto, Nodo(impianto) });
         }
 
+        /// <summary>The handler of a button (Mono would close a dialog on its OK button even when the handler refuses).</summary>
         static void Clic(object pagina, string gestore) =>
             pagina.GetType().GetMethod(gestore, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pagina, new object[] { null, null });
+
+        static CertificazioneImpiantoElettrico Elettrico() => new CertificazioneImpiantoElettrico { TipoCertificazione = TipoCertificazione.IMPIANTO_ELETTRICO };
 
         static CertificazioneImpiantoGAS Gas() => new CertificazioneImpiantoGAS { DatiGenerali = new DatiGeneraliImpiantoTermoidraulico() };
 
@@ -105,7 +120,7 @@ namespace Program.Tests
         [Fact]
         public void ImpiantiAggiunti_HannoNodoEPagina()
         {
-            var elettrico = Aggiungi(new CertificazioneImpiantoElettrico());
+            var elettrico = Aggiungi(Elettrico());
             var gas = Aggiungi(Gas());
 
             var impianti = Nodo(dm.Documento.Certificazioni);
@@ -115,6 +130,8 @@ namespace Program.Tests
             Assert.Empty(Nodo(gas).Nodes);
             Pagina<CtrlDatiGeneraliImpianto>(elettrico);
             Pagina<CtrlDatiGeneraliImpiantoTermoidraulico>(gas);
+            // ... and its page offers the purchase.
+            Assert.Contains("Funzione disponibile solo con il modulo acquistato e la licenza attiva (Praticus-37/08).", mostrati);
         }
 
         // J20: the client typed on its page reaches the document when the user moves to another node.
@@ -131,11 +148,37 @@ namespace Program.Tests
             Assert.Equal("RSSMRA80A01H501U", dm.Documento.Committente.CodiceFiscale);
         }
 
+        // J20 and J29: the building's address is saved from its page; its notice-board check adds
+        // the notice-board node, filled with the client, and clearing it removes node and data.
+        [Fact]
+        public void Edificio_CartelloInformativoAggiuntoERimosso()
+        {
+            var committente = Pagina<CtrlCommittenteProprietario>(dm.Documento.ComposizioneDati);
+            Campo<TextEdit>(committente, "txtCognome").Text = "Rossi";
+            Campo<TextEdit>(committente, "txtNome").Text = "Mario";
+            var edificio = Pagina<CtrlDatiEdificio>(dm.Documento.EdificioECartelloInformativo);
+            Campo<TextEdit>(edificio, "txtIndirizzo").Text = "Via Roma 1";
+            var stampa = Campo<CheckEdit>(edificio, "chkStampaCI");
+
+            stampa.Checked = true;
+            Assert.Contains(albero.Nodes.Cast<Nodo>(), n => n.Data == dm.Documento.CartelloInformativo);
+            Assert.Equal("Rossi Mario", dm.Documento.CartelloInformativo.Committente);
+
+            Pagina<CtrlProfessionista>(dm.Documento.Tecnico);
+            Assert.True(dm.Documento.StampaCartelloInformativo);
+            Assert.Equal("Via Roma 1", dm.Documento.Edificio.Indirizzo);
+
+            Campo<CheckEdit>(Pagina<CtrlDatiEdificio>(dm.Documento.EdificioECartelloInformativo), "chkStampaCI").Checked = false;
+            Assert.False(dm.Documento.StampaCartelloInformativo);
+            Assert.DoesNotContain(albero.Nodes.Cast<Nodo>(), n => n.Data == dm.Documento.CartelloInformativo);
+            Assert.Equal(string.Empty, dm.Documento.CartelloInformativo.Committente);
+        }
+
         // J21: the installation's general data and protocol number written back by its page.
         [Fact]
         public void DatiGeneraliImpianto_NoteEProtocollo()
         {
-            var elettrico = Aggiungi(new CertificazioneImpiantoElettrico());
+            var elettrico = Aggiungi(Elettrico());
             var pagina = Pagina<CtrlDatiGeneraliImpianto>(elettrico);
             Campo<MemoEdit>(pagina, "memoDescrizione").Text = "Rifacimento quadro";
             Campo<TextEdit>(pagina, "txtProtocollo").Text = "42";
@@ -146,6 +189,38 @@ namespace Program.Tests
             Assert.Equal("42", elettrico.NumeroProtocollo.ToString());
         }
     
+        // J21 rule: a generic input section's whole-number field is stored when the user leaves
+        // it (EventFactory on Validated); a value under its minimum is raised to the minimum, and
+        // the pratica's check reports the field while it has no value.
+        [Fact]
+        public void SezioneGenerica_CampoInteroPortatoAlMinimo()
+        {
+            var elettrico = Aggiungi(Elettrico());
+            var campo = new InputIntero { Name = "NumCircuiti", Label = "Numero circuiti", ValoreMinimo = 10, AllowNull = false };
+            var gruppo = new GruppoInput("Circuiti") { LabelTab = "Circuiti" };
+            gruppo.CampiDiInput.Add(campo);
+            var sezione = new SezioneInput("Dati impianto");
+            sezione.Gruppi.Add(gruppo);
+            elettrico.SezioniInput.Add(sezione);
+            Sezioni(elettrico);
+            albero.SelectedNode = Nodo(sezione);
+            Application.DoEvents();
+            var casella = Assert.IsAssignableFrom<TextEdit>(campo.Control);
+            var segnalato = dm.Documento.GetValidatore().ValidaCertificazione(elettrico).Single(d => d.CampoInput == campo);
+            Assert.Equal("Non è stato impostato alcun valore.", segnalato.DescrizioneNonConsistenza);
+            Action lascia = () => typeof(Control).GetMethod("OnValidated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(casella, new object[] { EventArgs.Empty });
+
+            casella.EditValue = "7";
+            lascia();
+            Assert.Equal("10", casella.EditValue);
+            Assert.Equal(10, ((Praticus.Common.DataElements.DatoIntero)campo.GetDataElement()).Valore);
+
+            casella.EditValue = "12";
+            lascia();
+            Assert.Equal(12, ((Praticus.Common.DataElements.DatoIntero)campo.GetDataElement()).Valore);
+            Assert.DoesNotContain(dm.Documento.GetValidatore().ValidaCertificazione(elettrico), d => d.CampoInput == campo);
+        }
+
         // J22: the gas technical characteristics: the connection type applies only to appliance
         // type 4, and choosing another appliance type drops it.
         [Fact]
@@ -173,7 +248,7 @@ namespace Program.Tests
         [Fact]
         public void MaterialiUtilizzati_SvuotaDopoConferma()
         {
-            var elettrico = Aggiungi(new CertificazioneImpiantoElettrico());
+            var elettrico = Aggiungi(Elettrico());
             Sezioni(elettrico, SezioneInput.TipoSpecialeSezioneInput.MaterialiUtilizzati);
             elettrico.MaterialiUtilizzati.Add(new MaterialePratica(Praticus.Global.Core.ApplicationInfo.ApplicationBaseVersionNumTxt));
             elettrico.MaterialiUtilizzati.Add(new MaterialePratica(Praticus.Global.Core.ApplicationInfo.ApplicationBaseVersionNumTxt));
@@ -188,11 +263,53 @@ namespace Program.Tests
             Assert.Empty(elettrico.MaterialiUtilizzati);
         }
 
+        // J23: materials imported from a small xlsx through the import dialog: the columns are
+        // mapped from the header, a code already in the list is not added again.
+        [Fact]
+        public void MaterialiImportatiDaXlsx()
+        {
+            var elettrico = Aggiungi(Elettrico());
+            Sezioni(elettrico, SezioneInput.TipoSpecialeSezioneInput.MaterialiUtilizzati);
+            elettrico.MaterialiUtilizzati.Add(new MaterialePratica(Praticus.Global.Core.ApplicationInfo.ApplicationBaseVersionNumTxt) { Codice = "INT-16" });
+            var pagina = Pagina<CtrlMaterialiUtilizzati>(elettrico.SezioniInput[0]);
+            string xlsx = Xlsx(new[] { "Codice", "Descrizione", "Marca" }, new[] { "INT-16", "Interruttore 16A", "Acme" }, new[] { "PR-10", "Presa 10A", "Acme" });
+            passi.Enqueue(f =>
+            {
+                var import = Nodi(f).OfType<CtrlImportMateriali>().First();
+                import.FilePath = xlsx;
+                import.GetType().GetMethod("AggiornaMappatura", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(import, null);
+                Clic(f, "btnConferma_Click");
+            });
+
+            Clic(pagina, "btnImporta_ItemClick");
+
+            Assert.Contains(mostrati, m => m.Contains("Materiali aggiunti: 1") && m.Contains("non importati): 1"));
+            Assert.Equal(new[] { "INT-16", "PR-10" }, elettrico.MaterialiUtilizzati.Select(m => m.Codice));
+            Assert.Equal("Presa 10A", elettrico.MaterialiUtilizzati[1].Descrizione);
+            Assert.Equal("Acme", elettrico.MaterialiUtilizzati[1].Marca);
+        }
+
+        /// <summary>An xlsx of one sheet with inline strings, zipped by the program's own helper.</summary>
+        string Xlsx(params string[][] righe)
+        {
+            string cartella = Path.Combine(dm.FolderPathDocumento, "xlsx");
+            void Scrivi(string nome, string testo) { Directory.CreateDirectory(Path.GetDirectoryName(Path.Combine(cartella, nome))); File.WriteAllText(Path.Combine(cartella, nome), testo); }
+            Scrivi("[Content_Types].xml", "<?xml version=\"1.0\"?><Types xmlns=\"http://schemas.openxmlformats.org/package/2006/content-types\"><Default Extension=\"rels\" ContentType=\"application/vnd.openxmlformats-package.relationships+xml\"/><Default Extension=\"xml\" ContentType=\"application/xml\"/><Override PartName=\"/xl/workbook.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.sheet.main+xml\"/><Override PartName=\"/xl/worksheets/sheet1.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.worksheet+xml\"/></Types>");
+            Scrivi("_rels/.rels", "<?xml version=\"1.0\"?><Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\"><Relationship Id=\"rId1\" Type=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships/officeDocument\" Target=\"xl/workbook.xml\"/></Relationships>");
+            Scrivi("xl/workbook.xml", "<?xml version=\"1.0\"?><workbook xmlns=\"http://schemas.openxmlformats.org/spreadsheetml/2006/main\" xmlns:r=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships\"><sheets><sheet name=\"Materiali\" sheetId=\"1\" r:id=\"rId1\"/></sheets></workbook>");
+            Scrivi("xl/_rels/workbook.xml.rels", "<?xml version=\"1.0\"?><Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\"><Relationship Id=\"rId1\" Type=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships/worksheet\" Target=\"worksheets/sheet1.xml\"/></Relationships>");
+            var righeXml = righe.Select((r, i) => "<row r=\"" + (i + 1) + "\">" + string.Concat(r.Select((v, j) => "<c r=\"" + (char)('A' + j) + (i + 1) + "\" t=\"inlineStr\"><is><t>" + v + "</t></is></c>")) + "</row>");
+            Scrivi("xl/worksheets/sheet1.xml", "<?xml version=\"1.0\"?><worksheet xmlns=\"http://schemas.openxmlformats.org/spreadsheetml/2006/main\"><sheetData>" + string.Concat(righeXml) + "</sheetData></worksheet>");
+            string file = Path.Combine(dm.FolderPathDocumento, "materiali.xlsx");
+            Storage.ZipArchiveHelper.CompressDirectory(cartella, file);
+            return file;
+        }
+
         // J29: deleting an installation's node asks first, then removes it from the tree and the pratica.
         [Fact]
         public void EliminaNodo_RimuoveImpiantoDopoConferma()
         {
-            var elettrico = Aggiungi(new CertificazioneImpiantoElettrico());
+            var elettrico = Aggiungi(Elettrico());
             var gas = Aggiungi(Gas());
             albero.SelectedNode = Nodo(elettrico);
 
@@ -206,5 +323,184 @@ namespace Program.Tests
             Assert.DoesNotContain(Nodi(albero.Nodes), n => (n as Nodo)?.Data == elettrico);
             Assert.True(dm.Documento.IsModified);
         }
+    
+        // J26: an INAIL transmission is added only once its dialog is confirmed with the required
+        // data; a confirmation without the employer is refused with its message.
+        [Fact]
+        public void TrasmissioneINAIL_AggiuntaSoloConDatiRichiesti()
+        {
+            var elettrico = (CertificazioneImpiantoElettrico)Aggiungi(Elettrico());
+            Sezioni(elettrico);
+            var pagina = Pagina<Praticus.UserControls.Elettrico.CtrlTrasmissioniINAIL>(elettrico.TrasmissioniINAIL);
+            passi.Enqueue(f => Clic(f, "btnConferma_Click"));
+            passi.Enqueue(f =>
+            {
+                Campo<TextEdit>(f, "txtAnagraficaDatore").Text = "Bianchi Luigi";
+                Campo<TextEdit>(f, "txtRagioneSocialeDitta").Text = "Bianchi srl";
+                Campo<BaseEdit>(f, "imgComboTipoTrasmissione").EditValue = Praticus.Common.Elettrico.TrasmissioneINAILCongiunta.EnumTipoTrasmissione.MessaATerra;
+                Campo<BaseEdit>(f, "cmbAttivita").EditValue = (int)TrasmissioneINAIL462.EnumTipoAttivitaDitta.Ospedale;
+                Clic(f, "btnConferma_Click");
+            });
+
+            pagina.AggiungiTrasmissione();
+
+            Assert.Contains("Indicare l'anagrafica del datore di lavoro.", mostrati);
+            var t = Assert.Single(elettrico.TrasmissioniINAIL);
+            Assert.Equal("Bianchi srl", t.RagioneSocialeDitta);
+            Assert.Equal(TrasmissioneINAIL462.EnumTipoAttivitaDitta.Ospedale, t.TipoAttivita);
+        }
+
+        // J27: the CEI 64-8 V3 level of the dwelling from the rooms entered on its node: a 15 m2
+        // living room with 7 sockets, 2 light points and 1 TV outlet reaches level 2 (level 3 wants
+        // 8 and 3); a room below the level 1 minimum leaves the level undefined.
+        [Fact]
+        public void UnitaAbitativa_LivelloDaiVani()
+        {
+            var elettrico = (CertificazioneImpiantoElettrico)Aggiungi(Elettrico());
+            Sezioni(elettrico);
+            Pagina<Praticus.PrestazioniCEI648.CtrlUnitaAbitativa>(elettrico.UnitaAbitativa);
+            var ua = elettrico.UnitaAbitativa;
+            ua.ListaVani.Add(new Praticus.PrestazioniCEI648.Vano { TipoVano = TipoVano.SOGGIORNO, Area = 15, NumeroPrese = 7, NumeroPuntiLuce = 2, NumeroPreseTV = 1 });
+
+            Assert.Equal(EnumLivelliPrestazione64_8V3.LIVELLO_2, ua.GetLivelloArchitettonico(out int prese, out int previste));
+            Assert.Equal(7, prese);
+            Assert.Equal(5, previste);
+
+            ua.ListaVani.Add(new Praticus.PrestazioniCEI648.Vano { TipoVano = TipoVano.LETTO, Area = 10, NumeroPrese = 1, NumeroPuntiLuce = 1, NumeroPreseTV = 1 });
+            Assert.Equal(EnumLivelliPrestazione64_8V3.UNDEFINED, ua.GetLivelloArchitettonico(out prese, out previste));
+        }
+    
+        // J28: an attachment needs a title; once confirmed its file is copied into the pratica's
+        // attachments folder, and removing it deletes that copy.
+        [Fact]
+        public void Allegato_CopiatoNellaPraticaERimosso()
+        {
+            var elettrico = Aggiungi(Elettrico());
+            Sezioni(elettrico);
+            Directory.CreateDirectory(dm.FolderPathAllegati);
+            string sorgente = Path.Combine(dm.FolderPathDocumento, "verbale.pdf");
+            File.WriteAllText(sorgente, "%PDF-1.4");
+            var pagina = Pagina<CtrlAllegati>(elettrico.AllegatiETavole.Allegati);
+            passi.Enqueue(f => Clic(f, "btnConferma_Click"));
+            passi.Enqueue(f =>
+            {
+                var scheda = Nodi(f).OfType<CtrlAllegato>().First();
+                Campo<TextEdit>(scheda, "txtTitolo").Text = "Verbale";
+                Campo<TextEdit>(scheda, "txtDescrizione").Text = "Verbale di collaudo";
+                ((OpenFileDialog)scheda.GetType().GetField("openFileDialog", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(scheda)).FileName = sorgente;
+                Clic(scheda, "openFileDialog_FileOk");
+                Clic(f, "btnConferma_Click");
+            });
+
+            Clic(pagina, "btnAggiungi_Click");
+
+            Assert.Contains("Indicare un titolo per l'allegato.", mostrati);
+            var allegato = elettrico.AllegatiETavole.Allegati.ListaAllegati.Single(a => a.Titolo == "Verbale");
+            string copia = Path.Combine(dm.FolderPathAllegati, allegato.FileName);
+            Assert.Equal("%PDF-1.4", File.ReadAllText(copia));
+
+            var vista = (DevExpress.XtraGrid.Views.Grid.GridView)pagina.GetType().GetField("gridViewAllegati", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pagina);
+            vista.FocusedRowHandle = elettrico.AllegatiETavole.Allegati.ListaAllegati.IndexOf(allegato);
+            risposta = DialogResult.Yes;
+            Clic(pagina, "btnRimuovi_Click");
+
+            Assert.DoesNotContain(allegato, elettrico.AllegatiETavole.Allegati.ListaAllegati);
+            Assert.False(File.Exists(copia));
+        }
+
+        // J24: a gas A/12 module takes the meter entered on the installation's general data;
+        // without the delivery point the add warns, and the module's dialog refuses it until the code is entered.
+        [Fact]
+        public void ModuloA12_RichiedeMatricolaEPuntoDiRiconsegna()
+        {
+            var gas = (CertificazioneImpiantoGAS)Aggiungi(Gas());
+            Sezioni(gas);
+            Campo<TextEdit>(Pagina<CtrlDatiGeneraliImpiantoTermoidraulico>(gas), "txtMatricolaContatore").Text = "M-1";
+            var pagina = Pagina<CtrlModuliA12>(gas.ModuliA12);
+            passi.Enqueue(f => Clic(f, "btnConferma_Click"));
+            passi.Enqueue(f =>
+            {
+                Campo<TextEdit>(f, "txtPuntoDiRiconsegna").Text = "PDR-7";
+                Clic(f, "btnConferma_Click");
+            });
+
+            pagina.AggiungiModulo();
+
+            Assert.Contains("Non sono stati indicati per l'impianto in questione i dati sul codice PDR o sulla matricola del contatore.", mostrati);
+            Assert.Contains("Indicare la matricola del contatore e il codice del punto di riconsegna.", mostrati);
+            var modulo = Assert.Single(gas.ModuliA12);
+            Assert.Equal("M-1", modulo.MatricolaContatore);
+            Assert.Equal("PDR-7", modulo.CodicePuntoRiconsenga);
+        }
+
+        // J25: an RTV report takes the meter and delivery point of the installation's general data
+        // and needs the owner's or the user's surname; a cancelled one is not kept.
+        [Fact]
+        public void RapportoRTV_RichiedeCognomeEAnnullatoNonResta()
+        {
+            var gas = (CertificazioneImpiantoGAS)Aggiungi(Gas());
+            Sezioni(gas);
+            var generali = Pagina<CtrlDatiGeneraliImpiantoTermoidraulico>(gas);
+            Campo<TextEdit>(generali, "txtMatricolaContatore").Text = "M-1";
+            Campo<TextEdit>(generali, "txtCodicePuntoRiconsegna").Text = "PDR-7";
+            var pagina = Pagina<CtrlRapportiTecniciVerifica>(gas.RapportiRTV);
+            passi.Enqueue(f => Clic(f, "btnConferma_Click"));
+            passi.Enqueue(f => f.DialogResult = DialogResult.Cancel);
+
+            pagina.AggiungiRapporto();
+
+            Assert.Contains("Indicare il cognome del proprietario e/o dell'utilizzatore.", mostrati);
+            Assert.Empty(gas.RapportiRTV);
+
+            passi.Enqueue(f =>
+            {
+                var scheda = Nodi(f).OfType<CtrlDatiRapportoTecnicoVerifica>().First();
+                var clone = (Praticus.Common.Termoidraulico.RTV.RapportoTecnicoVerifica)scheda.GetType().GetField("rapportoClone", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(scheda);
+                clone.Dati.CognomeUtilizzatore = "Verdi";
+                Clic(f, "btnConferma_Click");
+            });
+            pagina.AggiungiRapporto();
+
+            Assert.Equal("PDR-7", Assert.Single(gas.RapportiRTV).Dati.CodicePuntoRiconsegna);
+            Assert.DoesNotContain("Non sono stati indicati per l'impianto in questione i dati sul codice PDR o sulla matricola del contatore.", mostrati);
+        }
+
+        // J51: the selected F-Gas intervention notices are exported to a comunicazione_interventi
+        // XML file and marked exported; with none selected the export is refused.
+        [Fact]
+        public void ComunicazioniFGas_EsportateInXml()
+        {
+            var inviata = new Praticus.FGas.Common.ComunicazioneIntervento { Selezionato = true };
+            var altra = new Praticus.FGas.Common.ComunicazioneIntervento();
+            var elenco = new List<Praticus.FGas.Common.ComunicazioneIntervento> { inviata, altra };
+            string xml = Path.Combine(dm.FolderPathDocumento, "comunicazione.xml");
+            Directory.CreateDirectory(dm.FolderPathDocumento);
+            using (var pagina = new CtrlArchivioComunicazioneInterventi())
+            {
+                pagina.SetData(elenco);
+                passi.Enqueue(f =>
+                {
+                    Nodi(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = xml;
+                    Nodi(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+                });
+                pagina.EsportaInterventoFGas();
+
+                var doc = new System.Xml.XmlDocument();
+                doc.Load(xml);
+                Assert.Equal("comunicazione_interventi", doc.DocumentElement.Name);
+                Assert.Equal("FGAS-IT-01.02.00", doc.DocumentElement.GetAttribute("versione"));
+                Assert.Equal("FGAS-ComunicazioneInterventi.xsd", doc.DocumentElement.GetAttribute("noNamespaceSchemaLocation", "http://www.w3.org/2001/XMLSchema-instance"));
+                Assert.Single(doc.DocumentElement.SelectNodes("operatore"));
+                Assert.True(inviata.Esportato);
+                Assert.False(altra.Esportato);
+
+                elenco.ForEach(c => c.Selezionato = false);
+                mostrati.Clear();
+                pagina.EsportaInterventoFGas();
+                Assert.Equal(new[] { "Selezionare almeno un intervento" }, mostrati);
+            }
+        }
+
+        static IEnumerable<Control> Nodi(Control c) => c.Controls.Cast<Control>().SelectMany(x => Nodi(x).Prepend(x));
     }
 }
