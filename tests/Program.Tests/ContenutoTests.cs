@@ -46,7 +46,7 @@ namespace Program.Tests
             // A message box is noted and answered; another dialog gets the next step, or the answer.
             dialoghi.Tick += (s, e) =>
             {
-                var modali = Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList();
+                var modali = Application.OpenForms.Cast<Form>().Where(f => !f.IsDisposed && f.Modal).ToList();
                 var box = modali.FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
                 var dialogo = box ?? modali.LastOrDefault();
                 if (dialogo == null)

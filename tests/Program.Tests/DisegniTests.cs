@@ -481,7 +481,7 @@ namespace Program.Tests
                 // Each dialog that opens (the scheme's name, then the notice) is confirmed.
                 conferma.Tick += (s, e) =>
                 {
-                    foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.DialogResult = DialogResult.OK;
+                    foreach (var f in Application.OpenForms.Cast<Form>().Where(f => !f.IsDisposed && f.Modal).ToList()) f.DialogResult = DialogResult.OK;
                 };
                 conferma.Start();
                 editor.Premi("btnSalvaSchema");

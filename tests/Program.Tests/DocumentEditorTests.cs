@@ -33,7 +33,7 @@ namespace Program.Tests
             {
                 timer.Tick += (s, e) =>
                 {
-                    foreach (Form open in System.Linq.Enumerable.ToList(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
+                    foreach (Form open in System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where(System.Linq.Enumerable.Cast<Form>(Application.OpenForms), f => !f.IsDisposed && f.Modal)))
                     {
                         timer.Stop();
                         fill(open);
@@ -154,7 +154,7 @@ namespace Program.Tests
                 string caption = null;
                 timer.Tick += (s, e) =>
                 {
-                    foreach (Form open in System.Linq.Enumerable.ToList(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
+                    foreach (Form open in System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where(System.Linq.Enumerable.Cast<Form>(Application.OpenForms), f => !f.IsDisposed && f.Modal)))
                     {
                         caption = open.Text;
                         open.DialogResult = DialogResult.No;

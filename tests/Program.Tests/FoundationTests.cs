@@ -24,7 +24,7 @@ namespace Program.Tests
             {
                 timer.Tick += (s, e) =>
                 {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !f.IsDisposed && f.Modal).ToList())
                     {
                         shown.Add(f.GetType().Name);
                         f.Close();

@@ -23,7 +23,7 @@ namespace Program.Tests
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !f.IsDisposed && f.Modal).ToList())
                 {
                     var text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     shown.Add((string)text?.GetValue(f) ?? f.Text);

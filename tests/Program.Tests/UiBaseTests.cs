@@ -29,7 +29,7 @@ namespace Program.Tests
             var timer = new Timer { Interval = 200 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !f.IsDisposed && f.Modal).ToList())
                     answer(f);
             };
             timer.Start();

@@ -51,7 +51,7 @@ public class DocManager
         {
             var Result = string.Empty;
             var PathCartelleNormativa = Path.Combine(FolderPathDocumento, FileDoc.FolderNormativa);
-            return Result;
+            return PathCartelleNormativa;
         }
     }
 
