@@ -1,0 +1,35 @@
+using System.Reflection;
+using System.Windows.Forms;
+using Praticus;
+using Praticus.Forms;
+using Praticus.Global;
+using Xunit;
+
+namespace Program.Tests
+{
+    // 011's main window behind the licence gate: the new pratica that NuovoDocumento opens once the
+    // permission check and the choice dialogs have passed.
+    public class MainWindowTests
+    {
+        [Fact]
+        public void NewPratica_OpensTheInstalledEmptyTemplateInAWindowOfTheMainWindow()
+        {
+            if (Core.ApplicationData == null)
+                Core.Initialise();
+            using (var main = new FrmMain(new string[0]))
+            {
+                // What NuovoDocumento does after the permission check and the choice dialogs.
+                var args = new object[] { PathManager.DocTemplate, null, true, false, null };
+                bool loaded = (bool)typeof(FrmMain).GetMethod("LoadDocument", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, args);
+                var doc = (FrmDoc)args[4];
+                Assert.True(loaded);
+                Assert.Same(main, doc.MdiParent);
+                Assert.Contains(doc, main.MdiChildren);
+                // Unsaved, with the pratica's folders the template brings (a sheet is written into its folder).
+                Assert.True(doc.DocManager.SaveBeforeClose());
+                Assert.True(System.IO.Directory.Exists(doc.DocManager.FolderPathTavole));
+                doc.Dispose();
+            }
+        }
+    }
+}
