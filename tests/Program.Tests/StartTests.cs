@@ -45,6 +45,7 @@ namespace Program.Tests
                 Assert.True(File.Exists(PathManager.DocTemplate));
                 Assert.True(File.Exists(PathManagerZendaro.FilePathCertificazioniImpianto));
                 Assert.NotNull(DataStoreManager.ArchivioSimboliElettricoProgramma.GetBloccoById("0"));
+                Assert.Contains(DataStoreManager.Comuni, c => c.Nome == "Roma" && c.Provincia == "RM");
                 Assert.NotNull(DataStoreManager.ArchivioSimboliElettricoUtente.GetBloccoById("0ut"));
                 Assert.Contains(DataStoreManager.ArchivioModelliProgramma.Modelli, m => m.Proprieta.TipoCertificazione == Praticus.Common.Enums.TipoCertificazione.IMPIANTO_ELETTRICO);
                 Assert.Equal(installato, File.GetLastWriteTimeUtc(PathManager.FilePathArchivioProgramma));
