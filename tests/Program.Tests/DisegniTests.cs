@@ -511,6 +511,8 @@ namespace Program.Tests
             var simboli = NuovoDisegno();
             Blocco(simboli, "Presa");
             Assert.True(simboli.SaveAs(libreria));
+            // The program's library is read once, at its first use: this one is read afresh.
+            typeof(CtrlVectorDraw).Assembly.GetType("Praticus.EditorArchivioSimboli.FrmVdrawManager").GetField("frmVectorDrawArchivioProgrammaElettrico", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             using (var editor = new Editor())
             {
                 var wrapper = (CtrlWrapperVDraw)typeof(CtrlVectorDraw).GetField("ctrlWrapperVDraw", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(editor.Ctrl);

@@ -72,6 +72,9 @@ namespace Program.Tests
                 guard.Start();
                 Application.Run(form);
             }
+            // Application.Exit closed and disposed every open form, the program's shared progress
+            // form too: it is made again at its next Start.
+            typeof(Praticus.Global.Core).Assembly.GetType("Praticus.Biz.ProgressManager").GetField("frm", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             Assert.Equal(CloseReason.ApplicationExitCall, reason);
             Assert.False(fallback);
         }
