@@ -14,8 +14,8 @@ namespace Program.Tests
         [Fact]
         public void NewPratica_OpensTheInstalledEmptyTemplateInAWindowOfTheMainWindow()
         {
-            if (Core.ApplicationData == null)
-                Core.Initialise();
+            // The start's initialisers, as Program.Main runs them (other tests clear the data folder).
+            Core.Initialise();
             using (var main = new FrmMain(new string[0]))
             {
                 // What NuovoDocumento does after the permission check and the choice dialogs.
