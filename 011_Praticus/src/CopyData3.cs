@@ -1,9 +1,11 @@
 // Receiver of the text other running copies send to the main window (001's DiCo.RemotingClient):
-// WM_COPYDATA with Unicode text, sent to the windows that carry a window property named after the
-// channel; dwData holds that property's value, which tells the channel.
+// a named pipe per channel, named as the channel; each connection brings one Unicode text, raised as
+// DataReceived on the thread of the window whose handle was assigned. The pipes close with that window.
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
+using System.IO;
+using System.IO.Pipes;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace Solrozo.LaserTCP
@@ -24,11 +26,9 @@ namespace Solrozo.LaserTCP
 
 namespace CopyData3
 {
-    /// <summary>Listens, on the window whose handle it is given, to the channels added to it.</summary>
+    /// <summary>Listens, for the window whose handle it is given, to the channels added to it.</summary>
     public class CopyData : NativeWindow
     {
-        private const int WM_COPYDATA = 0x004A;
-
         public delegate void DataReceivedHandler(object sender, Solrozo.LaserTCP.CopyDataReceivedEventArgs e);
 
         public event DataReceivedHandler DataReceived;
@@ -50,50 +50,37 @@ namespace CopyData3
                 this.owner = owner;
             }
 
-            /// <summary>
-            /// Marks the window with a property named after the channel, valued with its number (from 1).
-            /// Where the system has no window properties (Mono on X11) the window is left unmarked, so no
-            /// other copy finds it.
-            /// </summary>
+            /// <summary>Listens on a pipe named after the channel until the window's handle is destroyed.</summary>
             public void Add(string name)
             {
                 if (names.Contains(name))
                     return;
                 names.Add(name);
-                try { SetProp(owner.Handle, name, (IntPtr)names.Count); }
-                catch (EntryPointNotFoundException) { }
-                catch (DllNotFoundException) { }
-            }
-
-            internal string this[IntPtr number]
-            {
-                get
-                {
-                    long n = number.ToInt64();
-                    return n > 0 && n <= names.Count ? names[(int)n - 1] : null;
-                }
+                Control window = Control.FromHandle(owner.Handle);
+                var pipe = new NamedPipeServerStream(name, PipeDirection.In, NamedPipeServerStream.MaxAllowedServerInstances);
+                window.HandleDestroyed += (s, e) => pipe.Dispose();
+                new Thread(() => owner.Listen(pipe, name, window)) { IsBackground = true }.Start();
             }
         }
 
-        protected override void WndProc(ref Message m)
+        private void Listen(NamedPipeServerStream pipe, string channel, Control window)
         {
-            if (m.Msg == WM_COPYDATA)
+            try
             {
-                var cds = (CopyDataStruct)Marshal.PtrToStructure(m.LParam, typeof(CopyDataStruct));
-                string channel = Channels[cds.dwData];
-                if (channel != null)
+                while (true)
                 {
-                    string text = cds.cbData > 0 ? Marshal.PtrToStringUni(cds.lpData, cds.cbData / 2) : string.Empty;
-                    DataReceived?.Invoke(this, new Solrozo.LaserTCP.CopyDataReceivedEventArgs(channel, text));
-                    m.Result = (IntPtr)1;
-                    return;
+                    pipe.WaitForConnection();
+                    string text;
+                    using (var reader = new StreamReader(pipe, System.Text.Encoding.Unicode, false, 1024, true))
+                        text = reader.ReadToEnd();
+                    pipe.Disconnect();
+                    window.BeginInvoke((Action)(() => DataReceived?.Invoke(this, new Solrozo.LaserTCP.CopyDataReceivedEventArgs(channel, text))));
                 }
             }
-            base.WndProc(ref m);
+            // The pipe was disposed, or the window destroyed, when the window closed.
+            catch (ObjectDisposedException) { }
+            catch (InvalidOperationException) { }
+            catch (IOException) { }
         }
-
-        [StructLayout(LayoutKind.Sequential)]
-        private struct CopyDataStruct { public IntPtr dwData; public int cbData; public IntPtr lpData; }
-        [DllImport("user32.dll", CharSet = CharSet.Unicode)] private static extern bool SetProp(IntPtr hWnd, string name, IntPtr data);
     }
 }

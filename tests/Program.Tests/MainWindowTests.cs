@@ -1,5 +1,9 @@
+using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Ribbon;
 using Praticus;
 using Praticus.Forms;
 using Praticus.Global;
@@ -7,10 +11,27 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // 011's main window behind the licence gate: the new pratica that NuovoDocumento opens once the
-    // permission check and the choice dialogs have passed.
+    // 011's main window behind the licence gate: its ribbon's file commands, and the new pratica that
+    // NuovoDocumento opens once the permission check and the choice dialogs have passed.
     public class MainWindowTests
     {
+        [Fact]
+        public void Ribbon_QuickToolbarHoldsNewOpenSave_EachWiredToItsHandler()
+        {
+            var flags = BindingFlags.NonPublic | BindingFlags.Instance;
+            Core.Initialise();
+            using (var main = new FrmMain(new string[0]))
+            {
+                var ribbon = (RibbonControl)typeof(FrmMain).GetField("ribbonCtrl", flags).GetValue(main);
+                foreach (var name in new[] { "tbNuovo", "tbApri", "tbSalva" })
+                {
+                    var item = (BarItem)typeof(FrmMain).GetField(name, flags).GetValue(main);
+                    Assert.Contains(ribbon.QuickToolbarItemLinks.Cast<BarItemLink>(), l => l.Item == item);
+                    Assert.Equal(name + "_ItemClick", ((Delegate)typeof(BarItem).GetField("ItemClick", flags).GetValue(item)).Method.Name);
+                }
+            }
+        }
+
         [Fact]
         public void NewPratica_OpensTheInstalledEmptyTemplateInAWindowOfTheMainWindow()
         {

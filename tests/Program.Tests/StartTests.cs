@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Praticus.Biz;
 using Praticus.Global;
@@ -104,38 +103,46 @@ namespace Program.Tests
             Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is Praticus.FrmMain && !f.IsDisposed);
         }
 
-        [StructLayout(LayoutKind.Sequential)]
-        struct CopyDataStruct { public IntPtr dwData; public int cbData; public IntPtr lpData; }
+        // StartCurrentIstance's forwarding, through 001's client: the text on the channel, and the answer.
+        static int Inoltra(string canale, string testo)
+        {
+            var flags = BindingFlags.NonPublic | BindingFlags.Instance;
+            var client = typeof(Praticus.FrmMain).Assembly.GetType("DiCo.RemotingClient");
+            object canali = client.GetProperty("Channels", flags).GetValue(Activator.CreateInstance(client, true));
+            canali.GetType().GetMethod("AddChannel", flags).Invoke(canali, new object[] { canale });
+            object canaleClient = canali.GetType().GetProperty("Item", flags).GetValue(canali, new object[] { canale });
+            return (int)canaleClient.GetType().GetMethod("Invoke", flags).Invoke(canaleClient, new object[] { testo });
+        }
 
         [Fact]
-        public void SecondStart_FileSentOnTheDataChannel_ReachesTheMainWindowWhichOpensNothingWithoutTheWebLicence()
+        public void SecondStart_FileSentOnTheDataChannel_ReachesTheRunningCopyWhoseOpenShowsThePraticaBehindTheWebLicence()
         {
-            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".DiCo");
-            File.WriteAllText(file, "x");
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + Core.ApplicationInfo.FileExtension);
             var received = new List<string>();
-            byte[] testo = System.Text.Encoding.Unicode.GetBytes(file);
-            IntPtr dati = Marshal.AllocHGlobal(testo.Length), cds = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(CopyDataStruct)));
             try
             {
                 Core.Initialise();
+                File.Copy(PathManager.DocTemplate, file);
                 using (var form = new Praticus.FrmMain(new string[0]))
                 {
                     var copyData = (CopyData3.CopyData)typeof(Praticus.FrmMain).GetField("localCopyData", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
                     copyData.DataReceived += (s, e) => received.Add(e.ChannelName + "|" + e.Data);
-                    Marshal.Copy(testo, 0, dati, testo.Length);
-                    // The sender (001's RemotingClient) sets dwData to the number of the channel's window property: 1 is the data channel.
-                    Marshal.StructureToPtr(new CopyDataStruct { dwData = (IntPtr)1, cbData = testo.Length, lpData = dati }, cds, false);
-                    var messaggio = Message.Create(form.Handle, 0x004A, IntPtr.Zero, cds);
-                    typeof(CopyData3.CopyData).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(copyData, new object[] { messaggio });
+
+                    Assert.Equal(1, Inoltra(Core.ApplicationInfo.CanaleDati, file));
+                    for (var clock = System.Diagnostics.Stopwatch.StartNew(); received.Count == 0 && clock.ElapsedMilliseconds < 5000; )
+                        Application.DoEvents();
 
                     Assert.Equal(new[] { Core.ApplicationInfo.CanaleDati + "|" + file }, received);
+                    // The main window's receiver opens nothing without the web licence; behind it, its open shows the pratica.
                     Assert.Empty(form.MdiChildren);
+                    typeof(Praticus.FrmMain).GetMethod("ApriFile", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { file });
+                    Assert.Equal(file, Assert.IsType<Praticus.Forms.FrmDoc>(Assert.Single(form.MdiChildren)).DocManager.FilePath);
                 }
+                // The closed window listens no more.
+                Assert.Equal(0, Inoltra(Core.ApplicationInfo.CanaleDati, file));
             }
             finally
             {
-                Marshal.FreeHGlobal(cds);
-                Marshal.FreeHGlobal(dati);
                 File.Delete(file);
                 Core.CloseDown();
             }

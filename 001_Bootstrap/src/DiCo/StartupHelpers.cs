@@ -4,7 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
-using System.Runtime.InteropServices;
+using System.IO.Pipes;
 using System.Windows.Forms;
 using Bootstrap;
 
@@ -45,9 +45,8 @@ namespace DiCo
 			MessageBox.Show(message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 	}
 
-	// Sends text to the windows that carry a window property named after the channel, as WM_COPYDATA
-	// (Unicode text; dwData carries the property's value, so the receiver, CopyData3.CopyData in 011,
-	// knows the channel).
+	// Sends text to the running copy through the named pipe of the channel (the receiver,
+	// CopyData3.CopyData in 011, listens on a pipe named as the channel), one text a connection.
 	internal sealed class RemotingClient : IDisposable
 	{
 		internal sealed class Channel
@@ -57,28 +56,23 @@ namespace DiCo
 
 			internal int Invoke(string text) => Send(text);
 
-			// The answer of the last window the text was sent to (0 when none).
+			// 1 when the text was delivered, 0 when no copy listens on the channel.
 			internal int Send(string text)
 			{
-				int answer = 0;
-				byte[] data = System.Text.Encoding.Unicode.GetBytes(text);
-				IntPtr buffer = Marshal.AllocHGlobal(data.Length);
 				try
 				{
-					Marshal.Copy(data, 0, buffer, data.Length);
-					var cds = new CopyDataStruct { dwData = IntPtr.Zero, cbData = data.Length, lpData = buffer };
-					EnumWindows((hWnd, _) =>
+					using (var pipe = new NamedPipeClientStream(".", name, PipeDirection.Out))
 					{
-						cds.dwData = GetProp(hWnd, name);
-						if (cds.dwData != IntPtr.Zero) answer = (int)SendMessage(hWnd, 0x004A, IntPtr.Zero, ref cds);
-						return true;
-					}, IntPtr.Zero);
+						pipe.Connect(500);
+						byte[] data = System.Text.Encoding.Unicode.GetBytes(text);
+						pipe.Write(data, 0, data.Length);
+					}
+					return 1;
 				}
-				finally
+				catch (TimeoutException)
 				{
-					Marshal.FreeHGlobal(buffer);
+					return 0;
 				}
-				return answer;
 			}
 		}
 
@@ -93,12 +87,5 @@ namespace DiCo
 		internal ChannelList Channels { get; } = new ChannelList();
 
 		public void Dispose() { }
-
-		[StructLayout(LayoutKind.Sequential)]
-		private struct CopyDataStruct { public IntPtr dwData; public int cbData; public IntPtr lpData; }
-		private delegate bool EnumWindowsProc(IntPtr hWnd, IntPtr lParam);
-		[DllImport("user32.dll")] private static extern bool EnumWindows(EnumWindowsProc callback, IntPtr lParam);
-		[DllImport("user32.dll", CharSet = CharSet.Unicode)] private static extern IntPtr GetProp(IntPtr hWnd, string name);
-		[DllImport("user32.dll")] private static extern IntPtr SendMessage(IntPtr hWnd, int msg, IntPtr wParam, ref CopyDataStruct data);
 	}
 }
