@@ -3,16 +3,12 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Windows.Forms;
 using Praticus.Common;
 using Praticus.Common.Elettrico;
 using Praticus.Common.Tavole;
 using Praticus.Disegno;
 using Praticus.Disegno.PersonalizzazioniDisegno;
-using Praticus.Biz;
 using Praticus.Forms;
-using Praticus.UserControls;
 using Praticus.QuadroElettrico;
 using Praticus.QuadroElettrico.NetworkElements;
 using VectorDraw.Geometry;
@@ -23,35 +19,18 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // 011 drawings (J30-J34): sheets (tavole) drawn in their editor (CtrlVectorDraw) with undo
-    // and saved, sheets from a scheme (FrmLoadVD) and saved as schemes, backgrounds
-    // (FrmWizardImmagineSfondo, PDF pages), preview and export (CtrlStampa, StoreCADManager,
-    // PDFActionSave), the electrical panel's single-line diagram and printout (QuadroManager,
-    // QuadroDrawer, FrmStampaQuadro).
+    // 011 drawings (J31, J32, J34): sheets from a scheme (FrmLoadVD), backgrounds
+    // (FrmWizardImmagineSfondo, PDF pages), the electrical panel's protections (QuadroManager,
+    // QuadroDrawer). Drawing, export and printing in a pratica's sheet: TavoleDocTests.
     public class DisegniTests : IDisposable
     {
         readonly string dir = Path.Combine(Path.GetTempPath(), "dis-" + Guid.NewGuid().ToString("N"));
-
-        readonly Dictionary<string, object> cartelle = new Dictionary<string, object>();
 
         public DisegniTests() => Directory.CreateDirectory(dir);
 
         public void Dispose()
         {
-            foreach (var c in cartelle) CampoPathManager(c.Key).SetValue(null, c.Value);
             Directory.Delete(dir, true);
-        }
-
-        static FieldInfo CampoPathManager(string nome) => typeof(Praticus.Global.PathManager).GetField(nome, BindingFlags.NonPublic | BindingFlags.Static);
-
-        // The program's per-user folders (pratiche, installed data) moved under the test's folder.
-        void CartelleUtente()
-        {
-            foreach (var nome in new[] { "folderPathDoc", "folderPathZendaro", "folderPathTemp" })
-            {
-                cartelle[nome] = CampoPathManager(nome).GetValue(null);
-                CampoPathManager(nome).SetValue(null, Directory.CreateDirectory(Path.Combine(dir, nome)).FullName);
-            }
         }
 
         static vdDocument NuovoDisegno()
@@ -212,8 +191,8 @@ namespace Program.Tests
         static List<string> Simboli(vdDocument doc) =>
             doc.ActiveLayOut.Entities.OfType<vdInsert>().Select(i => i.Block.Name).Where(n => n == "MT" || n == "DIFF").ToList();
 
-        // J34 the electrical panel: protections added under each other, the single-line diagram
-        // drawn from them; deleting one redraws the diagram without it, its child moving up.
+        // J34 the electrical panel: of two protections added under each other, deleting the first
+        // moves its child up; the single-line diagram is then drawn without it.
         [Fact]
         public void Quadro_ProtezioniNelloSchemaUnifilare()
         {
@@ -223,12 +202,7 @@ namespace Program.Tests
             var manager = Manager(quadro);
             var generale = Esegui(manager, "AddComponenteFiglio", null, Categoria("MT"));
             var differenziale = Esegui(manager, "AddComponenteFiglio", generale, Categoria("DIFF"));
-            generale.DescrizioneComponente = "Generale";
-
-            quadro.QuadroDrawer.Draw(doc, new Documento(), quadro);
-
-            Assert.Equal(new[] { "DIFF", "MT" }, Simboli(doc).OrderBy(n => n));
-            Assert.Contains(doc.ActiveLayOut.Entities.Cast<vdFigure>(), f => (f as vdText)?.TextString == "Generale" || (f as vdMText)?.TextString == "Generale");
+            differenziale.DescrizioneComponente = "Differenziale";
 
             Esegui(manager, "DelProtezione", generale);
             quadro.QuadroDrawer.Draw(doc, new Documento(), quadro);
@@ -236,33 +210,7 @@ namespace Program.Tests
             Assert.Equal(new[] { differenziale }, quadro.Componenti);
             Assert.Null(differenziale.Padre);
             Assert.Equal(new[] { "DIFF" }, Simboli(doc));
-        }
-
-        // J33 export of a sheet: to DXF through the export dialog's format list, to PDF as the
-        // sheet's silent export does (PDFActionSave); the frame added for the PDF goes away again
-        // and the locked layers stay locked.
-        [Fact]
-        public void EsportaTavola_DxfEPdf()
-        {
-            using (var vd = new VectorDraw.Professional.Control.VectorDrawBaseControl())
-            {
-                vd.EnsureDocument();
-                var doc = vd.ActiveDocument;
-                Add(doc, new vdLine(new gPoint(0, 0), new gPoint(50, 20)), "LayerElettrico").Layer.Lock = true;
-                Add(doc, new vdText { TextString = "Quadro QG", InsertionPoint = new gPoint(5, 5), Height = 2 });
-                var formati = StoreCADManager.GetFilter().Split('|').Where((x, i) => i % 2 == 0).ToList();
-                string dxf = Path.Combine(dir, "tavola.dxf"), pdf = Path.Combine(dir, "tavola.pdf");
-
-                Assert.True(StoreCADManager.SaveVdraw(doc, formati.IndexOf("DXF 2013 (*.dxf)") + 1, dxf));
-                new Praticus.Disegno.ActionsSave.PDFActionSave("", pdf, new Documento(), false).Save(vd);
-
-                string testo = File.ReadAllText(dxf);
-                Assert.Contains("LINE", testo);
-                Assert.Contains("Quadro QG", testo);
-                Assert.StartsWith("%PDF", File.ReadAllText(pdf));
-                Assert.Equal(2, doc.ActiveLayOut.Entities.Count);
-                Assert.True(doc.Layers.FindName("LayerElettrico").Lock);
-            }
+            Assert.Contains(doc.ActiveLayOut.Entities.Cast<vdFigure>(), f => (f as vdText)?.TextString == "Differenziale" || (f as vdMText)?.TextString == "Differenziale");
         }
 
         string Foto(int w, int h)
@@ -323,241 +271,6 @@ namespace Program.Tests
                 Assert.Equal(Path.Combine(dir, "pianta.png"), png);
                 using (var img = new Bitmap(png))
                     Assert.InRange(img.Width / (double)img.Height, 1.9, 2.1);
-            }
-        }
-
-        // The sheet's editor (CtrlVectorDraw) on a pratica whose folder is under the test's
-        // temporary folder, with a blank sheet made as CltrElencoTavolePerSelezione makes it.
-        sealed class Editor : IDisposable
-        {
-            public readonly Form Form = new Form();
-            public readonly CtrlVectorDraw Ctrl = new CtrlVectorDraw { Dock = DockStyle.Fill };
-            public readonly DocManager DocManager = new DocManager();
-            public readonly Tavola Tavola = new Tavola { Descrizione = "Piano terra", Guid = Guid.NewGuid().ToString() };
-            readonly Queue<Action> input = new Queue<Action>();
-
-            public Editor()
-            {
-                if (Praticus.Global.Core.ApplicationData == null)
-                    typeof(Praticus.Global.Core).GetProperty("ApplicationData").SetValue(null, new Praticus.Global.ApplicationData());
-                // The installed symbol libraries, empty.
-                foreach (var f in typeof(DataStoreManager).GetFields(BindingFlags.NonPublic | BindingFlags.Static).Where(f => f.FieldType == typeof(Praticus.EditorArchivioSimboli.ArchivioBlocchi)))
-                    if (f.GetValue(null) == null) f.SetValue(null, new Praticus.EditorArchivioSimboli.ArchivioBlocchi());
-                Directory.CreateDirectory(DocManager.FolderPathTavole);
-                Tavola.FileVDCL = Tavola.Guid + ".vdcl";
-                using (var frmVd = new FrmLoadVD())
-                {
-                    frmVd.CreateEmptyDoc();
-                    frmVd.UpdateLayersToCurrentVersion();
-                    frmVd.SaveVDCL(FileVDCL, string.Empty, string.Empty, false, 50);
-                }
-                Form.Size = new Size(800, 600);
-                Form.Controls.Add(Ctrl);
-                Form.Show();
-                Ctrl.SetData(DocManager);
-                Ctrl.SetData(new Documento());
-                Ctrl.SetData(new CertificazioneImpiantoElettrico());
-                Ctrl.SetData(Tavola);
-                Ctrl.LoadData();
-                VectorDraw.ActionStart += (object sender, string name, ref bool cancel) =>
-                {
-                    if (name == "BaseAction_ActionGetPoint" && input.Count > 0) VectorDraw.BeginInvoke(input.Dequeue());
-                };
-            }
-
-            public string FileVDCL => Path.Combine(DocManager.FolderPathTavole, Tavola.FileVDCL);
-            public string History => Path.Combine(DocManager.FolderPathDocumento, "History");
-
-            T Campo<T>(string nome) => (T)typeof(CtrlVectorDraw).GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Ctrl);
-            public VectorDraw.Professional.Control.VectorDrawBaseControl VectorDraw => Campo<CtrlWrapperVDraw>("ctrlWrapperVDraw").VectorDraw;
-            public vdDocument Documento => VectorDraw.ActiveDocument;
-
-            public void Premi(string pulsante)
-            {
-                var item = Campo<DevExpress.XtraBars.BarItem>(pulsante);
-                typeof(DevExpress.XtraBars.BarItem).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(item, new object[] { null });
-            }
-
-            public void Clic(int x, int y) => input.Enqueue(() => Evento("OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, x, y, 0)));
-            public void Esc() => input.Enqueue(() => Evento("OnKeyDown", new KeyEventArgs(Keys.Escape)));
-            void Evento(string nome, EventArgs e) => typeof(Control).GetMethod(nome, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(VectorDraw, new object[] { e });
-
-            public void Dispose() => Form.Dispose();
-        }
-
-        // J30 drawing on a sheet: a line drawn with the Linea tool makes a history snapshot in the
-        // pratica's History folder; undo takes it away, redo brings it back; leaving the sheet
-        // saves it to its .vdcl (the line is there on reopening) and clears the history.
-        [Fact]
-        public void Tavola_LineaDisegnataAnnullataESalvata()
-        {
-            CartelleUtente();
-            using (var editor = new Editor())
-            {
-                editor.Clic(100, 100);
-                editor.Clic(300, 200);
-                editor.Esc();
-                editor.Premi("tbLinea");
-
-                Assert.Single(editor.Documento.Model.Entities.OfType<vdLine>());
-                Assert.Equal(2, Directory.GetFiles(editor.History, "*.vdcl").Length);
-                editor.Premi("tbUndo");
-                Assert.Empty(editor.Documento.Model.Entities.OfType<vdLine>());
-                editor.Premi("tbRedo");
-                Assert.Single(editor.Documento.Model.Entities.OfType<vdLine>());
-
-                editor.Ctrl.Commit();
-
-                var letto = NuovoDisegno();
-                Assert.True(letto.Open(editor.FileVDCL));
-                Assert.Single(letto.Model.Entities.OfType<vdLine>());
-                Assert.False(Directory.Exists(editor.History));
-            }
-        }
-
-        static bool EsportaAbilitato()
-        {
-            using (var ctrl = new CtrlVectorDraw())
-                return ((DevExpress.XtraBars.BarItem)typeof(CtrlVectorDraw).GetField("tbEsporta", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ctrl)).Enabled;
-        }
-
-        // J33 an Educational build cannot export a sheet: the sheet editor's export button is off.
-        [Fact]
-        public void Educational_EsportazioneTavolaDisattivata()
-        {
-            Assert.True(EsportaAbilitato());
-            Praticus.Global.Core.ApplicationInfo.SetLicenseType(Storage.ApplicationInfo.LicenseType.Educational);
-            try
-            {
-                Assert.False(EsportaAbilitato());
-            }
-            finally
-            {
-                Praticus.Global.Core.ApplicationInfo.SetLicenseType(Storage.ApplicationInfo.LicenseType.Commercial);
-            }
-        }
-
-        // J34 the panel's printout (FrmStampaQuadro): the print page shows the panel's
-        // protections, drawn with the installed panel symbols (File_Disegni_Quadri).
-        [Fact]
-        public void StampaQuadro_PaginaConLeProtezioni()
-        {
-            CartelleUtente();
-            var simboli = NuovoDisegno();
-            foreach (var nome in new[] { "SimboloQuadro", "MT", "DIFF" }) Blocco(simboli, nome);
-            Assert.True(simboli.SaveAs(Praticus.Global.PathManagerZendaro.FilePathDisegniQuadri));
-            var quadro = new Quadro { Descrizione = "QG" };
-            var manager = Manager(quadro);
-            Esegui(manager, "AddComponenteFiglio", Esegui(manager, "AddComponenteFiglio", null, Categoria("MT")), Categoria("DIFF"));
-
-            using (var frm = new FrmStampaQuadro())
-            {
-                frm.SetData(new Documento(), quadro);
-                var ctrl = frm.Controls.OfType<CtrlStampaQuadro>().Single();
-                var vdraw = (VectorDraw.Professional.Control.VectorDrawBaseControl)typeof(CtrlStampaQuadro).GetField("vdraw", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ctrl);
-                // The page is the panel framed in one block.
-                var pagina = vdraw.ActiveDocument.ActiveLayOut.Entities.OfType<vdInsert>().Single(x => x.Block.Name == "Quadro");
-                Assert.Equal(new[] { "DIFF", "MT" }, pagina.Block.Entities.OfType<vdInsert>().Select(x => x.Block.Name).Where(n => n == "MT" || n == "DIFF").OrderBy(n => n));
-            }
-        }
-
-        // J31 a sheet saved as a user scheme: the scheme (named in its dialog, confirmed with OK)
-        // joins the user's scheme archive and its drawing is copied into the archive's folder.
-        [Fact]
-        public void Tavola_SalvataComeSchemaUtente()
-        {
-            CartelleUtente();
-            DataStoreManager.SchemiUtente = new SchemiHelper();
-            string schemi = (string)typeof(DataStoreManager).Assembly.GetType("Praticus.Global.PathManagerArchivioUtente")
-                .GetProperty("FolderPathTavoleSchemi", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            Directory.CreateDirectory(schemi);
-            using (var editor = new Editor())
-            using (var conferma = new Timer { Interval = 50 })
-            {
-                editor.Clic(100, 100);
-                editor.Clic(300, 200);
-                editor.Esc();
-                editor.Premi("tbLinea");
-                // Each dialog that opens (the scheme's name, then the notice) is confirmed.
-                conferma.Tick += (s, e) =>
-                {
-                    foreach (var f in Application.OpenForms.Cast<Form>().Where(f => !f.IsDisposed && f.Modal).ToList()) f.DialogResult = DialogResult.OK;
-                };
-                conferma.Start();
-                editor.Premi("btnSalvaSchema");
-                conferma.Stop();
-
-                var schema = DataStoreManager.SchemiUtente.GetSchemi().Single();
-                Assert.False(string.IsNullOrEmpty(schema.Titolo));
-                string file = Path.Combine(schemi, schema.FileName);
-                var letto = NuovoDisegno();
-                Assert.True(letto.Open(file));
-                Assert.Single(letto.Model.Entities.OfType<vdLine>());
-            }
-        }
-
-        static string PercorsoInterno(string classe, string proprieta) =>
-            (string)typeof(DataStoreManager).Assembly.GetType("Praticus.Global." + classe).GetProperty(proprieta, BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public).GetValue(null);
-
-        // J30 a symbol of the program's electrical library placed on a sheet with a click: the
-        // sheet lists it, undo takes it away (drawing and list), redo brings it back, and the
-        // saved .vdcl has it.
-        [Fact]
-        public void Tavola_SimboloDellaLibreriaInserito()
-        {
-            CartelleUtente();
-            string libreria = PercorsoInterno("PathManagerArchivioProgramma", "FilePathArchivioSimboliProgrammaElettricoVDCL");
-            Directory.CreateDirectory(Path.GetDirectoryName(libreria));
-            var simboli = NuovoDisegno();
-            Blocco(simboli, "Presa");
-            Assert.True(simboli.SaveAs(libreria));
-            // The program's library is read once, at its first use: this one is read afresh.
-            typeof(CtrlVectorDraw).Assembly.GetType("Praticus.EditorArchivioSimboli.FrmVdrawManager").GetField("frmVectorDrawArchivioProgrammaElettrico", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-            using (var editor = new Editor())
-            {
-                var wrapper = (CtrlWrapperVDraw)typeof(CtrlVectorDraw).GetField("ctrlWrapperVDraw", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(editor.Ctrl);
-                // "Inserisci simbolo", then the symbol chosen in the list, then its place.
-                editor.Premi("tbInserisciSimbolo");
-                editor.Clic(200, 150);
-                editor.Esc();
-                wrapper.OnObjectSelected(new Praticus.Event.ObjectSelectedEventArgs(
-                    new Praticus.EditorArchivioSimboli.Blocco { NomeBlocco = "Presa", ParentID = "0" }, Praticus.Common.Enums.TipoArchivio.ELETTRICO));
-
-                Assert.Single(editor.Documento.Model.Entities.OfType<vdInsert>(), i => i.Block.Name == "Presa");
-                Assert.Single(editor.Tavola.SimboliInTavola);
-                // Undo restores the drawing and the sheet's list of symbols together.
-                editor.Premi("tbUndo");
-                Assert.Empty(editor.Documento.Model.Entities.OfType<vdInsert>());
-                Assert.Empty(editor.Tavola.SimboliInTavola);
-                editor.Premi("tbRedo");
-                Assert.Single(editor.Tavola.SimboliInTavola);
-                editor.Ctrl.Commit();
-                var letto = NuovoDisegno();
-                Assert.True(letto.Open(editor.FileVDCL));
-                Assert.Single(letto.Model.Entities.OfType<vdInsert>(), i => i.Block.Name == "Presa");
-            }
-        }
-
-        // J33 the sheet's print preview (CtrlStampa) shows the saved sheet.
-        [Fact]
-        public void AnteprimaDiStampa_MostraLaTavola()
-        {
-            CartelleUtente();
-            using (var editor = new Editor())
-            using (var stampa = new Praticus.Stampa.CtrlStampa())
-            {
-                editor.Clic(100, 100);
-                editor.Clic(300, 200);
-                editor.Esc();
-                editor.Premi("tbLinea");
-                editor.Ctrl.Commit();
-
-                stampa.SetData(editor.DocManager);
-                stampa.SetData(new Documento());
-                stampa.SetData(editor.Tavola);
-
-                var vdraw = (VectorDraw.Professional.Control.VectorDrawBaseControl)typeof(Praticus.Stampa.CtrlStampa).GetField("vdraw", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(stampa);
-                Assert.Single(vdraw.ActiveDocument.Model.Entities.OfType<vdLine>(), l => l.Layer?.Name != "LayerFormato");
             }
         }
     }

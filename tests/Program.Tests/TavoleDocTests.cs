@@ -12,6 +12,7 @@ using Praticus.Forms;
 using Praticus.Global;
 using Praticus.QuadroElettrico;
 using Praticus.QuadroElettrico.NetworkElements;
+using Praticus.UserControls;
 using VectorDraw.Geometry;
 using VectorDraw.Professional.vdFigures;
 using VectorDraw.Professional.vdObjects;
@@ -22,29 +23,36 @@ using Azione = Praticus.Event.ContextMenuEventArgs.ContextMenuAction;
 
 namespace Program.Tests
 {
-    // Issue 17 (J31, J34): sheets added from the tree's menu of a pratica opened in FrmDoc: a
-    // blank sheet, a sheet from an electrical panel (its single-line diagram), a panel duplicated.
-    // The module licence is refused, so the installation's nodes are loaded as CtrlDati does
-    // after its gate.
+    // Issue 17 (J30-J34): sheets of a pratica opened in FrmDoc: added from the tree's menu (blank,
+    // from an electrical panel's single-line diagram, a panel duplicated), drawn in the editor
+    // their node shows, exported and printed. The module licence is refused, so the
+    // installation's nodes are loaded as CtrlDati does after its gate.
     public class TavoleDocTests : IDisposable
     {
         readonly string dir = Path.Combine(Path.GetTempPath(), "h10-tavole-" + Guid.NewGuid().ToString("N"));
-        readonly FieldInfo zendaro = typeof(PathManager).GetField("folderPathZendaro", BindingFlags.NonPublic | BindingFlags.Static);
-        readonly object zendaroInstallato;
+        readonly System.Collections.Generic.Dictionary<FieldInfo, object> cartelle = new System.Collections.Generic.Dictionary<FieldInfo, object>();
         readonly FrmDoc frm;
         readonly CertificazioneImpiantoElettrico impianto = new CertificazioneImpiantoElettrico { TipoCertificazione = Praticus.Common.Enums.TipoCertificazione.IMPIANTO_ELETTRICO };
         readonly Timer dialoghi = new Timer { Interval = 150 };
+        /// <summary>The user's answer to a modal window: by default Cancel (the refused module's message).</summary>
+        Action<Form> dialogo;
 
         public TavoleDocTests()
         {
             Directory.CreateDirectory(dir);
-            // Modal windows (the refused module's message) are closed.
             dialoghi.Tick += (s, e) =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                    f.DialogResult = DialogResult.Cancel;
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !f.IsDisposed && f.Modal).ToList())
+                    if (dialogo != null) dialogo(f); else f.DialogResult = DialogResult.Cancel;
             };
             dialoghi.Start();
+            // The program's per-user folders (pratiche, installed data, archives) under the test's folder.
+            foreach (var nome in new[] { "folderPathTemp", "folderPathZendaro", "folderPathDoc" })
+            {
+                FieldInfo campo = typeof(PathManager).GetField(nome, BindingFlags.NonPublic | BindingFlags.Static);
+                cartelle[campo] = campo.GetValue(null);
+                campo.SetValue(null, Path.Combine(dir, nome));
+            }
             Praticus.FileSystem.FileSystemManager.Initialise();
             Directory.CreateDirectory(PathManager.FolderPathDoc);
             if (Core.ApplicationData == null)
@@ -53,8 +61,6 @@ namespace Program.Tests
             // The installed symbol libraries, empty (the sheet's editor lists them).
             foreach (var f in typeof(DataStoreManager).GetFields(BindingFlags.NonPublic | BindingFlags.Static).Where(f => f.FieldType == typeof(Praticus.EditorArchivioSimboli.ArchivioBlocchi)))
                 if (f.GetValue(null) == null) f.SetValue(null, new Praticus.EditorArchivioSimboli.ArchivioBlocchi());
-            zendaroInstallato = zendaro.GetValue(null);
-            zendaro.SetValue(null, dir);
 
             // The empty pratica template: the document XML and the version entry, zipped.
             string template = Path.Combine(dir, "FileEmpty"), info = Path.Combine(dir, "versione");
@@ -83,7 +89,7 @@ namespace Program.Tests
             dialoghi.Dispose();
             frm.DocManager.CloseDocument();
             frm.Dispose();
-            zendaro.SetValue(null, zendaroInstallato);
+            foreach (var c in cartelle) c.Key.SetValue(null, c.Value);
             Directory.Delete(dir, true);
         }
 
@@ -101,6 +107,24 @@ namespace Program.Tests
         {
             Albero.SelectedNode = Nodo(data);
             Application.DoEvents();
+        }
+
+        /// <summary>A symbol library: a drawing file holding one block (a short line) per name.</summary>
+        static void Simboli(string file, params string[] nomi)
+        {
+            var simboli = new vdDocument();
+            simboli.New();
+            foreach (var nome in nomi)
+            {
+                var b = new vdBlock { Name = nome };
+                b.SetUnRegisterDocument(simboli);
+                var l = new vdLine(new gPoint(0, 0), new gPoint(0, 10));
+                l.SetUnRegisterDocument(simboli);
+                b.Entities.AddItem(l);
+                simboli.Blocks.AddItem(b);
+            }
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            Assert.True(simboli.SaveAs(file));
         }
 
         vdDocument Disegno(Tavola tavola)
@@ -143,18 +167,7 @@ namespace Program.Tests
         /// added to the installation; the installed panel symbols are in File_Disegni_Quadri.</summary>
         Quadro QuadroQG()
         {
-            var simboli = new vdDocument();
-            simboli.New();
-            foreach (var nome in new[] { "SimboloQuadro", "MT", "DIFF" })
-            {
-                var b = new vdBlock { Name = nome };
-                b.SetUnRegisterDocument(simboli);
-                var l = new vdLine(new gPoint(0, 0), new gPoint(0, 10));
-                l.SetUnRegisterDocument(simboli);
-                b.Entities.AddItem(l);
-                simboli.Blocks.AddItem(b);
-            }
-            Assert.True(simboli.SaveAs(PathManagerZendaro.FilePathDisegniQuadri));
+            Simboli(PathManagerZendaro.FilePathDisegniQuadri, "SimboloQuadro", "MT", "DIFF");
             var quadro = new Quadro { Descrizione = "QG" };
             var manager = Activator.CreateInstance(typeof(Quadro).Assembly.GetType("Praticus.QuadroElettrico.Biz.QuadroManager"), quadro);
             MethodInfo add = manager.GetType().GetMethod("AddComponenteFiglio");
@@ -201,6 +214,217 @@ namespace Program.Tests
             Assert.Equal("DIFF", copia.Componenti.Single().Figli.Single().CategoriaProtezione.NomeBlocco);
             Assert.Equal("QG", quadro.Descrizione);
             Assert.Equal(2, impianto.ConformitaQuadri.Count);
+        }
+
+        CtrlVectorDraw editor;
+        readonly System.Collections.Generic.Queue<Action> input = new System.Collections.Generic.Queue<Action>();
+
+        T Campo<T>(object o, string nome) => (T)o.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        VectorDraw.Professional.Control.VectorDrawBaseControl VectorDraw => Campo<CtrlWrapperVDraw>(editor, "ctrlWrapperVDraw").VectorDraw;
+        vdDocument Documento => VectorDraw.ActiveDocument;
+
+        /// <summary>A blank sheet added from the tree's menu and opened as the user opens it: its
+        /// node selected, the drawing's page of the editor CtrlDati shows for it.</summary>
+        Tavola ApriNuovaTavola()
+        {
+            Seleziona(impianto.AllegatiETavole.Tavole);
+            Menu(Azione.AGGIUNGI_TAVOLA, null);
+            Tavola tavola = impianto.AllegatiETavole.Tavole.Last();
+            Seleziona(tavola);
+            var pagina = Campo<CtrlTavola>(frm.ControlloDocumento, "currentControl");
+            Campo<DevExpress.XtraTab.XtraTabControl>(pagina, "xtraTabControl1").SelectedTabPage = Campo<DevExpress.XtraTab.XtraTabPage>(pagina, "xtraTabDisegno");
+            editor = pagina.ctrlVectorDraw;
+            // The drawing's clicks and keys, played when the active tool asks for a point.
+            VectorDraw.ActionStart += (object sender, string name, ref bool cancel) =>
+            {
+                if (name == "BaseAction_ActionGetPoint" && input.Count > 0) VectorDraw.BeginInvoke(input.Dequeue());
+            };
+            return tavola;
+        }
+
+        static string Percorso(string classe, string proprieta) =>
+            (string)typeof(PathManager).Assembly.GetType("Praticus.Global." + classe).GetProperty(proprieta, BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public).GetValue(null);
+
+        /// <summary>A button of the sheet's editor (or of the given page) pressed.</summary>
+        void Premi(string pulsante, Control pagina = null) =>
+            typeof(DevExpress.XtraBars.BarItem).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Campo<DevExpress.XtraBars.BarItem>(pagina ?? editor, pulsante), new object[] { null });
+
+        void Clic(int x, int y) => input.Enqueue(() => Evento("OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, x, y, 0)));
+        void Esc() => input.Enqueue(() => Evento("OnKeyDown", new KeyEventArgs(Keys.Escape)));
+        void Evento(string nome, EventArgs e) => typeof(Control).GetMethod(nome, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(VectorDraw, new object[] { e });
+
+        /// <summary>A line drawn with the Linea tool: two clicks, then Esc.</summary>
+        void Linea()
+        {
+            Clic(100, 100);
+            Clic(300, 200);
+            Esc();
+            Premi("tbLinea");
+        }
+
+        // J30 a line and a symbol of the program's electrical library drawn on a sheet of the
+        // pratica: each makes a history snapshot in the pratica's History folder; undo takes away
+        // the last (the symbol, from the drawing and the sheet's list), redo brings it back;
+        // leaving the node saves the .vdcl (both are there on reopening) and clears the history.
+        [Fact]
+        public void Tavola_LineaESimboloDisegnatiAnnullatiESalvati()
+        {
+            Simboli(Percorso("PathManagerArchivioProgramma", "FilePathArchivioSimboliProgrammaElettricoVDCL"), "Presa");
+            // The program's library is read once, at its first use: this one is read afresh.
+            typeof(CtrlVectorDraw).Assembly.GetType("Praticus.EditorArchivioSimboli.FrmVdrawManager").GetField("frmVectorDrawArchivioProgrammaElettrico", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            Tavola tavola = ApriNuovaTavola();
+            string history = Path.Combine(frm.DocManager.FolderPathDocumento, "History");
+
+            Linea();
+            // "Inserisci simbolo", then the symbol chosen in the list, then its place.
+            Premi("tbInserisciSimbolo");
+            Clic(200, 150);
+            Esc();
+            Campo<CtrlWrapperVDraw>(editor, "ctrlWrapperVDraw").OnObjectSelected(new ObjectSelectedEventArgs(
+                new Praticus.EditorArchivioSimboli.Blocco { NomeBlocco = "Presa", ParentID = "0" }, Praticus.Common.Enums.TipoArchivio.ELETTRICO));
+
+            Assert.Single(Documento.Model.Entities.OfType<vdInsert>(), i => i.Block.Name == "Presa");
+            Assert.Single(tavola.SimboliInTavola);
+            Assert.Equal(3, Directory.GetFiles(history, "*.vdcl").Length);
+            Premi("tbUndo");
+            Assert.Empty(Documento.Model.Entities.OfType<vdInsert>());
+            Assert.Empty(tavola.SimboliInTavola);
+            Assert.Single(Documento.Model.Entities.OfType<vdLine>());
+            Premi("tbRedo");
+            Assert.Single(tavola.SimboliInTavola);
+
+            Seleziona(impianto);
+            vdDocument doc = Disegno(tavola);
+            Assert.Single(doc.Model.Entities.OfType<vdLine>());
+            Assert.Single(doc.Model.Entities.OfType<vdInsert>(), i => i.Block.Name == "Presa");
+            Assert.False(Directory.Exists(history));
+        }
+
+        /// <summary>The sheet's "Esporta" (or the given page's button): the export dialog (a
+        /// SaveFileDialog) given the file and the format.</summary>
+        void Esporta(string file, string formato, string pulsante = "tbEsporta", Control pagina = null)
+        {
+            dialogo = f =>
+            {
+                var combo = ArchiviJobsTests.All(f).OfType<ComboBox>().ToList();
+                var tipo = combo.FirstOrDefault(c => c.Items.Contains(formato));
+                if (tipo == null) { f.DialogResult = DialogResult.Cancel; return; }
+                tipo.SelectedItem = formato;
+                combo.First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                ArchiviJobsTests.All(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+            };
+            Premi(pulsante, pagina);
+            dialogo = null;
+        }
+
+        // J33 a sheet exported from its editor to DXF, which lists its line, and to PDF (framed
+        // for the page); the sheet is left as it was.
+        [Fact]
+        public void EsportaTavola_DxfEPdf()
+        {
+            ApriNuovaTavola();
+            Linea();
+
+            Esporta(Path.Combine(dir, "tavola.dxf"), "DXF 2013 (*.dxf)");
+            Esporta(Path.Combine(dir, "tavola.pdf"), "PDF (*.pdf)");
+
+            Assert.Contains("LINE", File.ReadAllText(Path.Combine(dir, "tavola.dxf")));
+            Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(dir, "tavola.pdf")));
+            Assert.Single(Documento.ActiveLayOut.Entities.Cast<vdFigure>());
+        }
+
+        // J33 an Educational build refuses to export a sheet: the export button is off and its
+        // handler refuses before the export dialog.
+        [Fact]
+        public void Educational_EsportazioneTavolaRifiutata()
+        {
+            Core.ApplicationInfo.SetLicenseType(Storage.ApplicationInfo.LicenseType.Educational);
+            try
+            {
+                ApriNuovaTavola();
+                Linea();
+                Assert.False(Campo<DevExpress.XtraBars.BarItem>(editor, "tbEsporta").Enabled);
+                Esporta(Path.Combine(dir, "tavola.dxf"), "DXF 2013 (*.dxf)");
+                Assert.Empty(Directory.GetFiles(dir, "*.dxf", SearchOption.AllDirectories));
+            }
+            finally
+            {
+                Core.ApplicationInfo.SetLicenseType(Storage.ApplicationInfo.LicenseType.Commercial);
+            }
+        }
+
+        // J33 the sheet's print preview (CtrlStampa, in its dialog) shows the sheet as drawn.
+        [Fact]
+        public void AnteprimaDiStampa_MostraLaTavola()
+        {
+            ApriNuovaTavola();
+            Linea();
+            vdDocument anteprima = null;
+            dialogo = f =>
+            {
+                var stampa = ArchiviJobsTests.All(f).OfType<Praticus.Stampa.CtrlStampa>().FirstOrDefault();
+                if (stampa != null) anteprima = Campo<VectorDraw.Professional.Control.VectorDrawBaseControl>(stampa, "vdraw").ActiveDocument;
+                f.DialogResult = DialogResult.Cancel;
+            };
+            Premi("tbStampa");
+
+            Assert.Single(anteprima.Model.Entities.OfType<vdLine>(), l => l.Layer?.Name != "LayerFormato");
+        }
+
+        // J31 a sheet saved as a user scheme: the scheme (named in its dialog, confirmed with OK)
+        // joins the user's scheme archive and its drawing is copied into the archive's folder.
+        [Fact]
+        public void Tavola_SalvataComeSchemaUtente()
+        {
+            DataStoreManager.SchemiUtente = new SchemiHelper();
+            string schemi = Directory.CreateDirectory(Percorso("PathManagerArchivioUtente", "FolderPathTavoleSchemi")).FullName;
+            ApriNuovaTavola();
+            Linea();
+            dialogo = f => f.DialogResult = DialogResult.OK;
+            Premi("btnSalvaSchema");
+
+            var schema = DataStoreManager.SchemiUtente.GetSchemi().Single();
+            Assert.False(string.IsNullOrEmpty(schema.Titolo));
+            var letto = new vdDocument();
+            letto.New();
+            Assert.True(letto.Open(Path.Combine(schemi, schema.FileName)));
+            Assert.Single(letto.Model.Entities.OfType<vdLine>());
+        }
+
+        // J34 the panel's print preview from its node's page (FrmStampaQuadro): the print page
+        // frames the panel's protections, drawn with the installed panel symbols.
+        [Fact]
+        public void StampaQuadro_PaginaConLeProtezioni()
+        {
+            Quadro quadro = QuadroQG();
+            Seleziona(quadro);
+            System.Collections.Generic.List<string> simboli = null;
+            dialogo = f =>
+            {
+                var stampa = ArchiviJobsTests.All(f).OfType<CtrlStampaQuadro>().FirstOrDefault();
+                if (stampa != null) simboli = Campo<VectorDraw.Professional.Control.VectorDrawBaseControl>(stampa, "vdraw").ActiveDocument.ActiveLayOut.Entities
+                    .OfType<vdInsert>().Single(x => x.Block.Name == "Quadro").Block.Entities.OfType<vdInsert>().Select(x => x.Block.Name).ToList();
+                f.DialogResult = DialogResult.Cancel;
+            };
+            Premi("btnAnteprimaDiStampa", DisegnoQuadro());
+
+            Assert.Equal(new[] { "DIFF", "MT" }, simboli.Where(n => n != "SimboloQuadro").OrderBy(n => n));
+        }
+
+        /// <summary>The diagram's editor on the selected panel's page.</summary>
+        Control DisegnoQuadro() => ArchiviJobsTests.All(Campo<Control>(frm.ControlloDocumento, "currentControl")).OfType<Praticus.UserControls.Elettrico.CtrlDisegnoQuadro>().Single();
+
+        // J34 the panel's diagram exported to DXF from its page: the file has its protections' symbols.
+        [Fact]
+        public void QuadroEsportatoInDxf_ConLeProtezioni()
+        {
+            Seleziona(QuadroQG());
+
+            Esporta(Path.Combine(dir, "quadro.dxf"), "DXF 2013 (*.dxf)", "btnEsportaDXF", DisegnoQuadro());
+
+            var righe = File.ReadAllLines(Path.Combine(dir, "quadro.dxf")).Select(r => r.Trim()).ToList();
+            Assert.Contains("MT", righe);
+            Assert.Contains("DIFF", righe);
         }
     }
 }
