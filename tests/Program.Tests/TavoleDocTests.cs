@@ -265,7 +265,8 @@ namespace Program.Tests
         // J30 a line and a symbol of the program's electrical library drawn on a sheet of the
         // pratica: each makes a history snapshot in the pratica's History folder; undo takes away
         // the last (the symbol, from the drawing and the sheet's list), redo brings it back;
-        // leaving the node saves the .vdcl (both are there on reopening) and clears the history.
+        // leaving the node saves the .vdcl and clears the history; the pratica saved and opened
+        // again has both in its sheet.
         [Fact]
         public void Tavola_LineaESimboloDisegnatiAnnullatiESalvati()
         {
@@ -294,25 +295,38 @@ namespace Program.Tests
             Assert.Single(tavola.SimboliInTavola);
 
             Seleziona(impianto);
-            vdDocument doc = Disegno(tavola);
-            Assert.Single(doc.Model.Entities.OfType<vdLine>());
-            Assert.Single(doc.Model.Entities.OfType<vdInsert>(), i => i.Block.Name == "Presa");
             Assert.False(Directory.Exists(history));
+            string pratica = Path.Combine(dir, "Pratica.DiCo");
+            dialogo = SalvaCome(pratica);
+            Assert.True(frm.SaveDocument(false, false));
+            frm.DocManager.CloseDocument();
+            using (var riaperta = new FrmDoc(pratica, new ConversioneFormato(), false, false))
+            {
+                var doc = new vdDocument();
+                Assert.True(doc.Open(Path.Combine(riaperta.DocManager.FolderPathTavole, tavola.FileVDCL)));
+                Assert.Single(doc.Model.Entities.OfType<vdLine>());
+                Assert.Single(doc.Model.Entities.OfType<vdInsert>(), i => i.Block.Name == "Presa");
+                riaperta.DocManager.CloseDocument();
+            }
         }
 
-        /// <summary>The sheet's "Esporta" (or the given page's button): the export dialog (a
-        /// SaveFileDialog) given the file and the format.</summary>
+        /// <summary>The save dialog (a SaveFileDialog) answered with the file, in the format if
+        /// given; any other window is cancelled.</summary>
+        static Action<Form> SalvaCome(string file, string formato = null) => f =>
+        {
+            var combo = ArchiviJobsTests.All(f).OfType<ComboBox>().ToList();
+            var nome = combo.FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
+            var tipo = combo.FirstOrDefault(c => c.Items.Contains(formato ?? ""));
+            if (nome == null || (formato != null && tipo == null)) { f.DialogResult = DialogResult.Cancel; return; }
+            if (tipo != null) tipo.SelectedItem = formato;
+            nome.Text = file;
+            ArchiviJobsTests.All(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+        };
+
+        /// <summary>The sheet's "Esporta" (or the given page's button), to the file in the format.</summary>
         void Esporta(string file, string formato, string pulsante = "tbEsporta", Control pagina = null)
         {
-            dialogo = f =>
-            {
-                var combo = ArchiviJobsTests.All(f).OfType<ComboBox>().ToList();
-                var tipo = combo.FirstOrDefault(c => c.Items.Contains(formato));
-                if (tipo == null) { f.DialogResult = DialogResult.Cancel; return; }
-                tipo.SelectedItem = formato;
-                combo.First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
-                ArchiviJobsTests.All(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
-            };
+            dialogo = SalvaCome(file, formato);
             Premi(pulsante, pagina);
             dialogo = null;
         }

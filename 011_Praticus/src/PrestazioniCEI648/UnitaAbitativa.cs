@@ -12,7 +12,7 @@ namespace Praticus.PrestazioniCEI648
 {
     public class UnitaAbitativa
     {
-        public string Id { get; set; }
+        public string Id { get; set; } = System.Guid.NewGuid().ToString();
         /// <summary>Name of the unit printed in the 64-8 V3 report; nothing stores it, so it prints empty.</summary>
         public string NameLabel { get; set; } = string.Empty;
 
