@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -18,18 +19,19 @@ using Nodo = App.Forms.BaseTreeNode;
 namespace Program.Tests
 {
     // Issue 16: the content of a pratica edited in its tree (J19-J29, F-Gas documents). A new
-    // DocManager's document is shown in a CtrlDati (as FrmDoc.LoadUserInterface does); the module
-    // licence is refused, so the installations are added as FrmDoc.AddCertificazione does after
-    // its gate, built in code as DeSerializer builds them.
+    // pratica is opened in FrmDoc from the empty template, as FrmMain does; the module licence is
+    // refused, so the installations are added as FrmDoc.AddCertificazione does after its gate,
+    // built in code as DeSerializer builds them.
     public class ContenutoTests : IDisposable
     {
-        readonly Form form = new Form();
+        static readonly string template = Path.Combine(Path.GetTempPath(), "s3-16-FileEmpty");
+        readonly Praticus.Forms.FrmDoc form = new Praticus.Forms.FrmDoc(template, null, true, false);
         readonly Timer dialoghi = new Timer { Interval = 150 };
         readonly List<string> mostrati = new List<string>();
         DialogResult risposta = DialogResult.Cancel;
         readonly Queue<Action<Form>> passi = new Queue<Action<Form>>();
-        readonly DocManager dm = new DocManager();
-        readonly CtrlDati dati = new CtrlDati { Dock = DockStyle.Fill };
+        readonly DocManager dm;
+        readonly CtrlDati dati;
         readonly TreeView albero;
 
         static ContenutoTests()
@@ -39,6 +41,18 @@ namespace Program.Tests
             DataStoreManager.LoadComuni();
             DataStoreManager.LoadProvince();
             DataStoreManager.LoadAllegatiStandard();
+            Praticus.FileSystem.FileSystemManager.Initialise();
+            Directory.CreateDirectory(Praticus.Global.PathManager.FolderPathDoc);
+            // The empty template: the document XML and the version entry, zipped.
+            string info = template + ".info";
+            new Storage.VersionInfo { SoftwareName = Praticus.Global.Core.ApplicationInfo.ApplicationName, FileVersion = Praticus.Global.Core.ApplicationInfo.FileVersion }.WriteToFile(info);
+            File.Delete(template);
+            using (var zip = ZipFile.Open(template, ZipArchiveMode.Create))
+            {
+                using (var w = new StreamWriter(zip.CreateEntry("FileNameDocumento").Open()))
+                    w.Write("<PraticusDoc/>");
+                zip.CreateEntryFromFile(info, "FileNameVersioneInfo");
+            }
         }
 
         public ContenutoTests()
@@ -62,16 +76,18 @@ namespace Program.Tests
                     dialogo.DialogResult = risposta;
             };
             dialoghi.Start();
-            form.Controls.Add(dati);
+            Assert.True(form.DocLoaded);
             form.Show();
-            dati.SetDocManager(dm);
-            dati.LoadData();
+            form.LoadUserInterface();
+            dm = form.DocManager;
+            dati = form.ControlloDocumento;
             albero = (TreeView)dati.Controls.Find("tvDocumento", true)[0];
         }
 
         public void Dispose()
         {
             dialoghi.Dispose();
+            dm.CloseDocument();
             form.Dispose();
             if (Directory.Exists(dm.FolderPathDocumento))
                 Directory.Delete(dm.FolderPathDocumento, true);
