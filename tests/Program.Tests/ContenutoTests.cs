@@ -386,6 +386,55 @@ namespace Program.Tests
             Assert.Equal(EnumLivelliPrestazione64_8V3.UNDEFINED, ua.GetLivelloArchitettonico(out prese, out previste));
         }
     
+        // J27: the CEI 64-8 wizard from the dwelling's page: a 15 m2 living room with 5 sockets
+        // entered in the rooms grid (its other counts raised to the level 1 minimums), then in
+        // step 2 the circuits, lamps, data sockets, fittings and main switch of level 1; the
+        // results step and the page show level 1, and the rooms reach the installation.
+        [Fact]
+        public void WizardCEI648_LivelloDaiVaniInseriti()
+        {
+            var elettrico = (CertificazioneImpiantoElettrico)Aggiungi(Elettrico());
+            Sezioni(elettrico);
+            var pagina = Pagina<Praticus.PrestazioniCEI648.CtrlUnitaAbitativa>(elettrico.UnitaAbitativa);
+            var livello = EnumLivelliPrestazione64_8V3.UNDEFINED;
+            passi.Enqueue(f =>
+            {
+                // A cell written as the grid's editor writes it (CellValueChanged follows).
+                void Cella(Control passo, string griglia, int riga, string colonna, object valore)
+                {
+                    var vista = Campo<DevExpress.XtraGrid.GridControl>(passo, griglia).MainView;
+                    var c = passo.GetType().GetField(colonna, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(passo);
+                    vista.GetType().GetMethod("SetRowCellValue", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(vista, new[] { riga, c, valore });
+                }
+                Action<string> premi = b => Campo<Button>(f, b).PerformClick();
+                var vani = Nodi(f).OfType<Praticus.PrestazioniCEI648.Wizard.CtrlCEI648Passo1>().First();
+                Clic(vani, "btnAddVano_Click");
+                Cella(vani, "gridCtrlDettagliVani", 0, "gcTipoVano", TipoVano.SOGGIORNO);
+                Cella(vani, "gridCtrlDettagliVani", 0, "gcArea", 15.0);
+                Cella(vani, "gridCtrlDettagliVani", 0, "gcNumeroPrese", 5);
+                premi("btnSuccessivo");
+                var dettagli = Nodi(f).OfType<Praticus.PrestazioniCEI648.Wizard.CtrlCEI648Passo2>().First();
+                foreach (var riga in new[] { 0, 5 })
+                    Cella(dettagli, "gridCtrlDotazioni", riga, "gcDotazionePresente", true);
+                foreach (var (spin, n) in new[] { ("seNumeroCircuiti", 2), ("seLampadeEmergenza", 1), ("sePreseTelDati", 1) })
+                    Campo<SpinEdit>(f, spin).EditValue = n;
+                foreach (var combo in new[] { "cmbNonCompatibileImpiantoTVCitofonoVideocitofono", "cmbInterruttoreGeneralePresente", "cmbDimensionamentoImpianto", "cmbContinuitaServizio" })
+                    Campo<ComboBoxEdit>(f, combo).SelectedIndex = 1;
+                premi("btnSuccessivo");
+                premi("btnSuccessivo");
+                livello = Nodi(f).OfType<Praticus.PrestazioniCEI648.Wizard.CtrlLivelloPrestazioni>().Single(c => c.Visible).Livello;
+                premi("btnFine");
+            });
+
+            Clic(pagina, "btnWizard_Click");
+
+            Assert.Equal(EnumLivelliPrestazione64_8V3.LIVELLO_1, livello);
+            Assert.Equal(0, Campo<ImageComboBoxEdit>(pagina, "cmbLivelloProgetto").EditValue);
+            Pagina<CtrlProfessionista>(dm.Documento.Tecnico);
+            Assert.Equal(EnumLivelliPrestazione64_8V3.LIVELLO_1, elettrico.UnitaAbitativa.CalcolaLivello());
+            Assert.Equal(1, Assert.Single(elettrico.UnitaAbitativa.ListaVani).LivelloRaggiunto);
+        }
+
         // J28: an attachment needs a title; once confirmed its file is copied into the pratica's
         // attachments folder, and removing it deletes that copy.
         [Fact]

@@ -16,7 +16,7 @@ namespace Praticus.UserControls
     /// validates, commits or rolls back, turns its editors read-only, shows its help page, and
     /// carries the shared style controllers and style manager the pages' designers set up.
     /// </summary>
-    public class ADFMainViewCls : XtraUserControl, ICommit
+    public class ADFMainViewCls : XtraUserControl, ICommit, Wizard.IWizardControl
     {
         private bool devReadOnly;
         protected bool modified;
