@@ -131,6 +131,13 @@ namespace Program.Tests
 
         static T Campo<T>(Control pagina, string nome) where T : Control => (T)pagina.Controls.Find(nome, true)[0];
 
+        /// <summary>Text typed into a field the user then leaves (its data bindings write on validation).</summary>
+        static void Scrivi(Control campo, string testo)
+        {
+            campo.Text = testo;
+            typeof(Control).GetMethod("OnValidating", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(campo, new object[] { new System.ComponentModel.CancelEventArgs() });
+        }
+
         // J19: an electrical and a gas installation added to the pratica get their nodes under
         // "Impianti e Certificazioni", each with its page.
         [Fact]
@@ -530,38 +537,65 @@ namespace Program.Tests
             Assert.DoesNotContain("Non sono stati indicati per l'impianto in questione i dati sul codice PDR o sulla matricola del contatore.", mostrati);
         }
 
-        // J51: the selected F-Gas intervention notices are exported to a comunicazione_interventi
-        // XML file and marked exported; with none selected the export is refused.
+        // J51: an F-Gas notice added in FrmDocFGas through its dialog (refused without an
+        // intervention; the intervention's dialog with its town and certified technician), then
+        // exported once selected to a comunicazione_interventi XML file and marked exported;
+        // with none selected the export is refused.
         [Fact]
-        public void ComunicazioniFGas_EsportateInXml()
+        public void ComunicazioneFGas_AggiuntaEdEsportataInXml()
         {
-            var inviata = new Praticus.FGas.Common.ComunicazioneIntervento { Selezionato = true };
-            var altra = new Praticus.FGas.Common.ComunicazioneIntervento();
-            var elenco = new List<Praticus.FGas.Common.ComunicazioneIntervento> { inviata, altra };
             string xml = Path.Combine(dm.FolderPathDocumento, "comunicazione.xml");
             Directory.CreateDirectory(dm.FolderPathDocumento);
-            using (var pagina = new CtrlArchivioComunicazioneInterventi())
+            var elenco = DataStoreManager.ArchivioInterventiFGasManager.ListaComunicazioneInterventi;
+            elenco.Clear();
+            if (DataStoreManager.Comuni.Count == 0)
+                DataStoreManager.Comuni.Add(new Comune { Nome = "Roma", Provincia = "RM", COD_ISTAT = "058091" });
+            Action<Form> ok = f => Nodi(f).OfType<Button>().Last(b => b.Text == "OK").PerformClick();
+            passi.Enqueue(f =>
             {
-                pagina.SetData(elenco);
+                ok(f);
+                Scrivi(Campo<TextEdit>(f, "txtRagioneSocialeOperatore"), "Freddo srl");
+                Campo<Button>(f, "btnAddOperatore").PerformClick();
+                ok(f);
+            });
+            passi.Enqueue(f =>
+            {
+                Campo<LookUpEdit>(f, "leComune").EditValue = DataStoreManager.Comuni.First().Nome;
+                Clic(Nodi(Nodi(f).OfType<Praticus.FGas.UserControls.CtrlInstallazione>().Single()).OfType<Praticus.FGas.UserControls.CtrlElencoPersonaleCertificato>().Single(), "btnAddTecnico_Click");
+                ok(f);
+            });
+            passi.Enqueue(f =>
+            {
+                Scrivi(Campo<TextEdit>(f, "txtCognome"), "Neri");
+                ok(f);
+            });
+            using (var fgas = new Praticus.Forms.FrmDocFGas(template, null, true, false))
+            {
+                Assert.True(fgas.AggiungiInterventoFGas(), string.Join("|", mostrati));
+                Assert.Contains("Inserire almeno una comunicazione", mostrati);
+                var comunicazione = Assert.Single(elenco);
+                Assert.Equal("Neri", comunicazione.Interventi.Single().Installazione.PersonaleCertificato.Single().Cognome);
+
+                comunicazione.Selezionato = true;
                 passi.Enqueue(f =>
                 {
                     Nodi(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = xml;
                     Nodi(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
                 });
-                pagina.EsportaInterventoFGas();
+                fgas.EsportaInterventoFGas();
 
                 var doc = new System.Xml.XmlDocument();
                 doc.Load(xml);
                 Assert.Equal("comunicazione_interventi", doc.DocumentElement.Name);
                 Assert.Equal("FGAS-IT-01.02.00", doc.DocumentElement.GetAttribute("versione"));
                 Assert.Equal("FGAS-ComunicazioneInterventi.xsd", doc.DocumentElement.GetAttribute("noNamespaceSchemaLocation", "http://www.w3.org/2001/XMLSchema-instance"));
-                Assert.Single(doc.DocumentElement.SelectNodes("operatore"));
-                Assert.True(inviata.Esportato);
-                Assert.False(altra.Esportato);
+                Assert.Contains("Freddo srl", doc.SelectSingleNode("/*/operatore").InnerXml);
+                Assert.Single(doc.SelectNodes("/*/operatore/interventi/intervento"));
+                Assert.True(comunicazione.Esportato);
 
-                elenco.ForEach(c => c.Selezionato = false);
+                comunicazione.Selezionato = false;
                 mostrati.Clear();
-                pagina.EsportaInterventoFGas();
+                fgas.EsportaInterventoFGas();
                 Assert.Equal(new[] { "Selezionare almeno un intervento" }, mostrati);
             }
         }
