@@ -244,6 +244,39 @@ namespace Program.Tests
             Assert.DoesNotContain(dm.Documento.GetValidatore().ValidaCertificazione(elettrico), d => d.CampoInput == campo);
         }
 
+        // J21 rule (EventFactory constraint): a text field beside a check box, enabled only while
+        // it is checked; the user's check enables it, clearing the check disables it and empties it.
+        [Fact]
+        public void Vincolo_CampoAbilitatoDalCheck()
+        {
+            var elettrico = Aggiungi(Elettrico());
+            var presente = new InputCheckBox { Guid = "chk-spd", Name = "Spd", Label = "SPD presente" };
+            var marca = new InputText { Guid = "txt-marca", Name = "MarcaSpd", Label = "Marca SPD" };
+            var gruppo = new GruppoInput("Protezioni") { LabelTab = "Protezioni" };
+            gruppo.CampiDiInput.AddRange(new Input[] { presente, marca });
+            var sezione = new SezioneInput("Dati impianto");
+            sezione.Gruppi.Add(gruppo);
+            elettrico.SezioniInput.Add(sezione);
+            var vincolo = new Constraint();
+            vincolo.ListaCondizioni.Add(new ConstraintSimpleCondition { ControlGuid = presente.Guid, ControlValue = new Praticus.Common.DataElements.DatoBoolean(true), Tipo = ConstraintCondition.TipoCondizione.EQUALS_TO });
+            vincolo.ListaAzioni.Add(new ConstraintAction { Tipo = ConstraintAction.TipoAction.SET_STATE, ControlGuid = marca.Guid, ControlValue = new Praticus.Common.DataElements.DatoStringa("ENABLED", false) });
+            vincolo.ListaAzioniElse.Add(new ConstraintAction { Tipo = ConstraintAction.TipoAction.SET_STATE, ControlGuid = marca.Guid, ControlValue = new Praticus.Common.DataElements.DatoStringa("DISABLED", false) });
+            elettrico.ListaConstraint.Add(vincolo);
+            Sezioni(elettrico);
+            albero.SelectedNode = Nodo(sezione);
+            Application.DoEvents();
+            var check = Assert.IsAssignableFrom<CheckEdit>(presente.Control);
+
+            check.Checked = true;
+            Assert.True(marca.Control.Enabled);
+            marca.SetDataElement(new Praticus.Common.DataElements.DatoStringa("Acme", false), false);
+
+            check.Checked = false;
+            Assert.False(marca.Control.Enabled);
+            Assert.Equal(string.Empty, ((Praticus.Common.DataElements.DatoStringa)marca.GetDataElement()).Valore);
+            Assert.Equal(string.Empty, marca.Control.Text);
+        }
+
         // J22: the gas technical characteristics: the connection type applies only to appliance
         // type 4, and choosing another appliance type drops it.
         [Fact]

@@ -869,7 +869,8 @@ namespace Praticus.UserControls
         /// </summary>
         private bool InputAllineabile(Input i)
         {
-            return i.Tipo == Input.TipoInput.COMBO ||
+            return i.Tipo == Input.TipoInput.TESTO ||
+                   i.Tipo == Input.TipoInput.COMBO ||
                    i.Tipo == Input.TipoInput.NUMERO_INTERO ||
                    i.Tipo == Input.TipoInput.NUM_INTERO_X_GRUPPI ||
                    i.Tipo == Input.TipoInput.NUMERO_DECIMAL ||
