@@ -475,6 +475,32 @@ namespace Program.Tests
             Assert.Equal(1, Assert.Single(elettrico.UnitaAbitativa.ListaVani).LivelloRaggiunto);
         }
 
+        // J27: the level check of the dwelling (FrmVerifiche) against level 2 chosen in it: its
+        // correction raises the room's points to level 2, kept once the update is confirmed.
+        [Fact]
+        public void VerificheCEI648_CorrezioneAlLivelloScelto()
+        {
+            var elettrico = (CertificazioneImpiantoElettrico)Aggiungi(Elettrico());
+            Sezioni(elettrico);
+            var vano = new Praticus.PrestazioniCEI648.Vano { TipoVano = TipoVano.SOGGIORNO, Area = 15 };
+            elettrico.UnitaAbitativa.ListaVani.Add(vano);
+            var pagina = Pagina<Praticus.PrestazioniCEI648.CtrlUnitaAbitativa>(elettrico.UnitaAbitativa);
+            passi.Enqueue(f =>
+            {
+                var verifiche = Nodi(f).OfType<Praticus.PrestazioniCEI648.CtrlVerifiche>().Single();
+                Campo<ImageComboBoxEdit>(verifiche, "cmbLivelloProgetto").EditValue = 2;
+                Clic(verifiche, "btnCorreggi_Click");
+                Clic(f, "btnConferma_Click");
+            });
+            risposta = DialogResult.Yes;
+
+            Clic(pagina, "btnWizardVerifiche_Click");
+
+            Assert.Contains("Verranno aggiornati i valori secondo quanto impostato sul wizard. Continuare?", mostrati);
+            Pagina<CtrlProfessionista>(dm.Documento.Tecnico);
+            Assert.Equal(2, elettrico.UnitaAbitativa.ListaVani.Single().LivelloRaggiunto);
+        }
+
         // J28: an attachment needs a title; once confirmed its file is copied into the pratica's
         // attachments folder, and removing it deletes that copy.
         [Fact]

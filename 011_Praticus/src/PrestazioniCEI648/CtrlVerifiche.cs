@@ -39,6 +39,7 @@ namespace Praticus.PrestazioniCEI648
                 // Edits go to a clone; the original unit is only overwritten by Commit, so leaving
                 // the panel without committing discards them.
                 unitaAbitativaClone = (UnitaAbitativa)unitaAbitativa.Clone();
+                LivelloProgetto = unitaAbitativaClone.LivelloDaRaggiungere;
                 this.LoadData();
                 // LoadData does not count as a user change, so the modified flag is cleared after
                 // loading.
@@ -62,7 +63,6 @@ namespace Praticus.PrestazioniCEI648
             // Detached while the combo is set from code, so that assigning EditValue does not
             // re-enter LoadData through the change handler; it is reattached at the end.
             this.cmbLivelloProgetto.SelectedIndexChanged -= new EventHandler(this.cmbLivelloProgetto_SelectedIndexChanged);
-            LivelloProgetto = unitaAbitativaClone.LivelloDaRaggiungere;
 
 
             this.cmbLivelloProgetto.EditValue = (int)LivelloProgetto;

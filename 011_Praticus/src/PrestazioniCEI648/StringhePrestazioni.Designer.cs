@@ -263,7 +263,7 @@ namespace Praticus.PrestazioniCEI648 {
         }
         
         /// <summary>
-        ///   Cerca una stringa localizzata simile a Superiore a {0} di {1}.
+        ///   Cerca una stringa localizzata simile a  ({0}).
         /// </summary>
         internal static string FormattazioneDifferenza {
             get {
