@@ -597,8 +597,8 @@ namespace Program.Tests
         }
 
         // J51: an F-Gas notice added in FrmDocFGas through its dialog (refused without an
-        // intervention; the intervention's dialog with its town and certified technician), then
-        // exported once selected to a comunicazione_interventi XML file and marked exported;
+        // intervention; the intervention's dialog with its town and certified technician), edited,
+        // then exported once selected to a comunicazione_interventi XML file and marked exported;
         // with none selected the export is refused.
         [Fact]
         public void ComunicazioneFGas_AggiuntaEdEsportataInXml()
@@ -634,6 +634,14 @@ namespace Program.Tests
                 Assert.Contains("Inserire almeno una comunicazione", mostrati);
                 var comunicazione = Assert.Single(elenco);
                 Assert.Equal("Neri", comunicazione.Interventi.Single().Installazione.PersonaleCertificato.Single().Cognome);
+                // Edited through the same dialog: the operator's name changes.
+                passi.Enqueue(f =>
+                {
+                    Scrivi(Campo<TextEdit>(f, "txtRagioneSocialeOperatore"), "Freddo spa");
+                    ok(f);
+                });
+                fgas.ModificaInterventoFGas();
+                Assert.Equal("Freddo spa", comunicazione.Operatore.Denominazione);
 
                 comunicazione.Selezionato = true;
                 passi.Enqueue(f =>
@@ -648,7 +656,7 @@ namespace Program.Tests
                 Assert.Equal("comunicazione_interventi", doc.DocumentElement.Name);
                 Assert.Equal("FGAS-IT-01.02.00", doc.DocumentElement.GetAttribute("versione"));
                 Assert.Equal("FGAS-ComunicazioneInterventi.xsd", doc.DocumentElement.GetAttribute("noNamespaceSchemaLocation", "http://www.w3.org/2001/XMLSchema-instance"));
-                Assert.Contains("Freddo srl", doc.SelectSingleNode("/*/operatore").InnerXml);
+                Assert.Contains("Freddo spa", doc.SelectSingleNode("/*/operatore").InnerXml);
                 Assert.Single(doc.SelectNodes("/*/operatore/interventi/intervento"));
                 Assert.True(comunicazione.Esportato);
 
