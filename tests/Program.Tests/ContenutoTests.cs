@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -18,18 +19,19 @@ using Nodo = App.Forms.BaseTreeNode;
 namespace Program.Tests
 {
     // Issue 16: the content of a pratica edited in its tree (J19-J29, F-Gas documents). A new
-    // DocManager's document is shown in a CtrlDati (as FrmDoc.LoadUserInterface does); the module
-    // licence is refused, so the installations are added as FrmDoc.AddCertificazione does after
-    // its gate, built in code as DeSerializer builds them.
+    // pratica is opened in FrmDoc from the empty template, as FrmMain does; the module licence is
+    // refused, so the installations are added as FrmDoc.AddCertificazione does after its gate,
+    // built in code as DeSerializer builds them.
     public class ContenutoTests : IDisposable
     {
-        readonly Form form = new Form();
+        static readonly string template = Path.Combine(Path.GetTempPath(), "s3-16-FileEmpty");
+        readonly Praticus.Forms.FrmDoc form = new Praticus.Forms.FrmDoc(template, null, true, false);
         readonly Timer dialoghi = new Timer { Interval = 150 };
         readonly List<string> mostrati = new List<string>();
         DialogResult risposta = DialogResult.Cancel;
         readonly Queue<Action<Form>> passi = new Queue<Action<Form>>();
-        readonly DocManager dm = new DocManager();
-        readonly CtrlDati dati = new CtrlDati { Dock = DockStyle.Fill };
+        readonly DocManager dm;
+        readonly CtrlDati dati;
         readonly TreeView albero;
 
         static ContenutoTests()
@@ -39,6 +41,18 @@ namespace Program.Tests
             DataStoreManager.LoadComuni();
             DataStoreManager.LoadProvince();
             DataStoreManager.LoadAllegatiStandard();
+            Praticus.FileSystem.FileSystemManager.Initialise();
+            Directory.CreateDirectory(Praticus.Global.PathManager.FolderPathDoc);
+            // The empty template: the document XML and the version entry, zipped.
+            string info = template + ".info";
+            new Storage.VersionInfo { SoftwareName = Praticus.Global.Core.ApplicationInfo.ApplicationName, FileVersion = Praticus.Global.Core.ApplicationInfo.FileVersion }.WriteToFile(info);
+            File.Delete(template);
+            using (var zip = ZipFile.Open(template, ZipArchiveMode.Create))
+            {
+                using (var w = new StreamWriter(zip.CreateEntry("FileNameDocumento").Open()))
+                    w.Write("<PraticusDoc/>");
+                zip.CreateEntryFromFile(info, "FileNameVersioneInfo");
+            }
         }
 
         public ContenutoTests()
@@ -62,16 +76,18 @@ namespace Program.Tests
                     dialogo.DialogResult = risposta;
             };
             dialoghi.Start();
-            form.Controls.Add(dati);
+            Assert.True(form.DocLoaded);
             form.Show();
-            dati.SetDocManager(dm);
-            dati.LoadData();
+            form.LoadUserInterface();
+            dm = form.DocManager;
+            dati = form.ControlloDocumento;
             albero = (TreeView)dati.Controls.Find("tvDocumento", true)[0];
         }
 
         public void Dispose()
         {
             dialoghi.Dispose();
+            dm.CloseDocument();
             form.Dispose();
             if (Directory.Exists(dm.FolderPathDocumento))
                 Directory.Delete(dm.FolderPathDocumento, true);
@@ -114,6 +130,13 @@ namespace Program.Tests
         }
 
         static T Campo<T>(Control pagina, string nome) where T : Control => (T)pagina.Controls.Find(nome, true)[0];
+
+        /// <summary>Text typed into a field the user then leaves (its data bindings write on validation).</summary>
+        static void Scrivi(Control campo, string testo)
+        {
+            campo.Text = testo;
+            typeof(Control).GetMethod("OnValidating", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(campo, new object[] { new System.ComponentModel.CancelEventArgs() });
+        }
 
         // J19: an electrical and a gas installation added to the pratica get their nodes under
         // "Impianti e Certificazioni", each with its page.
@@ -219,6 +242,39 @@ namespace Program.Tests
             lascia();
             Assert.Equal(12, ((Praticus.Common.DataElements.DatoIntero)campo.GetDataElement()).Valore);
             Assert.DoesNotContain(dm.Documento.GetValidatore().ValidaCertificazione(elettrico), d => d.CampoInput == campo);
+        }
+
+        // J21 rule (EventFactory constraint): a text field beside a check box, enabled only while
+        // it is checked; the user's check enables it, clearing the check disables it and empties it.
+        [Fact]
+        public void Vincolo_CampoAbilitatoDalCheck()
+        {
+            var elettrico = Aggiungi(Elettrico());
+            var presente = new InputCheckBox { Guid = "chk-spd", Name = "Spd", Label = "SPD presente" };
+            var marca = new InputText { Guid = "txt-marca", Name = "MarcaSpd", Label = "Marca SPD" };
+            var gruppo = new GruppoInput("Protezioni") { LabelTab = "Protezioni" };
+            gruppo.CampiDiInput.AddRange(new Input[] { presente, marca });
+            var sezione = new SezioneInput("Dati impianto");
+            sezione.Gruppi.Add(gruppo);
+            elettrico.SezioniInput.Add(sezione);
+            var vincolo = new Constraint();
+            vincolo.ListaCondizioni.Add(new ConstraintSimpleCondition { ControlGuid = presente.Guid, ControlValue = new Praticus.Common.DataElements.DatoBoolean(true), Tipo = ConstraintCondition.TipoCondizione.EQUALS_TO });
+            vincolo.ListaAzioni.Add(new ConstraintAction { Tipo = ConstraintAction.TipoAction.SET_STATE, ControlGuid = marca.Guid, ControlValue = new Praticus.Common.DataElements.DatoStringa("ENABLED", false) });
+            vincolo.ListaAzioniElse.Add(new ConstraintAction { Tipo = ConstraintAction.TipoAction.SET_STATE, ControlGuid = marca.Guid, ControlValue = new Praticus.Common.DataElements.DatoStringa("DISABLED", false) });
+            elettrico.ListaConstraint.Add(vincolo);
+            Sezioni(elettrico);
+            albero.SelectedNode = Nodo(sezione);
+            Application.DoEvents();
+            var check = Assert.IsAssignableFrom<CheckEdit>(presente.Control);
+
+            check.Checked = true;
+            Assert.True(marca.Control.Enabled);
+            marca.SetDataElement(new Praticus.Common.DataElements.DatoStringa("Acme", false), false);
+
+            check.Checked = false;
+            Assert.False(marca.Control.Enabled);
+            Assert.Equal(string.Empty, ((Praticus.Common.DataElements.DatoStringa)marca.GetDataElement()).Valore);
+            Assert.Equal(string.Empty, marca.Control.Text);
         }
 
         // J22: the gas technical characteristics: the connection type applies only to appliance
@@ -370,6 +426,81 @@ namespace Program.Tests
             Assert.Equal(EnumLivelliPrestazione64_8V3.UNDEFINED, ua.GetLivelloArchitettonico(out prese, out previste));
         }
     
+        // J27: the CEI 64-8 wizard from the dwelling's page: a 15 m2 living room with 5 sockets
+        // entered in the rooms grid (its other counts raised to the level 1 minimums), then in
+        // step 2 the circuits, lamps, data sockets, fittings and main switch of level 1; the
+        // results step and the page show level 1, and the rooms reach the installation.
+        [Fact]
+        public void WizardCEI648_LivelloDaiVaniInseriti()
+        {
+            var elettrico = (CertificazioneImpiantoElettrico)Aggiungi(Elettrico());
+            Sezioni(elettrico);
+            var pagina = Pagina<Praticus.PrestazioniCEI648.CtrlUnitaAbitativa>(elettrico.UnitaAbitativa);
+            var livello = EnumLivelliPrestazione64_8V3.UNDEFINED;
+            passi.Enqueue(f =>
+            {
+                // A cell written as the grid's editor writes it (CellValueChanged follows).
+                void Cella(Control passo, string griglia, int riga, string colonna, object valore)
+                {
+                    var vista = Campo<DevExpress.XtraGrid.GridControl>(passo, griglia).MainView;
+                    var c = passo.GetType().GetField(colonna, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(passo);
+                    vista.GetType().GetMethod("SetRowCellValue", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(vista, new[] { riga, c, valore });
+                }
+                Action<string> premi = b => Campo<Button>(f, b).PerformClick();
+                var vani = Nodi(f).OfType<Praticus.PrestazioniCEI648.Wizard.CtrlCEI648Passo1>().First();
+                Clic(vani, "btnAddVano_Click");
+                Cella(vani, "gridCtrlDettagliVani", 0, "gcTipoVano", TipoVano.SOGGIORNO);
+                Cella(vani, "gridCtrlDettagliVani", 0, "gcArea", 15.0);
+                Cella(vani, "gridCtrlDettagliVani", 0, "gcNumeroPrese", 5);
+                premi("btnSuccessivo");
+                var dettagli = Nodi(f).OfType<Praticus.PrestazioniCEI648.Wizard.CtrlCEI648Passo2>().First();
+                foreach (var riga in new[] { 0, 5 })
+                    Cella(dettagli, "gridCtrlDotazioni", riga, "gcDotazionePresente", true);
+                foreach (var (spin, n) in new[] { ("seNumeroCircuiti", 2), ("seLampadeEmergenza", 1), ("sePreseTelDati", 1) })
+                    Campo<SpinEdit>(f, spin).EditValue = n;
+                foreach (var combo in new[] { "cmbNonCompatibileImpiantoTVCitofonoVideocitofono", "cmbInterruttoreGeneralePresente", "cmbDimensionamentoImpianto", "cmbContinuitaServizio" })
+                    Campo<ComboBoxEdit>(f, combo).SelectedIndex = 1;
+                premi("btnSuccessivo");
+                premi("btnSuccessivo");
+                livello = Nodi(f).OfType<Praticus.PrestazioniCEI648.Wizard.CtrlLivelloPrestazioni>().Single(c => c.Visible).Livello;
+                premi("btnFine");
+            });
+
+            Clic(pagina, "btnWizard_Click");
+
+            Assert.Equal(EnumLivelliPrestazione64_8V3.LIVELLO_1, livello);
+            Assert.Equal(0, Campo<ImageComboBoxEdit>(pagina, "cmbLivelloProgetto").EditValue);
+            Pagina<CtrlProfessionista>(dm.Documento.Tecnico);
+            Assert.Equal(EnumLivelliPrestazione64_8V3.LIVELLO_1, elettrico.UnitaAbitativa.CalcolaLivello());
+            Assert.Equal(1, Assert.Single(elettrico.UnitaAbitativa.ListaVani).LivelloRaggiunto);
+        }
+
+        // J27: the level check of the dwelling (FrmVerifiche) against level 2 chosen in it: its
+        // correction raises the room's points to level 2, kept once the update is confirmed.
+        [Fact]
+        public void VerificheCEI648_CorrezioneAlLivelloScelto()
+        {
+            var elettrico = (CertificazioneImpiantoElettrico)Aggiungi(Elettrico());
+            Sezioni(elettrico);
+            var vano = new Praticus.PrestazioniCEI648.Vano { TipoVano = TipoVano.SOGGIORNO, Area = 15 };
+            elettrico.UnitaAbitativa.ListaVani.Add(vano);
+            var pagina = Pagina<Praticus.PrestazioniCEI648.CtrlUnitaAbitativa>(elettrico.UnitaAbitativa);
+            passi.Enqueue(f =>
+            {
+                var verifiche = Nodi(f).OfType<Praticus.PrestazioniCEI648.CtrlVerifiche>().Single();
+                Campo<ImageComboBoxEdit>(verifiche, "cmbLivelloProgetto").EditValue = 2;
+                Clic(verifiche, "btnCorreggi_Click");
+                Clic(f, "btnConferma_Click");
+            });
+            risposta = DialogResult.Yes;
+
+            Clic(pagina, "btnWizardVerifiche_Click");
+
+            Assert.Contains("Verranno aggiornati i valori secondo quanto impostato sul wizard. Continuare?", mostrati);
+            Pagina<CtrlProfessionista>(dm.Documento.Tecnico);
+            Assert.Equal(2, elettrico.UnitaAbitativa.ListaVani.Single().LivelloRaggiunto);
+        }
+
         // J28: an attachment needs a title; once confirmed its file is copied into the pratica's
         // attachments folder, and removing it deletes that copy.
         [Fact]
@@ -465,38 +596,73 @@ namespace Program.Tests
             Assert.DoesNotContain("Non sono stati indicati per l'impianto in questione i dati sul codice PDR o sulla matricola del contatore.", mostrati);
         }
 
-        // J51: the selected F-Gas intervention notices are exported to a comunicazione_interventi
-        // XML file and marked exported; with none selected the export is refused.
+        // J51: an F-Gas notice added in FrmDocFGas through its dialog (refused without an
+        // intervention; the intervention's dialog with its town and certified technician), edited,
+        // then exported once selected to a comunicazione_interventi XML file and marked exported;
+        // with none selected the export is refused.
         [Fact]
-        public void ComunicazioniFGas_EsportateInXml()
+        public void ComunicazioneFGas_AggiuntaEdEsportataInXml()
         {
-            var inviata = new Praticus.FGas.Common.ComunicazioneIntervento { Selezionato = true };
-            var altra = new Praticus.FGas.Common.ComunicazioneIntervento();
-            var elenco = new List<Praticus.FGas.Common.ComunicazioneIntervento> { inviata, altra };
             string xml = Path.Combine(dm.FolderPathDocumento, "comunicazione.xml");
             Directory.CreateDirectory(dm.FolderPathDocumento);
-            using (var pagina = new CtrlArchivioComunicazioneInterventi())
+            var elenco = DataStoreManager.ArchivioInterventiFGasManager.ListaComunicazioneInterventi;
+            elenco.Clear();
+            if (DataStoreManager.Comuni.Count == 0)
+                DataStoreManager.Comuni.Add(new Comune { Nome = "Roma", Provincia = "RM", COD_ISTAT = "058091" });
+            Action<Form> ok = f => Nodi(f).OfType<Button>().Last(b => b.Text == "OK").PerformClick();
+            passi.Enqueue(f =>
             {
-                pagina.SetData(elenco);
+                ok(f);
+                Scrivi(Campo<TextEdit>(f, "txtRagioneSocialeOperatore"), "Freddo srl");
+                Campo<Button>(f, "btnAddOperatore").PerformClick();
+                ok(f);
+            });
+            passi.Enqueue(f =>
+            {
+                Campo<LookUpEdit>(f, "leComune").EditValue = DataStoreManager.Comuni.First().Nome;
+                Clic(Nodi(Nodi(f).OfType<Praticus.FGas.UserControls.CtrlInstallazione>().Single()).OfType<Praticus.FGas.UserControls.CtrlElencoPersonaleCertificato>().Single(), "btnAddTecnico_Click");
+                ok(f);
+            });
+            passi.Enqueue(f =>
+            {
+                Scrivi(Campo<TextEdit>(f, "txtCognome"), "Neri");
+                ok(f);
+            });
+            using (var fgas = new Praticus.Forms.FrmDocFGas(template, null, true, false))
+            {
+                Assert.True(fgas.AggiungiInterventoFGas(), string.Join("|", mostrati));
+                Assert.Contains("Inserire almeno una comunicazione", mostrati);
+                var comunicazione = Assert.Single(elenco);
+                Assert.Equal("Neri", comunicazione.Interventi.Single().Installazione.PersonaleCertificato.Single().Cognome);
+                // Edited through the same dialog: the operator's name changes.
+                passi.Enqueue(f =>
+                {
+                    Scrivi(Campo<TextEdit>(f, "txtRagioneSocialeOperatore"), "Freddo spa");
+                    ok(f);
+                });
+                fgas.ModificaInterventoFGas();
+                Assert.Equal("Freddo spa", comunicazione.Operatore.Denominazione);
+
+                comunicazione.Selezionato = true;
                 passi.Enqueue(f =>
                 {
                     Nodi(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = xml;
                     Nodi(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
                 });
-                pagina.EsportaInterventoFGas();
+                fgas.EsportaInterventoFGas();
 
                 var doc = new System.Xml.XmlDocument();
                 doc.Load(xml);
                 Assert.Equal("comunicazione_interventi", doc.DocumentElement.Name);
                 Assert.Equal("FGAS-IT-01.02.00", doc.DocumentElement.GetAttribute("versione"));
                 Assert.Equal("FGAS-ComunicazioneInterventi.xsd", doc.DocumentElement.GetAttribute("noNamespaceSchemaLocation", "http://www.w3.org/2001/XMLSchema-instance"));
-                Assert.Single(doc.DocumentElement.SelectNodes("operatore"));
-                Assert.True(inviata.Esportato);
-                Assert.False(altra.Esportato);
+                Assert.Contains("Freddo spa", doc.SelectSingleNode("/*/operatore").InnerXml);
+                Assert.Single(doc.SelectNodes("/*/operatore/interventi/intervento"));
+                Assert.True(comunicazione.Esportato);
 
-                elenco.ForEach(c => c.Selezionato = false);
+                comunicazione.Selezionato = false;
                 mostrati.Clear();
-                pagina.EsportaInterventoFGas();
+                fgas.EsportaInterventoFGas();
                 Assert.Equal(new[] { "Selezionare almeno un intervento" }, mostrati);
             }
         }
