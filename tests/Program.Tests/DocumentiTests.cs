@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Windows.Forms;
 using Praticus.Biz;
@@ -27,7 +28,9 @@ namespace Program.Tests
     // CtrlDati does, behind the licence gate.
     public class DocumentiTests : IDisposable
     {
-        readonly DocManager docManager = new DocManager();
+        readonly FrmDoc frm;
+        readonly DocManager docManager;
+        readonly Timer dialoghi = new Timer { Interval = 150 };
         readonly string dir = Path.Combine(Path.GetTempPath(), "t12-documenti-" + Guid.NewGuid().ToString("N"));
         const string Intestazione = @"{\rtf1\ansi\deff0{\fonttbl{\f0\fswiss Arial;}}{\colortbl;\red0\green0\blue0;}{\stylesheet{\s0 Normal;}}";
 
@@ -36,14 +39,35 @@ namespace Program.Tests
             Praticus.FileSystem.FileSystemManager.Initialise();
             if (Core.ApplicationData == null)
                 typeof(Core).GetProperty(nameof(Core.ApplicationData)).SetValue(null, new ApplicationData());
-            Directory.CreateDirectory(docManager.FolderPathStampe);
+            DataStoreManager.LoadAllegatiStandard();
+            dialoghi.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    f.DialogResult = DialogResult.Cancel;
+            };
             Directory.CreateDirectory(dir);
+            // The pratica opened as FrmMain does, from the empty template (document XML and version entry).
+            string template = Path.Combine(dir, "FileEmpty"), info = Path.Combine(dir, "versione");
+            new Storage.VersionInfo { SoftwareName = Core.ApplicationInfo.ApplicationName, FileVersion = Core.ApplicationInfo.FileVersion }.WriteToFile(info);
+            using (var zip = ZipFile.Open(template, ZipArchiveMode.Create))
+            {
+                using (var w = new StreamWriter(zip.CreateEntry("FileNameDocumento").Open()))
+                    w.Write("<PraticusDoc/>");
+                zip.CreateEntryFromFile(info, "FileNameVersioneInfo");
+            }
+            frm = new FrmDoc(template, null, true, false);
+            frm.LoadUserInterface();
+            docManager = frm.DocManager;
+            Directory.CreateDirectory(docManager.FolderPathStampe);
             docManager.Documento.Committente.Nome = "Mario";
             docManager.Documento.Committente.Cognome = "Rossi";
         }
 
         public void Dispose()
         {
+            dialoghi.Dispose();
+            docManager.CloseDocument();
+            frm.Dispose();
             if (Directory.Exists(docManager.FolderPathDocumento)) Directory.Delete(docManager.FolderPathDocumento, true);
             Directory.Delete(dir, true);
         }
@@ -74,22 +98,26 @@ namespace Program.Tests
             foreach (var stampa in impianto.StampeImpianto.StampeDocumento)
                 stampa.FullFileName = Path.Combine(docManager.FolderPathStampe, stampa.FileName);
             docManager.Documento.Certificazioni.Add(impianto);
+            // FrmDoc.AddCertificazione past its licence gate (its page's refusal closed), the prints' page shown.
+            dialoghi.Start();
+            frm.ControlloDocumento.AggiungiImpianto(impianto);
+            dialoghi.Stop();
+            typeof(CtrlDati).GetMethod("LoadImpianto", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(frm.ControlloDocumento, new object[] { impianto, Albero.SelectedNode });
+            Albero.SelectedNode = Nodi(Albero.Nodes).First(n => n.Data == impianto.StampeImpianto);
             return impianto;
         }
 
-        /// <summary>CtrlDati.GeneraStampa for a declaration: the model's RTF in the print screen,
-        /// composed by RTFManagerImpianto and saved.</summary>
-        RTFManagerBase Genera(StampaDocumento stampa, CertificazioneImpianto impianto)
-        {
-            using (var ctrl = new CtrlStampaDocumento())
-            {
-                var manager = new RTFManagerImpianto(docManager, impianto, stampa);
-                ctrl.ShowProgressComposizione = false;
-                ctrl.TestoCorrente = stampa.ModelloPerStampa.Rtf;
-                ctrl.ComponiRTF(docManager, stampa, manager, true, impianto, null);
-                return manager;
-            }
-        }
+        TreeView Albero => (TreeView)frm.ControlloDocumento.Controls.Find("tvDocumento", true)[0];
+
+        /// <summary>The installation's prints page, whose "Componi" CtrlDati handles (GeneraStampaModelli).</summary>
+        CtrlStampe Stampe => frm.ControlloDocumento.Controls.Find("pnlMain", true)[0].Controls.OfType<CtrlStampe>().Single();
+
+        void Genera(StampaDocumento stampa, CertificazioneImpianto impianto) =>
+            Stampe.OnModificaStampeEvent(new ModificaStampeEventArg(impianto, stampa, Praticus.Common.Enums.TipoAzioneStampe.Genera, true));
+
+        static IEnumerable<App.Forms.BaseTreeNode> Nodi(TreeNodeCollection nodi) =>
+            nodi.OfType<App.Forms.BaseTreeNode>().SelectMany(n => Nodi(n.Nodes).Prepend(n));
 
         [Fact]
         public void DichiarazioneDiConformita_ComposedIntoDocumenti_WithClientAndInstallationData()
@@ -97,7 +125,7 @@ namespace Program.Tests
             var impianto = Impianto();
             impianto.DatiGenerali.Note = "Impianto elettrico appartamento";
             docManager.Documento.Edificio.Indirizzo = "Via Roma 1";
-            var stampa = impianto.StampeImpianto.StampeDocumento.Single();
+            var stampa = impianto.StampeImpianto.StampeDocumento[0];
 
             Genera(stampa, impianto);
 
@@ -196,7 +224,7 @@ namespace Program.Tests
         public void UnknownVariable_IsComposedAsItsOwnName_TheOthersFilled()
         {
             var impianto = Impianto();
-            var stampa = impianto.StampeImpianto.StampeDocumento.Single();
+            var stampa = impianto.StampeImpianto.StampeDocumento[0];
             stampa.ModelloPerStampa.Rtf = stampa.ModelloPerStampa.Rtf.Replace("#MAT_ELE#", "#VARIABILE_IGNOTA#");
 
             Genera(stampa, impianto);
@@ -240,7 +268,7 @@ namespace Program.Tests
             var impianto = Impianto();
             var sorgente = DeSerializer.LoadXmlImpianto("CertificazioneImpiantoElettrico.xml");
             ArchivioModelli(sorgente);
-            var stampa = impianto.StampeImpianto.StampeDocumento.Single();
+            var stampa = impianto.StampeImpianto.StampeDocumento[0];
             stampa.ModelloPerStampa.Rtf = Intestazione + @"\pard Dichiarazione personalizzata per #COMMCOGNOME#\par}";
 
             Genera(stampa, impianto);
@@ -261,17 +289,10 @@ namespace Program.Tests
             Modello(PathManagerZendaro.FileModelloIndiceDocumento, @"\pard Indice per #COMMITTENTE#\par #ELENCO#\par");
             docManager.Documento.CartelloInformativo.Committente = "Mario Rossi";
             var impianto = Impianto();
-            Genera(impianto.StampeImpianto.StampeDocumento.Single(), impianto);
+            Genera(impianto.StampeImpianto.StampeDocumento[0], impianto);
             // CtrlDati.GeneraIndice.
-            var indice = new StampaDocumento { Descrizione = "Indice documenti allegati", FileName = "IndiceStampe.rtf",
-                TipoStampa = Praticus.Common.Enums.TipoStampaCertificazione.INDICE_STAMPE_IMPIANTO };
-            indice.FullFileName = Path.Combine(docManager.FolderPathStampe, indice.FileName);
-            var manager = new RTFManagerIndice(docManager, impianto) { FileDocumento = indice.FullFileName };
-            using (var ctrl = new CtrlStampaDocumento())
-            {
-                ctrl.ShowProgressComposizione = false;
-                ctrl.ComponiRTF(docManager, indice, manager, true, impianto, null);
-            }
+            typeof(CtrlDati).GetMethod("GeneraIndice", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(frm.ControlloDocumento, new object[] { impianto, true });
+            var indice = impianto.StampeImpianto.StampeDocumento.Single(s => s.TipoStampa == Praticus.Common.Enums.TipoStampaCertificazione.INDICE_STAMPE_IMPIANTO);
             string rtf = File.ReadAllText(indice.FullFileName);
             Assert.Contains("Indice per Mario Rossi", rtf);
             Assert.Contains(" - Dichiarazione di conformit", rtf);
@@ -281,7 +302,7 @@ namespace Program.Tests
         public void DocumentEditedFromThePrintScreen_IsSavedAndShownAgain()
         {
             var impianto = Impianto();
-            var stampa = impianto.StampeImpianto.StampeDocumento.Single();
+            var stampa = impianto.StampeImpianto.StampeDocumento[0];
             using (var ctrl = new CtrlStampaDocumento())
             using (var timer = new Timer { Interval = 100 })
             {
@@ -314,7 +335,7 @@ namespace Program.Tests
             Directory.CreateDirectory(Path.GetDirectoryName(PathManagerZendaro.FileImmagineModelloBloccato));
             using (var png = new System.Drawing.Bitmap(4, 4))
             using (var file = File.Create(PathManagerZendaro.FileImmagineModelloBloccato)) png.Save(file, System.Drawing.Imaging.ImageFormat.Png);
-            var modello = Impianto().StampeImpianto.StampeDocumento.Single().ModelloPerStampa;
+            var modello = Impianto().StampeImpianto.StampeDocumento[0].ModelloPerStampa;
             string rtf = modello.Rtf;
             using (var ctrl = new CtrlModelloPerStampa())
             {
