@@ -102,11 +102,14 @@ namespace Program.Tests
             dialoghi.Start();
             frm.ControlloDocumento.AggiungiImpianto(impianto);
             dialoghi.Stop();
-            typeof(CtrlDati).GetMethod("LoadImpianto", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .Invoke(frm.ControlloDocumento, new object[] { impianto, Albero.SelectedNode });
+            Esegui("LoadImpianto", impianto, Albero.SelectedNode);
             Albero.SelectedNode = Nodi(Albero.Nodes).First(n => n.Data == impianto.StampeImpianto);
             return impianto;
         }
+
+        /// <summary>A CtrlDati step, as its pages and menus run it.</summary>
+        object Esegui(string metodo, params object[] argomenti) =>
+            typeof(CtrlDati).GetMethod(metodo, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(frm.ControlloDocumento, argomenti);
 
         TreeView Albero => (TreeView)frm.ControlloDocumento.Controls.Find("tvDocumento", true)[0];
 
@@ -184,42 +187,68 @@ namespace Program.Tests
             Modello(PathManagerElettrico.FilePathElettricoModelloConformitaQuadro, @"\pard #RAGIONE_SOCIALE_IMPRESA#: quadro #SIGLA_QUADRO# #DESCRIZIONE_QUADRO#\par");
             docManager.Documento.Impresa.RagioneSocialeDitta = "Elettro Srl";
             var conformita = new ConformitaQuadro(new Quadro { SiglaIdentificativa = "QG", Descrizione = "Quadro generale" });
-            var stampa = new StampaDocumento { TipoStampa = Praticus.Common.Enums.TipoStampaCertificazione.CONFORMITA_QUADRO,
-                FullFileName = Path.Combine(docManager.FolderPathStampe, conformita.Id + ".rtf") };
+            var stampa = new StampaDocumento { TipoStampa = Praticus.Common.Enums.TipoStampaCertificazione.CONFORMITA_QUADRO, FileName = conformita.Id + ".rtf" };
             // CtrlDati.GeneraStampa for a switchboard's conformity.
-            using (var ctrl = new CtrlStampaDocumento())
-            {
-                ctrl.ShowProgressComposizione = false;
-                ctrl.ComponiRTF(docManager, stampa, new RTFManagerConformitaQuadro(docManager, conformita, stampa), true, conformita, null);
-            }
+            Esegui("GeneraStampa", stampa, conformita, true);
             Assert.Contains("Elettro Srl: quadro QG Quadro generale", File.ReadAllText(stampa.FullFileName));
             Assert.True(conformita.StampaGenerata);
         }
 
         static int Pagine(string pdf) => Regex.Matches(File.ReadAllText(pdf, System.Text.Encoding.GetEncoding(1252)), @"/Type\s*/Page\b").Count;
 
+        static object Campo(object o, string nome, Type tipo = null) => (tipo ?? o.GetType()).GetField(nome, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(o);
+
+        // J39 "Componi fascicolo PDF" (CtrlDati.CreaFascicoloPDF): its dialog with the PDF/A option
+        // ticked, then the save dialog; the prints and the attachment turned into PDFs and merged.
+        // No sRGB profile here, so the PDF/A step tells it and the merged file stays.
         [Fact]
         public void FascicoloPdf_OfTwoDocumentsAndAnAttachment_HasTheirPages()
         {
-            string lunga = Path.Combine(docManager.FolderPathStampe, "relazione.rtf"), breve = Path.Combine(docManager.FolderPathStampe, "dichiarazione.rtf");
-            File.WriteAllText(lunga, Intestazione + string.Concat(Enumerable.Range(1, 70).Select(i => @"\pard Riga " + i + @"\par")) + "}");
-            File.WriteAllText(breve, Intestazione + @"\pard Dichiarazione\par}");
-            string allegato = Path.Combine(dir, "visura.pdf");
+            var impianto = Impianto();
+            var dichiarazione = impianto.StampeImpianto.StampeDocumento[0];
+            Genera(dichiarazione, impianto);
+            var relazione = new StampaDocumento { Descrizione = "Relazione", FileName = "relazione.rtf", FullFileName = Path.Combine(docManager.FolderPathStampe, "relazione.rtf") };
+            File.WriteAllText(relazione.FullFileName, Intestazione + string.Concat(Enumerable.Range(1, 70).Select(i => @"\pard Riga " + i + @"\par")) + "}");
+            impianto.StampeImpianto.StampeDocumento.Add(relazione);
+            var allegato = new Allegato { Descrizione = "Visura camerale", FullFileName = Path.Combine(dir, "visura.pdf"), Selezionato = true };
+            impianto.AllegatiETavole.Allegati.ListaAllegati.Add(allegato);
             using (var editor = new DocumentEditor.CtrlTextEditor())
             {
                 editor.TestoCorrente = "Visura camerale";
-                editor.SalvaPdf(allegato);
+                editor.SalvaPdf(allegato.FullFileName);
             }
-            // CtrlDati.CreaFascicoloPDF: prints then attachments turned into PDFs, then merged.
-            var pdf = (List<string>)typeof(PDFService).GetMethod("ConvertListOfRTFFileToPDFFormat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
-                .Invoke(null, new object[] { new List<string> { lunga, breve, allegato } });
-            string fascicolo = Path.Combine(dir, "Fascicolo.pdf");
-            PDFService.ConcatenateListOfFilesIntoOne(pdf, fascicolo, true, false);
+            string fascicolo = Path.Combine(dir, "Fascicolo.pdf"), messaggio = null;
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !f.IsDisposed && f.Visible).ToList())
+                        if (f is FrmBaseDialogCtrlADFPraticus)
+                        {
+                            ((DevExpress.XtraEditors.CheckEdit)f.Controls.Find("chkEsportaPdfA", true)[0]).Checked = true;
+                            ((Button)f.Controls.Find("btnConferma", true)[0]).PerformClick();
+                        }
+                        else if (Campo(f, "owner") is FileDialog dialogo)
+                        {
+                            ((ComboBox)Campo(dialogo, "fileNameComboBox", typeof(FileDialog))).Text = fascicolo;
+                            f.BeginInvoke((Action)((Button)Campo(dialogo, "openSaveButton", typeof(FileDialog))).PerformClick);
+                        }
+                        else
+                        {
+                            messaggio = (string)Campo(f, "msgbox_text");
+                            f.DialogResult = DialogResult.OK;
+                        }
+                };
+                timer.Start();
+                Stampe.OnModificaStampeEvent(new ModificaStampeEventArg(impianto, null, Praticus.Common.Enums.TipoAzioneStampe.ComponiFascicoloPDF, false));
+            }
 
-            Assert.Equal(new[] { 2, 1, 1 }, pdf.Select(Pagine));
-            Assert.Equal(4, Pagine(fascicolo));
+            string pdf(StampaDocumento x) => Path.ChangeExtension(x.FullFileName, ".pdf");
+            Assert.Equal(2, Pagine(pdf(relazione)));
+            Assert.Equal(Pagine(pdf(dichiarazione)) + 2 + 1, Pagine(fascicolo));
+            Assert.Contains("PDF/A", messaggio);
         }
-    
+
         [Fact]
         public void UnknownVariable_IsComposedAsItsOwnName_TheOthersFilled()
         {
@@ -240,13 +269,8 @@ namespace Program.Tests
         {
             File.Delete(PathManagerElettrico.FilePathElettricoModelloConformitaQuadro);
             var conformita = new ConformitaQuadro(new Quadro { SiglaIdentificativa = "QG" });
-            var stampa = new StampaDocumento { TipoStampa = Praticus.Common.Enums.TipoStampaCertificazione.CONFORMITA_QUADRO,
-                FullFileName = Path.Combine(docManager.FolderPathStampe, conformita.Id + ".rtf") };
-            using (var ctrl = new CtrlStampaDocumento())
-            {
-                ctrl.ShowProgressComposizione = false;
-                ctrl.ComponiRTF(docManager, stampa, new RTFManagerConformitaQuadro(docManager, conformita, stampa), true, conformita, null);
-            }
+            var stampa = new StampaDocumento { TipoStampa = Praticus.Common.Enums.TipoStampaCertificazione.CONFORMITA_QUADRO, FileName = conformita.Id + ".rtf" };
+            Esegui("GeneraStampa", stampa, conformita, true);
             Assert.False(File.Exists(stampa.FullFileName));
         }
     
@@ -291,7 +315,7 @@ namespace Program.Tests
             var impianto = Impianto();
             Genera(impianto.StampeImpianto.StampeDocumento[0], impianto);
             // CtrlDati.GeneraIndice.
-            typeof(CtrlDati).GetMethod("GeneraIndice", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(frm.ControlloDocumento, new object[] { impianto, true });
+            Esegui("GeneraIndice", impianto, true);
             var indice = impianto.StampeImpianto.StampeDocumento.Single(s => s.TipoStampa == Praticus.Common.Enums.TipoStampaCertificazione.INDICE_STAMPE_IMPIANTO);
             string rtf = File.ReadAllText(indice.FullFileName);
             Assert.Contains("Indice per Mario Rossi", rtf);
