@@ -87,16 +87,16 @@ namespace Program.Tests
             return Path.Combine(dir.FullName, "011_Praticus", "data", relativo);
         }
 
-        /// <summary>The electrical certification as installed, added to the pratica as
+        /// <summary>The electrical (or given) certification as installed, added to the pratica as
         /// FrmDoc.AddCertificazione does.</summary>
-        CertificazioneImpianto Impianto()
+        CertificazioneImpianto Impianto(string xml = "CertificazioneImpiantoElettrico.xml", ModuloA12 modulo = null)
         {
-            const string xml = "CertificazioneImpiantoElettrico.xml";
             File.Copy(Dati("containers/[/Archivi/ArchivioCertificazioni.mdb]/XmlCertificazioni/" + xml), Path.Combine(PathManager.FolderPathModelliXML, xml), true);
             var impianto = DeSerializer.LoadXmlImpianto(xml);
             Assert.NotNull(impianto);
             foreach (var stampa in impianto.StampeImpianto.StampeDocumento)
                 stampa.FullFileName = Path.Combine(docManager.FolderPathStampe, stampa.FileName);
+            if (modulo != null) ((CertificazioneImpiantoGAS)impianto).ModuliA12.Add(modulo);
             docManager.Documento.Certificazioni.Add(impianto);
             // FrmDoc.AddCertificazione past its licence gate (its page's refusal closed), the prints' page shown.
             dialoghi.Start();
@@ -144,21 +144,13 @@ namespace Program.Tests
         public void RapportoGas_ModuloA12_ComposedByItsScreen()
         {
             Modello(PathManagerTermoIdraulico.FileModelloModuloA12, @"\pard Portata termica #PORTATA_TERMICA# kW, apparecchi #NUMERO_APPARECCHI#\par");
-            var impianto = new CertificazioneImpiantoGAS();
-            docManager.Documento.Certificazioni.Add(impianto);
             var modulo = new ModuloA12 { PortataTermicaComplessiva = 34, NumeroPianiCottura = 1, NumeroCaldaiaACS = 1 };
-            var stampa = new StampaDocumento { TipoStampa = Praticus.Common.Enums.TipoStampaCertificazione.TERMOIDRAULICO_MODULO_A_12, FileName = "a12.rtf",
-                FullFileName = Path.Combine(docManager.FolderPathStampe, "a12.rtf"), Descrizione = "Modulo A/12 - Linee Guida CIG 12" };
-            // CtrlDati.7 for an A/12 node, then the print tab.
-            using (var ctrl = new CtrlModuloA12())
-            {
-                ctrl.SetData(docManager);
-                ctrl.SetData(modulo);
-                ctrl.SetData(stampa);
-                ctrl.SetData(new RTFManagerModuloA12CIG(docManager, impianto, modulo, stampa));
-                typeof(CtrlModuloA12).GetMethod("GeneraDocumentoDiStampa", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(ctrl, null);
-            }
-            string rtf = File.ReadAllText(stampa.FullFileName);
+            Impianto("CertificazioneImpiantoGas.xml", modulo);
+            // The A/12 node selected (CtrlDati.7), then its print tab.
+            Albero.SelectedNode = Nodi(Albero.Nodes).First(n => n.Data == modulo);
+            typeof(CtrlModuloA12).GetMethod("GeneraDocumentoDiStampa", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(frm.ControlloDocumento.Controls.Find("pnlMain", true)[0].Controls.OfType<CtrlModuloA12>().Single(), null);
+            string rtf = File.ReadAllText(Path.Combine(docManager.FolderPathStampe, modulo.Id + ".rtf"));
             Assert.Contains("Portata termica " + 34.0.ToString("N1") + " kW, apparecchi 2", rtf);
         }
 
@@ -314,9 +306,9 @@ namespace Program.Tests
             docManager.Documento.CartelloInformativo.Committente = "Mario Rossi";
             var impianto = Impianto();
             Genera(impianto.StampeImpianto.StampeDocumento[0], impianto);
-            // CtrlDati.GeneraIndice.
-            Esegui("GeneraIndice", impianto, true);
+            // "Componi" on the index's row: CtrlDati.GeneraIndice.
             var indice = impianto.StampeImpianto.StampeDocumento.Single(s => s.TipoStampa == Praticus.Common.Enums.TipoStampaCertificazione.INDICE_STAMPE_IMPIANTO);
+            Genera(indice, impianto);
             string rtf = File.ReadAllText(indice.FullFileName);
             Assert.Contains("Indice per Mario Rossi", rtf);
             Assert.Contains(" - Dichiarazione di conformit", rtf);
