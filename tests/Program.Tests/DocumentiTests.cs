@@ -319,12 +319,12 @@ namespace Program.Tests
         {
             var impianto = Impianto();
             var stampa = impianto.StampeImpianto.StampeDocumento[0];
-            using (var ctrl = new CtrlStampaDocumento())
+            Genera(stampa, impianto);
+            // The document's node selected: its print page (CtrlDati.7, GeneraStampaModelli).
+            Albero.SelectedNode = Nodi(Albero.Nodes).First(n => n.Data == stampa);
+            var ctrl = frm.ControlloDocumento.Controls.Find("pnlMain", true)[0].Controls.OfType<CtrlStampaBase>().Single();
             using (var timer = new Timer { Interval = 100 })
             {
-                ctrl.ShowProgressComposizione = false;
-                ctrl.TestoCorrente = stampa.ModelloPerStampa.Rtf;
-                ctrl.ComponiRTF(docManager, stampa, new RTFManagerImpianto(docManager, impianto, stampa), true, impianto, null);
                 var viewer = (DocumentEditor.CtrlTextEditor)ctrl.Controls.Find("ctrlTextEditor", true)[0];
                 Assert.True(viewer.ReadOnly);
                 // The editor window the print screen opens: the user adds a line and confirms.
