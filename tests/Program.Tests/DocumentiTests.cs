@@ -24,8 +24,8 @@ using Xunit;
 namespace Program.Tests
 {
     // 011 documents (issue 18, J35-J43): an installation's prints composed from the installed
-    // templates into the pratica's Documenti folder by the print screens and the RTF managers, as
-    // CtrlDati does, behind the licence gate.
+    // templates into the Documenti folder of a pratica opened in FrmDoc, from its tree's pages as
+    // CtrlDati handles them, behind the licence gate.
     public class DocumentiTests : IDisposable
     {
         readonly FrmDoc frm;
@@ -103,7 +103,7 @@ namespace Program.Tests
             frm.ControlloDocumento.AggiungiImpianto(impianto);
             dialoghi.Stop();
             Esegui("LoadImpianto", impianto, Albero.SelectedNode);
-            Albero.SelectedNode = Nodi(Albero.Nodes).First(n => n.Data == impianto.StampeImpianto);
+            Seleziona(impianto.StampeImpianto);
             return impianto;
         }
 
@@ -113,11 +113,14 @@ namespace Program.Tests
 
         TreeView Albero => (TreeView)frm.ControlloDocumento.Controls.Find("tvDocumento", true)[0];
 
-        /// <summary>The installation's prints page, whose "Componi" CtrlDati handles (GeneraStampaModelli).</summary>
-        CtrlStampe Stampe => frm.ControlloDocumento.Controls.Find("pnlMain", true)[0].Controls.OfType<CtrlStampe>().Single();
+        /// <summary>The node of data selected in the pratica's tree: CtrlDati shows its page.</summary>
+        void Seleziona(object data) => Albero.SelectedNode = Nodi(Albero.Nodes).First(n => n.Data == data);
 
+        T Pagina<T>() => frm.ControlloDocumento.Controls.Find("pnlMain", true)[0].Controls.OfType<T>().Single();
+
+        /// <summary>"Componi" on the installation's prints page (CtrlStampe), as CtrlDati handles it.</summary>
         void Genera(StampaDocumento stampa, CertificazioneImpianto impianto) =>
-            Stampe.OnModificaStampeEvent(new ModificaStampeEventArg(impianto, stampa, Praticus.Common.Enums.TipoAzioneStampe.Genera, true));
+            Pagina<CtrlStampe>().OnModificaStampeEvent(new ModificaStampeEventArg(impianto, stampa, Praticus.Common.Enums.TipoAzioneStampe.Genera, true));
 
         static IEnumerable<App.Forms.BaseTreeNode> Nodi(TreeNodeCollection nodi) =>
             nodi.OfType<App.Forms.BaseTreeNode>().SelectMany(n => Nodi(n.Nodes).Prepend(n));
@@ -147,9 +150,9 @@ namespace Program.Tests
             var modulo = new ModuloA12 { PortataTermicaComplessiva = 34, NumeroPianiCottura = 1, NumeroCaldaiaACS = 1 };
             Impianto("CertificazioneImpiantoGas.xml", modulo);
             // The A/12 node selected (CtrlDati.7), then its print tab.
-            Albero.SelectedNode = Nodi(Albero.Nodes).First(n => n.Data == modulo);
+            Seleziona(modulo);
             typeof(CtrlModuloA12).GetMethod("GeneraDocumentoDiStampa", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .Invoke(frm.ControlloDocumento.Controls.Find("pnlMain", true)[0].Controls.OfType<CtrlModuloA12>().Single(), null);
+                .Invoke(Pagina<CtrlModuloA12>(), null);
             string rtf = File.ReadAllText(Path.Combine(docManager.FolderPathStampe, modulo.Id + ".rtf"));
             Assert.Contains("Portata termica " + 34.0.ToString("N1") + " kW, apparecchi 2", rtf);
         }
@@ -232,7 +235,7 @@ namespace Program.Tests
                         }
                 };
                 timer.Start();
-                Stampe.OnModificaStampeEvent(new ModificaStampeEventArg(impianto, null, Praticus.Common.Enums.TipoAzioneStampe.ComponiFascicoloPDF, false));
+                Pagina<CtrlStampe>().OnModificaStampeEvent(new ModificaStampeEventArg(impianto, null, Praticus.Common.Enums.TipoAzioneStampe.ComponiFascicoloPDF, false));
             }
 
             string pdf(StampaDocumento x) => Path.ChangeExtension(x.FullFileName, ".pdf");
@@ -321,8 +324,8 @@ namespace Program.Tests
             var stampa = impianto.StampeImpianto.StampeDocumento[0];
             Genera(stampa, impianto);
             // The document's node selected: its print page (CtrlDati.7, GeneraStampaModelli).
-            Albero.SelectedNode = Nodi(Albero.Nodes).First(n => n.Data == stampa);
-            var ctrl = frm.ControlloDocumento.Controls.Find("pnlMain", true)[0].Controls.OfType<CtrlStampaBase>().Single();
+            Seleziona(stampa);
+            var ctrl = Pagina<CtrlStampaBase>();
             using (var timer = new Timer { Interval = 100 })
             {
                 var viewer = (DocumentEditor.CtrlTextEditor)ctrl.Controls.Find("ctrlTextEditor", true)[0];
