@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Windows.Forms;
 using Praticus.Biz;
@@ -23,11 +24,13 @@ using Xunit;
 namespace Program.Tests
 {
     // 011 documents (issue 18, J35-J43): an installation's prints composed from the installed
-    // templates into the pratica's Documenti folder by the print screens and the RTF managers, as
-    // CtrlDati does, behind the licence gate.
+    // templates into the Documenti folder of a pratica opened in FrmDoc, from its tree's pages as
+    // CtrlDati handles them, behind the licence gate.
     public class DocumentiTests : IDisposable
     {
-        readonly DocManager docManager = new DocManager();
+        readonly FrmDoc frm;
+        readonly DocManager docManager;
+        readonly Timer dialoghi = new Timer { Interval = 150 };
         readonly string dir = Path.Combine(Path.GetTempPath(), "t12-documenti-" + Guid.NewGuid().ToString("N"));
         const string Intestazione = @"{\rtf1\ansi\deff0{\fonttbl{\f0\fswiss Arial;}}{\colortbl;\red0\green0\blue0;}{\stylesheet{\s0 Normal;}}";
 
@@ -36,14 +39,35 @@ namespace Program.Tests
             Praticus.FileSystem.FileSystemManager.Initialise();
             if (Core.ApplicationData == null)
                 typeof(Core).GetProperty(nameof(Core.ApplicationData)).SetValue(null, new ApplicationData());
-            Directory.CreateDirectory(docManager.FolderPathStampe);
+            DataStoreManager.LoadAllegatiStandard();
+            dialoghi.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    f.DialogResult = DialogResult.Cancel;
+            };
             Directory.CreateDirectory(dir);
+            // The pratica opened as FrmMain does, from the empty template (document XML and version entry).
+            string template = Path.Combine(dir, "FileEmpty"), info = Path.Combine(dir, "versione");
+            new Storage.VersionInfo { SoftwareName = Core.ApplicationInfo.ApplicationName, FileVersion = Core.ApplicationInfo.FileVersion }.WriteToFile(info);
+            using (var zip = ZipFile.Open(template, ZipArchiveMode.Create))
+            {
+                using (var w = new StreamWriter(zip.CreateEntry("FileNameDocumento").Open()))
+                    w.Write("<PraticusDoc/>");
+                zip.CreateEntryFromFile(info, "FileNameVersioneInfo");
+            }
+            frm = new FrmDoc(template, null, true, false);
+            frm.LoadUserInterface();
+            docManager = frm.DocManager;
+            Directory.CreateDirectory(docManager.FolderPathStampe);
             docManager.Documento.Committente.Nome = "Mario";
             docManager.Documento.Committente.Cognome = "Rossi";
         }
 
         public void Dispose()
         {
+            dialoghi.Dispose();
+            docManager.CloseDocument();
+            frm.Dispose();
             if (Directory.Exists(docManager.FolderPathDocumento)) Directory.Delete(docManager.FolderPathDocumento, true);
             Directory.Delete(dir, true);
         }
@@ -63,33 +87,43 @@ namespace Program.Tests
             return Path.Combine(dir.FullName, "011_Praticus", "data", relativo);
         }
 
-        /// <summary>The electrical certification as installed, added to the pratica as
+        /// <summary>The electrical (or given) certification as installed, added to the pratica as
         /// FrmDoc.AddCertificazione does.</summary>
-        CertificazioneImpianto Impianto()
+        CertificazioneImpianto Impianto(string xml = "CertificazioneImpiantoElettrico.xml", ModuloA12 modulo = null)
         {
-            const string xml = "CertificazioneImpiantoElettrico.xml";
             File.Copy(Dati("containers/[/Archivi/ArchivioCertificazioni.mdb]/XmlCertificazioni/" + xml), Path.Combine(PathManager.FolderPathModelliXML, xml), true);
             var impianto = DeSerializer.LoadXmlImpianto(xml);
             Assert.NotNull(impianto);
             foreach (var stampa in impianto.StampeImpianto.StampeDocumento)
                 stampa.FullFileName = Path.Combine(docManager.FolderPathStampe, stampa.FileName);
+            if (modulo != null) ((CertificazioneImpiantoGAS)impianto).ModuliA12.Add(modulo);
             docManager.Documento.Certificazioni.Add(impianto);
+            // FrmDoc.AddCertificazione past its licence gate (its page's refusal closed), the prints' page shown.
+            dialoghi.Start();
+            frm.ControlloDocumento.AggiungiImpianto(impianto);
+            dialoghi.Stop();
+            Esegui("LoadImpianto", impianto, Albero.SelectedNode);
+            Seleziona(impianto.StampeImpianto);
             return impianto;
         }
 
-        /// <summary>CtrlDati.GeneraStampa for a declaration: the model's RTF in the print screen,
-        /// composed by RTFManagerImpianto and saved.</summary>
-        RTFManagerBase Genera(StampaDocumento stampa, CertificazioneImpianto impianto)
-        {
-            using (var ctrl = new CtrlStampaDocumento())
-            {
-                var manager = new RTFManagerImpianto(docManager, impianto, stampa);
-                ctrl.ShowProgressComposizione = false;
-                ctrl.TestoCorrente = stampa.ModelloPerStampa.Rtf;
-                ctrl.ComponiRTF(docManager, stampa, manager, true, impianto, null);
-                return manager;
-            }
-        }
+        /// <summary>A CtrlDati step, as its pages and menus run it.</summary>
+        object Esegui(string metodo, params object[] argomenti) =>
+            typeof(CtrlDati).GetMethod(metodo, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(frm.ControlloDocumento, argomenti);
+
+        TreeView Albero => (TreeView)frm.ControlloDocumento.Controls.Find("tvDocumento", true)[0];
+
+        /// <summary>The node of data selected in the pratica's tree: CtrlDati shows its page.</summary>
+        void Seleziona(object data) => Albero.SelectedNode = Nodi(Albero.Nodes).First(n => n.Data == data);
+
+        T Pagina<T>() => frm.ControlloDocumento.Controls.Find("pnlMain", true)[0].Controls.OfType<T>().Single();
+
+        /// <summary>"Componi" on the installation's prints page (CtrlStampe), as CtrlDati handles it.</summary>
+        void Genera(StampaDocumento stampa, CertificazioneImpianto impianto) =>
+            Pagina<CtrlStampe>().OnModificaStampeEvent(new ModificaStampeEventArg(impianto, stampa, Praticus.Common.Enums.TipoAzioneStampe.Genera, true));
+
+        static IEnumerable<App.Forms.BaseTreeNode> Nodi(TreeNodeCollection nodi) =>
+            nodi.OfType<App.Forms.BaseTreeNode>().SelectMany(n => Nodi(n.Nodes).Prepend(n));
 
         [Fact]
         public void DichiarazioneDiConformita_ComposedIntoDocumenti_WithClientAndInstallationData()
@@ -97,7 +131,7 @@ namespace Program.Tests
             var impianto = Impianto();
             impianto.DatiGenerali.Note = "Impianto elettrico appartamento";
             docManager.Documento.Edificio.Indirizzo = "Via Roma 1";
-            var stampa = impianto.StampeImpianto.StampeDocumento.Single();
+            var stampa = impianto.StampeImpianto.StampeDocumento[0];
 
             Genera(stampa, impianto);
 
@@ -113,21 +147,13 @@ namespace Program.Tests
         public void RapportoGas_ModuloA12_ComposedByItsScreen()
         {
             Modello(PathManagerTermoIdraulico.FileModelloModuloA12, @"\pard Portata termica #PORTATA_TERMICA# kW, apparecchi #NUMERO_APPARECCHI#\par");
-            var impianto = new CertificazioneImpiantoGAS();
-            docManager.Documento.Certificazioni.Add(impianto);
             var modulo = new ModuloA12 { PortataTermicaComplessiva = 34, NumeroPianiCottura = 1, NumeroCaldaiaACS = 1 };
-            var stampa = new StampaDocumento { TipoStampa = Praticus.Common.Enums.TipoStampaCertificazione.TERMOIDRAULICO_MODULO_A_12, FileName = "a12.rtf",
-                FullFileName = Path.Combine(docManager.FolderPathStampe, "a12.rtf"), Descrizione = "Modulo A/12 - Linee Guida CIG 12" };
-            // CtrlDati.7 for an A/12 node, then the print tab.
-            using (var ctrl = new CtrlModuloA12())
-            {
-                ctrl.SetData(docManager);
-                ctrl.SetData(modulo);
-                ctrl.SetData(stampa);
-                ctrl.SetData(new RTFManagerModuloA12CIG(docManager, impianto, modulo, stampa));
-                typeof(CtrlModuloA12).GetMethod("GeneraDocumentoDiStampa", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(ctrl, null);
-            }
-            string rtf = File.ReadAllText(stampa.FullFileName);
+            Impianto("CertificazioneImpiantoGas.xml", modulo);
+            // The A/12 node selected (CtrlDati.7), then its print tab.
+            Seleziona(modulo);
+            typeof(CtrlModuloA12).GetMethod("GeneraDocumentoDiStampa", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(Pagina<CtrlModuloA12>(), null);
+            string rtf = File.ReadAllText(Path.Combine(docManager.FolderPathStampe, modulo.Id + ".rtf"));
             Assert.Contains("Portata termica " + 34.0.ToString("N1") + " kW, apparecchi 2", rtf);
         }
 
@@ -156,47 +182,73 @@ namespace Program.Tests
             Modello(PathManagerElettrico.FilePathElettricoModelloConformitaQuadro, @"\pard #RAGIONE_SOCIALE_IMPRESA#: quadro #SIGLA_QUADRO# #DESCRIZIONE_QUADRO#\par");
             docManager.Documento.Impresa.RagioneSocialeDitta = "Elettro Srl";
             var conformita = new ConformitaQuadro(new Quadro { SiglaIdentificativa = "QG", Descrizione = "Quadro generale" });
-            var stampa = new StampaDocumento { TipoStampa = Praticus.Common.Enums.TipoStampaCertificazione.CONFORMITA_QUADRO,
-                FullFileName = Path.Combine(docManager.FolderPathStampe, conformita.Id + ".rtf") };
+            var stampa = new StampaDocumento { TipoStampa = Praticus.Common.Enums.TipoStampaCertificazione.CONFORMITA_QUADRO, FileName = conformita.Id + ".rtf" };
             // CtrlDati.GeneraStampa for a switchboard's conformity.
-            using (var ctrl = new CtrlStampaDocumento())
-            {
-                ctrl.ShowProgressComposizione = false;
-                ctrl.ComponiRTF(docManager, stampa, new RTFManagerConformitaQuadro(docManager, conformita, stampa), true, conformita, null);
-            }
+            Esegui("GeneraStampa", stampa, conformita, true);
             Assert.Contains("Elettro Srl: quadro QG Quadro generale", File.ReadAllText(stampa.FullFileName));
             Assert.True(conformita.StampaGenerata);
         }
 
         static int Pagine(string pdf) => Regex.Matches(File.ReadAllText(pdf, System.Text.Encoding.GetEncoding(1252)), @"/Type\s*/Page\b").Count;
 
+        static object Campo(object o, string nome, Type tipo = null) => (tipo ?? o.GetType()).GetField(nome, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(o);
+
+        // J39 "Componi fascicolo PDF" (CtrlDati.CreaFascicoloPDF): its dialog with the PDF/A option
+        // ticked, then the save dialog; the prints and the attachment turned into PDFs and merged.
+        // No sRGB profile here, so the PDF/A step tells it and the merged file stays.
         [Fact]
         public void FascicoloPdf_OfTwoDocumentsAndAnAttachment_HasTheirPages()
         {
-            string lunga = Path.Combine(docManager.FolderPathStampe, "relazione.rtf"), breve = Path.Combine(docManager.FolderPathStampe, "dichiarazione.rtf");
-            File.WriteAllText(lunga, Intestazione + string.Concat(Enumerable.Range(1, 70).Select(i => @"\pard Riga " + i + @"\par")) + "}");
-            File.WriteAllText(breve, Intestazione + @"\pard Dichiarazione\par}");
-            string allegato = Path.Combine(dir, "visura.pdf");
+            var impianto = Impianto();
+            var dichiarazione = impianto.StampeImpianto.StampeDocumento[0];
+            Genera(dichiarazione, impianto);
+            var relazione = new StampaDocumento { Descrizione = "Relazione", FileName = "relazione.rtf", FullFileName = Path.Combine(docManager.FolderPathStampe, "relazione.rtf") };
+            File.WriteAllText(relazione.FullFileName, Intestazione + string.Concat(Enumerable.Range(1, 70).Select(i => @"\pard Riga " + i + @"\par")) + "}");
+            impianto.StampeImpianto.StampeDocumento.Add(relazione);
+            var allegato = new Allegato { Descrizione = "Visura camerale", FullFileName = Path.Combine(dir, "visura.pdf"), Selezionato = true };
+            impianto.AllegatiETavole.Allegati.ListaAllegati.Add(allegato);
             using (var editor = new DocumentEditor.CtrlTextEditor())
             {
                 editor.TestoCorrente = "Visura camerale";
-                editor.SalvaPdf(allegato);
+                editor.SalvaPdf(allegato.FullFileName);
             }
-            // CtrlDati.CreaFascicoloPDF: prints then attachments turned into PDFs, then merged.
-            var pdf = (List<string>)typeof(PDFService).GetMethod("ConvertListOfRTFFileToPDFFormat", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
-                .Invoke(null, new object[] { new List<string> { lunga, breve, allegato } });
-            string fascicolo = Path.Combine(dir, "Fascicolo.pdf");
-            PDFService.ConcatenateListOfFilesIntoOne(pdf, fascicolo, true, false);
+            string fascicolo = Path.Combine(dir, "Fascicolo.pdf"), messaggio = null;
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !f.IsDisposed && f.Visible).ToList())
+                        if (f is FrmBaseDialogCtrlADFPraticus)
+                        {
+                            ((DevExpress.XtraEditors.CheckEdit)f.Controls.Find("chkEsportaPdfA", true)[0]).Checked = true;
+                            ((Button)f.Controls.Find("btnConferma", true)[0]).PerformClick();
+                        }
+                        else if (Campo(f, "owner") is FileDialog dialogo)
+                        {
+                            ((ComboBox)Campo(dialogo, "fileNameComboBox", typeof(FileDialog))).Text = fascicolo;
+                            f.BeginInvoke((Action)((Button)Campo(dialogo, "openSaveButton", typeof(FileDialog))).PerformClick);
+                        }
+                        else
+                        {
+                            messaggio = (string)Campo(f, "msgbox_text");
+                            f.DialogResult = DialogResult.OK;
+                        }
+                };
+                timer.Start();
+                Pagina<CtrlStampe>().OnModificaStampeEvent(new ModificaStampeEventArg(impianto, null, Praticus.Common.Enums.TipoAzioneStampe.ComponiFascicoloPDF, false));
+            }
 
-            Assert.Equal(new[] { 2, 1, 1 }, pdf.Select(Pagine));
-            Assert.Equal(4, Pagine(fascicolo));
+            string pdf(StampaDocumento x) => Path.ChangeExtension(x.FullFileName, ".pdf");
+            Assert.Equal(2, Pagine(pdf(relazione)));
+            Assert.Equal(Pagine(pdf(dichiarazione)) + 2 + 1, Pagine(fascicolo));
+            Assert.Contains("PDF/A", messaggio);
         }
-    
+
         [Fact]
         public void UnknownVariable_IsComposedAsItsOwnName_TheOthersFilled()
         {
             var impianto = Impianto();
-            var stampa = impianto.StampeImpianto.StampeDocumento.Single();
+            var stampa = impianto.StampeImpianto.StampeDocumento[0];
             stampa.ModelloPerStampa.Rtf = stampa.ModelloPerStampa.Rtf.Replace("#MAT_ELE#", "#VARIABILE_IGNOTA#");
 
             Genera(stampa, impianto);
@@ -212,13 +264,8 @@ namespace Program.Tests
         {
             File.Delete(PathManagerElettrico.FilePathElettricoModelloConformitaQuadro);
             var conformita = new ConformitaQuadro(new Quadro { SiglaIdentificativa = "QG" });
-            var stampa = new StampaDocumento { TipoStampa = Praticus.Common.Enums.TipoStampaCertificazione.CONFORMITA_QUADRO,
-                FullFileName = Path.Combine(docManager.FolderPathStampe, conformita.Id + ".rtf") };
-            using (var ctrl = new CtrlStampaDocumento())
-            {
-                ctrl.ShowProgressComposizione = false;
-                ctrl.ComponiRTF(docManager, stampa, new RTFManagerConformitaQuadro(docManager, conformita, stampa), true, conformita, null);
-            }
+            var stampa = new StampaDocumento { TipoStampa = Praticus.Common.Enums.TipoStampaCertificazione.CONFORMITA_QUADRO, FileName = conformita.Id + ".rtf" };
+            Esegui("GeneraStampa", stampa, conformita, true);
             Assert.False(File.Exists(stampa.FullFileName));
         }
     
@@ -240,7 +287,7 @@ namespace Program.Tests
             var impianto = Impianto();
             var sorgente = DeSerializer.LoadXmlImpianto("CertificazioneImpiantoElettrico.xml");
             ArchivioModelli(sorgente);
-            var stampa = impianto.StampeImpianto.StampeDocumento.Single();
+            var stampa = impianto.StampeImpianto.StampeDocumento[0];
             stampa.ModelloPerStampa.Rtf = Intestazione + @"\pard Dichiarazione personalizzata per #COMMCOGNOME#\par}";
 
             Genera(stampa, impianto);
@@ -261,17 +308,10 @@ namespace Program.Tests
             Modello(PathManagerZendaro.FileModelloIndiceDocumento, @"\pard Indice per #COMMITTENTE#\par #ELENCO#\par");
             docManager.Documento.CartelloInformativo.Committente = "Mario Rossi";
             var impianto = Impianto();
-            Genera(impianto.StampeImpianto.StampeDocumento.Single(), impianto);
-            // CtrlDati.GeneraIndice.
-            var indice = new StampaDocumento { Descrizione = "Indice documenti allegati", FileName = "IndiceStampe.rtf",
-                TipoStampa = Praticus.Common.Enums.TipoStampaCertificazione.INDICE_STAMPE_IMPIANTO };
-            indice.FullFileName = Path.Combine(docManager.FolderPathStampe, indice.FileName);
-            var manager = new RTFManagerIndice(docManager, impianto) { FileDocumento = indice.FullFileName };
-            using (var ctrl = new CtrlStampaDocumento())
-            {
-                ctrl.ShowProgressComposizione = false;
-                ctrl.ComponiRTF(docManager, indice, manager, true, impianto, null);
-            }
+            Genera(impianto.StampeImpianto.StampeDocumento[0], impianto);
+            // "Componi" on the index's row: CtrlDati.GeneraIndice.
+            var indice = impianto.StampeImpianto.StampeDocumento.Single(s => s.TipoStampa == Praticus.Common.Enums.TipoStampaCertificazione.INDICE_STAMPE_IMPIANTO);
+            Genera(indice, impianto);
             string rtf = File.ReadAllText(indice.FullFileName);
             Assert.Contains("Indice per Mario Rossi", rtf);
             Assert.Contains(" - Dichiarazione di conformit", rtf);
@@ -281,13 +321,13 @@ namespace Program.Tests
         public void DocumentEditedFromThePrintScreen_IsSavedAndShownAgain()
         {
             var impianto = Impianto();
-            var stampa = impianto.StampeImpianto.StampeDocumento.Single();
-            using (var ctrl = new CtrlStampaDocumento())
+            var stampa = impianto.StampeImpianto.StampeDocumento[0];
+            Genera(stampa, impianto);
+            // The document's node selected: its print page (CtrlDati.7, GeneraStampaModelli).
+            Seleziona(stampa);
+            var ctrl = Pagina<CtrlStampaBase>();
             using (var timer = new Timer { Interval = 100 })
             {
-                ctrl.ShowProgressComposizione = false;
-                ctrl.TestoCorrente = stampa.ModelloPerStampa.Rtf;
-                ctrl.ComponiRTF(docManager, stampa, new RTFManagerImpianto(docManager, impianto, stampa), true, impianto, null);
                 var viewer = (DocumentEditor.CtrlTextEditor)ctrl.Controls.Find("ctrlTextEditor", true)[0];
                 Assert.True(viewer.ReadOnly);
                 // The editor window the print screen opens: the user adds a line and confirms.
@@ -314,7 +354,7 @@ namespace Program.Tests
             Directory.CreateDirectory(Path.GetDirectoryName(PathManagerZendaro.FileImmagineModelloBloccato));
             using (var png = new System.Drawing.Bitmap(4, 4))
             using (var file = File.Create(PathManagerZendaro.FileImmagineModelloBloccato)) png.Save(file, System.Drawing.Imaging.ImageFormat.Png);
-            var modello = Impianto().StampeImpianto.StampeDocumento.Single().ModelloPerStampa;
+            var modello = Impianto().StampeImpianto.StampeDocumento[0].ModelloPerStampa;
             string rtf = modello.Rtf;
             using (var ctrl = new CtrlModelloPerStampa())
             {
