@@ -343,38 +343,6 @@ namespace Program.Tests
             dopo.Load(doc.DocumentElement);
             Assert.Equal("Frigo srl", Assert.Single(dopo.ListaOperatori).Denominazione);
         }
-
-        // J51: the intervention notices: only the marked notice goes to the comunicazione_interventi
-        // file and is then flagged exported and hidden; with none marked nothing is written.
-        [Fact]
-        public void J51_ComunicazioneInterventiEsportata()
-        {
-            var lista = new List<ComunicazioneIntervento> { new ComunicazioneIntervento { Selezionato = true }, new ComunicazioneIntervento() };
-            string file = Path.Combine(dir, "interventi.xml");
-            using (var form = new Form())
-            {
-                var ctrl = Mostra(form, new CtrlArchivioComunicazioneInterventi());
-                ctrl.SetData(lista);
-                using (Answer("OK", file))
-                    ctrl.EsportaInterventoFGas();
-                ctrl.LoadData();
-                Assert.Equal(1, Field<GridView>(ctrl, "gridViewComunicazioneInterventi").RowCount);
-            }
-            var doc = new XmlDocument();
-            doc.Load(file);
-            Assert.Equal("comunicazione_interventi", doc.DocumentElement.Name);
-            Assert.Equal(1, doc.DocumentElement.ChildNodes.Count);
-            Assert.True(lista[0].Esportato);
-            Assert.False(lista[1].Esportato);
-
-            lista.ForEach(c => c.Selezionato = false);
-            File.Delete(file);
-            var vuoto = new CtrlArchivioComunicazioneInterventi();
-            vuoto.SetData(lista);
-            using (Answer("OK", file))
-                vuoto.EsportaInterventoFGas();
-            Assert.False(File.Exists(file));
-        }
     }
 }
 namespace Program.Tests

@@ -345,6 +345,31 @@ namespace Program.Tests
             Assert.Equal("Acme", elettrico.MaterialiUtilizzati[1].Marca);
         }
 
+        // J23: the materials list exported through the save dialog holds its rows; PriMus-DCF is
+        // not installed, so its launch reports that it can't start it.
+        [Fact]
+        public void MaterialiEsportati_PriMusAssenteSegnalato()
+        {
+            var elettrico = Aggiungi(Elettrico());
+            Sezioni(elettrico, SezioneInput.TipoSpecialeSezioneInput.MaterialiUtilizzati);
+            elettrico.MaterialiUtilizzati.Add(new MaterialePratica(Praticus.Global.Core.ApplicationInfo.ApplicationBaseVersionNumTxt) { Codice = "INT-16" });
+            var pagina = Pagina<CtrlMaterialiUtilizzati>(elettrico.SezioniInput[0]);
+            string file = Path.Combine(dm.FolderPathDocumento, "materiali.xls");
+            Directory.CreateDirectory(dm.FolderPathDocumento);
+            passi.Enqueue(f =>
+            {
+                Nodi(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                Nodi(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+            });
+            Clic(pagina, "btnEsporta_ItemClick");
+            using (var zip = System.IO.Compression.ZipFile.OpenRead(file))
+            using (var foglio = new StreamReader(zip.GetEntry("xl/worksheets/sheet1.xml").Open()))
+                Assert.Contains("INT-16", foglio.ReadToEnd());
+
+            Clic(pagina, "btnAvviaPriMus_DCF_ItemClick");
+            Assert.Contains(mostrati, m => m.StartsWith("Impossibile avviare ACCA PriMus-DCF."));
+        }
+
         /// <summary>An xlsx of one sheet with inline strings, zipped by the program's own helper.</summary>
         string Xlsx(params string[][] righe)
         {
