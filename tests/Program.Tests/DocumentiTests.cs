@@ -79,6 +79,13 @@ namespace Program.Tests
             File.WriteAllText(file, Intestazione + corpo + "}");
         }
 
+        /// <summary>An installed print model (011_Praticus/data, ZENDARO container) where the program unpacks it.</summary>
+        static void Installa(string file)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            File.Copy(Dati("containers/[/Help/PraticusWeb.zendaro]/" + file.Substring(PathManager.FolderPathZendaro.Length + 1).Replace('\\', '/')), file, true);
+        }
+
         /// <summary>The installed data folder of the sources (011_Praticus/data).</summary>
         static string Dati(string relativo)
         {
@@ -122,6 +129,18 @@ namespace Program.Tests
         void Genera(StampaDocumento stampa, CertificazioneImpianto impianto) =>
             Pagina<CtrlStampe>().OnModificaStampeEvent(new ModificaStampeEventArg(impianto, stampa, Praticus.Common.Enums.TipoAzioneStampe.Genera, true));
 
+        /// <summary>One of the installation's installed prints, ticked on its page and composed.</summary>
+        string Composta(CertificazioneImpianto impianto, string file)
+        {
+            var stampa = impianto.StampeImpianto.StampeDocumento.Single(s => s.FileName == file);
+            stampa.DaGenerare = true;
+            Genera(stampa, impianto);
+            return File.ReadAllText(stampa.FullFileName);
+        }
+
+        static void Clic(object ctrl, string bottone) =>
+            ctrl.GetType().GetMethod(bottone + "_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(ctrl, new object[] { null, EventArgs.Empty });
+
         static IEnumerable<App.Forms.BaseTreeNode> Nodi(TreeNodeCollection nodi) =>
             nodi.OfType<App.Forms.BaseTreeNode>().SelectMany(n => Nodi(n.Nodes).Prepend(n));
 
@@ -146,7 +165,7 @@ namespace Program.Tests
         [Fact]
         public void RapportoGas_ModuloA12_ComposedByItsScreen()
         {
-            Modello(PathManagerTermoIdraulico.FileModelloModuloA12, @"\pard Portata termica #PORTATA_TERMICA# kW, apparecchi #NUMERO_APPARECCHI#\par");
+            Installa(PathManagerTermoIdraulico.FileModelloModuloA12);
             var modulo = new ModuloA12 { PortataTermicaComplessiva = 34, NumeroPianiCottura = 1, NumeroCaldaiaACS = 1 };
             Impianto("CertificazioneImpiantoGas.xml", modulo);
             // The A/12 node selected (CtrlDati.7), then its print tab.
@@ -154,7 +173,7 @@ namespace Program.Tests
             typeof(CtrlModuloA12).GetMethod("GeneraDocumentoDiStampa", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                 .Invoke(Pagina<CtrlModuloA12>(), null);
             string rtf = File.ReadAllText(Path.Combine(docManager.FolderPathStampe, modulo.Id + ".rtf"));
-            Assert.Contains("Portata termica " + 34.0.ToString("N1") + " kW, apparecchi 2", rtf);
+            Assert.Contains("Portata termica complessiva " + 34.0.ToString("N1") + " kW, apparecchi 2", rtf);
         }
 
         [Fact]
@@ -179,13 +198,15 @@ namespace Program.Tests
         [Fact]
         public void ConformitaQuadro_ComposedFromItsModel_AndMarkedGenerated()
         {
-            Modello(PathManagerElettrico.FilePathElettricoModelloConformitaQuadro, @"\pard #RAGIONE_SOCIALE_IMPRESA#: quadro #SIGLA_QUADRO# #DESCRIZIONE_QUADRO#\par");
+            Installa(PathManagerElettrico.FilePathElettricoModelloConformitaQuadro);
             docManager.Documento.Impresa.RagioneSocialeDitta = "Elettro Srl";
             var conformita = new ConformitaQuadro(new Quadro { SiglaIdentificativa = "QG", Descrizione = "Quadro generale" });
             var stampa = new StampaDocumento { TipoStampa = Praticus.Common.Enums.TipoStampaCertificazione.CONFORMITA_QUADRO, FileName = conformita.Id + ".rtf" };
             // CtrlDati.GeneraStampa for a switchboard's conformity.
             Esegui("GeneraStampa", stampa, conformita, true);
-            Assert.Contains("Elettro Srl: quadro QG Quadro generale", File.ReadAllText(stampa.FullFileName));
+            string rtf = File.ReadAllText(stampa.FullFileName);
+            Assert.Contains("L'impresa Elettro Srl", rtf);
+            Assert.Contains("il quadro QG Quadro generale", rtf);
             Assert.True(conformita.StampaGenerata);
         }
 
@@ -297,7 +318,7 @@ namespace Program.Tests
             impianto.RipristinaModelliCertificazione(sorgente);
 
             Assert.False(File.Exists(stampa.FullFileName));
-            Assert.Equal(sorgente.StampeImpianto.StampeDocumento.Single().ModelloPerStampa.Rtf, stampa.ModelloPerStampa.Rtf);
+            Assert.Equal(sorgente.StampeImpianto.StampeDocumento[0].ModelloPerStampa.Rtf, stampa.ModelloPerStampa.Rtf);
             Genera(stampa, impianto);
             Assert.Contains("DICHIARAZIONE DI CONFORMIT", File.ReadAllText(stampa.FullFileName));
         }
@@ -305,7 +326,7 @@ namespace Program.Tests
         [Fact]
         public void Indice_ListsTheGeneratedDocuments()
         {
-            Modello(PathManagerZendaro.FileModelloIndiceDocumento, @"\pard Indice per #COMMITTENTE#\par #ELENCO#\par");
+            Installa(PathManagerZendaro.FileModelloIndiceDocumento);
             docManager.Documento.CartelloInformativo.Committente = "Mario Rossi";
             var impianto = Impianto();
             Genera(impianto.StampeImpianto.StampeDocumento[0], impianto);
@@ -313,7 +334,7 @@ namespace Program.Tests
             var indice = impianto.StampeImpianto.StampeDocumento.Single(s => s.TipoStampa == Praticus.Common.Enums.TipoStampaCertificazione.INDICE_STAMPE_IMPIANTO);
             Genera(indice, impianto);
             string rtf = File.ReadAllText(indice.FullFileName);
-            Assert.Contains("Indice per Mario Rossi", rtf);
+            Assert.Contains("Committente: Mario Rossi", rtf);
             Assert.Contains(" - Dichiarazione di conformit", rtf);
         }
 
@@ -371,6 +392,135 @@ namespace Program.Tests
             }
             Assert.Contains("Modello personalizzato ", modello.Rtf);
             Assert.True(docManager.Documento.IsModified);
+        }
+
+        [Fact]
+        public void RelazioniTecniche_ElettricaEAntincendio_WithTheirTechnicalData()
+        {
+            var elettrico = Impianto();
+            ((CaratteristicheTecnicheElettrico)elettrico.CaratteristicheTecniche).TipoFornitura = Praticus.Common.Elettrico.EnumsElettrico.EnumTipoFornitura.ContatoreDiRete;
+            string rtf = Composta(elettrico, "RelazioneTecnicaElettrico.rtf");
+            Assert.Contains("alimentato da un contatore di rete", rtf);
+            Assert.Contains("Committente: Mario Rossi", rtf);
+
+            var antincendio = Impianto("CertificazioneImpiantoAntincendio.xml");
+            ((Praticus.Common.Antincendio.CaratteristicheTecnicheAntincendio)antincendio.CaratteristicheTecniche).Alimentazione.TipoAlimentazione = Praticus.Common.Antincendio.EnumsAntincendio.EnumTipoAlimentazione.GruppoPressurizzazione;
+            Assert.Contains("alimentato da un gruppo di pressurizzazione", Composta(antincendio, "RelazioneTecnicaAntincendio.rtf"));
+        }
+
+        [Fact]
+        public void AttestazioneBUL_InsideAnInstallation_WithTheFirmAndTheBuilding()
+        {
+            docManager.Documento.Impresa.RagioneSocialeDitta = "Elettro Srl";
+            docManager.Documento.PraticaEdiliziaBUL = "PdC 45/2026";
+            string rtf = Composta(Impianto(), "AttestazioneBandaUltraLarga.rtf");
+            Assert.Contains("L'impresa Elettro Srl", rtf);
+            Assert.Contains("pratica edilizia PdC 45/2026", rtf);
+        }
+
+        [Fact]
+        public void PrestazioniV3_OfTheDwelling_WithItsDataAndLevel()
+        {
+            Installa(PathManagerElettrico.FilePathElettricoModelloPrestazioneV3);
+            var impianto = (CertificazioneImpiantoElettrico)Impianto();
+            var unita = impianto.UnitaAbitativa;
+            unita.NumeroLampadeEmergenza = 3;
+            unita.InterruttoreGeneralePresente = false;
+            // The dwelling's print, as CtrlDati composes it for the dossier.
+            Esegui("GeneraStampa", unita.StampaV3, impianto, true);
+            string rtf = File.ReadAllText(unita.StampaV3.FullFileName);
+            Assert.Contains("lampade di emergenza: 3", rtf);
+            Assert.Contains("Committente: Mario Rossi", rtf);
+            Assert.DoesNotContain("Interruttore generale presente", rtf);
+        }
+
+        [Fact]
+        public void TrasmissioneINAIL462_WithTheEmployerAndTheInstaller()
+        {
+            Installa(PathManagerElettrico.FilePathElettricoModelloTrasmissioneINAIL462);
+            docManager.Documento.Impresa.RagioneSocialeDitta = "Elettro Srl";
+            docManager.Documento.Edificio.Indirizzo = "Via Roma 1";
+            var impianto = (CertificazioneImpiantoElettrico)Impianto();
+            if (DataStoreManager.Comuni == null) DataStoreManager.LoadComuni();
+            var trasmissione = new TrasmissioneINAILCongiunta { RagioneSocialeDitta = "Officina Bianchi", AnagraficaDatoreLavoro = "Luca Bianchi" };
+            // Added on the transmissions page (CtrlTrasmissioniINAIL), its node selected, "Componi" on its print tab.
+            impianto.TrasmissioniINAIL.Add(trasmissione);
+            Esegui("CtrlTrasmissioniINAIL_ModifyElencoEvent", null, new Praticus.Event.ModifyElencoModuliEventArgs(trasmissione, impianto, Praticus.Common.Enums.TipoAzioneElenco.Aggiungi));
+            Seleziona(trasmissione);
+            Clic(Campo(Pagina<Praticus.UserControls.Elettrico.CtrlTrasmissioneINAIL>(), "ctrlStampaDocumento"), "btnComponi");
+            string rtf = File.ReadAllText(trasmissione.StampaDocumento.FullFileName);
+            Assert.Contains("Datore di lavoro: Luca Bianchi, ditta Officina Bianchi", rtf);
+            Assert.Contains("Impianto in Via Roma 1", rtf);
+            Assert.Contains("Installatore: Elettro Srl", rtf);
+        }
+
+        [Fact]
+        public void CartelloInformativo_TurnedOnAndComposedFromItsPage()
+        {
+            Installa(PathManagerZendaro.FileModelloCartelloInforamtivo);
+            docManager.Documento.Impresa.RagioneSocialeDitta = "Elettro Srl";
+            docManager.Documento.CartelloInformativo.OggettoLavori = "Impianto elettrico";
+            // The notice board ticked on the building's page, then "Componi" on its own page.
+            Esegui("CtrlEdificio_StampaCartelloInformativoEvent", null, new Praticus.Event.StampaCIEventArgs(true));
+            Seleziona(docManager.Documento.CartelloInformativo);
+            Clic(Campo(frm.ControlloDocumento, "ctrlStampaDocumento"), "btnComponi");
+            string rtf = File.ReadAllText(Path.Combine(docManager.FolderPathStampe, "File_CartelloInformativo"));
+            Assert.Contains("Oggetto dei lavori: Impianto elettrico", rtf);
+            Assert.Contains("Committente: Rossi Mario", rtf);
+            Assert.Contains("Impresa: Elettro Srl", rtf);
+        }
+
+        [Fact]
+        public void AnnullaStampe_TheCurrentOneThenAll_DeleteTheirFiles()
+        {
+            var impianto = Impianto();
+            var dichiarazione = impianto.StampeImpianto.StampeDocumento[0];
+            Genera(dichiarazione, impianto);
+            Composta(impianto, "RelazioneTecnicaElettrico.rtf");
+            var relazione = impianto.StampeImpianto.StampeDocumento[1];
+            var ctrl = Pagina<CtrlStampe>();
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => f.DialogResult = DialogResult.Yes);
+                timer.Start();
+                ((DevExpress.XtraGrid.Views.Grid.GridView)Campo(ctrl, "gridViewStampe")).FocusedRowHandle = 0;
+                Clic(ctrl, "btnAnnullaStampaCorrente");
+                Assert.False(File.Exists(dichiarazione.FullFileName));
+                Assert.True(File.Exists(relazione.FullFileName));
+                Clic(ctrl, "btnAnnullaStampe");
+            }
+            Assert.False(File.Exists(relazione.FullFileName));
+        }
+
+        [Fact]
+        public void InserisciVariabile_AFieldAsDollarNameAndABlockAsItsMarkers()
+        {
+            var impianto = Impianto();
+            var gruppo = new GruppoInput("Dati");
+            gruppo.CampiDiInput.Add(new Input { Name = "POTENZA", Label = "Potenza impegnata" });
+            gruppo.CampiDiInput.Add(new Input { Name = "NOTE_BLOCCO" });
+            var sezione = new SezioneInput("Generale");
+            sezione.Gruppi.Add(gruppo);
+            impianto.SezioniInput.Add(sezione);
+            var editor = (DocumentEditor.CtrlTextEditor)Campo(frm.ControlloDocumento, "ctrlTEModelloRTF");
+            foreach (int campo in new[] { 0, 1 })
+                using (var timer = new Timer { Interval = 100 })
+                {
+                    // The variable picked in FormSceltaVariabileRTF's tree, then OK.
+                    timer.Tick += (s, e) =>
+                    {
+                        var form = Application.OpenForms.OfType<FormSceltaVariabileRTF>().FirstOrDefault(f => f.Visible);
+                        if (form == null) return;
+                        timer.Stop();
+                        var albero = (DevExpress.XtraTreeList.TreeList)Campo(form, "treeListVariabili");
+                        albero.FocusedNode = albero.Nodes[0].Nodes[0].Nodes[campo];
+                        Clic(form, "btnOK");
+                    };
+                    timer.Start();
+                    Esegui("CtrlTEModelloRTF_InserisciVariabileEvent", null, EventArgs.Empty);
+                }
+            Assert.Contains("$POTENZA$", editor.TextEditor.Text);
+            Assert.Contains("#BLK_START_NOTE_BLOCCO@# #BLK_END_NOTE_BLOCCO#", editor.TextEditor.Text);
         }
     }
 }
