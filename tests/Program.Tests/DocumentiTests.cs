@@ -409,6 +409,19 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void RapportiGas_RelazioneTipologicaEAllegatiTecnici_WithTheInstallationData()
+        {
+            docManager.Documento.Impresa.RagioneSocialeDitta = "Termo Srl";
+            var gas = Impianto("CertificazioneImpiantoGas.xml");
+            gas.DatiGenerali.Note = "Impianto a gas cucina";
+            ((DatiGeneraliImpiantoTermoidraulico)gas.DatiGenerali).CodicePuntoRiconsegna = "PDR 123";
+            Assert.Contains("Descrizione dell'opera: Impianto a gas cucina", Composta(gas, "RelazioneTipologicaDescrittivaGas.rtf"));
+            string rtf = Composta(gas, "AllegatiTecniciObbligatori.rtf");
+            Assert.Contains("Impresa: Termo Srl", rtf);
+            Assert.Contains("punto di riconsegna PDR 123", rtf);
+        }
+
+        [Fact]
         public void AttestazioneBUL_InsideAnInstallation_WithTheFirmAndTheBuilding()
         {
             docManager.Documento.Impresa.RagioneSocialeDitta = "Elettro Srl";
@@ -464,10 +477,13 @@ namespace Program.Tests
             Esegui("CtrlEdificio_StampaCartelloInformativoEvent", null, new Praticus.Event.StampaCIEventArgs(true));
             Seleziona(docManager.Documento.CartelloInformativo);
             Clic(Campo(frm.ControlloDocumento, "ctrlStampaDocumento"), "btnComponi");
-            string rtf = File.ReadAllText(Path.Combine(docManager.FolderPathStampe, "File_CartelloInformativo"));
+            string file = Path.Combine(docManager.FolderPathStampe, "File_CartelloInformativo"), rtf = File.ReadAllText(file);
             Assert.Contains("Oggetto dei lavori: Impianto elettrico", rtf);
             Assert.Contains("Committente: Rossi Mario", rtf);
             Assert.Contains("Impresa: Elettro Srl", rtf);
+            // Turned off again: its node and its composed board go.
+            Esegui("CtrlEdificio_StampaCartelloInformativoEvent", null, new Praticus.Event.StampaCIEventArgs(false));
+            Assert.False(File.Exists(file));
         }
 
         [Fact]

@@ -126,10 +126,10 @@ namespace Praticus.UserControls
             {
                 tvDocumento.Nodes.Remove(nodeStampaEliminare);
 
-                // The copy of the model saved in the dossier folder is deleted together with the
+                // The copy of the model composed in the prints folder is deleted together with the
                 // node. If the delete fails the error is swallowed, so the node is removed even
                 // when the file stays.
-                var fileCartelloModelloPresente = Path.Combine(docManager.FolderPathDocumento, Path.GetFileName(Global.PathManagerZendaro.FileModelloCartelloInforamtivo));
+                var fileCartelloModelloPresente = Path.Combine(docManager.FolderPathStampe, Path.GetFileName(Global.PathManagerZendaro.FileModelloCartelloInforamtivo));
                 if (File.Exists(fileCartelloModelloPresente))
                     try { File.Delete(fileCartelloModelloPresente); } catch { }
 
