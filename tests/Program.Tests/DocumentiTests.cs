@@ -536,7 +536,12 @@ namespace Program.Tests
                     Esegui("CtrlTEModelloRTF_InserisciVariabileEvent", null, EventArgs.Empty);
                 }
             Assert.Contains("$POTENZA$", editor.TextEditor.Text);
-            Assert.Contains("#BLK_START_NOTE_BLOCCO@# #BLK_END_NOTE_BLOCCO#", editor.TextEditor.Text);
+            Assert.Contains("#BLK_END_NOTE_BLOCCO#", editor.TextEditor.Text);
+            // The template composed: the composer takes the block out.
+            var stampa = impianto.StampeImpianto.StampeDocumento[0];
+            stampa.ModelloPerStampa.Rtf = Intestazione + @"\pard " + editor.TextEditor.Text + @"\par}";
+            Genera(stampa, impianto);
+            Assert.DoesNotContain("BLK_START", File.ReadAllText(stampa.FullFileName));
         }
     }
 }

@@ -350,7 +350,7 @@ namespace Praticus.UserControls
                         {
                             // A block variable is written as a start/end marker pair around a
                             // space, so content can be placed between them.
-                            string variabile = string.Format("#BLK_START_{0}@# #BLK_END_{0}#", form.NomeVariabile);
+                            string variabile = string.Format("#BLK_START_{0}# #BLK_END_{0}#", form.NomeVariabile);
                             ctrlTEModelloRTF.TextEditor.InsertTerText(variabile, true);
                         }
                     }
