@@ -73,8 +73,9 @@ namespace Program.Tests
             Assert.Contains("Materiali utilizzati", rtf);
             Assert.True(rtf.IndexOf("CV-01") < rtf.IndexOf("IN-02"));
             Assert.Equal(3, rtf.Split(new[] { @"\row" }, System.StringSplitOptions.None).Length - 2);
-            // The heading row's grey comes into the document colour table and the cells point at it.
-            Assert.Contains(@"\red243\green243\blue243;", rtf);
+            // The heading row's grey (the composers' current default) comes into the document colour table and the cells point at it.
+            var grigio = TableRowDefaultValues.IntestazioneRowBackColor;
+            Assert.Contains($@"\red{grigio.R}\green{grigio.G}\blue{grigio.B};", rtf);
             Assert.Contains(@"\clcbpat2", rtf);
             Assert.False(relazione.ContainsError);
             AssertOpens(rtf);
