@@ -40,6 +40,7 @@ namespace Program.Tests
             if (Core.ApplicationData == null)
                 typeof(Core).GetProperty(nameof(Core.ApplicationData)).SetValue(null, new ApplicationData());
             DataStoreManager.LoadAllegatiStandard();
+            if (DataStoreManager.Comuni == null) DataStoreManager.LoadComuni();
             dialoghi.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
@@ -422,6 +423,26 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void RapportoRTV_ComposedFromItsPage_WithTheUserAndTheJudgement()
+        {
+            Installa(PathManagerTermoIdraulico.FileModelloRTV);
+            docManager.Documento.Edificio.Indirizzo = "Via Roma 1";
+            var impianto = (CertificazioneImpiantoGAS)Impianto("CertificazioneImpiantoGas.xml");
+            var rapporto = new Praticus.Common.Termoidraulico.RTV.RapportoTecnicoVerifica();
+            rapporto.Dati.CognomeUtilizzatore = "Bianchi";
+            rapporto.GiudizioRTV.TipoGiudizio = Praticus.Common.Termoidraulico.RTV.GiudizioRTV.EnumEsitoGiudizioRTV.Idoneo;
+            // Added on the reports page, its node selected, "Componi" on its report tab.
+            impianto.RapportiRTV.Add(rapporto);
+            Esegui("CtrlRapportiTecniciVerifica_ModifyElencoEvent", null, new Praticus.Event.ModifyElencoModuliEventArgs(rapporto, impianto, Praticus.Common.Enums.TipoAzioneElenco.Aggiungi));
+            Seleziona(rapporto);
+            Clic(Campo(Pagina<CtrlRapportoRTV>(), "ctrlStampaDocumento1"), "btnComponi");
+            string rtf = File.ReadAllText(Path.Combine(docManager.FolderPathStampe, rapporto.Id + ".rtf"));
+            Assert.Contains("Impianto in Via Roma 1", rtf);
+            Assert.Contains("Utilizzatore: Bianchi", rtf);
+            Assert.Contains(@"Giudizio: [{\b X}] idoneo", rtf);
+        }
+
+        [Fact]
         public void AttestazioneBUL_InsideAnInstallation_WithTheFirmAndTheBuilding()
         {
             docManager.Documento.Impresa.RagioneSocialeDitta = "Elettro Srl";
@@ -454,7 +475,6 @@ namespace Program.Tests
             docManager.Documento.Impresa.RagioneSocialeDitta = "Elettro Srl";
             docManager.Documento.Edificio.Indirizzo = "Via Roma 1";
             var impianto = (CertificazioneImpiantoElettrico)Impianto();
-            if (DataStoreManager.Comuni == null) DataStoreManager.LoadComuni();
             var trasmissione = new TrasmissioneINAILCongiunta { RagioneSocialeDitta = "Officina Bianchi", AnagraficaDatoreLavoro = "Luca Bianchi" };
             // Added on the transmissions page (CtrlTrasmissioniINAIL), its node selected, "Componi" on its print tab.
             impianto.TrasmissioniINAIL.Add(trasmissione);
