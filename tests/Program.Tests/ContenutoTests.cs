@@ -9,6 +9,7 @@ using DevExpress.XtraEditors;
 using Praticus.Biz;
 using Praticus.Common;
 using Praticus.Common.Elettrico;
+using Praticus.Common.Elettrico.EnumsElettrico;
 using Praticus.Common.Enums;
 using Praticus.Common.Termoidraulico;
 using Praticus.UserControls;
@@ -40,6 +41,8 @@ namespace Program.Tests
                 typeof(Praticus.Global.Core).GetProperty("ApplicationData").SetValue(null, new Praticus.Global.ApplicationData());
             DataStoreManager.LoadComuni();
             DataStoreManager.LoadProvince();
+            // Without the installed towns file the list stays null (the program ships it).
+            typeof(DataStoreManager).GetField("province", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, DataStoreManager.Province ?? new List<Provincia>());
             DataStoreManager.LoadAllegatiStandard();
             Praticus.FileSystem.FileSystemManager.Initialise();
             Directory.CreateDirectory(Praticus.Global.PathManager.FolderPathDoc);
@@ -129,6 +132,30 @@ namespace Program.Tests
             return Assert.IsType<T>(typeof(CtrlDati).GetField("currentControl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dati));
         }
 
+        /// <summary>A save dialog given the file name and Save.</summary>
+        static void Salva(Form dialogo, string file)
+        {
+            Nodi(dialogo).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+            Nodi(dialogo).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+        }
+
+        /// <summary>The pratica saved through its dialog and opened again as FrmMain opens a file: its document.</summary>
+        Documento Riaperta()
+        {
+            string file = Path.Combine(Praticus.Global.PathManager.FolderPathDoc, Guid.NewGuid().ToString("N") + ".DiCo");
+            passi.Enqueue(f => Salva(f, file));
+            Assert.True(form.SaveDocument(false, false), string.Join("|", mostrati));
+            dm.CloseDocument();
+            using (var frm = new Praticus.Forms.FrmDoc(file, new ConversioneFormato(), false, false))
+            {
+                Assert.True(frm.DocLoaded);
+                frm.DocManager.CloseDocument();
+                File.Delete(file);
+                Directory.Delete(frm.DocManager.FolderPathDocumento, true);
+                return frm.DocManager.Documento;
+            }
+        }
+
         static T Campo<T>(Control pagina, string nome) where T : Control => (T)pagina.Controls.Find(nome, true)[0];
 
         /// <summary>Text typed into a field the user then leaves (its data bindings write on validation).</summary>
@@ -169,6 +196,60 @@ namespace Program.Tests
 
             Assert.Equal("Rossi", dm.Documento.Committente.Cognome);
             Assert.Equal("RSSMRA80A01H501U", dm.Documento.Committente.CodiceFiscale);
+        }
+
+        // J20: the professional and the firm with a technical manager added through its dialog
+        // reach the document, and survive save and reopen.
+        [Fact]
+        public void ProfessionistaEImpresa_SalvatiERiaperti()
+        {
+            Campo<TextEdit>(Pagina<CtrlProfessionista>(dm.Documento.Tecnico), "txtCognome").Text = "Verdi";
+            var impresa = Pagina<CtrlImpresa>(dm.Documento.Impresa);
+            Campo<TextEdit>(impresa, "txtRagioneSocialeDitta").Text = "Elettra srl";
+            passi.Enqueue(f =>
+            {
+                Campo<TextEdit>(f, "txtCognomeRT").Text = "Neri";
+                Clic(f, "btnConferma_Click");
+            });
+            Clic(impresa, "btnAggiungiResponsabileTecnico_Click");
+            Pagina<CtrlCommittenteProprietario>(dm.Documento.ComposizioneDati);
+
+            var doc = Riaperta();
+            Assert.Equal("Verdi", doc.Tecnico.Cognome);
+            Assert.Equal("Elettra srl", doc.Impresa.RagioneSocialeDitta);
+            Assert.Equal("Neri", doc.Impresa.GetResponsabileTecnico().Cognome);
+        }
+
+        // J20: the client needs its surname to go into the archive; saved there, then changed on the
+        // page, the archived one picked from the archive's dialog replaces it.
+        [Fact]
+        public void Committente_SalvatoInArchivioERipreso()
+        {
+            var pagina = Pagina<CtrlCommittenteProprietario>(dm.Documento.ComposizioneDati);
+            var cognome = Campo<TextEdit>(pagina, "txtCognome");
+            var archivio = DataStoreManager.ArchivioCommittentiManager.ListaCommittenti;
+            risposta = DialogResult.Yes;
+            Clic(pagina, "btnSalvaCommittenteInArchivio_Click");
+            Assert.Contains("Prima di salvare il committente in archivio, è necessario compilare la sezione di dati anagrafici.", mostrati);
+            cognome.Text = "Rossi" + Guid.NewGuid().ToString("N");
+            string archiviato = cognome.Text;
+            Clic(pagina, "btnSalvaCommittenteInArchivio_Click");
+            var committente = archivio.Single(c => c.Cognome == archiviato);
+            Assert.NotSame(dm.Documento.Committente, committente);
+
+            cognome.Text = "Bianchi";
+            passi.Enqueue(f =>
+            {
+                var ctrl = Nodi(f).OfType<CtrlArchivioCommittenti>().Single();
+                ((DevExpress.XtraGrid.Views.Grid.GridView)ctrl.GetType().GetField("gridViewCommittenti", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ctrl)).FocusedRowHandle = archivio.IndexOf(committente);
+                Clic(f, "btnConferma_Click");
+            });
+            Clic(pagina, "btnApriArchivio_Click");
+            archivio.Remove(committente);
+
+            Assert.Equal(archiviato, cognome.Text);
+            Pagina<CtrlProfessionista>(dm.Documento.Tecnico);
+            Assert.Equal(archiviato, dm.Documento.Committente.Cognome);
         }
 
         // J20 and J29: the building's address is saved from its page; its notice-board check adds
@@ -277,6 +358,57 @@ namespace Program.Tests
             Assert.Equal(string.Empty, marca.Control.Text);
         }
 
+        // J21 rule (EventFactory formula): a whole-number field computed from two others by its
+        // calculator button: their product; a division by zero gives 0.
+        [Fact]
+        public void Formula_CalcolataDaiDueCampi()
+        {
+            var elettrico = Aggiungi(Elettrico());
+            var circuiti = new InputIntero { Guid = "n-circuiti", Name = "Circuiti", Label = "Circuiti" };
+            var prese = new InputIntero { Guid = "n-prese", Name = "Prese", Label = "Prese per circuito" };
+            var totale = new InputFormulaIntero { Name = "Totale", Label = "Prese totali", GuidPrimoCampo = circuiti.Guid, GuidSecondoCampo = prese.Guid, TipoDiOperatore = Input.TipoOperatore.MOLTIPLICAZIONE };
+            var gruppo = new GruppoInput("Prese") { LabelTab = "Prese" };
+            gruppo.CampiDiInput.AddRange(new Input[] { circuiti, prese, totale });
+            var sezione = new SezioneInput("Dati impianto");
+            sezione.Gruppi.Add(gruppo);
+            elettrico.SezioniInput.Add(sezione);
+            Sezioni(elettrico);
+            albero.SelectedNode = Nodo(sezione);
+            Application.DoEvents();
+            circuiti.SetDataElement(new Praticus.Common.DataElements.DatoIntero(3), false);
+            prese.SetDataElement(new Praticus.Common.DataElements.DatoIntero(4), false);
+            var pulsante = typeof(InputFormulaIntero).GetField("btnCalcola", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(totale);
+            Action calcola = () => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pulsante, new object[] { EventArgs.Empty });
+
+            calcola();
+            Assert.Equal(12, ((Praticus.Common.DataElements.DatoIntero)totale.GetDataElement()).Valore);
+            Assert.Equal("12", totale.Control.Text);
+
+            totale.TipoDiOperatore = Input.TipoOperatore.DIVISIONE;
+            prese.SetDataElement(new Praticus.Common.DataElements.DatoIntero(0), false);
+            calcola();
+            Assert.Equal(0, ((Praticus.Common.DataElements.DatoIntero)totale.GetDataElement()).Valore);
+        }
+
+        // J22: the electrical technical page: with the earthing system present its soil type is
+        // offered; the earthing and the electrical system chosen survive save and reopen.
+        [Fact]
+        public void CaratteristicheTecnicheElettrico_SalvateERiaperte()
+        {
+            var elettrico = Aggiungi(Elettrico());
+            Sezioni(elettrico, SezioneInput.TipoSpecialeSezioneInput.CaratteristicheTecniche);
+            var pagina = Pagina<Praticus.UserControls.Elettrico.CtrlCaratteristicheTecnicheImpiantoElettrico>(elettrico.SezioniInput[0]);
+            Assert.False(Campo<ImageComboBoxEdit>(pagina, "imgComboNaturaTerreno").Enabled);
+            Campo<ImageComboBoxEdit>(pagina, "imgImpiantoMessaATerra").EditValue = true;
+            Assert.True(Campo<ImageComboBoxEdit>(pagina, "imgComboNaturaTerreno").Enabled);
+            Campo<ImageComboBoxEdit>(pagina, "imgComboSistemaElettrico").EditValue = (int)EnumSistemaElettrico.SistemaIT;
+            Pagina<CtrlProfessionista>(dm.Documento.Tecnico);
+
+            var riaperte = (CaratteristicheTecnicheElettrico)Riaperta().Certificazioni.Single().CaratteristicheTecniche;
+            Assert.Equal(EnumSistemaElettrico.SistemaIT, riaperte.SistemaElettrico);
+            Assert.True(riaperte.ImpiantoMessaATerraPresente);
+        }
+
         // J22: the gas technical characteristics: the connection type applies only to appliance
         // type 4, and choosing another appliance type drops it.
         [Fact]
@@ -356,11 +488,7 @@ namespace Program.Tests
             var pagina = Pagina<CtrlMaterialiUtilizzati>(elettrico.SezioniInput[0]);
             string file = Path.Combine(dm.FolderPathDocumento, "materiali.xls");
             Directory.CreateDirectory(dm.FolderPathDocumento);
-            passi.Enqueue(f =>
-            {
-                Nodi(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
-                Nodi(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
-            });
+            passi.Enqueue(f => Salva(f, file));
             Clic(pagina, "btnEsporta_ItemClick");
             using (var zip = System.IO.Compression.ZipFile.OpenRead(file))
             using (var foglio = new StreamReader(zip.GetEntry("xl/worksheets/sheet1.xml").Open()))
@@ -669,11 +797,7 @@ namespace Program.Tests
                 Assert.Equal("Freddo spa", comunicazione.Operatore.Denominazione);
 
                 comunicazione.Selezionato = true;
-                passi.Enqueue(f =>
-                {
-                    Nodi(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = xml;
-                    Nodi(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
-                });
+                passi.Enqueue(f => Salva(f, xml));
                 fgas.EsportaInterventoFGas();
 
                 var doc = new System.Xml.XmlDocument();
