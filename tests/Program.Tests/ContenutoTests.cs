@@ -112,6 +112,17 @@ namespace Program.Tests
             typeof(CtrlDati).GetMethod("LoadImpianto", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dati, new object[] { impianto, Nodo(impianto) });
         }
 
+        /// <summary>A section of one group holding the fields, added to the installation.</summary>
+        static SezioneInput Sezione(CertificazioneImpianto impianto, string nome, params Input[] campi)
+        {
+            var gruppo = new GruppoInput(nome) { LabelTab = nome };
+            gruppo.CampiDiInput.AddRange(campi);
+            var sezione = new SezioneInput(nome);
+            sezione.Gruppi.Add(gruppo);
+            impianto.SezioniInput.Add(sezione);
+            return sezione;
+        }
+
         /// <summary>The handler of a button (Mono would close a dialog on its OK button even when the handler refuses).</summary>
         static void Clic(object pagina, string gestore) =>
             pagina.GetType().GetMethod(gestore, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pagina, new object[] { null, null });
@@ -130,6 +141,14 @@ namespace Program.Tests
             albero.SelectedNode = Nodo(data);
             Application.DoEvents();
             return Assert.IsType<T>(typeof(CtrlDati).GetField("currentControl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dati));
+        }
+
+        /// <summary>A cell written as the grid's editor writes it (CellValueChanged follows).</summary>
+        static void Cella(Control pagina, string griglia, int riga, string colonna, object valore)
+        {
+            var vista = Campo<DevExpress.XtraGrid.GridControl>(pagina, griglia).MainView;
+            var c = pagina.GetType().GetField(colonna, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pagina);
+            vista.GetType().GetMethod("SetRowCellValue", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(vista, new[] { riga, c, valore });
         }
 
         /// <summary>A save dialog given the file name and Save.</summary>
@@ -301,11 +320,7 @@ namespace Program.Tests
         {
             var elettrico = Aggiungi(Elettrico());
             var campo = new InputIntero { Name = "NumCircuiti", Label = "Numero circuiti", ValoreMinimo = 10, AllowNull = false };
-            var gruppo = new GruppoInput("Circuiti") { LabelTab = "Circuiti" };
-            gruppo.CampiDiInput.Add(campo);
-            var sezione = new SezioneInput("Dati impianto");
-            sezione.Gruppi.Add(gruppo);
-            elettrico.SezioniInput.Add(sezione);
+            var sezione = Sezione(elettrico, "Dati impianto", campo);
             Sezioni(elettrico);
             albero.SelectedNode = Nodo(sezione);
             Application.DoEvents();
@@ -333,11 +348,7 @@ namespace Program.Tests
             var elettrico = Aggiungi(Elettrico());
             var presente = new InputCheckBox { Guid = "chk-spd", Name = "Spd", Label = "SPD presente" };
             var marca = new InputText { Guid = "txt-marca", Name = "MarcaSpd", Label = "Marca SPD" };
-            var gruppo = new GruppoInput("Protezioni") { LabelTab = "Protezioni" };
-            gruppo.CampiDiInput.AddRange(new Input[] { presente, marca });
-            var sezione = new SezioneInput("Dati impianto");
-            sezione.Gruppi.Add(gruppo);
-            elettrico.SezioniInput.Add(sezione);
+            var sezione = Sezione(elettrico, "Dati impianto", presente, marca);
             var vincolo = new Constraint();
             vincolo.ListaCondizioni.Add(new ConstraintSimpleCondition { ControlGuid = presente.Guid, ControlValue = new Praticus.Common.DataElements.DatoBoolean(true), Tipo = ConstraintCondition.TipoCondizione.EQUALS_TO });
             vincolo.ListaAzioni.Add(new ConstraintAction { Tipo = ConstraintAction.TipoAction.SET_STATE, ControlGuid = marca.Guid, ControlValue = new Praticus.Common.DataElements.DatoStringa("ENABLED", false) });
@@ -367,11 +378,7 @@ namespace Program.Tests
             var circuiti = new InputIntero { Guid = "n-circuiti", Name = "Circuiti", Label = "Circuiti" };
             var prese = new InputIntero { Guid = "n-prese", Name = "Prese", Label = "Prese per circuito" };
             var totale = new InputFormulaIntero { Name = "Totale", Label = "Prese totali", GuidPrimoCampo = circuiti.Guid, GuidSecondoCampo = prese.Guid, TipoDiOperatore = Input.TipoOperatore.MOLTIPLICAZIONE };
-            var gruppo = new GruppoInput("Prese") { LabelTab = "Prese" };
-            gruppo.CampiDiInput.AddRange(new Input[] { circuiti, prese, totale });
-            var sezione = new SezioneInput("Dati impianto");
-            sezione.Gruppi.Add(gruppo);
-            elettrico.SezioniInput.Add(sezione);
+            var sezione = Sezione(elettrico, "Dati impianto", circuiti, prese, totale);
             Sezioni(elettrico);
             albero.SelectedNode = Nodo(sezione);
             Application.DoEvents();
@@ -592,13 +599,6 @@ namespace Program.Tests
             var livello = EnumLivelliPrestazione64_8V3.UNDEFINED;
             passi.Enqueue(f =>
             {
-                // A cell written as the grid's editor writes it (CellValueChanged follows).
-                void Cella(Control passo, string griglia, int riga, string colonna, object valore)
-                {
-                    var vista = Campo<DevExpress.XtraGrid.GridControl>(passo, griglia).MainView;
-                    var c = passo.GetType().GetField(colonna, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(passo);
-                    vista.GetType().GetMethod("SetRowCellValue", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(vista, new[] { riga, c, valore });
-                }
                 Action<string> premi = b => Campo<Button>(f, b).PerformClick();
                 var vani = Nodi(f).OfType<Praticus.PrestazioniCEI648.Wizard.CtrlCEI648Passo1>().First();
                 Clic(vani, "btnAddVano_Click");
@@ -692,6 +692,34 @@ namespace Program.Tests
             Assert.False(File.Exists(copia));
         }
 
+        // J28: an attachment exported through the save dialog is a copy of its file; changed on
+        // its page, the new file replaces the old one in the pratica's folder.
+        [Fact]
+        public void Allegato_EsportatoECambiato()
+        {
+            var elettrico = Aggiungi(Elettrico());
+            Directory.CreateDirectory(dm.FolderPathAllegati);
+            var allegato = new Allegato { Titolo = "Verbale", FileName = "verbale.pdf" };
+            string vecchio = Path.Combine(dm.FolderPathAllegati, allegato.FileName), nuovo = Path.Combine(dm.FolderPathDocumento, "nuovo.pdf"), esportato = Path.Combine(dm.FolderPathDocumento, "esportato.pdf");
+            File.WriteAllText(vecchio, "%PDF-1");
+            File.WriteAllText(nuovo, "%PDF-2");
+            elettrico.AllegatiETavole.Allegati.ListaAllegati.Add(allegato);
+            Sezioni(elettrico);
+            var pagina = Pagina<CtrlAllegati>(elettrico.AllegatiETavole.Allegati);
+            risposta = DialogResult.Yes;
+            passi.Enqueue(f => Salva(f, esportato));
+
+            Clic(pagina, "btnEsporta_Click");
+
+            Assert.Equal("%PDF-1", File.ReadAllText(esportato));
+            Assert.Contains("L'allegato è stato esportato con successo.", mostrati);
+            var scheda = Pagina<CtrlAllegato>(allegato);
+            ((OpenFileDialog)scheda.GetType().GetField("openFileDialog", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(scheda)).FileName = nuovo;
+            Clic(scheda, "openFileDialog_FileOk");
+            Assert.False(File.Exists(vecchio));
+            Assert.Equal("%PDF-2", File.ReadAllText(Path.Combine(dm.FolderPathAllegati, allegato.FileName)));
+        }
+
         // J24: a gas A/12 module takes the meter entered on the installation's general data;
         // without the delivery point the add warns, and the module's dialog refuses it until the code is entered.
         [Fact]
@@ -715,6 +743,54 @@ namespace Program.Tests
             var modulo = Assert.Single(gas.ModuliA12);
             Assert.Equal("M-1", modulo.MatricolaContatore);
             Assert.Equal("PDR-7", modulo.CodicePuntoRiconsenga);
+        }
+
+        // J24: a gas B/12 module needs an outcome; a positive one chosen clears the negative one.
+        [Fact]
+        public void ModuloB12_EsitoPositivoAnnullaIlNegativo()
+        {
+            var gas = (CertificazioneImpiantoGAS)Aggiungi(Gas());
+            Sezioni(gas);
+            var generali = Pagina<CtrlDatiGeneraliImpiantoTermoidraulico>(gas);
+            Campo<TextEdit>(generali, "txtMatricolaContatore").Text = "M-1";
+            Campo<TextEdit>(generali, "txtCodicePuntoRiconsegna").Text = "PDR-7";
+            var pagina = Pagina<CtrlModuliB12>(gas.ModuliB12);
+            passi.Enqueue(f =>
+            {
+                Clic(f, "btnConferma_Click");
+                var scheda = Nodi(f).OfType<CtrlDatiModuloB12>().Single();
+                Cella(scheda, "gridCtrlAzioniEsitoNegativo", 0, "gcSelezionatoNegativo", true);
+                Cella(scheda, "gridCtrlAzioniEsitoPositivo", 0, "gcSelezionatoEsitoPositivo", true);
+                Clic(f, "btnConferma_Click");
+            });
+
+            pagina.AggiungiModulo();
+
+            Assert.Contains("Indicare se si tratta di esito positivo o esito negativo.", mostrati);
+            var modulo = Assert.Single(gas.ModuliB12);
+            Assert.Equal("PDR-7", modulo.CodicePuntoRiconsenga);
+            Assert.True(modulo.IsEsitoPositivo());
+            Assert.False(modulo.IsEsitoNegativo());
+        }
+
+        // J24: the CIG attachments take the thermal power of the installation's data; their notes
+        // and the AEEG attachments' seller, written on their pages, survive save and reopen.
+        [Fact]
+        public void AllegatiCIGEAEEG_SalvatiERiaperti()
+        {
+            var gas = (CertificazioneImpiantoGAS)Aggiungi(Gas());
+            var potenza = new InputDecimal { Name = "Pot_term", Label = "Potenza termica" };
+            potenza.SetDataElement(new Praticus.Common.DataElements.DatoDecimal(30), false);
+            Sezione(gas, "Dati della pratica", potenza);
+            Sezioni(gas, SezioneInput.TipoSpecialeSezioneInput.DatiAllegatiCIG, SezioneInput.TipoSpecialeSezioneInput.DatiAllegatiAEEG);
+            Campo<MemoEdit>(Pagina<CtrlDatiAllegatiCIG>(gas.DatiAllegatiCIG), "memoAnnotazioniCIG").Text = "Prova di tenuta";
+            Campo<TextEdit>(Pagina<CtrlDatiAllegatiAEEG>(gas.DatiAllegatiAEEG), "txtRagioneSocialeVenditore").Text = "Gas spa";
+            Pagina<CtrlProfessionista>(dm.Documento.Tecnico);
+
+            var riaperto = (CertificazioneImpiantoGAS)Riaperta().Certificazioni.Single();
+            Assert.Equal("Prova di tenuta", riaperto.DatiAllegatiCIG.AnnotazioniCIG);
+            Assert.Equal(30, riaperto.DatiAllegatiCIG.PortataTermicaComplessiva);
+            Assert.Equal("Gas spa", riaperto.DatiAllegatiAEEG.RagioneSocialeVenditore);
         }
 
         // J25: an RTV report takes the meter and delivery point of the installation's general data
