@@ -505,6 +505,46 @@ namespace Program.Tests
             Assert.Contains(mostrati, m => m.StartsWith("Impossibile avviare ACCA PriMus-DCF."));
         }
 
+        // J23: a material copied from one installation's list and pasted into another's.
+        [Fact]
+        public void Materiali_CopiatiEIncollatiInAltroImpianto()
+        {
+            var primo = Aggiungi(Elettrico());
+            Sezioni(primo, SezioneInput.TipoSpecialeSezioneInput.MaterialiUtilizzati);
+            var secondo = Aggiungi(Elettrico());
+            Sezioni(secondo, SezioneInput.TipoSpecialeSezioneInput.MaterialiUtilizzati);
+            primo.MaterialiUtilizzati.Add(new MaterialePratica(Praticus.Global.Core.ApplicationInfo.ApplicationBaseVersionNumTxt) { Codice = "INT-16", Descrizione = "Interruttore" });
+
+            Clic(Pagina<CtrlMaterialiUtilizzati>(primo.SezioniInput[0]), "btnCopia_ItemClick");
+            Clic(Pagina<CtrlMaterialiUtilizzati>(secondo.SezioniInput[0]), "btnIncolla_ItemClick");
+
+            Assert.Equal("Interruttore", Assert.Single(secondo.MaterialiUtilizzati).Descrizione);
+            Assert.Single(primo.MaterialiUtilizzati);
+        }
+
+        // J23: the typological report: another marking typed; listing the certified apparatus
+        // clears and locks the markings, and the choice reaches the installation's report.
+        [Fact]
+        public void RelazioneTipologica_ElencoApparecchiTogliMarchiature()
+        {
+            var elettrico = Aggiungi(Elettrico());
+            Sezioni(elettrico, SezioneInput.TipoSpecialeSezioneInput.RelazioneTipologica);
+            var relazione = Nodo(elettrico).Nodes.Cast<Nodo>().Select(n => n.Data).OfType<Praticus.Common.RelazioneTipologica.RelazioneTipologica>().Single();
+            var pagina = Pagina<CtrlRelazioneTipologica>(relazione);
+            var altra = Campo<CheckEdit>(pagina, "chkAltraMarchiatura");
+            altra.Checked = true;
+            Campo<TextEdit>(pagina, "txtAltraMarchiatura").Text = "UL";
+
+            Campo<CheckEdit>(pagina, "chkElencaApparecchi").Checked = true;
+            Assert.False(altra.Checked);
+            Assert.False(altra.Enabled);
+            Pagina<CtrlProfessionista>(dm.Documento.Tecnico);
+
+            Assert.True(relazione.GetElencaApparecchiCertificati());
+            Assert.False(relazione.HaApparecchioConAltraMarchiatura());
+            Assert.Equal(string.Empty, relazione.GetAltraMarchiatura());
+        }
+
         /// <summary>An xlsx of one sheet with inline strings, zipped by the program's own helper.</summary>
         string Xlsx(params string[][] righe)
         {
