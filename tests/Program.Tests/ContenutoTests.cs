@@ -522,6 +522,32 @@ namespace Program.Tests
             Assert.Single(primo.MaterialiUtilizzati);
         }
 
+        // J23: an installation of a material, added through its dialog, needs its reference; a
+        // requirement added on the dialog's maintenance-booklet tab is kept in its booklet.
+        [Fact]
+        public void InstallazioneMateriale_ConRequisitoDelLibretto()
+        {
+            var elettrico = Aggiungi(Elettrico());
+            Sezioni(elettrico, SezioneInput.TipoSpecialeSezioneInput.MaterialiUtilizzati);
+            var materiale = new MaterialePratica(Praticus.Global.Core.ApplicationInfo.ApplicationBaseVersionNumTxt) { Codice = "INT-16", Descrizione = "Interruttore" };
+            elettrico.MaterialiUtilizzati.Add(materiale);
+            var pagina = Pagina<CtrlMaterialiUtilizzati>(elettrico.SezioniInput[0]);
+            passi.Enqueue(f =>
+            {
+                Clic(Nodi(f).OfType<Praticus.UserControls.LibrettoUsoManutenzione.CtrlLibrettoUMMateriale>().Single(), "btnNuovoRequisito_ItemClick");
+                Clic(f, "btnConferma_Click");
+                Campo<TextEdit>(f, "txtSigla").Text = "Q1";
+                Clic(f, "btnConferma_Click");
+            });
+
+            Clic(pagina, "btnAggiungiInstallazioneMateriale_ItemClick");
+
+            Assert.Contains("Indicare la SIGLA/RIFERIMENTO dell'installazione.", mostrati);
+            var installazione = Assert.Single(materiale.GetRiferimentiAlMateriale());
+            Assert.Equal("Q1", installazione.Riferimento);
+            Assert.Equal(TipoCertificazione.IMPIANTO_ELETTRICO, Assert.Single(installazione.LibrettoUMMateriale.Requisiti).TipoImpianto);
+        }
+
         // J23: the typological report: another marking typed; listing the certified apparatus
         // clears and locks the markings, and the choice reaches the installation's report.
         [Fact]
