@@ -439,6 +439,33 @@ namespace Program.Tests
             Assert.Null(caratteristiche.CollegamentoApparecchiGas);
         }
 
+        // J22: the fire-protection page, enabled by a fire-protection work in the installation's
+        // works list: a network activated starts with its first terminal (for the external one,
+        // the above-ground hydrant) and takes its pressure; all reach the installation.
+        [Fact]
+        public void CaratteristicheTecnicheAntincendio_RetiAttivate()
+        {
+            var antincendio = Aggiungi(new Praticus.Common.Antincendio.CertificazioneImpiantoAntincendio());
+            var lavori = new InputListaStringheCostanti { Name = "Desc_interv", Label = "Interventi" };
+            var elenco = new Praticus.Common.DataElements.DatoListaStringhe();
+            elenco.ListaValori.Add(new Praticus.Common.DataElements.DatoStringa("Impianto antincendio", false));
+            lavori.SetDataElement(elenco, false);
+            Sezione(antincendio, "Interventi", lavori);
+            Sezioni(antincendio, SezioneInput.TipoSpecialeSezioneInput.CaratteristicheTecniche);
+            var pagina = Pagina<Praticus.UserControls.Antincendio.CtrlCaratteristicheTecnicheImpiantoAntincendio>(antincendio.SezioniInput[1]);
+            Assert.False(Campo<PanelControl>(pagina, "pnlReteInterna").Enabled);
+            Campo<CheckEdit>(pagina, "chkReteProtezioneInterna").Checked = true;
+            Campo<CheckEdit>(pagina, "chkReteProtezioneEsterna").Checked = true;
+            Assert.True(Campo<PanelControl>(pagina, "pnlReteInterna").Enabled);
+            Campo<SpinEdit>(pagina, "sePressioneReteInterna").EditValue = 3.5m;
+            Pagina<CtrlProfessionista>(dm.Documento.Tecnico);
+
+            var caratteristiche = (Praticus.Common.Antincendio.CaratteristicheTecnicheAntincendio)antincendio.CaratteristicheTecniche;
+            Assert.Equal("Naspo", caratteristiche.ReteInterna.TipoTerminale.ToString());
+            Assert.Equal(3.5, caratteristiche.ReteInterna.PressioneMinima);
+            Assert.Equal("IdranteEsternoSoprasuolo", caratteristiche.ReteEsterna.TipoTerminale.ToString());
+        }
+
         // J23: the materials used: emptying the list asks first; No keeps it, Yes empties it.
         [Fact]
         public void MaterialiUtilizzati_SvuotaDopoConferma()
