@@ -614,12 +614,13 @@ namespace Program.Tests
             return file;
         }
 
-        // J29: deleting an installation's node asks first, then removes it from the tree and the pratica.
+        // J29: deleting an installation's node asks first, then removes it from the tree and the
+        // pratica; a gas A/12 module's node deleted leaves its group node shown, with the list.
         [Fact]
         public void EliminaNodo_RimuoveImpiantoDopoConferma()
         {
             var elettrico = Aggiungi(Elettrico());
-            var gas = Aggiungi(Gas());
+            var gas = (CertificazioneImpiantoGAS)Aggiungi(Gas());
             albero.SelectedNode = Nodo(elettrico);
 
             risposta = DialogResult.No;
@@ -631,6 +632,14 @@ namespace Program.Tests
             Assert.Equal(new[] { gas }, dm.Documento.Certificazioni);
             Assert.DoesNotContain(Nodi(albero.Nodes), n => (n as Nodo)?.Data == elettrico);
             Assert.True(dm.Documento.IsModified);
+
+            gas.ModuliA12.Add(new ModuloA12 { MatricolaContatore = "M-1", CodicePuntoRiconsenga = "PDR-7" });
+            Sezioni(gas);
+            Pagina<CtrlModuloA12>(gas.ModuliA12[0]);
+            dati.EliminaNodo();
+            Assert.Empty(gas.ModuliA12);
+            Assert.Same(gas.ModuliA12, (albero.SelectedNode as Nodo).Data);
+            Assert.Empty(albero.SelectedNode.Nodes);
         }
     
         // J26: an INAIL transmission is added only once its dialog is confirmed with the required
