@@ -9,6 +9,7 @@ using DevExpress.XtraEditors;
 using Praticus.Biz;
 using Praticus.Common;
 using Praticus.Common.Elettrico;
+using Praticus.Common.Elettrico.EnumsElettrico;
 using Praticus.Common.Enums;
 using Praticus.Common.Termoidraulico;
 using Praticus.UserControls;
@@ -40,6 +41,8 @@ namespace Program.Tests
                 typeof(Praticus.Global.Core).GetProperty("ApplicationData").SetValue(null, new Praticus.Global.ApplicationData());
             DataStoreManager.LoadComuni();
             DataStoreManager.LoadProvince();
+            // Without the installed towns file the list stays null (the program ships it).
+            typeof(DataStoreManager).GetField("province", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, DataStoreManager.Province ?? new List<Provincia>());
             DataStoreManager.LoadAllegatiStandard();
             Praticus.FileSystem.FileSystemManager.Initialise();
             Directory.CreateDirectory(Praticus.Global.PathManager.FolderPathDoc);
@@ -109,6 +112,17 @@ namespace Program.Tests
             typeof(CtrlDati).GetMethod("LoadImpianto", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dati, new object[] { impianto, Nodo(impianto) });
         }
 
+        /// <summary>A section of one group holding the fields, added to the installation.</summary>
+        static SezioneInput Sezione(CertificazioneImpianto impianto, string nome, params Input[] campi)
+        {
+            var gruppo = new GruppoInput(nome) { LabelTab = nome };
+            gruppo.CampiDiInput.AddRange(campi);
+            var sezione = new SezioneInput(nome);
+            sezione.Gruppi.Add(gruppo);
+            impianto.SezioniInput.Add(sezione);
+            return sezione;
+        }
+
         /// <summary>The handler of a button (Mono would close a dialog on its OK button even when the handler refuses).</summary>
         static void Clic(object pagina, string gestore) =>
             pagina.GetType().GetMethod(gestore, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pagina, new object[] { null, null });
@@ -127,6 +141,38 @@ namespace Program.Tests
             albero.SelectedNode = Nodo(data);
             Application.DoEvents();
             return Assert.IsType<T>(typeof(CtrlDati).GetField("currentControl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dati));
+        }
+
+        /// <summary>A cell written as the grid's editor writes it (CellValueChanged follows).</summary>
+        static void Cella(Control pagina, string griglia, int riga, string colonna, object valore)
+        {
+            var vista = Campo<DevExpress.XtraGrid.GridControl>(pagina, griglia).MainView;
+            var c = pagina.GetType().GetField(colonna, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pagina);
+            vista.GetType().GetMethod("SetRowCellValue", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(vista, new[] { riga, c, valore });
+        }
+
+        /// <summary>A save dialog given the file name and Save.</summary>
+        static void Salva(Form dialogo, string file)
+        {
+            Nodi(dialogo).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+            Nodi(dialogo).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+        }
+
+        /// <summary>The pratica saved through its dialog and opened again as FrmMain opens a file: its document.</summary>
+        Documento Riaperta()
+        {
+            string file = Path.Combine(Praticus.Global.PathManager.FolderPathDoc, Guid.NewGuid().ToString("N") + ".DiCo");
+            passi.Enqueue(f => Salva(f, file));
+            Assert.True(form.SaveDocument(false, false), string.Join("|", mostrati));
+            dm.CloseDocument();
+            using (var frm = new Praticus.Forms.FrmDoc(file, new ConversioneFormato(), false, false))
+            {
+                Assert.True(frm.DocLoaded);
+                frm.DocManager.CloseDocument();
+                File.Delete(file);
+                Directory.Delete(frm.DocManager.FolderPathDocumento, true);
+                return frm.DocManager.Documento;
+            }
         }
 
         static T Campo<T>(Control pagina, string nome) where T : Control => (T)pagina.Controls.Find(nome, true)[0];
@@ -169,6 +215,60 @@ namespace Program.Tests
 
             Assert.Equal("Rossi", dm.Documento.Committente.Cognome);
             Assert.Equal("RSSMRA80A01H501U", dm.Documento.Committente.CodiceFiscale);
+        }
+
+        // J20: the professional and the firm with a technical manager added through its dialog
+        // reach the document, and survive save and reopen.
+        [Fact]
+        public void ProfessionistaEImpresa_SalvatiERiaperti()
+        {
+            Campo<TextEdit>(Pagina<CtrlProfessionista>(dm.Documento.Tecnico), "txtCognome").Text = "Verdi";
+            var impresa = Pagina<CtrlImpresa>(dm.Documento.Impresa);
+            Campo<TextEdit>(impresa, "txtRagioneSocialeDitta").Text = "Elettra srl";
+            passi.Enqueue(f =>
+            {
+                Campo<TextEdit>(f, "txtCognomeRT").Text = "Neri";
+                Clic(f, "btnConferma_Click");
+            });
+            Clic(impresa, "btnAggiungiResponsabileTecnico_Click");
+            Pagina<CtrlCommittenteProprietario>(dm.Documento.ComposizioneDati);
+
+            var doc = Riaperta();
+            Assert.Equal("Verdi", doc.Tecnico.Cognome);
+            Assert.Equal("Elettra srl", doc.Impresa.RagioneSocialeDitta);
+            Assert.Equal("Neri", doc.Impresa.GetResponsabileTecnico().Cognome);
+        }
+
+        // J20: the client needs its surname to go into the archive; saved there, then changed on the
+        // page, the archived one picked from the archive's dialog replaces it.
+        [Fact]
+        public void Committente_SalvatoInArchivioERipreso()
+        {
+            var pagina = Pagina<CtrlCommittenteProprietario>(dm.Documento.ComposizioneDati);
+            var cognome = Campo<TextEdit>(pagina, "txtCognome");
+            var archivio = DataStoreManager.ArchivioCommittentiManager.ListaCommittenti;
+            risposta = DialogResult.Yes;
+            Clic(pagina, "btnSalvaCommittenteInArchivio_Click");
+            Assert.Contains("Prima di salvare il committente in archivio, è necessario compilare la sezione di dati anagrafici.", mostrati);
+            cognome.Text = "Rossi" + Guid.NewGuid().ToString("N");
+            string archiviato = cognome.Text;
+            Clic(pagina, "btnSalvaCommittenteInArchivio_Click");
+            var committente = archivio.Single(c => c.Cognome == archiviato);
+            Assert.NotSame(dm.Documento.Committente, committente);
+
+            cognome.Text = "Bianchi";
+            passi.Enqueue(f =>
+            {
+                var ctrl = Nodi(f).OfType<CtrlArchivioCommittenti>().Single();
+                ((DevExpress.XtraGrid.Views.Grid.GridView)ctrl.GetType().GetField("gridViewCommittenti", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ctrl)).FocusedRowHandle = archivio.IndexOf(committente);
+                Clic(f, "btnConferma_Click");
+            });
+            Clic(pagina, "btnApriArchivio_Click");
+            archivio.Remove(committente);
+
+            Assert.Equal(archiviato, cognome.Text);
+            Pagina<CtrlProfessionista>(dm.Documento.Tecnico);
+            Assert.Equal(archiviato, dm.Documento.Committente.Cognome);
         }
 
         // J20 and J29: the building's address is saved from its page; its notice-board check adds
@@ -220,11 +320,7 @@ namespace Program.Tests
         {
             var elettrico = Aggiungi(Elettrico());
             var campo = new InputIntero { Name = "NumCircuiti", Label = "Numero circuiti", ValoreMinimo = 10, AllowNull = false };
-            var gruppo = new GruppoInput("Circuiti") { LabelTab = "Circuiti" };
-            gruppo.CampiDiInput.Add(campo);
-            var sezione = new SezioneInput("Dati impianto");
-            sezione.Gruppi.Add(gruppo);
-            elettrico.SezioniInput.Add(sezione);
+            var sezione = Sezione(elettrico, "Dati impianto", campo);
             Sezioni(elettrico);
             albero.SelectedNode = Nodo(sezione);
             Application.DoEvents();
@@ -252,11 +348,7 @@ namespace Program.Tests
             var elettrico = Aggiungi(Elettrico());
             var presente = new InputCheckBox { Guid = "chk-spd", Name = "Spd", Label = "SPD presente" };
             var marca = new InputText { Guid = "txt-marca", Name = "MarcaSpd", Label = "Marca SPD" };
-            var gruppo = new GruppoInput("Protezioni") { LabelTab = "Protezioni" };
-            gruppo.CampiDiInput.AddRange(new Input[] { presente, marca });
-            var sezione = new SezioneInput("Dati impianto");
-            sezione.Gruppi.Add(gruppo);
-            elettrico.SezioniInput.Add(sezione);
+            var sezione = Sezione(elettrico, "Dati impianto", presente, marca);
             var vincolo = new Constraint();
             vincolo.ListaCondizioni.Add(new ConstraintSimpleCondition { ControlGuid = presente.Guid, ControlValue = new Praticus.Common.DataElements.DatoBoolean(true), Tipo = ConstraintCondition.TipoCondizione.EQUALS_TO });
             vincolo.ListaAzioni.Add(new ConstraintAction { Tipo = ConstraintAction.TipoAction.SET_STATE, ControlGuid = marca.Guid, ControlValue = new Praticus.Common.DataElements.DatoStringa("ENABLED", false) });
@@ -275,6 +367,53 @@ namespace Program.Tests
             Assert.False(marca.Control.Enabled);
             Assert.Equal(string.Empty, ((Praticus.Common.DataElements.DatoStringa)marca.GetDataElement()).Valore);
             Assert.Equal(string.Empty, marca.Control.Text);
+        }
+
+        // J21 rule (EventFactory formula): a whole-number field computed from two others by its
+        // calculator button: their product; a division by zero gives 0.
+        [Fact]
+        public void Formula_CalcolataDaiDueCampi()
+        {
+            var elettrico = Aggiungi(Elettrico());
+            var circuiti = new InputIntero { Guid = "n-circuiti", Name = "Circuiti", Label = "Circuiti" };
+            var prese = new InputIntero { Guid = "n-prese", Name = "Prese", Label = "Prese per circuito" };
+            var totale = new InputFormulaIntero { Name = "Totale", Label = "Prese totali", GuidPrimoCampo = circuiti.Guid, GuidSecondoCampo = prese.Guid, TipoDiOperatore = Input.TipoOperatore.MOLTIPLICAZIONE };
+            var sezione = Sezione(elettrico, "Dati impianto", circuiti, prese, totale);
+            Sezioni(elettrico);
+            albero.SelectedNode = Nodo(sezione);
+            Application.DoEvents();
+            circuiti.SetDataElement(new Praticus.Common.DataElements.DatoIntero(3), false);
+            prese.SetDataElement(new Praticus.Common.DataElements.DatoIntero(4), false);
+            var pulsante = typeof(InputFormulaIntero).GetField("btnCalcola", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(totale);
+            Action calcola = () => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pulsante, new object[] { EventArgs.Empty });
+
+            calcola();
+            Assert.Equal(12, ((Praticus.Common.DataElements.DatoIntero)totale.GetDataElement()).Valore);
+            Assert.Equal("12", totale.Control.Text);
+
+            totale.TipoDiOperatore = Input.TipoOperatore.DIVISIONE;
+            prese.SetDataElement(new Praticus.Common.DataElements.DatoIntero(0), false);
+            calcola();
+            Assert.Equal(0, ((Praticus.Common.DataElements.DatoIntero)totale.GetDataElement()).Valore);
+        }
+
+        // J22: the electrical technical page: with the earthing system present its soil type is
+        // offered; the earthing and the electrical system chosen survive save and reopen.
+        [Fact]
+        public void CaratteristicheTecnicheElettrico_SalvateERiaperte()
+        {
+            var elettrico = Aggiungi(Elettrico());
+            Sezioni(elettrico, SezioneInput.TipoSpecialeSezioneInput.CaratteristicheTecniche);
+            var pagina = Pagina<Praticus.UserControls.Elettrico.CtrlCaratteristicheTecnicheImpiantoElettrico>(elettrico.SezioniInput[0]);
+            Assert.False(Campo<ImageComboBoxEdit>(pagina, "imgComboNaturaTerreno").Enabled);
+            Campo<ImageComboBoxEdit>(pagina, "imgImpiantoMessaATerra").EditValue = true;
+            Assert.True(Campo<ImageComboBoxEdit>(pagina, "imgComboNaturaTerreno").Enabled);
+            Campo<ImageComboBoxEdit>(pagina, "imgComboSistemaElettrico").EditValue = (int)EnumSistemaElettrico.SistemaIT;
+            Pagina<CtrlProfessionista>(dm.Documento.Tecnico);
+
+            var riaperte = (CaratteristicheTecnicheElettrico)Riaperta().Certificazioni.Single().CaratteristicheTecniche;
+            Assert.Equal(EnumSistemaElettrico.SistemaIT, riaperte.SistemaElettrico);
+            Assert.True(riaperte.ImpiantoMessaATerraPresente);
         }
 
         // J22: the gas technical characteristics: the connection type applies only to appliance
@@ -298,6 +437,33 @@ namespace Program.Tests
             apparecchi.EditValue = 5;
             Assert.False(collegamento.Enabled);
             Assert.Null(caratteristiche.CollegamentoApparecchiGas);
+        }
+
+        // J22: the fire-protection page, enabled by a fire-protection work in the installation's
+        // works list: a network activated starts with its first terminal (for the external one,
+        // the above-ground hydrant) and takes its pressure; all reach the installation.
+        [Fact]
+        public void CaratteristicheTecnicheAntincendio_RetiAttivate()
+        {
+            var antincendio = Aggiungi(new Praticus.Common.Antincendio.CertificazioneImpiantoAntincendio());
+            var lavori = new InputListaStringheCostanti { Name = "Desc_interv", Label = "Interventi" };
+            var elenco = new Praticus.Common.DataElements.DatoListaStringhe();
+            elenco.ListaValori.Add(new Praticus.Common.DataElements.DatoStringa("Impianto antincendio", false));
+            lavori.SetDataElement(elenco, false);
+            Sezione(antincendio, "Interventi", lavori);
+            Sezioni(antincendio, SezioneInput.TipoSpecialeSezioneInput.CaratteristicheTecniche);
+            var pagina = Pagina<Praticus.UserControls.Antincendio.CtrlCaratteristicheTecnicheImpiantoAntincendio>(antincendio.SezioniInput[1]);
+            Assert.False(Campo<PanelControl>(pagina, "pnlReteInterna").Enabled);
+            Campo<CheckEdit>(pagina, "chkReteProtezioneInterna").Checked = true;
+            Campo<CheckEdit>(pagina, "chkReteProtezioneEsterna").Checked = true;
+            Assert.True(Campo<PanelControl>(pagina, "pnlReteInterna").Enabled);
+            Campo<SpinEdit>(pagina, "sePressioneReteInterna").EditValue = 3.5m;
+            Pagina<CtrlProfessionista>(dm.Documento.Tecnico);
+
+            var caratteristiche = (Praticus.Common.Antincendio.CaratteristicheTecnicheAntincendio)antincendio.CaratteristicheTecniche;
+            Assert.Equal("Naspo", caratteristiche.ReteInterna.TipoTerminale.ToString());
+            Assert.Equal(3.5, caratteristiche.ReteInterna.PressioneMinima);
+            Assert.Equal("IdranteEsternoSoprasuolo", caratteristiche.ReteEsterna.TipoTerminale.ToString());
         }
 
         // J23: the materials used: emptying the list asks first; No keeps it, Yes empties it.
@@ -356,11 +522,7 @@ namespace Program.Tests
             var pagina = Pagina<CtrlMaterialiUtilizzati>(elettrico.SezioniInput[0]);
             string file = Path.Combine(dm.FolderPathDocumento, "materiali.xls");
             Directory.CreateDirectory(dm.FolderPathDocumento);
-            passi.Enqueue(f =>
-            {
-                Nodi(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
-                Nodi(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
-            });
+            passi.Enqueue(f => Salva(f, file));
             Clic(pagina, "btnEsporta_ItemClick");
             using (var zip = System.IO.Compression.ZipFile.OpenRead(file))
             using (var foglio = new StreamReader(zip.GetEntry("xl/worksheets/sheet1.xml").Open()))
@@ -368,6 +530,72 @@ namespace Program.Tests
 
             Clic(pagina, "btnAvviaPriMus_DCF_ItemClick");
             Assert.Contains(mostrati, m => m.StartsWith("Impossibile avviare ACCA PriMus-DCF."));
+        }
+
+        // J23: a material copied from one installation's list and pasted into another's.
+        [Fact]
+        public void Materiali_CopiatiEIncollatiInAltroImpianto()
+        {
+            var primo = Aggiungi(Elettrico());
+            Sezioni(primo, SezioneInput.TipoSpecialeSezioneInput.MaterialiUtilizzati);
+            var secondo = Aggiungi(Elettrico());
+            Sezioni(secondo, SezioneInput.TipoSpecialeSezioneInput.MaterialiUtilizzati);
+            primo.MaterialiUtilizzati.Add(new MaterialePratica(Praticus.Global.Core.ApplicationInfo.ApplicationBaseVersionNumTxt) { Codice = "INT-16", Descrizione = "Interruttore" });
+
+            Clic(Pagina<CtrlMaterialiUtilizzati>(primo.SezioniInput[0]), "btnCopia_ItemClick");
+            Clic(Pagina<CtrlMaterialiUtilizzati>(secondo.SezioniInput[0]), "btnIncolla_ItemClick");
+
+            Assert.Equal("Interruttore", Assert.Single(secondo.MaterialiUtilizzati).Descrizione);
+            Assert.Single(primo.MaterialiUtilizzati);
+        }
+
+        // J23: an installation of a material, added through its dialog, needs its reference; a
+        // requirement added on the dialog's maintenance-booklet tab is kept in its booklet.
+        [Fact]
+        public void InstallazioneMateriale_ConRequisitoDelLibretto()
+        {
+            var elettrico = Aggiungi(Elettrico());
+            Sezioni(elettrico, SezioneInput.TipoSpecialeSezioneInput.MaterialiUtilizzati);
+            var materiale = new MaterialePratica(Praticus.Global.Core.ApplicationInfo.ApplicationBaseVersionNumTxt) { Codice = "INT-16", Descrizione = "Interruttore" };
+            elettrico.MaterialiUtilizzati.Add(materiale);
+            var pagina = Pagina<CtrlMaterialiUtilizzati>(elettrico.SezioniInput[0]);
+            passi.Enqueue(f =>
+            {
+                Clic(Nodi(f).OfType<Praticus.UserControls.LibrettoUsoManutenzione.CtrlLibrettoUMMateriale>().Single(), "btnNuovoRequisito_ItemClick");
+                Clic(f, "btnConferma_Click");
+                Campo<TextEdit>(f, "txtSigla").Text = "Q1";
+                Clic(f, "btnConferma_Click");
+            });
+
+            Clic(pagina, "btnAggiungiInstallazioneMateriale_ItemClick");
+
+            Assert.Contains("Indicare la SIGLA/RIFERIMENTO dell'installazione.", mostrati);
+            var installazione = Assert.Single(materiale.GetRiferimentiAlMateriale());
+            Assert.Equal("Q1", installazione.Riferimento);
+            Assert.Equal(TipoCertificazione.IMPIANTO_ELETTRICO, Assert.Single(installazione.LibrettoUMMateriale.Requisiti).TipoImpianto);
+        }
+
+        // J23: the typological report: another marking typed; listing the certified apparatus
+        // clears and locks the markings, and the choice reaches the installation's report.
+        [Fact]
+        public void RelazioneTipologica_ElencoApparecchiTogliMarchiature()
+        {
+            var elettrico = Aggiungi(Elettrico());
+            Sezioni(elettrico, SezioneInput.TipoSpecialeSezioneInput.RelazioneTipologica);
+            var relazione = Nodo(elettrico).Nodes.Cast<Nodo>().Select(n => n.Data).OfType<Praticus.Common.RelazioneTipologica.RelazioneTipologica>().Single();
+            var pagina = Pagina<CtrlRelazioneTipologica>(relazione);
+            var altra = Campo<CheckEdit>(pagina, "chkAltraMarchiatura");
+            altra.Checked = true;
+            Campo<TextEdit>(pagina, "txtAltraMarchiatura").Text = "UL";
+
+            Campo<CheckEdit>(pagina, "chkElencaApparecchi").Checked = true;
+            Assert.False(altra.Checked);
+            Assert.False(altra.Enabled);
+            Pagina<CtrlProfessionista>(dm.Documento.Tecnico);
+
+            Assert.True(relazione.GetElencaApparecchiCertificati());
+            Assert.False(relazione.HaApparecchioConAltraMarchiatura());
+            Assert.Equal(string.Empty, relazione.GetAltraMarchiatura());
         }
 
         /// <summary>An xlsx of one sheet with inline strings, zipped by the program's own helper.</summary>
@@ -386,12 +614,13 @@ namespace Program.Tests
             return file;
         }
 
-        // J29: deleting an installation's node asks first, then removes it from the tree and the pratica.
+        // J29: deleting an installation's node asks first, then removes it from the tree and the
+        // pratica; a gas A/12 module's node deleted leaves its group node shown, with the list.
         [Fact]
         public void EliminaNodo_RimuoveImpiantoDopoConferma()
         {
             var elettrico = Aggiungi(Elettrico());
-            var gas = Aggiungi(Gas());
+            var gas = (CertificazioneImpiantoGAS)Aggiungi(Gas());
             albero.SelectedNode = Nodo(elettrico);
 
             risposta = DialogResult.No;
@@ -403,6 +632,14 @@ namespace Program.Tests
             Assert.Equal(new[] { gas }, dm.Documento.Certificazioni);
             Assert.DoesNotContain(Nodi(albero.Nodes), n => (n as Nodo)?.Data == elettrico);
             Assert.True(dm.Documento.IsModified);
+
+            gas.ModuliA12.Add(new ModuloA12 { MatricolaContatore = "M-1", CodicePuntoRiconsenga = "PDR-7" });
+            Sezioni(gas);
+            Pagina<CtrlModuloA12>(gas.ModuliA12[0]);
+            dati.EliminaNodo();
+            Assert.Empty(gas.ModuliA12);
+            Assert.Same(gas.ModuliA12, (albero.SelectedNode as Nodo).Data);
+            Assert.Empty(albero.SelectedNode.Nodes);
         }
     
         // J26: an INAIL transmission is added only once its dialog is confirmed with the required
@@ -464,13 +701,6 @@ namespace Program.Tests
             var livello = EnumLivelliPrestazione64_8V3.UNDEFINED;
             passi.Enqueue(f =>
             {
-                // A cell written as the grid's editor writes it (CellValueChanged follows).
-                void Cella(Control passo, string griglia, int riga, string colonna, object valore)
-                {
-                    var vista = Campo<DevExpress.XtraGrid.GridControl>(passo, griglia).MainView;
-                    var c = passo.GetType().GetField(colonna, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(passo);
-                    vista.GetType().GetMethod("SetRowCellValue", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(vista, new[] { riga, c, valore });
-                }
                 Action<string> premi = b => Campo<Button>(f, b).PerformClick();
                 var vani = Nodi(f).OfType<Praticus.PrestazioniCEI648.Wizard.CtrlCEI648Passo1>().First();
                 Clic(vani, "btnAddVano_Click");
@@ -564,6 +794,34 @@ namespace Program.Tests
             Assert.False(File.Exists(copia));
         }
 
+        // J28: an attachment exported through the save dialog is a copy of its file; changed on
+        // its page, the new file replaces the old one in the pratica's folder.
+        [Fact]
+        public void Allegato_EsportatoECambiato()
+        {
+            var elettrico = Aggiungi(Elettrico());
+            Directory.CreateDirectory(dm.FolderPathAllegati);
+            var allegato = new Allegato { Titolo = "Verbale", FileName = "verbale.pdf" };
+            string vecchio = Path.Combine(dm.FolderPathAllegati, allegato.FileName), nuovo = Path.Combine(dm.FolderPathDocumento, "nuovo.pdf"), esportato = Path.Combine(dm.FolderPathDocumento, "esportato.pdf");
+            File.WriteAllText(vecchio, "%PDF-1");
+            File.WriteAllText(nuovo, "%PDF-2");
+            elettrico.AllegatiETavole.Allegati.ListaAllegati.Add(allegato);
+            Sezioni(elettrico);
+            var pagina = Pagina<CtrlAllegati>(elettrico.AllegatiETavole.Allegati);
+            risposta = DialogResult.Yes;
+            passi.Enqueue(f => Salva(f, esportato));
+
+            Clic(pagina, "btnEsporta_Click");
+
+            Assert.Equal("%PDF-1", File.ReadAllText(esportato));
+            Assert.Contains("L'allegato è stato esportato con successo.", mostrati);
+            var scheda = Pagina<CtrlAllegato>(allegato);
+            ((OpenFileDialog)scheda.GetType().GetField("openFileDialog", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(scheda)).FileName = nuovo;
+            Clic(scheda, "openFileDialog_FileOk");
+            Assert.False(File.Exists(vecchio));
+            Assert.Equal("%PDF-2", File.ReadAllText(Path.Combine(dm.FolderPathAllegati, allegato.FileName)));
+        }
+
         // J24: a gas A/12 module takes the meter entered on the installation's general data;
         // without the delivery point the add warns, and the module's dialog refuses it until the code is entered.
         [Fact]
@@ -587,6 +845,54 @@ namespace Program.Tests
             var modulo = Assert.Single(gas.ModuliA12);
             Assert.Equal("M-1", modulo.MatricolaContatore);
             Assert.Equal("PDR-7", modulo.CodicePuntoRiconsenga);
+        }
+
+        // J24: a gas B/12 module needs an outcome; a positive one chosen clears the negative one.
+        [Fact]
+        public void ModuloB12_EsitoPositivoAnnullaIlNegativo()
+        {
+            var gas = (CertificazioneImpiantoGAS)Aggiungi(Gas());
+            Sezioni(gas);
+            var generali = Pagina<CtrlDatiGeneraliImpiantoTermoidraulico>(gas);
+            Campo<TextEdit>(generali, "txtMatricolaContatore").Text = "M-1";
+            Campo<TextEdit>(generali, "txtCodicePuntoRiconsegna").Text = "PDR-7";
+            var pagina = Pagina<CtrlModuliB12>(gas.ModuliB12);
+            passi.Enqueue(f =>
+            {
+                Clic(f, "btnConferma_Click");
+                var scheda = Nodi(f).OfType<CtrlDatiModuloB12>().Single();
+                Cella(scheda, "gridCtrlAzioniEsitoNegativo", 0, "gcSelezionatoNegativo", true);
+                Cella(scheda, "gridCtrlAzioniEsitoPositivo", 0, "gcSelezionatoEsitoPositivo", true);
+                Clic(f, "btnConferma_Click");
+            });
+
+            pagina.AggiungiModulo();
+
+            Assert.Contains("Indicare se si tratta di esito positivo o esito negativo.", mostrati);
+            var modulo = Assert.Single(gas.ModuliB12);
+            Assert.Equal("PDR-7", modulo.CodicePuntoRiconsenga);
+            Assert.True(modulo.IsEsitoPositivo());
+            Assert.False(modulo.IsEsitoNegativo());
+        }
+
+        // J24: the CIG attachments take the thermal power of the installation's data; their notes
+        // and the AEEG attachments' seller, written on their pages, survive save and reopen.
+        [Fact]
+        public void AllegatiCIGEAEEG_SalvatiERiaperti()
+        {
+            var gas = (CertificazioneImpiantoGAS)Aggiungi(Gas());
+            var potenza = new InputDecimal { Name = "Pot_term", Label = "Potenza termica" };
+            potenza.SetDataElement(new Praticus.Common.DataElements.DatoDecimal(30), false);
+            Sezione(gas, "Dati della pratica", potenza);
+            Sezioni(gas, SezioneInput.TipoSpecialeSezioneInput.DatiAllegatiCIG, SezioneInput.TipoSpecialeSezioneInput.DatiAllegatiAEEG);
+            Campo<MemoEdit>(Pagina<CtrlDatiAllegatiCIG>(gas.DatiAllegatiCIG), "memoAnnotazioniCIG").Text = "Prova di tenuta";
+            Campo<TextEdit>(Pagina<CtrlDatiAllegatiAEEG>(gas.DatiAllegatiAEEG), "txtRagioneSocialeVenditore").Text = "Gas spa";
+            Pagina<CtrlProfessionista>(dm.Documento.Tecnico);
+
+            var riaperto = (CertificazioneImpiantoGAS)Riaperta().Certificazioni.Single();
+            Assert.Equal("Prova di tenuta", riaperto.DatiAllegatiCIG.AnnotazioniCIG);
+            Assert.Equal(30, riaperto.DatiAllegatiCIG.PortataTermicaComplessiva);
+            Assert.Equal("Gas spa", riaperto.DatiAllegatiAEEG.RagioneSocialeVenditore);
         }
 
         // J25: an RTV report takes the meter and delivery point of the installation's general data
@@ -669,11 +975,7 @@ namespace Program.Tests
                 Assert.Equal("Freddo spa", comunicazione.Operatore.Denominazione);
 
                 comunicazione.Selezionato = true;
-                passi.Enqueue(f =>
-                {
-                    Nodi(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = xml;
-                    Nodi(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
-                });
+                passi.Enqueue(f => Salva(f, xml));
                 fgas.EsportaInterventoFGas();
 
                 var doc = new System.Xml.XmlDocument();
