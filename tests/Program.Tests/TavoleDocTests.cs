@@ -310,6 +310,63 @@ namespace Program.Tests
             }
         }
 
+        /// <summary>A left click on the drawing where no tool asks for a point: it picks the figure under it.</summary>
+        void Prendi(int x, int y) => Evento("OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
+
+        // J30 the sheet's drawing states as the user runs them from its toolbar: a text placed by
+        // a click goes on the text layer, an aligned dimension on the dimensions' layer; the line
+        // picked is moved, rotated, mirrored and erased.
+        [Fact]
+        public void Tavola_StatiDiDisegno()
+        {
+            ApriNuovaTavola();
+            Linea();
+            vdLine linea = Documento.Model.Entities.OfType<vdLine>().Single();
+            Premi("tbTesto");
+            Evento("OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 400, 300, 0));
+            Assert.Equal("LayerTesto", Documento.Model.Entities.OfType<vdText>().Single().Layer.Name);
+            foreach (int x in new[] { 100, 300, 100, 300, 200 }) Clic(x, 400);
+            Esc();
+            Premi("tbQuotaAllineata");
+            Assert.Equal("LayerQuote", Documento.Model.Entities.OfType<vdDimension>().Single().Layer.Name);
+
+            // "Personalizza colori": the dimensions' colour changed in its grid, confirmed.
+            dialogo = f =>
+            {
+                var righe = (System.Collections.Generic.List<Praticus.Common.Tavole.LayerTavola>)ArchiviJobsTests.All(f).OfType<DevExpress.XtraGrid.GridControl>().Single().DataSource;
+                righe.Single(l => l.LayerName == "LayerQuote").LayerColor = System.Drawing.Color.Red;
+                Campo<DevExpress.XtraEditors.SimpleButton>(f, "btnConferma").PerformClick();
+            };
+            Premi("tbColori");
+            Assert.Equal(System.Drawing.Color.Red.ToArgb(), Documento.Layers.FindName("LayerQuote").PenColor.AsSystemColor().ToArgb());
+
+            Func<gPoint> centro = () => (linea.StartPoint + linea.EndPoint) / 2, verso = () => linea.EndPoint - linea.StartPoint;
+            gPoint prima = centro(), v = verso();
+            // Each picked by a click, then: moved 100 pixels down; turned a right angle about its
+            // middle; mirrored on its right edge; erased.
+            Prendi(200, 150);
+            Clic(200, 150);
+            Clic(200, 250);
+            Premi("tbSposta");
+            Assert.Equal(prima.x, centro().x, 6);
+            Assert.True(centro().y < prima.y);
+            prima = centro();
+            Prendi(200, 250);
+            Clic(200, 250);
+            Clic(200, 150);
+            Premi("tbRuota");
+            Assert.Equal(0, prima.Distance2D(centro()), 6);
+            Assert.Equal(0, v.x * verso().x + v.y * verso().y, 6);
+            v = verso();
+            Prendi(200, 250);
+            Premi("tbSpecchiaOrizzontalmente");
+            Assert.Equal(prima.x + Math.Abs(v.x), centro().x, 6);
+            Assert.Equal(-v.x, verso().x, 6);
+            Prendi(300, 250);
+            Premi("tbCancella");
+            Assert.True(linea.Deleted);
+        }
+
         /// <summary>The save dialog (a SaveFileDialog) answered with the file, in the format if
         /// given; any other window is cancelled.</summary>
         static Action<Form> SalvaCome(string file, string formato = null) => f =>
