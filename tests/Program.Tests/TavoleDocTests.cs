@@ -154,24 +154,29 @@ namespace Program.Tests
             Assert.True(frm.DocManager.Documento.IsModified);
         }
 
-        static CategoriaProtezione Categoria(string blocco)
+        /// <summary>The installed panel symbols and protection categories (100 MT, 101 DIFF)
+        /// copied into the test's data folder, the categories read as the start reads them.</summary>
+        static void Installati()
         {
-            var xml = new System.Xml.XmlDocument();
-            xml.LoadXml("<Categoria><NomeBlocco>" + blocco + "</NomeBlocco><Combinazioni/></Categoria>");
-            var c = new CategoriaProtezione();
-            c.Load(xml.DocumentElement);
-            return c;
+            var d = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (!Directory.Exists(Path.Combine(d.FullName, "011_Praticus", "data"))) d = d.Parent;
+            string zendaro = Path.Combine(d.FullName, "011_Praticus/data/containers/[/Help/PraticusWeb.zendaro]");
+            Directory.CreateDirectory(PathManager.FolderPathZendaro);
+            File.Copy(Path.Combine(zendaro, "File_Disegni_Quadri"), PathManagerZendaro.FilePathDisegniQuadri, true);
+            File.Copy(Path.Combine(zendaro, "File_Elettrico_Dati_DatiArchivio"), PathManagerZendaro.FilePathCategorieProtezioni, true);
+            DataStoreManager.CategorieProtezioni.Clear();
+            DataStoreManager.LoadCategorieProtezioni();
         }
 
-        /// <summary>A panel "QG" with a main switch and a residual-current device under it,
-        /// added to the installation; the installed panel symbols are in File_Disegni_Quadri.</summary>
-        Quadro QuadroQG()
+        /// <summary>A panel "QG" added to the installation, with a main switch and a
+        /// residual-current device under it (the installed categories) if asked.</summary>
+        Quadro QuadroQG(bool protezioni = true)
         {
-            Simboli(PathManagerZendaro.FilePathDisegniQuadri, "SimboloQuadro", "MT", "DIFF");
+            Installati();
             var quadro = new Quadro { Descrizione = "QG" };
             var manager = Activator.CreateInstance(typeof(Quadro).Assembly.GetType("Praticus.QuadroElettrico.Biz.QuadroManager"), quadro);
             MethodInfo add = manager.GetType().GetMethod("AddComponenteFiglio");
-            add.Invoke(manager, new object[] { add.Invoke(manager, new object[] { null, Categoria("MT") }), Categoria("DIFF") });
+            if (protezioni) add.Invoke(manager, new object[] { add.Invoke(manager, new object[] { null, DataStoreManager.CategorieProtezioni[0] }), DataStoreManager.CategorieProtezioni[1] });
             Seleziona(impianto.Quadri);
             frm.ControlloDocumento.AggiungiQuadro(quadro, false);
             return quadro;
@@ -246,8 +251,10 @@ namespace Program.Tests
             (string)typeof(PathManager).Assembly.GetType("Praticus.Global." + classe).GetProperty(proprieta, BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public).GetValue(null);
 
         /// <summary>A button of the sheet's editor (or of the given page) pressed.</summary>
-        void Premi(string pulsante, Control pagina = null) =>
-            typeof(DevExpress.XtraBars.BarItem).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Campo<DevExpress.XtraBars.BarItem>(pagina ?? editor, pulsante), new object[] { null });
+        void Premi(string pulsante, Control pagina = null) => Premi(Campo<DevExpress.XtraBars.BarItem>(pagina ?? editor, pulsante));
+
+        static void Premi(DevExpress.XtraBars.BarItem pulsante) =>
+            typeof(DevExpress.XtraBars.BarItem).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pulsante, new object[] { null });
 
         void Clic(int x, int y) => input.Enqueue(() => Evento("OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, x, y, 0)));
         void Esc() => input.Enqueue(() => Evento("OnKeyDown", new KeyEventArgs(Keys.Escape)));
@@ -296,11 +303,7 @@ namespace Program.Tests
 
             Seleziona(impianto);
             Assert.False(Directory.Exists(history));
-            string pratica = Path.Combine(dir, "Pratica.DiCo");
-            dialogo = SalvaCome(pratica);
-            Assert.True(frm.SaveDocument(false, false));
-            frm.DocManager.CloseDocument();
-            using (var riaperta = new FrmDoc(pratica, new ConversioneFormato(), false, false))
+            using (var riaperta = SalvaERiapri())
             {
                 var doc = new vdDocument();
                 Assert.True(doc.Open(Path.Combine(riaperta.DocManager.FolderPathTavole, tavola.FileVDCL)));
@@ -365,6 +368,16 @@ namespace Program.Tests
             Prendi(300, 250);
             Premi("tbCancella");
             Assert.True(linea.Deleted);
+        }
+
+        /// <summary>The pratica saved as the user saves it (its file named in the save dialog), closed and opened again.</summary>
+        FrmDoc SalvaERiapri()
+        {
+            string pratica = Path.Combine(dir, "Pratica.DiCo");
+            dialogo = SalvaCome(pratica);
+            Assert.True(frm.SaveDocument(false, false));
+            frm.DocManager.CloseDocument();
+            return new FrmDoc(pratica, new ConversioneFormato(), false, false);
         }
 
         /// <summary>The save dialog (a SaveFileDialog) answered with the file, in the format if
@@ -496,6 +509,37 @@ namespace Program.Tests
             var righe = File.ReadAllLines(Path.Combine(dir, "quadro.dxf")).Select(r => r.Trim()).ToList();
             Assert.Contains("MT", righe);
             Assert.Contains("DIFF", righe);
+        }
+
+        // J34 protections added on the panel's page with the installed categories' buttons: a
+        // main switch, a residual-current device under it ("in serie"), a second switch beside
+        // that ("in parallelo") moved to its left; the diagram is redrawn with their blocks; the
+        // pratica saved and opened again has the panel with them and their categories.
+        [Fact]
+        public void Quadro_ProtezioniAggiunteESpostateDallaPagina()
+        {
+            Quadro quadro = QuadroQG(false);
+            Seleziona(quadro);
+            Control pagina = DisegnoQuadro();
+            var categorie = Campo<System.Collections.Generic.List<DevExpress.XtraBars.BarButtonItem>>(pagina, "toolbarButtons");
+            Premi(categorie[0]);
+            Premi(categorie[1]);
+            Premi("btnAddFratello", pagina);
+            Premi(categorie[0]);
+            Premi("btnSpostaSinistra", pagina);
+
+            ComponenteQuadro generale = quadro.Componenti.Single();
+            Assert.Equal(new[] { "MT", "DIFF" }, generale.Figli.Select(c => c.CategoriaProtezione.NomeBlocco));
+            var disegno = Campo<VectorDraw.Professional.Control.VectorDrawBaseControl>(pagina, "vdraw").ActiveDocument;
+            Assert.Equal(new[] { "DIFF", "MT", "MT" }, disegno.ActiveLayOut.Entities.OfType<vdInsert>().Select(i => i.Block.Name).Where(n => n != "SimboloQuadro").OrderBy(n => n));
+            Seleziona(impianto);
+            using (var riaperta = SalvaERiapri())
+            {
+                var letto = riaperta.DocManager.Documento.Certificazioni.OfType<CertificazioneImpiantoElettrico>().Single().Quadri.Single().Componenti.Single();
+                Assert.Equal(100, letto.CategoriaProtezione.Codice);
+                Assert.Equal(new[] { 100, 101 }, letto.Figli.Select(c => c.CategoriaProtezione.Codice));
+                riaperta.DocManager.CloseDocument();
+            }
         }
     }
 }
