@@ -19,9 +19,9 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // 011 drawings (J31, J32, J34): sheets from a scheme (FrmLoadVD), backgrounds
-    // (FrmWizardImmagineSfondo, PDF pages), the electrical panel's protections (QuadroManager,
-    // QuadroDrawer). Drawing, export and printing in a pratica's sheet: TavoleDocTests.
+    // 011 drawings (J31, J34): sheets from a scheme (FrmLoadVD), PDF pages as pictures, the
+    // electrical panel's protections (QuadroManager, QuadroDrawer). Drawing, backgrounds, export
+    // and printing in a pratica's sheet: TavoleDocTests.
     public class DisegniTests : IDisposable
     {
         readonly string dir = Path.Combine(Path.GetTempPath(), "dis-" + Guid.NewGuid().ToString("N"));
@@ -213,50 +213,8 @@ namespace Program.Tests
             Assert.Contains(doc.ActiveLayOut.Entities.Cast<vdFigure>(), f => (f as vdText)?.TextString == "Differenziale" || (f as vdMText)?.TextString == "Differenziale");
         }
 
-        string Foto(int w, int h)
-        {
-            string file = Path.Combine(dir, "pianta.png");
-            using (var bmp = new Bitmap(w, h))
-            {
-                using (var g = Graphics.FromImage(bmp)) g.Clear(Color.SteelBlue);
-                bmp.Save(file, System.Drawing.Imaging.ImageFormat.Png);
-            }
-            return file;
-        }
-
-        static vdRect Rettangolo(double x, double y, double w, double h) =>
-            new vdRect { InsertionPoint = new gPoint(x, y), Width = w, Height = h };
-
-        // J32 a picture as the sheet's background (FrmWizardImmagineSfondo): a copy goes into
-        // the pratica's images on the locked background layer; a crop reaching past the picture is
-        // cut to the picture and saved as its own file.
-        [Fact]
-        public void ImmagineDiSfondo_CopiataERitagliata()
-        {
-            string foto = Foto(200, 100);
-            using (var frm = new FrmWizardImmagineSfondo { FileName = foto })
-            {
-                frm.SetPath(dir);
-                frm.LoadData();
-
-                Assert.True(File.Exists(frm.FileGrayName));
-                Assert.True(frm.ImageVD.Layer.Lock);
-                Assert.Equal("LayerSfondo", frm.ImageVD.Layer.Name);
-
-                frm.RectCutVD = Rettangolo(150, -20, 100, 70);
-                Assert.True(frm.Cut());
-                using (var ritaglio = new Bitmap(frm.FileGrayNameCut))
-                    Assert.Equal(new Size(50, 50), ritaglio.Size);
-                Assert.Equal(50, frm.RectCutVD.Width);
-                Assert.True(frm.ImageCutVD.Layer.Frozen);
-
-                // A crop wholly outside the picture is refused.
-                frm.RectCutVD = Rettangolo(300, 300, 10, 10);
-                Assert.False(frm.Cut());
-            }
-        }
-
-        // J32 a PDF as background: its first page becomes a picture of the page's size.
+        // A PDF's first page as a picture of the page's size (FrmLoadVD, as the RTF attachments
+        // use it; the sheet's background: TavoleDocTests).
         [Fact]
         public void PdfDiSfondo_PaginaComeImmagine()
         {

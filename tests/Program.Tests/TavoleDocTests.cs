@@ -62,7 +62,7 @@ namespace Program.Tests
             foreach (var f in typeof(DataStoreManager).GetFields(BindingFlags.NonPublic | BindingFlags.Static).Where(f => f.FieldType == typeof(Praticus.EditorArchivioSimboli.ArchivioBlocchi)))
                 if (f.GetValue(null) == null) f.SetValue(null, new Praticus.EditorArchivioSimboli.ArchivioBlocchi());
 
-            // The empty pratica template: the document XML and the version entry, zipped.
+            // The empty pratica template as installed: the document XML, the version entry and the sheets' and images' folders, zipped.
             string template = Path.Combine(dir, "FileEmpty"), info = Path.Combine(dir, "versione");
             new Storage.VersionInfo { SoftwareName = Core.ApplicationInfo.ApplicationName, FileVersion = Core.ApplicationInfo.FileVersion }.WriteToFile(info);
             using (var zip = ZipFile.Open(template, ZipArchiveMode.Create))
@@ -70,12 +70,12 @@ namespace Program.Tests
                 using (var w = new StreamWriter(zip.CreateEntry("FileNameDocumento").Open()))
                     w.Write("<PraticusDoc/>");
                 zip.CreateEntryFromFile(info, "FileNameVersioneInfo");
+                zip.CreateEntry("FolderTavole/");
+                zip.CreateEntry("FolderImmagini/");
             }
             frm = new FrmDoc(template, null, true, false);
             Assert.True(frm.DocLoaded);
             frm.LoadUserInterface();
-            // The sheets' folder of the pratica (nothing makes it for a new pratica: see the report).
-            Directory.CreateDirectory(frm.DocManager.FolderPathTavole);
 
             impianto.IdInDocumento = Guid.NewGuid().ToString();
             frm.DocManager.Documento.Certificazioni.Add(impianto);
@@ -239,13 +239,15 @@ namespace Program.Tests
             var pagina = Campo<CtrlTavola>(frm.ControlloDocumento, "currentControl");
             Campo<DevExpress.XtraTab.XtraTabControl>(pagina, "xtraTabControl1").SelectedTabPage = Campo<DevExpress.XtraTab.XtraTabPage>(pagina, "xtraTabDisegno");
             editor = pagina.ctrlVectorDraw;
-            // The drawing's clicks and keys, played when the active tool asks for a point.
-            VectorDraw.ActionStart += (object sender, string name, ref bool cancel) =>
-            {
-                if (name == "BaseAction_ActionGetPoint" && input.Count > 0) VectorDraw.BeginInvoke(input.Dequeue());
-            };
+            Ascolta(VectorDraw);
             return tavola;
         }
+
+        /// <summary>The drawing's clicks and keys, played when the active tool asks for a point.</summary>
+        void Ascolta(VectorDraw.Professional.Control.VectorDrawBaseControl vd) => vd.ActionStart += (object sender, string name, ref bool cancel) =>
+        {
+            if (name == "BaseAction_ActionGetPoint" && input.Count > 0) vd.BeginInvoke(input.Dequeue());
+        };
 
         static string Percorso(string classe, string proprieta) =>
             (string)typeof(PathManager).Assembly.GetType("Praticus.Global." + classe).GetProperty(proprieta, BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public).GetValue(null);
@@ -256,9 +258,16 @@ namespace Program.Tests
         static void Premi(DevExpress.XtraBars.BarItem pulsante) =>
             typeof(DevExpress.XtraBars.BarItem).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pulsante, new object[] { null });
 
-        void Clic(int x, int y) => input.Enqueue(() => Evento("OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, x, y, 0)));
+        void Clic(int x, int y, Control vd = null) => input.Enqueue(() => Evento("OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, x, y, 0), vd));
         void Esc() => input.Enqueue(() => Evento("OnKeyDown", new KeyEventArgs(Keys.Escape)));
-        void Evento(string nome, EventArgs e) => typeof(Control).GetMethod(nome, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(VectorDraw, new object[] { e });
+        void Evento(string nome, EventArgs e, Control vd = null) => typeof(Control).GetMethod(nome, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(vd ?? VectorDraw, new object[] { e });
+
+        /// <summary>A click on the drawing's point (x, y).</summary>
+        void Clic(VectorDraw.Professional.Control.VectorDrawBaseControl vd, double x, double y)
+        {
+            System.Drawing.Point p = vd.ActiveDocument.World2PixelMatrix.Transform2GDIPoint(new gPoint(x, y));
+            Clic(p.X, p.Y, vd);
+        }
 
         /// <summary>A line drawn with the Linea tool: two clicks, then Esc.</summary>
         void Linea()
@@ -380,7 +389,7 @@ namespace Program.Tests
             return new FrmDoc(pratica, new ConversioneFormato(), false, false);
         }
 
-        /// <summary>The save dialog (a SaveFileDialog) answered with the file, in the format if
+        /// <summary>The save (or open) file dialog answered with the file, in the format if
         /// given; any other window is cancelled.</summary>
         static Action<Form> SalvaCome(string file, string formato = null) => f =>
         {
@@ -390,7 +399,7 @@ namespace Program.Tests
             if (nome == null || (formato != null && tipo == null)) { f.DialogResult = DialogResult.Cancel; return; }
             if (tipo != null) tipo.SelectedItem = formato;
             nome.Text = file;
-            ArchiviJobsTests.All(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+            ArchiviJobsTests.All(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save" || b.Text.Replace("&", "") == "Open").PerformClick();
         };
 
         /// <summary>The sheet's "Esporta" (or the given page's button), to the file in the format.</summary>
@@ -540,6 +549,72 @@ namespace Program.Tests
                 Assert.Equal(new[] { 100, 101 }, letto.Figli.Select(c => c.CategoriaProtezione.Codice));
                 riaperta.DocManager.CloseDocument();
             }
+        }
+
+        // J32 a PDF loaded as the sheet's background ("Carica sfondo"): its page becomes a picture,
+        // which the wizard shows; there a crop wholly outside the picture is refused, one reaching
+        // past it is cut to it, and a sample segment with its real length sets the scale. The cut
+        // picture goes on the background layer with that scale; the layer is unlocked and locked
+        // by its button; "Annulla sfondo" takes it away.
+        [Fact]
+        public void SfondoPdf_RitagliatoEScalatoDaDuePunti()
+        {
+            string pdf = Path.Combine(dir, "pianta.pdf");
+            var pianta = new vdDocument();
+            pianta.New();
+            pianta.Model.Entities.AddItem(new vdLine(new gPoint(0, 0), new gPoint(40, 20)));
+            Assert.True(pianta.SaveAs(pdf));
+            ApriNuovaTavola();
+            FrmWizardImmagineSfondo wizard = null;
+            double larghezza = 0;
+            bool rifiutato = false;
+            string ritaglio = null;
+            dialogo = f =>
+            {
+                if (f is FrmPopupMisuraCampione)
+                {
+                    ArchiviJobsTests.All(f).OfType<DevExpress.XtraEditors.SpinEdit>().Single().Value = 10;
+                    f.DialogResult = DialogResult.OK;
+                }
+                else if (f is FrmWizardImmagineSfondo w && wizard == null)
+                {
+                    wizard = w;
+                    // The user's steps, once the wizard's window waits for them.
+                    w.BeginInvoke((Action)(() =>
+                    {
+                        var vd = Campo<VectorDraw.Professional.Control.VectorDrawBaseControl>(w, "vdraw");
+                        Ascolta(vd);
+                        // The stand-in's ortho mode (on in the wizard) would align the crop's corners: see the report.
+                        vd.ActiveDocument.OrthoMode = false;
+                        double W = larghezza = w.ImageVD.Width, H = w.ImageVD.Height;
+                        double[] punti = { 2, 2, 2.2, 2.2, 0.5, -0.2, 1.5, 0.5, 0, 0, 0.5, 0 };
+                        for (int i = 0; i < punti.Length; i += 2) Clic(vd, W * punti[i], H * punti[i + 1]);
+                        Premi("tbCutSfondo", w);
+                        rifiutato = w.RectCutVD == null;
+                        Premi("tbCutSfondo", w);
+                        Premi("tbMisura", w);
+                        ritaglio = w.FileGrayNameCut;
+                        Campo<DevExpress.XtraEditors.SimpleButton>(w, "btnConferma").PerformClick();
+                    }));
+                }
+                else if (!(f is FrmWizardImmagineSfondo)) SalvaCome(pdf)(f);
+            };
+            Premi("tbCaricaSfondo");
+
+            Assert.True(rifiutato);
+            vdImage sfondo = Documento.Model.Entities.OfType<vdImage>().Single();
+            Assert.Equal("LayerSfondo", sfondo.Layer.Name);
+            Assert.Equal(ritaglio, sfondo.ImageDefinition.FileName);
+            Assert.StartsWith(frm.DocManager.FolderPathImmagini, ritaglio);
+            using (var b = new System.Drawing.Bitmap(ritaglio))
+                Assert.Equal(0.5, b.Width / larghezza, 2);
+            Assert.InRange(sfondo.ImageScale * larghezza, 9.5, 10.5);
+            Assert.False(Campo<DevExpress.XtraBars.BarItem>(editor, "tbCaricaSfondo").Enabled);
+            Premi("tbLockSfondo");
+            Assert.False(Documento.Layers.FindName("LayerSfondo").Lock);
+            dialogo = f => f.DialogResult = DialogResult.Yes;
+            Premi("tbAnnullaSfondo");
+            Assert.Empty(Documento.Model.Entities.OfType<vdImage>());
         }
     }
 }

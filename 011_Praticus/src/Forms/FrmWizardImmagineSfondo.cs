@@ -249,9 +249,10 @@ namespace Praticus.Forms {
         vdraw.Redraw();
 
       // CmdRect adds the rectangle through the AfterAddItem event. AddEntity then sets RectCutVD
-      // and runs Cut before this call returns, so RectCutVD is set here when the cut succeeded.
+      // and runs Cut before this call returns, so RectCutVD is set here when the cut succeeded
+      // and null when Cut refused it.
       bool cutDone = vdraw.ActiveDocument.CommandAction.CmdRect("USER", "USER");
-      if (cutDone)
+      if (cutDone && RectCutVD != null)
       {
          RectCutVD.LineType = vdraw.ActiveDocument.LineTypes.DPIDash;
          RectCutVD.LineWeight = VdConstLineWeight.LW_100;
