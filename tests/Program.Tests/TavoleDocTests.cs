@@ -62,7 +62,7 @@ namespace Program.Tests
             foreach (var f in typeof(DataStoreManager).GetFields(BindingFlags.NonPublic | BindingFlags.Static).Where(f => f.FieldType == typeof(Praticus.EditorArchivioSimboli.ArchivioBlocchi)))
                 if (f.GetValue(null) == null) f.SetValue(null, new Praticus.EditorArchivioSimboli.ArchivioBlocchi());
 
-            // The empty pratica template as installed: the document XML, the version entry and the sheets' and images' folders, zipped.
+            // The empty pratica template: the document XML and the version entry, zipped.
             string template = Path.Combine(dir, "FileEmpty"), info = Path.Combine(dir, "versione");
             new Storage.VersionInfo { SoftwareName = Core.ApplicationInfo.ApplicationName, FileVersion = Core.ApplicationInfo.FileVersion }.WriteToFile(info);
             using (var zip = ZipFile.Open(template, ZipArchiveMode.Create))
@@ -70,12 +70,13 @@ namespace Program.Tests
                 using (var w = new StreamWriter(zip.CreateEntry("FileNameDocumento").Open()))
                     w.Write("<PraticusDoc/>");
                 zip.CreateEntryFromFile(info, "FileNameVersioneInfo");
-                zip.CreateEntry("FolderTavole/");
-                zip.CreateEntry("FolderImmagini/");
             }
             frm = new FrmDoc(template, null, true, false);
             Assert.True(frm.DocLoaded);
             frm.LoadUserInterface();
+            // The sheets' and images' folders of the pratica, which the installed template carries.
+            Directory.CreateDirectory(frm.DocManager.FolderPathTavole);
+            Directory.CreateDirectory(frm.DocManager.FolderPathImmagini);
 
             impianto.IdInDocumento = Guid.NewGuid().ToString();
             frm.DocManager.Documento.Certificazioni.Add(impianto);
