@@ -555,8 +555,8 @@ namespace Program.Tests
         // J32 a PDF loaded as the sheet's background ("Carica sfondo"): its page becomes a picture,
         // which the wizard shows; there a crop wholly outside the picture is refused, one reaching
         // past it is cut to it, and a sample segment with its real length sets the scale. The cut
-        // picture goes on the background layer with that scale; the layer is unlocked and locked
-        // by its button; "Annulla sfondo" takes it away.
+        // picture goes on the background layer with that scale; "Blocca sfondo" unlocks the
+        // (locked) layer; "Annulla sfondo" takes the background away.
         [Fact]
         public void SfondoPdf_RitagliatoEScalatoDaDuePunti()
         {
