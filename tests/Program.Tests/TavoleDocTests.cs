@@ -74,8 +74,9 @@ namespace Program.Tests
             frm = new FrmDoc(template, null, true, false);
             Assert.True(frm.DocLoaded);
             frm.LoadUserInterface();
-            // The sheets' folder of the pratica (nothing makes it for a new pratica: see the report).
+            // The sheets' and images' folders of the pratica, which the installed template carries.
             Directory.CreateDirectory(frm.DocManager.FolderPathTavole);
+            Directory.CreateDirectory(frm.DocManager.FolderPathImmagini);
 
             impianto.IdInDocumento = Guid.NewGuid().ToString();
             frm.DocManager.Documento.Certificazioni.Add(impianto);
@@ -154,24 +155,29 @@ namespace Program.Tests
             Assert.True(frm.DocManager.Documento.IsModified);
         }
 
-        static CategoriaProtezione Categoria(string blocco)
+        /// <summary>The installed panel symbols and protection categories (100 MT, 101 DIFF)
+        /// copied into the test's data folder, the categories read as the start reads them.</summary>
+        static void Installati()
         {
-            var xml = new System.Xml.XmlDocument();
-            xml.LoadXml("<Categoria><NomeBlocco>" + blocco + "</NomeBlocco><Combinazioni/></Categoria>");
-            var c = new CategoriaProtezione();
-            c.Load(xml.DocumentElement);
-            return c;
+            var d = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (!Directory.Exists(Path.Combine(d.FullName, "011_Praticus", "data"))) d = d.Parent;
+            string zendaro = Path.Combine(d.FullName, "011_Praticus/data/containers/[/Help/PraticusWeb.zendaro]");
+            Directory.CreateDirectory(PathManager.FolderPathZendaro);
+            File.Copy(Path.Combine(zendaro, "File_Disegni_Quadri"), PathManagerZendaro.FilePathDisegniQuadri, true);
+            File.Copy(Path.Combine(zendaro, "File_Elettrico_Dati_DatiArchivio"), PathManagerZendaro.FilePathCategorieProtezioni, true);
+            DataStoreManager.CategorieProtezioni.Clear();
+            DataStoreManager.LoadCategorieProtezioni();
         }
 
-        /// <summary>A panel "QG" with a main switch and a residual-current device under it,
-        /// added to the installation; the installed panel symbols are in File_Disegni_Quadri.</summary>
-        Quadro QuadroQG()
+        /// <summary>A panel "QG" added to the installation, with a main switch and a
+        /// residual-current device under it (the installed categories) if asked.</summary>
+        Quadro QuadroQG(bool protezioni = true)
         {
-            Simboli(PathManagerZendaro.FilePathDisegniQuadri, "SimboloQuadro", "MT", "DIFF");
+            Installati();
             var quadro = new Quadro { Descrizione = "QG" };
             var manager = Activator.CreateInstance(typeof(Quadro).Assembly.GetType("Praticus.QuadroElettrico.Biz.QuadroManager"), quadro);
             MethodInfo add = manager.GetType().GetMethod("AddComponenteFiglio");
-            add.Invoke(manager, new object[] { add.Invoke(manager, new object[] { null, Categoria("MT") }), Categoria("DIFF") });
+            if (protezioni) add.Invoke(manager, new object[] { add.Invoke(manager, new object[] { null, DataStoreManager.CategorieProtezioni[0] }), DataStoreManager.CategorieProtezioni[1] });
             Seleziona(impianto.Quadri);
             frm.ControlloDocumento.AggiungiQuadro(quadro, false);
             return quadro;
@@ -234,24 +240,35 @@ namespace Program.Tests
             var pagina = Campo<CtrlTavola>(frm.ControlloDocumento, "currentControl");
             Campo<DevExpress.XtraTab.XtraTabControl>(pagina, "xtraTabControl1").SelectedTabPage = Campo<DevExpress.XtraTab.XtraTabPage>(pagina, "xtraTabDisegno");
             editor = pagina.ctrlVectorDraw;
-            // The drawing's clicks and keys, played when the active tool asks for a point.
-            VectorDraw.ActionStart += (object sender, string name, ref bool cancel) =>
-            {
-                if (name == "BaseAction_ActionGetPoint" && input.Count > 0) VectorDraw.BeginInvoke(input.Dequeue());
-            };
+            Ascolta(VectorDraw);
             return tavola;
         }
+
+        /// <summary>The drawing's clicks and keys, played when the active tool asks for a point.</summary>
+        void Ascolta(VectorDraw.Professional.Control.VectorDrawBaseControl vd) => vd.ActionStart += (object sender, string name, ref bool cancel) =>
+        {
+            if (name == "BaseAction_ActionGetPoint" && input.Count > 0) vd.BeginInvoke(input.Dequeue());
+        };
 
         static string Percorso(string classe, string proprieta) =>
             (string)typeof(PathManager).Assembly.GetType("Praticus.Global." + classe).GetProperty(proprieta, BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Public).GetValue(null);
 
         /// <summary>A button of the sheet's editor (or of the given page) pressed.</summary>
-        void Premi(string pulsante, Control pagina = null) =>
-            typeof(DevExpress.XtraBars.BarItem).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Campo<DevExpress.XtraBars.BarItem>(pagina ?? editor, pulsante), new object[] { null });
+        void Premi(string pulsante, Control pagina = null) => Premi(Campo<DevExpress.XtraBars.BarItem>(pagina ?? editor, pulsante));
 
-        void Clic(int x, int y) => input.Enqueue(() => Evento("OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, x, y, 0)));
+        static void Premi(DevExpress.XtraBars.BarItem pulsante) =>
+            typeof(DevExpress.XtraBars.BarItem).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pulsante, new object[] { null });
+
+        void Clic(int x, int y, Control vd = null) => input.Enqueue(() => Evento("OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, x, y, 0), vd));
         void Esc() => input.Enqueue(() => Evento("OnKeyDown", new KeyEventArgs(Keys.Escape)));
-        void Evento(string nome, EventArgs e) => typeof(Control).GetMethod(nome, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(VectorDraw, new object[] { e });
+        void Evento(string nome, EventArgs e, Control vd = null) => typeof(Control).GetMethod(nome, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(vd ?? VectorDraw, new object[] { e });
+
+        /// <summary>A click on the drawing's point (x, y).</summary>
+        void Clic(VectorDraw.Professional.Control.VectorDrawBaseControl vd, double x, double y)
+        {
+            System.Drawing.Point p = vd.ActiveDocument.World2PixelMatrix.Transform2GDIPoint(new gPoint(x, y));
+            Clic(p.X, p.Y, vd);
+        }
 
         /// <summary>A line drawn with the Linea tool: two clicks, then Esc.</summary>
         void Linea()
@@ -296,11 +313,7 @@ namespace Program.Tests
 
             Seleziona(impianto);
             Assert.False(Directory.Exists(history));
-            string pratica = Path.Combine(dir, "Pratica.DiCo");
-            dialogo = SalvaCome(pratica);
-            Assert.True(frm.SaveDocument(false, false));
-            frm.DocManager.CloseDocument();
-            using (var riaperta = new FrmDoc(pratica, new ConversioneFormato(), false, false))
+            using (var riaperta = SalvaERiapri())
             {
                 var doc = new vdDocument();
                 Assert.True(doc.Open(Path.Combine(riaperta.DocManager.FolderPathTavole, tavola.FileVDCL)));
@@ -310,7 +323,74 @@ namespace Program.Tests
             }
         }
 
-        /// <summary>The save dialog (a SaveFileDialog) answered with the file, in the format if
+        /// <summary>A left click on the drawing where no tool asks for a point: it picks the figure under it.</summary>
+        void Prendi(int x, int y) => Evento("OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
+
+        // J30 the sheet's drawing states as the user runs them from its toolbar: a text placed by
+        // a click goes on the text layer, an aligned dimension on the dimensions' layer; the line
+        // picked is moved, rotated, mirrored and erased.
+        [Fact]
+        public void Tavola_StatiDiDisegno()
+        {
+            ApriNuovaTavola();
+            Linea();
+            vdLine linea = Documento.Model.Entities.OfType<vdLine>().Single();
+            Premi("tbTesto");
+            Evento("OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 400, 300, 0));
+            Assert.Equal("LayerTesto", Documento.Model.Entities.OfType<vdText>().Single().Layer.Name);
+            foreach (int x in new[] { 100, 300, 100, 300, 200 }) Clic(x, 400);
+            Esc();
+            Premi("tbQuotaAllineata");
+            Assert.Equal("LayerQuote", Documento.Model.Entities.OfType<vdDimension>().Single().Layer.Name);
+
+            // "Personalizza colori": the dimensions' colour changed in its grid, confirmed.
+            dialogo = f =>
+            {
+                var righe = (System.Collections.Generic.List<Praticus.Common.Tavole.LayerTavola>)ArchiviJobsTests.All(f).OfType<DevExpress.XtraGrid.GridControl>().Single().DataSource;
+                righe.Single(l => l.LayerName == "LayerQuote").LayerColor = System.Drawing.Color.Red;
+                Campo<DevExpress.XtraEditors.SimpleButton>(f, "btnConferma").PerformClick();
+            };
+            Premi("tbColori");
+            Assert.Equal(System.Drawing.Color.Red.ToArgb(), Documento.Layers.FindName("LayerQuote").PenColor.AsSystemColor().ToArgb());
+
+            Func<gPoint> centro = () => (linea.StartPoint + linea.EndPoint) / 2, verso = () => linea.EndPoint - linea.StartPoint;
+            gPoint prima = centro(), v = verso();
+            // Each picked by a click, then: moved 100 pixels down; turned a right angle about its
+            // middle; mirrored on its right edge; erased.
+            Prendi(200, 150);
+            Clic(200, 150);
+            Clic(200, 250);
+            Premi("tbSposta");
+            Assert.Equal(prima.x, centro().x, 6);
+            Assert.True(centro().y < prima.y);
+            prima = centro();
+            Prendi(200, 250);
+            Clic(200, 250);
+            Clic(200, 150);
+            Premi("tbRuota");
+            Assert.Equal(0, prima.Distance2D(centro()), 6);
+            Assert.Equal(0, v.x * verso().x + v.y * verso().y, 6);
+            v = verso();
+            Prendi(200, 250);
+            Premi("tbSpecchiaOrizzontalmente");
+            Assert.Equal(prima.x + Math.Abs(v.x), centro().x, 6);
+            Assert.Equal(-v.x, verso().x, 6);
+            Prendi(300, 250);
+            Premi("tbCancella");
+            Assert.True(linea.Deleted);
+        }
+
+        /// <summary>The pratica saved as the user saves it (its file named in the save dialog), closed and opened again.</summary>
+        FrmDoc SalvaERiapri()
+        {
+            string pratica = Path.Combine(dir, "Pratica.DiCo");
+            dialogo = SalvaCome(pratica);
+            Assert.True(frm.SaveDocument(false, false));
+            frm.DocManager.CloseDocument();
+            return new FrmDoc(pratica, new ConversioneFormato(), false, false);
+        }
+
+        /// <summary>The save (or open) file dialog answered with the file, in the format if
         /// given; any other window is cancelled.</summary>
         static Action<Form> SalvaCome(string file, string formato = null) => f =>
         {
@@ -320,7 +400,7 @@ namespace Program.Tests
             if (nome == null || (formato != null && tipo == null)) { f.DialogResult = DialogResult.Cancel; return; }
             if (tipo != null) tipo.SelectedItem = formato;
             nome.Text = file;
-            ArchiviJobsTests.All(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+            ArchiviJobsTests.All(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save" || b.Text.Replace("&", "") == "Open").PerformClick();
         };
 
         /// <summary>The sheet's "Esporta" (or the given page's button), to the file in the format.</summary>
@@ -439,6 +519,103 @@ namespace Program.Tests
             var righe = File.ReadAllLines(Path.Combine(dir, "quadro.dxf")).Select(r => r.Trim()).ToList();
             Assert.Contains("MT", righe);
             Assert.Contains("DIFF", righe);
+        }
+
+        // J34 protections added on the panel's page with the installed categories' buttons: a
+        // main switch, a residual-current device under it ("in serie"), a second switch beside
+        // that ("in parallelo") moved to its left; the diagram is redrawn with their blocks; the
+        // pratica saved and opened again has the panel with them and their categories.
+        [Fact]
+        public void Quadro_ProtezioniAggiunteESpostateDallaPagina()
+        {
+            Quadro quadro = QuadroQG(false);
+            Seleziona(quadro);
+            Control pagina = DisegnoQuadro();
+            var categorie = Campo<System.Collections.Generic.List<DevExpress.XtraBars.BarButtonItem>>(pagina, "toolbarButtons");
+            Premi(categorie[0]);
+            Premi(categorie[1]);
+            Premi("btnAddFratello", pagina);
+            Premi(categorie[0]);
+            Premi("btnSpostaSinistra", pagina);
+
+            ComponenteQuadro generale = quadro.Componenti.Single();
+            Assert.Equal(new[] { "MT", "DIFF" }, generale.Figli.Select(c => c.CategoriaProtezione.NomeBlocco));
+            var disegno = Campo<VectorDraw.Professional.Control.VectorDrawBaseControl>(pagina, "vdraw").ActiveDocument;
+            Assert.Equal(new[] { "DIFF", "MT", "MT" }, disegno.ActiveLayOut.Entities.OfType<vdInsert>().Select(i => i.Block.Name).Where(n => n != "SimboloQuadro").OrderBy(n => n));
+            Seleziona(impianto);
+            using (var riaperta = SalvaERiapri())
+            {
+                var letto = riaperta.DocManager.Documento.Certificazioni.OfType<CertificazioneImpiantoElettrico>().Single().Quadri.Single().Componenti.Single();
+                Assert.Equal(100, letto.CategoriaProtezione.Codice);
+                Assert.Equal(new[] { 100, 101 }, letto.Figli.Select(c => c.CategoriaProtezione.Codice));
+                riaperta.DocManager.CloseDocument();
+            }
+        }
+
+        // J32 a PDF loaded as the sheet's background ("Carica sfondo"): its page becomes a picture,
+        // which the wizard shows; there a crop wholly outside the picture is refused, one reaching
+        // past it is cut to it, and a sample segment with its real length sets the scale. The cut
+        // picture goes on the background layer with that scale; "Blocca sfondo" unlocks the
+        // (locked) layer; "Annulla sfondo" takes the background away.
+        [Fact]
+        public void SfondoPdf_RitagliatoEScalatoDaDuePunti()
+        {
+            string pdf = Path.Combine(dir, "pianta.pdf");
+            var pianta = new vdDocument();
+            pianta.New();
+            pianta.Model.Entities.AddItem(new vdLine(new gPoint(0, 0), new gPoint(40, 20)));
+            Assert.True(pianta.SaveAs(pdf));
+            ApriNuovaTavola();
+            FrmWizardImmagineSfondo wizard = null;
+            double larghezza = 0;
+            bool rifiutato = false;
+            string ritaglio = null;
+            dialogo = f =>
+            {
+                if (f is FrmPopupMisuraCampione)
+                {
+                    ArchiviJobsTests.All(f).OfType<DevExpress.XtraEditors.SpinEdit>().Single().Value = 10;
+                    f.DialogResult = DialogResult.OK;
+                }
+                else if (f is FrmWizardImmagineSfondo w && wizard == null)
+                {
+                    wizard = w;
+                    // The user's steps, once the wizard's window waits for them.
+                    w.BeginInvoke((Action)(() =>
+                    {
+                        var vd = Campo<VectorDraw.Professional.Control.VectorDrawBaseControl>(w, "vdraw");
+                        Ascolta(vd);
+                        // The stand-in's ortho mode (on in the wizard) would align the crop's corners: see the report.
+                        vd.ActiveDocument.OrthoMode = false;
+                        double W = larghezza = w.ImageVD.Width, H = w.ImageVD.Height;
+                        double[] punti = { 2, 2, 2.2, 2.2, 0.5, -0.2, 1.5, 0.5, 0, 0, 0.5, 0 };
+                        for (int i = 0; i < punti.Length; i += 2) Clic(vd, W * punti[i], H * punti[i + 1]);
+                        Premi("tbCutSfondo", w);
+                        rifiutato = w.RectCutVD == null;
+                        Premi("tbCutSfondo", w);
+                        Premi("tbMisura", w);
+                        ritaglio = w.FileGrayNameCut;
+                        Campo<DevExpress.XtraEditors.SimpleButton>(w, "btnConferma").PerformClick();
+                    }));
+                }
+                else if (!(f is FrmWizardImmagineSfondo)) SalvaCome(pdf)(f);
+            };
+            Premi("tbCaricaSfondo");
+
+            Assert.True(rifiutato);
+            vdImage sfondo = Documento.Model.Entities.OfType<vdImage>().Single();
+            Assert.Equal("LayerSfondo", sfondo.Layer.Name);
+            Assert.Equal(ritaglio, sfondo.ImageDefinition.FileName);
+            Assert.StartsWith(frm.DocManager.FolderPathImmagini, ritaglio);
+            using (var b = new System.Drawing.Bitmap(ritaglio))
+                Assert.Equal(0.5, b.Width / larghezza, 2);
+            Assert.InRange(sfondo.ImageScale * larghezza, 9.5, 10.5);
+            Assert.False(Campo<DevExpress.XtraBars.BarItem>(editor, "tbCaricaSfondo").Enabled);
+            Premi("tbLockSfondo");
+            Assert.False(Documento.Layers.FindName("LayerSfondo").Lock);
+            dialogo = f => f.DialogResult = DialogResult.Yes;
+            Premi("tbAnnullaSfondo");
+            Assert.Empty(Documento.Model.Entities.OfType<vdImage>());
         }
     }
 }
