@@ -19,14 +19,14 @@ namespace VectorDraw.Actions
         public StatusCode Status { get; internal set; } = StatusCode.UNDEFINED;
         public object Value { get; internal set; }
         public string Name { get; internal set; } = "BaseAction_ActionGetPoint";
-        internal bool Ortho;
-        /// <summary>The mouse point, made horizontal or vertical from the reference point when ortho mode is on.</summary>
+        internal bool Ortho, Free;
+        /// <summary>The mouse point, made horizontal or vertical from the reference point when ortho mode is on (not for a free point, such as a rectangle's corner).</summary>
         public gPoint OrthoPoint
         {
             get
             {
                 var r = (this as ActionGetRefPoint)?.ReferencePoint;
-                if (!Ortho || r == null) return MouseLocation;
+                if (!Ortho || Free || r == null) return MouseLocation;
                 return Math.Abs(MouseLocation.x - r.x) >= Math.Abs(MouseLocation.y - r.y) ? new gPoint(MouseLocation.x, r.y, r.z) : new gPoint(r.x, MouseLocation.y, r.z);
             }
         }
@@ -63,21 +63,21 @@ namespace VectorDraw.Professional.vdObjects
         public vdCommandAction(vdDocument doc) { this.doc = doc; }
 
         /// <summary>Asks the control for a point; with no control, or on cancel, the status is not Success.</summary>
-        internal StatusCode GetPoint(gPoint reference, out gPoint p)
+        internal StatusCode GetPoint(gPoint reference, out gPoint p, bool free = false)
         {
             p = null;
             var ctl = doc.Control;
             if (ctl == null || ctl.IsDisposed) return StatusCode.Cancel;
-            var a = new ActionGetPoint(reference);
+            var a = new ActionGetPoint(reference) { Free = free };
             var st = ctl.WaitForAction(a);
             if (st == StatusCode.Success) p = ((gPoint)a.Value).Clone();
             return st;
         }
 
-        gPoint Point(object given, gPoint reference)
+        gPoint Point(object given, gPoint reference, bool free = false)
         {
             if (given is gPoint gp) return gp;
-            return GetPoint(reference, out var p) == StatusCode.Success ? p : null;
+            return GetPoint(reference, out var p, free) == StatusCode.Success ? p : null;
         }
 
         T Prepare<T>(T f) where T : vdFigure
@@ -148,7 +148,7 @@ namespace VectorDraw.Professional.vdObjects
         public bool CmdRect(object corner1, object corner2) => Run("CmdRect", () =>
         {
             var a = Point(corner1, null); if (a == null) return false;
-            var b = Point(corner2 as gPoint, a); if (b == null) return false;
+            var b = Point(corner2 as gPoint, a, true); if (b == null) return false;
             return Add(Prepare(new vdRect { InsertionPoint = a.Clone(), Width = b.x - a.x, Height = b.y - a.y }));
         });
 

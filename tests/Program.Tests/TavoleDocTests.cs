@@ -585,8 +585,6 @@ namespace Program.Tests
                     {
                         var vd = Campo<VectorDraw.Professional.Control.VectorDrawBaseControl>(w, "vdraw");
                         Ascolta(vd);
-                        // The stand-in's ortho mode (on in the wizard) would align the crop's corners: see the report.
-                        vd.ActiveDocument.OrthoMode = false;
                         double W = larghezza = w.ImageVD.Width, H = w.ImageVD.Height;
                         double[] punti = { 2, 2, 2.2, 2.2, 0.5, -0.2, 1.5, 0.5, 0, 0, 0.5, 0 };
                         for (int i = 0; i < punti.Length; i += 2) Clic(vd, W * punti[i], H * punti[i + 1]);
