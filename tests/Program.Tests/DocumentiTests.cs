@@ -44,7 +44,10 @@ namespace Program.Tests
             dialoghi.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    FileDialogs.Wait(f);
                     f.DialogResult = DialogResult.Cancel;
+                }
             };
             Directory.CreateDirectory(dir);
             // The pratica opened as FrmMain does, from the empty template (document XML and version entry).
@@ -247,6 +250,7 @@ namespace Program.Tests
                         }
                         else if (Campo(f, "owner") is FileDialog dialogo)
                         {
+                            FileDialogs.Wait(f);
                             ((ComboBox)Campo(dialogo, "fileNameComboBox", typeof(FileDialog))).Text = fascicolo;
                             f.BeginInvoke((Action)((Button)Campo(dialogo, "openSaveButton", typeof(FileDialog))).PerformClick);
                         }

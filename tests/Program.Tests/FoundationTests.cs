@@ -26,6 +26,7 @@ namespace Program.Tests
                 {
                     foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !f.IsDisposed && f.Modal).ToList())
                     {
+                        FileDialogs.Wait(f);
                         shown.Add(f.GetType().Name);
                         f.Close();
                     }

@@ -25,6 +25,7 @@ namespace Program.Tests
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !f.IsDisposed && f.Modal).ToList())
                 {
+                    FileDialogs.Wait(f);
                     var text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     shown.Add((string)text?.GetValue(f) ?? f.Text);
                     f.Close();

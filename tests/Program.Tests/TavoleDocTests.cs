@@ -43,7 +43,10 @@ namespace Program.Tests
             dialoghi.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !f.IsDisposed && f.Modal).ToList())
+                {
+                    FileDialogs.Wait(f);
                     if (dialogo != null) dialogo(f); else f.DialogResult = DialogResult.Cancel;
+                }
             };
             dialoghi.Start();
             // The program's per-user folders (pratiche, installed data, archives) under the test's folder.

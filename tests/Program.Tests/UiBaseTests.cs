@@ -30,7 +30,10 @@ namespace Program.Tests
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !f.IsDisposed && f.Modal).ToList())
+                {
+                    FileDialogs.Wait(f);
                     answer(f);
+                }
             };
             timer.Start();
             return timer;
