@@ -58,7 +58,7 @@ namespace Program.Tests
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !f.IsDisposed && f.Modal).ToList())
                 {
-                    FileDialogs.Wait(f);
+                    if (!FileDialogs.Ready(f)) continue;
                     answer(f);
                 }
             };

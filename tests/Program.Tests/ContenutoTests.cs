@@ -68,7 +68,7 @@ namespace Program.Tests
                 var dialogo = box ?? modali.LastOrDefault();
                 if (dialogo == null)
                     return;
-                FileDialogs.Wait(dialogo);
+                if (!FileDialogs.Ready(dialogo)) return;
                 mostrati.Add(box == null ? dialogo.Text : (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(box) ?? box.Text);
                 if (box == null && passi.Count > 0)
                 {

@@ -35,8 +35,8 @@ namespace Program.Tests
                 {
                     foreach (Form open in System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where(System.Linq.Enumerable.Cast<Form>(Application.OpenForms), f => !f.IsDisposed && f.Modal)))
                     {
+                        if (!FileDialogs.Ready(open)) continue;
                         timer.Stop();
-                        FileDialogs.Wait(open);
                         fill(open);
                         open.DialogResult = DialogResult.OK;
                     }

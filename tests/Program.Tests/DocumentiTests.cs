@@ -45,7 +45,7 @@ namespace Program.Tests
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                 {
-                    FileDialogs.Wait(f);
+                    if (!FileDialogs.Ready(f)) continue;
                     f.DialogResult = DialogResult.Cancel;
                 }
             };
@@ -250,7 +250,7 @@ namespace Program.Tests
                         }
                         else if (Campo(f, "owner") is FileDialog dialogo)
                         {
-                            FileDialogs.Wait(f);
+                            if (!FileDialogs.Ready(f)) continue;
                             ((ComboBox)Campo(dialogo, "fileNameComboBox", typeof(FileDialog))).Text = fascicolo;
                             f.BeginInvoke((Action)((Button)Campo(dialogo, "openSaveButton", typeof(FileDialog))).PerformClick);
                         }

@@ -26,7 +26,7 @@ namespace Program.Tests
                 {
                     foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !f.IsDisposed && f.Modal).ToList())
                     {
-                        FileDialogs.Wait(f);
+                        if (!FileDialogs.Ready(f)) continue;
                         shown.Add(f.GetType().Name);
                         f.Close();
                     }

@@ -58,7 +58,7 @@ namespace Program.Tests
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !f.IsDisposed && f.Modal).ToList())
                 {
-                    FileDialogs.Wait(f);
+                    if (!FileDialogs.Ready(f)) continue;
                     var text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     shown.Add((string)text?.GetValue(f) ?? f.Name + ": " + f.Text + " " + string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
                     f.DialogResult = answer;

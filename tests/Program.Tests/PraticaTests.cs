@@ -84,7 +84,7 @@ namespace Program.Tests
                     {
                         var testo = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                         var dialogo = f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) as FileDialog;
-                        FileDialogs.Wait(f);
+                        if (!FileDialogs.Ready(f)) continue;
                         if (testo != null)
                             messaggi.Add((string)testo.GetValue(f));
                         if (dialogo != null && salvaCome != null)

@@ -24,7 +24,7 @@ namespace Program.Tests
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal || (f is Praticus.FrmMain && f.Visible)).ToList())
                 {
-                    FileDialogs.Wait(f);
+                    if (!FileDialogs.Ready(f)) continue;
                     var text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     shown.Add((string)text?.GetValue(f) ?? f.GetType().Name);
                     f.Close();

@@ -44,7 +44,7 @@ namespace Program.Tests
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !f.IsDisposed && f.Modal).ToList())
                 {
-                    FileDialogs.Wait(f);
+                    if (!FileDialogs.Ready(f)) continue;
                     if (dialogo != null) dialogo(f); else f.DialogResult = DialogResult.Cancel;
                 }
             };
@@ -401,7 +401,8 @@ namespace Program.Tests
             var nome = combo.FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
             var tipo = combo.FirstOrDefault(c => c.Items.Contains(formato ?? ""));
             if (nome == null || (formato != null && tipo == null)) { f.DialogResult = DialogResult.Cancel; return; }
-            if (tipo != null) tipo.SelectedItem = formato;
+            // Another format lists the folder again: the dialog is answered at a later tick.
+            if (tipo != null && !Equals(tipo.SelectedItem, formato)) { tipo.SelectedItem = formato; return; }
             nome.Text = file;
             ArchiviJobsTests.All(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save" || b.Text.Replace("&", "") == "Open").PerformClick();
         };
