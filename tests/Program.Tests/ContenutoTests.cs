@@ -47,15 +47,8 @@ namespace Program.Tests
             Praticus.FileSystem.FileSystemManager.Initialise();
             Directory.CreateDirectory(Praticus.Global.PathManager.FolderPathDoc);
             // The empty template: the document XML and the version entry, zipped.
-            string info = template + ".info";
-            new Storage.VersionInfo { SoftwareName = Praticus.Global.Core.ApplicationInfo.ApplicationName, FileVersion = Praticus.Global.Core.ApplicationInfo.FileVersion }.WriteToFile(info);
             File.Delete(template);
-            using (var zip = ZipFile.Open(template, ZipArchiveMode.Create))
-            {
-                using (var w = new StreamWriter(zip.CreateEntry("FileNameDocumento").Open()))
-                    w.Write("<PraticusDoc/>");
-                zip.CreateEntryFromFile(info, "FileNameVersioneInfo");
-            }
+            PraticaTests.Contenitore(Path.GetDirectoryName(template), Path.GetFileName(template), "<PraticusDoc/>", Praticus.Global.Core.ApplicationInfo.FileVersion);
         }
 
         public ContenutoTests()

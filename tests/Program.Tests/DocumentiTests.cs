@@ -51,14 +51,7 @@ namespace Program.Tests
             };
             Directory.CreateDirectory(dir);
             // The pratica opened as FrmMain does, from the empty template (document XML and version entry).
-            string template = Path.Combine(dir, "FileEmpty"), info = Path.Combine(dir, "versione");
-            new Storage.VersionInfo { SoftwareName = Core.ApplicationInfo.ApplicationName, FileVersion = Core.ApplicationInfo.FileVersion }.WriteToFile(info);
-            using (var zip = ZipFile.Open(template, ZipArchiveMode.Create))
-            {
-                using (var w = new StreamWriter(zip.CreateEntry("FileNameDocumento").Open()))
-                    w.Write("<PraticusDoc/>");
-                zip.CreateEntryFromFile(info, "FileNameVersioneInfo");
-            }
+            string template = PraticaTests.Contenitore(dir, "FileEmpty", "<PraticusDoc/>", Core.ApplicationInfo.FileVersion);
             frm = new FrmDoc(template, null, true, false);
             frm.LoadUserInterface();
             docManager = frm.DocManager;

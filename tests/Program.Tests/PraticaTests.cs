@@ -42,12 +42,12 @@ namespace Program.Tests
             // The last folder of the save dialog: this test's folder (the earlier tests' are gone).
             Core.ApplicationData.DirDefault = dir;
             // The empty template (FileEmpty) as installed.
-            template = Contenitore("FileEmpty", "<PraticusDoc/>", Core.ApplicationInfo.FileVersion);
+            template = Contenitore(dir, "FileEmpty", "<PraticusDoc/>", Core.ApplicationInfo.FileVersion);
         }
 
         /// <summary>A pratica container as the template is made: a zip holding the document XML and
         /// the version entry that each save puts back into the container.</summary>
-        string Contenitore(string nome, string xml, decimal versione, string programma = null)
+        internal static string Contenitore(string dir, string nome, string xml, decimal versione, string programma = null)
         {
             string file = Path.Combine(dir, nome), info = Path.Combine(dir, "versione");
             new Storage.VersionInfo { SoftwareName = programma ?? Core.ApplicationInfo.ApplicationName, FileVersion = versione }.WriteToFile(info);
@@ -231,8 +231,8 @@ namespace Program.Tests
         [Fact]
         public void FileDiUnAltroProgramma_ODiUnaVersionePiuNuova_VieneRifiutatoDalControllo()
         {
-            string altro = Contenitore("altro.DiCo", "<PraticusDoc/>", Core.ApplicationInfo.FileVersion, "AltroProgramma");
-            string nuovo = Contenitore("nuovo.DiCo", "<PraticusDoc/>", Core.ApplicationInfo.FileVersion + 1);
+            string altro = Contenitore(dir, "altro.DiCo", "<PraticusDoc/>", Core.ApplicationInfo.FileVersion, "AltroProgramma");
+            string nuovo = Contenitore(dir, "nuovo.DiCo", "<PraticusDoc/>", Core.ApplicationInfo.FileVersion + 1);
 
             Rispondi(() => Assert.False(Verifica(altro, new ConversioneFormato())));
             Rispondi(() => Assert.False(Verifica(nuovo, new ConversioneFormato())));
@@ -243,7 +243,7 @@ namespace Program.Tests
         [Fact]
         public void FileDiUnaVersionePrecedente_ConfermatoSiConverte()
         {
-            string vecchio = Contenitore("vecchio.DiCo",
+            string vecchio = Contenitore(dir, "vecchio.DiCo",
                 "<PraticusDoc/>", 4.50m);
             var conversione = new ConversioneFormato();
 

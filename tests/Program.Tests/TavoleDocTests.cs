@@ -66,14 +66,7 @@ namespace Program.Tests
                 if (f.GetValue(null) == null) f.SetValue(null, new Praticus.EditorArchivioSimboli.ArchivioBlocchi());
 
             // The empty pratica template: the document XML and the version entry, zipped.
-            string template = Path.Combine(dir, "FileEmpty"), info = Path.Combine(dir, "versione");
-            new Storage.VersionInfo { SoftwareName = Core.ApplicationInfo.ApplicationName, FileVersion = Core.ApplicationInfo.FileVersion }.WriteToFile(info);
-            using (var zip = ZipFile.Open(template, ZipArchiveMode.Create))
-            {
-                using (var w = new StreamWriter(zip.CreateEntry("FileNameDocumento").Open()))
-                    w.Write("<PraticusDoc/>");
-                zip.CreateEntryFromFile(info, "FileNameVersioneInfo");
-            }
+            string template = PraticaTests.Contenitore(dir, "FileEmpty", "<PraticusDoc/>", Core.ApplicationInfo.FileVersion);
             frm = new FrmDoc(template, null, true, false);
             Assert.True(frm.DocLoaded);
             frm.LoadUserInterface();
