@@ -28,6 +28,8 @@ namespace SubSystems.TE
         /// RichTextBox drops the colour table, the style sheet and most formatting).</summary>
         string rtfLoaded;
 
+        static Tern() => StandIns.MonoKerningFonts.Tolerate();
+
         public Tern()
         {
             Controls.Add(box);

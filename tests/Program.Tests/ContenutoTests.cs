@@ -53,40 +53,50 @@ namespace Program.Tests
 
         public ContenutoTests()
         {
-            // A message box is noted and answered; another dialog gets the next step, or the answer.
-            dialoghi.Tick += (s, e) =>
+            try
             {
-                var modali = Application.OpenForms.Cast<Form>().Where(f => !f.IsDisposed && f.Modal).ToList();
-                var box = modali.FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
-                var dialogo = box ?? modali.LastOrDefault();
-                if (dialogo == null)
-                    return;
-                if (!FileDialogs.Ready(dialogo)) return;
-                mostrati.Add(box == null ? dialogo.Text : (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(box) ?? box.Text);
-                if (box == null && passi.Count > 0)
+                // A message box is noted and answered; another dialog gets the next step, or the answer.
+                dialoghi.Tick += (s, e) =>
                 {
-                    // Run after the tick, so the message box a step raises gets the next tick.
-                    var passo = passi.Dequeue();
-                    dialogo.BeginInvoke((Action)(() => passo(dialogo)));
-                }
-                else
-                    dialogo.DialogResult = risposta;
-            };
-            dialoghi.Start();
-            Assert.True(form.DocLoaded);
-            form.Show();
-            form.LoadUserInterface();
-            dm = form.DocManager;
-            dati = form.ControlloDocumento;
-            albero = (TreeView)dati.Controls.Find("tvDocumento", true)[0];
+                    var modali = Application.OpenForms.Cast<Form>().Where(f => !f.IsDisposed && f.Modal).ToList();
+                    var box = modali.FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                    var dialogo = box ?? modali.LastOrDefault();
+                    if (dialogo == null)
+                        return;
+                    if (!FileDialogs.Ready(dialogo)) return;
+                    mostrati.Add(box == null ? dialogo.Text : (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(box) ?? box.Text);
+                    if (box == null && passi.Count > 0)
+                    {
+                        // Run after the tick, so the message box a step raises gets the next tick.
+                        var passo = passi.Dequeue();
+                        dialogo.BeginInvoke((Action)(() => passo(dialogo)));
+                    }
+                    else
+                        dialogo.DialogResult = risposta;
+                };
+                dialoghi.Start();
+                Assert.True(form.DocLoaded);
+                form.Show();
+                form.LoadUserInterface();
+                dm = form.DocManager;
+                dati = form.ControlloDocumento;
+                albero = (TreeView)dati.Controls.Find("tvDocumento", true)[0];
+            }
+            catch
+            {
+                // xunit disposes no instance whose constructor failed: its timer would go on
+                // answering every modal window of the later tests.
+                Dispose();
+                throw;
+            }
         }
 
         public void Dispose()
         {
             dialoghi.Dispose();
-            dm.CloseDocument();
+            dm?.CloseDocument();
             form.Dispose();
-            if (Directory.Exists(dm.FolderPathDocumento))
+            if (dm != null && Directory.Exists(dm.FolderPathDocumento))
                 Directory.Delete(dm.FolderPathDocumento, true);
         }
 

@@ -36,37 +36,46 @@ namespace Program.Tests
 
         public DocumentiTests()
         {
-            Praticus.FileSystem.FileSystemManager.Initialise();
-            if (Core.ApplicationData == null)
-                typeof(Core).GetProperty(nameof(Core.ApplicationData)).SetValue(null, new ApplicationData());
-            DataStoreManager.LoadAllegatiStandard();
-            if (DataStoreManager.Comuni == null) DataStoreManager.LoadComuni();
-            dialoghi.Tick += (s, e) =>
+            try
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                Praticus.FileSystem.FileSystemManager.Initialise();
+                if (Core.ApplicationData == null)
+                    typeof(Core).GetProperty(nameof(Core.ApplicationData)).SetValue(null, new ApplicationData());
+                DataStoreManager.LoadAllegatiStandard();
+                if (DataStoreManager.Comuni == null) DataStoreManager.LoadComuni();
+                dialoghi.Tick += (s, e) =>
                 {
-                    if (!FileDialogs.Ready(f)) continue;
-                    f.DialogResult = DialogResult.Cancel;
-                }
-            };
-            Directory.CreateDirectory(dir);
-            // The pratica opened as FrmMain does, from the empty template (document XML and version entry).
-            string template = PraticaTests.Contenitore(dir, "FileEmpty", "<PraticusDoc/>", Core.ApplicationInfo.FileVersion);
-            frm = new FrmDoc(template, null, true, false);
-            frm.LoadUserInterface();
-            docManager = frm.DocManager;
-            Directory.CreateDirectory(docManager.FolderPathStampe);
-            docManager.Documento.Committente.Nome = "Mario";
-            docManager.Documento.Committente.Cognome = "Rossi";
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        if (!FileDialogs.Ready(f)) continue;
+                        f.DialogResult = DialogResult.Cancel;
+                    }
+                };
+                Directory.CreateDirectory(dir);
+                // The pratica opened as FrmMain does, from the empty template (document XML and version entry).
+                string template = PraticaTests.Contenitore(dir, "FileEmpty", "<PraticusDoc/>", Core.ApplicationInfo.FileVersion);
+                frm = new FrmDoc(template, null, true, false);
+                frm.LoadUserInterface();
+                docManager = frm.DocManager;
+                Directory.CreateDirectory(docManager.FolderPathStampe);
+                docManager.Documento.Committente.Nome = "Mario";
+                docManager.Documento.Committente.Cognome = "Rossi";
+            }
+            catch
+            {
+                // xunit disposes no instance whose constructor failed: the pratica and the folder stay.
+                Dispose();
+                throw;
+            }
         }
 
         public void Dispose()
         {
             dialoghi.Dispose();
-            docManager.CloseDocument();
-            frm.Dispose();
-            if (Directory.Exists(docManager.FolderPathDocumento)) Directory.Delete(docManager.FolderPathDocumento, true);
-            Directory.Delete(dir, true);
+            docManager?.CloseDocument();
+            frm?.Dispose();
+            if (docManager != null && Directory.Exists(docManager.FolderPathDocumento)) Directory.Delete(docManager.FolderPathDocumento, true);
+            if (Directory.Exists(dir)) Directory.Delete(dir, true);
         }
 
         /// <summary>A print template where the program keeps it (its ZENDARO models folder).</summary>

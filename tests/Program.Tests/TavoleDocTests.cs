@@ -40,52 +40,62 @@ namespace Program.Tests
         public TavoleDocTests()
         {
             Directory.CreateDirectory(dir);
-            dialoghi.Tick += (s, e) =>
+            try
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !f.IsDisposed && f.Modal).ToList())
+                dialoghi.Tick += (s, e) =>
                 {
-                    if (!FileDialogs.Ready(f)) continue;
-                    if (dialogo != null) dialogo(f); else f.DialogResult = DialogResult.Cancel;
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !f.IsDisposed && f.Modal).ToList())
+                    {
+                        if (!FileDialogs.Ready(f)) continue;
+                        if (dialogo != null) dialogo(f); else f.DialogResult = DialogResult.Cancel;
+                    }
+                };
+                dialoghi.Start();
+                // The program's per-user folders (pratiche, installed data, archives) under the test's folder.
+                foreach (var nome in new[] { "folderPathTemp", "folderPathZendaro", "folderPathDoc" })
+                {
+                    FieldInfo campo = typeof(PathManager).GetField(nome, BindingFlags.NonPublic | BindingFlags.Static);
+                    cartelle[campo] = campo.GetValue(null);
+                    campo.SetValue(null, Path.Combine(dir, nome));
                 }
-            };
-            dialoghi.Start();
-            // The program's per-user folders (pratiche, installed data, archives) under the test's folder.
-            foreach (var nome in new[] { "folderPathTemp", "folderPathZendaro", "folderPathDoc" })
-            {
-                FieldInfo campo = typeof(PathManager).GetField(nome, BindingFlags.NonPublic | BindingFlags.Static);
-                cartelle[campo] = campo.GetValue(null);
-                campo.SetValue(null, Path.Combine(dir, nome));
+                Praticus.FileSystem.FileSystemManager.Initialise();
+                Directory.CreateDirectory(PathManager.FolderPathDoc);
+                if (Core.ApplicationData == null)
+                    typeof(Core).GetProperty(nameof(Core.ApplicationData)).SetValue(null, new ApplicationData());
+                DataStoreManager.LoadAllegatiStandard();
+                // The installed symbol libraries, empty (the sheet's editor lists them).
+                foreach (var f in typeof(DataStoreManager).GetFields(BindingFlags.NonPublic | BindingFlags.Static).Where(f => f.FieldType == typeof(Praticus.EditorArchivioSimboli.ArchivioBlocchi)))
+                    if (f.GetValue(null) == null) f.SetValue(null, new Praticus.EditorArchivioSimboli.ArchivioBlocchi());
+
+                // The empty pratica template: the document XML and the version entry, zipped.
+                string template = PraticaTests.Contenitore(dir, "FileEmpty", "<PraticusDoc/>", Core.ApplicationInfo.FileVersion);
+                frm = new FrmDoc(template, null, true, false);
+                Assert.True(frm.DocLoaded);
+                frm.LoadUserInterface();
+                // The sheets' and images' folders of the pratica, which the installed template carries.
+                Directory.CreateDirectory(frm.DocManager.FolderPathTavole);
+                Directory.CreateDirectory(frm.DocManager.FolderPathImmagini);
+
+                impianto.IdInDocumento = Guid.NewGuid().ToString();
+                frm.DocManager.Documento.Certificazioni.Add(impianto);
+                frm.ControlloDocumento.AggiungiImpianto(impianto);
+                typeof(Praticus.UserControls.CtrlDati).GetMethod("LoadImpianto", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(frm.ControlloDocumento, new object[] { impianto, Nodo(impianto) });
             }
-            Praticus.FileSystem.FileSystemManager.Initialise();
-            Directory.CreateDirectory(PathManager.FolderPathDoc);
-            if (Core.ApplicationData == null)
-                typeof(Core).GetProperty(nameof(Core.ApplicationData)).SetValue(null, new ApplicationData());
-            DataStoreManager.LoadAllegatiStandard();
-            // The installed symbol libraries, empty (the sheet's editor lists them).
-            foreach (var f in typeof(DataStoreManager).GetFields(BindingFlags.NonPublic | BindingFlags.Static).Where(f => f.FieldType == typeof(Praticus.EditorArchivioSimboli.ArchivioBlocchi)))
-                if (f.GetValue(null) == null) f.SetValue(null, new Praticus.EditorArchivioSimboli.ArchivioBlocchi());
-
-            // The empty pratica template: the document XML and the version entry, zipped.
-            string template = PraticaTests.Contenitore(dir, "FileEmpty", "<PraticusDoc/>", Core.ApplicationInfo.FileVersion);
-            frm = new FrmDoc(template, null, true, false);
-            Assert.True(frm.DocLoaded);
-            frm.LoadUserInterface();
-            // The sheets' and images' folders of the pratica, which the installed template carries.
-            Directory.CreateDirectory(frm.DocManager.FolderPathTavole);
-            Directory.CreateDirectory(frm.DocManager.FolderPathImmagini);
-
-            impianto.IdInDocumento = Guid.NewGuid().ToString();
-            frm.DocManager.Documento.Certificazioni.Add(impianto);
-            frm.ControlloDocumento.AggiungiImpianto(impianto);
-            typeof(Praticus.UserControls.CtrlDati).GetMethod("LoadImpianto", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(frm.ControlloDocumento, new object[] { impianto, Nodo(impianto) });
+            catch
+            {
+                // xunit disposes no instance whose constructor failed: its timer would go on
+                // answering every modal window of the later tests, and the folders set here stay.
+                Dispose();
+                throw;
+            }
         }
 
         public void Dispose()
         {
             dialoghi.Dispose();
-            frm.DocManager.CloseDocument();
-            frm.Dispose();
+            frm?.DocManager.CloseDocument();
+            frm?.Dispose();
             foreach (var c in cartelle) c.Key.SetValue(null, c.Value);
             Directory.Delete(dir, true);
         }

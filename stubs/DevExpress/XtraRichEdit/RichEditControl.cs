@@ -26,6 +26,8 @@ namespace DevExpress.XtraRichEdit
         BorderStyles borderStyle;
         string rtfBeforeHandle;
 
+        static RichEditControl() => StandIns.MonoKerningFonts.Tolerate();
+
         public RichEditControl()
         {
             box.BorderStyle = System.Windows.Forms.BorderStyle.None;
