@@ -31,6 +31,7 @@ namespace Program.Tests
     {
         readonly string dir = Path.Combine(Path.GetTempPath(), "h10-tavole-" + Guid.NewGuid().ToString("N"));
         readonly System.Collections.Generic.Dictionary<FieldInfo, object> cartelle = new System.Collections.Generic.Dictionary<FieldInfo, object>();
+        readonly System.Collections.Generic.Dictionary<FieldInfo, object> statici = new System.Collections.Generic.Dictionary<FieldInfo, object>();
         readonly FrmDoc frm;
         readonly CertificazioneImpiantoElettrico impianto = new CertificazioneImpiantoElettrico { TipoCertificazione = Praticus.Common.Enums.TipoCertificazione.IMPIANTO_ELETTRICO };
         readonly Timer dialoghi = new Timer { Interval = 150 };
@@ -58,14 +59,16 @@ namespace Program.Tests
                     cartelle[campo] = campo.GetValue(null);
                     campo.SetValue(null, Path.Combine(dir, nome));
                 }
-                Praticus.FileSystem.FileSystemManager.Initialise();
-                Directory.CreateDirectory(PathManager.FolderPathDoc);
-                if (Core.ApplicationData == null)
-                    typeof(Core).GetProperty(nameof(Core.ApplicationData)).SetValue(null, new ApplicationData());
-                DataStoreManager.LoadAllegatiStandard();
-                // The installed symbol libraries, empty (the sheet's editor lists them).
-                foreach (var f in typeof(DataStoreManager).GetFields(BindingFlags.NonPublic | BindingFlags.Static).Where(f => f.FieldType == typeof(Praticus.EditorArchivioSimboli.ArchivioBlocchi)))
-                    if (f.GetValue(null) == null) f.SetValue(null, new Praticus.EditorArchivioSimboli.ArchivioBlocchi());
+                // The start on the installed data: Core.Initialise unpacks the containers the build
+                // installs beside the program into the test's data folder and loads the archives
+                // (symbol libraries, schemes) from them; the libraries' drawings are read afresh.
+                // The state it leaves is put back at the end.
+                foreach (var campo in new[] { typeof(Core), typeof(DataStoreManager), typeof(Praticus.EditorArchivioSimboli.FrmVDraw).Assembly.GetType("Praticus.EditorArchivioSimboli.FrmVdrawManager") }
+                    .SelectMany(t => t.GetFields(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static)).Where(f => !f.IsLiteral && !f.IsInitOnly))
+                    statici[campo] = campo.GetValue(null);
+                foreach (var campo in statici.Keys.Where(f => f.FieldType == typeof(Praticus.EditorArchivioSimboli.FrmVDraw)))
+                    campo.SetValue(null, null);
+                Core.Initialise();
 
                 // The empty pratica template: the document XML and the version entry, zipped.
                 string template = PraticaTests.Contenitore(dir, "FileEmpty", "<PraticusDoc/>", Core.ApplicationInfo.FileVersion);
@@ -96,6 +99,7 @@ namespace Program.Tests
             dialoghi.Dispose();
             frm?.DocManager.CloseDocument();
             frm?.Dispose();
+            foreach (var c in statici) c.Key.SetValue(null, c.Value);
             foreach (var c in cartelle) c.Key.SetValue(null, c.Value);
             Directory.Delete(dir, true);
         }
@@ -114,24 +118,6 @@ namespace Program.Tests
         {
             Albero.SelectedNode = Nodo(data);
             Application.DoEvents();
-        }
-
-        /// <summary>A symbol library: a drawing file holding one block (a short line) per name.</summary>
-        static void Simboli(string file, params string[] nomi)
-        {
-            var simboli = new vdDocument();
-            simboli.New();
-            foreach (var nome in nomi)
-            {
-                var b = new vdBlock { Name = nome };
-                b.SetUnRegisterDocument(simboli);
-                var l = new vdLine(new gPoint(0, 0), new gPoint(0, 10));
-                l.SetUnRegisterDocument(simboli);
-                b.Entities.AddItem(l);
-                simboli.Blocks.AddItem(b);
-            }
-            Directory.CreateDirectory(Path.GetDirectoryName(file));
-            Assert.True(simboli.SaveAs(file));
         }
 
         vdDocument Disegno(Tavola tavola)
@@ -285,17 +271,15 @@ namespace Program.Tests
             Premi("tbLinea");
         }
 
-        // J30 a line and a symbol of the program's electrical library drawn on a sheet of the
-        // pratica: each makes a history snapshot in the pratica's History folder; undo takes away
-        // the last (the symbol, from the drawing and the sheet's list), redo brings it back;
-        // leaving the node saves the .vdcl and clears the history; the pratica saved and opened
-        // again has both in its sheet.
+        // J30 a line and the symbol of the installed program electrical library drawn on a sheet
+        // of the pratica: each makes a history snapshot in the pratica's History folder; undo
+        // takes away the last (the symbol, from the drawing and the sheet's list), redo brings it
+        // back; leaving the node saves the .vdcl and clears the history; the pratica saved and
+        // opened again has both in its sheet.
         [Fact]
         public void Tavola_LineaESimboloDisegnatiAnnullatiESalvati()
         {
-            Simboli(Percorso("PathManagerArchivioProgramma", "FilePathArchivioSimboliProgrammaElettricoVDCL"), "Presa");
-            // The program's library is read once, at its first use: this one is read afresh.
-            typeof(CtrlVectorDraw).Assembly.GetType("Praticus.EditorArchivioSimboli.FrmVdrawManager").GetField("frmVectorDrawArchivioProgrammaElettrico", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            var simbolo = DataStoreManager.ArchivioSimboliElettricoProgramma.Blocchi.Single(b => b.Tipo == Praticus.EditorArchivioSimboli.Blocco.TipoBlocco.BLOCCO);
             Tavola tavola = ApriNuovaTavola();
             string history = Path.Combine(frm.DocManager.FolderPathDocumento, "History");
 
@@ -304,10 +288,9 @@ namespace Program.Tests
             Premi("tbInserisciSimbolo");
             Clic(200, 150);
             Esc();
-            Campo<CtrlWrapperVDraw>(editor, "ctrlWrapperVDraw").OnObjectSelected(new ObjectSelectedEventArgs(
-                new Praticus.EditorArchivioSimboli.Blocco { NomeBlocco = "Presa", ParentID = "0" }, Praticus.Common.Enums.TipoArchivio.ELETTRICO));
+            Campo<CtrlWrapperVDraw>(editor, "ctrlWrapperVDraw").OnObjectSelected(new ObjectSelectedEventArgs(simbolo, Praticus.Common.Enums.TipoArchivio.ELETTRICO));
 
-            Assert.Single(Documento.Model.Entities.OfType<vdInsert>(), i => i.Block.Name == "Presa");
+            Assert.Single(Documento.Model.Entities.OfType<vdInsert>(), i => i.Block.Name == simbolo.NomeBlocco);
             Assert.Single(tavola.SimboliInTavola);
             Assert.Equal(3, Directory.GetFiles(history, "*.vdcl").Length);
             Premi("tbUndo");
@@ -324,7 +307,7 @@ namespace Program.Tests
                 var doc = new vdDocument();
                 Assert.True(doc.Open(Path.Combine(riaperta.DocManager.FolderPathTavole, tavola.FileVDCL)));
                 Assert.Single(doc.Model.Entities.OfType<vdLine>());
-                Assert.Single(doc.Model.Entities.OfType<vdInsert>(), i => i.Block.Name == "Presa");
+                Assert.Single(doc.Model.Entities.OfType<vdInsert>(), i => i.Block.Name == simbolo.NomeBlocco);
                 riaperta.DocManager.CloseDocument();
             }
         }
