@@ -456,12 +456,11 @@ namespace Program.Tests
         }
 
         // J31 a sheet saved as a user scheme: the scheme (named in its dialog, confirmed with OK)
-        // joins the user's scheme archive and its drawing is copied into the archive's folder.
+        // joins the user's scheme archive and its drawing is copied into the installed archive's
+        // folder; a sheet made from that scheme (picked in the schemes' dialog) holds its figures.
         [Fact]
-        public void Tavola_SalvataComeSchemaUtente()
+        public void Tavola_SalvataComeSchemaUtente_ETavolaDalloSchema()
         {
-            DataStoreManager.SchemiUtente = new SchemiHelper();
-            string schemi = Directory.CreateDirectory(Percorso("PathManagerArchivioUtente", "FolderPathTavoleSchemi")).FullName;
             ApriNuovaTavola();
             Linea();
             dialogo = f => f.DialogResult = DialogResult.OK;
@@ -471,9 +470,23 @@ namespace Program.Tests
             Assert.False(string.IsNullOrEmpty(schema.Titolo));
             var letto = new vdDocument();
             letto.New();
-            Assert.True(letto.Open(Path.Combine(schemi, schema.FileName)));
+            Assert.True(letto.Open(Path.Combine(Percorso("PathManagerArchivioUtente", "FolderPathTavoleSchemi"), schema.FileName)));
             Assert.Single(letto.Model.Entities.OfType<vdLine>());
+
+            Seleziona(impianto.AllegatiETavole.Tavole);
+            dialogo = f =>
+            {
+                Campo<DevExpress.XtraEditors.ListBoxControl>(Controlli(f).OfType<CtrlArchivioSchemi>().Single(), "lstSchemi").SelectedItem = schema;
+                f.DialogResult = DialogResult.OK;
+            };
+            frm.AggiungiTavolaDaSchema();
+
+            Tavola daSchema = impianto.AllegatiETavole.Tavole.Last();
+            Assert.Equal("Tavola da " + schema.Titolo, daSchema.Descrizione);
+            Assert.Single(Disegno(daSchema).Model.Entities.OfType<vdLine>());
         }
+
+        static System.Collections.Generic.IEnumerable<Control> Controlli(Control c) => c.Controls.Cast<Control>().SelectMany(f => Controlli(f).Prepend(f));
 
         // J34 the panel's print preview from its node's page (FrmStampaQuadro): the print page
         // frames the panel's protections, drawn with the installed panel symbols.
