@@ -488,6 +488,28 @@ namespace Program.Tests
 
         static System.Collections.Generic.IEnumerable<Control> Controlli(Control c) => c.Controls.Cast<Control>().SelectMany(f => Controlli(f).Prepend(f));
 
+        // J32 the fire-safety signs button of the sheet's editor: its dialog lists the installed
+        // sign images by their descriptions.
+        [Fact]
+        public void Tavola_SegnaleticaAntincendio_ElencaLeImmagini()
+        {
+            ApriNuovaTavola();
+            System.Collections.Generic.List<Praticus.Disegno.PersonalizzazioniDisegno.Immagine> immagini = null;
+            string[] sistema = null;
+            dialogo = f =>
+            {
+                immagini = Campo<System.Collections.Generic.List<Praticus.Disegno.PersonalizzazioniDisegno.Immagine>>(f, "listaBlocchiImmaginiProgramma");
+                object drawManager = Campo<object>(f, "drawManager");
+                sistema = (string[])drawManager.GetType().GetField("ImmaginiSistema").GetValue(drawManager);
+                f.DialogResult = DialogResult.Cancel;
+            };
+
+            Premi("btnSelezionaImmagine");
+
+            Assert.Equal(sistema.OrderBy(n => n), immagini.Select(i => i.Nome).OrderBy(n => n));
+            Assert.Contains(immagini, i => i.Descrizione == "Estintore antincendio");
+        }
+
         // J34 the panel's print preview from its node's page (FrmStampaQuadro): the print page
         // frames the panel's protections, drawn with the installed panel symbols.
         [Fact]
