@@ -240,22 +240,35 @@ namespace Program.Tests
             Assert.Contains(messaggi, m => m.Contains("altro.DiCo"));
         }
 
+        // J10 a pratica of 4.50 opened and its conversion accepted: the step to 7.00 copies the
+        // symbol libraries out of the installed empty template (the start unpacks it).
         [Fact]
         public void FileDiUnaVersionePrecedente_ConfermatoSiConverte()
         {
             string vecchio = Contenitore(dir, "vecchio.DiCo",
                 "<PraticusDoc/>", 4.50m);
             var conversione = new ConversioneFormato();
-
-            Rispondi(() => Assert.True(Verifica(vecchio, conversione)), DialogResult.Yes);
-            Assert.Single(messaggi);
-            Assert.Equal(4.50m, conversione.VersioneOrigineDocumento);
-            using (var frm = new FrmDoc(vecchio, conversione, false, false))
+            Praticus.DAL.PraticusSys.Initialise();
+            try
             {
-                Assert.True(frm.DocLoaded);
-                // The step to 7.00 gives the document its images folder.
-                Assert.True(Directory.Exists(frm.DocManager.FolderPathImmagini));
-                frm.DocManager.CloseDocument();
+                Rispondi(() => Assert.True(Verifica(vecchio, conversione)), DialogResult.Yes);
+                Assert.Single(messaggi);
+                Assert.Equal(4.50m, conversione.VersioneOrigineDocumento);
+                using (var frm = new FrmDoc(vecchio, conversione, false, false))
+                {
+                    Assert.True(frm.DocLoaded);
+                    // The step to 7.00 gives the document its images folder and its own libraries.
+                    Assert.True(Directory.Exists(frm.DocManager.FolderPathImmagini));
+                    Assert.True(File.Exists(frm.DocManager.Documento.FilePathArchivioSimboliAntincendioVDCL));
+                    Assert.NotNull(Praticus.EditorArchivioSimboli.ArchivioBlocchiStream.Load(frm.DocManager.Documento.FilePathArchivioSimboliElettriciXML).GetBloccoById("0doc"));
+                    frm.DocManager.CloseDocument();
+                }
+            }
+            finally
+            {
+                // The working folders as the fixture's start left them, without the containers.
+                Praticus.FileSystem.FileSystemManager.Initialise();
+                Directory.CreateDirectory(PathManager.FolderPathDoc);
             }
         }
     
