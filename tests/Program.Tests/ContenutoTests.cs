@@ -127,6 +127,26 @@ namespace Program.Tests
             return sezione;
         }
 
+        /// <summary>The installation as FrmDoc.AddCertificazione takes it past its licence gate: read
+        /// from the installed certification archive, added, and its sections shown as LoadImpianto shows them.</summary>
+        CertificazioneImpianto Installato(TipoCertificazione tipo)
+        {
+            // The index the start unpacks from the installed ZENDARO container.
+            using (var zendaro = ZipFile.OpenRead(Praticus.Global.PathManager.FilePathZendaro))
+            {
+                Directory.CreateDirectory(Praticus.Global.PathManager.FolderPathZendaro);
+                zendaro.GetEntry(Path.GetFileName(Praticus.Global.PathManagerZendaro.FilePathCertificazioniImpianto)).ExtractToFile(Praticus.Global.PathManagerZendaro.FilePathCertificazioniImpianto, true);
+            }
+            DataStoreManager.LoadCertificazioniImpianto();
+            // No copy left over: the certification comes out of the archive.
+            Directory.CreateDirectory(Praticus.Global.PathManager.FolderPathModelliXML);
+            File.Delete(Path.Combine(Praticus.Global.PathManager.FolderPathModelliXML, Path.GetFileName(DataStoreManager.ArchivioCertificazioni.GetXmlCertificazione(tipo))));
+            var impianto = DocConverter.GetCertificazioneImpiantoSorgente(tipo);
+            Aggiungi(impianto);
+            Sezioni(impianto);
+            return impianto;
+        }
+
         /// <summary>The handler of a button (Mono would close a dialog on its OK button even when the handler refuses).</summary>
         static void Clic(object pagina, string gestore) =>
             pagina.GetType().GetMethod(gestore, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pagina, new object[] { null, null });
@@ -205,6 +225,42 @@ namespace Program.Tests
             Pagina<CtrlDatiGeneraliImpiantoTermoidraulico>(gas);
             // ... and its page offers the purchase.
             Assert.Contains("Funzione disponibile solo con il modulo acquistato e la licenza attiva (Praticus-37/08).", mostrati);
+        }
+
+        // J21-J23, issue 26: each installation type added from the installed certification archive
+        // shows its input pages: the general data section, and the technical characteristics,
+        // materials and typological report pages of its type; gas also its CIG and AEEG attachments.
+        [Fact]
+        public void ImpiantoDaArchivioInstallato_MostraLeSuePagine()
+        {
+            foreach (TipoCertificazione tipo in Enum.GetValues(typeof(TipoCertificazione)))
+            {
+                if (tipo == TipoCertificazione.IMPIANTO_ELETTRICO_INDUSTRIALE_NonUsato || tipo == TipoCertificazione.IMPIANTO_ALLARME || tipo == TipoCertificazione.NON_INDICATO)
+                    continue;
+                var impianto = Installato(tipo);
+                var pagine = new List<string>();
+                foreach (Nodo nodo in Nodo(impianto).Nodes)
+                {
+                    if (!(nodo.Data is SezioneInput || nodo.Data is Praticus.Interfaces.IRelazioneTipologica || nodo.Data is Praticus.Common.Termoidraulico.TabelleGas.DatiAllegatiCIG || nodo.Data is Praticus.Common.Termoidraulico.TabelleGas.DatiAllegatiAEEG))
+                        continue;
+                    albero.SelectedNode = nodo;
+                    Application.DoEvents();
+                    // A generic section's page is put on the panel without becoming the current control.
+                    var pagina = (Control)typeof(CtrlDati).GetField("currentControl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dati)
+                        ?? dati.Controls.Find("pnlMain", true)[0].Controls.OfType<CtrlSezioneDatiInput>().SingleOrDefault();
+                    pagine.Add(pagina?.GetType().Name);
+                }
+                Assert.Equal(tipo == TipoCertificazione.RACCOLTA_R ? 3 : tipo == TipoCertificazione.IMPIANTO_GAS ? 6 : 4, pagine.Count);
+                Assert.DoesNotContain(null, pagine);
+                Assert.Contains(nameof(CtrlSezioneDatiInput), pagine);
+                Assert.All(impianto.SezioniInput[0].Gruppi.Single().CampiDiInput, x => Assert.NotNull(x.Control));
+                Assert.Contains(nameof(CtrlMaterialiUtilizzati), pagine);
+                Assert.Contains(nameof(CtrlRelazioneTipologica), pagine);
+                if (tipo != TipoCertificazione.RACCOLTA_R)
+                    Assert.Contains(pagine, x => x.StartsWith("CtrlCaratteristicheTecnicheImpianto"));
+                if (tipo == TipoCertificazione.IMPIANTO_GAS)
+                    Assert.Equal(new[] { nameof(CtrlDatiAllegatiCIG), nameof(CtrlDatiAllegatiAEEG) }, pagine.Skip(4));
+            }
         }
 
         // J20: the client typed on its page reaches the document when the user moves to another node.
@@ -897,6 +953,20 @@ namespace Program.Tests
             Assert.Equal("Prova di tenuta", riaperto.DatiAllegatiCIG.AnnotazioniCIG);
             Assert.Equal(30, riaperto.DatiAllegatiCIG.PortataTermicaComplessiva);
             Assert.Equal("Gas spa", riaperto.DatiAllegatiAEEG.RagioneSocialeVenditore);
+        }
+
+        // J24, issue 26: a gas installation from the installed archive, its pages shown, saves
+        // (the CIG attachments take their section's help) and reopens with its sections.
+        [Fact]
+        public void ImpiantoGasDaArchivioInstallato_SalvatoERiaperto()
+        {
+            var gas = (CertificazioneImpiantoGAS)Installato(TipoCertificazione.IMPIANTO_GAS);
+            Pagina<CtrlProfessionista>(dm.Documento.Tecnico);
+
+            var riaperto = (CertificazioneImpiantoGAS)Riaperta().Certificazioni.Single();
+            Assert.Equal(gas.SezioniInput.Select(x => x.NomeSezione), riaperto.SezioniInput.Select(x => x.NomeSezione));
+            Assert.Equal(gas.DatiAllegatiCIG.HelpRTF, riaperto.DatiAllegatiCIG.HelpRTF);
+            Assert.Contains(riaperto.SezioniInput[0].Gruppi[0].CampiDiInput, x => x.Name == "Pot_term");
         }
 
         // J25: an RTV report takes the meter and delivery point of the installation's general data

@@ -548,14 +548,14 @@ namespace Program.Tests
             foreach (int campo in new[] { 0, 1 })
                 using (var timer = new Timer { Interval = 100 })
                 {
-                    // The variable picked in FormSceltaVariabileRTF's tree, then OK.
+                    // The variable picked in FormSceltaVariabileRTF's tree (the section added last, after the installed ones), then OK.
                     timer.Tick += (s, e) =>
                     {
                         var form = Application.OpenForms.OfType<FormSceltaVariabileRTF>().FirstOrDefault(f => f.Visible);
                         if (form == null) return;
                         timer.Stop();
                         var albero = (DevExpress.XtraTreeList.TreeList)Campo(form, "treeListVariabili");
-                        albero.FocusedNode = albero.Nodes[0].Nodes[0].Nodes[campo];
+                        albero.FocusedNode = albero.Nodes[albero.Nodes.Count - 1].Nodes[0].Nodes[campo];
                         Clic(form, "btnOK");
                     };
                     timer.Start();
