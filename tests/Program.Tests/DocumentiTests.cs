@@ -168,6 +168,20 @@ namespace Program.Tests
             Assert.DoesNotContain("#COMMCOGNOME#", rtf);
         }
     
+        // Issue 26: the declaration names the firm where it reads "dell'impresa" (its model used
+        // #IMPRESA#, a label).
+        [Fact]
+        public void DichiarazioneDiConformita_NamesTheFirm()
+        {
+            docManager.Documento.Impresa.RagioneSocialeDitta = "Elettro Srl";
+            var impianto = Impianto();
+            var stampa = impianto.StampeImpianto.StampeDocumento[0];
+
+            Genera(stampa, impianto);
+
+            Assert.Contains("dell'impresa Elettro Srl,", File.ReadAllText(stampa.FullFileName));
+        }
+
         [Fact]
         public void RapportoGas_ModuloA12_ComposedByItsScreen()
         {
