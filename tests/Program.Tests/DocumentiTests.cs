@@ -168,6 +168,20 @@ namespace Program.Tests
             Assert.DoesNotContain("#COMMCOGNOME#", rtf);
         }
     
+        // Issue 26: the declaration names the firm where it reads "dell'impresa" (its model used
+        // #IMPRESA#, a label).
+        [Fact]
+        public void DichiarazioneDiConformita_NamesTheFirm()
+        {
+            docManager.Documento.Impresa.RagioneSocialeDitta = "Elettro Srl";
+            var impianto = Impianto();
+            var stampa = impianto.StampeImpianto.StampeDocumento[0];
+
+            Genera(stampa, impianto);
+
+            Assert.Contains("dell'impresa Elettro Srl,", File.ReadAllText(stampa.FullFileName));
+        }
+
         [Fact]
         public void RapportoGas_ModuloA12_ComposedByItsScreen()
         {
@@ -548,14 +562,14 @@ namespace Program.Tests
             foreach (int campo in new[] { 0, 1 })
                 using (var timer = new Timer { Interval = 100 })
                 {
-                    // The variable picked in FormSceltaVariabileRTF's tree, then OK.
+                    // The variable picked in FormSceltaVariabileRTF's tree (the section added last, after the installed ones), then OK.
                     timer.Tick += (s, e) =>
                     {
                         var form = Application.OpenForms.OfType<FormSceltaVariabileRTF>().FirstOrDefault(f => f.Visible);
                         if (form == null) return;
                         timer.Stop();
                         var albero = (DevExpress.XtraTreeList.TreeList)Campo(form, "treeListVariabili");
-                        albero.FocusedNode = albero.Nodes[0].Nodes[0].Nodes[campo];
+                        albero.FocusedNode = albero.Nodes[albero.Nodes.Count - 1].Nodes[0].Nodes[campo];
                         Clic(form, "btnOK");
                     };
                     timer.Start();
