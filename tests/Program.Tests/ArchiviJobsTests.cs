@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
+using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Grid;
 using Praticus.Archivi.Biz;
 using Praticus.Archivi.Common;
@@ -345,6 +346,77 @@ namespace Program.Tests
             var dopo = new ArchivioOperatoriFGasManager();
             dopo.Load(doc.DocumentElement);
             Assert.Equal("Frigo srl", Assert.Single(dopo.ListaOperatori).Denominazione);
+        }
+
+        static void Clic(BarItem item) =>
+            typeof(BarItem).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(item, new object[] { null });
+
+        // J50: the F-Gas registers and a notice found again after a restart (a new process starts
+        // with them empty): an operator added in the window of FrmMain's item, equipment, certified
+        // staff and a notice added to theirs; the close packs them into the user archive, the next
+        // start reads them.
+        [Fact]
+        public void J50_RegistriEComunicazioneRitrovatiDopoRiavvio()
+        {
+            Core.Initialise();
+            byte[] installato = File.ReadAllBytes(PathManager.FilePathArchivioUtente);
+            var operatori = DataStoreManager.ArchivioOperatoriFGasManager.ListaOperatori;
+            var apparecchiature = DataStoreManager.ArchivioApparecchiatureFGasManager.ListaApparecchiature;
+            var personale = DataStoreManager.ArchivioPersonaleCertificatoFGasManager.ListaPersonaleCertificato;
+            var comunicazioni = DataStoreManager.ArchivioInterventiFGasManager.ListaComunicazioneInterventi;
+            var registri = new System.Collections.IList[] { operatori, apparecchiature, personale, comunicazioni };
+            var prima = registri.Select(r => r.Cast<object>().ToList()).ToList();
+            try
+            {
+                foreach (var r in registri) r.Clear();
+                bool aggiunto = false;
+                using (var main = new Praticus.FrmMain(new string[0]))
+                using (OnModal(f =>
+                {
+                    if (f is Praticus.Forms.FrmBaseDialogCtrlADFPraticus)
+                    {
+                        if (!aggiunto)
+                            f.BeginInvoke((Action)(() => Find<Button>(f, "btnAddOperatore").PerformClick()));
+                        else if (operatori.Count > 0)
+                            f.DialogResult = DialogResult.Cancel;
+                        aggiunto = true;
+                    }
+                    else if (f.DialogResult == DialogResult.None)
+                    {
+                        var nome = Find<Control>(f, "txtRagioneSocialeOperatore");
+                        nome.Text = "Freddo srl";
+                        nome.DataBindings["Text"].WriteValue();
+                        All(f).OfType<Button>().Last(b => b.Text == "OK").PerformClick();
+                    }
+                }))
+                    Clic(Field<BarItem>(main, "btnArchivioOperatori"));
+                apparecchiature.Add(new Apparecchiatura { Matricola = "M-7" });
+                personale.Add(new ElencoPersonale { Cognome = "Neri", Certificato = "C-1" });
+                var comunicazione = new ComunicazioneIntervento { Operatore = new Operatore { Denominazione = "Freddo srl" } };
+                comunicazione.Interventi.Add(new Praticus.FGas.Common.Intervento());
+                comunicazione.Interventi[0].Installazione.PersonaleCertificato.Add(new ElencoPersonale { Cognome = "Neri" });
+                comunicazioni.Add(comunicazione);
+
+                Core.CloseDown();
+                foreach (var r in registri) r.Clear();
+                Core.Initialise();
+
+                Assert.Equal("Freddo srl", Assert.Single(operatori).Denominazione);
+                Assert.Equal("M-7", Assert.Single(apparecchiature).Matricola);
+                Assert.Equal("C-1", Assert.Single(personale).Certificato);
+                var riletta = Assert.Single(comunicazioni);
+                Assert.Equal("Freddo srl", riletta.Denominazione);
+                Assert.Equal("Neri", riletta.Interventi.Single().Installazione.PersonaleCertificato.Single().Cognome);
+            }
+            finally
+            {
+                for (int i = 0; i < registri.Length; i++)
+                {
+                    registri[i].Clear();
+                    prima[i].ForEach(x => registri[i].Add(x));
+                }
+                File.WriteAllBytes(PathManager.FilePathArchivioUtente, installato);
+            }
         }
     }
 }

@@ -100,6 +100,10 @@ namespace Praticus.Biz
             LoadArchivioMateriali();
             LoadArchivioCommittenti();
             LoadArchivioImprese();
+            LoadArchivioOperatoriFGas();
+            LoadArchivioApparecchiatureFGas();
+            LoadArchivioPersonaleCertificatoFGas();
+            LoadArchivioInterventiFGas();
             LoadListaFGas();
 
             archivioSimboliElettricoProgramma = ArchivioBlocchiStream.Load(PathManagerArchivioProgramma.FilePathArchivioSimboliProgrammaElettricoXML);
@@ -975,6 +979,10 @@ namespace Praticus.Biz
             SaveArchivioMateriali();
             SaveArchivioCommittenti();
             SaveArchivioImprese();
+            SaveArchivioOperatoriFGas();
+            SaveArchivioApparecchiatureFGas();
+            SaveArchivioPersonaleCertificatoFGas();
+            SaveInterventiFGas();
             SaveSchemi();
             SaveNormativePersonalizzate();
             SaveProtocollo();
