@@ -510,12 +510,14 @@ namespace Praticus
         }
 
         /// <summary>
-        /// FGas version of LoadDocument. It does not call SetVisibiliFGas or LoadUserInterface. The
-        /// AggiornaComandiFGas handler is attached before DocLoaded is checked, so it is attached
-        /// even to a form that then fails to load.
+        /// FGas version of LoadDocument: it switches the ribbon to the F-Gas layout, and does not
+        /// call LoadUserInterface. The AggiornaComandiFGas handler is attached before DocLoaded is
+        /// checked, so it is attached even to a form that then fails to load.
         /// </summary>
         private bool LoadDocumentFGas(string filePath, ConversioneFormato conversione, bool nuovo, bool readOnly, out FrmDocFGas frmLoaded)
         {
+            SetVisibiliFGas(false, BarItemVisibility.Never, BarItemVisibility.Always);
+
             if (this.MdiChildren.Length >= ApplicationData.BaseParametriGenerali.MaxOpenDocumentNumber)
             {
                 dlgInformazione.ShowMessage(string.Format(

@@ -687,11 +687,11 @@ namespace Praticus
 
         private void tbGestioneFGas_ItemClick(object sender, DevExpress.XtraBars.Ribbon.BackstageViewItemEventArgs e)
         {
-            // The F-Gas layout is applied only when the thermo-hydraulic module license is active;
-            // otherwise the click does nothing.
+            // The F-Gas notices window opens only when the thermo-hydraulic module license is
+            // active; otherwise the click does nothing.
             if (License.IsModuloImpiantoTermoidraulicoAttivo)
             {
-                SetVisibiliFGas(false, BarItemVisibility.Never, BarItemVisibility.Always);
+                LoadDocumentFGas(PathManager.DocTemplate, null, true, false, out _);
             }
         }
 
@@ -760,7 +760,7 @@ namespace Praticus
         {
             if (License.IsModuloImpiantoTermoidraulicoAttivo)
             {
-                SetVisibiliFGas(false, BarItemVisibility.Never, BarItemVisibility.Always);
+                LoadDocumentFGas(PathManager.DocTemplate, null, true, false, out _);
             }
         }
 

@@ -418,6 +418,24 @@ namespace Program.Tests
                 File.WriteAllBytes(PathManager.FilePathArchivioUtente, installato);
             }
         }
+
+        // J51: the F-Gas entry (ComunicazioneInterventi_Click, tbGestioneFGas_ItemClick) opens, after
+        // the heating module's check, the notices window in the main window, with the ribbon's F-Gas
+        // layout: the F-Gas registers in place of the other archives.
+        [Fact]
+        public void J51_VoceFGasApreLaFinestraDelleComunicazioni()
+        {
+            Core.Initialise();
+            using (var main = new Praticus.FrmMain(new string[0]))
+            {
+                // What the entry does after the module check.
+                var args = new object[] { PathManager.DocTemplate, null, true, false, null };
+                Assert.True((bool)typeof(Praticus.FrmMain).GetMethod("LoadDocumentFGas", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(main, args));
+                Assert.IsType<Praticus.Forms.FrmDocFGas>(Assert.Single(main.MdiChildren));
+                Assert.Equal(BarItemVisibility.Always, Field<BarItem>(main, "btnArchivioOperatori").Visibility);
+                Assert.Equal(BarItemVisibility.Never, Field<BarItem>(main, "tbArchivioCommittenti").Visibility);
+            }
+        }
     }
 }
 namespace Program.Tests
