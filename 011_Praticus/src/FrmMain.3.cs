@@ -434,7 +434,7 @@ namespace Praticus
         #region GESTIONE_EVENTI
         private void FrmMain_HelpRequested(object sender, HelpEventArgs hlpevent)
         {
-            Solrozo.Base.IOUtility.OpenFileWithExternalApplication(HelpFiles.Benvenuto);
+            Solrozo.Base.IOUtility.OpenFileWithExternalApplication(Path.Combine(Global.PathManager.FolderPathApplication, HelpFiles.Benvenuto));
         }
 
         private void FrmMain_MdiChildActivate(object sender, EventArgs e)

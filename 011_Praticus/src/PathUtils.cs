@@ -22,10 +22,17 @@ namespace Solrozo.Base
 
     public static class IOUtility
     {
-        /// <summary>Opens the file with the program Windows associates with it.</summary>
+        /// <summary>
+        /// Opens the file with the program the system associates with it. Mono's shell execute only
+        /// starts programs, so on Linux the desktop's opener (xdg-open, from xdg-utils) gets the file,
+        /// its backslashes read as MONO_IOMAP reads them.
+        /// </summary>
         public static void OpenFileWithExternalApplication(string filePath)
         {
-            Process.Start(new ProcessStartInfo(filePath) { UseShellExecute = true });
+            if (System.Environment.OSVersion.Platform == System.PlatformID.Unix)
+                Process.Start(new ProcessStartInfo("xdg-open", "\"" + filePath.Replace('\\', '/') + "\"") { UseShellExecute = false });
+            else
+                Process.Start(new ProcessStartInfo(filePath) { UseShellExecute = true });
         }
     }
 }

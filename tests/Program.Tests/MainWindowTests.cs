@@ -1,4 +1,7 @@
 using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -29,6 +32,33 @@ namespace Program.Tests
                     Assert.Contains(ribbon.QuickToolbarItemLinks.Cast<BarItemLink>(), l => l.Item == item);
                     Assert.Equal(name + "_ItemClick", ((Delegate)typeof(BarItem).GetField("ItemClick", flags).GetValue(item)).Method.Name);
                 }
+            }
+        }
+
+        // J08: F1 on the main window hands the system's opener the welcome topic of the installed help. The
+        // opener (xdg-open on Linux) is a script put first on PATH that notes the file it is given.
+        [Fact]
+        public void F1_HandsTheOpenerTheWelcomeTopicOfTheInstalledHelp()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "f1-" + Guid.NewGuid().ToString("N"));
+            string path = Environment.GetEnvironmentVariable("PATH");
+            string noted = Path.Combine(dir, "aperto");
+            Directory.CreateDirectory(dir);
+            try
+            {
+                File.WriteAllText(Path.Combine(dir, "xdg-open"), "#!/bin/sh\nprintf %s \"$1\" > '" + noted + ".tmp' && mv '" + noted + ".tmp' '" + noted + "'\n");
+                Process.Start(new ProcessStartInfo("chmod", "+x " + Path.Combine(dir, "xdg-open")) { UseShellExecute = false }).WaitForExit();
+                Environment.SetEnvironmentVariable("PATH", dir + ":" + path);
+                Core.Initialise();
+                using (var main = new FrmMain(new string[0]))
+                    typeof(Control).GetMethod("OnHelpRequested", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, new object[] { new HelpEventArgs(Point.Empty) });
+                for (int i = 0; i < 100 && !File.Exists(noted); i++) System.Threading.Thread.Sleep(100);
+                Assert.Contains("<h1>Benvenuto</h1>", File.ReadAllText(File.ReadAllText(noted)));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+                Directory.Delete(dir, true);
             }
         }
 
