@@ -39,13 +39,14 @@ namespace Program.Tests
             return timer;
         }
 
-        // A file dialog gets the path typed in and Save pressed; any other window (a message box) is closed.
-        static Timer SaveAs(string path)
+        // A file dialog gets the path typed in and Save pressed; any other window (a message box) is noted
+        // by its text (Mono's message box keeps it in msgbox_text) and closed.
+        static Timer SaveAs(string path, System.Collections.Generic.List<string> shown)
         {
             return OnModal(f =>
             {
                 var name = All(f).OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
-                if (name == null) { f.Close(); return; }
+                if (name == null) { shown.Add((string)f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(f) ?? f.Text); f.Close(); return; }
                 name.Text = path;
                 All(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
             });
@@ -117,21 +118,23 @@ namespace Program.Tests
             }
         }
 
-        // J52: the system information page of the support tab, saved to an RTF file.
+        // J52: the system information page of the support tab, saved to an RTF file, which a message names.
         [Fact]
         public void HardwareInfo_SavesItsReportToTheChosenFile()
         {
             string path = Path.Combine(dir, "hw.rtf");
+            var shown = new System.Collections.Generic.List<string>();
             using (var form = new Form())
             using (var info = new HardwareInfoControl())
             {
                 form.Controls.Add(info);
                 form.Show();
                 info.InitializeDocument();
-                using (SaveAs(path))
+                using (SaveAs(path, shown))
                     Find<Button>(info, "btnSalva").PerformClick();
             }
             Assert.Contains("InformazioniNonDisponibili", File.ReadAllText(path));
+            Assert.Equal(new[] { "Operazione eseguita correttamente. Salvato il documento nel file " + path }, shown);
         }
     }
 }
