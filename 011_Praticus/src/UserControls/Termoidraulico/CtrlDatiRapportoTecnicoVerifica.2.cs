@@ -11,11 +11,10 @@ namespace Praticus.UserControls.Termoidraulico
 {
     public partial class CtrlDatiRapportoTecnicoVerifica : CtrlBasePraticus
     {
-        private bool _hasChanges;
         /// <summary>
         /// Pass true to wire every handler below and false to detach them. While detached,
         /// programmatic changes to the detached controls neither write into rapportoClone nor set
-        /// _hasChanges. Attaching twice without detaching in between makes each of those handlers
+        /// modified. Attaching twice without detaching in between makes each of those handlers
         /// run twice per change.
         /// </summary>
         protected override void SetEvents(Boolean enablesAll)
@@ -171,7 +170,7 @@ namespace Praticus.UserControls.Termoidraulico
         private void CmbQualitaUtilizzatore_EditValueChanged(object sender, EventArgs e)
         {
 
-            this._hasChanges = true;
+            this.modified = true;
 
             // The combo's displayed Text is stored, not its EditValue, so the report keeps the
             // caption as shown to the user.
@@ -181,12 +180,12 @@ namespace Praticus.UserControls.Termoidraulico
 
         private void CtrlSchemaImpianto_ModifiedData(object sender, ModifiedDataEventArgs e)
         {
-            this._hasChanges = true;
+            this.modified = true;
         }
 
         private void TxtCodicePuntoRiconsegna_EditValueChanged(object sender, EventArgs e)
         {
-            this._hasChanges = true;
+            this.modified = true;
 
             // The sender is cast to TextEdit, so this handler only works when attached to a
             // TextEdit or a subclass of it. Any other editor would throw InvalidCastException.
@@ -195,13 +194,13 @@ namespace Praticus.UserControls.Termoidraulico
 
         private void TxtMatricolaContatore_EditValueChanged(object sender, EventArgs e)
         {
-            this._hasChanges = true;
+            this.modified = true;
 
             this.rapportoClone.Dati.MatricolaContatore = ((DevExpress.XtraEditors.TextEdit)sender).Text;
         }
         private void CmbCombustibile_EditValueChanged(object sender, EventArgs e)
         {
-            this._hasChanges = true;
+            this.modified = true;
 
             // As with the user-quality combo, the fuel is stored as the visible text of the
             // selection.
@@ -211,13 +210,13 @@ namespace Praticus.UserControls.Termoidraulico
  
         private void SeValoreMisuratoC02_EditValueChanged(object sender, EventArgs e)
         {
-            this._hasChanges = true;
+            this.modified = true;
 
             this.rapportoClone.MetodoControlloEvacuazione.ValoreMisuratoMetodoIndiretto = Convert.ToDouble(this.seValoreMisuratoC02.EditValue);
         }
         private void SeValoreMisuraPa_EditValueChanged(object sender, EventArgs e)
         {
-            this._hasChanges = true;
+            this.modified = true;
 
             // This is the direct-method draught reading, stored under ValoreMisuratoMetodoDiretto.
             // A null value becomes 0, as with the other spin edits.
@@ -226,7 +225,7 @@ namespace Praticus.UserControls.Termoidraulico
 
         private void SeValoreRifeimentoC02_EditValueChanged(object sender, EventArgs e)
         {
-            this._hasChanges = true;
+            this.modified = true;
 
             // This is the reference value for the indirect method. It is kept apart from the
             // measured value so that the two can be compared.
@@ -235,7 +234,7 @@ namespace Praticus.UserControls.Termoidraulico
 
         private void ctrlMetodoDiControllo_ModifiedData(object sender, ModifiedDataEventArgs e)
         {
-            this._hasChanges = true;
+            this.modified = true;
         }
 
         #endregion
@@ -247,7 +246,7 @@ namespace Praticus.UserControls.Termoidraulico
         /// </summary>
         private void ctrlSezioneGenerica_ModifiedData(object sender, ModifiedDataEventArgs e)
         {
-            this._hasChanges = true;
+            this.modified = true;
         }
 
         private void TxtNomeUtilizzatore_EditValueChanged(object sender, EventArgs e)
@@ -255,7 +254,7 @@ namespace Praticus.UserControls.Termoidraulico
 
             this.rapportoClone.Dati.NomeUtilizzatore = ((DevExpress.XtraEditors.TextEdit)sender).Text;
 
-            this._hasChanges = true;
+            this.modified = true;
         }
 
         private void TxtCognomeUtilizzatore_EditValueChanged(object sender, EventArgs e)
@@ -263,7 +262,7 @@ namespace Praticus.UserControls.Termoidraulico
 
             this.rapportoClone.Dati.CognomeUtilizzatore = ((DevExpress.XtraEditors.TextEdit)sender).Text;
 
-            this._hasChanges = true;
+            this.modified = true;
         }
 
         private void TxtCellulareOperatore_EditValueChanged(object sender, EventArgs e)
@@ -273,21 +272,21 @@ namespace Praticus.UserControls.Termoidraulico
             // operator fields, and not in Dati.
             this.rapportoClone.SintesiRisultati.TelefonoCellulareDitta = ((DevExpress.XtraEditors.TextEdit)sender).Text;
 
-            this._hasChanges = true;
+            this.modified = true;
         }
 
         private void TxtTelefonoOperatore_EditValueChanged(object sender, EventArgs e)
         {
             this.rapportoClone.SintesiRisultati.TelefonoDitta = ((DevExpress.XtraEditors.TextEdit)sender).Text;
 
-            this._hasChanges = true;
+            this.modified = true;
         }
 
         private void TxtNumeroCivicoOperatore_EditValueChanged(object sender, EventArgs e)
         {
             this.rapportoClone.SintesiRisultati.NumeroCivicoDitta = ((DevExpress.XtraEditors.TextEdit)sender).Text;
 
-            this._hasChanges = true;
+            this.modified = true;
         }
 
         private void TxtIndirizzoOperatore_EditValueChanged(object sender, EventArgs e)
@@ -295,21 +294,21 @@ namespace Praticus.UserControls.Termoidraulico
 
             this.rapportoClone.SintesiRisultati.IndirizzoDitta = ((DevExpress.XtraEditors.TextEdit)sender).Text;
 
-            this._hasChanges = true;
+            this.modified = true;
         }
 
         private void TxtFaxOperatore_EditValueChanged(object sender, EventArgs e)
         {
             this.rapportoClone.SintesiRisultati.FaxDitta = ((DevExpress.XtraEditors.TextEdit)sender).Text;
 
-            this._hasChanges = true;
+            this.modified = true;
         }
 
         private void TxtPartitaIvaOperatore_EditValueChanged(object sender, EventArgs e)
         {
 
             this.rapportoClone.SintesiRisultati.PartitaIvaDitta = ((DevExpress.XtraEditors.TextEdit)sender).Text;
-            this._hasChanges = true;
+            this.modified = true;
         }
 
         private void TxtCodiceFiscaleOperatore_EditValueChanged(object sender, EventArgs e)
@@ -319,7 +318,7 @@ namespace Praticus.UserControls.Termoidraulico
             // fields use the Ditta suffix.
             this.rapportoClone.SintesiRisultati.CodiceFiscaleOperatore = ((DevExpress.XtraEditors.TextEdit)sender).Text;
 
-            this._hasChanges = true;
+            this.modified = true;
         }
 
         private void TxtRagioneSocialeOperatore_EditValueChanged(object sender, EventArgs e)
@@ -328,7 +327,7 @@ namespace Praticus.UserControls.Termoidraulico
             this.rapportoClone.SintesiRisultati.RagioneSocialeDitta = ((DevExpress.XtraEditors.TextEdit)sender).Text;
 
 
-            this._hasChanges = true;
+            this.modified = true;
         }
 
         private void TxtNomeOperatore_EditValueChanged(object sender, EventArgs e)
@@ -336,14 +335,14 @@ namespace Praticus.UserControls.Termoidraulico
 
             this.rapportoClone.SintesiRisultati.NomeOperatore = ((DevExpress.XtraEditors.TextEdit)sender).Text;
 
-            this._hasChanges = true;
+            this.modified = true;
         }
 
         private void TxtCognomeOperatore_EditValueChanged(object sender, EventArgs e)
         {
             this.rapportoClone.SintesiRisultati.CognomeOperatore = ((DevExpress.XtraEditors.TextEdit)sender).Text;
 
-            this._hasChanges = true;
+            this.modified = true;
         }
 
         private void MemoNoteIntegrative_EditValueChanged(object sender, EventArgs e)
@@ -352,7 +351,7 @@ namespace Praticus.UserControls.Termoidraulico
             // judgement.
             this.rapportoClone.GiudizioRTV.Motivazione = this.memoNoteIntegrative.Text;
 
-            this._hasChanges = true;
+            this.modified = true;
         }
 
         private void chkAnno_CheckedChanged(object sender, EventArgs e)
@@ -452,13 +451,13 @@ namespace Praticus.UserControls.Termoidraulico
         private void txtUtilizzoImpianto_EditValueChanged(object sender, EventArgs e)
         {
             this.rapportoClone.Dati.TipoUtilizzoImpianto = this.txtTipoUtilizzoImpianto.Text;
-            this._hasChanges = true;
+            this.modified = true;
         }
 
         private void txtAlimentatoDa_EditValueChanged(object sender, EventArgs e)
         {
             this.rapportoClone.Dati.Alimentazione = this.txtAlimentatoDa.Text;
-            this._hasChanges = true;
+            this.modified = true;
         }
 
         private void txtAnnoInstallazione_EditValueChanged(object sender, EventArgs e)
@@ -466,43 +465,43 @@ namespace Praticus.UserControls.Termoidraulico
             // The year is stored as raw text, so no numeric range is checked here. An empty string
             // is stored when the field is nulled.
             this.rapportoClone.Dati.AnnoInstallazione = this.txtAnnoInstallazione.Text;
-            this._hasChanges = true;
+            this.modified = true;
         }
 
         private void txtDatiProgetto_EditValueChanged(object sender, EventArgs e)
         {
             this.rapportoClone.Dati.Progetto = this.txtDatiProgetto.Text;
-            this._hasChanges = true;
+            this.modified = true;
         }
 
         private void txtDichiarazioneConformitaConAlOb_EditValueChanged(object sender, EventArgs e)
         {
             this.rapportoClone.Dati.DichiarazioneConformitaConAllegati = this.txtDichiarazioneConformitaConAlOb.Text;
-            this._hasChanges = true;
+            this.modified = true;
         }
 
         private void txtDichiarazioneConformitaNoAlOb_EditValueChanged(object sender, EventArgs e)
         {
             this.rapportoClone.Dati.DichiarazioneConformitaNoAllegati = this.txtDichiarazioneConformitaNoAlOb.Text;
-            this._hasChanges = true;
+            this.modified = true;
         }
 
         private void txtDichiarazioneRispondenzaConAlOb_EditValueChanged(object sender, EventArgs e)
         {
             this.rapportoClone.Dati.DichiarazioneRispondenza= this.txtDichiarazioneRispondenzaConAlOb.Text;
-            this._hasChanges = true;
+            this.modified = true;
         }
 
         private void txtSchedaPresentazioneRisultati_EditValueChanged(object sender, EventArgs e)
         {
             this.rapportoClone.Dati.SchedaPresentazioneRisultati = this.txtSchedaPresentazioneRisultati.Text;
-            this._hasChanges = true;
+            this.modified = true;
         }
 
         private void txtAltroDatiImpianto_EditValueChanged(object sender, EventArgs e)
         {
             this.rapportoClone.Dati.Altro = this.txtAltroDatiImpianto.Text;
-            this._hasChanges = true;
+            this.modified = true;
         }
 
         /// <summary>
@@ -523,7 +522,7 @@ namespace Praticus.UserControls.Termoidraulico
             }
             // The flag is raised on both transitions, including ticking when no data has changed
             // yet.
-            this._hasChanges = true;
+            this.modified = true;
         }
 
         private void chkApparecchiDiTipoBCMunitiVentilatore_CheckedChanged(object sender, EventArgs e)
@@ -540,7 +539,7 @@ namespace Praticus.UserControls.Termoidraulico
                 // and the model show the same empty state.
                 this.ctrlSezione_2_3_3_b.SetData(this.rapportoClone.ApparecchiTipoBCVentilatore);
             }
-            this._hasChanges = true;
+            this.modified = true;
         }
 
         #endregion

@@ -15,7 +15,6 @@ namespace Praticus.UserControls.Termoidraulico
 {
 	public partial class CtrlDatiRapportoTecnicoVerifica : CtrlBasePraticus
 	{
-        private bool modificato;
 		public CtrlDatiRapportoTecnicoVerifica()
 		{
 			InitializeComponent();
@@ -171,7 +170,7 @@ namespace Praticus.UserControls.Termoidraulico
 		{
 			// Nothing is written when no change was made, so the document's modified flag is left
 			// as it was.
-			switch (modificato)
+			switch (modified)
 			{
 				case true:
 					// Each child control writes into the clone objects it received in LoadSezioni
@@ -197,10 +196,10 @@ namespace Praticus.UserControls.Termoidraulico
 					this.ctrlMetodoDiControllo.Commit();
 					this.ctrlSchemaImpianto.Commit();
 					rapporto.Copy(rapportoClone);
-					// modificato is always true inside this branch, so the document is flagged as
+					// modified is always true inside this branch, so the document is flagged as
 					// modified before the local flag is reset.
-					docManager.Documento.IsModified = modificato;
-					modificato = false;
+					docManager.Documento.IsModified = modified;
+					modified = false;
 					break;
 			}
 		}
