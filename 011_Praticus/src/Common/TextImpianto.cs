@@ -1,12 +1,12 @@
 namespace Praticus.Common
 {
     /// <summary>
-    /// Base of the configuration data: the identifier each datum is saved and found by, empty
-    /// until the datum sets or loads one.
+    /// Base of the configuration data: the identifier each datum is saved and found by, a new
+    /// Guid for a new datum until it loads its own.
     /// </summary>
     public class TextImpianto
     {
-        protected string id = string.Empty;
+        protected string id = System.Guid.NewGuid().ToString();
 
         public string Id
         {
