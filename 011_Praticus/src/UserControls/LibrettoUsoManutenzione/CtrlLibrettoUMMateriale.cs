@@ -579,7 +579,8 @@ namespace Praticus.UserControls.LibrettoUsoManutenzione
         #region [ Aggiungi da menu di scelta ]
         /// <summary>
         /// A new row gets a GUID as its Codice. That keeps it distinct from archive rows in the
-        /// Codice-based duplicate checks used during import.
+        /// Codice-based duplicate checks used during import. Its Materiale is the description of
+        /// the material the booklet belongs to (empty while none is chosen), which Save writes.
         /// </summary>
         private void btnNuovoRequisito_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
@@ -592,6 +593,7 @@ namespace Praticus.UserControls.LibrettoUsoManutenzione
             // throws.
             r.TipoImpianto = certificazione.TipoCertificazione;
             r.Codice = Guid.NewGuid().ToString();
+            r.Materiale = rif.Materiale?.Descrizione ?? string.Empty;
             librettoUMMateriale.Requisiti.Add(r);
             gridCtrlRequisiti.RefreshDataSource();
 
@@ -616,6 +618,7 @@ namespace Praticus.UserControls.LibrettoUsoManutenzione
             r.Tipo = EnumTipoDiDatoLibretto.PRESTAZIONE;
             r.TipoImpianto = certificazione.TipoCertificazione;
             r.Codice = Guid.NewGuid().ToString();
+            r.Materiale = rif.Materiale?.Descrizione ?? string.Empty;
             librettoUMMateriale.Prestazioni.Add(r);
             gridCtrlPrestazioni.RefreshDataSource();
 
@@ -635,6 +638,7 @@ namespace Praticus.UserControls.LibrettoUsoManutenzione
             r.Tipo = EnumTipoDiDatoLibretto.CONTROLLO;
             r.TipoImpianto = certificazione.TipoCertificazione;
             r.Codice = Guid.NewGuid().ToString();
+            r.Materiale = rif.Materiale?.Descrizione ?? string.Empty;
             librettoUMMateriale.Controlli.Add(r);
             gridCtrlControlli.RefreshDataSource();
 
@@ -654,6 +658,7 @@ namespace Praticus.UserControls.LibrettoUsoManutenzione
             r.Tipo = EnumTipoDiDatoLibretto.INTERVENTO;
             r.TipoImpianto = certificazione.TipoCertificazione;
             r.Codice = Guid.NewGuid().ToString();
+            r.Materiale = rif.Materiale?.Descrizione ?? string.Empty;
             librettoUMMateriale.Interventi.Add(r);
             gridCtrlInterventi.RefreshDataSource();
 
