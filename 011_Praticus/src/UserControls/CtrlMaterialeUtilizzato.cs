@@ -297,6 +297,14 @@ namespace Praticus.UserControls
         }
 
         /// <summary>
+        /// The code and the description are checked by the general data's panel.
+        /// </summary>
+        public override bool ValidateData()
+        {
+            return this.ctrlMaterialeUtilizzatoGenerale.ValidateData();
+        }
+
+        /// <summary>
         /// Memorizzazione dei dati
         /// </summary>
         public override void Commit()
