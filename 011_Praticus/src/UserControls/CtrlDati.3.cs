@@ -648,6 +648,12 @@ namespace Praticus.UserControls
                 Tavola tavola = ((TreeNode)tvDocumento.SelectedNode).Data as Tavola;
                 if (tavola != null)
                 {
+                    // The node is removed first because RemoveSelectedNode moves the selection to
+                    // the parent: the sheet's page, left, commits and writes its drawing, so the
+                    // file is deleted after it. GetCertificazionePadre on the next lines then
+                    // starts from that parent node and still reaches the same installation.
+                    RemoveSelectedNode();
+
                     //rimuoviamo la tavola dal disco
                     string filePath = Path.Combine(
                         docManager.FolderPathTavole,
@@ -661,11 +667,6 @@ namespace Praticus.UserControls
                         }
                         catch { }
                     }
-
-                    // The node is removed first because RemoveSelectedNode moves the selection to
-                    // the parent. GetCertificazionePadre on the next lines then starts from that
-                    // parent node and still reaches the same installation.
-                    RemoveSelectedNode();
 
                     //rimuoviamo la tavola dal dataset
                     CertificazioneImpianto impianto = GetCertificazionePadre(tvDocumento.SelectedNode) as CertificazioneImpianto;
