@@ -15,14 +15,14 @@ namespace Praticus.Biz
 
         /// <summary>
         /// IMPIANTO_ELETTRICO_INDUSTRIALE_NonUsato is served with the IMPIANTO_ELETTRICO text. A
-        /// type with no entry makes Find return null and the property access throw.
+        /// type with no entry (NON_INDICATO) has none: null.
         /// </summary>
         public string GetXmlCertificazione(TipoCertificazione tipoCertificazione)
         {
             if (tipoCertificazione == TipoCertificazione.IMPIANTO_ELETTRICO_INDUSTRIALE_NonUsato)
                 tipoCertificazione = TipoCertificazione.IMPIANTO_ELETTRICO;
 
-            return this.Certificazioni.Find(item => item.TipoCertificazione == tipoCertificazione).SourceXML;
+            return this.Certificazioni.Find(item => item.TipoCertificazione == tipoCertificazione)?.SourceXML;
         }
 
         /// <summary>

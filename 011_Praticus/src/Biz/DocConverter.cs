@@ -543,6 +543,9 @@ namespace Praticus.Biz
         public static CertificazioneImpianto GetCertificazioneImpiantoSorgente(TipoCertificazione tipoCertificazione)
         {
             string nomeFileXml = DataStoreManager.ArchivioCertificazioni.GetXmlCertificazione(tipoCertificazione);
+            // A type the archive has no certification for has no source.
+            if (nomeFileXml == null)
+                return null;
             string path = Path.Combine(PathManager.FolderPathModelliXML, Path.GetFileName(nomeFileXml));
 
             ZendaRo.Data.cDataSourceZendaRo source = new ZendaRo.Data.cDataSourceZendaRo(PathManager.FilePathArchivioCertificazioni, '/');
