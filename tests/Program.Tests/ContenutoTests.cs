@@ -205,6 +205,10 @@ namespace Program.Tests
             Pagina<CtrlDatiGeneraliImpiantoTermoidraulico>(gas);
             // ... and its page offers the purchase.
             Assert.Contains("Funzione disponibile solo con il modulo acquistato e la licenza attiva (Praticus-37/08).", mostrati);
+            // A type the installed certification index has no entry for gives FrmDoc.AddCertificazione no installation.
+            DocumentiTests.Installa(Praticus.Global.PathManagerZendaro.FilePathCertificazioniImpianto);
+            DataStoreManager.LoadCertificazioniImpianto();
+            Assert.Null(DocConverter.GetCertificazioneImpiantoSorgente(TipoCertificazione.NON_INDICATO));
         }
 
         // J20: the client typed on its page reaches the document when the user moves to another node.
@@ -554,7 +558,8 @@ namespace Program.Tests
         }
 
         // J23: an installation of a material, added through its dialog, needs its reference; a
-        // requirement added on the dialog's maintenance-booklet tab is kept in its booklet.
+        // requirement added on the dialog's maintenance-booklet tab is kept in its booklet, with
+        // its material, and the pratica is saved and reopened with it.
         [Fact]
         public void InstallazioneMateriale_ConRequisitoDelLibretto()
         {
@@ -577,6 +582,31 @@ namespace Program.Tests
             var installazione = Assert.Single(materiale.GetRiferimentiAlMateriale());
             Assert.Equal("Q1", installazione.Riferimento);
             Assert.Equal(TipoCertificazione.IMPIANTO_ELETTRICO, Assert.Single(installazione.LibrettoUMMateriale.Requisiti).TipoImpianto);
+
+            var riaperto = Riaperta().Certificazioni.Single().MaterialiUtilizzati.Single().GetRiferimentiAlMateriale().Single();
+            Assert.Equal("Interruttore", Assert.Single(riaperto.LibrettoUMMateriale.Requisiti).Materiale);
+        }
+
+        // J23: a new material confirmed with its fields empty is refused for its code; with its
+        // code and description typed it is added.
+        [Fact]
+        public void NuovoMateriale_SenzaCodiceRifiutato()
+        {
+            var elettrico = Aggiungi(Elettrico());
+            Sezioni(elettrico, SezioneInput.TipoSpecialeSezioneInput.MaterialiUtilizzati);
+            var pagina = Pagina<CtrlMaterialiUtilizzati>(elettrico.SezioniInput[0]);
+            passi.Enqueue(f => Clic(f, "btnConferma_Click"));
+            passi.Enqueue(f =>
+            {
+                Campo<TextEdit>(f, "txtCodice").Text = "INT-16";
+                Campo<TextEdit>(f, "txtDescrizione").Text = "Interruttore";
+                Clic(f, "btnConferma_Click");
+            });
+
+            Clic(pagina, "btnNuovoMateriale_ItemClick");
+
+            Assert.Contains("Indicare il CODICE del materiale.", mostrati);
+            Assert.Equal("INT-16", Assert.Single(elettrico.MaterialiUtilizzati).Codice);
         }
 
         // J23: the typological report: another marking typed; listing the certified apparatus
@@ -929,6 +959,61 @@ namespace Program.Tests
 
             Assert.Equal("PDR-7", Assert.Single(gas.RapportiRTV).Dati.CodicePuntoRiconsegna);
             Assert.DoesNotContain("Non sono stati indicati per l'impianto in questione i dati sul codice PDR o sulla matricola del contatore.", mostrati);
+        }
+
+        // J25: the user's surname typed in the RTV dialog is in the report added, in the print
+        // composed on its page, and back after the pratica is saved and reopened.
+        [Fact]
+        public void RapportoRTV_CognomeNellaStampaERiaperto()
+        {
+            DocumentiTests.Installa(Praticus.Global.PathManagerTermoIdraulico.FileModelloRTV);
+            Directory.CreateDirectory(dm.FolderPathStampe);
+            var gas = (CertificazioneImpiantoGAS)Aggiungi(Gas());
+            Sezioni(gas, SezioneInput.TipoSpecialeSezioneInput.DatiAllegatiCIG);
+            passi.Enqueue(f =>
+            {
+                Campo<TextEdit>(f, "txtCognomeUtilizzatore").Text = "Verdi";
+                Clic(f, "btnConferma_Click");
+            });
+
+            Pagina<CtrlRapportiTecniciVerifica>(gas.RapportiRTV).AggiungiRapporto();
+
+            var rapporto = Assert.Single(gas.RapportiRTV);
+            Assert.Equal("Verdi", rapporto.Dati.CognomeUtilizzatore);
+            Clic(Campo<Control>(Pagina<CtrlRapportoRTV>(rapporto), "ctrlStampaDocumento1"), "btnComponi_Click");
+            Assert.Contains("Utilizzatore: Verdi", File.ReadAllText(Path.Combine(dm.FolderPathStampe, rapporto.Id + ".rtf")));
+            Assert.Equal("Verdi", ((CertificazioneImpiantoGAS)Riaperta().Certificazioni.Single()).RapportiRTV.Single().Dati.CognomeUtilizzatore);
+        }
+
+        // J24: two A/12 modules added through their dialog, of 27.5 and 18 kW, each compose their
+        // own print from their page.
+        [Fact]
+        public void ModuliA12_DueStampeDistinte()
+        {
+            DocumentiTests.Installa(Praticus.Global.PathManagerTermoIdraulico.FileModelloModuloA12);
+            Directory.CreateDirectory(dm.FolderPathStampe);
+            var gas = (CertificazioneImpiantoGAS)Aggiungi(Gas());
+            Sezioni(gas);
+            var generali = Pagina<CtrlDatiGeneraliImpiantoTermoidraulico>(gas);
+            Campo<TextEdit>(generali, "txtMatricolaContatore").Text = "M-1";
+            Campo<TextEdit>(generali, "txtCodicePuntoRiconsegna").Text = "PDR-7";
+            var pagina = Pagina<CtrlModuliA12>(gas.ModuliA12);
+            var portate = new[] { 27.5, 18.0 };
+            foreach (var portata in portate)
+            {
+                passi.Enqueue(f =>
+                {
+                    Campo<SpinEdit>(f, "sePortataTermicaComplessiva").EditValue = (decimal)portata;
+                    Clic(f, "btnConferma_Click");
+                });
+                pagina.AggiungiModulo();
+            }
+
+            Assert.Equal(2, gas.ModuliA12.Count);
+            foreach (var modulo in gas.ModuliA12)
+                typeof(CtrlModuloA12).GetMethod("GeneraDocumentoDiStampa", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Pagina<CtrlModuloA12>(modulo), null);
+            for (int i = 0; i < 2; i++)
+                Assert.Contains("Portata termica complessiva " + portate[i].ToString("N1") + " kW", File.ReadAllText(Path.Combine(dm.FolderPathStampe, gas.ModuliA12[i].Id + ".rtf")));
         }
 
         // J51: an F-Gas notice added in FrmDocFGas through its dialog (refused without an

@@ -86,7 +86,7 @@ namespace Program.Tests
         }
 
         /// <summary>An installed print model (011_Praticus/data, ZENDARO container) where the program unpacks it.</summary>
-        static void Installa(string file)
+        internal static void Installa(string file)
         {
             Directory.CreateDirectory(Path.GetDirectoryName(file));
             File.Copy(Dati("containers/[/Help/PraticusWeb.zendaro]/" + file.Substring(PathManager.FolderPathZendaro.Length + 1).Replace('\\', '/')), file, true);

@@ -161,6 +161,26 @@ namespace Program.Tests
             Assert.True(frm.DocManager.Documento.IsModified);
         }
 
+        // J29: a sheet deleted from the tree's menu while its page is shown, after the question:
+        // its node, its entry and its .vdcl are gone.
+        [Fact]
+        public void EliminaTavola_NodoEFileRimossi()
+        {
+            Seleziona(impianto.AllegatiETavole.Tavole);
+            Menu(Azione.AGGIUNGI_TAVOLA, null);
+            Tavola tavola = impianto.AllegatiETavole.Tavole.Single();
+            string file = Path.Combine(frm.DocManager.FolderPathTavole, tavola.FileVDCL);
+            Seleziona(tavola);
+            Assert.True(File.Exists(file));
+            dialogo = f => f.DialogResult = DialogResult.Yes;
+
+            Menu(Azione.ELIMINA_NODO, null);
+
+            Assert.Empty(impianto.AllegatiETavole.Tavole);
+            Assert.Null(Nodo(tavola));
+            Assert.False(File.Exists(file));
+        }
+
         /// <summary>The installed panel symbols and protection categories (100 MT, 101 DIFF)
         /// copied into the test's data folder, the categories read as the start reads them.</summary>
         static void Installati()
