@@ -52,5 +52,34 @@ namespace Program.Tests
                 doc.Dispose();
             }
         }
+
+        [Fact]
+        public void StepButtons_AtTheTreesFirstAndLastNode_AreOff()
+        {
+            Core.Initialise();
+            using (var main = new FrmMain(new string[0]))
+            {
+                var flags = BindingFlags.NonPublic | BindingFlags.Instance;
+                var args = new object[] { PathManager.DocTemplate, null, true, false, null };
+                Assert.True((bool)typeof(FrmMain).GetMethod("LoadDocument", flags).Invoke(main, args));
+                var doc = (FrmDoc)args[4];
+                var albero = (TreeView)doc.ControlloDocumento.Controls.Find("tvDocumento", true)[0];
+                var avanti = (BarItem)typeof(FrmMain).GetField("tbNextPage", flags).GetValue(main);
+                var indietro = (BarItem)typeof(FrmMain).GetField("tbPreviousPage", flags).GetValue(main);
+                TreeNode ultimo = albero.Nodes[albero.Nodes.Count - 1];
+                while (ultimo.NextVisibleNode != null)
+                    ultimo = ultimo.NextVisibleNode;
+
+                albero.SelectedNode = albero.Nodes[0].Nodes[0];
+                Assert.True(avanti.Enabled && indietro.Enabled);
+                albero.SelectedNode = albero.Nodes[0];
+                Assert.False(indietro.Enabled);
+                Assert.True(avanti.Enabled);
+                albero.SelectedNode = ultimo;
+                Assert.False(avanti.Enabled);
+                Assert.True(indietro.Enabled);
+                doc.Dispose();
+            }
+        }
     }
 }

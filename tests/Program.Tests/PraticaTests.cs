@@ -195,6 +195,29 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void Salva_UnNomeSenzaEstensione_ScriveUnDiCo_CheTrascinatoSullaFinestraSiApre()
+        {
+            using (var frm = Nuova())
+            {
+                Rispondi(() => Assert.True(frm.SaveDocument(false, false)), salvaCome: Path.Combine(dir, "C"));
+                frm.DocManager.CloseDocument();
+            }
+            string file = Path.Combine(dir, "C.DiCo");
+            Assert.True(File.Exists(file));
+
+            using (var main = new Praticus.FrmMain(new string[0]))
+            {
+                var drop = new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { file }), 0, 0, 0, DragDropEffects.All, DragDropEffects.All);
+                Rispondi(() => typeof(Praticus.FrmMain).GetMethod("FrmMain_DragDrop", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, new object[] { main, drop }));
+
+                var aperta = Assert.IsType<FrmDoc>(Assert.Single(main.MdiChildren));
+                Assert.Equal(file, aperta.DocManager.FilePath);
+                aperta.DocManager.CloseDocument();
+                aperta.Dispose();
+            }
+        }
+
+        [Fact]
         public void Chiusura_DiUnaPraticaModificata_ChiedeSeSalvare_EAnnullaLaTieneAperta()
         {
             string file = Salvata("Rossi", "Rossi");
@@ -214,6 +237,20 @@ namespace Program.Tests
                 Assert.Equal("Rossi", again.DocManager.Documento.Committente.Cognome);
                 again.DocManager.CloseDocument();
             }
+        }
+
+        [Fact]
+        public void Chiusura_DopoUnNomeScrittoNellaPagina_ChiedeSeSalvare()
+        {
+            var frm = Apri(Salvata("Rossi", "Rossi"));
+            frm.Show();
+            frm.ControlloDocumento.MoveNextNode();
+            Campo<Control>(frm.ControlloDocumento, "currentControl").Controls.Find("txtCognome", true)[0].Text = "Verdi";
+
+            Rispondi(frm.Close, DialogResult.No);
+
+            Assert.Equal(new[] { "Salvare il file 'Rossi'?" }, messaggi);
+            Assert.True(frm.IsDisposed);
         }
 
         [Fact]
@@ -238,6 +275,7 @@ namespace Program.Tests
             Rispondi(() => Assert.False(Verifica(nuovo, new ConversioneFormato())));
 
             Assert.Contains(messaggi, m => m.Contains("altro.DiCo"));
+            Assert.Contains(messaggi, m => m.Contains(string.Format("{0}", Core.ApplicationInfo.FileVersion + 1)));
         }
 
         [Fact]
@@ -390,6 +428,23 @@ namespace Program.Tests
                 Rispondi(frm.VerificaDatiImmessi);
 
                 Assert.Equal(new[] { "Segnalazione 1 di 1:\nNon è stato impostato alcun valore.", "Non sono stati trovati dati mancanti o non validi." }, messaggi);
+            }
+        }
+
+        [Fact]
+        public void TrascinaIlCommittente_SuUnAltraPratica_LoCopiaENeMostraLaPagina()
+        {
+            using (var da = Apri(Salvata("Rossi", "Rossi")))
+            using (var a = Nuova())
+            {
+                var trascinato = new DataObject(typeof(App.Forms.BaseTreeNode).ToString(), Albero(da).Nodes[0].Nodes[0]);
+                var drop = new DragEventArgs(trascinato, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy);
+                Rispondi(() => typeof(Praticus.UserControls.CtrlDati).GetMethod("tvDocumento_DragDrop", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(a.ControlloDocumento, new object[] { Albero(a), drop }));
+
+                Assert.Equal("Rossi", a.DocManager.Documento.Committente.Cognome);
+                Assert.Equal("Rossi", Campo<Control>(a.ControlloDocumento, "currentControl").Controls.Find("txtCognome", true)[0].Text);
+                da.DocManager.CloseDocument();
             }
         }
 

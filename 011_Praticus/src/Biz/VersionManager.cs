@@ -21,8 +21,7 @@ namespace Praticus.Biz
         public static bool CheckFile(string filePath, ConversioneFormato conversione, bool mostraAvvisi)
         {
             VersionManager versionManager = new VersionManager();
-            // The flag is inverted here, so the warnings are shown when the caller passes
-            // mostraAvvisi as false.
+            // The flag is inverted here: the checks take whether to open without the warnings.
             return versionManager.CheckFile2(filePath, conversione, !mostraAvvisi);
         }
 
@@ -79,10 +78,10 @@ namespace Praticus.Biz
         private void UpgradeCheckPraticus(VersionInfo versionInfo, bool apriSenzaAvvisoVersione)
         {
             // Any file saved by a newer file format than this application is refused; the message
-            // is shown only when apriSenzaAvvisoVersione is true.
+            // is left out only when apriSenzaAvvisoVersione is true.
             if (Utility && versionInfo.FileVersion > Core.ApplicationInfo.FileVersion)
             {
-                if (apriSenzaAvvisoVersione)
+                if (!apriSenzaAvvisoVersione)
                 {
 
                     string messaggio = string.Format(Language.ResVersionManager.FileRealizzatoVersioneRecente, versionInfo.FileVersion);
@@ -96,7 +95,7 @@ namespace Praticus.Biz
         {
             if (Utility && versionInfo.FileVersion > Core.ApplicationInfo.FileVersion && versionInfo.FileVersion < 5.00m)
             {
-                if (apriSenzaAvvisoVersione)
+                if (!apriSenzaAvvisoVersione)
                 {
 
                     string messaggio = string.Format(Language.ResVersionManager.FileNonCompatibile1, Path.GetFileName(filePath), versionInfo.FileVersion);

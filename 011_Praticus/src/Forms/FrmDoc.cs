@@ -363,10 +363,13 @@ namespace Praticus.Forms
         }
 
         /// <summary>
-        /// A change turns the host's Undo on; a reset (after loading or an undo) turns it off.
+        /// A change marks the document modified and turns the host's Undo on; a reset (after
+        /// loading or an undo) turns Undo off.
         /// </summary>
         private void ctrlDati_ModifiedData(bool modified)
         {
+            if (modified)
+                docManager.Documento.IsModified = true;
             FrmMain main = MdiParent as FrmMain;
             if (main == null)
                 return;
@@ -377,18 +380,18 @@ namespace Praticus.Forms
         }
 
         /// <summary>
-        /// Tells the host which navigation buttons apply to the new node and refreshes its node
-        /// commands.
+        /// Refreshes the host's node commands, then tells it which navigation buttons apply to the
+        /// new node (the refresh turns them all on).
         /// </summary>
         private void tvDocumento_AfterSelect(object sender, TreeViewEventArgs e)
         {
-            TreeNode node = tvDocumento.SelectedNode;
-            if (node != null)
-                OnNavigatore(new NavigatoreEventArgs(node.NextVisibleNode != null, node.PrevVisibleNode != null));
-
             FrmMain main = MdiParent as FrmMain;
             if (main != null)
                 main.ImpostaToolbar();
+
+            TreeNode node = tvDocumento.SelectedNode;
+            if (node != null)
+                OnNavigatore(new NavigatoreEventArgs(node.NextVisibleNode != null, node.PrevVisibleNode != null));
         }
 
         /// <summary>

@@ -23,6 +23,8 @@ namespace Praticus.Global
             {
                 ApplicationName = "Praticus";
                 ApplicationInternalName = "Praticus";
+                FileExtensionSimple = "DiCo";
+                FileTypeName = "Documento di DiCo";
             }
 
             /// <summary>The product the licence service knows this program as.</summary>

@@ -556,7 +556,7 @@ namespace Praticus.UserControls
                 docManager.Documento.Committente.Copy((e.DatoDropped as CommittenteEProprietario).Committente);
                 CtrlCommittenteProprietario ctrlcp = GetCtrlFromObject(e.DatoDropped) as CtrlCommittenteProprietario;
                 if (ctrlcp != null)
-                    ctrlcp.LoadData();
+                    ctrlcp.SetData(docManager.Documento);
             }
 
             else if (e.DatoDropped is Proprietario)
