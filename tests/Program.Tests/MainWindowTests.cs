@@ -60,9 +60,13 @@ namespace Program.Tests
             using (var main = new FrmMain(new string[0]))
             {
                 var flags = BindingFlags.NonPublic | BindingFlags.Instance;
+                // The main window shown as behind the licence gate: without its load's web-licence check.
+                main.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), main, typeof(FrmMain).GetMethod("FrmMain_Load", flags));
+                main.Show();
                 var args = new object[] { PathManager.DocTemplate, null, true, false, null };
                 Assert.True((bool)typeof(FrmMain).GetMethod("LoadDocument", flags).Invoke(main, args));
                 var doc = (FrmDoc)args[4];
+                Assert.Same(doc, main.ActiveMdiChild);
                 var albero = (TreeView)doc.ControlloDocumento.Controls.Find("tvDocumento", true)[0];
                 var avanti = (BarItem)typeof(FrmMain).GetField("tbNextPage", flags).GetValue(main);
                 var indietro = (BarItem)typeof(FrmMain).GetField("tbPreviousPage", flags).GetValue(main);
