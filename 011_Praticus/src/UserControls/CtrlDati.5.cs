@@ -564,14 +564,14 @@ namespace Praticus.UserControls
                 docManager.Documento.Proprietario.Copy((e.DatoDropped as Proprietario));
                 CtrlCommittenteProprietario ctrlcp = GetCtrlFromObject(e.DatoDropped) as CtrlCommittenteProprietario;
                 if (ctrlcp != null)
-                    ctrlcp.LoadData();
+                    ctrlcp.SetData(docManager.Documento);
             }
             else if (e.DatoDropped is Committente)
             {
                 docManager.Documento.Committente.Copy((e.DatoDropped as Committente));
                 CtrlCommittenteProprietario ctrlcp = GetCtrlFromObject(e.DatoDropped) as CtrlCommittenteProprietario;
                 if (ctrlcp != null)
-                    ctrlcp.LoadData();
+                    ctrlcp.SetData(docManager.Documento);
             }
 
 
@@ -580,14 +580,14 @@ namespace Praticus.UserControls
                 docManager.Documento.Tecnico.Copy((e.DatoDropped as Persona));
                 CtrlProfessionista ctrlt = GetCtrlFromObject(e.DatoDropped) as CtrlProfessionista;
                 if (ctrlt != null)
-                    ctrlt.LoadData();
+                    ctrlt.SetData(docManager.Documento);
             }
             else if (e.DatoDropped is Impresa)
             {
                 docManager.Documento.Impresa.Copy((e.DatoDropped as Impresa));
                 CtrlImpresa ctrli = GetCtrlFromObject(e.DatoDropped) as CtrlImpresa;
                 if (ctrli != null)
-                    ctrli.LoadData();
+                    ctrli.SetData(docManager.Documento);
             }
             else if (e.DatoDropped is EdificioECartelloInformativo)
             {
@@ -595,7 +595,7 @@ namespace Praticus.UserControls
                 docManager.Documento.CartelloInformativo.Copy(((e.DatoDropped as EdificioECartelloInformativo)).CartelloInformativo);
                 CtrlDatiEdificio ctrlde = GetCtrlFromObject(e.DatoDropped) as CtrlDatiEdificio;
                 if (ctrlde != null)
-                    ctrlde.LoadData();
+                    ctrlde.SetData(docManager.Documento);
             }
 
             else if (e.DatoDropped is DatiGenerali)
