@@ -281,10 +281,11 @@ namespace Praticus
             this.tbDuplica,
             this.tbAggiungiImpiantoClimatizzazione,
             this.btnArchivioPersonaleCertificato,
-            this.tbAggiungiImpiantoFotovoltaico
+            this.tbAggiungiImpiantoFotovoltaico,
+            this.btnGeneraCertBanda
             });
 			this.ribbonCtrl.Location = new System.Drawing.Point(0, 0);
-			this.ribbonCtrl.MaxItemId = 66;
+			this.ribbonCtrl.MaxItemId = 67;
 			this.ribbonCtrl.Name = "ribbonCtrl";
 			this.ribbonCtrl.Pages.AddRange(new DevExpress.XtraBars.Ribbon.RibbonPage[] {
             this.rpDati,
@@ -431,6 +432,15 @@ namespace Praticus
 			this.tbAggiungiImpiantoAntenneTV.ImageOptions.LargeImage = global::Praticus.ResToolbar.AggiungiImpiantoAntenne;
 			this.tbAggiungiImpiantoAntenneTV.Name = "tbAggiungiImpiantoAntenneTV";
             this.tbAggiungiImpiantoAntenneTV.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.tbAggiungiImpianto_ItemClick);
+			// 
+			// btnGeneraCertBanda
+			// 
+			this.btnGeneraCertBanda.Caption = "Attestazione BANDA ULTRA LARGA";
+			this.btnGeneraCertBanda.Id = 66;
+			this.btnGeneraCertBanda.ImageOptions.LargeImage = global::Praticus.ResToolbar.DocumentoDico;
+			this.btnGeneraCertBanda.Name = "btnGeneraCertBanda";
+			this.btnGeneraCertBanda.RibbonStyle = ((DevExpress.XtraBars.Ribbon.RibbonItemStyles)(DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large));
+			this.btnGeneraCertBanda.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnGeneraCertBanda_ItemClick);
 			// 
 			// tbAggiungiImpiantoCancelli
 			// 
@@ -736,6 +746,7 @@ namespace Praticus
             rpGroupImpianti.ItemLinks.Add(this.tbAggiungiImpiantoAscensori);
             rpGroupImpianti.ItemLinks.Add(this.tbAggiungiImpiantoVideoSorveglianza);
             rpGroupImpianti.ItemLinks.Add(this.tbAggiungiImpiantoAntenneTV);
+            rpGroupImpianti.ItemLinks.Add(this.btnGeneraCertBanda);
             rpGroupImpianti.ItemLinks.Add(this.tbAcquistaModuloElettrico);
             rpGroupImpianti.Name = "rpGroupImpianti";
             rpGroupImpianti.Text = "Impianti ELETTRICI";

@@ -119,6 +119,7 @@ namespace Praticus
             this.tbAggiungiImpiantoIdrosanitario = new DevExpress.XtraBars.BarButtonItem();
             this.btnNuovoImpiantoAntenneTV = new DevExpress.XtraEditors.SimpleButton();
             this.tbAggiungiImpiantoAntenneTV = new DevExpress.XtraBars.BarButtonItem();
+            this.btnGeneraCertBanda = new DevExpress.XtraBars.BarButtonItem();
             this.lblNoteImpianti = new DevExpress.XtraEditors.LabelControl();
             this.btnNuovoImpiantoCancelli = new DevExpress.XtraEditors.SimpleButton();
             this.tbAggiungiImpiantoCancelli = new DevExpress.XtraBars.BarButtonItem();

@@ -155,6 +155,7 @@ namespace Praticus
 		private DevExpress.XtraBars.BarButtonItem tbAggiungiImpiantoIdrosanitario;
 		private DevExpress.XtraEditors.SimpleButton btnNuovoImpiantoAntenneTV;
 		private DevExpress.XtraBars.BarButtonItem tbAggiungiImpiantoAntenneTV;
+		private DevExpress.XtraBars.BarButtonItem btnGeneraCertBanda;
 		private DevExpress.XtraEditors.LabelControl lblNoteImpianti;
 		private DevExpress.XtraEditors.SimpleButton btnNuovoImpiantoCancelli;
 		private DevExpress.XtraBars.BarButtonItem tbAggiungiImpiantoCancelli;

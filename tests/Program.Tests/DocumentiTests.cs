@@ -200,6 +200,33 @@ namespace Program.Tests
                 Assert.False(frm.Documento.Modificato);
             }
         }
+
+        /// <summary>A click on a bar item, as its link on the ribbon or menu raises it.</summary>
+        static void Premi(DevExpress.XtraBars.BarItem item, DevExpress.XtraBars.BarItemLink link = null) =>
+            typeof(DevExpress.XtraBars.BarItem).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(item, new object[] { link });
+
+        [Fact]
+        public void AttestazioneBUL_StandAlone_OpenedByItsItemInTheElectricalGroupOfTheMainWindow()
+        {
+            using (var main = new Praticus.FrmMain(new string[0]))
+            using (var timer = new Timer { Interval = 100 })
+            {
+                string titolo = null;
+                timer.Tick += (s, e) =>
+                {
+                    var form = Application.OpenForms.OfType<FrmBandaUltraLarga>().FirstOrDefault(f => f.Modal);
+                    if (form == null) return;
+                    timer.Stop();
+                    titolo = form.Text;
+                    form.DialogResult = DialogResult.Cancel;
+                };
+                timer.Start();
+                var gruppo = (DevExpress.XtraBars.Ribbon.RibbonPageGroup)Campo(main, "rpGroupImpianti");
+                var link = gruppo.ItemLinks.Cast<DevExpress.XtraBars.BarItemLink>().Single(l => l.Item.Name == "btnGeneraCertBanda");
+                Premi(link.Item, link);
+                Assert.Equal("Attestazione di Conformità Banda Ultra Larga", titolo);
+            }
+        }
     
         [Fact]
         public void ConformitaQuadro_ComposedFromItsModel_AndMarkedGenerated()
