@@ -309,7 +309,7 @@ namespace DocumentEditor
             if (string.IsNullOrEmpty(FileNameCorrente)) SaveAs(); else SalvaRtf(FileNameCorrente);
         }
         protected void saveAsItem_ItemClick(object sender, EventArgs e) => SaveAs();
-        protected void exportRtfItem_ItemClick(object sender, EventArgs e) => SaveAs();
+        protected void exportRtfItem_ItemClick(object sender, EventArgs e) => SaveAs(true);
         protected void exportItem_ItemClick(object sender, EventArgs e) => SaveAs();
         protected void salvaDocumentoClick(object sender, EventArgs e) => SaveAs();
         protected void exportPdfItem_ItemClick(object sender, EventArgs e) => ExportPdf();
@@ -327,12 +327,19 @@ namespace DocumentEditor
         protected void deleteDocumentItem_ItemClick(object sender, EventArgs e) => EliminazioneRichiesta?.Invoke(this, EventArgs.Empty);
         protected void EliminaClick(object sender, EventArgs e) => EliminazioneRichiesta?.Invoke(this, EventArgs.Empty);
         protected void lockDocumentItem_ItemClick(object sender, EventArgs e) => ReadOnly = !ReadOnly;
-        protected void protectItem_ItemClick(object sender, EventArgs e) => ReadOnly = !ReadOnly;
+        /// <summary>Asks the host to open the document for editing (ModificaDocumentoRichiesta).</summary>
+        protected void protectItem_ItemClick(object sender, EventArgs e) => RichiestaModificaDocumento(e);
 
-        void SaveAs()
+        /// <summary>Saves under a name the user picks; an export writes the copy and leaves the
+        /// current file and the modified state as they were.</summary>
+        void SaveAs(bool export = false)
         {
             using (var dialog = new SaveFileDialog { Filter = "RTF (*.rtf)|*.rtf", FileName = Path.GetFileName(FileNameCorrente ?? "") })
-                if (dialog.ShowDialog(this) == DialogResult.OK) SalvaRtf(dialog.FileName);
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                {
+                    if (export) File.WriteAllText(dialog.FileName, tern.GetTerBuffer(), System.Text.Encoding.ASCII);
+                    else SalvaRtf(dialog.FileName);
+                }
         }
 
         void ExportPdf()

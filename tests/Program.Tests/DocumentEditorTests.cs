@@ -24,6 +24,8 @@ namespace Program.Tests
             public void Lock() => lockDocumentItem_ItemClick(this, EventArgs.Empty);
             public void ParagraphSpacing() => lineSpacingItem_ItemClick(this, EventArgs.Empty);
             public void ParagraphBorders() => bulletsItem_ItemClick(this, EventArgs.Empty);
+            public void ExportRtf() => exportRtfItem_ItemClick(this, EventArgs.Empty);
+            public void Save() => saveItem_ItemClick(this, EventArgs.Empty);
         }
 
         /// <summary>Runs the command; the modal dialog it opens is filled in and closed with OK.</summary>
@@ -39,6 +41,29 @@ namespace Program.Tests
                         timer.Stop();
                         fill(open);
                         open.DialogResult = DialogResult.OK;
+                    }
+                };
+                timer.Start();
+                command();
+            }
+        }
+
+        static object Field(object o, string name, Type type = null) =>
+            (type ?? o.GetType()).GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(o);
+
+        /// <summary>Runs the command; the file dialog it opens is given the path and confirmed.</summary>
+        static void WithFileDialog(Action command, string path)
+        {
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form open in System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where(System.Linq.Enumerable.Cast<Form>(Application.OpenForms), f => !f.IsDisposed && f.Modal && f.Visible)))
+                    {
+                        if (!FileDialogs.Ready(open) || !(Field(open, "owner") is FileDialog dialog)) continue;
+                        timer.Stop();
+                        ((ComboBox)Field(dialog, "fileNameComboBox", typeof(FileDialog))).Text = path;
+                        open.BeginInvoke((Action)((Button)Field(dialog, "openSaveButton", typeof(FileDialog))).PerformClick);
                     }
                 };
                 timer.Start();
@@ -82,6 +107,23 @@ namespace Program.Tests
                     Assert.True(again.CaricaFile(saved));
                     Assert.StartsWith("#NOME_CLIENTE# Relazione tecnica", again.TextEditor.Text);
                 }
+            }
+        }
+
+        [Fact]
+        public void SaveAfterExportRtf_WritesTheLoadedDocument_TheExportIsACopy()
+        {
+            using (var editor = new Editor())
+            {
+                string documento = Write("dichiarazione.rtf", Rtf), copia = Path.Combine(dir, "copia.rtf");
+                // Shown, as in its window (the dialog's owner).
+                editor.CreateControl();
+                editor.CaricaFile(documento);
+                editor.TextEditor.InsertTerText("Nota del tecnico. ", true);
+                WithFileDialog(editor.ExportRtf, copia);
+                Assert.Contains("Nota del tecnico. ", File.ReadAllText(copia));
+                editor.Save();
+                Assert.Contains("Nota del tecnico. ", File.ReadAllText(documento));
             }
         }
 

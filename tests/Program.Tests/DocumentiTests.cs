@@ -395,8 +395,8 @@ namespace Program.Tests
                     frm.DialogResult = DialogResult.OK;
                 };
                 timer.Start();
-                typeof(DocumentEditor.DocumentEditorBase).GetMethod("RichiestaModificaDocumento", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(viewer, new object[] { EventArgs.Empty });
+                // The viewer's edit command.
+                Premi((DevExpress.XtraBars.BarItem)Campo(viewer, "protectItem"));
 
                 Assert.Contains("Nota del tecnico. ", File.ReadAllText(stampa.FullFileName));
                 Assert.StartsWith("Nota del tecnico. ", viewer.TextEditor.Text);
