@@ -91,7 +91,20 @@ namespace SubSystems.TE
         }
 
         /// <summary>The document as RTF.</summary>
-        public string GetTerBuffer() => rtfLoaded ?? WriteParagraphs(box.Rtf);
+        public string GetTerBuffer() => rtfLoaded ?? WriteTables(WriteParagraphs(box.Rtf));
+
+        /// <summary>The RichTextBox writes the font table only (and a colour table when a colour is
+        /// used); the control writes the colour table and the style sheet after the font table, as
+        /// the library does.</summary>
+        static string WriteTables(string rtf)
+        {
+            int start = rtf.IndexOf("{\\fonttbl", StringComparison.Ordinal), end = start, depth = 0;
+            if (start < 0) return rtf;
+            do { if (rtf[end] == '\\') end++; else if (rtf[end] == '{') depth++; else if (rtf[end] == '}') depth--; end++; } while (depth > 0);
+            if (!rtf.Contains("{\\colortbl")) rtf = rtf.Insert(end, "{\\colortbl ;}");
+            if (!rtf.Contains("{\\stylesheet")) rtf = rtf.Insert(rtf.IndexOf('}', rtf.IndexOf("{\\colortbl", StringComparison.Ordinal)) + 1, "{\\stylesheet{\\s0 Normal;}}");
+            return rtf;
+        }
 
         protected override void OnHandleCreated(EventArgs e)
         {

@@ -592,7 +592,7 @@ namespace Program.Tests
             Assert.Contains("#BLK_END_NOTE_BLOCCO#", editor.TextEditor.Text);
             // The template composed: the composer takes the block out.
             var stampa = impianto.StampeImpianto.StampeDocumento[0];
-            stampa.ModelloPerStampa.Rtf = Intestazione + @"\pard " + editor.TextEditor.Text + @"\par}";
+            stampa.ModelloPerStampa.Rtf = editor.TestoCorrente;
             Genera(stampa, impianto);
             Assert.DoesNotContain("BLK_START", File.ReadAllText(stampa.FullFileName));
         }
