@@ -429,6 +429,23 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void PrintTemplate_EditedOnItsPageInThePratica_IsComposedNext()
+        {
+            var impianto = Impianto();
+            var stampa = impianto.StampeImpianto.StampeDocumento[0];
+            // The print's template node selected: its page shows it in the pratica's template editor.
+            Seleziona(stampa.ModelloPerStampa);
+            var editor = (DocumentEditor.CtrlTextEditor)Campo(frm.ControlloDocumento, "ctrlTEModelloRTF");
+            Assert.Same(editor, Pagina<CtrlModelloPerStampa>().Controls.Find("ctrlTEModelloRTF", true).Single());
+            editor.TextEditor.InsertTerText("Dichiarazione per #COMMCOGNOME# ", true);
+            // Another node selected: the page commits the template, then the print is composed.
+            Seleziona(stampa);
+            Genera(stampa, impianto);
+            Assert.Contains("Dichiarazione per Rossi", File.ReadAllText(stampa.FullFileName));
+            Assert.True(docManager.Documento.IsModified);
+        }
+
+        [Fact]
         public void RelazioniTecniche_ElettricaEAntincendio_WithTheirTechnicalData()
         {
             var elettrico = Impianto();

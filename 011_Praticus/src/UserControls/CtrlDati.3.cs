@@ -900,6 +900,8 @@ namespace Praticus.UserControls
                 }
 
                 TreeNode tn = treeViewManager.AddNode(n, impiantoStampa);
+                // The print's template, under its print: its page edits the pratica's copy.
+                treeViewManager.AddNode(tn, impiantoStampa.ModelloPerStampa);
             }
 
             //dati di stampa

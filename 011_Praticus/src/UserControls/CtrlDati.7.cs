@@ -315,11 +315,12 @@ namespace Praticus.UserControls
                     else if (ctrl is CtrlModelloPerStampa)
                     {
                         CtrlModelloPerStampa ctrlM = ctrl as CtrlModelloPerStampa;
-                        // The RTF editor is created before the template's Rtf is loaded into it.
-                        // The load result is not checked.
+                        // The pratica's template editor is created and becomes the page's editor,
+                        // into which the page loads the template's Rtf.
                         this.CreaRTFEditorForModello();
                         ctrlM.ArchivioMode = false;
-                        Boolean apriFile = ctrlTEModelloRTF.CaricaFile(((ModelloPerStampa)((Nodo)node).Data).Rtf);
+                        ctrlM.Editor = ctrlTEModelloRTF;
+                        ctrlM.LoadData();
                     }
 
                     else if (ctrl is CtrlStampaModello

@@ -161,6 +161,21 @@ namespace Praticus.UserControls.ArchivioModelli
 			}
 		}
 
+		/// <summary>
+		/// The editor of the template's text, in place of the control's own: the pratica gives its
+		/// template editor (CtrlTEModelloRTF), which inserts the installation's variables. LoadData
+		/// then loads the template into it and Commit reads it back.
+		/// </summary>
+		public CtrlTextEditor Editor
+		{
+			set
+			{
+				this.tabModello.Controls.Remove(this.ctrlTextEditor);
+				this.ctrlTextEditor = value;
+				this.tabModello.Controls.Add(value);
+			}
+		}
+
 		public bool ArchivioMode
 		{
 			get
