@@ -214,6 +214,33 @@ namespace Program.Tests
                 Assert.False(frm.Documento.Modificato);
             }
         }
+
+        /// <summary>A click on a bar item, as its link on the ribbon or menu raises it.</summary>
+        static void Premi(DevExpress.XtraBars.BarItem item, DevExpress.XtraBars.BarItemLink link = null) =>
+            typeof(DevExpress.XtraBars.BarItem).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(item, new object[] { link });
+
+        [Fact]
+        public void AttestazioneBUL_StandAlone_OpenedByItsItemInTheElectricalGroupOfTheMainWindow()
+        {
+            using (var main = new Praticus.FrmMain(new string[0]))
+            using (var timer = new Timer { Interval = 100 })
+            {
+                string titolo = null;
+                timer.Tick += (s, e) =>
+                {
+                    var form = Application.OpenForms.OfType<FrmBandaUltraLarga>().FirstOrDefault(f => f.Modal);
+                    if (form == null) return;
+                    timer.Stop();
+                    titolo = form.Text;
+                    form.DialogResult = DialogResult.Cancel;
+                };
+                timer.Start();
+                var gruppo = (DevExpress.XtraBars.Ribbon.RibbonPageGroup)Campo(main, "rpGroupImpianti");
+                var link = gruppo.ItemLinks.Cast<DevExpress.XtraBars.BarItemLink>().Single(l => l.Item.Name == "btnGeneraCertBanda");
+                Premi(link.Item, link);
+                Assert.Equal("Attestazione di Conformità Banda Ultra Larga", titolo);
+            }
+        }
     
         [Fact]
         public void ConformitaQuadro_ComposedFromItsModel_AndMarkedGenerated()
@@ -382,8 +409,8 @@ namespace Program.Tests
                     frm.DialogResult = DialogResult.OK;
                 };
                 timer.Start();
-                typeof(DocumentEditor.DocumentEditorBase).GetMethod("RichiestaModificaDocumento", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(viewer, new object[] { EventArgs.Empty });
+                // The viewer's edit command.
+                Premi((DevExpress.XtraBars.BarItem)Campo(viewer, "protectItem"));
 
                 Assert.Contains("Nota del tecnico. ", File.ReadAllText(stampa.FullFileName));
                 Assert.StartsWith("Nota del tecnico. ", viewer.TextEditor.Text);
@@ -412,6 +439,23 @@ namespace Program.Tests
                 ctrl.Commit();
             }
             Assert.Contains("Modello personalizzato ", modello.Rtf);
+            Assert.True(docManager.Documento.IsModified);
+        }
+
+        [Fact]
+        public void PrintTemplate_EditedOnItsPageInThePratica_IsComposedNext()
+        {
+            var impianto = Impianto();
+            var stampa = impianto.StampeImpianto.StampeDocumento[0];
+            // The print's template node selected: its page shows it in the pratica's template editor.
+            Seleziona(stampa.ModelloPerStampa);
+            var editor = (DocumentEditor.CtrlTextEditor)Campo(frm.ControlloDocumento, "ctrlTEModelloRTF");
+            Assert.Same(editor, Pagina<CtrlModelloPerStampa>().Controls.Find("ctrlTEModelloRTF", true).Single());
+            editor.TextEditor.InsertTerText("Dichiarazione per #COMMCOGNOME# ", true);
+            // Another node selected: the page commits the template, then the print is composed.
+            Seleziona(stampa);
+            Genera(stampa, impianto);
+            Assert.Contains("Dichiarazione per Rossi", File.ReadAllText(stampa.FullFileName));
             Assert.True(docManager.Documento.IsModified);
         }
 
@@ -579,7 +623,7 @@ namespace Program.Tests
             Assert.Contains("#BLK_END_NOTE_BLOCCO#", editor.TextEditor.Text);
             // The template composed: the composer takes the block out.
             var stampa = impianto.StampeImpianto.StampeDocumento[0];
-            stampa.ModelloPerStampa.Rtf = Intestazione + @"\pard " + editor.TextEditor.Text + @"\par}";
+            stampa.ModelloPerStampa.Rtf = editor.TestoCorrente;
             Genera(stampa, impianto);
             Assert.DoesNotContain("BLK_START", File.ReadAllText(stampa.FullFileName));
         }
