@@ -152,20 +152,23 @@ namespace VectorDraw.Professional.vdObjects
             return Add(Prepare(new vdRect { InsertionPoint = a.Clone(), Width = b.x - a.x, Height = b.y - a.y }));
         });
 
+        /// <summary>The two measured points given (as points, or both as a gPoints in the first) or picked; then the dimension line's place is picked.</summary>
         public bool CmdDim(VdConstDimType type, object p1, object p2, double angle) => Run("CmdDim", () =>
         {
-            var a = Point(p1, null); if (a == null) return false;
-            var b = Point(p2, a); if (b == null) return false;
+            var given = p1 as gPoints;
+            var a = given != null ? given[0] : Point(p1, null); if (a == null) return false;
+            var b = given != null ? given[1] : Point(p2, a); if (b == null) return false;
             var pos = Point(null, b); if (pos == null) return false;
             var st = doc.ActiveDimStyle;
             return Add(Prepare(new vdDimension { dimType = type, DefPoint1 = a, DefPoint2 = b, LinePosition = pos, Rotation = angle,
                 TextHeight = st.TextHeight, DecimalPrecision = st.DecimalPrecision, ScaleFactor = st.LinearScaleFactor, TextVerJust = st.TextVerJust }));
         });
 
-        /// <summary>A null height takes the active text style's.</summary>
+        /// <summary>A null height takes the active text style's; a null text is asked for once the point is known.</summary>
         public bool CmdText(string text, object point, object height, double rotation = 0) => Run("CmdText", () =>
         {
             var p = Point(point, null); if (p == null) return false;
+            if (text == null && (text = doc.Control?.AskString("Testo")) == null) return false;
             double h = height is IConvertible c ? c.ToDouble(System.Globalization.CultureInfo.InvariantCulture) : doc.ActiveTextStyle?.Height ?? 1;
             var t = Prepare(new vdText { TextString = text, Height = h, Rotation = rotation, InsertionPoint = p });
             return Add(t);

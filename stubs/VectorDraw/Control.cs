@@ -1,6 +1,6 @@
 // Stand-in for VectorDraw.Professional.Control.VectorDrawBaseControl: a WinForms control that paints
-// the active layout with System.Drawing at the document's zoom and pan, and turns mouse input into
-// the points the running action asks for.
+// the active layout with System.Drawing at the document's zoom and pan, turns mouse input into
+// the points the running action asks for, and asks in a plain prompt for a string a command is not given.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -85,6 +85,20 @@ namespace VectorDraw.Professional.Control
             ActiveDocument.RaiseActionEnd(action.Name);
             Invalidate();
             return action.Status;
+        }
+
+        /// <summary>Asks for a string in a plain prompt (a text box, OK and Cancel); null when it is cancelled.</summary>
+        internal string AskString(string prompt)
+        {
+            using (var f = new System.Windows.Forms.Form { Text = prompt, FormBorderStyle = FormBorderStyle.FixedDialog, MinimizeBox = false, MaximizeBox = false, ShowInTaskbar = false, StartPosition = FormStartPosition.CenterParent, ClientSize = new Size(300, 70) })
+            {
+                var box = new TextBox { Left = 10, Top = 10, Width = 280 };
+                var ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Left = 130, Top = 38 };
+                var cancel = new Button { Text = "Cancel", DialogResult = DialogResult.Cancel, Left = 215, Top = 38 };
+                f.Controls.AddRange(new System.Windows.Forms.Control[] { box, ok, cancel });
+                f.AcceptButton = ok; f.CancelButton = cancel;
+                return f.ShowDialog(this) == DialogResult.OK ? box.Text : null;
+            }
         }
 
         internal void CancelAction()

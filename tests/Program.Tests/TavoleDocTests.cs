@@ -332,22 +332,25 @@ namespace Program.Tests
         /// <summary>A left click on the drawing where no tool asks for a point: it picks the figure under it.</summary>
         void Prendi(int x, int y) => Evento("OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
 
-        // J30 the sheet's drawing states as the user runs them from its toolbar: a text placed by
-        // a click goes on the text layer, an aligned dimension on the dimensions' layer; the line
-        // picked is moved, rotated, mirrored and erased.
+        // J30 the sheet's drawing states as the user runs them from its toolbar: an aligned
+        // dimension between the two points picked, its line placed by a third pick, goes on the
+        // dimensions' layer; the line picked is moved, rotated, mirrored and erased.
         [Fact]
         public void Tavola_StatiDiDisegno()
         {
             ApriNuovaTavola();
             Linea();
             vdLine linea = Documento.Model.Entities.OfType<vdLine>().Single();
-            Premi("tbTesto");
-            Evento("OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 400, 300, 0));
-            Assert.Equal("LayerTesto", Documento.Model.Entities.OfType<vdText>().Single().Layer.Name);
-            foreach (int x in new[] { 100, 300, 100, 300, 200 }) Clic(x, 400);
+            foreach (int x in new[] { 100, 300, 200 }) Clic(x, 400);
+            // The second Esc is left over unless the dimension asks for more points than the three.
+            Esc();
             Esc();
             Premi("tbQuotaAllineata");
-            Assert.Equal("LayerQuote", Documento.Model.Entities.OfType<vdDimension>().Single().Layer.Name);
+            input.Clear();
+            vdDimension quota = Documento.Model.Entities.OfType<vdDimension>().Single();
+            Assert.Equal("LayerQuote", quota.Layer.Name);
+            Assert.Equal(new System.Drawing.Point(100, 400), Documento.World2PixelMatrix.Transform2GDIPoint(quota.DefPoint1));
+            Assert.Equal(new System.Drawing.Point(300, 400), Documento.World2PixelMatrix.Transform2GDIPoint(quota.DefPoint2));
 
             // "Personalizza colori": the dimensions' colour changed in its grid, confirmed.
             dialogo = f =>
@@ -384,6 +387,32 @@ namespace Program.Tests
             Prendi(300, 250);
             Premi("tbCancella");
             Assert.True(linea.Deleted);
+        }
+
+        // J30 a text placed by a click on a sheet: its string, asked for, is typed; the text goes
+        // on the text layer, and the pratica saved and opened again has it in its sheet.
+        [Fact]
+        public void Tavola_TestoDigitatoESalvato()
+        {
+            Tavola tavola = ApriNuovaTavola();
+            dialogo = f =>
+            {
+                ArchiviJobsTests.All(f).OfType<TextBox>().Single().Text = "Quadro generale";
+                f.DialogResult = DialogResult.OK;
+            };
+            Premi("tbTesto");
+            Evento("OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 400, 300, 0));
+            Assert.Equal("LayerTesto", Documento.Model.Entities.OfType<vdText>().Single(t => t.TextString == "Quadro generale").Layer.Name);
+            dialogo = null;
+
+            Seleziona(impianto);
+            using (var riaperta = SalvaERiapri())
+            {
+                var doc = new vdDocument();
+                Assert.True(doc.Open(Path.Combine(riaperta.DocManager.FolderPathTavole, tavola.FileVDCL)));
+                Assert.Equal("Quadro generale", doc.Model.Entities.OfType<vdText>().Single().TextString);
+                riaperta.DocManager.CloseDocument();
+            }
         }
 
         /// <summary>The pratica saved as the user saves it (its file named in the save dialog), closed and opened again.</summary>
