@@ -161,6 +161,19 @@ namespace Program.Tests
             Assert.True(frm.DocManager.Documento.IsModified);
         }
 
+        // J31 "Aggiungi tavola" with the pratica's root selected: no installation, so no sheet and
+        // no drawing file.
+        [Fact]
+        public void AggiungiTavola_SenzaImpiantoNessunFile()
+        {
+            Albero.SelectedNode = Albero.Nodes[0];
+            Application.DoEvents();
+            Menu(Azione.AGGIUNGI_TAVOLA, null);
+
+            Assert.Empty(impianto.AllegatiETavole.Tavole);
+            Assert.Empty(Directory.GetFiles(frm.DocManager.FolderPathTavole));
+        }
+
         /// <summary>The installed panel symbols and protection categories (100 MT, 101 DIFF)
         /// copied into the test's data folder, the categories read as the start reads them.</summary>
         static void Installati()

@@ -213,6 +213,13 @@ namespace Praticus.Forms
         /// </summary>
         public void AggiungiTavola(Quadro quadro)
         {
+            // CtrlDati.AggiungiTavola adds it only under an installation above the selected node:
+            // without one no file is written.
+            TreeNode nodo = CurrentNode?.Parent;
+            while (nodo != null && !((nodo as BaseNode)?.Data is CertificazioneImpianto))
+                nodo = nodo.Parent;
+            if (nodo == null)
+                return;
             Tavola tavola = new Tavola() { Descrizione = quadro?.Descrizione ?? "<Nuova tavola>", Guid = Guid.NewGuid().ToString(), CreataDaQuadro = quadro != null };
             tavola.FileVDCL = tavola.Guid + ".vdcl";
             using (FrmLoadVD frmVd = new FrmLoadVD())
