@@ -664,5 +664,56 @@ namespace Program.Tests
             Premi("tbAnnullaSfondo");
             Assert.Empty(Documento.Model.Entities.OfType<vdImage>());
         }
+
+        // J32 a picture loaded as the sheet's background with the program's own data folder (the
+        // pratica's folders under it, not the test's): the wizard shows it in grey, scaled from a
+        // sample, and it goes on the background layer from the pratica's images folder.
+        [Fact]
+        public void SfondoImmagine_NellaCartellaDatiDelProgramma()
+        {
+            foreach (var c in cartelle) c.Key.SetValue(null, c.Value);
+            try
+            {
+                Directory.CreateDirectory(frm.DocManager.FolderPathTavole);
+                Directory.CreateDirectory(frm.DocManager.FolderPathImmagini);
+                string foto = Path.Combine(dir, "pianta.jpg");
+                using (var b = new System.Drawing.Bitmap(200, 100))
+                    b.Save(foto, System.Drawing.Imaging.ImageFormat.Jpeg);
+                ApriNuovaTavola();
+                bool aperto = false;
+                dialogo = f =>
+                {
+                    if (f is FrmPopupMisuraCampione)
+                    {
+                        ArchiviJobsTests.All(f).OfType<DevExpress.XtraEditors.SpinEdit>().Single().Value = 10;
+                        f.DialogResult = DialogResult.OK;
+                    }
+                    else if (f is FrmWizardImmagineSfondo w && !aperto)
+                    {
+                        aperto = true;
+                        w.BeginInvoke((Action)(() =>
+                        {
+                            var vd = Campo<VectorDraw.Professional.Control.VectorDrawBaseControl>(w, "vdraw");
+                            Ascolta(vd);
+                            Clic(vd, 0, 0);
+                            Clic(vd, 100, 0);
+                            Premi("tbMisura", w);
+                            Campo<DevExpress.XtraEditors.SimpleButton>(w, "btnConferma").PerformClick();
+                        }));
+                    }
+                    else if (!(f is FrmWizardImmagineSfondo)) SalvaCome(foto)(f);
+                };
+                Premi("tbCaricaSfondo");
+
+                vdImage sfondo = Documento.Model.Entities.OfType<vdImage>().Single();
+                Assert.Equal("LayerSfondo", sfondo.Layer.Name);
+                Assert.StartsWith(frm.DocManager.FolderPathImmagini, sfondo.ImageDefinition.FileName);
+                Assert.True(File.Exists(sfondo.ImageDefinition.FileName));
+            }
+            finally
+            {
+                Directory.Delete(frm.DocManager.FolderPathDocumento, true);
+            }
+        }
     }
 }

@@ -23,13 +23,12 @@ namespace Praticus.Global
             folderPathZendaro = string.Empty;
             folderPathDoc = string.Empty;
 
-            // Placeholder order is {0}{2}{1}\{3}, giving LocalAppData\name\version; a name
-            // "Foo/Bar" with version "3.0" yields ...\AppData\Local\Foo_Bar\3.0. "/" is swapped
-            // because Windows reads it as a separator and would add a folder level.
-            folderPathTemp = string.Format(@"{0}{2}{1}\{3}",
+            // LocalAppData, name, version; a name "Foo/Bar" with version "3.0" yields
+            // ...\AppData\Local\Foo_Bar\3.0. "/" is swapped because it is read as a separator
+            // and would add a folder level.
+            folderPathTemp = Path.Combine(
                 Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData),
                 Global.Core.ApplicationInfo.ApplicationName.Replace("/", "_"),
-                @"\",
                 Global.Core.ApplicationInfo.ApplicationBaseVersionNumTxt);
 
             // The per-user paths are fixed once, in the static constructor, and are only strings:
