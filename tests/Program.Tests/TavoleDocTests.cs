@@ -503,15 +503,19 @@ namespace Program.Tests
             ApriNuovaTavola();
             Linea();
             vdDocument anteprima = null;
+            int larghezza = 0;
             dialogo = f =>
             {
                 var stampa = ArchiviJobsTests.All(f).OfType<Praticus.Stampa.CtrlStampa>().FirstOrDefault();
-                if (stampa != null) anteprima = Campo<VectorDraw.Professional.Control.VectorDrawBaseControl>(stampa, "vdraw").ActiveDocument;
+                var vd = stampa == null ? null : Campo<VectorDraw.Professional.Control.VectorDrawBaseControl>(stampa, "vdraw");
+                anteprima = vd?.ActiveDocument ?? anteprima;
+                larghezza = vd?.Width ?? larghezza;
                 f.DialogResult = DialogResult.Cancel;
             };
             Premi("tbStampa");
 
             Assert.Single(anteprima.Model.Entities.OfType<vdLine>(), l => l.Layer?.Name != "LayerFormato");
+            Assert.True(larghezza > 0);
         }
 
         // J31 a sheet saved as a user scheme: the scheme (named in its dialog, confirmed with OK)

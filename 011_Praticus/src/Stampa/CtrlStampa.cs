@@ -43,6 +43,8 @@ namespace Praticus.Stampa
             pnlOpzioni.Controls.AddRange(new Control[] { btnStampa, btnAggiorna, ctrlOpzioniLegenda, ctrlOpzioniCartiglio, ctrlOpzioniDisegno, cmbFormato });
             Controls.Add(vdraw);
             Controls.Add(pnlOpzioni);
+            // The dialog takes the control's size (FrmBaseDialogCtrl.AttachCtrl).
+            Size = new System.Drawing.Size(880, 592);
         }
 
         /// <summary>The DocManager, the Documento and then the Tavola, in separate calls.</summary>
