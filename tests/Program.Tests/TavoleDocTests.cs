@@ -574,6 +574,30 @@ namespace Program.Tests
             Assert.Contains("DIFF", righe);
         }
 
+        // J34 the panel's print preview saved to a file ("Salva su file") as PDF: a PDF document.
+        [Fact]
+        public void StampaQuadro_EsportataInPdf()
+        {
+            Seleziona(QuadroQG());
+            string pdf = Path.Combine(dir, "quadro.pdf");
+            bool premuto = false;
+            dialogo = f =>
+            {
+                var stampa = ArchiviJobsTests.All(f).OfType<CtrlStampaQuadro>().FirstOrDefault();
+                if (stampa == null) SalvaCome(pdf, "PDF (*.pdf)")(f);
+                else if (!premuto)
+                {
+                    premuto = true;
+                    stampa.BeginInvoke((Action)(() => { Premi("tbEsporta", stampa); f.DialogResult = DialogResult.Cancel; }));
+                }
+            };
+            Premi("btnAnteprimaDiStampa", DisegnoQuadro());
+
+            string testo = File.ReadAllText(pdf);
+            Assert.StartsWith("%PDF", testo);
+            Assert.Contains("%%EOF", testo);
+        }
+
         // J34 protections added on the panel's page with the installed categories' buttons: a
         // main switch, a residual-current device under it ("in serie"), a second switch beside
         // that ("in parallelo") moved to its left; the diagram is redrawn with their blocks; the

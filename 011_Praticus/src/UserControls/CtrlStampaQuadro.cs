@@ -529,7 +529,7 @@ namespace Praticus.UserControls
                 {
                     Title = ResCtrlStampaQuadro.SalvaSuFile,
                     FileName = $"{ResCtrlStampaQuadro.SchemaUnifilare}",
-                    Filter = StoreCADManager.GetFilter(),
+                    Filter = App.Commands.DrawingExporter.GetFilter(),
                     RestoreDirectory = true,
                     OverwritePrompt = true
                 })
