@@ -101,6 +101,11 @@ namespace VectorDraw.Professional.Control
             }
         }
 
+        /// <summary>Disposed from another thread than its own (a finalizer's, as a parent's Dispose(false) may do), it is
+        /// disposed as a finalizer is: Mono's Dispose(true) would dispose its double buffer there, which then fails in
+        /// its own finalizer, already due (a fatal exception at the program's exit).</summary>
+        protected override void Dispose(bool disposing) => base.Dispose(disposing && !InvokeRequired);
+
         internal void CancelAction()
         {
             if (pending != null && pending.Status == StatusCode.UNDEFINED) pending.Status = StatusCode.Cancel;
