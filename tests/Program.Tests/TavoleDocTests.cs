@@ -142,6 +142,19 @@ namespace Program.Tests
             return doc;
         }
 
+        // J31 "Aggiungi tavola" with the pratica's root selected: no installation, so no sheet and
+        // no drawing file.
+        [Fact]
+        public void AggiungiTavola_SenzaImpiantoNessunFile()
+        {
+            Albero.SelectedNode = Albero.Nodes[0];
+            Application.DoEvents();
+            Menu(Azione.AGGIUNGI_TAVOLA, null);
+
+            Assert.Empty(impianto.AllegatiETavole.Tavole);
+            Assert.Empty(Directory.GetFiles(frm.DocManager.FolderPathTavole));
+        }
+
         // J31 "Aggiungi tavola" (its Tag is unset): a blank sheet with the program's layers under
         // the selected installation, its node under the sheets' node; a second one is renamed.
         [Fact]
@@ -159,19 +172,6 @@ namespace Program.Tests
             Assert.Empty(doc.Model.Entities.Cast<vdFigure>());
             Assert.NotNull(doc.Layers.FindName("LayerElettrico"));
             Assert.True(frm.DocManager.Documento.IsModified);
-        }
-
-        // J31 "Aggiungi tavola" with the pratica's root selected: no installation, so no sheet and
-        // no drawing file.
-        [Fact]
-        public void AggiungiTavola_SenzaImpiantoNessunFile()
-        {
-            Albero.SelectedNode = Albero.Nodes[0];
-            Application.DoEvents();
-            Menu(Azione.AGGIUNGI_TAVOLA, null);
-
-            Assert.Empty(impianto.AllegatiETavole.Tavole);
-            Assert.Empty(Directory.GetFiles(frm.DocManager.FolderPathTavole));
         }
 
         /// <summary>The installed panel symbols and protection categories (100 MT, 101 DIFF)
@@ -693,13 +693,14 @@ namespace Program.Tests
             Assert.Empty(Documento.Model.Entities.OfType<vdImage>());
         }
 
-        // J32 a picture loaded as the sheet's background with the program's own data folder (the
-        // pratica's folders under it, not the test's): the wizard shows it in grey, scaled from a
+        // J32 a picture loaded as the sheet's background with the pratica's folders in the
+        // program's own data folder (not the test's): the wizard shows it in grey, scaled from a
         // sample, and it goes on the background layer from the pratica's images folder.
         [Fact]
         public void SfondoImmagine_NellaCartellaDatiDelProgramma()
         {
-            foreach (var c in cartelle) c.Key.SetValue(null, c.Value);
+            FieldInfo documenti = cartelle.Keys.Single(c => c.Name == "folderPathDoc");
+            documenti.SetValue(null, cartelle[documenti]);
             try
             {
                 Directory.CreateDirectory(frm.DocManager.FolderPathTavole);
