@@ -128,6 +128,19 @@ namespace Program.Tests
             return doc;
         }
 
+        // J31 "Aggiungi tavola" with the pratica's root selected: no installation, so no sheet and
+        // no drawing file.
+        [Fact]
+        public void AggiungiTavola_SenzaImpiantoNessunFile()
+        {
+            Albero.SelectedNode = Albero.Nodes[0];
+            Application.DoEvents();
+            Menu(Azione.AGGIUNGI_TAVOLA, null);
+
+            Assert.Empty(impianto.AllegatiETavole.Tavole);
+            Assert.Empty(Directory.GetFiles(frm.DocManager.FolderPathTavole));
+        }
+
         // J31 "Aggiungi tavola" (its Tag is unset): a blank sheet with the program's layers under
         // the selected installation, its node under the sheets' node; a second one is renamed.
         [Fact]
@@ -335,22 +348,25 @@ namespace Program.Tests
         /// <summary>A left click on the drawing where no tool asks for a point: it picks the figure under it.</summary>
         void Prendi(int x, int y) => Evento("OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
 
-        // J30 the sheet's drawing states as the user runs them from its toolbar: a text placed by
-        // a click goes on the text layer, an aligned dimension on the dimensions' layer; the line
-        // picked is moved, rotated, mirrored and erased.
+        // J30 the sheet's drawing states as the user runs them from its toolbar: an aligned
+        // dimension between the two points picked, its line placed by a third pick, goes on the
+        // dimensions' layer; the line picked is moved, rotated, mirrored and erased.
         [Fact]
         public void Tavola_StatiDiDisegno()
         {
             ApriNuovaTavola();
             Linea();
             vdLine linea = Documento.Model.Entities.OfType<vdLine>().Single();
-            Premi("tbTesto");
-            Evento("OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 400, 300, 0));
-            Assert.Equal("LayerTesto", Documento.Model.Entities.OfType<vdText>().Single().Layer.Name);
-            foreach (int x in new[] { 100, 300, 100, 300, 200 }) Clic(x, 400);
+            foreach (int x in new[] { 100, 300, 200 }) Clic(x, 400);
+            // The second Esc is left over unless the dimension asks for more points than the three.
+            Esc();
             Esc();
             Premi("tbQuotaAllineata");
-            Assert.Equal("LayerQuote", Documento.Model.Entities.OfType<vdDimension>().Single().Layer.Name);
+            input.Clear();
+            vdDimension quota = Documento.Model.Entities.OfType<vdDimension>().Single();
+            Assert.Equal("LayerQuote", quota.Layer.Name);
+            Assert.Equal(new System.Drawing.Point(100, 400), Documento.World2PixelMatrix.Transform2GDIPoint(quota.DefPoint1));
+            Assert.Equal(new System.Drawing.Point(300, 400), Documento.World2PixelMatrix.Transform2GDIPoint(quota.DefPoint2));
 
             // "Personalizza colori": the dimensions' colour changed in its grid, confirmed.
             dialogo = f =>
@@ -387,6 +403,32 @@ namespace Program.Tests
             Prendi(300, 250);
             Premi("tbCancella");
             Assert.True(linea.Deleted);
+        }
+
+        // J30 a text placed by a click on a sheet: its string, asked for, is typed; the text goes
+        // on the text layer, and the pratica saved and opened again has it in its sheet.
+        [Fact]
+        public void Tavola_TestoDigitatoESalvato()
+        {
+            Tavola tavola = ApriNuovaTavola();
+            dialogo = f =>
+            {
+                ArchiviJobsTests.All(f).OfType<TextBox>().Single().Text = "Quadro generale";
+                f.DialogResult = DialogResult.OK;
+            };
+            Premi("tbTesto");
+            Evento("OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 400, 300, 0));
+            Assert.Equal("LayerTesto", Documento.Model.Entities.OfType<vdText>().Single(t => t.TextString == "Quadro generale").Layer.Name);
+            dialogo = null;
+
+            Seleziona(impianto);
+            using (var riaperta = SalvaERiapri())
+            {
+                var doc = new vdDocument();
+                Assert.True(doc.Open(Path.Combine(riaperta.DocManager.FolderPathTavole, tavola.FileVDCL)));
+                Assert.Equal("Quadro generale", doc.Model.Entities.OfType<vdText>().Single().TextString);
+                riaperta.DocManager.CloseDocument();
+            }
         }
 
         /// <summary>The pratica saved as the user saves it (its file named in the save dialog), closed and opened again.</summary>
@@ -464,15 +506,19 @@ namespace Program.Tests
             ApriNuovaTavola();
             Linea();
             vdDocument anteprima = null;
+            int larghezza = 0;
             dialogo = f =>
             {
                 var stampa = ArchiviJobsTests.All(f).OfType<Praticus.Stampa.CtrlStampa>().FirstOrDefault();
-                if (stampa != null) anteprima = Campo<VectorDraw.Professional.Control.VectorDrawBaseControl>(stampa, "vdraw").ActiveDocument;
+                var vd = stampa == null ? null : Campo<VectorDraw.Professional.Control.VectorDrawBaseControl>(stampa, "vdraw");
+                anteprima = vd?.ActiveDocument ?? anteprima;
+                larghezza = vd?.Width ?? larghezza;
                 f.DialogResult = DialogResult.Cancel;
             };
             Premi("tbStampa");
 
             Assert.Single(anteprima.Model.Entities.OfType<vdLine>(), l => l.Layer?.Name != "LayerFormato");
+            Assert.True(larghezza > 0);
         }
 
         // J31 a sheet saved as a user scheme: the scheme (named in its dialog, confirmed with OK)
@@ -564,6 +610,30 @@ namespace Program.Tests
             var righe = File.ReadAllLines(Path.Combine(dir, "quadro.dxf")).Select(r => r.Trim()).ToList();
             Assert.Contains("MT", righe);
             Assert.Contains("DIFF", righe);
+        }
+
+        // J34 the panel's print preview saved to a file ("Salva su file") as PDF: a PDF document.
+        [Fact]
+        public void StampaQuadro_EsportataInPdf()
+        {
+            Seleziona(QuadroQG());
+            string pdf = Path.Combine(dir, "quadro.pdf");
+            bool premuto = false;
+            dialogo = f =>
+            {
+                var stampa = ArchiviJobsTests.All(f).OfType<CtrlStampaQuadro>().FirstOrDefault();
+                if (stampa == null) SalvaCome(pdf, "PDF (*.pdf)")(f);
+                else if (!premuto)
+                {
+                    premuto = true;
+                    stampa.BeginInvoke((Action)(() => { Premi("tbEsporta", stampa); f.DialogResult = DialogResult.Cancel; }));
+                }
+            };
+            Premi("btnAnteprimaDiStampa", DisegnoQuadro());
+
+            string testo = File.ReadAllText(pdf);
+            Assert.StartsWith("%PDF", testo);
+            Assert.Contains("%%EOF", testo);
         }
 
         // J34 protections added on the panel's page with the installed categories' buttons: a
@@ -659,6 +729,58 @@ namespace Program.Tests
             dialogo = f => f.DialogResult = DialogResult.Yes;
             Premi("tbAnnullaSfondo");
             Assert.Empty(Documento.Model.Entities.OfType<vdImage>());
+        }
+
+        // J32 a picture loaded as the sheet's background with the pratica's folders in the
+        // program's own data folder (not the test's): the wizard shows it in grey, scaled from a
+        // sample, and it goes on the background layer from the pratica's images folder.
+        [Fact]
+        public void SfondoImmagine_NellaCartellaDatiDelProgramma()
+        {
+            FieldInfo documenti = cartelle.Keys.Single(c => c.Name == "folderPathDoc");
+            documenti.SetValue(null, cartelle[documenti]);
+            try
+            {
+                Directory.CreateDirectory(frm.DocManager.FolderPathTavole);
+                Directory.CreateDirectory(frm.DocManager.FolderPathImmagini);
+                string foto = Path.Combine(dir, "pianta.jpg");
+                using (var b = new System.Drawing.Bitmap(200, 100))
+                    b.Save(foto, System.Drawing.Imaging.ImageFormat.Jpeg);
+                ApriNuovaTavola();
+                bool aperto = false;
+                dialogo = f =>
+                {
+                    if (f is FrmPopupMisuraCampione)
+                    {
+                        ArchiviJobsTests.All(f).OfType<DevExpress.XtraEditors.SpinEdit>().Single().Value = 10;
+                        f.DialogResult = DialogResult.OK;
+                    }
+                    else if (f is FrmWizardImmagineSfondo w && !aperto)
+                    {
+                        aperto = true;
+                        w.BeginInvoke((Action)(() =>
+                        {
+                            var vd = Campo<VectorDraw.Professional.Control.VectorDrawBaseControl>(w, "vdraw");
+                            Ascolta(vd);
+                            Clic(vd, 0, 0);
+                            Clic(vd, 100, 0);
+                            Premi("tbMisura", w);
+                            Campo<DevExpress.XtraEditors.SimpleButton>(w, "btnConferma").PerformClick();
+                        }));
+                    }
+                    else if (!(f is FrmWizardImmagineSfondo)) SalvaCome(foto)(f);
+                };
+                Premi("tbCaricaSfondo");
+
+                vdImage sfondo = Documento.Model.Entities.OfType<vdImage>().Single();
+                Assert.Equal("LayerSfondo", sfondo.Layer.Name);
+                Assert.StartsWith(frm.DocManager.FolderPathImmagini, sfondo.ImageDefinition.FileName);
+                Assert.True(File.Exists(sfondo.ImageDefinition.FileName));
+            }
+            finally
+            {
+                Directory.Delete(frm.DocManager.FolderPathDocumento, true);
+            }
         }
     }
 }
