@@ -102,7 +102,7 @@ namespace Program.Tests
 
         /// <summary>The electrical (or given) certification as installed, added to the pratica as
         /// FrmDoc.AddCertificazione does.</summary>
-        CertificazioneImpianto Impianto(string xml = "CertificazioneImpiantoElettrico.xml", ModuloA12 modulo = null)
+        CertificazioneImpianto Impianto(string xml = "CertificazioneImpiantoElettrico.xml", ModuloA12 modulo = null, SezioneInput sezione = null)
         {
             File.Copy(Dati("containers/[/Archivi/ArchivioCertificazioni.mdb]/XmlCertificazioni/" + xml), Path.Combine(PathManager.FolderPathModelliXML, xml), true);
             var impianto = DeSerializer.LoadXmlImpianto(xml);
@@ -110,6 +110,7 @@ namespace Program.Tests
             foreach (var stampa in impianto.StampeImpianto.StampeDocumento)
                 stampa.FullFileName = Path.Combine(docManager.FolderPathStampe, stampa.FileName);
             if (modulo != null) ((CertificazioneImpiantoGAS)impianto).ModuliA12.Add(modulo);
+            if (sezione != null) impianto.SezioniInput.Add(sezione);
             docManager.Documento.Certificazioni.Add(impianto);
             // FrmDoc.AddCertificazione past its licence gate (its page's refusal closed), the prints' page shown.
             dialoghi.Start();
@@ -514,6 +515,21 @@ namespace Program.Tests
             string rtf = Composta(Impianto(), "AttestazioneBandaUltraLarga.rtf");
             Assert.Contains("L'impresa Elettro Srl", rtf);
             Assert.Contains("pratica edilizia PdC 45/2026", rtf);
+        }
+
+        // Issue 30 item 6: the permit typed on the BUL page of an electrical installation (its model's
+        // BUL section) beside a gas and a fire one; leaving the page commits it to the pratica.
+        [Fact]
+        public void AttestazioneBUL_PermitTypedOnItsPage_WithElectricalGasAndFireInstallations()
+        {
+            var elettrico = Impianto(sezione: new SezioneInput("Banda ultra larga") { TipoSpeciale = SezioneInput.TipoSpecialeSezioneInput.BandaUltraLarga });
+            Impianto("CertificazioneImpiantoGas.xml");
+            Impianto("CertificazioneImpiantoAntincendio.xml");
+            Seleziona(elettrico.SezioniInput.Last());
+            var pagina = Pagina<Praticus.UserControls.Elettrico.CtrlCaratteristicheTecnicheImpiantoBandaUltraLarga>();
+            ((DevExpress.XtraEditors.TextEdit)Campo(pagina, "txtPraticaEdiliziaBUL")).Text = "SCIA 1187/2026";
+            Seleziona(docManager.Documento.Tecnico);
+            Assert.Contains("pratica edilizia SCIA 1187/2026", Composta(elettrico, "AttestazioneBandaUltraLarga.rtf"));
         }
 
         [Fact]
