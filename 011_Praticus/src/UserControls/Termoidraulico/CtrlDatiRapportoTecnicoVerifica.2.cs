@@ -11,10 +11,12 @@ namespace Praticus.UserControls.Termoidraulico
 {
     public partial class CtrlDatiRapportoTecnicoVerifica : CtrlBasePraticus
     {
+        /// <summary>The page's modified flag, under the name the field handlers set it.</summary>
+        private bool _hasChanges { get => modified; set => modified = value; }
         /// <summary>
         /// Pass true to wire every handler below and false to detach them. While detached,
         /// programmatic changes to the detached controls neither write into rapportoClone nor set
-        /// modified. Attaching twice without detaching in between makes each of those handlers
+        /// _hasChanges. Attaching twice without detaching in between makes each of those handlers
         /// run twice per change.
         /// </summary>
         protected override void SetEvents(Boolean enablesAll)
@@ -170,7 +172,7 @@ namespace Praticus.UserControls.Termoidraulico
         private void CmbQualitaUtilizzatore_EditValueChanged(object sender, EventArgs e)
         {
 
-            this.modified = true;
+            this._hasChanges = true;
 
             // The combo's displayed Text is stored, not its EditValue, so the report keeps the
             // caption as shown to the user.
@@ -180,12 +182,12 @@ namespace Praticus.UserControls.Termoidraulico
 
         private void CtrlSchemaImpianto_ModifiedData(object sender, ModifiedDataEventArgs e)
         {
-            this.modified = true;
+            this._hasChanges = true;
         }
 
         private void TxtCodicePuntoRiconsegna_EditValueChanged(object sender, EventArgs e)
         {
-            this.modified = true;
+            this._hasChanges = true;
 
             // The sender is cast to TextEdit, so this handler only works when attached to a
             // TextEdit or a subclass of it. Any other editor would throw InvalidCastException.
@@ -194,13 +196,13 @@ namespace Praticus.UserControls.Termoidraulico
 
         private void TxtMatricolaContatore_EditValueChanged(object sender, EventArgs e)
         {
-            this.modified = true;
+            this._hasChanges = true;
 
             this.rapportoClone.Dati.MatricolaContatore = ((DevExpress.XtraEditors.TextEdit)sender).Text;
         }
         private void CmbCombustibile_EditValueChanged(object sender, EventArgs e)
         {
-            this.modified = true;
+            this._hasChanges = true;
 
             // As with the user-quality combo, the fuel is stored as the visible text of the
             // selection.
@@ -210,13 +212,13 @@ namespace Praticus.UserControls.Termoidraulico
  
         private void SeValoreMisuratoC02_EditValueChanged(object sender, EventArgs e)
         {
-            this.modified = true;
+            this._hasChanges = true;
 
             this.rapportoClone.MetodoControlloEvacuazione.ValoreMisuratoMetodoIndiretto = Convert.ToDouble(this.seValoreMisuratoC02.EditValue);
         }
         private void SeValoreMisuraPa_EditValueChanged(object sender, EventArgs e)
         {
-            this.modified = true;
+            this._hasChanges = true;
 
             // This is the direct-method draught reading, stored under ValoreMisuratoMetodoDiretto.
             // A null value becomes 0, as with the other spin edits.
@@ -225,7 +227,7 @@ namespace Praticus.UserControls.Termoidraulico
 
         private void SeValoreRifeimentoC02_EditValueChanged(object sender, EventArgs e)
         {
-            this.modified = true;
+            this._hasChanges = true;
 
             // This is the reference value for the indirect method. It is kept apart from the
             // measured value so that the two can be compared.
@@ -234,7 +236,7 @@ namespace Praticus.UserControls.Termoidraulico
 
         private void ctrlMetodoDiControllo_ModifiedData(object sender, ModifiedDataEventArgs e)
         {
-            this.modified = true;
+            this._hasChanges = true;
         }
 
         #endregion
@@ -246,7 +248,7 @@ namespace Praticus.UserControls.Termoidraulico
         /// </summary>
         private void ctrlSezioneGenerica_ModifiedData(object sender, ModifiedDataEventArgs e)
         {
-            this.modified = true;
+            this._hasChanges = true;
         }
 
         private void TxtNomeUtilizzatore_EditValueChanged(object sender, EventArgs e)
@@ -254,7 +256,7 @@ namespace Praticus.UserControls.Termoidraulico
 
             this.rapportoClone.Dati.NomeUtilizzatore = ((DevExpress.XtraEditors.TextEdit)sender).Text;
 
-            this.modified = true;
+            this._hasChanges = true;
         }
 
         private void TxtCognomeUtilizzatore_EditValueChanged(object sender, EventArgs e)
@@ -262,7 +264,7 @@ namespace Praticus.UserControls.Termoidraulico
 
             this.rapportoClone.Dati.CognomeUtilizzatore = ((DevExpress.XtraEditors.TextEdit)sender).Text;
 
-            this.modified = true;
+            this._hasChanges = true;
         }
 
         private void TxtCellulareOperatore_EditValueChanged(object sender, EventArgs e)
@@ -272,21 +274,21 @@ namespace Praticus.UserControls.Termoidraulico
             // operator fields, and not in Dati.
             this.rapportoClone.SintesiRisultati.TelefonoCellulareDitta = ((DevExpress.XtraEditors.TextEdit)sender).Text;
 
-            this.modified = true;
+            this._hasChanges = true;
         }
 
         private void TxtTelefonoOperatore_EditValueChanged(object sender, EventArgs e)
         {
             this.rapportoClone.SintesiRisultati.TelefonoDitta = ((DevExpress.XtraEditors.TextEdit)sender).Text;
 
-            this.modified = true;
+            this._hasChanges = true;
         }
 
         private void TxtNumeroCivicoOperatore_EditValueChanged(object sender, EventArgs e)
         {
             this.rapportoClone.SintesiRisultati.NumeroCivicoDitta = ((DevExpress.XtraEditors.TextEdit)sender).Text;
 
-            this.modified = true;
+            this._hasChanges = true;
         }
 
         private void TxtIndirizzoOperatore_EditValueChanged(object sender, EventArgs e)
@@ -294,21 +296,21 @@ namespace Praticus.UserControls.Termoidraulico
 
             this.rapportoClone.SintesiRisultati.IndirizzoDitta = ((DevExpress.XtraEditors.TextEdit)sender).Text;
 
-            this.modified = true;
+            this._hasChanges = true;
         }
 
         private void TxtFaxOperatore_EditValueChanged(object sender, EventArgs e)
         {
             this.rapportoClone.SintesiRisultati.FaxDitta = ((DevExpress.XtraEditors.TextEdit)sender).Text;
 
-            this.modified = true;
+            this._hasChanges = true;
         }
 
         private void TxtPartitaIvaOperatore_EditValueChanged(object sender, EventArgs e)
         {
 
             this.rapportoClone.SintesiRisultati.PartitaIvaDitta = ((DevExpress.XtraEditors.TextEdit)sender).Text;
-            this.modified = true;
+            this._hasChanges = true;
         }
 
         private void TxtCodiceFiscaleOperatore_EditValueChanged(object sender, EventArgs e)
@@ -318,7 +320,7 @@ namespace Praticus.UserControls.Termoidraulico
             // fields use the Ditta suffix.
             this.rapportoClone.SintesiRisultati.CodiceFiscaleOperatore = ((DevExpress.XtraEditors.TextEdit)sender).Text;
 
-            this.modified = true;
+            this._hasChanges = true;
         }
 
         private void TxtRagioneSocialeOperatore_EditValueChanged(object sender, EventArgs e)
@@ -327,7 +329,7 @@ namespace Praticus.UserControls.Termoidraulico
             this.rapportoClone.SintesiRisultati.RagioneSocialeDitta = ((DevExpress.XtraEditors.TextEdit)sender).Text;
 
 
-            this.modified = true;
+            this._hasChanges = true;
         }
 
         private void TxtNomeOperatore_EditValueChanged(object sender, EventArgs e)
@@ -335,14 +337,14 @@ namespace Praticus.UserControls.Termoidraulico
 
             this.rapportoClone.SintesiRisultati.NomeOperatore = ((DevExpress.XtraEditors.TextEdit)sender).Text;
 
-            this.modified = true;
+            this._hasChanges = true;
         }
 
         private void TxtCognomeOperatore_EditValueChanged(object sender, EventArgs e)
         {
             this.rapportoClone.SintesiRisultati.CognomeOperatore = ((DevExpress.XtraEditors.TextEdit)sender).Text;
 
-            this.modified = true;
+            this._hasChanges = true;
         }
 
         private void MemoNoteIntegrative_EditValueChanged(object sender, EventArgs e)
@@ -351,7 +353,7 @@ namespace Praticus.UserControls.Termoidraulico
             // judgement.
             this.rapportoClone.GiudizioRTV.Motivazione = this.memoNoteIntegrative.Text;
 
-            this.modified = true;
+            this._hasChanges = true;
         }
 
         private void chkAnno_CheckedChanged(object sender, EventArgs e)
@@ -451,13 +453,13 @@ namespace Praticus.UserControls.Termoidraulico
         private void txtUtilizzoImpianto_EditValueChanged(object sender, EventArgs e)
         {
             this.rapportoClone.Dati.TipoUtilizzoImpianto = this.txtTipoUtilizzoImpianto.Text;
-            this.modified = true;
+            this._hasChanges = true;
         }
 
         private void txtAlimentatoDa_EditValueChanged(object sender, EventArgs e)
         {
             this.rapportoClone.Dati.Alimentazione = this.txtAlimentatoDa.Text;
-            this.modified = true;
+            this._hasChanges = true;
         }
 
         private void txtAnnoInstallazione_EditValueChanged(object sender, EventArgs e)
@@ -465,43 +467,43 @@ namespace Praticus.UserControls.Termoidraulico
             // The year is stored as raw text, so no numeric range is checked here. An empty string
             // is stored when the field is nulled.
             this.rapportoClone.Dati.AnnoInstallazione = this.txtAnnoInstallazione.Text;
-            this.modified = true;
+            this._hasChanges = true;
         }
 
         private void txtDatiProgetto_EditValueChanged(object sender, EventArgs e)
         {
             this.rapportoClone.Dati.Progetto = this.txtDatiProgetto.Text;
-            this.modified = true;
+            this._hasChanges = true;
         }
 
         private void txtDichiarazioneConformitaConAlOb_EditValueChanged(object sender, EventArgs e)
         {
             this.rapportoClone.Dati.DichiarazioneConformitaConAllegati = this.txtDichiarazioneConformitaConAlOb.Text;
-            this.modified = true;
+            this._hasChanges = true;
         }
 
         private void txtDichiarazioneConformitaNoAlOb_EditValueChanged(object sender, EventArgs e)
         {
             this.rapportoClone.Dati.DichiarazioneConformitaNoAllegati = this.txtDichiarazioneConformitaNoAlOb.Text;
-            this.modified = true;
+            this._hasChanges = true;
         }
 
         private void txtDichiarazioneRispondenzaConAlOb_EditValueChanged(object sender, EventArgs e)
         {
             this.rapportoClone.Dati.DichiarazioneRispondenza= this.txtDichiarazioneRispondenzaConAlOb.Text;
-            this.modified = true;
+            this._hasChanges = true;
         }
 
         private void txtSchedaPresentazioneRisultati_EditValueChanged(object sender, EventArgs e)
         {
             this.rapportoClone.Dati.SchedaPresentazioneRisultati = this.txtSchedaPresentazioneRisultati.Text;
-            this.modified = true;
+            this._hasChanges = true;
         }
 
         private void txtAltroDatiImpianto_EditValueChanged(object sender, EventArgs e)
         {
             this.rapportoClone.Dati.Altro = this.txtAltroDatiImpianto.Text;
-            this.modified = true;
+            this._hasChanges = true;
         }
 
         /// <summary>
@@ -522,7 +524,7 @@ namespace Praticus.UserControls.Termoidraulico
             }
             // The flag is raised on both transitions, including ticking when no data has changed
             // yet.
-            this.modified = true;
+            this._hasChanges = true;
         }
 
         private void chkApparecchiDiTipoBCMunitiVentilatore_CheckedChanged(object sender, EventArgs e)
@@ -539,7 +541,7 @@ namespace Praticus.UserControls.Termoidraulico
                 // and the model show the same empty state.
                 this.ctrlSezione_2_3_3_b.SetData(this.rapportoClone.ApparecchiTipoBCVentilatore);
             }
-            this.modified = true;
+            this._hasChanges = true;
         }
 
         #endregion

@@ -15,6 +15,8 @@ namespace Praticus.UserControls.Termoidraulico
 {
 	public partial class CtrlDatiRapportoTecnicoVerifica : CtrlBasePraticus
 	{
+        /// <summary>The page's modified flag, under the name Commit reads it.</summary>
+        private bool modificato { get => modified; set => modified = value; }
 		public CtrlDatiRapportoTecnicoVerifica()
 		{
 			InitializeComponent();
@@ -170,7 +172,7 @@ namespace Praticus.UserControls.Termoidraulico
 		{
 			// Nothing is written when no change was made, so the document's modified flag is left
 			// as it was.
-			switch (modified)
+			switch (modificato)
 			{
 				case true:
 					// Each child control writes into the clone objects it received in LoadSezioni
@@ -196,10 +198,10 @@ namespace Praticus.UserControls.Termoidraulico
 					this.ctrlMetodoDiControllo.Commit();
 					this.ctrlSchemaImpianto.Commit();
 					rapporto.Copy(rapportoClone);
-					// modified is always true inside this branch, so the document is flagged as
+					// modificato is always true inside this branch, so the document is flagged as
 					// modified before the local flag is reset.
-					docManager.Documento.IsModified = modified;
-					modified = false;
+					docManager.Documento.IsModified = modificato;
+					modificato = false;
 					break;
 			}
 		}
