@@ -365,9 +365,10 @@ namespace VectorDraw.Professional.vdFigures
         public vdImageDef ImageDefinition { get; set; }
         public gPoint InsertionPoint { get; set; } = new gPoint();
         double? width, height;
-        /// <summary>Unless set, the picture's size in pixels times ImageScale.</summary>
-        public double Width { get => width ?? (ImageDefinition?.GetImage()?.Width ?? 0) * ImageScale; set => width = value; }
-        public double Height { get => height ?? (ImageDefinition?.GetImage()?.Height ?? 0) * ImageScale; set => height = value; }
+        /// <summary>Unless set, ImageScale wide (at scale 1 a picture, whole or cut, is one unit wide whatever its
+        /// pixels, as the background wizard's scale from a crop reckons) and high in the picture's proportion.</summary>
+        public double Width { get => width ?? (ImageDefinition?.GetImage() != null ? ImageScale : 0); set => width = value; }
+        public double Height { get => height ?? (ImageDefinition?.GetImage() is Image i ? ImageScale * i.Height / i.Width : 0); set => height = value; }
         public double Rotation { get; set; }
         public double ImageScale { get; set; } = 1;
         public VdConstImg Display { get; set; } = VdConstImg.VdDraw;

@@ -669,9 +669,9 @@ namespace Program.Tests
 
         // J32 a PDF loaded as the sheet's background ("Carica sfondo"): its page becomes a picture,
         // which the wizard shows; there a crop wholly outside the picture is refused, one reaching
-        // past it is cut to it, and a sample segment with its real length sets the scale. The cut
-        // picture goes on the background layer with that scale; "Blocca sfondo" unlocks the
-        // (locked) layer; "Annulla sfondo" takes the background away.
+        // past it is cut to it, and a sample segment across the cut with its real length sets the
+        // scale. The cut picture goes on the background layer as wide as that length; "Blocca
+        // sfondo" unlocks the (locked) layer; "Annulla sfondo" takes the background away.
         [Fact]
         public void SfondoPdf_RitagliatoEScalatoDaDuePunti()
         {
@@ -700,7 +700,8 @@ namespace Program.Tests
                     {
                         var vd = Campo<VectorDraw.Professional.Control.VectorDrawBaseControl>(w, "vdraw");
                         Ascolta(vd);
-                        double W = larghezza = w.ImageVD.Width, H = w.ImageVD.Height;
+                        double W = w.ImageVD.Width, H = w.ImageVD.Height;
+                        larghezza = w.ImageGray.Width;
                         double[] punti = { 2, 2, 2.2, 2.2, 0.5, -0.2, 1.5, 0.5, 0, 0, 0.5, 0 };
                         for (int i = 0; i < punti.Length; i += 2) Clic(vd, W * punti[i], H * punti[i + 1]);
                         Premi("tbCutSfondo", w);
@@ -722,7 +723,7 @@ namespace Program.Tests
             Assert.StartsWith(frm.DocManager.FolderPathImmagini, ritaglio);
             using (var b = new System.Drawing.Bitmap(ritaglio))
                 Assert.Equal(0.5, b.Width / larghezza, 2);
-            Assert.InRange(sfondo.ImageScale * larghezza, 9.5, 10.5);
+            Assert.InRange(sfondo.Width, 9.5, 10.5);
             Assert.False(Campo<DevExpress.XtraBars.BarItem>(editor, "tbCaricaSfondo").Enabled);
             Premi("tbLockSfondo");
             Assert.False(Documento.Layers.FindName("LayerSfondo").Lock);
