@@ -32,7 +32,7 @@ namespace VectorDraw.Professional.vdPrimaries
         public enum VisibilityEnum { Visible = 0, Invisible = 1, VisibleOn = Visible }
         public VisibilityEnum visibility { get; set; }
         public string ToolTip { get; set; }
-        public string Label { get; set; }
+        public string Label { get; set; } = "";
         public bool ShowGrips { get; set; }
         public bool HighLight { get; set; }
 

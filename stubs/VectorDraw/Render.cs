@@ -138,6 +138,9 @@ namespace VectorDraw.Render
         public void Image(Image img, gPoints corners)
         {
             var s = Map(corners);
+            // A picture of less than a pixel's area on screen (a picture of scale 0) shows nothing; given one,
+            // libgdiplus leaves the Graphics failing every later call (a GDI+ error out of the paint).
+            if (Math.Abs((s[2].X - s[3].X) * (s[0].Y - s[3].Y) - (s[2].Y - s[3].Y) * (s[0].X - s[3].X)) < 1) return;
             // Upper-left, upper-right, lower-left in screen space.
             g.DrawImage(img, new[] { s[3], s[2], s[0] });
         }

@@ -783,5 +783,94 @@ namespace Program.Tests
                 Directory.Delete(frm.DocManager.FolderPathDocumento, true);
             }
         }
+
+        /// <summary>The sheet's drawing painted, as a repaint paints it.</summary>
+        void Ridisegna()
+        {
+            using (var b = new System.Drawing.Bitmap(VectorDraw.Width, VectorDraw.Height))
+            using (var g = System.Drawing.Graphics.FromImage(b))
+                Evento("OnPaint", new PaintEventArgs(g, new System.Drawing.Rectangle(0, 0, b.Width, b.Height)));
+        }
+
+        /// <summary>"Carica sfondo" with a 200 x 100 picture: in the wizard the given steps, then
+        /// Conferma; a sample segment is given as 10.</summary>
+        void CaricaFoto(Action<FrmWizardImmagineSfondo, VectorDraw.Professional.Control.VectorDrawBaseControl> passi)
+        {
+            string foto = Path.Combine(dir, "foto.jpg");
+            using (var b = new System.Drawing.Bitmap(200, 100))
+                b.Save(foto, System.Drawing.Imaging.ImageFormat.Jpeg);
+            bool aperto = false;
+            dialogo = f =>
+            {
+                if (f is FrmPopupMisuraCampione)
+                {
+                    ArchiviJobsTests.All(f).OfType<DevExpress.XtraEditors.SpinEdit>().Single().Value = 10;
+                    f.DialogResult = DialogResult.OK;
+                }
+                else if (f is FrmWizardImmagineSfondo w && !aperto)
+                {
+                    aperto = true;
+                    w.BeginInvoke((Action)(() =>
+                    {
+                        var vd = Campo<VectorDraw.Professional.Control.VectorDrawBaseControl>(w, "vdraw");
+                        Ascolta(vd);
+                        passi(w, vd);
+                        Campo<DevExpress.XtraEditors.SimpleButton>(w, "btnConferma").PerformClick();
+                    }));
+                }
+                else if (!(f is FrmWizardImmagineSfondo)) SalvaCome(foto)(f);
+            };
+            Premi("tbCaricaSfondo");
+        }
+
+        // J32 "Carica sfondo" given up in its file dialog, then in the scale popup of a drawing
+        // file: the sheet with a line still paints (its paint, left with the loading's handlers,
+        // ended the run while the dialog was open), and the editor goes on drawing.
+        [Fact]
+        public void CaricaSfondoAnnullato_LaTavolaSiRidisegna()
+        {
+            ApriNuovaTavola();
+            Linea();
+            Premi("tbCaricaSfondo");
+            Ridisegna();
+            string dxf = Path.Combine(dir, "pianta.dxf");
+            File.WriteAllText(dxf, "");
+            dialogo = f => { if (f is FrmPopupCaricaFile) f.DialogResult = DialogResult.Cancel; else SalvaCome(dxf)(f); };
+            Premi("tbCaricaSfondo");
+            Ridisegna();
+            Linea();
+            Assert.Equal(2, Documento.Model.Entities.OfType<vdLine>().Count());
+        }
+
+        // J32 the background wizard confirmed with no sample segment: it warns and closes, and the
+        // picture it leaves at scale 0 paints (its paint ended the run with a GDI+ error).
+        [Fact]
+        public void SfondoSenzaMisuraCampione_SiRidisegna()
+        {
+            ApriNuovaTavola();
+            CaricaFoto((w, vd) => { });
+            Assert.Equal(0, Documento.Model.Entities.OfType<vdImage>().Single().ImageScale);
+            Ridisegna();
+        }
+
+        // J32 "Sposta sfondo" on a picture background: the picture moves, its middle to the point
+        // given.
+        [Fact]
+        public void SpostaSfondo_Immagine()
+        {
+            ApriNuovaTavola();
+            CaricaFoto((w, vd) => { Clic(vd, 0, 0); Clic(vd, w.ImageVD.Width, 0); Premi("tbMisura", w); });
+            vdImage sfondo = Documento.Model.Entities.OfType<vdImage>().Single();
+            gPoint meta = sfondo.BoundingBox.MidPoint + new gPoint(1, 1);
+            input.Enqueue(() =>
+            {
+                System.Drawing.Point p = Documento.World2PixelMatrix.Transform2GDIPoint(meta);
+                Evento("OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, p.X, p.Y, 0));
+            });
+            Premi("tbSpostaSfondo");
+
+            Assert.Equal(meta.x, sfondo.BoundingBox.MidPoint.x, 1);
+            Assert.Equal(meta.y, sfondo.BoundingBox.MidPoint.y, 1);
+        }
     }
 }

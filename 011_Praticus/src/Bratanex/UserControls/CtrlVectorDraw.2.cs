@@ -271,11 +271,12 @@ namespace Praticus.UserControls
             // new position.
             ctrlWrapperVDraw.VectorDraw.ActiveDocument.ZoomScale(2.5);
             ctrlWrapperVDraw.VectorDraw.ActiveDocument.Redraw(false);
-            // Each background insert is moved on its own, with the middle of its bounding box as
-            // the base point; the message above warns about this when there are several.
+            // Each background figure (an inserted drawing or a picture) is moved on its own, with the
+            // middle of its bounding box as the base point; the message above warns about this when
+            // there are several.
             for (int ex = 0; ex < imgList.Count; ex++)
             {
-                vdInsert img = imgList[ex] as vdInsert;
+                vdFigure img = imgList[ex];
                 var b = ctrlWrapperVDraw.VectorDraw.ActiveDocument.CommandAction.CmdMove(img, img.BoundingBox.MidPoint, "USER");
             }
             ctrlWrapperVDraw.VectorDraw.ActiveDocument.Selections.RemoveItem(imgList);
