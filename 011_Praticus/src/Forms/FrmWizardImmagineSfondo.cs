@@ -511,8 +511,8 @@ namespace Praticus.Forms {
     }
 
     /// <summary>
-    /// Inserts an image file as an entity at the given point with scale 1, so drawing units match
-    /// image pixels as Cut assumes.
+    /// Inserts an image file as an entity at the given point with scale 1 (one drawing unit wide,
+    /// as any picture, whole or cut, at scale 1); Cut maps drawing units to pixels by their ratio.
     /// </summary>
     private vdImage AddImage(string file, gPoint insertionPoint)
     {
