@@ -233,7 +233,8 @@ namespace Program.Tests
 
         // J21-J23, issue 26: each installation type added from the installed certification archive
         // shows its input pages: the general data section, and the technical characteristics,
-        // materials and typological report pages of its type; gas also its CIG and AEEG attachments.
+        // materials and typological report pages of its type; gas also its CIG and AEEG attachments;
+        // (issue 35) the electrical, TV-aerial and CCTV ones also their BUL page.
         [Fact]
         public void ImpiantoDaArchivioInstallato_MostraLeSuePagine()
         {
@@ -254,7 +255,10 @@ namespace Program.Tests
                         ?? dati.Controls.Find("pnlMain", true)[0].Controls.OfType<CtrlSezioneDatiInput>().SingleOrDefault();
                     pagine.Add(pagina?.GetType().Name);
                 }
-                Assert.Equal(tipo == TipoCertificazione.RACCOLTA_R ? 3 : tipo == TipoCertificazione.IMPIANTO_GAS ? 6 : 4, pagine.Count);
+                bool bul = tipo == TipoCertificazione.IMPIANTO_ELETTRICO || tipo == TipoCertificazione.IMPIANTO_ANTENNE_TV || tipo == TipoCertificazione.IMPIANTO_VIDEOSORVEGLIAZA;
+                Assert.Equal(tipo == TipoCertificazione.RACCOLTA_R ? 3 : tipo == TipoCertificazione.IMPIANTO_GAS ? 6 : bul ? 5 : 4, pagine.Count);
+                if (bul)
+                    Assert.Contains(nameof(Praticus.UserControls.Elettrico.CtrlCaratteristicheTecnicheImpiantoBandaUltraLarga), pagine);
                 Assert.DoesNotContain(null, pagine);
                 Assert.Contains(nameof(CtrlSezioneDatiInput), pagine);
                 Assert.All(impianto.SezioniInput[0].Gruppi.Single().CampiDiInput, x => Assert.NotNull(x.Control));
@@ -1154,5 +1158,44 @@ namespace Program.Tests
         }
 
         static IEnumerable<Control> Nodi(Control c) => c.Controls.Cast<Control>().SelectMany(x => Nodi(x).Prepend(x));
+
+        // Issue 35 item 2: the fire and fire-detection installations from the installed archive: the
+        // works picked in their general data's list (Desc_interv) turn their technical page's tabs on.
+        [Fact]
+        public void CaratteristicheTecnicheAntincendio_SchedeAttivateDagliInterventiScelti()
+        {
+            foreach (var tipo in new[] { TipoCertificazione.IMPIANTO_ANTINCENDIO, TipoCertificazione.IMPIANTO_RIVELATORI })
+            {
+                var impianto = Installato(tipo);
+                var interventi = impianto.SezioniInput[0].Gruppi[0].CampiDiInput.OfType<InputListaStringheCostanti>().Single(x => x.Name == "Desc_interv");
+                // Each work the list offers, picked in a row of its grid.
+                ((Praticus.Common.DataElements.DatoListaStringhe)interventi.GetDataElement()).ListaValori.AddRange(interventi.ListaVociDisponibili.Select(x => new Praticus.Common.DataElements.DatoStringa(x.Valore, false)));
+                var pagina = Pagina<Praticus.UserControls.Antincendio.CtrlCaratteristicheTecnicheImpiantoAntincendio>(impianto.SezioniInput.Single(x => x.IsCaratteristicheTecniche));
+                var schede = new[] { "tabAntincendio", "tabRivelazioneFumiECalore", "tabRivelazioneGas" }
+                    .Select(n => (DevExpress.XtraTab.XtraTabPage)pagina.GetType().GetField(n, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pagina)).Where(x => x.PageVisible).ToList();
+                Assert.Equal(tipo == TipoCertificazione.IMPIANTO_ANTINCENDIO ? 1 : 2, schede.Count);
+                Assert.All(schede, x => Assert.True(x.PageEnabled));
+            }
+        }
+
+        // Issue 35 item 5: "Indicazioni di compilazione" on an installation from the installed archive
+        // shows its model's hint.
+        [Fact]
+        public void IndicazioniDiCompilazione_MostranoIlTestoDelModello()
+        {
+            var pagina = Pagina<CtrlDatiGeneraliImpianto>(Installato(TipoCertificazione.IMPIANTO_ELETTRICO));
+            var finestra = Praticus.Forms.FrmHelpNormativo.Instance;
+            try
+            {
+                Clic(pagina, "btnIndicazioniCompilazione_Click");
+                // Its paint loads the text.
+                finestra.Refresh();
+                Assert.Contains("responsabile tecnico", Nodi(finestra).OfType<DevExpress.XtraRichEdit.RichEditControl>().Single().Text);
+            }
+            finally
+            {
+                finestra.Hide();
+            }
+        }
     }
 }

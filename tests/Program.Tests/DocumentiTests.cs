@@ -102,7 +102,7 @@ namespace Program.Tests
 
         /// <summary>The electrical (or given) certification as installed, added to the pratica as
         /// FrmDoc.AddCertificazione does.</summary>
-        CertificazioneImpianto Impianto(string xml = "CertificazioneImpiantoElettrico.xml", ModuloA12 modulo = null, SezioneInput sezione = null)
+        CertificazioneImpianto Impianto(string xml = "CertificazioneImpiantoElettrico.xml", ModuloA12 modulo = null)
         {
             File.Copy(Dati("containers/[/Archivi/ArchivioCertificazioni.mdb]/XmlCertificazioni/" + xml), Path.Combine(PathManager.FolderPathModelliXML, xml), true);
             var impianto = DeSerializer.LoadXmlImpianto(xml);
@@ -110,7 +110,6 @@ namespace Program.Tests
             foreach (var stampa in impianto.StampeImpianto.StampeDocumento)
                 stampa.FullFileName = Path.Combine(docManager.FolderPathStampe, stampa.FileName);
             if (modulo != null) ((CertificazioneImpiantoGAS)impianto).ModuliA12.Add(modulo);
-            if (sezione != null) impianto.SezioniInput.Add(sezione);
             docManager.Documento.Certificazioni.Add(impianto);
             // FrmDoc.AddCertificazione past its licence gate (its page's refusal closed), the prints' page shown.
             dialoghi.Start();
@@ -512,24 +511,31 @@ namespace Program.Tests
         {
             docManager.Documento.Impresa.RagioneSocialeDitta = "Elettro Srl";
             docManager.Documento.PraticaEdiliziaBUL = "PdC 45/2026";
+            docManager.Documento.Impresa.NomeTitolare = "Luca";
+            docManager.Documento.Impresa.CognomeTitolare = "Bianchi";
             string rtf = Composta(Impianto(), "AttestazioneBandaUltraLarga.rtf");
             Assert.Contains("L'impresa Elettro Srl", rtf);
             Assert.Contains("pratica edilizia PdC 45/2026", rtf);
+            // Issue 35 item 1: the firm's holder represents it; the building's client is named.
+            Assert.Contains("rappresentata da Bianchi Luca,", rtf);
+            Assert.Contains("committente Rossi Mario,", rtf);
         }
 
-        // Issue 30 item 6: the permit typed on the BUL page of an electrical installation (its model's
-        // BUL section) beside a gas and a fire one; leaving the page commits it to the pratica.
+        // Issue 30 item 6, issue 35 item 1: the permit and the delivery point typed on the BUL page of an
+        // electrical installation (its installed model's BUL section) beside a gas and a fire one; leaving
+        // the page commits them to the pratica.
         [Fact]
         public void AttestazioneBUL_PermitTypedOnItsPage_WithElectricalGasAndFireInstallations()
         {
-            var elettrico = Impianto(sezione: new SezioneInput("Banda ultra larga") { TipoSpeciale = SezioneInput.TipoSpecialeSezioneInput.BandaUltraLarga });
+            var elettrico = Impianto();
             Impianto("CertificazioneImpiantoGas.xml");
             Impianto("CertificazioneImpiantoAntincendio.xml");
-            Seleziona(elettrico.SezioniInput.Last());
+            Seleziona(elettrico.SezioniInput.Single(x => x.TipoSpeciale == SezioneInput.TipoSpecialeSezioneInput.BandaUltraLarga));
             var pagina = Pagina<Praticus.UserControls.Elettrico.CtrlCaratteristicheTecnicheImpiantoBandaUltraLarga>();
             ((DevExpress.XtraEditors.TextEdit)Campo(pagina, "txtPraticaEdiliziaBUL")).Text = "SCIA 1187/2026";
+            ((DevExpress.XtraEditors.TextEdit)Campo(pagina, "txtRiferimentoPdCBUL")).Text = "PDC-RM-0098";
             Seleziona(docManager.Documento.Tecnico);
-            Assert.Contains("pratica edilizia SCIA 1187/2026", Composta(elettrico, "AttestazioneBandaUltraLarga.rtf"));
+            Assert.Contains("pratica edilizia SCIA 1187/2026, punto di consegna PDC-RM-0098,", Composta(elettrico, "AttestazioneBandaUltraLarga.rtf"));
         }
 
         [Fact]
@@ -642,6 +648,16 @@ namespace Program.Tests
             stampa.ModelloPerStampa.Rtf = editor.TestoCorrente;
             Genera(stampa, impianto);
             Assert.DoesNotContain("BLK_START", File.ReadAllText(stampa.FullFileName));
+        }
+
+        // Issue 35 item 3: the electrical and fire technical reports name the firm (their models used
+        // #IMPRESA#, which those managers fill from a combo no installed section has).
+        [Fact]
+        public void RelazioniTecniche_NameTheFirm()
+        {
+            docManager.Documento.Impresa.RagioneSocialeDitta = "Elettro Srl";
+            Assert.Contains("Impresa: Elettro Srl", Composta(Impianto(), "RelazioneTecnicaElettrico.rtf"));
+            Assert.Contains("Impresa: Elettro Srl", Composta(Impianto("CertificazioneImpiantoAntincendio.xml"), "RelazioneTecnicaAntincendio.rtf"));
         }
     }
 }
