@@ -477,5 +477,42 @@ namespace Program.Tests
                 Assert.Equal("Quadri", ((Praticus.EditorArchivioSimboli.Blocco)((Praticus.EditorArchivioSimboli.CtrlArchivioSimboli)ctrl).GetBloccoSelezionato()).NomeBlocco);
             }
         }
+
+        // J47 on a fresh install: the start unpacks the installed archives into a new data folder, and
+        // the program library's symbol copied to the user library ("Copia in archivio utente") is
+        // saved in the user library's drawing, with its entry in the user library.
+        [Fact]
+        public void J47_SimboloCopiatoNellaLibreriaUtenteInstallata()
+        {
+            const System.Reflection.BindingFlags statico = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static;
+            string dir = Path.Combine(Path.GetTempPath(), "j47-" + Guid.NewGuid().ToString("N"));
+            var stato = new[] { typeof(Core), typeof(DataStoreManager), typeof(PathManager), typeof(Praticus.EditorArchivioSimboli.FrmVDraw).Assembly.GetType("Praticus.EditorArchivioSimboli.FrmVdrawManager") }
+                .SelectMany(t => t.GetFields(statico)).Where(f => !f.IsLiteral && !f.IsInitOnly).ToDictionary(f => f, f => f.GetValue(null));
+            try
+            {
+                foreach (var nome in new[] { "folderPathTemp", "folderPathZendaro", "folderPathDoc" })
+                    typeof(PathManager).GetField(nome, statico).SetValue(null, Path.Combine(dir, nome));
+                foreach (var campo in stato.Keys.Where(f => f.FieldType == typeof(Praticus.EditorArchivioSimboli.FrmVDraw)))
+                    campo.SetValue(null, null);
+                Core.Initialise();
+                using (var frm = new Praticus.EditorArchivioSimboli.FrmArchivioSimboli())
+                {
+                    frm.SetData(Praticus.Common.Enums.TipoArchivio.ELETTRICO, null);
+                    frm.Show();
+                    var ctrl = ArchiviJobsTests.Field<Control>(frm, "ctrlArchivioSimboli");
+                    ctrl.GetType().GetField("bloccoDescrittivoCorrente", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(ctrl, DataStoreManager.ArchivioSimboliElettricoProgramma.GetBloccoByNome("Presa"));
+                    Call(ctrl, "btnCopiaInArchivioUtente_ItemClick", null, null);
+                }
+                Assert.Equal("0ut", DataStoreManager.ArchivioSimboliElettricoUtente.GetBloccoByNome("Presa").ParentID);
+                var disegno = new VectorDraw.Professional.vdObjects.vdDocument();
+                Assert.True(disegno.Open((string)typeof(PathManager).Assembly.GetType("Praticus.Global.PathManagerArchivioUtente").GetProperty("FilePathArchivioSimboliUtenteElettricoVDCL", statico).GetValue(null)));
+                Assert.NotNull(disegno.Blocks.FindName("Presa"));
+            }
+            finally
+            {
+                foreach (var c in stato) c.Key.SetValue(null, c.Value);
+                if (Directory.Exists(dir)) Directory.Delete(dir, true);
+            }
+        }
     }
 }
