@@ -1154,5 +1154,30 @@ namespace Program.Tests
         }
 
         static IEnumerable<Control> Nodi(Control c) => c.Controls.Cast<Control>().SelectMany(x => Nodi(x).Prepend(x));
+
+        // J20: the client page's hint button shows the client's topic, from the help texts the start
+        // unpacks out of the installed ZENDARO container.
+        [Fact]
+        public void Committente_SuggerimentoMostraIlSuoTesto()
+        {
+            using (var zendaro = ZipFile.OpenRead(Praticus.Global.PathManager.FilePathZendaro))
+            {
+                string cartella = Praticus.Global.PathManagerZendaro.FolderNormativa;
+                if (Directory.Exists(cartella)) Directory.Delete(cartella, true);
+                Directory.CreateDirectory(cartella);
+                foreach (var voce in zendaro.Entries.Where(e => e.FullName.StartsWith(Path.GetFileName(cartella) + "/") && e.Name != ""))
+                    voce.ExtractToFile(Path.Combine(cartella, voce.Name), true);
+            }
+            Clic(Pagina<CtrlCommittenteProprietario>(dm.Documento.ComposizioneDati), "btnCommittente_Click");
+            // The window painted, as the screen paints it: each paint gives the page its text.
+            var aiuto = Praticus.Forms.FrmHelpNormativo.Instance;
+            aiuto.Refresh();
+            string testo = Campo<DevExpress.XtraRichEdit.RichEditControl>(Campo<CtrlHelpNormativo>(aiuto, "ctrlHelpNormativo"), "richTextBox").Text;
+            bool visibile = aiuto.Visible;
+            aiuto.Hide();
+            Assert.True(visibile);
+            Assert.Equal("Committente", aiuto.Intestazione);
+            Assert.StartsWith("Il committente è la persona", testo);
+        }
     }
 }
