@@ -133,7 +133,7 @@ namespace Program.Tests
                 using (SaveAs(path, shown))
                     Find<Button>(info, "btnSalva").PerformClick();
             }
-            Assert.Contains("InformazioniNonDisponibili", File.ReadAllText(path));
+            Assert.Contains("Informazioni non disponibili.", File.ReadAllText(path));
             Assert.Equal(new[] { "Operazione eseguita correttamente. Salvato il documento nel file " + path }, shown);
         }
     }
