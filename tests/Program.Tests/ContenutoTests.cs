@@ -1154,5 +1154,22 @@ namespace Program.Tests
         }
 
         static IEnumerable<Control> Nodi(Control c) => c.Controls.Cast<Control>().SelectMany(x => Nodi(x).Prepend(x));
+
+        // J22, J36 (issue 36): with a heating installation added before the gas one, the gas
+        // technical page writes into the gas installation, whose data its print reads.
+        [Fact]
+        public void CaratteristicheTecnicheGas_ScritteNellImpiantoGas()
+        {
+            var riscaldamento = Aggiungi(new CertificazioneImpiantoTermoidraulico { TipoCertificazione = TipoCertificazione.IMPIANTO_TERMOIDRAULICO, DatiGenerali = new DatiGeneraliImpiantoTermoidraulico() });
+            var gas = Aggiungi(Gas());
+            Sezioni(gas, SezioneInput.TipoSpecialeSezioneInput.CaratteristicheTecniche);
+            var pagina = Pagina<CtrlCaratteristicheTecnicheImpiantoGAS>(gas.SezioniInput[0]);
+
+            Campo<LookUpEdit>(pagina, "leApparecchiGas").EditValue = 4;
+            Campo<LookUpEdit>(pagina, "leCollegApparecchi").EditValue = 3;
+
+            Assert.Equal(3, ((CaratteristicheTecnicheTermoidraulico)gas.CaratteristicheTecniche).CollegamentoApparecchiGas.ID);
+            Assert.Null(((CaratteristicheTecnicheTermoidraulico)riscaldamento.CaratteristicheTecniche).ApparecchiGas);
+        }
     }
 }

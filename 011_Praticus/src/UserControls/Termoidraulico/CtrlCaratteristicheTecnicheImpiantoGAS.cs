@@ -57,9 +57,9 @@ namespace Praticus.UserControls.Termoidraulico
         #region Metodi Overridati
 
         /// <summary>
-        /// A Documento must be passed before the CertificazioneImpiantoGAS, because LoadData reads
-        /// CaratteristicheTecniche through certificazioneImpiantoTermoidraulico, which only the
-        /// Documento branch sets. Other object types are ignored.
+        /// LoadData reads CaratteristicheTecniche through certificazioneImpiantoTermoidraulico: the
+        /// Documento branch sets the first thermo-hydraulic installation, the CertificazioneImpiantoGAS
+        /// branch the gas installation shown. Other object types are ignored.
         /// </summary>
         public override void SetData(object obj)
         {
@@ -71,7 +71,7 @@ namespace Praticus.UserControls.Termoidraulico
             //RelazioneTipologica
             if (obj is CertificazioneImpiantoGAS)
             {
-                certificazioneImpiantoGAS = obj as CertificazioneImpiantoGAS;
+                certificazioneImpiantoTermoidraulico = certificazioneImpiantoGAS = obj as CertificazioneImpiantoGAS;
                 LoadData();
             }
         }
