@@ -127,6 +127,13 @@ namespace Praticus.UserControls
                         {
                             if (e.SingolaStampa == null || e.SingolaStampa == mod)
                             {
+                                // Overwriting deletes the document composed before, so it is
+                                // composed again from its template.
+                                if (e.OverwriteIfExisting)
+                                {
+                                    FixNameStampaDocumento(mod);
+                                    AnnullaStampaInSequenza(mod);
+                                }
                                 // The index document is built by GeneraIndice instead of the
                                 // template generators, and it does not advance the progress
                                 // counter.
