@@ -643,5 +643,58 @@ namespace Program.Tests
             Genera(stampa, impianto);
             Assert.DoesNotContain("BLK_START", File.ReadAllText(stampa.FullFileName));
         }
+
+        // J35, J38 (issue 36): "Genera" on the prints page, confirmed, composes the declaration
+        // again: the client's surname changed since the first composition is the one it reads.
+        [Fact]
+        public void Genera_ComposesAgainWhatWasComposed()
+        {
+            var impianto = Impianto();
+            var stampa = impianto.StampeImpianto.StampeDocumento[0];
+            Genera(stampa, impianto);
+            docManager.Documento.Committente.Cognome = "Bianchi";
+            impianto.StampeImpianto.StampeDocumento.ForEach(s => s.DaGenerare = s == stampa);
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => f.DialogResult = DialogResult.Yes);
+                timer.Start();
+                Clic(Pagina<CtrlStampe>(), "btnGenera");
+            }
+            Assert.Contains("Mario Bianchi", File.ReadAllText(stampa.FullFileName));
+        }
+
+        // J37 (issue 36): a switchboard's conformity keeps its Id in the saved pratica, so the
+        // reopened one finds its print, `<Id>.rtf`.
+        [Fact]
+        public void ConformitaQuadro_SavedAndReopened_KeepsItsId()
+        {
+            var impianto = (CertificazioneImpiantoElettrico)Impianto();
+            var conformita = new ConformitaQuadro(new Quadro { SiglaIdentificativa = "QG" });
+            impianto.Quadri.Add(conformita.Quadro);
+            impianto.ConformitaQuadri.Add(conformita);
+            string file = Path.Combine(dir, "quadro.DiCo");
+            using (var timer = new Timer { Interval = 100 })
+            {
+                // The save dialog given the file name and Save.
+                timer.Tick += (s, e) =>
+                {
+                    var f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Modal && Campo(x, "owner") is FileDialog);
+                    if (f == null || !FileDialogs.Ready(f)) return;
+                    timer.Stop();
+                    var dialogo = (FileDialog)Campo(f, "owner");
+                    ((ComboBox)Campo(dialogo, "fileNameComboBox", typeof(FileDialog))).Text = file;
+                    f.BeginInvoke((Action)((Button)Campo(dialogo, "openSaveButton", typeof(FileDialog))).PerformClick);
+                };
+                timer.Start();
+                Assert.True(frm.SaveDocument(false, false));
+            }
+            docManager.CloseDocument();
+            using (var riaperta = new FrmDoc(file, new ConversioneFormato(), false, false))
+            {
+                riaperta.DocManager.CloseDocument();
+                Directory.Delete(riaperta.DocManager.FolderPathDocumento, true);
+                Assert.Equal(conformita.Id, ((CertificazioneImpiantoElettrico)riaperta.DocManager.Documento.Certificazioni.Single()).ConformitaQuadri.Single().Id);
+            }
+        }
     }
 }

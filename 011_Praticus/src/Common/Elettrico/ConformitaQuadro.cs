@@ -6,8 +6,8 @@ using System.Xml;
 namespace Praticus.Common.Elettrico
 {
     /// <summary>
-    /// Conformity print state for one switchboard. The file stores only the board's Id and the
-    /// generated flag.
+    /// Conformity print state for one switchboard. The file stores its Id (its print is
+    /// `<Id>.rtf`), the board's Id and the generated flag.
     /// </summary>
     public class ConformitaQuadro : StampaDocumento
     {
@@ -39,6 +39,7 @@ namespace Praticus.Common.Elettrico
         public override XmlNode Save(XmlDocument document, string nodeName)
         {
             XmlNode node = document.CreateElement(nodeName, string.Empty);
+            XmlHelper.AddNode(node, "Id", Id);
             XmlHelper.AddNode(node, "IdQuadro", quadro.Id);
             XmlHelper.AddNode(node, "StampaGenerata", StampaGenerata);
             return node;
@@ -52,6 +53,7 @@ namespace Praticus.Common.Elettrico
         {
             quadro = new Quadro();
 
+            Id = XmlHelper.GetString(node, "Id", Id);
             quadro.Id = XmlHelper.GetString(node, "IdQuadro");
             StampaGenerata = XmlHelper.GetBool(node, "StampaGenerata", false);
         }
