@@ -1196,6 +1196,8 @@ namespace Program.Tests
             {
                 finestra.Hide();
             }
+        }
+
         // J20: the client page's hint button shows the client's topic, from the help texts the start
         // unpacks out of the installed ZENDARO container.
         [Fact]
@@ -1219,6 +1221,8 @@ namespace Program.Tests
             Assert.True(visibile);
             Assert.Equal("Committente", aiuto.Intestazione);
             Assert.StartsWith("Il committente è la persona", testo);
+        }
+
         // J22, J36 (issue 36): with a heating installation added before the gas one, the gas
         // technical page writes into the gas installation, whose data its print reads.
         [Fact]

@@ -658,6 +658,8 @@ namespace Program.Tests
             docManager.Documento.Impresa.RagioneSocialeDitta = "Elettro Srl";
             Assert.Contains("Impresa: Elettro Srl", Composta(Impianto(), "RelazioneTecnicaElettrico.rtf"));
             Assert.Contains("Impresa: Elettro Srl", Composta(Impianto("CertificazioneImpiantoAntincendio.xml"), "RelazioneTecnicaAntincendio.rtf"));
+        }
+
         // J35, J38 (issue 36): "Genera" on the prints page, confirmed, composes the declaration
         // again: the client's surname changed since the first composition is the one it reads.
         [Fact]
