@@ -147,7 +147,7 @@ namespace Program.Tests
             return impianto;
         }
 
-        /// <summary>The handler of a button (Mono would close a dialog on its OK button even when the handler refuses).</summary>
+        /// <summary>The handler of a button.</summary>
         static void Clic(object pagina, string gestore) =>
             pagina.GetType().GetMethod(gestore, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pagina, new object[] { null, null });
 
@@ -1154,5 +1154,31 @@ namespace Program.Tests
         }
 
         static IEnumerable<Control> Nodi(Control c) => c.Controls.Cast<Control>().SelectMany(x => Nodi(x).Prepend(x));
+
+        // Issue 37 (J25): Conferma pressed on an RTV report without a surname is refused and the
+        // dialog stays open with the name typed; the surname added, Conferma adds the report.
+        [Fact]
+        public void RapportoRTV_ConfermaRifiutataLasciaApertoIlDialogo()
+        {
+            var gas = (CertificazioneImpiantoGAS)Aggiungi(Gas());
+            Sezioni(gas);
+            passi.Enqueue(f =>
+            {
+                Campo<TextEdit>(f, "txtNomeUtilizzatore").Text = "Mario";
+                Campo<SimpleButton>(f, "btnConferma").PerformClick();
+            });
+            passi.Enqueue(f =>
+            {
+                Campo<TextEdit>(f, "txtCognomeUtilizzatore").Text = "Verdi";
+                Campo<SimpleButton>(f, "btnConferma").PerformClick();
+            });
+
+            Pagina<CtrlRapportiTecniciVerifica>(gas.RapportiRTV).AggiungiRapporto();
+
+            Assert.Contains("Indicare il cognome del proprietario e/o dell'utilizzatore.", mostrati);
+            var dati = Assert.Single(gas.RapportiRTV).Dati;
+            Assert.Equal("Mario", dati.NomeUtilizzatore);
+            Assert.Equal("Verdi", dati.CognomeUtilizzatore);
+        }
     }
 }

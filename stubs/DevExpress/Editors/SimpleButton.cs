@@ -1,7 +1,9 @@
 // Stand-in for DevExpress.XtraEditors.SimpleButton and SimpleButtonImageOptions: a Windows Forms Button
 // with appearance, image options and tooltips.
+using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
@@ -50,5 +52,21 @@ namespace DevExpress.XtraEditors
         public string ToolTipTitle { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
+        /// <summary>As .NET: the button's DialogResult is the form's before the Click handlers, and a modal
+        /// form closes after them unless a handler set None. Mono's Button sets it through Form.DialogResult,
+        /// which closes a modal form at once; here it goes in the form's field (Mono's), and is set after the
+        /// handlers. Other runtimes have no such field: the Button does it.</summary>
+        protected override void OnClick(EventArgs e)
+        {
+            Form form = FindForm();
+            DialogResult result = DialogResult;
+            FieldInfo field = typeof(Form).GetField("dialog_result", BindingFlags.NonPublic | BindingFlags.Instance);
+            if (form == null || !form.Modal || result == DialogResult.None || field == null) { base.OnClick(e); return; }
+            field.SetValue(form, result);
+            DialogResult = DialogResult.None;
+            try { base.OnClick(e); }
+            finally { DialogResult = result; }
+            if (form.DialogResult != DialogResult.None) form.DialogResult = form.DialogResult;
+        }
     }
 }
