@@ -1180,5 +1180,19 @@ namespace Program.Tests
             Assert.Equal("Mario", dati.NomeUtilizzatore);
             Assert.Equal("Verdi", dati.CognomeUtilizzatore);
         }
+
+        // Issue 37 (J21): the menu of the interventions on a gas installation's page lists each once.
+        [Fact]
+        public void Interventi_MenuConOgniVoceUnaVolta()
+        {
+            var gas = (CertificazioneImpiantoGAS)Aggiungi(Gas());
+            Sezioni(gas);
+            var pagina = Pagina<CtrlDatiGeneraliImpiantoTermoidraulico>(gas);
+
+            var menu = (DevExpress.XtraBars.PopupMenu)pagina.GetType().GetField("popupMenu", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pagina);
+            var voci = menu.ItemLinks.Select(l => l.DisplayCaption).ToList();
+            Assert.NotEmpty(voci);
+            Assert.Equal(voci.Distinct(), voci);
+        }
     }
 }

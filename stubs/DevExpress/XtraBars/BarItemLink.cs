@@ -102,7 +102,9 @@ namespace DevExpress.XtraBars
         internal int Width { get; }
     }
 
-    /// <summary>The designer's link list: each info added becomes a link of the owner at once.</summary>
+    /// <summary>The designer's link list: the library makes its links when the manager is loaded with its
+    /// form, so an info added before the form is created becomes a link of the owner (at once), and one added
+    /// later stays in the list only.</summary>
     public partial class LinksInfo : List<LinkPersistInfo>
     {
         readonly ILinksOwner owner;
@@ -110,7 +112,7 @@ namespace DevExpress.XtraBars
         public new int Add(LinkPersistInfo info)
         {
             base.Add(info);
-            if (info?.Item == null) return Count - 1;
+            if (info?.Item == null || owner.LinksManager?.Form?.IsHandleCreated == true) return Count - 1;
             var link = owner.ItemLinks.Add(info.Item, info.BeginGroup);
             link.Visible = info.Visible;
             link.UserDefine = info.UserDefine; link.UserPaintStyle = info.PaintStyle; link.UserWidth = info.Width;
