@@ -782,5 +782,42 @@ namespace Program.Tests
                 Directory.Delete(frm.DocManager.FolderPathDocumento, true);
             }
         }
+
+        // Issue 37 (J30): a colour picked for a layer in the sheet's layers grid, through its
+        // cell's colour dialog, is the layer's once the dialog is closed.
+        [Fact]
+        public void Layers_ColoreSceltoNellaGriglia()
+        {
+            ApriNuovaTavola();
+            bool scelto = false;
+            dialogo = f =>
+            {
+                if (f is FrmLayers)
+                {
+                    if (scelto) return;
+                    scelto = true;
+                    var griglia = ArchiviJobsTests.All(f).OfType<DevExpress.XtraGrid.GridControl>().Single();
+                    var vista = (DevExpress.XtraGrid.Views.Grid.GridView)griglia.MainView;
+                    vista.FocusedRowHandle = ((System.Collections.Generic.List<VDLayerWrapper>)griglia.DataSource).FindIndex(l => l.Name == "LayerQuote");
+                    vista.FocusedColumn = vista.Columns.Single(c => c.FieldName == "ColoreLayer");
+                    vista.ShowEditor();
+                    // After the tick, so the colour dialog gets the next one.
+                    f.BeginInvoke((Action)(() =>
+                    {
+                        ArchiviJobsTests.All(griglia).OfType<DevExpress.XtraEditors.ColorEdit>().Single().ShowPopup();
+                        ArchiviJobsTests.All(f).OfType<DevExpress.XtraEditors.SimpleButton>().Single().PerformClick();
+                    }));
+                }
+                else if (f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) is ColorDialog colori)
+                {
+                    colori.Color = System.Drawing.Color.Red;
+                    f.DialogResult = DialogResult.OK;
+                }
+                else f.DialogResult = DialogResult.Yes;
+            };
+            Premi("tbLayers");
+
+            Assert.Equal(System.Drawing.Color.Red.ToArgb(), Documento.Layers.FindName("LayerQuote").PenColor.AsSystemColor().ToArgb());
+        }
     }
 }

@@ -40,7 +40,7 @@ namespace DevExpress.XtraEditors
             using (var d = new ColorDialog { Color = Color, FullOpen = true })
             {
                 d.CustomColors = Array.ConvertAll(Properties.CustomColors ?? new Color[0], c => c.R | c.G << 8 | c.B << 16);
-                if (!Properties.ReadOnly && d.ShowDialog(FindForm()) == DialogResult.OK) { EditValue = d.Color; IsModified = true; }
+                if (!Properties.ReadOnly && d.ShowDialog(FindForm()) == DialogResult.OK) { IsModified = true; EditValue = d.Color; }
             }
             EndPopup();
         }
