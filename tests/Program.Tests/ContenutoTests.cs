@@ -1238,6 +1238,8 @@ namespace Program.Tests
 
             Assert.Equal(3, ((CaratteristicheTecnicheTermoidraulico)gas.CaratteristicheTecniche).CollegamentoApparecchiGas.ID);
             Assert.Null(((CaratteristicheTecnicheTermoidraulico)riscaldamento.CaratteristicheTecniche).ApparecchiGas);
+        }
+
         // Issue 37 (J25): Conferma pressed on an RTV report without a surname is refused and the
         // dialog stays open with the name typed; the surname added, Conferma adds the report.
         [Fact]

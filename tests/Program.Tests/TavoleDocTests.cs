@@ -871,6 +871,8 @@ namespace Program.Tests
 
             Assert.Equal(meta.x, sfondo.BoundingBox.MidPoint.x, 1);
             Assert.Equal(meta.y, sfondo.BoundingBox.MidPoint.y, 1);
+        }
+
         // Issue 37 (J30): a colour picked for a layer in the sheet's layers grid, through its
         // cell's colour dialog, is the layer's once the dialog is closed.
         [Fact]
