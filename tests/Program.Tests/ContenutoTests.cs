@@ -1154,5 +1154,16 @@ namespace Program.Tests
         }
 
         static IEnumerable<Control> Nodi(Control c) => c.Controls.Cast<Control>().SelectMany(x => Nodi(x).Prepend(x));
+
+        // J12, J17, issue 36: an address typed on the building page marks the pratica modified, so
+        // close asks to save it and Undo is offered.
+        [Fact]
+        public void Edificio_IndirizzoScrittoSegnaLaPraticaModificata()
+        {
+            var edificio = Pagina<CtrlDatiEdificio>(dm.Documento.EdificioECartelloInformativo);
+            Assert.False(dm.Documento.IsModified);
+            Campo<TextEdit>(edificio, "txtIndirizzo").Text = "Via Roma 1";
+            Assert.True(dm.Documento.IsModified);
+        }
     }
 }

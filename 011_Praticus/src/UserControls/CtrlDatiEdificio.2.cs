@@ -332,6 +332,7 @@ namespace Praticus.UserControls {
       superToolTip1.Items.Add(toolTipItem1);
       this.txtIndirizzo.SuperTip = superToolTip1;
       this.txtIndirizzo.TabIndex = 0;
+      this.txtIndirizzo.EditValueChanged += new System.EventHandler(this.txtGenerico_EditValueChanged);
       // 
       // lblInterno
       // 
@@ -357,6 +358,7 @@ namespace Praticus.UserControls {
       superToolTip2.Items.Add(toolTipItem2);
       this.txtInternoEdificio.SuperTip = superToolTip2;
       this.txtInternoEdificio.TabIndex = 2;
+      this.txtInternoEdificio.EditValueChanged += new System.EventHandler(this.txtGenerico_EditValueChanged);
       // 
       // lblPiano
       // 
@@ -382,6 +384,7 @@ namespace Praticus.UserControls {
       superToolTip3.Items.Add(toolTipItem3);
       this.txtPianoEdificio.SuperTip = superToolTip3;
       this.txtPianoEdificio.TabIndex = 1;
+      this.txtPianoEdificio.EditValueChanged += new System.EventHandler(this.txtGenerico_EditValueChanged);
       // 
       // lblNumeroCivico
       // 
@@ -408,6 +411,7 @@ namespace Praticus.UserControls {
       this.txtNumeroCivicoEdificio.SuperTip = superToolTip4;
       this.txtNumeroCivicoEdificio.TabIndex = 1;
       this.txtNumeroCivicoEdificio.Visible = false;
+      this.txtNumeroCivicoEdificio.EditValueChanged += new System.EventHandler(this.txtGenerico_EditValueChanged);
       // 
       // btnReimpostaComune
       // 
@@ -503,6 +507,7 @@ namespace Praticus.UserControls {
       superToolTip7.Items.Add(toolTipItem7);
       this.txtCAP.SuperTip = superToolTip7;
       this.txtCAP.TabIndex = 5;
+      this.txtCAP.EditValueChanged += new System.EventHandler(this.txtGenerico_EditValueChanged);
       // 
       // cmbComune
       // 
@@ -534,6 +539,7 @@ namespace Praticus.UserControls {
       this.ctrlAppearanceEnabledSelected1.SetStyleController(this.txtDenominazione, null);
       this.txtDenominazione.TabIndex = 27;
       this.txtDenominazione.ToolTip = "Denominazione";
+      this.txtDenominazione.EditValueChanged += new System.EventHandler(this.txtGenerico_EditValueChanged);
       // 
       // panelControl1
       // 
@@ -598,6 +604,7 @@ namespace Praticus.UserControls {
       this.ctrlAppearanceEnabledSelected1.SetStyleController(this.txtProvinciaDittaCartelloInformativo, this.ctrlAppearanceEnabled1);
       this.txtProvinciaDittaCartelloInformativo.TabIndex = 8;
       this.txtProvinciaDittaCartelloInformativo.ToolTip = "Provincia impresa";
+      this.txtProvinciaDittaCartelloInformativo.EditValueChanged += new System.EventHandler(this.txtGenerico_EditValueChanged);
       // 
       // labelControl1
       // 
@@ -709,6 +716,7 @@ namespace Praticus.UserControls {
       this.ctrlAppearanceEnabledSelected1.SetStyleController(this.txtResponsabileTecnico, this.ctrlAppearanceEnabled1);
       this.txtResponsabileTecnico.TabIndex = 10;
       this.txtResponsabileTecnico.ToolTip = "Responsabile tecnico";
+      this.txtResponsabileTecnico.EditValueChanged += new System.EventHandler(this.txtGenerico_EditValueChanged);
       // 
       // labelControl9
       // 
@@ -733,6 +741,7 @@ namespace Praticus.UserControls {
       this.ctrlAppearanceEnabledSelected1.SetStyleController(this.txtSede, this.ctrlAppearanceEnabled1);
       this.txtSede.TabIndex = 7;
       this.txtSede.ToolTip = "Sede impresa";
+      this.txtSede.EditValueChanged += new System.EventHandler(this.txtGenerico_EditValueChanged);
       // 
       // labelControl12
       // 
@@ -757,6 +766,7 @@ namespace Praticus.UserControls {
       this.ctrlAppearanceEnabledSelected1.SetStyleController(this.txtImpresa, this.ctrlAppearanceEnabled1);
       this.txtImpresa.TabIndex = 5;
       this.txtImpresa.ToolTip = "Impresa";
+      this.txtImpresa.EditValueChanged += new System.EventHandler(this.txtGenerico_EditValueChanged);
       // 
       // labelControl11
       // 
@@ -781,6 +791,7 @@ namespace Praticus.UserControls {
       this.ctrlAppearanceEnabledSelected1.SetStyleController(this.txtProgettista, this.ctrlAppearanceEnabled1);
       this.txtProgettista.TabIndex = 11;
       this.txtProgettista.ToolTip = "Professionista";
+      this.txtProgettista.EditValueChanged += new System.EventHandler(this.txtGenerico_EditValueChanged);
       // 
       // labelControl18
       // 
@@ -805,6 +816,7 @@ namespace Praticus.UserControls {
       this.ctrlAppearanceEnabledSelected1.SetStyleController(this.txtDIANumero, this.ctrlAppearanceEnabled1);
       this.txtDIANumero.TabIndex = 3;
       this.txtDIANumero.ToolTip = "DIA/SCIA N°";
+      this.txtDIANumero.EditValueChanged += new System.EventHandler(this.txtGenerico_EditValueChanged);
       // 
       // labelControl17
       // 
@@ -829,6 +841,7 @@ namespace Praticus.UserControls {
       this.ctrlAppearanceEnabledSelected1.SetStyleController(this.txtTitolareImpresa, this.ctrlAppearanceEnabled1);
       this.txtTitolareImpresa.TabIndex = 9;
       this.txtTitolareImpresa.ToolTip = "Provincia della ditta";
+      this.txtTitolareImpresa.EditValueChanged += new System.EventHandler(this.txtGenerico_EditValueChanged);
       // 
       // labelControl16
       // 
@@ -853,6 +866,7 @@ namespace Praticus.UserControls {
       this.ctrlAppearanceEnabledSelected1.SetStyleController(this.txtIscrizioneCCIAA, this.ctrlAppearanceEnabled1);
       this.txtIscrizioneCCIAA.TabIndex = 6;
       this.txtIscrizioneCCIAA.ToolTip = "Iscrizione C.C.I.A.A.";
+      this.txtIscrizioneCCIAA.EditValueChanged += new System.EventHandler(this.txtGenerico_EditValueChanged);
       // 
       // labelControl15
       // 
@@ -877,6 +891,7 @@ namespace Praticus.UserControls {
       this.ctrlAppearanceEnabledSelected1.SetStyleController(this.txtIscrizioneAlbo, this.ctrlAppearanceEnabled1);
       this.txtIscrizioneAlbo.TabIndex = 12;
       this.txtIscrizioneAlbo.ToolTip = "Iscrizione all\'albo del professionista";
+      this.txtIscrizioneAlbo.EditValueChanged += new System.EventHandler(this.txtGenerico_EditValueChanged);
       // 
       // labelControl14
       // 
@@ -901,6 +916,7 @@ namespace Praticus.UserControls {
       this.ctrlAppearanceEnabledSelected1.SetStyleController(this.txtCommittente, this.ctrlAppearanceEnabled1);
       this.txtCommittente.TabIndex = 4;
       this.txtCommittente.ToolTip = "Committente";
+      this.txtCommittente.EditValueChanged += new System.EventHandler(this.txtGenerico_EditValueChanged);
       // 
       // labelControl13
       // 
@@ -925,6 +941,7 @@ namespace Praticus.UserControls {
       this.ctrlAppearanceEnabledSelected1.SetStyleController(this.txtOggettoLavori, this.ctrlAppearanceEnabled1);
       this.txtOggettoLavori.TabIndex = 2;
       this.txtOggettoLavori.ToolTip = "Oggetto dei lavori";
+      this.txtOggettoLavori.EditValueChanged += new System.EventHandler(this.txtGenerico_EditValueChanged);
       // 
       // CtrlDatiEdificio
       // 
