@@ -482,5 +482,38 @@ namespace Program.Tests
                 Assert.Equal(new[] { "Funzione disponibile solo con il modulo acquistato e la licenza attiva (Praticus-37/08)." }, messaggi);
             }
         }
+
+        // J18, issue 36: a building and a section dropped from another pratica mark the target
+        // modified, so close asks to save them.
+        [Fact]
+        public void TrascinaEdificioESezione_SuUnAltraPratica_LaSegnanoModificata()
+        {
+            using (var da = Nuova())
+            using (var a = Nuova())
+            {
+                TreeNode sezione = null;
+                foreach (var frm in new[] { da, a })
+                {
+                    Rispondi(() => Impianto(frm, "Dati tecnici"));
+                    // Its section shown, as LoadImpianto shows it when the module's licence is active.
+                    typeof(Praticus.UserControls.CtrlDati).GetMethod("LoadImpianto", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(frm.ControlloDocumento, new object[] { frm.DocManager.Documento.Certificazioni[0], Albero(frm).Nodes[1].Nodes[0] });
+                    sezione = Albero(frm).Nodes[1].Nodes[0].Nodes.Cast<App.Forms.BaseTreeNode>().First(n => n.Data is SezioneInput);
+                }
+                Action<TreeNode> trascina = nodo => Rispondi(() => typeof(Praticus.UserControls.CtrlDati).GetMethod("tvDocumento_DragDrop", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(a.ControlloDocumento, new object[] { Albero(a), new DragEventArgs(new DataObject(typeof(App.Forms.BaseTreeNode).ToString(), nodo), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy) }));
+                da.DocManager.Documento.Edificio.Indirizzo = "Via Roma 1";
+                a.DocManager.Documento.IsModified = false;
+
+                trascina(Albero(da).Nodes[0].Nodes[3]);
+                Assert.Equal("Via Roma 1", a.DocManager.Documento.Edificio.Indirizzo);
+                Assert.True(a.DocManager.Documento.IsModified);
+
+                a.DocManager.Documento.IsModified = false;
+                Albero(a).SelectedNode = sezione;
+                trascina(Albero(da).Nodes[1].Nodes[0].Nodes.Cast<App.Forms.BaseTreeNode>().First(n => n.Data is SezioneInput));
+                Assert.True(a.DocManager.Documento.IsModified);
+            }
+        }
     }
 }

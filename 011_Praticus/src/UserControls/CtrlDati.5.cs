@@ -546,6 +546,7 @@ namespace Praticus.UserControls
                 RimuoviCartelloInformativo();
                 AggiornaNormativaCertificazioni();
                 AggiornaCartelloInformativo();
+                docManager.Documento.IsModified = true;
             }
 
             else if (e.DatoDropped is CommittenteEProprietario)
@@ -554,6 +555,7 @@ namespace Praticus.UserControls
                 // bound to these objects stay valid. Those controls are then reloaded.
                 docManager.Documento.Proprietario.Copy((e.DatoDropped as CommittenteEProprietario).Proprietario);
                 docManager.Documento.Committente.Copy((e.DatoDropped as CommittenteEProprietario).Committente);
+                docManager.Documento.IsModified = true;
                 CtrlCommittenteProprietario ctrlcp = GetCtrlFromObject(e.DatoDropped) as CtrlCommittenteProprietario;
                 if (ctrlcp != null)
                     ctrlcp.SetData(docManager.Documento);
@@ -562,6 +564,7 @@ namespace Praticus.UserControls
             else if (e.DatoDropped is Proprietario)
             {
                 docManager.Documento.Proprietario.Copy((e.DatoDropped as Proprietario));
+                docManager.Documento.IsModified = true;
                 CtrlCommittenteProprietario ctrlcp = GetCtrlFromObject(e.DatoDropped) as CtrlCommittenteProprietario;
                 if (ctrlcp != null)
                     ctrlcp.SetData(docManager.Documento);
@@ -569,6 +572,7 @@ namespace Praticus.UserControls
             else if (e.DatoDropped is Committente)
             {
                 docManager.Documento.Committente.Copy((e.DatoDropped as Committente));
+                docManager.Documento.IsModified = true;
                 CtrlCommittenteProprietario ctrlcp = GetCtrlFromObject(e.DatoDropped) as CtrlCommittenteProprietario;
                 if (ctrlcp != null)
                     ctrlcp.SetData(docManager.Documento);
@@ -578,6 +582,7 @@ namespace Praticus.UserControls
             else if (e.DatoDropped is Tecnico)
             {
                 docManager.Documento.Tecnico.Copy((e.DatoDropped as Persona));
+                docManager.Documento.IsModified = true;
                 CtrlProfessionista ctrlt = GetCtrlFromObject(e.DatoDropped) as CtrlProfessionista;
                 if (ctrlt != null)
                     ctrlt.SetData(docManager.Documento);
@@ -585,6 +590,7 @@ namespace Praticus.UserControls
             else if (e.DatoDropped is Impresa)
             {
                 docManager.Documento.Impresa.Copy((e.DatoDropped as Impresa));
+                docManager.Documento.IsModified = true;
                 CtrlImpresa ctrli = GetCtrlFromObject(e.DatoDropped) as CtrlImpresa;
                 if (ctrli != null)
                     ctrli.SetData(docManager.Documento);
@@ -593,6 +599,7 @@ namespace Praticus.UserControls
             {
                 docManager.Documento.Edificio.Copy(((e.DatoDropped as EdificioECartelloInformativo)).Edificio);
                 docManager.Documento.CartelloInformativo.Copy(((e.DatoDropped as EdificioECartelloInformativo)).CartelloInformativo);
+                docManager.Documento.IsModified = true;
                 CtrlDatiEdificio ctrlde = GetCtrlFromObject(e.DatoDropped) as CtrlDatiEdificio;
                 if (ctrlde != null)
                     ctrlde.SetData(docManager.Documento);
@@ -607,6 +614,7 @@ namespace Praticus.UserControls
                 if (destForm != null)
                 {
                     var docSource = destForm.DocManager.Documento;
+                    docManager.Documento.IsModified = true;
                     docManager.Documento.Committente.Copy(docSource.Committente);
                     docManager.Documento.Proprietario.Copy(docSource.Proprietario);
                     CtrlCommittenteProprietario ctrlcp = GetCtrlFromObject(docSource.Committente) as CtrlCommittenteProprietario;
@@ -656,6 +664,7 @@ namespace Praticus.UserControls
                     // deleted from this dossier's folder first, then the list is rebuilt from the
                     // source.
                     datiCig.Copy(sorgDatiCig);
+                    docManager.Documento.IsModified = true;
                     //Gestione allegati schema impianto
                     foreach (Common.Allegato allegato in datiCig.SchemiImpianto)
                     {

@@ -236,6 +236,7 @@ public partial class CtrlDati : UserControl
                     }
                     if (flag5)
                     {
+                        docManager.Documento.IsModified = true;
                         FrmDoc frmDoc3 = selectedNode.TreeView.FindForm() as FrmDoc;
                         // The refresh uses the target section. It is null when the drop landed on
                         // the plant node itself.
