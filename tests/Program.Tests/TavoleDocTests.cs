@@ -782,5 +782,29 @@ namespace Program.Tests
                 Directory.Delete(frm.DocManager.FolderPathDocumento, true);
             }
         }
+
+        // J31, issue 36: a sheet from a scheme with the pratica's root selected: no installation,
+        // so no sheet, and no copy of the scheme's drawing left in the pratica's sheets folder.
+        [Fact]
+        public void TavolaDaSchema_SenzaImpiantoNessunFile()
+        {
+            ApriNuovaTavola();
+            dialogo = f => f.DialogResult = DialogResult.OK;
+            Premi("btnSalvaSchema");
+            var schema = DataStoreManager.SchemiUtente.GetSchemi().Single();
+            Albero.SelectedNode = Albero.Nodes[0];
+            Application.DoEvents();
+            var file = Directory.GetFiles(frm.DocManager.FolderPathTavole);
+
+            dialogo = f =>
+            {
+                Campo<DevExpress.XtraEditors.ListBoxControl>(Controlli(f).OfType<CtrlArchivioSchemi>().Single(), "lstSchemi").SelectedItem = schema;
+                f.DialogResult = DialogResult.OK;
+            };
+            frm.AggiungiTavolaDaSchema();
+
+            Assert.Single(impianto.AllegatiETavole.Tavole);
+            Assert.Equal(file, Directory.GetFiles(frm.DocManager.FolderPathTavole));
+        }
     }
 }

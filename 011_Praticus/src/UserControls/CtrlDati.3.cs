@@ -360,6 +360,10 @@ namespace Praticus.UserControls
             using (FrmBaseDialogCtrlADFPraticus frmTavole = new FrmBaseDialogCtrlADFPraticus())
             {
                 CertificazioneImpianto impianto = GetCertificazionePadre(tvDocumento.SelectedNode) as CertificazioneImpianto;
+                // AggiungiTavola adds the sheet only under an installation: without one no
+                // scheme's drawing is copied.
+                if (impianto == null)
+                    return;
 
                 CtrlArchivioSchemi ctrlArchivioS = new CtrlArchivioSchemi();
 
