@@ -492,6 +492,9 @@ namespace Program.Tests
             using (var a = Nuova())
             {
                 TreeNode sezione = null;
+                // LoadImpianto gives the installation the standard attachments the start loads.
+                if (DataStoreManager.AllegatiStandard == null)
+                    DataStoreManager.LoadAllegatiStandard();
                 foreach (var frm in new[] { da, a })
                 {
                     Rispondi(() => Impianto(frm, "Dati tecnici"));
