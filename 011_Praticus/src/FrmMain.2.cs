@@ -511,12 +511,20 @@ namespace Praticus
 
         /// <summary>
         /// FGas version of LoadDocument: it switches the ribbon to the F-Gas layout, and does not
-        /// call LoadUserInterface. The AggiornaComandiFGas handler is attached before DocLoaded is
+        /// call LoadUserInterface. A notices window already open is brought back instead of opening
+        /// another. The AggiornaComandiFGas handler is attached before DocLoaded is
         /// checked, so it is attached even to a form that then fails to load.
         /// </summary>
         private bool LoadDocumentFGas(string filePath, ConversioneFormato conversione, bool nuovo, bool readOnly, out FrmDocFGas frmLoaded)
         {
             SetVisibiliFGas(false, BarItemVisibility.Never, BarItemVisibility.Always);
+
+            frmLoaded = Array.Find(this.MdiChildren, f => f is FrmDocFGas) as FrmDocFGas;
+            if (frmLoaded != null)
+            {
+                frmLoaded.Activate();
+                return true;
+            }
 
             if (this.MdiChildren.Length >= ApplicationData.BaseParametriGenerali.MaxOpenDocumentNumber)
             {

@@ -449,6 +449,8 @@ namespace Praticus
             this.ribbonCtrl.Pages[0].Groups[0].Visible = visible;
             this.ribbonCtrl.Pages[0].Groups[1].Visible = !visible;
             this.ribbonCtrl.Pages[2].Visible = visible;
+            // The F-Gas layout is the one with the first group and page 2 hidden.
+            isFGas = !visible;
 
             tbArchivioCommittenti.Visibility = barItemVisibility1;
             tbArchivioImprese.Visibility = barItemVisibility1;

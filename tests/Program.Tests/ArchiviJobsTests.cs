@@ -436,6 +436,41 @@ namespace Program.Tests
                 Assert.Equal(BarItemVisibility.Never, Field<BarItem>(main, "tbArchivioCommittenti").Visibility);
             }
         }
+
+        // J51, issue 36: with the notices window open, a pratica opened meanwhile, the F-Gas entry
+        // brings the window back in the F-Gas layout instead of opening another; a click on the
+        // backstage then sets the F-Gas layout again, with its commands (only Aggiungi on).
+        [Fact]
+        public void J51_VoceFGasRiportaLaFinestraAperta()
+        {
+            Core.Initialise();
+            using (var main = new Praticus.FrmMain(new string[0]))
+            using (OnModal(f => f.DialogResult = DialogResult.Cancel))
+            {
+                var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+                // The main window shown as behind the licence gate: without its load's web-licence check.
+                main.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), main, typeof(Praticus.FrmMain).GetMethod("FrmMain_Load", flags));
+                main.Show();
+                // What the entry does after the module check.
+                Func<object> voce = () => { var a = new object[] { PathManager.DocTemplate, null, true, false, null }; Assert.True((bool)typeof(Praticus.FrmMain).GetMethod("LoadDocumentFGas", flags).Invoke(main, a)); return a[4]; };
+                var fgas = voce();
+                var args = new object[] { PathManager.DocTemplate, null, true, false, null };
+                Assert.True((bool)typeof(Praticus.FrmMain).GetMethod("LoadDocument", flags).Invoke(main, args));
+                var pratica = (Praticus.Forms.FrmDoc)args[4];
+                Assert.Equal(BarItemVisibility.Always, Field<BarItem>(main, "tbArchivioCommittenti").Visibility);
+
+                Assert.Same(fgas, voce());
+                Assert.Equal(2, main.MdiChildren.Length);
+                Assert.Same(fgas, main.ActiveMdiChild);
+                Assert.Equal(BarItemVisibility.Never, Field<BarItem>(main, "tbArchivioCommittenti").Visibility);
+
+                // As after a notice is added.
+                Field<BarItem>(main, "tbRimuovi").Enabled = true;
+                typeof(Praticus.FrmMain).GetMethod("backStageViewControl_Click", flags).Invoke(main, new object[] { null, EventArgs.Empty });
+                Assert.False(Field<BarItem>(main, "tbRimuovi").Enabled);
+                pratica.Dispose();
+            }
+        }
     }
 }
 namespace Program.Tests
