@@ -1278,6 +1278,15 @@ namespace Program.Tests
             var voci = menu.ItemLinks.Select(l => l.DisplayCaption).ToList();
             Assert.NotEmpty(voci);
             Assert.Equal(voci.Distinct(), voci);
+        // J12, J17, issue 36: an address typed on the building page marks the pratica modified, so
+        // close asks to save it and Undo is offered.
+        [Fact]
+        public void Edificio_IndirizzoScrittoSegnaLaPraticaModificata()
+        {
+            var edificio = Pagina<CtrlDatiEdificio>(dm.Documento.EdificioECartelloInformativo);
+            Assert.False(dm.Documento.IsModified);
+            Campo<TextEdit>(edificio, "txtIndirizzo").Text = "Via Roma 1";
+            Assert.True(dm.Documento.IsModified);
         }
     }
 }
