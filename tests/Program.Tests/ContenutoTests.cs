@@ -1278,6 +1278,8 @@ namespace Program.Tests
             var voci = menu.ItemLinks.Select(l => l.DisplayCaption).ToList();
             Assert.NotEmpty(voci);
             Assert.Equal(voci.Distinct(), voci);
+        }
+
         // J12, J17, issue 36: an address typed on the building page marks the pratica modified, so
         // close asks to save it and Undo is offered.
         [Fact]

@@ -908,6 +908,8 @@ namespace Program.Tests
             Premi("tbLayers");
 
             Assert.Equal(System.Drawing.Color.Red.ToArgb(), Documento.Layers.FindName("LayerQuote").PenColor.AsSystemColor().ToArgb());
+        }
+
         // J31, issue 36: a sheet from a scheme with the pratica's root selected: no installation,
         // so no sheet, and no copy of the scheme's drawing left in the pratica's sheets folder.
         [Fact]
