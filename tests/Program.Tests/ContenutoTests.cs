@@ -1178,6 +1178,15 @@ namespace Program.Tests
             }
         }
 
+        /// <summary>The hint window disposed and forgotten: hidden, it cancels its closing, and so
+        /// would stop a later test's Application.Exit.</summary>
+        static void ChiudiAiuto()
+        {
+            var campo = typeof(Praticus.Forms.FrmHelpNormativo).GetField("singletonFrmHelpNormativo", BindingFlags.NonPublic | BindingFlags.Static);
+            ((Form)campo.GetValue(null))?.Dispose();
+            campo.SetValue(null, null);
+        }
+
         // Issue 35 item 5: "Indicazioni di compilazione" on an installation from the installed archive
         // shows its model's hint.
         [Fact]
@@ -1194,7 +1203,7 @@ namespace Program.Tests
             }
             finally
             {
-                finestra.Hide();
+                ChiudiAiuto();
             }
         }
 
@@ -1217,7 +1226,7 @@ namespace Program.Tests
             aiuto.Refresh();
             string testo = Campo<DevExpress.XtraRichEdit.RichEditControl>(Campo<CtrlHelpNormativo>(aiuto, "ctrlHelpNormativo"), "richTextBox").Text;
             bool visibile = aiuto.Visible;
-            aiuto.Hide();
+            ChiudiAiuto();
             Assert.True(visibile);
             Assert.Equal("Committente", aiuto.Intestazione);
             Assert.StartsWith("Il committente è la persona", testo);
