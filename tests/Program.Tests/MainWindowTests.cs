@@ -35,31 +35,20 @@ namespace Program.Tests
             }
         }
 
-        // J08: F1 on the main window hands the system's opener the welcome topic of the installed help. The
-        // opener (xdg-open on Linux) is a script put first on PATH that notes the file it is given.
+        // J08: F1 on the main window hands the system's opener the welcome topic of the installed help. The key
+        // is pressed where it lands with no pratica open, on the window's MdiClient, and goes up to the window.
         [Fact]
         public void F1_HandsTheOpenerTheWelcomeTopicOfTheInstalledHelp()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "f1-" + Guid.NewGuid().ToString("N"));
-            string path = Environment.GetEnvironmentVariable("PATH");
-            string noted = Path.Combine(dir, "aperto");
-            Directory.CreateDirectory(dir);
-            try
+            Core.Initialise();
+            string noted;
+            using (var main = new FrmMain(new string[0]))
             {
-                File.WriteAllText(Path.Combine(dir, "xdg-open"), "#!/bin/sh\nprintf %s \"$1\" > '" + noted + ".tmp' && mv '" + noted + ".tmp' '" + noted + "'\n");
-                Process.Start(new ProcessStartInfo("chmod", "+x " + Path.Combine(dir, "xdg-open")) { UseShellExecute = false }).WaitForExit();
-                Environment.SetEnvironmentVariable("PATH", dir + ":" + path);
-                Core.Initialise();
-                using (var main = new FrmMain(new string[0]))
-                    typeof(Control).GetMethod("OnHelpRequested", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, new object[] { new HelpEventArgs(Point.Empty) });
-                for (int i = 0; i < 100 && !File.Exists(noted); i++) System.Threading.Thread.Sleep(100);
-                Assert.Contains("<h1>Benvenuto</h1>", File.ReadAllText(File.ReadAllText(noted)));
+                var client = main.Controls.OfType<MdiClient>().Single();
+                var f1 = Message.Create(client.Handle, 0x100 /* WM_KEYDOWN */, (IntPtr)Keys.F1, IntPtr.Zero);
+                noted = Opener.Noted(() => client.PreProcessMessage(ref f1));
             }
-            finally
-            {
-                Environment.SetEnvironmentVariable("PATH", path);
-                Directory.Delete(dir, true);
-            }
+            Assert.Contains("<h1>Benvenuto</h1>", File.ReadAllText(noted));
         }
 
         [Fact]

@@ -1,6 +1,7 @@
 // Stand-in for DevExpress.XtraEditors.XtraForm (and its FormIconOptions), XtraUserControl and XtraScrollableControl: a Form, a
 // UserControl and an auto-scrolling ScrollableControl with appearance and look-and-feel settings.
 using System.ComponentModel;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
@@ -28,6 +29,30 @@ namespace DevExpress.XtraEditors
         public FormIconOptions IconOptions { get; }
         /// <summary>False: no close button (the title bar loses its buttons).</summary>
         public bool CloseBox { get => ControlBox; set => ControlBox = value; }
+
+        /// <summary>
+        /// F1: Mono raises HelpRequested on the focused control alone (its Control.OnHelpRequested calls
+        /// the control's handlers and stops), where .NET passes a request no handler took on to the
+        /// parent, up to the form (an MDI child's goes on to its MdiClient and the main window). The form
+        /// at the top of the key's path passes it on so, from the focused control's parent. Mono's
+        /// handlers are kept under Control.HelpRequestedEvent; other runtimes have no such field and
+        /// pass the request on themselves: nothing is done.
+        /// </summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (base.ProcessCmdKey(ref msg, keyData)) return true;
+            var key = typeof(Control).GetField("HelpRequestedEvent", BindingFlags.NonPublic | BindingFlags.Static)?.GetValue(null);
+            if (keyData != Keys.F1 || Parent != null || key == null) return false;
+            var events = typeof(Component).GetProperty("Events", BindingFlags.NonPublic | BindingFlags.Instance);
+            var onHelpRequested = typeof(Control).GetMethod("OnHelpRequested", BindingFlags.NonPublic | BindingFlags.Instance);
+            var help = new HelpEventArgs(MousePosition);
+            for (Control c = FromChildHandle(msg.HWnd); c != null && !help.Handled; c = c.Parent)
+            {
+                if (c.Handle != msg.HWnd) onHelpRequested.Invoke(c, new object[] { help });
+                help.Handled |= ((EventHandlerList)events.GetValue(c))[key] != null;
+            }
+            return false;
+        }
     }
 
     public partial class XtraUserControl : UserControl
