@@ -25,14 +25,14 @@ namespace Solrozo.Base
         /// <summary>
         /// Opens the file with the program the system associates with it. Mono's shell execute only
         /// starts programs, so on Linux the desktop's opener (xdg-open, from xdg-utils) gets the file,
-        /// its backslashes read as MONO_IOMAP reads them.
+        /// its backslashes read as MONO_IOMAP reads them. Gives back the process started, if any.
         /// </summary>
-        public static void OpenFileWithExternalApplication(string filePath)
+        public static Process OpenFileWithExternalApplication(string filePath)
         {
             if (System.Environment.OSVersion.Platform == System.PlatformID.Unix)
-                Process.Start(new ProcessStartInfo("xdg-open", "\"" + filePath.Replace('\\', '/') + "\"") { UseShellExecute = false });
+                return Process.Start(new ProcessStartInfo("xdg-open", "\"" + filePath.Replace('\\', '/') + "\"") { UseShellExecute = false });
             else
-                Process.Start(new ProcessStartInfo(filePath) { UseShellExecute = true });
+                return Process.Start(new ProcessStartInfo(filePath) { UseShellExecute = true });
         }
     }
 }

@@ -69,7 +69,7 @@ namespace Praticus
 							);
 						var formMain = new FrmMain(args);
 						// The help file is bound to the main form before the message loop starts.
-						HelpSingleton.Instance.LoadHelp(Resources.FileApp.FileHelp, formMain);	// Imposto il file di help
+						HelpSingleton.Instance.LoadHelp(PathManager.FilePathHelp, formMain);	// Imposto il file di help
 						Application.Run(formMain);
 					}
 					catch (FileLoadException exception)

@@ -6,8 +6,8 @@ using System.IO;
 namespace App.Forms
 {
     /// <summary>
-    /// Opens topics in a compiled help file through a separate HH.EXE process, keeping at most one
-    /// help window this class started.
+    /// Opens the topics of the help, pages beside its file, with the system's viewer (as F1's page),
+    /// keeping at most one viewer process this class started.
     /// </summary>
     public sealed class HelpService
     {
@@ -57,17 +57,17 @@ namespace App.Forms
                             _HelpProcess.Kill();
                         }
                     }
-                    _HelpProcess = new Process();
-                    // Builds an ms-its URL in the form file::topic, such as
-                    // ms-its:app.chm::Benvenuto.htm.
-                    string path ="ms-its:" + HelpFileName + "::" + pDefaultTopic;
+                    // The topic's page is the help file's with the topic's name in place of its own:
+                    // [\Help\PraticusWeb.htm] and Benvenuto.htm give [\Help\Benvenuto.htm].
+                    string nome = Path.GetFileNameWithoutExtension(HelpFileName.Replace('\\', '/'));
+                    int inizio = HelpFileName.LastIndexOf(nome);
+                    string path = HelpFileName.Remove(inizio, nome.Length).Insert(inizio, Path.GetFileNameWithoutExtension(pDefaultTopic));
 
                     
-                    _HelpProcess.StartInfo = new ProcessStartInfo("HH.EXE", path);
-                    bool isExecute = _HelpProcess.Start();
+                    _HelpProcess = Solrozo.Base.IOUtility.OpenFileWithExternalApplication(path);
                     // Read right after Start, so the handle may still be zero if the window has
-                    // not been created yet.
-                    _HelpProcessMainWindowHandle = _HelpProcess.MainWindowHandle;
+                    // not been created yet (or no process was started: the viewer already ran).
+                    _HelpProcessMainWindowHandle = _HelpProcess?.MainWindowHandle ?? IntPtr.Zero;
 
                 }
                 catch (Exception ex)
