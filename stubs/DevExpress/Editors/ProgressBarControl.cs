@@ -49,13 +49,18 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemHyperLinkEdit();
         public new RepositoryItemHyperLinkEdit Properties => (RepositoryItemHyperLinkEdit)base.Properties;
         public event OpenLinkEventHandler OpenLink { add => Properties.OpenLink += value; remove => Properties.OpenLink -= value; }
-        /// <summary>Raises OpenLink and, unless handled, opens the link with the system.</summary>
+        /// <summary>
+        /// Raises OpenLink and, unless handled, opens the link with the system: Mono's shell execute
+        /// only starts programs, so on Linux the desktop's opener (xdg-open) gets it, as the program's
+        /// files get it (IOUtility).
+        /// </summary>
         void OpenTarget()
         {
             var e = new OpenLinkEventArgs(EditValue);
             if (Properties.RaiseOpenLink(this, e)) return;
             string link = Convert.ToString(e.EditValue);
-            if (!string.IsNullOrEmpty(link)) try { Process.Start(link); } catch (Exception) { }
+            var opener = Environment.OSVersion.Platform == PlatformID.Unix ? new ProcessStartInfo("xdg-open", "\"" + link + "\"") { UseShellExecute = false } : new ProcessStartInfo(link);
+            if (!string.IsNullOrEmpty(link)) try { Process.Start(opener); } catch (Exception) { }
         }
     }
 
