@@ -321,7 +321,7 @@ namespace DocumentEditor
                 if (dialog.ShowDialog(this) == DialogResult.OK) CaricaFile(dialog.FileName);
         }
         protected void printItem_ItemClick(object sender, EventArgs e) => tern.TerCommand(Tern.CmdPrint);
-        protected void printPreviewItem_ItemClick(object sender, EventArgs e) => tern.TerCommand(Tern.CmdPrint);
+        protected void printPreviewItem_ItemClick(object sender, EventArgs e) => tern.TerCommand(Tern.CmdPrintPreview);
         protected void Stampa(object sender, EventArgs e) => tern.TerCommand(Tern.CmdPrint);
         protected void composeItem_ItemClick(object sender, EventArgs e) => ComposizioneRichiesta?.Invoke(this, EventArgs.Empty);
         protected void deleteDocumentItem_ItemClick(object sender, EventArgs e) => EliminazioneRichiesta?.Invoke(this, EventArgs.Empty);

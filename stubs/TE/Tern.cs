@@ -17,10 +17,11 @@ namespace SubSystems.TE
         /// <summary>Lines of text counted as one page for the page count and the PDF.</summary>
         public const int LinesPerPage = 50;
         /// <summary>Commands for TerCommand / TerMenuEnable2: copy, paste, header/footer editing
-        /// on/off (the callers' numbers), and cut, undo, redo, select all, print.</summary>
+        /// on/off (the callers' numbers), and cut, undo, redo, select all, print, print preview.</summary>
         public const int CmdCopy = 638, CmdPaste = 747, CmdHdrFtr = 676,
             CmdCut = 637, CmdUndo = 639, CmdRedo = 640, CmdSelectAll = 641, CmdPrint = 642,
-            CmdAlignLeft = 643, CmdAlignCenter = 644, CmdAlignRight = 645, CmdIndent = 646, CmdOutdent = 647, CmdBullet = 648;
+            CmdAlignLeft = 643, CmdAlignCenter = 644, CmdAlignRight = 645, CmdIndent = 646, CmdOutdent = 647, CmdBullet = 648,
+            CmdPrintPreview = 649;
 
         readonly RichTextBox box = new RichTextBox { Dock = DockStyle.Fill, BorderStyle = BorderStyle.None, HideSelection = false };
         string rtfBeforeHandle;
@@ -277,6 +278,7 @@ namespace SubSystems.TE
                 case CmdRedo: if (!box.CanRedo) return false; box.Redo(); return true;
                 case CmdSelectAll: box.SelectAll(); return true;
                 case CmdPrint: TextPdf.Print(box.Text, Font, LinesPerPage); return true;
+                case CmdPrintPreview: TextPdf.Print(box.Text, Font, LinesPerPage, true); return true;
                 case CmdAlignLeft: box.SelectionAlignment = HorizontalAlignment.Left; return true;
                 case CmdAlignCenter: box.SelectionAlignment = HorizontalAlignment.Center; return true;
                 case CmdAlignRight: box.SelectionAlignment = HorizontalAlignment.Right; return true;
@@ -296,7 +298,7 @@ namespace SubSystems.TE
                 case CmdPaste: return !box.ReadOnly && Clipboard.ContainsText();
                 case CmdUndo: return box.CanUndo;
                 case CmdRedo: return box.CanRedo;
-                default: return command == CmdHdrFtr || command == CmdSelectAll || command == CmdPrint;
+                default: return command == CmdHdrFtr || command == CmdSelectAll || command == CmdPrint || command == CmdPrintPreview;
             }
         }
 

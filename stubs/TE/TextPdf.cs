@@ -1,5 +1,6 @@
 // Part of the stand-in for the TE Edit Control's Tern control: writes the document's text as a
-// plain PDF (Helvetica, LinesPerPage lines per A4 page) and prints it through System.Drawing.
+// plain PDF (Helvetica, LinesPerPage lines per A4 page) and prints it, or shows its print preview,
+// through System.Drawing.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -49,13 +50,14 @@ namespace SubSystems.TE
 
         static string Escape(string s) => s.Replace("\\", "\\\\").Replace("(", "\\(").Replace(")", "\\)").Replace("\t", "    ");
 
-        public static void Print(string text, Font font, int linesPerPage)
+        /// <summary>Prints the text on the printer picked; a preview shows the pages in a window instead.</summary>
+        public static void Print(string text, Font font, int linesPerPage, bool preview = false)
         {
             var lines = (text ?? "").Replace("\r", "").Split('\n');
             using (var doc = new PrintDocument())
             using (var dialog = new PrintDialog { Document = doc, UseEXDialog = true })
             {
-                if (dialog.ShowDialog() != DialogResult.OK) return;
+                if (!preview && dialog.ShowDialog() != DialogResult.OK) return;
                 int next = 0;
                 doc.BeginPrint += (s, e) => next = 0;
                 doc.PrintPage += (s, e) =>
@@ -65,7 +67,8 @@ namespace SubSystems.TE
                     next = end;
                     e.HasMorePages = next < lines.Length;
                 };
-                doc.Print();
+                if (preview) using (var window = new PrintPreviewDialog { Document = doc }) window.ShowDialog();
+                else doc.Print();
             }
         }
     }
