@@ -265,5 +265,18 @@ namespace Program.Tests
                 }
             }
         }
+
+        // J40: the print preview item shows the document's pages in a preview window (it printed).
+        [Fact]
+        public void PrintPreviewItem_ShowsAPreviewOfTheDocument()
+        {
+            using (var editor = new Editor())
+            {
+                editor.CaricaFile(Write("relazione.rtf", Rtf));
+                Form shown = null;
+                WithDialog(() => typeof(DocumentEditorBase).GetMethod("printPreviewItem_ItemClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(editor, new object[] { editor, EventArgs.Empty }), form => shown = form);
+                Assert.IsType<PrintPreviewDialog>(shown);
+            }
+        }
     }
 }

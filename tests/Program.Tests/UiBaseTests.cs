@@ -136,5 +136,31 @@ namespace Program.Tests
             Assert.Contains("InformazioniNonDisponibili", File.ReadAllText(path));
             Assert.Equal(new[] { "Operazione eseguita correttamente. Salvato il documento nel file " + path }, shown);
         }
+
+        // J08: a help topic (the home page's F1 asks for Benvenuto.htm) opens as F1's page does: the system's
+        // opener gets its page, beside the installed help file that the start binds as Program.Main does.
+        [Fact]
+        public void HelpTopic_HandsTheOpenerItsPageBesideTheInstalledHelp()
+        {
+            Praticus.Global.HelpSingleton.Instance.LoadHelp(Praticus.Global.PathManager.FilePathHelp, null);
+            string noted = Opener.Noted(() => HelpService.ShowHelpTopic("Benvenuto.htm"));
+            Assert.Contains("<h1>Benvenuto</h1>", File.ReadAllText(noted));
+        }
+
+        // J07: the purchase dialog's web address, followed (a double click on the link), goes to the system's
+        // opener as the address its OpenLink handler makes.
+        [Fact]
+        public void PurchaseDialog_HandsTheOpenerTheModulesWebAddress()
+        {
+            string noted;
+            using (var form = new Praticus.Forms.FrmAcquistaPraticus())
+            {
+                form.SetData("Elettrico", "elettrico", null);
+                form.Show();
+                var link = All(Find<Control>(form, "hleIndirizzoWeb")).OfType<TextBox>().Single();
+                noted = Opener.Noted(() => typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(link, new object[] { EventArgs.Empty }));
+            }
+            Assert.Equal("http://www.fornitore.example/elettrico", noted);
+        }
     }
 }
