@@ -266,17 +266,28 @@ namespace Program.Tests
             }
         }
 
-        // J40: the print preview item shows the document's pages in a preview window (it printed).
+        // J40: the print preview item shows the document's pages in a preview window (it printed). Each modal
+        // window is closed from the message loop: with no printer installed Mono's preview, as .NET's, cannot
+        // lay out the pages and says so in a message box, which may open while the preview closes.
         [Fact]
         public void PrintPreviewItem_ShowsAPreviewOfTheDocument()
         {
+            var shown = new System.Collections.Generic.List<Form>();
             using (var editor = new Editor())
+            using (var timer = new Timer { Interval = 100 })
             {
                 editor.CaricaFile(Write("relazione.rtf", Rtf));
-                Form shown = null;
-                WithDialog(() => typeof(DocumentEditorBase).GetMethod("printPreviewItem_ItemClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(editor, new object[] { editor, EventArgs.Empty }), form => shown = form);
-                Assert.IsType<PrintPreviewDialog>(shown);
+                timer.Tick += (s, e) =>
+                {
+                    var open = System.Linq.Enumerable.LastOrDefault(System.Linq.Enumerable.Cast<Form>(Application.OpenForms), f => !f.IsDisposed && f.Modal && !shown.Contains(f));
+                    if (open == null) return;
+                    shown.Add(open);
+                    open.BeginInvoke((Action)open.Close);
+                };
+                timer.Start();
+                typeof(DocumentEditorBase).GetMethod("printPreviewItem_ItemClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(editor, new object[] { editor, EventArgs.Empty });
             }
+            Assert.Contains(shown, f => f is PrintPreviewDialog);
         }
     }
 }

@@ -41,8 +41,8 @@ namespace DevExpress.XtraEditors
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             if (base.ProcessCmdKey(ref msg, keyData)) return true;
-            var key = typeof(Control).GetField("HelpRequestedEvent", BindingFlags.NonPublic | BindingFlags.Static)?.GetValue(null);
-            if (keyData != Keys.F1 || Parent != null || key == null) return false;
+            var key = keyData == Keys.F1 && Parent == null ? typeof(Control).GetField("HelpRequestedEvent", BindingFlags.NonPublic | BindingFlags.Static)?.GetValue(null) : null;
+            if (key == null) return false;
             var events = typeof(Component).GetProperty("Events", BindingFlags.NonPublic | BindingFlags.Instance);
             var onHelpRequested = typeof(Control).GetMethod("OnHelpRequested", BindingFlags.NonPublic | BindingFlags.Instance);
             var help = new HelpEventArgs(MousePosition);
