@@ -643,5 +643,25 @@ namespace Program.Tests
             Genera(stampa, impianto);
             Assert.DoesNotContain("BLK_START", File.ReadAllText(stampa.FullFileName));
         }
+
+        // Issue 38: the interventions picked from the menu of the gas installation's page (the
+        // thermo-hydraulic general data) are described by their labels in its printed report.
+        [Fact]
+        public void RelazioneTipologicaGas_DescribesTheInterventionsPickedOnItsPage()
+        {
+            var gas = Impianto("CertificazioneImpiantoGas.xml");
+            // Its node selected (the module's refusal closed), then two items of its "add" menu.
+            dialoghi.Start();
+            Seleziona(gas);
+            dialoghi.Stop();
+            var menu = (DevExpress.XtraBars.PopupMenu)Campo(Pagina<CtrlDatiGeneraliImpiantoTermoidraulico>(), "popupMenu");
+            foreach (int id in new[] { 0, 7 })
+            {
+                var link = menu.ItemLinks.Cast<DevExpress.XtraBars.BarItemLink>().First(l => (int)l.Item.Tag == id);
+                Premi(link.Item, link);
+            }
+            string rtf = Composta(gas, "RelazioneTipologicaDescrittivaGas.rtf");
+            Assert.Contains("Descrizione dell'opera:  Nuovo impianto gas, Installazione/allacciamento di apparecchi alimentati a gas", rtf);
+        }
     }
 }
