@@ -195,7 +195,11 @@ namespace DevExpress.XtraBars
             editor.Disposed += (s, e) => editors.Remove(editor);
             var host = new ToolStripControlHost(editor) { AutoSize = false, Width = editor.Width };
             var views = new List<ToolStripItem>();
-            if (!string.IsNullOrEmpty(Caption) && !inMenu) views.Add(new ToolStripLabel(Caption));
+            // A bar shows an edit item's caption only in a caption paint style; a ribbon group shows it unless its style hides text.
+            var style = link.UserDefine.HasFlag(BarLinkUserDefines.PaintStyle) ? link.UserPaintStyle : PaintStyle;
+            bool withCaption = style == BarItemPaintStyle.Caption || style == BarItemPaintStyle.CaptionGlyph
+                || link.Owner is Ribbon.RibbonPageGroup && RibbonStyle != Ribbon.RibbonItemStyles.SmallWithoutText;
+            if (!string.IsNullOrEmpty(Caption) && !inMenu && withCaption) views.Add(new ToolStripLabel(Caption));
             views.Add(Track(host, link));
             return views;
         }
