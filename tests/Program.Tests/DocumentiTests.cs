@@ -711,6 +711,8 @@ namespace Program.Tests
                 Directory.Delete(riaperta.DocManager.FolderPathDocumento, true);
                 Assert.Equal(conformita.Id, ((CertificazioneImpiantoElettrico)riaperta.DocManager.Documento.Certificazioni.Single()).ConformitaQuadri.Single().Id);
             }
+        }
+
         // Issue 38: the interventions picked from the menu of the gas installation's page (the
         // thermo-hydraulic general data) are described by their labels in its printed report.
         [Fact]
