@@ -744,34 +744,8 @@ namespace Program.Tests
             {
                 Directory.CreateDirectory(frm.DocManager.FolderPathTavole);
                 Directory.CreateDirectory(frm.DocManager.FolderPathImmagini);
-                string foto = Path.Combine(dir, "pianta.jpg");
-                using (var b = new System.Drawing.Bitmap(200, 100))
-                    b.Save(foto, System.Drawing.Imaging.ImageFormat.Jpeg);
                 ApriNuovaTavola();
-                bool aperto = false;
-                dialogo = f =>
-                {
-                    if (f is FrmPopupMisuraCampione)
-                    {
-                        ArchiviJobsTests.All(f).OfType<DevExpress.XtraEditors.SpinEdit>().Single().Value = 10;
-                        f.DialogResult = DialogResult.OK;
-                    }
-                    else if (f is FrmWizardImmagineSfondo w && !aperto)
-                    {
-                        aperto = true;
-                        w.BeginInvoke((Action)(() =>
-                        {
-                            var vd = Campo<VectorDraw.Professional.Control.VectorDrawBaseControl>(w, "vdraw");
-                            Ascolta(vd);
-                            Clic(vd, 0, 0);
-                            Clic(vd, 100, 0);
-                            Premi("tbMisura", w);
-                            Campo<DevExpress.XtraEditors.SimpleButton>(w, "btnConferma").PerformClick();
-                        }));
-                    }
-                    else if (!(f is FrmWizardImmagineSfondo)) SalvaCome(foto)(f);
-                };
-                Premi("tbCaricaSfondo");
+                CaricaFoto((w, vd) => { Clic(vd, 0, 0); Clic(vd, 100, 0); Premi("tbMisura", w); });
 
                 vdImage sfondo = Documento.Model.Entities.OfType<vdImage>().Single();
                 Assert.Equal("LayerSfondo", sfondo.Layer.Name);
