@@ -80,6 +80,7 @@ namespace SubSystems.TE
             bool rtf = data.TrimStart().StartsWith("{\\rtf", StringComparison.Ordinal);
             if (rtf)
             {
+                data = Escape(data);
                 try { box.Rtf = data; } catch (ArgumentException) { return false; }
                 rtfBeforeHandle = box.IsHandleCreated ? null : data;
             }
@@ -91,8 +92,45 @@ namespace SubSystems.TE
             return true;
         }
 
-        /// <summary>The document as RTF.</summary>
-        public string GetTerBuffer() => rtfLoaded ?? WriteTables(WriteParagraphs(box.Rtf));
+        /// <summary>The document as RTF, each character above 127 escaped.</summary>
+        public string GetTerBuffer() => rtfLoaded ?? WriteTables(WriteParagraphs(EscapeWritten(box.Rtf)));
+
+        static readonly Encoding Ansi = Encoding.GetEncoding(1252);
+
+        /// <summary>A character above 127 as the control writes it: \'xx when code page 1252 has
+        /// it, \uN? otherwise.</summary>
+        static string Escape(char c)
+        {
+            byte b = Ansi.GetBytes(new[] { c })[0];
+            return Ansi.GetString(new[] { b })[0] == c ? "\\'" + b.ToString("x2") : "\\u" + (short)c + "?";
+        }
+
+        /// <summary>The RTF given may hold characters above 127 as they are (the composers insert
+        /// values as text): the control keeps each escaped, as it writes them.</summary>
+        static string Escape(string rtf)
+        {
+            var sb = new StringBuilder(rtf.Length);
+            foreach (char c in rtf) if (c > 127) sb.Append(Escape(c)); else sb.Append(c);
+            return sb.ToString();
+        }
+
+        /// <summary>The RichTextBox writes each character above 127 as \' and its code in hex,
+        /// which reads back right only up to 255: each is written again, in the order of the text,
+        /// as the control writes it.</summary>
+        string EscapeWritten(string rtf)
+        {
+            var sb = new StringBuilder(rtf.Length);
+            int at = 0;
+            foreach (char c in box.Text)
+            {
+                string written = "\\'" + ((int)c).ToString("X2");
+                int i = c > 127 ? rtf.IndexOf(written, at, StringComparison.Ordinal) : -1;
+                if (i < 0) continue;
+                sb.Append(rtf, at, i - at).Append(Escape(c));
+                at = i + written.Length;
+            }
+            return sb.Append(rtf, at, rtf.Length - at).ToString();
+        }
 
         /// <summary>The RichTextBox writes the font table only (and a colour table when a colour is
         /// used); the control writes the colour table and the style sheet after the font table, as

@@ -289,5 +289,40 @@ namespace Program.Tests
             }
             Assert.Contains(shown, f => f is PrintPreviewDialog);
         }
+
+        /// <summary>A print's composer, with the firm's name typed on its page.</summary>
+        sealed class Dichiarazione : Solrozo.Stampa.RTF.RTFManagerBase
+        {
+            [Solrozo.Stampa.RTF.Attributes.RTFVariable(Variable = "IMPRESA")]
+            public string Impresa { get; set; }
+
+            protected override bool SetVariable(string variable, out StringBuilder sb)
+            {
+                sb = new StringBuilder();
+                DefaultSetVariableCase(sb, variable);
+                return true;
+            }
+        }
+
+        // Issue 41 (J35, J36, J38): the accented letters a composition puts into a print are escaped
+        // in the .rtf the editor saves in ASCII, and read back from it (they were saved as "?").
+        [Fact]
+        public void ComposedPrint_SavedAndReopened_KeepsItsAccentedLetters()
+        {
+            using (var editor = new Editor { RTFManager = new Dichiarazione { Impresa = "Impianti Città & Figli" } })
+            {
+                editor.TestoCorrente = @"{\rtf1\ansi\deff0{\fonttbl{\f0 Arial;}}{\colortbl;}{\stylesheet{\s0 Normal;}}\f0\fs22 Dichiarazione di conformit\'e0 dell'impresa #IMPRESA#\par}";
+                editor.Componi();
+                string saved = Path.Combine(dir, "dichiarazione.rtf");
+                editor.SalvaRtf(saved);
+                Assert.Contains(@"Impianti Citt\'e0 & Figli", File.ReadAllText(saved));
+
+                using (var again = new Editor())
+                {
+                    again.CaricaFile(saved);
+                    Assert.StartsWith("Dichiarazione di conformità dell'impresa Impianti Città & Figli", again.TextEditor.Text);
+                }
+            }
+        }
     }
 }
