@@ -14,6 +14,7 @@ namespace Praticus.UserControls
         public CtrlTavole()
         {
             pnlMain.Controls.Add(lstTavole);
+            Titolo = "Tavole";
         }
 
         public override void SetData(object obj)

@@ -11,6 +11,7 @@ namespace Praticus.UserControls
         public CtrlDatiGenerali()
         {
             HelpFile = HelpFiles.CtrlDatiGenerali;
+            Titolo = "Dati Generali";
         }
     }
 }
