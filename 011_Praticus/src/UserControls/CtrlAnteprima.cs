@@ -7,7 +7,7 @@ namespace Praticus.UserControls
 {
     /// <summary>
     /// Preview of an attachment's file: an image is shown fitted to the control, any other file
-    /// by its name; an empty path clears it. TuttoSchermo lets a double click open FrmTuttoSchermo.
+    /// by its name; a name that isn't a file clears it. TuttoSchermo lets a double click open FrmTuttoSchermo.
     /// </summary>
     public class CtrlAnteprima : UserControl
     {
@@ -36,7 +36,7 @@ namespace Praticus.UserControls
             picAnteprima.Image?.Dispose();
             picAnteprima.Image = null;
             lblFile.Text = string.Empty;
-            if (this.fileName.Length == 0) return;
+            if (!File.Exists(this.fileName)) return;
             try
             {
                 using (var immagine = Image.FromFile(this.fileName)) picAnteprima.Image = new Bitmap(immagine);
