@@ -518,5 +518,52 @@ namespace Program.Tests
                 Assert.True(a.DocManager.Documento.IsModified);
             }
         }
+
+        // J18, issue 42: an attachment dropped from another pratica brings its file into the
+        // target's folder and marks the target modified, so close saves it with its file.
+        [Fact]
+        public void TrascinaUnAllegato_SuUnAltraPratica_ENelFileDiQuella()
+        {
+            string file = Salvata("A", "Rossi");
+            using (var da = Nuova())
+            {
+                var a = Apri(file);
+                a.Show();
+                if (DataStoreManager.AllegatiStandard == null)
+                    DataStoreManager.LoadAllegatiStandard();
+                var pianta = new Allegato { Titolo = "Pianta", Descrizione = "Pianta del piano terra", FileName = "pianta.txt" };
+                foreach (var frm in new[] { da, a })
+                {
+                    Rispondi(() => Impianto(frm, "Dati tecnici"));
+                    // The attachments' folder, as the installed template gives each pratica.
+                    Directory.CreateDirectory(frm.DocManager.FolderPathAllegati);
+                    if (frm == da)
+                    {
+                        File.WriteAllText(Path.Combine(da.DocManager.FolderPathAllegati, pianta.FileName), "pianta");
+                        da.DocManager.Documento.Certificazioni[0].AllegatiETavole.Allegati.ListaAllegati.Add(pianta);
+                    }
+                    typeof(Praticus.UserControls.CtrlDati).GetMethod("LoadImpianto", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(frm.ControlloDocumento, new object[] { frm.DocManager.Documento.Certificazioni[0], Albero(frm).Nodes[1].Nodes[0] });
+                }
+                Func<FrmDoc, TreeNode> allegati = frm => Albero(frm).Nodes[1].Nodes[0].Nodes.Cast<App.Forms.BaseTreeNode>().First(n => n.Data is Allegati);
+                a.DocManager.Documento.IsModified = false;
+                Albero(a).SelectedNode = allegati(a);
+                messaggi.Clear();
+
+                var trascinato = new DataObject(typeof(App.Forms.BaseTreeNode).ToString(), allegati(da).Nodes.Cast<App.Forms.BaseTreeNode>().First(n => n.Data == pianta));
+                Rispondi(() => typeof(Praticus.UserControls.CtrlDati).GetMethod("tvDocumento_DragDrop", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(a.ControlloDocumento, new object[] { Albero(a), new DragEventArgs(trascinato, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy) }));
+                Rispondi(a.Close, DialogResult.Yes);
+
+                Assert.Equal(new[] { "Salvare il file 'A'?" }, messaggi);
+                Assert.True(a.IsDisposed);
+                using (var again = Apri(file))
+                {
+                    var copia = again.DocManager.Documento.Certificazioni[0].AllegatiETavole.Allegati.ListaAllegati.Single(x => x.Titolo == "Pianta");
+                    Assert.Equal("pianta", File.ReadAllText(Path.Combine(again.DocManager.FolderPathAllegati, copia.FileName)));
+                    again.DocManager.CloseDocument();
+                }
+            }
+        }
     }
 }

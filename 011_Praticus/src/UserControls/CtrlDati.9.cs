@@ -276,13 +276,13 @@ public partial class CtrlDati : UserControl
                 // empty file name.
                 if (allegato.Inserito)
                 {
-                    // The source path and the destination path both use frmDoc, the source
-                    // document's folder. The copy is therefore written next to the original.
+                    // The file is read from frmDoc's folder, the source document's, and copied into
+                    // this document's folder.
                     string text = Path.Combine(frmDoc.DocManager.FolderPathAllegati, allegato.FileName);
                     if (File.Exists(text))
                     {
                         string text2 = Guid.NewGuid().ToString() + Path.GetExtension(text);
-                        string destFileName = Path.Combine(frmDoc.DocManager.FolderPathAllegati, text2);
+                        string destFileName = Path.Combine(docManager.FolderPathAllegati, text2);
                         File.Copy(text, destFileName, overwrite: true);
                         allegato2.FileName = text2;
                     }
@@ -295,6 +295,7 @@ public partial class CtrlDati : UserControl
                 // the new node.
                 selectNodeEnabled = true;
                 ((FrmDoc)Parent.FindForm()).ControlloDocumento.AggiungiAllegato(allegato2, true);
+                docManager.Documento.IsModified = true;
             }
         }
         else if (nodeFrom.Data is Tavola)
