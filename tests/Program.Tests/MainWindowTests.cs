@@ -104,5 +104,38 @@ namespace Program.Tests
                 doc.Dispose();
             }
         }
+
+        // J08: F1 on a field of the client's page of an open pratica hands the system's opener the page's own topic,
+        // an installed page beside the help file that the start binds as Program.Main does. A modal box (Mono's help
+        // viewer shows one) is closed, so the key returns.
+        [Fact]
+        public void F1_OnTheClientsPage_HandsTheOpenerItsInstalledTopic()
+        {
+            Core.Initialise();
+            string noted;
+            using (var main = new FrmMain(new string[0]))
+            using (var chiudi = new Timer { Interval = 200 })
+            {
+                var flags = BindingFlags.NonPublic | BindingFlags.Instance;
+                HelpSingleton.Instance.LoadHelp(PathManager.FilePathHelp, main);
+                main.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), main, typeof(FrmMain).GetMethod("FrmMain_Load", flags));
+                main.Show();
+                var args = new object[] { PathManager.DocTemplate, null, true, false, null };
+                Assert.True((bool)typeof(FrmMain).GetMethod("LoadDocument", flags).Invoke(main, args));
+                var doc = (FrmDoc)args[4];
+                var albero = (TreeView)doc.ControlloDocumento.Controls.Find("tvDocumento", true)[0];
+                // The client's node ("Committente") is under the general data's.
+                albero.SelectedNode = albero.Nodes[0].Nodes.OfType<App.Forms.BaseTreeNode>().First(n => n.Data == doc.DocManager.Documento.ComposizioneDati);
+                Application.DoEvents();
+                var campo = doc.ControlloDocumento.Controls.Find("txtCognome", true).Single();
+                var f1 = Message.Create(campo.Handle, 0x100 /* WM_KEYDOWN */, (IntPtr)Keys.F1, IntPtr.Zero);
+                chiudi.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => f.DialogResult = DialogResult.OK);
+                chiudi.Start();
+                noted = Opener.Noted(() => campo.PreProcessMessage(ref f1));
+                doc.Dispose();
+            }
+            Assert.EndsWith("CtrlCommittenteProprietario.htm]", noted);
+            Assert.Contains("<h1>Committente e proprietario</h1>", File.ReadAllText(noted));
+        }
     }
 }

@@ -104,7 +104,7 @@ namespace Praticus.UserControls
         /// <summary>Opens the page's help topic, when it has one.</summary>
         public virtual void ShowHelp()
         {
-            if (!string.IsNullOrEmpty(helpFile)) Help.ShowHelp(this, helpFile);
+            if (!string.IsNullOrEmpty(helpFile)) Biz.Utilities.ShowHelp(helpFile);
         }
 
         private static void ImpostaSolaLettura(Control.ControlCollection controls, bool value)
