@@ -732,5 +732,27 @@ namespace Program.Tests
             string rtf = Composta(gas, "RelazioneTipologicaDescrittivaGas.rtf");
             Assert.Contains("Descrizione dell'opera:  Nuovo impianto gas, Installazione/allacciamento di apparecchi alimentati a gas", rtf);
         }
+
+        // Issue 41 item 3 (J35): "Annulla selezione", the prints page shown again (its compose
+        // button off, nothing ticked), then "Seleziona tutti": "Genera" is on and composes the prints.
+        [Fact]
+        public void SelezionaTutti_AfterAnnullaSelezione_GeneraComposesThePrints()
+        {
+            var impianto = Impianto();
+            Clic(Pagina<CtrlStampe>(), "btnAnnullaSelezione");
+            Albero.SelectedNode = Albero.Nodes[0];
+            Seleziona(impianto.StampeImpianto);
+            var ctrl = Pagina<CtrlStampe>();
+            Assert.False(((Control)Campo(ctrl, "btnGenera")).Enabled);
+            Clic(ctrl, "btnSelezionaTutti");
+            Assert.True(((Control)Campo(ctrl, "btnGenera")).Enabled);
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => f.DialogResult = DialogResult.Yes);
+                timer.Start();
+                Clic(ctrl, "btnGenera");
+            }
+            Assert.True(File.Exists(impianto.StampeImpianto.StampeDocumento[0].FullFileName));
+        }
     }
 }

@@ -341,9 +341,11 @@ namespace Praticus.UserControls
         private void btnSelezionaTutti_Click(object sender, EventArgs e)
         {
             // Ticks every row, including the index entry added in SetData. The compose and
-            // cancel-all buttons are not re-evaluated here.
+            // cancel-all buttons follow the rows, as the tick handler sets them.
             impianto.StampeImpianto.StampeDocumento.ForEach(x => x.DaGenerare = true);
             gridCtrlStampe.RefreshDataSource();
+            btnGenera.Enabled = impianto.StampeImpianto.StampeDocumento.Find(item => item.DaGenerare) != null;
+            btnAnnullaStampe.Enabled = impianto.StampeImpianto.StampeDocumento.Find(item => item.IsGenerata && item.DaGenerare) != null;
         }
 
         private void btnAnnullaSelezione_Click(object sender, EventArgs e)
