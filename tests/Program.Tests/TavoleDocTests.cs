@@ -907,5 +907,21 @@ namespace Program.Tests
             Assert.Single(impianto.AllegatiETavole.Tavole);
             Assert.Equal(file, Directory.GetFiles(frm.DocManager.FolderPathTavole));
         }
+
+        // Issue 41 item 4 (J32): the background wizard confirmed with no sample segment warns and
+        // stays open; given up then, it adds no background.
+        [Fact]
+        public void SfondoSenzaMisuraCampione_IlWizardRestaAperto()
+        {
+            ApriNuovaTavola();
+            bool avvisato = false, aperto = false;
+            CaricaFoto((w, vd) => dialogo = f =>
+            {
+                if (f != w) { avvisato = true; f.DialogResult = DialogResult.OK; }
+                else if (avvisato) { aperto = w.Visible; Campo<DevExpress.XtraEditors.SimpleButton>(w, "btnAnnulla").PerformClick(); }
+            });
+            Assert.True(aperto);
+            Assert.Empty(Documento.Model.Entities.OfType<vdImage>());
+        }
     }
 }

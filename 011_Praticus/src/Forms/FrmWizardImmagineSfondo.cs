@@ -610,14 +610,17 @@ namespace Praticus.Forms {
     }
 
     /// <summary>
-    /// The button's DialogResult is OK, so the dialog closes even when the warning is shown;
-    /// callers should check MisuraValore themselves.
+    /// The button's DialogResult is OK; with no sample measured the warning is shown and the
+    /// dialog stays open.
     /// </summary>
     private void btnConferma_Click(object sender, EventArgs e)
     {
       //# valido dati prima di uscire
       if (misuraValore == 0)
+      {
         App.Forms.MessageDialogs.ShowWarning("Devi impostare una misura campine prima di poter concludere l'operazione", false);
+        DialogResult = DialogResult.None;
+      }
       else
         //# procedo solo se ho un valore della misura
         vdraw.ActiveDocument.CommandAction.Cancel();
