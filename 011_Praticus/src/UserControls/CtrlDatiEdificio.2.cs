@@ -426,6 +426,7 @@ namespace Praticus.UserControls {
       this.btnReimpostaComune.SuperTip = superToolTip5;
       this.btnReimpostaComune.TabIndex = 6;
       this.btnReimpostaComune.Text = "Reimposta";
+      this.btnReimpostaComune.Click += new System.EventHandler(this.btnReimpostaComune_Click);
       // 
       // labelControl5
       // 
@@ -508,6 +509,7 @@ namespace Praticus.UserControls {
       this.txtCAP.SuperTip = superToolTip7;
       this.txtCAP.TabIndex = 5;
       this.txtCAP.EditValueChanged += new System.EventHandler(this.txtGenerico_EditValueChanged);
+      this.txtCAP.InvalidValue += new DevExpress.XtraEditors.Controls.InvalidValueExceptionEventHandler(this.txtCAP_InvalidValue);
       // 
       // cmbComune
       // 
@@ -593,6 +595,7 @@ namespace Praticus.UserControls {
       this.btnAggiornaDati.TabIndex = 1;
       this.btnAggiornaDati.Text = "&Aggiorna dati";
       this.btnAggiornaDati.ToolTip = "Aggiorna i dati del cartello informativo";
+      this.btnAggiornaDati.Click += new System.EventHandler(this.btnAggiornaDati_Click);
       // 
       // txtProvinciaDittaCartelloInformativo
       // 
@@ -650,6 +653,7 @@ namespace Praticus.UserControls {
       this.ctrlAppearanceEnabledSelected1.SetStyleController(this.dataInizioLavori, this.ctrlAppearanceEnabled1);
       this.dataInizioLavori.TabIndex = 13;
       this.dataInizioLavori.ToolTip = "Data inizio lavori";
+      this.dataInizioLavori.EditValueChanged += new System.EventHandler(this.dataInizioLavori_EditValueChanged);
       // 
       // labelControl7
       // 
@@ -679,6 +683,7 @@ namespace Praticus.UserControls {
       this.ctrlAppearanceEnabledSelected1.SetStyleController(this.dataFineLavori, this.ctrlAppearanceEnabled1);
       this.dataFineLavori.TabIndex = 14;
       this.dataFineLavori.ToolTip = "Data fine lavori";
+      this.dataFineLavori.EditValueChanged += new System.EventHandler(this.dataFineLavori_EditValueChanged);
       // 
       // labelControl8
       // 
