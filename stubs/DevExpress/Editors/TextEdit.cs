@@ -13,6 +13,10 @@ namespace DevExpress.XtraEditors
     {
         readonly Control box;
         bool updating;
+        /// <summary>The text came into the hosted control (typed) since a value was last shown or validated;
+        /// entered is the value it had before.</summary>
+        bool typed;
+        object entered;
 
         public TextEdit()
         {
@@ -57,6 +61,7 @@ namespace DevExpress.XtraEditors
         void OnBoxTextChanged()
         {
             if (updating) return;
+            if (!typed) { typed = true; entered = EditValue; }
             SetEditValue(ParseBoxText(box.Text), false);
             OnTextChanged(EventArgs.Empty);
         }
@@ -66,6 +71,7 @@ namespace DevExpress.XtraEditors
         internal virtual object ParseBoxText(string text) => Properties.ParseText(text);
         protected override void UpdateDisplay()
         {
+            typed = false;
             updating = true;
             try { ShowValue(EditValue); }
             finally { updating = false; }
@@ -75,10 +81,18 @@ namespace DevExpress.XtraEditors
         protected virtual void ShowValue(object value) => box.Text = Properties.FormatText(value);
 
         /// <summary>A typed mask (numeric, date) whose text does not read: InvalidValue, then the last
-        /// good value comes back unless a handler chose NoAction.</summary>
+        /// good value comes back unless a handler chose NoAction. A typed text a regular-expression mask
+        /// does not match: InvalidValue, and the value before it comes back (the library lets no such
+        /// text in, so a handler only chooses whether an error shows).</summary>
         protected override void OnValidating(CancelEventArgs e)
         {
             base.OnValidating(e);
+            if (typed && Properties.Mask.Refuses(box.Text))
+            {
+                RaiseInvalidValue("Invalid value", box.Text);
+                EditValue = entered;
+            }
+            typed = false;
             if (Properties.Mask.IsTyped && !string.IsNullOrWhiteSpace(box.Text) && Properties.Mask.Parse(box.Text) == null
                 && !RaiseInvalidValue("Invalid value", box.Text))
                 UpdateDisplay();

@@ -1,8 +1,9 @@
 // Stand-in for DevExpress.XtraEditors.Mask.MaskProperties, MaskType and AutoCompleteType: the mask
 // decides the type of EditValue a text editor gives back (Numeric: decimal, DateTime: DateTime) and
-// the format it shows; input is not restricted.
+// the format it shows; a regular-expression mask (RegEx) takes only a text it matches whole.
 using System;
 using System.Globalization;
+using System.Text.RegularExpressions;
 
 namespace DevExpress.XtraEditors.Mask
 {
@@ -38,6 +39,8 @@ namespace DevExpress.XtraEditors.Mask
         internal bool IsDate => MaskType == MaskType.DateTime;
         /// <summary>The mask gives a typed value (not text).</summary>
         internal bool IsTyped => IsNumeric || IsDate;
+        /// <summary>A regular-expression mask does not match the whole text (an empty text is let through).</summary>
+        internal bool Refuses(string text) => MaskType == MaskType.RegEx && !string.IsNullOrEmpty(text) && !Regex.IsMatch(text, @"\A(?:" + EditMask + @")\z");
 
         /// <summary>The typed value of a text: decimal, DateTime or the text itself; null for an empty or unreadable typed text.</summary>
         internal object Parse(string text)
