@@ -1299,5 +1299,27 @@ namespace Program.Tests
             Campo<TextEdit>(edificio, "txtIndirizzo").Text = "Via Roma 1";
             Assert.True(dm.Documento.IsModified);
         }
+
+        // Issue 42 (J29): the notice board's "Aggiorna dati" composes it again from the other pages:
+        // the firm typed after the board was added becomes the board's firm.
+        [Fact]
+        public void Edificio_AggiornaDatiRiprendeLImpresa()
+        {
+            Campo<CheckEdit>(Pagina<CtrlDatiEdificio>(dm.Documento.EdificioECartelloInformativo), "chkStampaCI").Checked = true;
+            Campo<TextEdit>(Pagina<CtrlImpresa>(dm.Documento.Impresa), "txtRagioneSocialeDitta").Text = "Elettra srl";
+            var edificio = Pagina<CtrlDatiEdificio>(dm.Documento.EdificioECartelloInformativo);
+
+            Campo<SimpleButton>(edificio, "btnAggiornaDati").PerformClick();
+            Assert.Equal("Elettra srl", Campo<TextEdit>(edificio, "txtImpresa").Text);
+        }
+
+        // Issue 42 (J20): the building's CAP is five digits (its mask): letters typed there are not kept.
+        [Fact]
+        public void Edificio_CAPConLettereNonTenuto()
+        {
+            Scrivi(Campo<TextEdit>(Pagina<CtrlDatiEdificio>(dm.Documento.EdificioECartelloInformativo), "txtCAP"), "ABCDE");
+            Pagina<CtrlProfessionista>(dm.Documento.Tecnico);
+            Assert.Equal(string.Empty, dm.Documento.Edificio.CAP);
+        }
     }
 }
