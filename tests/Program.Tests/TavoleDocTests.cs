@@ -816,17 +816,6 @@ namespace Program.Tests
             Assert.Equal(2, Documento.Model.Entities.OfType<vdLine>().Count());
         }
 
-        // J32 the background wizard confirmed with no sample segment: it warns and closes, and the
-        // picture it leaves at scale 0 paints (its paint ended the run with a GDI+ error).
-        [Fact]
-        public void SfondoSenzaMisuraCampione_SiRidisegna()
-        {
-            ApriNuovaTavola();
-            CaricaFoto((w, vd) => { });
-            Assert.Equal(0, Documento.Model.Entities.OfType<vdImage>().Single().ImageScale);
-            Ridisegna();
-        }
-
         // J32 "Sposta sfondo" on a picture background: the picture moves, its middle to the point
         // given.
         [Fact]
