@@ -549,5 +549,22 @@ namespace Program.Tests
                 if (Directory.Exists(dir)) Directory.Delete(dir, true);
             }
         }
+
+        // Issue 42 item 5: Chiudi on the electrical library opened from the main window's ribbon ends
+        // the dialog and gives the main window back.
+        [Fact]
+        public void J47_ChiudiRestituisceLaFinestraPrincipale()
+        {
+            Core.Initialise();
+            using (var main = new Praticus.FrmMain(new string[0]))
+            {
+                // The main window shown as behind the licence gate: without its load's web-licence check.
+                main.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), main, typeof(Praticus.FrmMain).GetMethod("FrmMain_Load", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance));
+                main.Show();
+                using (ArchiviJobsTests.OnModal(f => ArchiviJobsTests.Field<Button>(f, "btnChiudi").PerformClick()))
+                    Call(main, "tbLibreriaSimboliElettrici_ItemClick", null, null);
+                Assert.True(main.Enabled);
+            }
+        }
     }
 }

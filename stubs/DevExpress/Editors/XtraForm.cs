@@ -53,6 +53,17 @@ namespace DevExpress.XtraEditors
             }
             return false;
         }
+
+        /// <summary>
+        /// Disposed while shown modally (ShowDialog), the form ends its dialog as on .NET: Mono gives the
+        /// windows ShowDialog disabled back only when the form is closed, and a form disposed is not. The
+        /// form is closed first, as Close ends a dialog, then goes (its loop ends with its handle).
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && Modal && IsHandleCreated) Close();
+            base.Dispose(disposing);
+        }
     }
 
     public partial class XtraUserControl : UserControl
