@@ -565,5 +565,29 @@ namespace Program.Tests
                 }
             }
         }
+
+        // J18, issue 45: an attachment's node starts the drag that the drop above takes.
+        [Fact]
+        public void TrascinaUnAllegato_IlSuoNodoAvviaIlTrascinamento()
+        {
+            using (var frm = Nuova())
+            {
+                frm.Show();
+                if (DataStoreManager.AllegatiStandard == null)
+                    DataStoreManager.LoadAllegatiStandard();
+                Rispondi(() => Impianto(frm, "Dati tecnici"));
+                var pianta = new Allegato { Titolo = "Pianta", FileName = "pianta.txt" };
+                frm.DocManager.Documento.Certificazioni[0].AllegatiETavole.Allegati.ListaAllegati.Add(pianta);
+                typeof(Praticus.UserControls.CtrlDati).GetMethod("LoadImpianto", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(frm.ControlloDocumento, new object[] { frm.DocManager.Documento.Certificazioni[0], Albero(frm).Nodes[1].Nodes[0] });
+                var nodo = Albero(frm).Nodes[1].Nodes[0].Nodes.Cast<App.Forms.BaseTreeNode>().First(n => n.Data is Allegati).Nodes.Cast<App.Forms.BaseTreeNode>().First(n => n.Data == pianta);
+                // Mono asks the drag's source whether to go on while the drag runs: here it is told to stop.
+                bool avviato = false;
+                frm.ControlloDocumento.QueryContinueDrag += (s, e) => { avviato = true; e.Action = DragAction.Cancel; };
+                typeof(Praticus.UserControls.CtrlDati).GetMethod("tvDocumento_ItemDrag", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(frm.ControlloDocumento, new object[] { Albero(frm), new ItemDragEventArgs(MouseButtons.Left, nodo) });
+                Assert.True(avviato);
+            }
+        }
     }
 }

@@ -601,8 +601,8 @@ public partial class CtrlDati : UserControl
         {
             return;
         }
-        // Only these data types start a drag. The same types are handled in DragDrop. Attachments
-        // and forms are not listed here.
+        // Only these data types start a drag. The same types are handled in DragDrop. Forms are
+        // not listed here.
         if (currentNode.Data is CertificazioneImpianto)
         {
             DragDropEffects dragDropEffects = DoDragDrop(e.Item, DragDropEffects.Copy | DragDropEffects.Move);
@@ -627,7 +627,7 @@ public partial class CtrlDati : UserControl
         {
             DoDragDrop(e.Item, DragDropEffects.Copy | DragDropEffects.Move);
         }
-        else if (currentNode.Data is DatiAllegatiCIG)
+        else if (currentNode.Data is DatiAllegatiCIG || currentNode.Data is Allegato)
         {
             DragDropEffects dragDropEffects5 = DoDragDrop(e.Item, DragDropEffects.Copy | DragDropEffects.Move);
         }
