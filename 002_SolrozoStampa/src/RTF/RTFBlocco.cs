@@ -66,9 +66,8 @@ namespace Solrozo.Stampa.RTF
                         off_start = end_name;
                         int length_name = end_name - begin_name;
                         string name = _ContenutoRTF.ToString(begin_name, length_name);
-                        // Content starts one character after the ";/>" terminator's first
-                        // character, so its remaining two characters are kept in the content.
-                        int begin_other_content = begin_name + length_name + 1;
+                        // Content starts right after the ";/>" terminator.
+                        int begin_other_content = begin_name + length_name + ";/>".Length;
                         // The closing tag repeats the name exactly as written in the opener.
                         string end_name_find = string.Format(";/<{0}", name); //;/<def
                         int end_other_content = _ContenutoRTF.IndexOf(end_name_find, begin_other_content);
@@ -88,9 +87,8 @@ namespace Solrozo.Stampa.RTF
                             }
                             if (_InserisciVariabileInSostituzioneBlocco)
                             {
-                                // The placeholder uses this block's own name, not the extracted
-                                // block's.
-                                sb.Append(";* " + _NomeBlocco + ";/>");
+                                // The placeholder uses the extracted block's name.
+                                sb.Append(";* " + name + ";/>");
                             }
                             off_end = end_other_content + end_name_find.Length;
                         }
@@ -100,16 +98,15 @@ namespace Solrozo.Stampa.RTF
             //Aggiungo la rimanenza
             if (_ListaBlocchi.Count > 0)
             {
-                // When exactly one character remains after the last block, that character is not
-                // copied.
-                if (off_end < _ContenutoRTF.Length - 1)
+                // Copies every character that remains after the last block.
+                if (off_end < _ContenutoRTF.Length)
                 {
                     for (int i = off_end; i < _ContenutoRTF.Length; i++)
                     {
                         sb.Append(_ContenutoRTF[i]);
                     }
                 }
-                _ContenutoRTF = sb;
+                _ContenutoRTF = new StringBuilder(sb.ToString());
             }
             sb.Length = 0;
             sb = null;
