@@ -237,7 +237,7 @@ namespace Solrozo.Stampa.RTF
 			if (underlined)
 			{
 				inizio += @"\ul ";
-				fine += @"\ul0\ulnone";
+				fine += @"\ul0\ulnone ";
 			}
 
 			return inizio + text + fine;
@@ -270,7 +270,7 @@ namespace Solrozo.Stampa.RTF
 			if (underlined)
 			{
                 inizio.Append(@"\ul ");
-                fine.Append(@"\ul0\ulnone");
+                fine.Append(@"\ul0\ulnone ");
 			}
 
             Helper.AppendAnother(sb, inizio);
@@ -716,22 +716,21 @@ namespace Solrozo.Stampa.RTF
             // Text with no "<sub>" tag is returned unchanged. A null text throws here.
             if (text.Contains("<sub>"))
             {
-                // Splitting on "<" turns "H<sub>2</sub>O" into "H", "sub>2", "/sub>O". Each part
-                // that is not blank and does not contain the escaped closing text counts in turn,
-                // with even positions appended as plain text and odd positions wrapped in a
-                // subscript group, so the pieces alternate only as long as tags come in pairs.
-                string[] array = Regex.Split(text, "<");
+                // Splitting on the sub tags turns "H<sub>2</sub>O" into "H", "2", "O". Parts at
+                // even positions are appended as plain text and parts at odd positions are wrapped
+                // in a subscript group, so the pieces alternate as long as tags come in pairs.
+                // Every part moves the index, so a blank part before or between tags keeps the
+                // alternation; blank parts themselves are not written.
+                string[] array = Regex.Split(text, "</?sub>");
                 int index = 0;
                 foreach (string s in array)
                 {
                     if (!string.IsNullOrEmpty(s.Trim()))
                     {
                         // The pattern is a verbatim string, so this looks for a backslash followed
-                        // by "/sub>". Parts that match are skipped without advancing the index.
+                        // by "/sub>". Parts that match are skipped.
                         if (!s.Contains(@"\/sub>"))
                         {
-                            // The index moves only for parts that were kept, so blank parts
-                            // between tags do not shift the plain/subscript alternation.
                             if (index % 2 == 0)
                             {
                                 value += s;
@@ -740,9 +739,9 @@ namespace Solrozo.Stampa.RTF
                             {
                                 value += SubString(s);
                             }
-                            index++;
                         }
                     }
+                    index++;
                 }
             }
             else
@@ -763,7 +762,7 @@ namespace Solrozo.Stampa.RTF
             // StringBuilder.
             if (text.Contains("<sub>"))
             {
-                string[] array = Regex.Split(text, "<");
+                string[] array = Regex.Split(text, "</?sub>");
                 int index = 0;
                 foreach (string s in array)
                 {
@@ -779,9 +778,9 @@ namespace Solrozo.Stampa.RTF
                             {
                                 SubString(sb, s);
                             }
-                            index++;
                         }
                     }
+                    index++;
                 }
             }
             else
