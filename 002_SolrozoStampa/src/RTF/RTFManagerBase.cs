@@ -228,7 +228,7 @@ namespace Solrozo.Stampa.RTF
 				if (!String.IsNullOrEmpty(format))
 					s = String.Format(format, value);
 				else
-					s = value.ToString();
+					s = value != null ? value.ToString() : string.Empty;
 			}
 
 			buffer.Append(s);
