@@ -556,9 +556,9 @@ namespace Solrozo.Stampa.RTF
           
           // Indica eventuali merge verticali di più celle
           if (_row[i].MergePosition == MergeRangePosition.FIRST_CELL)
-            result.Append(@"\clmgf");
+            result.Append(@"\clvmgf");
           else if (_row[i].MergePosition == MergeRangePosition.LAST_CELL)
-            result.Append(@"\clmrg");
+            result.Append(@"\clvmrg");
           
           
           // Bordi
