@@ -92,8 +92,6 @@ namespace Solrozo.Stampa.RTF.Table {
             else {
                 PrintNoData(sb);
             }
-            // A page break is always appended after the rows, before the notes and the legend.
-            sb.Append(RTFComposerBase.PageParameter.CarattereRtfInterruzionePagina);
             if (PrintingTableConfiguration.PrintNotes) {
                 PrintNotes(sb);
             }
