@@ -97,7 +97,9 @@ namespace Solrozo.Stampa.RtfFix
 			// The body starts at whichever comes first, the first par or the first pard. That node
 			// and everything before it, including the tables, are dropped. E.g. with pard at 3 and
 			// par at 6 the index is 3, so copying starts at child 4.
-			int indexLastPardIndex = Math.Min(rtfTree.RootNode.FirstChild.ChildNodes.IndexOf(firstPar), rtfTree.RootNode.FirstChild.ChildNodes.IndexOf(lastPar));
+			int parIndex = rtfTree.RootNode.FirstChild.ChildNodes.IndexOf(firstPar);
+			int pardIndex = rtfTree.RootNode.FirstChild.ChildNodes.IndexOf(lastPar);
+			int indexLastPardIndex = parIndex < 0 ? pardIndex : (pardIndex < 0 ? parIndex : Math.Min(parIndex, pardIndex));
 			// The new group always opens with par and pard, which replace the dropped node and
 			// reset paragraph formatting.
 			RtfTreeNode groupNode = new RtfTreeNode(RtfNodeType.Group);
