@@ -174,7 +174,9 @@ namespace Solrozo.Stampa.RtfFix
 			RtfTreeNode temporaryNodeToOperate = ExtractFixedRTFNode(textRTFTestata);
 			RtfTreeNode firstPar = rtfMotherMain.RootNode.FirstChild.SelectSingleChildNode("par");
 			RtfTreeNode lastPar = rtfMotherMain.RootNode.FirstChild.SelectSingleChildNode("pard");
-			int indexLastPard = Math.Min(rtfMotherMain.RootNode.FirstChild.ChildNodes.IndexOf(firstPar), rtfMotherMain.RootNode.FirstChild.ChildNodes.IndexOf(lastPar));
+			int indexFirstPar = rtfMotherMain.RootNode.FirstChild.ChildNodes.IndexOf(firstPar);
+			int indexPard = rtfMotherMain.RootNode.FirstChild.ChildNodes.IndexOf(lastPar);
+			int indexLastPard = (indexFirstPar < 0 || indexPard < 0) ? Math.Max(indexFirstPar, indexPard) : Math.Min(indexFirstPar, indexPard);
 
 			//Aggiunto un par per non far attaccare le tabelle
 			temporaryNodeToOperate.AppendChild(new RtfTreeNode(RtfNodeType.Keyword, "par", false, 0));
