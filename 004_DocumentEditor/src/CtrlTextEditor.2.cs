@@ -350,6 +350,9 @@ namespace DocumentEditor
                 case ButtonKind.BtnEliminaPagina:
                     SetButtonVisibility(deleteDocumentItem, bShow);
                     break;
+                case ButtonKind.BtnEsportaVariabile:
+                    SetButtonVisibility(exportVariablesItem, bShow);
+                    break;
                 default:
                     break;
             }
