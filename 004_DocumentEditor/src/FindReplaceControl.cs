@@ -65,8 +65,8 @@ namespace DocumentEditor {
             }
             String sostituisci = txtSostituisci.Text;
             // The replacement happens only when the current selection equals the search text
-            // exactly, so the first click just finds and selects a match.
-            if (tern.TerGetTextSel() == testo) {
+            // (ignoring case unless case-sensitive search is on), so the first click just finds and selects a match.
+            if (String.Compare(tern.TerGetTextSel(), testo, !chkMaiuscoleMinuscole.Checked) == 0) {
                 int caretPos = tern.TerGetCaretPos();
                 int opt2 = ReplaceFlags;
                 if (chkMaiuscoleMinuscole.Checked) {
@@ -115,9 +115,9 @@ namespace DocumentEditor {
                 {
                     int pos2 = tern.TerSearchReplace2(String.Empty, sostituisci,
                         opt2, caretPos, caretPos + testo.Length - 1);
-                    // The next search resumes at the match start plus the replacement length minus
-                    // one; "ab" inserted at 10 resumes at 11.
-                    caretPos += sostituisci.Length - 1;
+                    // The next search resumes at the match start plus the replacement length;
+                    // "ab" inserted at 10 resumes at 12.
+                    caretPos += sostituisci.Length;
                 }
             }
         }
@@ -142,7 +142,9 @@ namespace DocumentEditor {
             if (pos == -1) {
                 if (MessageBox.Show(EditorStrings.TestoNonTrovato, EditorStrings.TrovaSuccessivo, MessageBoxButtons.YesNo) == DialogResult.Yes) {
                     bool rc = tern.TerSetCaretPos(0);
-                    FindNext();
+                    if (tern.TerSearchReplace2(testo, String.Empty, options, 0, 0) == -1) {
+                        FindNext();
+                    }
                 }
             }
         }
