@@ -96,7 +96,7 @@ namespace DocumentEditor
             int num = 0;
             while (num < cmbSize.Properties.Items.Count)
             {
-                if (int.Parse(cmbSize.Properties.Items[num].ToString()) > int.Parse(editedStyle.Carattere.Size.ToString()))
+                if (float.Parse(cmbSize.Properties.Items[num].ToString()) > editedStyle.Carattere.Size)
                 {
                     cmbSize.Properties.Items.Insert(num, editedStyle.Carattere.Size.ToString());
                     break;
