@@ -172,10 +172,9 @@ namespace DocumentEditor
 				this.treeManager.LoadNodes(pathRiservati, treeListNode, false, false);
 				DevExpress.XtraTreeList.Nodes.TreeListNode treeListNode2 = this.treeManager.AddTreeNode(null, UiStrings.PERSONALIZZATI, pathPersonalizzati, true, true);
 				this.treeManager.LoadNodes(pathPersonalizzati, treeListNode2, true, true);
-				// The personalised root itself is marked not editable after its children are
-				// loaded as editable, so the root cannot be renamed or deleted while the headers
-				// under it can.
-				TemplateTreeManager.GetItemData(treeListNode2).IsEditable = false;
+				// The personalised root itself stays editable so headers can be added under it.
+				// Renaming it is refused by caption, and deleting is disabled for folders here.
+				TemplateTreeManager.GetItemData(treeListNode2).IsEditable = true;
 				switch (this.accessMode)
 				{
 				case ModelliManagerControl.AccessMode.Editable:
