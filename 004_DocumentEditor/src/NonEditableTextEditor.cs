@@ -204,12 +204,13 @@ namespace DocumentEditor
         /// </summary>
         protected override void ValidateZoomValue()
         {
-            if (((string)tbiZoom.EditValue).Length != 0)
+            string testoZoom = Convert.ToString(tbiZoom.EditValue);
+            if (testoZoom.Length != 0)
             {
                 // Strips "%" and parses the rest, so "150%" gives 150. Text that is not an integer
-                // after stripping makes Int32.Parse throw.
-                int valoreZoom = Int32.Parse(((string)tbiZoom.EditValue).Replace("%", string.Empty));
-                if (valoreZoom != 100)
+                // after stripping counts as a value other than 100%.
+                int valoreZoom;
+                if (!Int32.TryParse(testoZoom.Replace("%", string.Empty), out valoreZoom) || valoreZoom != 100)
                 {
                     tbiZoom.EditValueChanged -= Zoom;
                     tbiZoom.EditValue = "100%";
