@@ -92,7 +92,7 @@ namespace DocumentEditor
 
                     // If truncation brings a side to zero, resizing is skipped and the original
                     // image is returned.
-                    if (!reModelImageSize.IsEmpty)
+                    if (reModelImageSize.Width > 0 && reModelImageSize.Height > 0)
                     {
                         using (Bitmap bitmap = new Bitmap(reModelImageSize.Width, reModelImageSize.Height))
                         {
@@ -172,7 +172,7 @@ namespace DocumentEditor
                                             (int)((double)image.PhysicalDimension.Height * reModelFactor));
 
             // A zero-sized result returns an empty string instead of picture markup.
-            if (!reModelImageSize.IsEmpty)
+            if (reModelImageSize.Width > 0 && reModelImageSize.Height > 0)
             {
                 using (var memoryStream = new MemoryStream())
                 {
