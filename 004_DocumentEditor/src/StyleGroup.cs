@@ -193,9 +193,8 @@ namespace DocumentEditor
         /// </summary>
         public StyleGroup Clone()
         {
-            // Only ID and Nome are copied here; ArchivioOrigine and IdStile keep the constructor
-            // defaults (Standard, Heading1) rather than the source values.
-            StyleGroup tmp = new StyleGroup() { ID = ID, Nome = Nome };
+            // ID, Nome, ArchivioOrigine and IdStile are copied from the source group.
+            StyleGroup tmp = new StyleGroup() { ID = ID, Nome = Nome, ArchivioOrigine = ArchivioOrigine, IdStile = IdStile };
             // The constructor already loaded the defaults, so they are removed before the deep
             // copies are added.
             tmp.ListElement.Clear();
