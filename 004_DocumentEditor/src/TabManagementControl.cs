@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Globalization;
 using System.Windows.Forms;
 using Solrozo.Stampa.Common;
 using LabelStyleController = A.StandardLabelStyleController;
@@ -90,17 +91,18 @@ namespace DocumentEditor
 
         public void ClearTabs()
         {
-            // Only the backing list is cleared. The combo items and the PosizioneTab, TipoTab and
+            // The backing list and the combo items are cleared. The PosizioneTab, TipoTab and
             // SimboloTab values are kept.
             _tabCaricati.Clear();
+            comboBoxEditPosTab.Properties.Items.Clear();
         }
 
         private void OncomboBoxEditPosTabSelectedIndexChanged(object sender, EventArgs e)
         {
             if (comboBoxEditPosTab.SelectedIndex >= 0)
             {
-                // The combo items and _tabCaricati must stay in step by index. After ClearTabs the
-                // combo still holds its old items, so this bound keeps the lookup in range.
+                // The combo items and _tabCaricati must stay in step by index. This bound keeps the
+                // lookup in range.
                 if (comboBoxEditPosTab.SelectedIndex < _tabCaricati.Count)
                 {
                     TabInfo tabInfo = _tabCaricati[comboBoxEditPosTab.SelectedIndex];
@@ -151,9 +153,9 @@ namespace DocumentEditor
             // rather than raising from the event.
             try
             {
-                // Dots become commas so the text parses under a comma-decimal culture. Minus signs
+                // Commas become dots so the text parses the same under any culture. Minus signs
                 // are stripped, so a negative entry is read as positive.
-                String sPosTab = Convert.ToString(comboBoxEditPosTab.EditValue).Replace(".", ",").Replace("-", "");
+                String sPosTab = Convert.ToString(comboBoxEditPosTab.EditValue).Replace(",", ".").Replace("-", "");
                 // An empty or cleared combo counts as position 0, so the conversion never sees an
                 // empty string.
                 if (String.IsNullOrEmpty(sPosTab))
@@ -163,7 +165,7 @@ namespace DocumentEditor
                 // Turns the typed figure into whole internal units: divide by 1.75, then multiply
                 // by 1000, rounding to the nearest integer. For example, "3,50" gives 3.5 / 1.75 *
                 // 1000 = 2000.
-                int posMillimetri = Convert.ToInt32(Convert.ToDouble(sPosTab) / 1.75 * 1000);
+                int posMillimetri = Convert.ToInt32(Convert.ToDouble(sPosTab, CultureInfo.InvariantCulture) / 1.75 * 1000);
                 PosizioneTab = posMillimetri;
             }
             catch
