@@ -93,13 +93,13 @@ namespace DocumentEditor
         /// <summary>
         /// The four radio buttons share RadioGroupIndex 0, so checking one unchecks the others.
         /// </summary>
-        private void chkTutteLeCelle_CheckedChanged(object sender, EventArgs e) { this.Intervallo = 4; }
+        private void chkTutteLeCelle_CheckedChanged(object sender, EventArgs e) { if (this.chkTutteLeCelle.Checked) this.Intervallo = 4; }
 
-        private void chkCelleSelezionate_CheckedChanged(object sender, EventArgs e) { this.Intervallo = 1; }
+        private void chkCelleSelezionate_CheckedChanged(object sender, EventArgs e) { if (this.chkCelleSelezionate.Checked) this.Intervallo = 1; }
 
-        private void chkColonne_CheckedChanged(object sender, EventArgs e) { this.Intervallo = 2; }
+        private void chkColonne_CheckedChanged(object sender, EventArgs e) { if (this.chkColonne.Checked) this.Intervallo = 2; }
 
-        private void chkRighe_CheckedChanged(object sender, EventArgs e) { this.Intervallo = 3; }
+        private void chkRighe_CheckedChanged(object sender, EventArgs e) { if (this.chkRighe.Checked) this.Intervallo = 3; }
 
         #endregion
 
