@@ -22,8 +22,8 @@ namespace DocumentEditor
         {
             InitializeComponent();
 
-            // These defaults do not reach the spin and check editors, so the values shown can
-            // differ until the user edits them.
+            // The FitToContent default does not reach the check editor, so the value shown can
+            // differ until the user edits it.
             this.NumeroColonne = 1;
             this.NumeroRighe = 1;
             this.FitToContent = false;
@@ -35,7 +35,12 @@ namespace DocumentEditor
         public int NumeroColonne
         {
             get => this._numeroColonne;
-            set => this._numeroColonne = value;
+            set
+            {
+                this._numeroColonne = value;
+                if (this.seNumeroColonne.Value != value)
+                    this.seNumeroColonne.Value = value;
+            }
         }
 
         /// <summary>
@@ -44,7 +49,12 @@ namespace DocumentEditor
         public int NumeroRighe
         {
             get => this._numeroRighe;
-            set => this._numeroRighe = value;
+            set
+            {
+                this._numeroRighe = value;
+                if (this.seNumeroRighe.Value != value)
+                    this.seNumeroRighe.Value = value;
+            }
         }
 
         /// <summary>
