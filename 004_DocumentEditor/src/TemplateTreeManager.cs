@@ -188,6 +188,8 @@ namespace DocumentEditor
                                 {
 
                                     var success = info.CtrlTextEditor.SaveDocument(info.Path);
+                                    if (!success)
+                                        throw new IOException();
 
                                     //se l'utente ha scelto di salvare le modifiche effettuate sul documento, poi lo disabilita di nuovo
                                     info.CtrlTextEditor.Modified = false;
@@ -457,6 +459,8 @@ namespace DocumentEditor
                                     {
 
                                         var success = info.CtrlTextEditor.SaveDocument(info.Path);
+                                        if (!success)
+                                            throw new IOException();
 
                                         //se l'utente ha scelto di salvare le modifiche effettuate sul documento, poi lo disabilita di nuovo
                                         info.CtrlTextEditor.Modified = false;
@@ -531,6 +535,8 @@ namespace DocumentEditor
                             {
 
                                 var success = info.CtrlTextEditor.SaveDocument(info.Path);
+                                if (!success)
+                                    throw new IOException();
 
                                 //se l'utente ha scelto di salvare le modifiche effettuate sul documento, poi lo disabilita di nuovo
                                 info.CtrlTextEditor.Modified = false;
@@ -614,6 +620,8 @@ namespace DocumentEditor
                         {
 
                             var success = info.CtrlTextEditor.SaveDocument(info.Path);
+                            if (!success)
+                                return false;
 
                             //se l'utente ha scelto di salvare le modifiche effettuate sul documento, poi lo disabilita di nuovo
                             info.CtrlTextEditor.Modified = false;
@@ -687,6 +695,8 @@ namespace DocumentEditor
                             {
 
                                 var success = info.CtrlTextEditor.SaveDocument(info.Path);
+                                if (!success)
+                                    return false;
 
                                 //se l'utente ha scelto di salvare le modifiche effettuate sul documento, poi lo disabilita di nuovo
                                 info.CtrlTextEditor.Modified = false;
