@@ -107,7 +107,7 @@ namespace DocumentEditor
                 string result = string.Empty;
                 if (this.treeListVariabili.FocusedNode != null)
                 {
-                    result = (string)this.treeListVariabili.FocusedNode["Variabile"];
+                    result = this.treeListVariabili.FocusedNode["Variabile"] as string ?? string.Empty;
                 }
                 return result;
             }
@@ -223,7 +223,7 @@ namespace DocumentEditor
             TreeListNode focusedNode = this.treeListVariabili.FocusedNode;
             if (focusedNode != null)
             {
-                this.OnVariabileSelezionata(new VariableTreeControl.VariableNodeEventArgs((string)focusedNode["Nome"], (string)focusedNode["Variabile"], false));
+                this.OnVariabileSelezionata(new VariableTreeControl.VariableNodeEventArgs(focusedNode["Nome"] as string ?? string.Empty, focusedNode["Variabile"] as string ?? string.Empty, false));
             }
         }
 
@@ -236,7 +236,7 @@ namespace DocumentEditor
             TreeListNode focusedNode = this.treeListVariabili.FocusedNode;
             if (focusedNode != null)
             {
-                this.OnVariabileSelezionata(new VariableTreeControl.VariableNodeEventArgs((string)focusedNode["Nome"], (string)focusedNode["Variabile"], true));
+                this.OnVariabileSelezionata(new VariableTreeControl.VariableNodeEventArgs(focusedNode["Nome"] as string ?? string.Empty, focusedNode["Variabile"] as string ?? string.Empty, true));
             }
         }
 
