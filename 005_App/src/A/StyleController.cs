@@ -135,9 +135,9 @@ namespace A
         private static Point lineTitleLocation = new Point(2, 22);
         private static Size lineTitleSize = new Size(196, 1);
         private static Color chkForeColor = Color.FromArgb(96, 96, 96);
-        private static Color editStandardForeColor = Color.FromArgb(245, 245, 245);
+        private static Color editStandardForeColor = SystemColors.GrayText;
         private static Color editStandardBackColor = Color.FromArgb(245, 245, 245);
-        private static Color editSpecialForeColor = Color.FromArgb(245, 245, 245);
+        private static Color editSpecialForeColor = SystemColors.GrayText;
         private static Color editSpecialBackColor = Color.FromArgb(245, 245, 245);
         private static Color editSummaryForeColor = Color.Maroon;
         private static Color editSummaryBackColor = Color.White;
@@ -687,7 +687,7 @@ namespace A
 
             AppearanceDisabled.FontStyleDelta = System.Drawing.FontStyle.Bold;
             // The disabled fore and back colors are taken from separate settings; if they are set
-            // to the same color, as they are by default, disabled text cannot be seen against its
+            // to the same color, disabled text cannot be seen against its
             // background.
             AppearanceDisabled.ForeColor = ThemeValues.EditSpecialForeColor;
             AppearanceDisabled.BackColor = ThemeValues.EditSpecialBackColor;
@@ -714,8 +714,8 @@ namespace A
         {
             base.ResetAppearances();
 
-            // The same rule holds as for special edits: with the default values the disabled fore
-            // and back colors are equal.
+            // The same rule holds as for special edits: if the disabled fore and back colors are
+            // equal, disabled text cannot be seen.
             AppearanceDisabled.ForeColor = ThemeValues.EditStandardForeColor;
             AppearanceDisabled.BackColor = ThemeValues.EditStandardBackColor;
             AppearanceDisabled.Options.UseBackColor = true;
@@ -745,7 +745,7 @@ namespace A
             AppearanceDisabled.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Strikeout);
             // These colors are fixed here and do not follow ThemeValues, so a theme change at
             // startup leaves strikeout editors unchanged.
-            AppearanceDisabled.ForeColor = Color.FromArgb(245, 245, 245);
+            AppearanceDisabled.ForeColor = SystemColors.GrayText;
             AppearanceDisabled.BackColor = Color.FromArgb(245, 245, 245);
             AppearanceDisabled.Options.UseBackColor = true;
             AppearanceDisabled.Options.UseForeColor = true;
