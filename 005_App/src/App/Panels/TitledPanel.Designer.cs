@@ -9,6 +9,8 @@ namespace App.Panels
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
+        private StyleSettings.StyleChangedHandler _styleChangedHandler;
+
         #region Visual Component Designer generated code
 
         #region Constructor
@@ -182,7 +184,7 @@ namespace App.Panels
             ((System.ComponentModel.ISupportInitialize)(this.pnlLine)).EndInit();
             UpdatePanelLineStyle();
             UpdateTitleStyle();
-            StyleSettings.UpdateEvent += new StyleSettings.StyleChangedHandler((e) =>
+            _styleChangedHandler = new StyleSettings.StyleChangedHandler((e) =>
             {
                 if (_UseDefaultStyle)
                 {
@@ -190,6 +192,7 @@ namespace App.Panels
                     UpdateTitleStyle();
                 }
             });
+            StyleSettings.UpdateEvent += _styleChangedHandler;
             this.ResumeLayout(false);
         }
 
@@ -201,6 +204,11 @@ namespace App.Panels
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing && _styleChangedHandler != null)
+            {
+                StyleSettings.UpdateEvent -= _styleChangedHandler;
+                _styleChangedHandler = null;
             }
             base.Dispose(disposing);
         }
