@@ -69,6 +69,14 @@ namespace App.Commands
                     _control.ActiveDocument.Layers[i].Lock = locks[i];
                 }
 
+                if (IsImage)
+                {
+                    for (int i = 0; i < nimages; i++)
+                    {
+                        _control.ActiveDocument.Images[i].FileName = filenames[i];
+                    }
+                }
+
                 watcher.NotifyEvent(this, new ProgressEventArgs($": {100}%", 100, ProgressEventArgs.ProgressKind.End));
 
                 if (result)
