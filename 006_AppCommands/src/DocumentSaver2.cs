@@ -101,10 +101,13 @@ namespace App.Commands
                         //Recupero la directory di destinazione e i parametri di salvataggio
                         string nuovaDirectory = System.IO.Path.GetDirectoryName(nomeInput);
                         // Layers are unlocked and image paths cut to bare file names before the
-                        // export; both are put back after it, but only when no exception is
+                        // export; both are put back after it, even when an exception is
                         // thrown.
                         List<bool> lockStateLayers = UnlockLayers();
                         List<string> listImageFile = DetachImageFileNames();
+                        bool res = false;
+                        try
+                        {
 
                         //Recupero la directory corrente del disegno per pulire la path dal filename
                         string pathInput = nomeInput;
@@ -114,7 +117,7 @@ namespace App.Commands
                             pathInput = VectorDrawApp.ActiveDocument.FileName;
                         string directoryCorrente = Path.GetDirectoryName(pathInput);
 
-                        bool res = DrawingExporter.ExportDocument(VectorDrawApp.ActiveDocument, indexFiletype, nomeInput);
+                        res = DrawingExporter.ExportDocument(VectorDrawApp.ActiveDocument, indexFiletype, nomeInput);
                         // Images are copied only when the export reported success.
                         if (isDwt & res==true)
                         {
@@ -134,10 +137,14 @@ namespace App.Commands
                             }
                         }
 
-                        // riabilito le immagini
-                        RestoreImageFileNames(listImageFile);
-                        // riabilito i layer
-                        RestoreLayerLocks(lockStateLayers);
+                        }
+                        finally
+                        {
+                            // riabilito le immagini
+                            RestoreImageFileNames(listImageFile);
+                            // riabilito i layer
+                            RestoreLayerLocks(lockStateLayers);
+                        }
                         // The End notice is sent whether or not the export succeeded.
                         Watcher.NotifyEvent(this, new ProgressEventArgs(String.Format(": {0}%", 100), 100, ProgressEventArgs.ProgressKind.End));
 
