@@ -357,9 +357,21 @@ internal sealed class IPriMusXViewEvents_EventProvider : IPriMusXViewEvents_Even
     m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
   }
   /// <summary>
-  /// Suppresses finalization only. Unadvising happens solely through the remove methods.
+  /// Unadvises every remaining sink, releases the connection point and suppresses finalization.
   /// </summary>
   public void Dispose() {
+    lock (this) {
+      if (m_ConnectionPoint != null) {
+        if (m_aEventSinkHelpers != null) {
+          foreach (IPriMusXViewEvents_SinkHelper helper in m_aEventSinkHelpers) {
+            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+          }
+        }
+        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+        m_ConnectionPoint = null;
+        m_aEventSinkHelpers = null;
+      }
+    }
     System.GC.SuppressFinalize(this);
   }
 
