@@ -133,7 +133,7 @@ namespace Archives
                     return ((IDocumentEntry)documento).Archivio;
             }
 
-            return ap.Archivio;
+            return ap != null ? ap.Archivio : null;
         }
 
         public List<String> GetArchiveNames()
