@@ -134,7 +134,14 @@ namespace Archives {
                 return false;
             }
             public override int GetHashCode() {
-                return base.GetHashCode();
+                unchecked {
+                    int hash = 17;
+                    hash = hash * 31 + EqualityComparer<object>.Default.GetHashCode(this.Codice);
+                    hash = hash * 31 + EqualityComparer<object>.Default.GetHashCode(this.Marca);
+                    hash = hash * 31 + EqualityComparer<object>.Default.GetHashCode(this.Descrizione);
+                    hash = hash * 31 + EqualityComparer<object>.Default.GetHashCode(this.Serie);
+                    return hash;
+                }
             }
             public virtual ProcessResult Transfer(IDocumentManager manager, IDocumentEntry documento) {
                 return new ProcessResult();
