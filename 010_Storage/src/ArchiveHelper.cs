@@ -37,9 +37,10 @@ namespace Storage {
                     SolFsStorageAdapter solC = new SolFsStorageAdapter(host, '/');
                     bool rt2 = solC.OpenStorage(SolFsStorageAdapter.OpenMode.Open);
 
-                    // The results of opening the storage and of the export are not checked; only
-                    // an exception changes the return value.
+                    // The results of opening the storage and of the export decide the return value,
+                    // as does any exception.
                     bool rt3 = solC.ExportDirectoryTo(path, outPath);
+                    rt = rt2 && rt3;
 
                     solC.CloseStorage();
                 } catch {
@@ -54,6 +55,7 @@ namespace Storage {
 
         public static bool ExtractArchiveFile(string fsPath, string ret1, string outPath3) {
             DirectoryInfo dirInfo = Directory.CreateDirectory(Path.GetDirectoryName(outPath3));
+            bool ok = false;
             try {
                 // ファイルが読み取り専用属性か調べ
                 if ((File.GetAttributes(fsPath) & FileAttributes.ReadOnly) == FileAttributes.ReadOnly) {
@@ -67,13 +69,13 @@ namespace Storage {
                 SolFsStorageAdapter fs = new SolFsStorageAdapter(fsPath, '/');
                 bool rt = fs.OpenStorage(SolFsStorageAdapter.OpenMode.Open);
                 bool ret = fs.ExportFile(ret1, outPath3);
+                ok = rt && ret;
                 fs.CloseStorage();
             } catch {
             }
 
-            // Always returns true, even when the export throws, so the result tells the caller
-            // nothing about success.
-            return true;
+            // Returns false when opening or exporting fails or throws.
+            return ok;
         }
 
         public static bool ExtractArchiveToDirectory(string outDir1, string inPath) {
@@ -101,6 +103,7 @@ namespace Storage {
                     SolFsStorageAdapter fs = new SolFsStorageAdapter(inPath, '/');
                     bool rt = fs.OpenStorage(SolFsStorageAdapter.OpenMode.Open);
                     fs.ExportDirectory(outDir1);
+                    ret = rt;
 
                     fs.CloseStorage();
                 } catch {
@@ -126,6 +129,7 @@ namespace Storage {
                     SolFsStorageAdapter fs = new SolFsStorageAdapter(inPath, '/');
                     bool rt = fs.OpenStorage(SolFsStorageAdapter.OpenMode.Create);
                     bool back = fs.ImportDirectory(outDir1, false);
+                    retA = rt && back;
                     fs.CloseStorage();
                 } catch {
                     retA = false;
