@@ -34,8 +34,8 @@ namespace Storage
 		}
 
 		public HslColor(Color color)
-			: this(color.GetHue(), color.GetSaturation(), color.GetBrightness())
-		{ }
+			: this()
+		{ this = RgbColor.RgbToHsl(color.R, color.G, color.B); }
 
 
 		public double Hue
