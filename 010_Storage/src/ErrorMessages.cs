@@ -20,9 +20,9 @@ namespace Storage
         {
             errorCodes = new string[201];
             messages = new string[201];
-            // This only sets the culture. Messages are still empty until SetCulture runs, so
-            // GetErrorMessage returns null for every code before then.
+            // This sets the default culture and fills the messages for it through SetCulture.
             culture = new CultureInfo("it-IT");
+            SetCulture(culture);
             errorCodes[1] = "errInvalidStorageFile";
             errorCodes[2] = "errInvalidPageSize";
             errorCodes[3] = "errStorageFileCorrupted";
