@@ -28,7 +28,9 @@ namespace Storage {
             graphics.Dispose();
             // A new 24bpp bitmap's RawFormat is MemoryBmp, so it normally differs from a
             // file-loaded source's format and gets re-encoded into that format.
-            return ReencodeBitmap(target, source.RawFormat);
+            Bitmap result = ReencodeBitmap(target, source.RawFormat);
+            target.Dispose();
+            return result;
         }
 
         public static Bitmap ReencodeBitmap(Bitmap bitmap, ImageFormat format) {
