@@ -68,6 +68,7 @@ namespace Storage
 				{
 					continue;
 				}
+				Remove(key);
 				if (this.DictionaryChanged != null)
 				{
 					this.DictionaryChanged(this, new DictionaryChangedEventArgs<TKey, TValue>(ChangeKind.Created, key, value, DefaultValue));
