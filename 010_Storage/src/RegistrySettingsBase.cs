@@ -77,7 +77,7 @@ namespace Storage
 				{
 					// Any subkey name that does not parse as a number throws. The catch below then
 					// skips the migration entirely.
-					decimal num = decimal.Parse(text2, XmlNodeHelper.ItalianCulture);
+					decimal num = decimal.Parse(text2, CultureInfo.InvariantCulture);
 					if (d <= num && num != (decimal)ApplicationInfo.ApplicationBaseVersionNum)
 					{
 						d = num;
