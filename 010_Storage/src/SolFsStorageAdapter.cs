@@ -422,8 +422,8 @@ namespace Storage
 		}
 
 		/// <summary>
-		/// Errors that are not from SolFS, such as disk IO errors, are only printed and leave
-		/// status true, so the timestamp copy still runs.
+		/// Errors that are not from SolFS, such as disk IO errors, are only printed and make the
+		/// call return false, so the timestamp copy is skipped.
 		/// </summary>
 		public bool ExportFile(string path2File, string path)
 		{
@@ -469,6 +469,7 @@ namespace Storage
 				}
 				catch (Exception ex)
 				{
+					status = false;
 					Console.WriteLine(ex.Message);
 				}
 			}
@@ -534,6 +535,7 @@ namespace Storage
 				}
 				catch (Exception ex)
 				{
+					status = false;
 					Console.WriteLine(ex.Message);
 				}
 				finally
@@ -700,7 +702,10 @@ namespace Storage
 
 					foreach (DirectoryInfo d in subDirs)
 					{
-						ImportDirectoryTo(d.FullName, curr_dir);
+						if (!ImportDirectoryTo(d.FullName, curr_dir))
+						{
+							status = false;
+						}
 					}
 				}
 				catch
@@ -743,6 +748,10 @@ namespace Storage
 						var fulN = d.FullName;
 						var targ = trgt_dir + storage.PathSeparator.ToString() + src_info.Name;
 						bool cp = ImportDirectoryTo(fulN, targ);
+						if (!cp)
+						{
+							status = false;
+						}
 					}
 				}
 				catch
