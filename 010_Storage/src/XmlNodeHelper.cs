@@ -407,9 +407,8 @@ namespace Storage
                         using (var br = new BinaryReader(fs)) {
                             // The whole file is read into memory and the FileStream is closed when
                             // the method returns, so the file is not kept locked.
-                            using (var ms = new MemoryStream(br.ReadBytes((int)fs.Length))) {
-                                return Image.FromStream(ms);
-                            }
+                            var ms = new MemoryStream(br.ReadBytes((int)fs.Length));
+                            return Image.FromStream(ms);
                         }
                     }
                 }
