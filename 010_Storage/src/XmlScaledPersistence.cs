@@ -141,6 +141,8 @@ namespace Storage
                     if (!String.IsNullOrEmpty(className))
                     {
                         typeToUse = Type.GetType(className);
+                        if (typeToUse != null && !typeof(ObjType).IsAssignableFrom(typeToUse))
+                            throw new InvalidCastException("Type " + className + " is not compatible with " + typeof(ObjType).FullName);
                     }
                     ObjType obj = (ObjType)Activator.CreateInstance(typeToUse != null ? typeToUse : typeof(ObjType));
                     obj.ApplyAmount(element, scale);
