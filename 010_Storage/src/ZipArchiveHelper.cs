@@ -24,7 +24,7 @@ namespace Storage
 
         public static bool ExtractFile(string ZipFilename, string SearchingFileName, string extractPath, string Password = "")
         {
-            bool ret = true;
+            bool ret = false;
             ZipFile zipFile = null;
             FileStream fs = null;
             Stream zipStream = null;
