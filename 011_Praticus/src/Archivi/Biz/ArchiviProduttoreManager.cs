@@ -114,7 +114,7 @@ namespace Praticus.Archivi.Biz
             // The name is matched ignoring case. Find returns null when no archive has that name.
             var archivio = archivi.Find(x => x.Nome.Equals(nomeArchivio, StringComparison.OrdinalIgnoreCase));
 
-            return archivio.Archivio;
+            return archivio?.Archivio;
         }
 
         /// <summary>
@@ -261,7 +261,8 @@ namespace Praticus.Archivi.Biz
                 if (oldFilePath != newFilePath)
                 {
                     File.Move(oldFilePath, newFilePath);
-                    File.Delete(oldFilePath);
+                    if (!string.Equals(oldFilePath, newFilePath, StringComparison.OrdinalIgnoreCase))
+                        File.Delete(oldFilePath);
                 }
 
                 // determina la nuova posizione
