@@ -64,6 +64,7 @@ namespace Praticus.Archivi.Common
             string dbFileName = GetDbFileName(archivioProduttoreView.FullName);
             this.InitializeArchivio(dbFileName, settore);
             this.Create(archivioProduttoreView);
+            this.LoadInfo();
         }
 
         private void Converti()
