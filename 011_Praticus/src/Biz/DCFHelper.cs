@@ -261,8 +261,16 @@ namespace Praticus.Biz
             try
             {
                 XmlDocument document = new XmlDocument();
-                string validDocument = RemoveInvalidCharacters(tempFileName);
-                document.Load(validDocument);
+                // A dropped price list is written as UTF-16 with no byte-order mark. Any other
+                // file, such as a converted xpwe, is read by its byte-order mark, or else as UTF-8.
+                byte[] bytes = File.ReadAllBytes(tempFileName);
+                Encoding encoding = bytes.Length > 1 && bytes[1] == 0 ? Encoding.Unicode : Encoding.UTF8;
+                string validDocument;
+                using (StreamReader reader = new StreamReader(new MemoryStream(bytes), encoding, true))
+                {
+                    validDocument = RemoveInvalidCharacters(reader.ReadToEnd());
+                }
+                document.LoadXml(validDocument);
                 XmlNode vociElencoPrezzi = document.SelectSingleNode("PweDocumento").SelectSingleNode("PweMisurazioni").SelectSingleNode("PweElencoPrezzi");
                 AddVoceElencoPrezzi(vociElencoPrezzi);
             }
