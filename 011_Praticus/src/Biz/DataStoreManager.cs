@@ -986,6 +986,7 @@ namespace Praticus.Biz
             SaveSchemi();
             SaveNormativePersonalizzate();
             SaveProtocollo();
+            SaveArchivioDescrizioniLibretto();
 
             var moved = ZipHelper.MoveFileInDirectory(PathManagerArchivioUtente.FolderPathArchivioUtente, PathManager.FilePathArchivioUtente);
         }
