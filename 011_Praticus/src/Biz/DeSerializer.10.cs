@@ -199,25 +199,18 @@ namespace Praticus.Biz
                             }
                             else
                             {
-                                // Each further operator wraps the whole tree built so far as the
-                                // left operand and the newly read operator as the right one. A,
-                                // AND B, OR C gives AND(AND(A, B), OR(?, C)). The wrapper takes
-                                // the type of the current tree, not of the new operator.
-                                if (condition is ConstraintConditionAND)
+                                // Each further operator takes the whole tree built so far as its
+                                // left operand. A, AND B, OR C gives OR(AND(A, B), C).
+                                ConstraintCondition loaded = LoadCondition(modelloInterfaccia, conditionChild);
+                                if (loaded is ConstraintConditionAND)
                                 {
-                                    ConstraintConditionAND temp = new ConstraintConditionAND();
-                                    temp.FirstCondition = condition;
-                                    condition = LoadCondition(modelloInterfaccia, conditionChild);
-                                    temp.SecondCondition = condition;
-                                    condition = temp;
+                                    ((ConstraintConditionAND)loaded).FirstCondition = condition;
+                                    condition = loaded;
                                 }
-                                else if (condition is ConstraintConditionOR)
+                                else if (loaded is ConstraintConditionOR)
                                 {
-                                    ConstraintConditionOR temp = new ConstraintConditionOR();
-                                    temp.FirstCondition = condition;
-                                    condition = LoadCondition(modelloInterfaccia, conditionChild);
-                                    temp.SecondCondition = condition;
-                                    condition = temp;
+                                    ((ConstraintConditionOR)loaded).FirstCondition = condition;
+                                    condition = loaded;
                                 }
                             }
                         }
@@ -441,7 +434,7 @@ namespace Praticus.Biz
         /// <summary>
         /// Builds an action on an Excel-table column, located by matching the column Label against
         /// the Name child. The value is converted according to that column's type. Convert.ToInt32
-        /// and Convert.ToDecimal use the current culture, not CultureManager.XmlCulture.
+        /// uses the current culture; Convert.ToDecimal uses CultureManager.XmlCulture.
         /// </summary>
         public static ConstraintActionColonnaExcel LoadActionColonnaExcel(CertificazioneImpianto attivita, InputTabellaExcel tabella, XmlNode action)
         {
@@ -465,7 +458,7 @@ namespace Praticus.Biz
             }
             else if (colonna.ColumnType == Common.Enums.TipoColonna.DECIMALE)
             {
-                constraintAction.ControlValue = new DatoDecimal(Convert.ToDecimal(action[XMLConstants.NodoValueCondition].InnerText));
+                constraintAction.ControlValue = new DatoDecimal(Convert.ToDecimal(action[XMLConstants.NodoValueCondition].InnerText, CultureManager.XmlCulture));
             }
             else if (colonna.ColumnType == Common.Enums.TipoColonna.COMBO)
             {
