@@ -349,10 +349,12 @@ namespace Praticus.Biz
                             mp = new MaterialePratica(ApplicationInfo.ApplicationBaseVersionNumTxt);
                             mp.Id = idMateriale;
                             mp.Descrizione = "Interruttore magnetotermico";
-                            // Unlike the Cd_06 block, this block reads columns 4 and 5 with no
-                            // column count check.
-                            mp.Marca = dra.Colonne[4].Valore;
-                            mp.Modello = dra.Colonne[5].Valore;
+                            // Brand and model are read only when the row has more than five
+                            // columns.
+                            if (dra.Colonne.Count > 5) {
+                                mp.Marca = dra.Colonne[4].Valore;
+                                mp.Modello = dra.Colonne[5].Valore;
+                            }
                             impianto.MaterialiUtilizzati.Add(mp);
                         }
                     }
@@ -370,8 +372,10 @@ namespace Praticus.Biz
                             mp = new MaterialePratica(ApplicationInfo.ApplicationBaseVersionNumTxt);
                             mp.Id = idMateriale;
                             mp.Descrizione = "Fusibile";
-                            mp.Marca = dra.Colonne[4].Valore;
-                            mp.Modello = dra.Colonne[5].Valore;
+                            if (dra.Colonne.Count > 5) {
+                                mp.Marca = dra.Colonne[4].Valore;
+                                mp.Modello = dra.Colonne[5].Valore;
+                            }
                             impianto.MaterialiUtilizzati.Add(mp);
                         }
                     }
