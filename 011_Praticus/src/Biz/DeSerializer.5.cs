@@ -51,14 +51,14 @@ namespace Praticus.Biz
             InputDecimal iD = cat.FindInput("PresErogazioneInt") as InputDecimal;
             if (iD != null)
             {
-                // Unlike the sprinkler fields below, this reads the data element without a null
-                // check, so a missing DatoDecimal throws here.
-                ctAntincendio.ReteInterna.PressioneMinima = Convert.ToDouble(((DatoDecimal)iD.GetDataElement()).Valore);
+                // Like the sprinkler fields below, the value is copied only when a data element
+                // exists, so an empty input keeps the previous value.
+                if ((DatoDecimal)iD.GetDataElement() != null) ctAntincendio.ReteInterna.PressioneMinima = Convert.ToDouble(((DatoDecimal)iD.GetDataElement()).Valore);
             }
             iD = cat.FindInput("PortErogazioneInt") as InputDecimal;
             if (iD != null)
             {
-                ctAntincendio.ReteInterna.PortataMinima = Convert.ToDouble(((DatoDecimal)iD.GetDataElement()).Valore);
+                if ((DatoDecimal)iD.GetDataElement() != null) ctAntincendio.ReteInterna.PortataMinima = Convert.ToDouble(((DatoDecimal)iD.GetDataElement()).Valore);
             }
             iCB = cat.FindInput("TipoTerminaleAE") as InputComboBox;
             if (iCB != null)
@@ -76,12 +76,12 @@ namespace Praticus.Biz
             iD = cat.FindInput("PresErogazioneEst") as InputDecimal;
             if (iD != null)
             {
-                ctAntincendio.ReteEsterna.PressioneMinima = Convert.ToDouble(((DatoDecimal)iD.GetDataElement()).Valore);
+                if ((DatoDecimal)iD.GetDataElement() != null) ctAntincendio.ReteEsterna.PressioneMinima = Convert.ToDouble(((DatoDecimal)iD.GetDataElement()).Valore);
             }
             iD = cat.FindInput("PortErogazioneEst") as InputDecimal;
             if (iD != null)
             {
-                ctAntincendio.ReteEsterna.PortataMinima = Convert.ToDouble(((DatoDecimal)iD.GetDataElement()).Valore);
+                if ((DatoDecimal)iD.GetDataElement() != null) ctAntincendio.ReteEsterna.PortataMinima = Convert.ToDouble(((DatoDecimal)iD.GetDataElement()).Valore);
             }
             iCB = cat.FindInput("LivelloPericolo") as InputComboBox;
             if (iCB != null)
