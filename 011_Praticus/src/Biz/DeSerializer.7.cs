@@ -23,9 +23,9 @@ namespace Praticus.Biz {
         /// <param name="impianto">oggetto che rappresenta l'impianto</param>
         /// <param name="nodo">nodo XML da convertire</param>
         public static void LoadSezioneInput(CertificazioneImpianto impianto, XmlNode nodo) {
-            // Any exception anywhere in the section is swallowed, and the section is then never
-            // added to impianto.SezioniInput, so a malformed node makes the whole section silently
-            // disappear rather than appear half-built.
+            // Any exception anywhere in the section is passed on to the caller, and the section is
+            // then never added to impianto.SezioniInput, so a malformed node makes the load fail
+            // rather than the section appear half-built.
             try {
                 SezioneInput categoria = new SezioneInput {
                     NomeSezione = XmlHelper.GetString(nodo, XMLConstants.NodoNome),
@@ -102,7 +102,7 @@ namespace Praticus.Biz {
                 }
 
                 // nodo[XMLConstants.NodoGruppi] returns null when the element is absent; the
-                // HasChildNodes call then throws and the catch drops the section.
+                // HasChildNodes call then throws and the load of the section fails.
                 XmlNode nodoGruppi = nodo[XMLConstants.NodoGruppi];
                 if (nodoGruppi.HasChildNodes) {
                     foreach (XmlNode nodoGruppoDati in nodoGruppi.ChildNodes) {
@@ -145,7 +145,7 @@ namespace Praticus.Biz {
                     InputCheckBox inputCheckBox = categoria.FindInput("Marchio_01") as InputCheckBox;
                     if (inputCheckBox != null) {
                         // The cast assumes every checkbox data element is a DatoBoolean. Any other
-                        // type throws, and the whole section is lost through the outer catch.
+                        // type throws, and the load of the whole section fails.
                         if (((DatoBoolean)inputCheckBox.GetDataElement()).Valore) {
                             impianto.RelazioneTipologica.SetApparecchioConMarchiaturaIMQ(true);
                         } else {
@@ -407,6 +407,7 @@ namespace Praticus.Biz {
                 // The section is added only after every conversion and field removal has finished.
                 impianto.SezioniInput.Add(categoria);
             } catch {
+                throw;
             }
         }
 
