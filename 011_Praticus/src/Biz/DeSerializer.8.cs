@@ -230,10 +230,10 @@ namespace Praticus.Biz
                         }
                         else if (nodoXsdCondition.Name.Equals(XMLConstants.NodoValueCondition))
                         {
-                            // Unlike the neighbouring branches this assignment has no type check,
-                            // so a Value node read after an Operator still writes to the first
-                            // simple condition.
-                            conditionSimpleCurrent.ControlValue = (new DatoStringa(nodoXsdCondition.InnerText, false));
+                            // Like the neighbouring branches, a Value node read after an Operator
+                            // no longer writes to the first simple condition.
+                            if (conditionCurrent is ConstraintSimpleCondition)
+                                conditionSimpleCurrent.ControlValue = (new DatoStringa(nodoXsdCondition.InnerText, false));
                         }
                         else if (nodoXsdCondition.Name.Equals(XMLConstants.NodoEquality))
                         {
