@@ -425,8 +425,11 @@ namespace Praticus.Biz
                                                 // row. This lines up with the two columns added
                                                 // above only when those columns were also appended
                                                 // at the end.
-                                                row.Colonne.Add(new DatoStringa(materiale.Marca, true, DatoConfiguratore.EnumTipoColonna.Marca));
-                                                row.Colonne.Add(new DatoStringa(materiale.Modello, true, DatoConfiguratore.EnumTipoColonna.Modello));
+                                                if (conversione.VersioneOrigineDocumento == 6.00m)
+                                                {
+                                                    row.Colonne.Add(new DatoStringa(materiale.Marca, true, DatoConfiguratore.EnumTipoColonna.Marca));
+                                                    row.Colonne.Add(new DatoStringa(materiale.Modello, true, DatoConfiguratore.EnumTipoColonna.Modello));
+                                                }
                                             }
                                             else
                                             {
