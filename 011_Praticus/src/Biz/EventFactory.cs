@@ -36,6 +36,7 @@ namespace Praticus.Biz
         private Documento documento = null;
         public enum ActionState { FROZEN, FROZEN_VALUE, NOT_FROZEN }
         public ActionState FreezeAction = ActionState.NOT_FROZEN;
+        private bool vincoloGestitoInReplica = false;
 
         #endregion // Vectors
 
@@ -111,7 +112,7 @@ namespace Praticus.Biz
             if (inp != null)
             {
                 GruppoInput gruppoTemplate = impianto.FindGruppoById(inp.IdGruppoDaReplicare);
-                SezioneInput sez = GetSezioneFromGruppo(gruppoTemplate);
+                SezioneInput sez = gruppoTemplate != null ? GetSezioneFromGruppo(gruppoTemplate) : null;
 
                 if (gruppoTemplate != null)
                 {
@@ -229,7 +230,7 @@ namespace Praticus.Biz
                 inp.ApplicaNuoviId(lista);
             }
             
-            List<Constraint> vincoliAssociatiAlGruppoSorgente = GetConstraintAssociatiAdInput(gruppoSorgente);
+            List<Constraint> vincoliAssociatiAlGruppoSorgente = GetConstraintAssociatiAdInput(gruppoSorgente).Distinct().ToList();
             vincoliAssociatiAlGruppoSorgente.ForEach(its => vincoliDaAggiungere.Add(its.Clone() as Constraint));
             // Clones keep the same order as their sources, so each clone can record its source id.
             // The replica aggregation uses these source ids to find all clones of a constraint.
@@ -619,7 +620,7 @@ namespace Praticus.Biz
                     ((InputComboBox)inp).ListaScelteRTF.Clear();
                     foreach (DatoRigaTabellaExcel dati in datiTabellaExcel.Righe)
                     {
-                        String val = ((DatoStringa)dati.Colonne[((InputComboBox)inp).SourceColumnIndex]).Valore;
+                        String val = dati.Colonne[((InputComboBox)inp).SourceColumnIndex].ToString();
                         ComboItem it = new ComboItem();
                         it.Testo = val;
                         it.Valore = val;
@@ -834,7 +835,7 @@ namespace Praticus.Biz
                         for (int i = 0; i < inp.ListaVociDisponibili.Count; i++)
                         {
                             bool hasTrovato = false;
-                            for (int j = 0; j < value.ListaValori.Count; j++)
+                            for (int j = 0; value != null && j < value.ListaValori.Count; j++)
                             {
                                 if (value.ListaValori[j].Valore.Equals(inp.ListaVociDisponibili[i].Valore))
                                 {
@@ -1415,7 +1416,7 @@ namespace Praticus.Biz
                             int[] indici = view.GetSelectedRows();
                             if (indici == null || indici.Length == 0)
                             {
-                                if (value.ListaValori.Count > 0)
+                                if (value != null && value.ListaValori.Count > 0)
                                 {
                                     U.Msg(ResStringhe.AlertSelezionareRigoDaEliminare, false);
                                 }
@@ -1854,6 +1855,7 @@ namespace Praticus.Biz
             {
                 foreach (Constraint vincolo in constraints)
                 {
+                    vincoloGestitoInReplica = false;
                     bool haValoreCorrispondente = this.VerificaConstraint(vincolo);
                     if (haValoreCorrispondente)
                     {
@@ -1861,7 +1863,7 @@ namespace Praticus.Biz
                         // state, never value or reset.
                         if (FreezeAction == ActionState.FROZEN_VALUE) EffettuaAzioniRidotte(vincolo.ListaAzioni); else EffettuaAzioni(vincolo.ListaAzioni);
                     }
-                    else if (vincolo.HasElse && vincolo.EstensioniAzioniElse == TipoEstensioneConstraintInReplica.NESSUNA)
+                    else if (!vincoloGestitoInReplica && vincolo.HasElse && vincolo.EstensioniAzioniElse == TipoEstensioneConstraintInReplica.NESSUNA)
                     {
                         if (FreezeAction == ActionState.FROZEN_VALUE) EffettuaAzioniRidotte(vincolo.ListaAzioniElse); else EffettuaAzioni(vincolo.ListaAzioniElse);
                     }
@@ -2115,10 +2117,14 @@ namespace Praticus.Biz
                 List<ConstraintCondition> condizioni = new List<ConstraintCondition>();
                 // Each cloned constraint keeps the same condition order as its source, so the
                 // position of this condition picks the matching condition in every clone.
-                int indexCondition = vincolo.ListaCondizioni.IndexOf(constraintSimpleCondition);
+                List<ConstraintCondition> semplici = new List<ConstraintCondition>();
+                foreach (ConstraintCondition c in vincolo.ListaCondizioni) RaccogliCondizioniSemplici(c, semplici);
+                int indexCondition = semplici.IndexOf(constraintSimpleCondition);
                 foreach (Constraint v in vincoliInteressati)
                 {
-                    condizioni.Add(v.ListaCondizioni[indexCondition]);
+                    List<ConstraintCondition> condizioniClone = new List<ConstraintCondition>();
+                    foreach (ConstraintCondition c in v.ListaCondizioni) RaccogliCondizioniSemplici(c, condizioniClone);
+                    condizioni.Add(condizioniClone[indexCondition]);
                 }
 
                 // With AND the result starts true and any twin failing makes it false. With OR it
@@ -2141,7 +2147,8 @@ namespace Praticus.Biz
                 }
 
                 // The actions of the source and of every clone run here directly. This branch then
-                // returns false so ApplicaVincoli does not run them a second time.
+                // returns false and marks the constraint as handled, so ApplicaVincoli does not run
+                // them a second time.
                 if (risultatoFinale)
                 {
                     EffettuaAzioni(vincoloSorgente.ListaAzioni);
@@ -2173,7 +2180,23 @@ namespace Praticus.Biz
                     }
                 }
 
+                vincoloGestitoInReplica = true;
                 return false;
+            }
+        }
+
+        private void RaccogliCondizioniSemplici(ConstraintCondition condition, List<ConstraintCondition> lista)
+        {
+            if (condition is ConstraintSimpleCondition) lista.Add(condition);
+            else if (condition is ConstraintConditionAND)
+            {
+                RaccogliCondizioniSemplici(((ConstraintConditionAND)condition).FirstCondition, lista);
+                RaccogliCondizioniSemplici(((ConstraintConditionAND)condition).SecondCondition, lista);
+            }
+            else if (condition is ConstraintConditionOR)
+            {
+                RaccogliCondizioniSemplici(((ConstraintConditionOR)condition).FirstCondition, lista);
+                RaccogliCondizioniSemplici(((ConstraintConditionOR)condition).SecondCondition, lista);
             }
         }
         public bool VerificaConstraintDaEsternoColonnaExcel(ConstraintDaEsternoColonnaExcel con)
