@@ -55,10 +55,10 @@ namespace Praticus.Biz
                             break;
 
                         case 2:
-                            // Text export uses a tab separator and ASCII encoding, so characters
-                            // outside ASCII, such as accented letters, are not kept as is. Values
+                            // Text export uses a tab separator and UTF-8 encoding, so characters
+                            // outside ASCII, such as accented letters, are kept as is. Values
                             // containing the separator are quoted.
-                            printableComponentLink.PrintingSystem.ExportToText(saveFileDialog.FileName, new TextExportOptions("\t", Encoding.ASCII)
+                            printableComponentLink.PrintingSystem.ExportToText(saveFileDialog.FileName, new TextExportOptions("\t", Encoding.UTF8)
                             {
                                 QuoteStringsWithSeparators = true
                             });
