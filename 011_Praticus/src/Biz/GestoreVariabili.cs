@@ -79,7 +79,7 @@ namespace Praticus.Biz
                             XmlHelper.AddNode(nodoInput, "Nome", ((InputBloccoRTF)input).Name);
                             // RTF blocks get a start/end marker pair built around the input name.
                             // Other inputs get the form $Name$.
-                            XmlHelper.AddNode(nodoInput, "Variabile", string.Format("#BLK_START_{0}# #BLK_END_{0}", input.Name));
+                            XmlHelper.AddNode(nodoInput, "Variabile", string.Format("#BLK_START_{0}# #BLK_END_{0}#", input.Name));
                         }
                         else
                         {
