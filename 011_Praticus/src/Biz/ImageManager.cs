@@ -76,10 +76,8 @@ namespace Praticus.Biz
                 {
                     using (BinaryReader binaryReader = new BinaryReader(fileStream))
                     {
-                        using (MemoryStream memoryStream = new MemoryStream(binaryReader.ReadBytes((Int32)fileStream.Length)))
-                        {
-                            return Image.FromStream(memoryStream);
-                        }
+                        MemoryStream memoryStream = new MemoryStream(binaryReader.ReadBytes((Int32)fileStream.Length));
+                        return Image.FromStream(memoryStream);
                     }
                 }
             }
@@ -219,6 +217,15 @@ namespace Praticus.Biz
                             using (Graphics graphics = Graphics.FromImage(dest))
                             {
                                 ImageAttributes imageAttributes = new ImageAttributes();
+                                ColorMatrix colorMatrix = new ColorMatrix(new float[][]
+                                {
+                                    new float[] { .3f, .3f, .3f, 0, 0 },
+                                    new float[] { .59f, .59f, .59f, 0, 0 },
+                                    new float[] { .11f, .11f, .11f, 0, 0 },
+                                    new float[] { 0, 0, 0, 1, 0 },
+                                    new float[] { 0, 0, 0, 0, 1 }
+                                });
+                                imageAttributes.SetColorMatrix(colorMatrix);
                                 graphics.DrawImage(source,
                                    new Rectangle(0, 0, source.Width, source.Height),
                                    0, 0, source.Width, source.Height,
