@@ -129,13 +129,13 @@ namespace Praticus.Biz
 		#region Clone
 
 		/// <summary>
-		/// The clone holds the same LayerTavola objects as the source, not copies, because Copy
-		/// assigns references.
+		/// The clone holds its own LayerTavola objects, with the colours of the source copied
+		/// through Save and Load.
 		/// </summary>
 		public override object Clone()
 		{
 			LayerManager clone = new LayerManager();
-			clone.Copy(this);
+			clone.Load(Save(new XmlDocument()));
 			return clone;
 		}
 
