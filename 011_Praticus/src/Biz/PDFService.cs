@@ -280,13 +280,13 @@ namespace Praticus.Biz
                 {
                     if (File.Exists(fileName))
                     {
-                        // The extension checks are case-sensitive, so ".JPG" fails this test and
-                        // goes to the RTF branch.
-                        if (Path.GetExtension(fileName) == ".jpeg"
-                            || Path.GetExtension(fileName) == ".jpg"
-                            || Path.GetExtension(fileName) == ".bitmap"
-                            || Path.GetExtension(fileName) == ".gif"
-                            || Path.GetExtension(fileName) == ".png")
+                        // The extension checks ignore case, so ".JPG" also passes this test.
+                        if (Path.GetExtension(fileName).ToLower() == ".jpeg"
+                            || Path.GetExtension(fileName).ToLower() == ".jpg"
+                            || Path.GetExtension(fileName).ToLower() == ".bitmap"
+                            || Path.GetExtension(fileName).ToLower() == ".bmp"
+                            || Path.GetExtension(fileName).ToLower() == ".gif"
+                            || Path.GetExtension(fileName).ToLower() == ".png")
                         {
                             using (Image imageToLayout = Image.FromFile(fileName))
                             {
