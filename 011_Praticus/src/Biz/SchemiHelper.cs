@@ -47,12 +47,15 @@ namespace Praticus.Biz
 
         /// <summary>
         /// Appends to the current list without clearing it, so a second call adds the schemes
-        /// again. A file with no "Schemi" child under its root leaves the list unchanged.
+        /// again. A missing file, as in the installed program archive, or a file with no "Schemi"
+        /// child under its root leaves the list unchanged. Any other error is passed on.
         /// </summary>
         public void LoadSchemi(string filePathArchivioSchemiXML)
         {
             var doc = new System.Xml.XmlDocument();
             var path = filePathArchivioSchemiXML;
+            if (!System.IO.File.Exists(path))
+                return;
             try
             {
                 doc.Load(path);
@@ -70,6 +73,7 @@ namespace Praticus.Biz
             }
             catch (System.Exception)
             {
+                throw;
             }
         }
 
