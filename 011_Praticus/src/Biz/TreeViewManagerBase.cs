@@ -111,11 +111,10 @@ namespace Praticus.Biz
 
             foreach (TreeNode node in nodes)
             {
-                // Every node in the collection is assumed to be a BaseTreeNode; a plain TreeNode
-                // would leave ttt null and fail on Data.
+                // A plain TreeNode leaves ttt null; it is not matched but is still descended into.
                 BaseTreeNode ttt = (node as BaseTreeNode);
 
-                SottoCategoriaModello sottoCategoriaModello = ttt.Data as SottoCategoriaModello;
+                SottoCategoriaModello sottoCategoriaModello = ttt?.Data as SottoCategoriaModello;
 
                 if ((node is BaseTreeNode baseTreeNode) && sottoCategoriaModello != null
                         && sottoCategoriaModello.SuperCategoriaModelloStampa == sottoCategoriaModelloSelezionato.SuperCategoriaModelloStampa
