@@ -800,7 +800,7 @@ namespace Praticus.Biz
             else
             {
                 // Source-backed combos store their selection without any range check.
-                if (!input.SourceId.Equals(string.Empty))
+                if (!input.SourceId.Equals(string.Empty) && combo.SelectedItem != null)
                 {
                     ComboItem voceCombo = (ComboItem)combo.SelectedItem;
                     
