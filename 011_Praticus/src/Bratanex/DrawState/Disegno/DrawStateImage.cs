@@ -223,27 +223,33 @@ namespace Praticus.DrawState.Disegno
                             destinazioneFileImmagine = System.IO.Path.Combine(referencePath, $"{System.IO.Path.GetFileNameWithoutExtension(destinazioneFileImmagine)} - Copia {cont}{System.IO.Path.GetExtension(percorsoFileImmagine)}");
                             cont++;
                         }
-                        // Copy errors are swallowed, and the image is still registered with the
-                        // destination path.
+                        // If the copy fails the image is not registered and the command ends.
                         System.IO.File.Copy(percorsoFileImmagine, destinazioneFileImmagine);
                     }
-                    catch { }
-                    this.iControl.NotifyAction(Common.Enums.EnumNotifableAction.ShowProperties, this.immagine);
-                    // The definition is registered before CmdImage, so currentImage already points
-                    // to it.
-                    vdImageDef def = vdraw.ActiveDocument.Images.Add(destinazioneFileImmagine);
-                    
-                    #region Inserimento image per annullamento
-                    currentImage.ImageDefinition = def;
-                    #endregion
-                    gPoint insertionPoint = vdraw.ActiveDocument.CursorPosCCS(e.Location);
-                    vdraw.ActiveDocument.CommandAction.CmdImage(destinazioneFileImmagine, (object)insertionPoint);
+                    catch (Exception ex)
+                    {
+                        inserisciImmagine = false;
+                        MessageHelper.ShowError(ex.Message, false);
+                    }
+                    if (inserisciImmagine)
+                    {
+                        this.iControl.NotifyAction(Common.Enums.EnumNotifableAction.ShowProperties, this.immagine);
+                        // The definition is registered before CmdImage, so currentImage already points
+                        // to it.
+                        vdImageDef def = vdraw.ActiveDocument.Images.Add(destinazioneFileImmagine);
 
-                    // NomeFile, NomeFileConEstensione and EtichettaLegenda come from the
-                    // definition's path, so they carry any " - Copia n" suffix.
-                    this.immagine.NomeFile = System.IO.Path.GetFileNameWithoutExtension(def.FileName);
-                    this.immagine.NomeFileConEstensione = System.IO.Path.GetFileName(def.FileName);
-                    this.immagine.EtichettaLegenda = System.IO.Path.GetFileNameWithoutExtension(def.FileName);
+                        #region Inserimento image per annullamento
+                        currentImage.ImageDefinition = def;
+                        #endregion
+                        gPoint insertionPoint = vdraw.ActiveDocument.CursorPosCCS(e.Location);
+                        vdraw.ActiveDocument.CommandAction.CmdImage(destinazioneFileImmagine, (object)insertionPoint);
+
+                        // NomeFile, NomeFileConEstensione and EtichettaLegenda come from the
+                        // definition's path, so they carry any " - Copia n" suffix.
+                        this.immagine.NomeFile = System.IO.Path.GetFileNameWithoutExtension(def.FileName);
+                        this.immagine.NomeFileConEstensione = System.IO.Path.GetFileName(def.FileName);
+                        this.immagine.EtichettaLegenda = System.IO.Path.GetFileNameWithoutExtension(def.FileName);
+                    }
                 }
                 else
                 {
