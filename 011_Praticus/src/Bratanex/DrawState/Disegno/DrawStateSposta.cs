@@ -105,6 +105,7 @@ namespace Praticus.DrawState.Disegno
         {
             // Polylines bring along every entity with the same local ID, so linked figures move
             // together.
+            List<vdFigure> figureCollegate = new List<vdFigure>();
             foreach (vdFigure vdFigure in vdraw.ActiveDocument.Selections[0])
             {
                 // Se trovo una polilinea aggiungo alla selezione le figure con lo stesso identificativo
@@ -116,11 +117,14 @@ namespace Praticus.DrawState.Disegno
                         String localIdfigura = GetLocalId(vdFigure1.XProperties.FindName(StringheDisegno.ID));
                         // An empty ID never matches, which keeps figures with no ID from being
                         // grouped together.
-                        if (!String.IsNullOrEmpty(localIdfigura) && localId == localIdfigura)
-                            vdraw.ActiveDocument.Selections[0].AddItem(vdFigure1, true, vdSelection.AddItemCheck.None);
+                        if (!String.IsNullOrEmpty(localIdfigura) && localId == localIdfigura
+                            && vdFigure1 != vdFigure && !figureCollegate.Contains(vdFigure1))
+                            figureCollegate.Add(vdFigure1);
                     }
                 }
             }
+            foreach (vdFigure figura in figureCollegate)
+                vdraw.ActiveDocument.Selections[0].AddItem(figura, true, vdSelection.AddItemCheck.None);
 
             List<vdFigure> figureSelezionabili = new List<vdFigure>();
             foreach (vdFigure selezione in vdraw.ActiveDocument.Selections[0])
