@@ -162,7 +162,7 @@ namespace Praticus.UserControls
         private void tbCaricaSfondo_ItemClick(object sender, ItemClickEventArgs e)
         {
             // These handlers stay attached only while the file is imported and are detached after
-            // the zoom, on the OK path only; if the dialog is cancelled they stay attached.
+            // the zoom, or straight away if the dialog or the scale popup is cancelled.
             ctrlWrapperVDraw.VectorDraw.DrawFigure += VectorDraw_DrawFigure;
             ctrlWrapperVDraw.VectorDraw.AfterAddItem += VectorDraw_AfterAddItem;
             ctrlWrapperVDraw.VectorDraw.DrawAfterFigure += VectorDraw_DrawAfterFigure;
@@ -196,10 +196,16 @@ namespace Praticus.UserControls
                         using (var frmScala = new FrmPopupCaricaFile())
                         {
                             var res = frmScala.ShowDialog();
-                            // Cancelling the scale popup returns before anything is inserted, and
-                            // also skips the handler detach and the snapshot below.
+                            // Cancelling the scale popup detaches the handlers and returns before
+                            // anything is inserted, skipping the snapshot below.
                             if (frmScala.DialogResult == DialogResult.OK) fattoreScala = frmScala.GetFattoreScala();
-                            else return;
+                            else
+                            {
+                                ctrlWrapperVDraw.VectorDraw.DrawFigure -= VectorDraw_DrawFigure;
+                                ctrlWrapperVDraw.VectorDraw.DrawAfterFigure -= VectorDraw_DrawAfterFigure;
+                                ctrlWrapperVDraw.VectorDraw.AfterAddItem -= VectorDraw_AfterAddItem;
+                                return;
+                            }
                         }
 
                         // The sheet stores the inverse of the chosen factor; a factor of 4 gives a
@@ -249,6 +255,12 @@ namespace Praticus.UserControls
                 ctrlWrapperVDraw.VectorDraw.AfterAddItem -= VectorDraw_AfterAddItem;
 
                 cadHistoryManager.MakeSnapShot(ctrlWrapperVDraw.VectorDraw.ActiveDocument, tavola, "Sfondo", GetCADStep()); SetHistoryToolbar();
+            }
+            else
+            {
+                ctrlWrapperVDraw.VectorDraw.DrawFigure -= VectorDraw_DrawFigure;
+                ctrlWrapperVDraw.VectorDraw.DrawAfterFigure -= VectorDraw_DrawAfterFigure;
+                ctrlWrapperVDraw.VectorDraw.AfterAddItem -= VectorDraw_AfterAddItem;
             }
         }
 
