@@ -40,13 +40,13 @@ namespace Praticus.UserControls
 
         private void salvaTavola_ItemClick(object sender, ItemClickEventArgs e)
         {
+            bool isGrwdMode = ctrlWrapperVDraw.VectorDraw.ActiveDocument.GridMode;
+            vdFigure figuraSfondo = null;//Serve per non salvare lo sfondo che potrebbe essere presente nella tavola
             try
             {
-                bool isGrwdMode = ctrlWrapperVDraw.VectorDraw.ActiveDocument.GridMode;
                 ctrlWrapperVDraw.VectorDraw.ActiveDocument.GridMode = false;
                 // Only the last matching image is remembered, so if the layer holds several
                 // images, only that one is made visible again after the save.
-                vdFigure figuraSfondo = null;//Serve per non salvare lo sfondo che potrebbe essere presente nella tavola
                 foreach (vdFigure figure in this.ctrlWrapperVDraw.VectorDraw.ActiveDocument.ActiveLayOut.Entities)
                 {
                     if (figure.Layer.Name == StringheLayer.LayerSfondo)
@@ -108,8 +108,11 @@ namespace Praticus.UserControls
                 MessageHelper.ShowInfo("La tavola è stata aggiunta all'archivio schemi utente, eventuali immagini presenti in questa tavola non verranno salvate nello schema generato", false);
                 this.ctrlWrapperVDraw.VectorDraw.ActiveDocument.GridMode = isGrwdMode;
             }
-            catch
+            catch (Exception ex)
             {
+                if (figuraSfondo != null) figuraSfondo.visibility = vdFigure.VisibilityEnum.Visible;
+                this.ctrlWrapperVDraw.VectorDraw.ActiveDocument.GridMode = isGrwdMode;
+                MessageHelper.ShowError(ex.Message, false);
             }
         }
 
@@ -611,8 +614,9 @@ namespace Praticus.UserControls
         {
             this.cadHistoryManager.MakeSnapShot(this.ctrlWrapperVDraw.VectorDraw.ActiveDocument, this.tavola, e.Description, this.GetCADStep());
             // The draw state has already taken the snapshot, so the next closing undo group must
-            // not take a second one.
-            this.skipNextUndoStoreSnapshot = true;
+            // not take a second one. Only the selection state snapshots closing undo groups, so
+            // the flag is set only there; any other state would leave it for a later change.
+            this.skipNextUndoStoreSnapshot = this.currentDrawState is DrawStateSeleziona;
             this.SetHistoryToolbar();
             ctrlWrapperVDraw.SetVdDocument(this.ctrlWrapperVDraw.VectorDraw.ActiveDocument);
         }
