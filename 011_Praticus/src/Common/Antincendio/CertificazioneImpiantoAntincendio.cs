@@ -27,7 +27,7 @@ namespace Praticus.Common.Antincendio
 
         public override object Clone()
         {
-            CertificazioneImpiantoAntincendio newRet = new CertificazioneImpiantoAntincendio();
+            CertificazioneImpiantoAntincendio newRet = (CertificazioneImpiantoAntincendio)Activator.CreateInstance(this.GetType(), true);
             newRet.Copy(this);
             return newRet;
         }
