@@ -42,6 +42,7 @@ namespace Praticus.Common.Antincendio
         public virtual Rivelatore Clone()
         {
             Rivelatore r = new Rivelatore();
+            r.Copy(this);
             return r;
         }
 
