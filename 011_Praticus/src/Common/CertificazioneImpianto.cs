@@ -462,9 +462,9 @@ namespace Praticus.Common
                 ListaConstraint.Add(constraint.Clone() as Constraint);
             }
 
-            // These certificate types, including NON_INDICATO, require the source's general data
-            // to be the thermo-hydraulic kind. Any other runtime type makes the cast throw.
-            if (this.TipoCertificazione == Enums.TipoCertificazione.NON_INDICATO || this.TipoCertificazione == Enums.TipoCertificazione.IMPIANTO_IDROSANITARIO || this.TipoCertificazione == Enums.TipoCertificazione.IMPIANTO_CLIMATIZZAZIONE)
+            // For these certificate types, including NON_INDICATO, thermo-hydraulic general data is
+            // cloned as that kind. Any other runtime type uses the plain clone.
+            if ((this.TipoCertificazione == Enums.TipoCertificazione.NON_INDICATO || this.TipoCertificazione == Enums.TipoCertificazione.IMPIANTO_IDROSANITARIO || this.TipoCertificazione == Enums.TipoCertificazione.IMPIANTO_CLIMATIZZAZIONE) && copia.DatiGenerali is Termoidraulico.DatiGeneraliImpiantoTermoidraulico)
             {
                 this.DatiGenerali = ((Termoidraulico.DatiGeneraliImpiantoTermoidraulico)copia.DatiGenerali).Clone() as DatiGeneraliImpianto;
             }
