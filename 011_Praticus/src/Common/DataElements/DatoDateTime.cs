@@ -80,6 +80,9 @@ namespace Praticus.Common.DataElements
 		/// <returns></returns>
 		public override bool Equals(object obj)
 		{
+			DatoDateTime altro = obj as DatoDateTime;
+			if (altro != null)
+				return valore.Equals(altro.valore);
 			return valore.Equals(obj);
 		}
 
