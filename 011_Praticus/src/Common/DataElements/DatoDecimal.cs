@@ -123,7 +123,7 @@ namespace Praticus.Common.DataElements
 			DatoDecimal dato = obj as DatoDecimal;
 			// Equality looks only at the numeric value; TipoColonna is ignored, so 2.0 and 2.00 in
 			// different column types compare equal.
-			return (this.valore == dato.Valore);
+			return (dato != null && this.valore == dato.Valore);
 		}
 
 		/// <summary>
@@ -179,9 +179,8 @@ namespace Praticus.Common.DataElements
 		/// <returns></returns>
 		public override object Clone()
 		{
-			// The copy is built with the value only, so TipoColonna goes back to Quantita and the
-			// Id is not carried over.
-			DatoDecimal datoDecimal = new DatoDecimal(this.valore);
+			// The copy is built with the value and the column type; the Id is not carried over.
+			DatoDecimal datoDecimal = new DatoDecimal(this.valore, this.tipoColonna);
 			return datoDecimal;
 		}
 		#endregion
