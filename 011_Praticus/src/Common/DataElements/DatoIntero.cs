@@ -95,6 +95,8 @@ namespace Praticus.Common.DataElements
 		public override bool Equals(object obj)
 		{
 			DatoIntero dato = obj as DatoIntero;
+			if (dato == null)
+				return false;
 			// Equality compares the integer values only.
 			return (this.valore == dato.Valore);
 		}
