@@ -110,6 +110,10 @@ namespace Praticus.Common.DataElements
 		public override bool Equals(object obj)
 		{
 			DatoStringa dato = obj as DatoStringa;
+			if (dato == null)
+			{
+				return false;
+			}
 			// Equality works on the ToString forms of both sides, so each side applies its own
 			// case flag.
 			return dato.ToString().Equals(this.ToString());
