@@ -374,6 +374,12 @@ namespace Praticus.Common.Elettrico
             this.PosizionamentoApparecchi.Clear();
             // Positioning entries are cloned one by one, so the two lists hold separate objects.
             ctElettrico.PosizionamentoApparecchi.ForEach(x => this.PosizionamentoApparecchi.Add((PosizionamentoApparecchi)x.Clone()));
+            this.circuitiDorsali.Clear();
+            ctElettrico.circuitiDorsali.ForEach(x => this.circuitiDorsali.Add(x.Clone()));
+            this.circuitiTerminali.Clear();
+            ctElettrico.circuitiTerminali.ForEach(x => this.circuitiTerminali.Add(x.Clone()));
+            this.dispersori.Clear();
+            ctElettrico.dispersori.ForEach(x => this.dispersori.Add(x.Clone()));
             Azionamento = ctElettrico.Azionamento;
             NumeroDiSerie = ctElettrico.NumeroDiSerie;
             DescrizioneAscensore = ctElettrico.DescrizioneAscensore;
@@ -670,6 +676,15 @@ namespace Praticus.Common.Elettrico
                 XmlNode i = document.CreateElement("item", string.Empty);
                 pa.Save(i);
                 XmlNode paNode = campiNode.AppendChild(i);
+            }
+            aggiunto = node.AppendChild(campiNode);
+
+            campiNode = document.CreateElement("DispersoriDiTerra", string.Empty);
+            foreach (DispersoreDiTerra dt in this.dispersori)
+            {
+                XmlNode i = document.CreateElement("item", string.Empty);
+                dt.Save(i);
+                campiNode.AppendChild(i);
             }
             aggiunto = node.AppendChild(campiNode);
 
