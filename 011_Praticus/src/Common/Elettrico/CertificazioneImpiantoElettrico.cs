@@ -70,6 +70,7 @@ namespace Praticus.Common.Elettrico
       c.FileNormativaRTF = this.fileNormativaRTF;
       c.FullPathNormativa = this.fullPathNormativa;
       c.StatoStampa = this.StatoStampa;
+      c.UnitaAbitativa = this.unitaAbitativa != null ? (Praticus.PrestazioniCEI648.UnitaAbitativa)this.unitaAbitativa.Clone() : null;
 
       //CATEGORIE E INPUT VALUES
       c.SezioniInput = new List<SezioneInput>();
