@@ -79,7 +79,15 @@ namespace Praticus.Common.Filtri
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (codice != null ? codice.GetHashCode() : 0);
+                hash = hash * 31 + (marca != null ? marca.GetHashCode() : 0);
+                hash = hash * 31 + (descrizione != null ? descrizione.GetHashCode() : 0);
+                hash = hash * 31 + (marchiatura != null ? marchiatura.GetHashCode() : 0);
+                return hash;
+            }
         }
 
     }
