@@ -446,9 +446,10 @@ namespace Praticus.Common
                 nIscrizioneImpreseArtigiane = XmlHelper.GetString(ditta, XMLConstants.NodoNumeroIscrizioneImpreseArtigiane);
                 logo = XmlHelper.GetString(ditta, "Logo");
 
-                // This overwrites the PEC read from the Ditta block with a PECDitta element
-                // directly under the root node, which Save also writes.
-                pecDitta = XmlHelper.GetString(node, "PECDitta");
+                // When present, a PECDitta element directly under the root node, which Save also
+                // writes, overrides the PEC read from the Ditta block.
+                if (node["PECDitta"] != null)
+                    pecDitta = XmlHelper.GetString(node, "PECDitta");
 
                 // The image is decoded only when the element exists; otherwise the current image
                 // is kept, not cleared.
