@@ -118,14 +118,19 @@ namespace Praticus.Common {
 
 			if (control != null) {
 				ComboBoxEdit comboControl = (ComboBoxEdit) control;
+				bool trovato = false;
 				foreach(object obj in comboControl.Properties.Items)	{
 					if (obj is ComboItem)	{
 						if ( ( (ComboItem) obj).Valore.Equals( valoreApp.ToString() ) )	{
 							comboControl.SelectedItem = obj;
+							trovato = true;
 							break;
 						}
 					}
 				}
+				// Only a value that matches no listed item clears the old selection.
+				if (!trovato)
+					comboControl.SelectedItem = null;
 				// The value matches no listed item, so it is appended as a new entry. This only
 				// happens when the list has an item whose Testo equals VoceAltro.
 				if (comboControl.SelectedItem == null)	{
