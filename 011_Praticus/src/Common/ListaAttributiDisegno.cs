@@ -46,9 +46,8 @@ namespace Praticus.Common
             {
                 tmp.Add((Attributo)att.Clone());
             }
-            // Assigning Modified after the items are added also sets every cloned attribute to the
-            // source list's flag.
-            tmp.Modified = modified;
+            // Only the list's own flag is copied; each cloned attribute keeps its own flag.
+            tmp.modified = modified;
             return tmp;
         }
     }
