@@ -220,9 +220,8 @@ namespace Praticus.Common
 				// Read with literal names instead of XMLConstants; these must stay equal to the
 				// literals used in Save.
 				pec = XmlHelper.GetString(node, "Pec", string.Empty);
-				// Reads "id" in lower case while Save writes "Id"; XML names are case-sensitive,
-				// so a saved value is not read back by this call.
-				id = XmlHelper.GetString(node, "id");
+				// Reads "Id" with the same casing Save writes; XML names are case-sensitive.
+				id = XmlHelper.GetString(node, "Id");
 			}
 		}
 
