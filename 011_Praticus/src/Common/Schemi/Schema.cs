@@ -71,8 +71,7 @@ namespace Praticus.Common.Schemi
         }
 
         /// <summary>
-        /// The copy gets a fresh ID and ParentID 0, and has no drawing of its own, because Copy
-        /// leaves tavola unset.
+        /// The copy gets a fresh ID and ParentID 0, and its own copy of the source's drawing.
         /// </summary>
         public override object Clone()
         {
@@ -81,8 +80,8 @@ namespace Praticus.Common.Schemi
             return result;
         }
         /// <summary>
-        /// Copies only the text fields and the archive flag. ID, ParentID and the drawing keep this
-        /// instance's values.
+        /// Copies the text fields, the archive flag and a clone of the drawing. ID and ParentID keep
+        /// this instance's values.
         /// </summary>
         public void Copy(Schema sc)
         {
@@ -91,11 +90,12 @@ namespace Praticus.Common.Schemi
             Descrizione = sc.Descrizione;
             FileName = sc.FileName;
             IsArchivioProgramma = sc.IsArchivioProgramma;
+            tavola = sc.tavola != null ? sc.tavola.Clone() as Tavola : null;
 
         }
         /// <summary>
-        /// The drawing must have been set through SetTavola or Load first, because its Save is
-        /// called directly.
+        /// The drawing must have been set through SetTavola, Load or Copy first, because its
+        /// Save is called directly.
         /// </summary>
         public override XmlNode Save(XmlDocument document)
         {
