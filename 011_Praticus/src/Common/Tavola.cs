@@ -286,6 +286,12 @@ namespace Praticus.Common
             progettista = tavola.progettista;
             scalaSfondo = tavola.scalaSfondo;
             tecnicoImpresa = tavola.tecnicoImpresa;
+            ruoloTecnicoImpresa = tavola.ruoloTecnicoImpresa;
+            ragioneSocialeDitta = tavola.ragioneSocialeDitta;
+            fattoriZoom.Clear();
+            tavola.fattoriZoom.ForEach(x => fattoriZoom.Add(x.Clone()));
+            immagine.Clear();
+            immagine.AddRange(tavola.immagine);
 
             mostraEtichette = tavola.mostraEtichette;
             // The legend point is assigned by reference, so both sheets share the same gPoint
@@ -323,9 +329,9 @@ namespace Praticus.Common
             FileVDCL = XmlHelper.GetString(node, XMLConstants.NodoFileTavola);
             Progettista = XmlHelper.GetString(node, XMLConstants.NodoProgettista);
             Revisione = XmlHelper.GetString(node, XMLConstants.NodoProtocollo);
-            // The background scale is read as an integer although it is stored as a double, so a
-            // saved 2.5 loses its fraction or falls back to 1 on reload.
-            ScalaSfondo = XmlHelper.GetInt(node, XMLConstants.NodoScala, 1);
+            // The background scale is read as a double, as it is stored, and falls back to 1 when
+            // absent.
+            ScalaSfondo = XmlHelper.GetDouble(node, XMLConstants.NodoScala, 1);
             TecnicoImpresa = XmlHelper.GetString(node, XMLConstants.NodoTecnico);
             // -1 is the default print scale and is kept as is when the node is absent.
             Scala = XmlHelper.GetDouble(node, XMLConstants.NodoScalaTavola, -1);
