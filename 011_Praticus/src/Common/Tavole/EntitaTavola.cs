@@ -865,9 +865,8 @@ namespace Praticus.Common.Tavole
             XmlHelper.AddNode(xmlNode, XMLConstants.NodoTipoMateriale, (int)TipoMateriale);
             XmlHelper.AddNode(xmlNode, XMLConstants.NodoTipoEntita, (int)TipoEntita);
             XmlHelper.AddNode(xmlNode, XMLConstants.NodoDN, DN);
-            // Saves PhiTxt, so when Phi display is off an empty phi is written and an empty value
-            // is reloaded.
-            XmlHelper.AddNode(xmlNode, XMLConstants.NodoPhi, this.PhiTxt);
+            // Saves the stored phi, whatever the Phi display option.
+            XmlHelper.AddNode(xmlNode, XMLConstants.NodoPhi, this.Phi);
 
             XmlHelper.AddNode(xmlNode, "Sigla", this.Riferimento);
             // Saves the composed label text, not the stored testo field.
@@ -889,6 +888,7 @@ namespace Praticus.Common.Tavole
             XmlHelper.AddNode(xmlNode, "Lunghezza", this.Lunghezza);
             XmlHelper.AddNode(xmlNode, "EtichettaLegenda", this.EtichettaLegenda);
             XmlHelper.AddNode(xmlNode, "TuboFlessibile", this.TuboFlessibile);
+            XmlHelper.AddNode(xmlNode, "EtichettaVisibile", this.EtichettaVisibile);
             
             // Child nodes are written after all the scalar fields.
             if (this.opzioniVisualizzazione != null)
@@ -963,7 +963,7 @@ namespace Praticus.Common.Tavole
             
             this.SpessoreGuaina = (Enums.EnumSpessori)XmlHelper.GetInt(xmlNode, "SpessoreGuaina", (int)Enums.EnumSpessori.Minima_0);
             this.StileGuaina = (Enums.EnumStili)XmlHelper.GetInt(xmlNode, "StileGuaina", (int)Enums.EnumStili.Continua);
-            // The handles and EtichettaVisibile are read here, but Save does not write them.
+            // The handles are read here, but Save does not write them.
             this.HandleTestoPercorsi = XmlHelper.GetString(xmlNode, XMLConstants.NodoHandleTestoPercorsi);
             this.HandlePolyline = XmlHelper.GetString(xmlNode, XMLConstants.NodoHandlePolyline);
             this.Lunghezza = XmlHelper.GetDouble(xmlNode, "Lunghezza", 0d);
