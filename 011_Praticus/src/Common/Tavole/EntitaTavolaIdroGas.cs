@@ -41,7 +41,7 @@ namespace Praticus.Common.Tavole {
                 if (string.IsNullOrEmpty(Riferimento))
                     testo = string.Format("{0} {1} {2} {3} {4} {5}", TipoMaterialeTxt, SimboliPerPhiTxt, PhiTxt, SimboliPerDNTxt, DNTxt, LunghezzaTxt);
                 else
-                    testo = string.Format("{0} {1} {2} {3} {4} {5} {6}", RiferimentoTxt, TipoMaterialeTxt, SimboliPerPhiTxt, PhiTxt, SimboliPerDN, DNTxt, LunghezzaTxt);
+                    testo = string.Format("{0} {1} {2} {3} {4} {5} {6}", RiferimentoTxt, TipoMaterialeTxt, SimboliPerPhiTxt, PhiTxt, SimboliPerDNTxt, DNTxt, LunghezzaTxt);
 
                 // Testo always returns a string, never null, because both branches go through
                 // string.Format.
