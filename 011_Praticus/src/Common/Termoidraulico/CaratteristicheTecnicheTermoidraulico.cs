@@ -168,9 +168,10 @@ namespace Praticus.Common.Termoidraulico
             DescrizioneImpiantoRiscaldamento = ctt.DescrizioneImpiantoRiscaldamento;
             DescrizioneImpiantoClimatizzazione = ctt.DescrizioneImpiantoClimatizzazione;
 
-            // The heating and radiator enums are not among the copied values, so
-            // TipoCorpiScaldanti and TipoImpiantoRiscaldamento keep this instance's values. A
-            // fresh Clone therefore holds the defaults, Installati and Impianto_Indipendente.
+            // The heating and radiator enums are copied as well, so a Clone keeps the source's
+            // TipoCorpiScaldanti and TipoImpiantoRiscaldamento.
+            TipoCorpiScaldanti = ctt.TipoCorpiScaldanti;
+            TipoImpiantoRiscaldamento = ctt.TipoImpiantoRiscaldamento;
             descrizioneImpiantoRefrigerazione = ctt.descrizioneImpiantoRefrigerazione;
         }
         public override object Clone()
