@@ -47,11 +47,12 @@ namespace Praticus.Common.Termoidraulico
 
         /// <summary>
         /// Properties are cloned one by one so the two options share no property instances. Valore
-        /// is not copied here.
+        /// is copied here as well.
         /// </summary>
         public void Copy(OpzioneModello opz)
         {
             Descrizione = opz.Descrizione;
+            Valore = opz.Valore;
             Selezionato = opz.Selezionato;
             Proprieta.Clear();
             foreach (ProprietaOpzioneModello p in opz.Proprieta)
