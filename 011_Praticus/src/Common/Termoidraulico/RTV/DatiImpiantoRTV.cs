@@ -214,9 +214,8 @@ namespace Praticus.Common.Termoidraulico.RTV
             this.DichiarazioneRispondenza = dati.DichiarazioneRispondenza;
             this.SchedaPresentazioneRisultati = dati.SchedaPresentazioneRisultati;
             this.Altro = dati.Altro;
-            // This flag is not taken from the source, so a copy always starts with it false, even
-            // when the source had it set.
-            this.NessunDocumentoDisponibile = false;
+            // This flag is taken from the source like the other values.
+            this.NessunDocumentoDisponibile = dati.NessunDocumentoDisponibile;
             this.NomeUtilizzatore = dati.NomeUtilizzatore;
             this.CognomeUtilizzatore = dati.CognomeUtilizzatore;
             this.QualitaUtilizzatore = dati.QualitaUtilizzatore;
@@ -228,7 +227,7 @@ namespace Praticus.Common.Termoidraulico.RTV
 
         /// <summary>
         /// Returns a separate instance with the same Id, built through Copy;
-        /// NessunDocumentoDisponibile therefore comes back false in the clone.
+        /// NessunDocumentoDisponibile therefore comes back as in the source.
         /// </summary>
         public override object Clone()
         {
@@ -307,8 +306,8 @@ namespace Praticus.Common.Termoidraulico.RTV
         #region Private Method
 
         /// <summary>
-        /// True only when all six listed values are null or empty. DichiarazioneRispondenza is not
-        /// among them, and AnnoInstallazione is.
+        /// True only when all seven listed values are null or empty, the same documents whose
+        /// checkboxes exclude the no-document one.
         /// </summary>
         internal bool IsNessunDocumentoDisponibile()
         {
@@ -317,6 +316,7 @@ namespace Praticus.Common.Termoidraulico.RTV
                 && string.IsNullOrEmpty(DichiarazioneConformitaNoAllegati)
                 && string.IsNullOrEmpty(SchedaPresentazioneRisultati)
                 && string.IsNullOrEmpty(AnnoInstallazione)
+                && string.IsNullOrEmpty(DichiarazioneRispondenza)
                 && string.IsNullOrEmpty(Progetto);
         }
         #endregion
