@@ -166,8 +166,7 @@ namespace Praticus.Common.Termoidraulico.RTV
     }
 
     /// <summary>
-    /// Writes a narrower set than the base: Ubicazione, MarcaEModello and Selezionato are not
-    /// written, so after a reload base.Load gives them empty or false.
+    /// Writes the same set as the base, plus the thermocouple flag.
     /// </summary>
     public override XmlNode Save(XmlDocument document, string nodeName)
     {
@@ -176,7 +175,10 @@ namespace Praticus.Common.Termoidraulico.RTV
       XmlHelper.AddNode(objNodo, "Identificativo", Identificativo);
       XmlHelper.AddNode(objNodo, "Tipo", Tipo);
       XmlHelper.AddNode(objNodo, "Portata", Portata);
+      XmlHelper.AddNode(objNodo, "Ubicazione", Ubicazione);
+      XmlHelper.AddNode(objNodo, "MarcaEModello", MarcaEModello);
       XmlHelper.AddNode(objNodo, "IsDescrizioneModificabile", IsDescrizioneModificabile);
+      XmlHelper.AddNode(objNodo, "Selezionato", Selezionato);
       XmlHelper.AddNode(objNodo, "DotatoTermoCoppia", DotatoTermoCoppia);
 
       return objNodo;
