@@ -589,10 +589,10 @@ namespace Praticus.Common.Termoidraulico.TabelleGas
 
             //nodo esistente solo se certificato caricato da salvataggio dettagliato
             XmlNode currentNode = node["Tabella2"];
-            this.QuadroD.Load(currentNode);
+            if (currentNode != null) this.QuadroD.Load(currentNode);
             // Each row is linked to a job material through "IdMateriale". If no material in
             // MaterialiUtilizzati has that id, the row is skipped and its values are dropped.
-            if (currentNode["Righe"] != null)
+            if (currentNode != null && currentNode["Righe"] != null)
             {
                 XmlNode righeQuadroD = currentNode["Righe"];
                 foreach (XmlNode riga in righeQuadroD.ChildNodes)
@@ -660,8 +660,8 @@ namespace Praticus.Common.Termoidraulico.TabelleGas
             this.QuadroH.Load(currentNode);
 
             currentNode = node["Tabella4"];
-            this.QuadroE.Load(currentNode);
-            if (currentNode["Righe"] != null)
+            if (currentNode != null) this.QuadroE.Load(currentNode);
+            if (currentNode != null && currentNode["Righe"] != null)
             {
                 XmlNode righeQuadroE = currentNode["Righe"];
                 foreach (XmlNode riga in righeQuadroE.ChildNodes)
@@ -710,8 +710,8 @@ namespace Praticus.Common.Termoidraulico.TabelleGas
             }
 
             currentNode = node["Tabella5"];
-            this.QuadroF.Load(currentNode);
-            if (currentNode["Righe"] != null)
+            if (currentNode != null) this.QuadroF.Load(currentNode);
+            if (currentNode != null && currentNode["Righe"] != null)
             {
                 XmlNode righeQuadroF = currentNode["Righe"];
                 foreach (XmlNode riga in righeQuadroF.ChildNodes)
@@ -769,8 +769,8 @@ namespace Praticus.Common.Termoidraulico.TabelleGas
             }
 
             currentNode = node["Tabella6"];
-            this.QuadroG.Load(currentNode);
-            if (currentNode["Righe"] != null)
+            if (currentNode != null) this.QuadroG.Load(currentNode);
+            if (currentNode != null && currentNode["Righe"] != null)
             {
                 XmlNode righeQuadroG = currentNode["Righe"];
                 foreach (XmlNode riga in righeQuadroG.ChildNodes)
