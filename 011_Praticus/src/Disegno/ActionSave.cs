@@ -70,19 +70,26 @@ namespace Praticus.Disegno
                         // copies in the same order as the Images collection.
                         List<string> pathsImages = PathImageToLocal(documento);
                         SetIsForGround();
-                        var saveResult = StoreCADManager.SaveVdraw(vdraw.ActiveDocument, FilterIndex, FileName);
-                        if (saveResult && Biz.PDFService.IsPDFFile(FileName))
+                        bool saveResult = false;
+                        try
                         {
-                            Biz.PDFService.SetPDFFileProperties(FileName);
+                            saveResult = StoreCADManager.SaveVdraw(vdraw.ActiveDocument, FilterIndex, FileName);
+                            if (saveResult && Biz.PDFService.IsPDFFile(FileName))
+                            {
+                                Biz.PDFService.SetPDFFileProperties(FileName);
+                            }
+                            // Images are copied only when the save succeeded, but paths and layer
+                            // locks are restored either way.
+                            if (hasImages && saveResult)
+                                ImageToLocal(destFolderPath, pathsImages);
                         }
-                        // Images are copied only when the save succeeded, but paths and layer
-                        // locks are restored either way.
-                        if (hasImages && saveResult)
-                            ImageToLocal(destFolderPath, pathsImages);
-                        // If the save throws, this restore and the layer restore below are skipped
-                        // and the document keeps bare image names and unlocked layers.
-                        PathImageToOriginal(pathsImages);
-                        RestoreLayerState(lockerdLayersState);
+                        finally
+                        {
+                            // Runs even if the save throws, so the document does not keep bare
+                            // image names and unlocked layers.
+                            PathImageToOriginal(pathsImages);
+                            RestoreLayerState(lockerdLayersState);
+                        }
                         if (saveResult)
                         {
                             string msg = String.Format(App.Commands.UiStrings.FileSalvatoCorrettamente, FileName);
