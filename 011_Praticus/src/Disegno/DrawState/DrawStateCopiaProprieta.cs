@@ -341,8 +341,6 @@ namespace Praticus.Disegno.DrawState
             polyline.XProperties.RemoveAll();
 
 
-            if (etCorrente.RiferimentoMaterialePratica != null)
-                polyline.XProperties.Add(StringheDisegno.IDRiferimentoMateriale).PropValue = etCorrente.RiferimentoMaterialePratica.Id.ToString();
             polyline.XProperties.Add(StringheDisegno.Riferimento).PropValue = etCorrente.Riferimento;
             polyline.XProperties.Add(StringheDisegno.ID).PropValue = etCorrente.Id;
             polyline.XProperties.Add(StringheDisegno.EtichettaLegenda).PropValue = etCorrente.EtichettaLegenda;
@@ -363,13 +361,16 @@ namespace Praticus.Disegno.DrawState
                 }
             }
 
+            if (etCorrente.RiferimentoMaterialePratica != null)
+                polyline.XProperties.Add(StringheDisegno.IDRiferimentoMateriale).PropValue = etCorrente.RiferimentoMaterialePratica.Id.ToString();
+
             AddEtichettaElemento(etCorrente.Id, etCorrente.Testo);
 
             if (etCorrente.MostraGiunti)
             {
-                // Joints are drawn at the source polyline's first and last vertices.
-                etCorrente.DrawGiunti(entitaTavola.Polyline.VertexList[0]);
-                etCorrente.DrawGiunti(entitaTavola.Polyline.VertexList[entitaTavola.Polyline.VertexList.Count - 1]);
+                // Joints are drawn at the target polyline's first and last vertices.
+                etCorrente.DrawGiunti(polyline.VertexList[0]);
+                etCorrente.DrawGiunti(polyline.VertexList[polyline.VertexList.Count - 1]);
             }
 
             etCorrente.DrawGuaine();
