@@ -116,14 +116,14 @@ namespace Praticus.Disegno
                 {
                     // The polyline takes the active document's defaults here, so the active line
                     // weight, line type and fill set above apply to it.
-                    bool added = currentPolyline.SetUnRegisterDocument(vdraw.ActiveDocument);
-                    added = currentPolyline.setDocumentDefaults();
-
-                    // The colours are set after the defaults are applied because
+                    // The colours are set before the defaults are applied because
                     // setDocumentDefaults reads the active document settings.
                     vdraw.ActiveDocument.ActivePenColor.FromSystemColor(formaGenerica.Colore);
                     vdraw.ActiveDocument.ActiveHatchProperties.FillColor.FromSystemColor(formaGenerica.ColoreSfondo);
                     vdraw.ActiveDocument.ActiveHatchProperties.FillBkColor.FromSystemColor(formaGenerica.Riempimento);
+
+                    bool added = currentPolyline.SetUnRegisterDocument(vdraw.ActiveDocument);
+                    added = currentPolyline.setDocumentDefaults();
                     
                     startPoint = firstPoint;
 
@@ -254,6 +254,7 @@ namespace Praticus.Disegno
                 formaGenerica.PropertyUpdated -= new PropertyUpdatedHandler(formaGenerica_PropertyUpdated);
 
                 formaGenerica = new FormaGenerica();
+                formaGenerica.PropertyUpdated += new PropertyUpdatedHandler(formaGenerica_PropertyUpdated);
                 formaGenerica.Perimetro = documento.DefaultManager.Lunghezza;
                 SetformaGenerica();
 
