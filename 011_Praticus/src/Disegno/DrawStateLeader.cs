@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Runtime.InteropServices;
 using VectorDraw.Actions;
@@ -31,7 +32,7 @@ namespace Praticus.Disegno
         public static extern int GetSystemMetrics(int nIndex);
 
         [DllImport("user32.dll", CharSet = CharSet.Auto, CallingConvention = CallingConvention.StdCall)]
-        protected static extern void mouse_event(long dwFlags, long dx, long dy, long cButtons, long dwExtraInfo);
+        protected static extern void mouse_event(uint dwFlags, int dx, int dy, uint cButtons, UIntPtr dwExtraInfo);
 
         private vdLeader currentLeader = null;
         private Leader leader = null;
@@ -83,7 +84,7 @@ namespace Praticus.Disegno
                     vdraw.ActiveDocument.ActiveLineType = leader.GetStile();
                     // Flags 6 are left-down plus left-up, a synthetic click that feeds the first
                     // point on to the leader command.
-                    mouse_event(6, 0, 0, 0, 0);
+                    mouse_event(6, 0, 0, 0, System.UIntPtr.Zero);
                 }
                 // Altri punti
                 else
@@ -172,7 +173,7 @@ namespace Praticus.Disegno
                 leader.Invalidate();
                 // Flags 0x18 are right-down plus right-up, a synthetic right click that ends the
                 // running leader command after text is attached.
-                mouse_event(0x18, 0, 0, 0, 0);
+                mouse_event(0x18, 0, 0, 0, System.UIntPtr.Zero);
             }
             OnCADHistoryEvent(new CADHistoryEventArgs("Inserimento arco"));
         }
