@@ -72,9 +72,10 @@ namespace Praticus.Disegno
             // This notification refers to the finished shape, so it has to come before polilinea
             // is replaced below.
             iControl.NotifyAction(EnumNotifableAction.ShowProperties, polilinea);
-            // A new Polilinea wrapper is built here, but PropertyUpdated stays subscribed only on
-            // the wrapper created in EnterState. As a result, property edits for later shapes do
-            // not go through formaGenerica_PropertyUpdated.
+            // A new Polilinea wrapper is built here, and PropertyUpdated moves from the finished
+            // wrapper to the new one, so property edits for later shapes still go through
+            // formaGenerica_PropertyUpdated.
+            polilinea.PropertyUpdated -= formaGenerica_PropertyUpdated;
             currentPolyline = new vdPolyline();
             polilinea = new Polilinea(currentPolyline, vdraw.ActiveDocument);            
             currentPolyline.HatchProperties = new vdHatchProperties();
@@ -84,6 +85,7 @@ namespace Praticus.Disegno
             // Re-applies the remembered colour, weight and style to the new shape, so the next
             // polyline starts with the last values the user chose.
             SetPolyline();
+            polilinea.PropertyUpdated += formaGenerica_PropertyUpdated;
             // A single history entry is recorded per finished polyline, whether it ends open or
             // closed.
             OnCADHistoryEvent(new CADHistoryEventArgs("Inserimento polilinea"));
