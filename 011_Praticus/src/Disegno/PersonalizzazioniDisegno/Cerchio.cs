@@ -152,9 +152,9 @@ namespace Praticus.Disegno.PersonalizzazioniDisegno {
                     break;
             }
 
-            // The check is on Figure, but the switch reads currentCircle, so both must carry hatch
-            // properties.
-            if (((vdCircle)Figure).HatchProperties != null) {
+            // The check covers Figure and currentCircle, since the switch reads currentCircle; both
+            // must carry hatch properties.
+            if (((vdCircle)Figure).HatchProperties != null && currentCircle.HatchProperties != null) {
                 switch (currentCircle.HatchProperties.FillMode) {
                     case VdConstFill.VdFillModeHatchFDiagonal:
                         Motivo = Common.Enums.EnumMotivi.Diagonal;
