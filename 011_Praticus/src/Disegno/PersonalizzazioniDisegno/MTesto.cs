@@ -46,16 +46,17 @@ namespace Praticus.Disegno.PersonalizzazioniDisegno {
         }
 
         /// <summary>
-        /// The getter reads the entity height, but the setter only updates the dimensione field and
-        /// never touches text.Height; the old value in the event is that field, starting at 19.
+        /// The getter reads the entity height, and the setter writes text.Height while keeping the
+        /// dimensione field in step; the old value in the event is the entity height before the change.
         /// </summary>
         public double Dimensione {
             get {
                 return text.Height;
             }
             set {
-                double oldValue = dimensione;
+                double oldValue = text.Height;
                 dimensione = value;
+                text.Height = value;
 
                 if (dimensione != oldValue) {
                     this.OnPropertyUpdated(new PropertyUpdatedEventArgs(StringheDisegno.Scala, oldValue, value));
@@ -64,16 +65,17 @@ namespace Praticus.Disegno.PersonalizzazioniDisegno {
         }
 
         /// <summary>
-        /// The getter returns the entity's TextString, while the setter compares against and stores
-        /// only contenutoTesto, which starts empty.
+        /// The getter returns the entity's TextString, and the setter compares against and writes
+        /// that TextString, keeping contenutoTesto in step.
         /// </summary>
         public string ContenutoTesto {
             get {
                 return text.TextString;
             }
             set {
-                string oldValue = contenutoTesto;
+                string oldValue = text.TextString;
                 contenutoTesto = value;
+                text.TextString = value;
 
                 if (contenutoTesto != oldValue) {
                     this.OnPropertyUpdated(new PropertyUpdatedEventArgs(StringheDisegno.ContenutoTesto, oldValue, value));
