@@ -276,10 +276,10 @@ namespace Praticus.Disegno.PersonalizzazioniDisegno
                                 if (!(polyline.XProperties.FindName(StringheDisegno.IDRiferimentoMateriale) is null))
                                     foreach (MaterialePratica createMaterialePraticaItem in impianto.MaterialiUtilizzati)
                                     {
-                                        // Polylines are matched to a material reference through
-                                        // the entity's own ID, while symbols below are matched
-                                        // through the stored reference ID.
-                                        RiferimentoMaterialePratica riferimento = createMaterialePraticaItem.GetRiferimentiAlMateriale().Find(item => item.IDElementoInTavola == entitaTavola.Id);
+                                        // Polylines, like symbols below, are matched to a material
+                                        // reference through the stored reference ID.
+                                        string idRiferimentoMateriale = polyline.XProperties.FindName(StringheDisegno.IDRiferimentoMateriale).PropValue.ToString();
+                                        RiferimentoMaterialePratica riferimento = createMaterialePraticaItem.GetRiferimentiAlMateriale().Find(item => item.Id == idRiferimentoMateriale);
 
                                         if (riferimento != null)
                                         {
