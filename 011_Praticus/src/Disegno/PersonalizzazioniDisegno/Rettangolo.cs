@@ -362,7 +362,7 @@ namespace Praticus.Disegno.PersonalizzazioniDisegno
             #region spessori
             // A weight outside the four mapped ones leaves Spessore as it was. Each assignment
             // that changes a value raises PropertyUpdated.
-            switch (this.rect.LineWeight)
+            switch (currentRect.LineWeight)
             {
                 case VdConstLineWeight.vdLnWt015:
                     this.Spessore = EnumSpessori.Minima;
@@ -382,7 +382,7 @@ namespace Praticus.Disegno.PersonalizzazioniDisegno
             #region motivo
             // Fill and line style are only read when hatch properties exist. Otherwise Motivo and
             // Stile keep their previous values.
-            if (this.rect.HatchProperties != null)
+            if (currentRect.HatchProperties != null)
             {
                 switch (currentRect.HatchProperties.FillMode)
                 {
@@ -412,7 +412,7 @@ namespace Praticus.Disegno.PersonalizzazioniDisegno
 
                 #region stile
                 // An unmatched line type leaves Stile unchanged.
-                if (this.rect.LineType == this.vdDoc.LineTypes.Solid)
+                if (currentRect.LineType == this.vdDoc.LineTypes.Solid)
                 {
                     this.Stile = EnumStili.Continua;
                 }
