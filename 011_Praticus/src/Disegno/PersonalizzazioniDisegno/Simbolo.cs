@@ -577,6 +577,8 @@ namespace Praticus.Disegno.PersonalizzazioniDisegno
             }
             set
             {
+                if (polyline.HatchProperties == null)
+                    return;
                 Color riempimentoTmp = polyline.HatchProperties.FillBkColor.SystemColor;
                 polyline.HatchProperties.FillBkColor.SystemColor = value;
                 if (polyline.HatchProperties.FillBkColor.SystemColor != riempimentoTmp)
