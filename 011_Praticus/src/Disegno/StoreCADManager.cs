@@ -81,8 +81,8 @@ namespace Praticus.Disegno
         /// <returns>true se sono necessari riferimenti</returns>
         public static bool HasExternalImages(int filterIndex)
         {
-            // Indices 1 to 8 are DWG and DXF entries in the filter list.
-            return (filterIndex >= 1 && filterIndex <= 8);
+            // Indices 1 to 10 are DWG and DXF entries in the filter list.
+            return (filterIndex >= 1 && filterIndex <= 10);
         }
 
         /// <summary>
