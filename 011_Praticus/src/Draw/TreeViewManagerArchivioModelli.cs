@@ -63,8 +63,8 @@ namespace Praticus.Draw
                 }
                 else if (impianto.TipoCertificazione == TipoCertificazione.IMPIANTO_FOTOVOLTAICO)
                 {
-                    node.Text = ResArchivioModelli.ImpiantoClimatizzazione;
-                    node.SetImageIndex((int)ImageIndexes.ImpiantoClimatizzazione);
+                    node.Text = ResArchivioModelli.ImpiantoFotovoltaico;
+                    node.SetImageIndex((int)ImageIndexes.ImpiantoFotovoltaico);
                 }
                 else if (impianto.TipoCertificazione == TipoCertificazione.RACCOLTA_R)
                 {
