@@ -206,9 +206,11 @@ namespace Praticus.DrawState.Disegno
                 // Copies the hatch properties onto themselves, so the new circle keeps the blank
                 // hatch settings created on the line above.
                 currentCircle.HatchProperties.CopyFrom(currentCircle.HatchProperties);
+                cerchio.PropertyUpdated -= new PropertyUpdatedHandler(cerchio_PropertyUpdated);
                 cerchio = new Cerchio(currentCircle, vdraw.ActiveDocument);
                 cerchio.PropertyUpdated += new PropertyUpdatedHandler(cerchio_PropertyUpdated);
                 SetProperties();
+                iControl.NotifyAction(EnumNotifableAction.ShowProperties, cerchio);
                 iControl.UpdateOsnapMode();
 
                 OnModifiedDataEvent(new ModifiedDataEventArgs(true));
