@@ -34,14 +34,15 @@ namespace Praticus.DrawState.Disegno
         TipoArchivio tipoArchivio = TipoArchivio.ARCHITETTONICO;
 
         /// <summary>
-        /// The tipoArchivio parameter is not stored; the field keeps its ARCHITETTONICO initial
-        /// value, and that is what new symbols receive.
+        /// The tipoArchivio parameter is stored in the field, and that is what new symbols
+        /// receive.
         /// </summary>
         public DrawStateDuplica(Documento documento, Tavola tavola, CertificazioneImpianto impianto, VectorDrawBaseControl vdraw, IDrawableContainer ctrl, TipoArchivio tipoArchivio)
             : base(documento, vdraw, ctrl)
         {
             this.tavola = tavola;
             this.impianto = impianto;
+            this.tipoArchivio = tipoArchivio;
         }
 
         public override void EnterState()
@@ -329,8 +330,8 @@ namespace Praticus.DrawState.Disegno
                 entita.Polyline = polyline;
                 polyline.PenColor.FromSystemColor(entitaDaCopiare.Colore);
                 polyline.XProperties.RemoveAll();
-                // Still holds the reference copied from the source; the new reference is assigned
-                // below, after these properties are written.
+                // Still holds the reference copied from the source; it is rewritten below once the
+                // new reference is assigned.
                 if (entitaDaCopiare.RiferimentoMaterialePratica != null) polyline.XProperties.Add(StringheDisegno.IDRiferimentoMateriale).PropValue
                        = entita.RiferimentoMaterialePratica.Id.ToString();
                 polyline.XProperties.Add(StringheDisegno.Riferimento).PropValue = entita.Riferimento;
@@ -347,6 +348,7 @@ namespace Praticus.DrawState.Disegno
                         entita.RiferimentoMaterialePratica = riferimento.Clone();
                         entita.RiferimentoMaterialePratica.Id = Guid.NewGuid().ToString();
                         entita.RiferimentoMaterialePratica.Materiale.AddRiferimento(entita.RiferimentoMaterialePratica);
+                        polyline.XProperties.FindName(StringheDisegno.IDRiferimentoMateriale).PropValue = entita.RiferimentoMaterialePratica.Id.ToString();
                     }
                 }
 
