@@ -1,5 +1,6 @@
 using DevExpress.XtraBars;
 using System;
+using System.Collections.Generic;
 using VectorDraw.Geometry;
 using VectorDraw.Professional.Control;
 using VectorDraw.Professional.vdCollections;
@@ -83,7 +84,12 @@ namespace Praticus.DrawState.Disegno
         {
             // For polylines, every layout entity sharing the polyline's ID is added too, so pipe
             // labels and joints mirror along with it.
+            List<vdFigure> figureSelezionate = new List<vdFigure>();
             foreach (vdFigure figure in vdraw.ActiveDocument.Selections[0])
+            {
+                figureSelezionate.Add(figure);
+            }
+            foreach (vdFigure figure in figureSelezionate)
             {
                 selectedFigure = figure;
 
