@@ -44,7 +44,7 @@ namespace Praticus.DrawState.Disegno
         /// Used to send a left-button click to the system during angular dimensioning.
         /// </summary>
         [DllImport("user32.dll", CharSet = CharSet.Auto, CallingConvention = CallingConvention.StdCall)]
-        protected static extern void mouse_event(long dwFlags, long dx, long dy, long cButtons, long dwExtraInfo);
+        protected static extern void mouse_event(int dwFlags, int dx, int dy, int cButtons, IntPtr dwExtraInfo);
         #endregion Imports
 
 
@@ -114,8 +114,8 @@ namespace Praticus.DrawState.Disegno
                     firstPoint = userPoint.Clone() as gPoint;
                     iControl.UpdateOsnapMode();
                     // The right-button handler resets firstPoint so the user can start a new
-                    // dimension. It is added again for every dimension started and is removed only
-                    // once in ExitState.
+                    // dimension. It is kept attached only once and is removed in ExitState.
+                    vdraw.MouseDown -= new MouseEventHandler(vdraw_MouseDown);
                     vdraw.MouseDown += new MouseEventHandler(vdraw_MouseDown);
                     vdraw.ActiveDocument.ActiveDimStyle.DecimalPrecision = 2;
                     vdraw.ActiveDocument.ActiveDimStyle.TextVerJust = VdConstDimTextVerJust.VerAboveDimLine1;
@@ -126,7 +126,7 @@ namespace Praticus.DrawState.Disegno
                     if (documento.DefaultManager.TipoQuote == EnumTipoQuote.dim_Aligned)
                         userPoint = vdraw.ActiveDocument.ActionUtility.getUserRefPointLine(firstPoint) as gPoint;
                     else
-                        mouse_event(6, 0, 0, 0, 0); //simulates left mouse click
+                        mouse_event(6, 0, 0, 0, IntPtr.Zero); //simulates left mouse click
                     // A null point means the second pick was cancelled, so the state ends.
                     if (userPoint == null)
                         getPointStatus = StatusCode.Cancel;
@@ -162,8 +162,7 @@ namespace Praticus.DrawState.Disegno
                 automaValido = false;
                 vdraw.ActiveDocument.OnAfterAddItem -= new vdDocument.AfterAddItemEventHandler(ActiveDocument_OnAfterAddItem);
                 vdraw.ActionDraw -= new ActionDrawEventHandler(Vdraw_ActionDraw);
-                // The MouseDown handler, added once per dimension in the loop, is removed only
-                // once here.
+                // The MouseDown handler, kept attached once by the loop, is removed here.
                 vdraw.MouseDown -= new MouseEventHandler(vdraw_MouseDown);
                 // Cancels the pending pick so the loop in EnterState can finish.
                 vdraw.ActiveDocument.CommandAction.Cancel();
@@ -229,6 +228,7 @@ namespace Praticus.DrawState.Disegno
                 // next dimension.
                 dimension = new vdDimension();
                 dimension.Layer = vdraw.ActiveDocument.Layers.FindName(StringheLayer.LayerQuote);
+                quota.PropertyUpdated -= new PropertyUpdatedHandler(quota_PropertyUpdated);
                 quota = new Quota(dimension, vdraw.ActiveDocument);
                 quota.PropertyUpdated += new PropertyUpdatedHandler(quota_PropertyUpdated);
                 quota.AltezzaTesto = documento.DefaultManager.DimensioneQuota;
