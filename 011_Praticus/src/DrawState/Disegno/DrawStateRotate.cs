@@ -1,3 +1,4 @@
+using System.Linq;
 using Praticus.Common;
 using Praticus.Common.Enums;
 using Praticus.Disegno;
@@ -67,7 +68,7 @@ namespace Praticus.DrawState.Disegno
 
         private void Ruota()
         {
-            foreach (vdFigure oggettoSelezionato in vdraw.ActiveDocument.Selections[0])
+            foreach (vdFigure oggettoSelezionato in vdraw.ActiveDocument.Selections[0].Cast<vdFigure>().ToList())
             {
                 selectedFigure = oggettoSelezionato;
                 // Only polylines carrying the ID property pull in the other figures with the same
@@ -81,10 +82,10 @@ namespace Praticus.DrawState.Disegno
                         string id = GetLocalId(figura.XProperties.FindName(StringheDisegno.ID));
                         // Figures with an empty or missing id are skipped, so unmarked shapes are
                         // never grouped together.
-                        if (!string.IsNullOrEmpty(id) && idOggettoSelezionato == id)
+                        if (!string.IsNullOrEmpty(id) && idOggettoSelezionato == id
+                            && !vdraw.ActiveDocument.Selections[0].Cast<vdFigure>().Contains(figura))
                         {
-                            // Matching figures are added to the selection that is being
-                            // enumerated, and the selected figure matches itself.
+                            // Matching figures not yet selected are added to the selection.
                             vdraw.ActiveDocument.Selections[0].AddItem(figura);
                         }
                     }
