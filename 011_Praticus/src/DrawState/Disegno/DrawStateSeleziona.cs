@@ -414,6 +414,7 @@ namespace Praticus.DrawState.Disegno
                 if (simbolo.RiferimentoMaterialePratica != null)
                     simbolo.RiferimentoMaterialePratica.IDElementoInTavola = simbolo.Id;
                 simbolo.View = false;
+                simbolo.PropertyUpdated -= simboli_PropertyUpdated;
                 simbolo.PropertyUpdated += simboli_PropertyUpdated;
                 if (mostraProprieta)
                     iControl.NotifyAction(EnumNotifableAction.ShowProperties, simbolo);
@@ -802,7 +803,8 @@ namespace Praticus.DrawState.Disegno
         /// </summary>
         void AggiornaSimbolo()
         {
-            insert = selectedFigure as vdInsert;
+            if (stato != Stato.SpostaSimbolo)
+                insert = selectedFigure as vdInsert;
             if (insert != null)
             {
                 //0000417: Pratico - verificare collegamenti tra simbolo e riferimento natura del materiale e testo
@@ -864,6 +866,7 @@ namespace Praticus.DrawState.Disegno
                 if (item is vdText && entitaTavola.Id == item.XProperties.FindName(StringheDisegno.ID).PropValue.ToString())
                     entitaTavola.UpDateText(item as vdText);
             }
+            vdraw.ActiveDocument.Selections.RemoveItem(selection);
         }
         void AggiornaEtichetteSimbolo()
         {
@@ -881,6 +884,7 @@ namespace Praticus.DrawState.Disegno
                         testo.visibility = vdFigure.VisibilityEnum.Invisible;
                 }
             }
+            vdraw.ActiveDocument.Selections.RemoveItem(selection);
         }
         /// <summary>
         /// Sleeves and joints are not moved. They are deleted and drawn again from the pipe's
@@ -1346,6 +1350,7 @@ namespace Praticus.DrawState.Disegno
                 vdFigure seleziona = item as vdFigure;
                 if (seleziona is vdCircle)
                 {
+                    handle = null;
                     if (seleziona.XProperties.FindName(StringheDisegno.ManigliaRotazioneRettangolo) != null)
                         handle = GetLocalId(seleziona.XProperties.FindName(StringheDisegno.ManigliaRotazioneRettangolo));
                     Rettangolo tempRect = new Rettangolo((fig as vdRect), vdraw.ActiveDocument);
