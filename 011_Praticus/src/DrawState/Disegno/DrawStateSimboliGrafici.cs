@@ -158,13 +158,14 @@ namespace Praticus.DrawState.Disegno
         {
             string idMateriale = string.Empty;
             GeneraNuovoSimbolo();
-            // A material remembered for this block name is linked directly. Otherwise the general
-            // defaults are reapplied.
+            // The general defaults are reapplied; a material remembered for this block name is
+            // then linked directly.
             if (impianto.DictionaryMaterialiDefault.ContainsKey(bloccoArchivio.NomeBlocco))
                 idMateriale = impianto.DictionaryMaterialiDefault[bloccoArchivio.NomeBlocco];
 
             if (!string.IsNullOrEmpty(idMateriale) && simbolo.RiferimentoMaterialePratica != null)
             {
+                ImpostaDefault();
                 simbolo.RiferimentoMaterialePratica.Materiale = impianto.MaterialiUtilizzati.Find((item) => item.Id == idMateriale);
                 simbolo.RiferimentoMaterialePratica.Riferimento = simbolo.Riferimento;
             }
@@ -505,6 +506,7 @@ namespace Praticus.DrawState.Disegno
                     RiferimentoMaterialePratica riferimento = documento.DefaultManager.RiferimentoMaterialePraticaDefault.Clone();
                     riferimento.Id = Guid.NewGuid().ToString();
                     riferimento.Riferimento = simbolo.Riferimento;
+                    riferimento.Materiale = simbolo.RiferimentoMaterialePratica.Materiale;
                     simbolo.RiferimentoMaterialePratica = riferimento;
                     riferimento.IDElementoInTavola = simbolo.Id;
                     simbolo.RiferimentoMaterialePratica.Materiale.AddRiferimento(riferimento);
@@ -586,7 +588,7 @@ namespace Praticus.DrawState.Disegno
                     if (((RiferimentoMaterialePratica)e.NewObj).Materiale != null && !impianto.DictionaryMaterialiDefault.ContainsKey(currentBlockClone.Name) && ((RiferimentoMaterialePratica)e.NewObj).Materiale.Id != Guid.Empty.ToString())
                         impianto.DictionaryMaterialiDefault.Add(currentBlockClone.Name, ((RiferimentoMaterialePratica)e.NewObj).Materiale.Id);
                     else if (impianto.DictionaryMaterialiDefault.ContainsKey(currentBlockClone.Name))
-                        impianto.DictionaryMaterialiDefault[currentBlockClone.Name] = ((RiferimentoMaterialePratica)e.NewObj).Materiale.Id;
+                        impianto.DictionaryMaterialiDefault[currentBlockClone.Name] = ((RiferimentoMaterialePratica)e.NewObj).Materiale != null ? ((RiferimentoMaterialePratica)e.NewObj).Materiale.Id : string.Empty;
                 }
                 // A clone is stored, so later edits to this symbol's reference do not change the
                 // default.
