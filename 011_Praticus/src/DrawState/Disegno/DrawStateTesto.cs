@@ -64,6 +64,7 @@ namespace Praticus.DrawState.Disegno
                 automaValido = false;
                 vdraw.ActiveDocument.OnAfterAddItem -= ActiveDocument_OnAfterAddItem;
                 vdraw.MouseClick -= vdraw_MouseClick;
+                vdraw.ActionDraw -= Vdraw_ActionDraw;
                 testo.PropertyUpdated -= testo_PropertyUpdated;
                 iControl.NotifyAction(Common.Enums.EnumNotifableAction.ExitState, null);
                 vdraw.ActiveDocument.CommandAction.Cancel();
