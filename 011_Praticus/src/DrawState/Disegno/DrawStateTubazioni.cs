@@ -294,9 +294,9 @@ namespace Praticus.DrawState.Disegno
         {
             foreach (vdFigure obj in this.vdraw.ActiveDocument.ActiveLayOut.Entities)
             {
-                // This removes every entity on the joints layer, not only the joints of the
-                // current run.
-                if (obj.Layer.Name == StringheLayer.LayerGiunti)
+                // This removes only the entities on the joints layer tagged with the current
+                // run's Id.
+                if (obj.Layer.Name == StringheLayer.LayerGiunti && obj.XProperties.FindName(StringheDisegno.ID) != null && (string)obj.XProperties.FindName(StringheDisegno.ID).PropValue == this.entitaTavola.Id)
                     obj.Deleted = true;
             }
             this.vdraw.ActiveDocument.ClearEraseItems();
