@@ -431,6 +431,8 @@ namespace Praticus.EditorArchivioSimboli
                     // The block is loaded and added to vdDocument even when its XML entry already
                     // exists. Only the XML entry is skipped for duplicates.
                     VectorDraw.Professional.vdPrimaries.vdBlock block = GetBlockFromFile(path + "\\" + file.Name);
+                    if (block == null)
+                        continue;
                     VectorDraw.Professional.vdPrimaries.vdBlock bloccoClonato = (VectorDraw.Professional.vdPrimaries.vdBlock)block.Clone(vdDocument);
                     vdDocument.Blocks.AddItem(bloccoClonato);
                 }
