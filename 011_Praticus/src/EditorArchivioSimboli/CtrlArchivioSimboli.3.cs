@@ -233,9 +233,8 @@ namespace Praticus.EditorArchivioSimboli
             Blocco blocco = null;
             bool nomeCategoriaDiponibile = true;
 
-            // The name check looks only at the electrical document library, whatever the current
-            // archive type.
-            foreach (Blocco b in documento.ArchivioSimboliElettrico.Blocchi)
+            // The name check looks at the document library of the current archive type.
+            foreach (Blocco b in GetListaBlocchiCorrente())
             {
                 if (b.NomeVisualizzato == bloccoCategoria.NomeVisualizzato)
                 {
@@ -290,15 +289,15 @@ namespace Praticus.EditorArchivioSimboli
 
         /// <summary>
         /// Copies a category tree from the user library into the document library; the category is
-        /// named by its descriptive name, and the name check again looks only at the electrical
-        /// document library.
+        /// named by its descriptive name, and the name check looks at the document library of the
+        /// current archive type.
         /// </summary>
         private Blocco CopiaCategoriaUtenteDocumento(Blocco bloccoCategoria, Blocco bloccoParent, bool selezionaNodo)
         {
             Blocco blocco = null;
             bool nomeCategoriaDiponibile = true;
 
-            foreach (Blocco b in documento.ArchivioSimboliElettrico.Blocchi)
+            foreach (Blocco b in GetListaBlocchiCorrente())
             {
                 if (b.NomeVisualizzato == bloccoCategoria.NomeVisualizzato)
                 {
@@ -319,7 +318,7 @@ namespace Praticus.EditorArchivioSimboli
 
                 blocco = AggiungiBloccoDescrittivo(ArchivioOrigine.DOCUMENTO, bloccoParent.ID, bloccoCategoria.NomeDescrittivo, Blocco.TipoBlocco.CATEGORIA, bloccoCategoria.NomeDescrittivo, selezionaNodo);
 
-                // Children are taken from the user list, with the built-in library document passed
+                // Children are taken from the user list, with the user library document passed
                 // as the drawing source for each block copy.
                 int count = listaBlocchiUtente.Count;
                 int currentCount = 0;
@@ -336,10 +335,10 @@ namespace Praticus.EditorArchivioSimboli
                     {
                         if (elementoProgramma.Tipo == Blocco.TipoBlocco.BLOCCO)
                         {
-                            Blocco b = CopiaBloccoVersoDocumento(frmArchivioProgramma.VDraw.ActiveDocument, elementoProgramma.Clone(), blocco.ID, false, false, true, false);
+                            Blocco b = CopiaBloccoVersoDocumento(frmArchivioUtente.VDraw.ActiveDocument, elementoProgramma.Clone(), blocco.ID, false, false, true, false);
                         }
                         else
-                            CopiaCategoriaProgrammaDocumento(elementoProgramma, blocco, false);
+                            CopiaCategoriaUtenteDocumento(elementoProgramma, blocco, false);
                     }
                 }
                 ProgressManager.Stop();
