@@ -117,7 +117,7 @@ namespace Praticus.EditorArchivioSimboli
                     if (archivioCorrente == ArchivioOrigine.DOCUMENTO)
                         frmNomeBlocco.SetDati(bloccoDescrittivoCorrente.NomeVisualizzato, bloccoDescrittivoCorrente.NomeDescrittivo, listaBlocchiDocumento, ArchivioOrigine.DOCUMENTO, true, bloccoDescrittivoCorrente.ID, string.Empty, true);
                     else if (archivioCorrente == ArchivioOrigine.UTENTE)
-                        frmNomeBlocco.SetDati(bloccoDescrittivoCorrente.NomeVisualizzato, bloccoDescrittivoCorrente.NomeDescrittivo, listaBlocchiProgramma, ArchivioOrigine.UTENTE, true, bloccoDescrittivoCorrente.ID, string.Empty, true);
+                        frmNomeBlocco.SetDati(bloccoDescrittivoCorrente.NomeVisualizzato, bloccoDescrittivoCorrente.NomeDescrittivo, listaBlocchiUtente, ArchivioOrigine.UTENTE, true, bloccoDescrittivoCorrente.ID, string.Empty, true);
 
                     DialogResult dialogResult = frmNomeBlocco.ShowDialog();
                     if (frmNomeBlocco.DialogResult == DialogResult.OK)
@@ -140,7 +140,7 @@ namespace Praticus.EditorArchivioSimboli
                     if (archivioCorrente == ArchivioOrigine.DOCUMENTO)
                         frmNomeBlocco.SetDati(bloccoDescrittivoCorrente.NomeVisualizzato, bloccoDescrittivoCorrente.NomeDescrittivo, listaBlocchiDocumento, ArchivioOrigine.DOCUMENTO, false, bloccoDescrittivoCorrente.ID, string.Empty, true);
                     else if (archivioCorrente == ArchivioOrigine.UTENTE)
-                        frmNomeBlocco.SetDati(bloccoDescrittivoCorrente.NomeVisualizzato, bloccoDescrittivoCorrente.NomeDescrittivo, listaBlocchiProgramma, ArchivioOrigine.UTENTE, false, bloccoDescrittivoCorrente.ID, string.Empty, true);
+                        frmNomeBlocco.SetDati(bloccoDescrittivoCorrente.NomeVisualizzato, bloccoDescrittivoCorrente.NomeDescrittivo, listaBlocchiUtente, ArchivioOrigine.UTENTE, false, bloccoDescrittivoCorrente.ID, string.Empty, true);
 
                     // Switches the form into symbol-rename mode after SetDati, so that this mode
                     // is applied on top of the data just loaded.
