@@ -44,8 +44,8 @@ namespace Praticus.EditorArchivioSimboli
             this.documento = documento;
             ctrlArchivioSimboli.SetData(tipoArchivio, this.documento);
 
-            pnlBottomDocumento.Visible = false;
-            pnlBottomProgramma.Visible = true;
+            pnlBottomDocumento.Visible = documento != null;
+            pnlBottomProgramma.Visible = documento == null;
         }
         public string NomeBloccoSelezionato { get { return ctrlArchivioSimboli.NomeBloccoSelezionato; } }
         public Blocco GetBloccoSelezionato()
