@@ -36,10 +36,11 @@ namespace Praticus.EditorArchivioSimboli
 
         #region Archivio Documento elettrico
         private static FrmVDraw frmVectorDrawArchivioDocumentoElettrico = null;
+        private static string filePathCaricatoDocumentoElettrico = null;
 
         /// <summary>
-        /// The document's path is read only on the first call; later calls return the form already
-        /// loaded, even for another Documento.
+        /// The form is reused; its library is reopened when the Documento's path differs from the
+        /// one already loaded.
         /// </summary>
         internal static FrmVDraw GetFrmVdrawArchivioDocumentoElettrico(Documento documento)
         {
@@ -79,17 +80,18 @@ namespace Praticus.EditorArchivioSimboli
         }
 
         /// <summary>
-        /// The path is used only when the form is first built, so a later path is ignored once the
-        /// form exists.
+        /// The form is built once; the path is opened again whenever it differs from the one
+        /// already loaded.
         /// </summary>
         private static bool CaricaFrmVdrawArchivioDocumentoElettrico(string filePathArchivioSimboliElettricoDocumento)
         {
             bool loaded = false;
-            if (frmVectorDrawArchivioDocumentoElettrico == null)
+            if (frmVectorDrawArchivioDocumentoElettrico == null || filePathArchivioSimboliElettricoDocumento != filePathCaricatoDocumentoElettrico)
             {
-                frmVectorDrawArchivioDocumentoElettrico = new FrmVDraw();
+                if (frmVectorDrawArchivioDocumentoElettrico == null) frmVectorDrawArchivioDocumentoElettrico = new FrmVDraw();
                 if (frmVectorDrawArchivioDocumentoElettrico.VDraw.ActiveDocument == null) frmVectorDrawArchivioDocumentoElettrico.VDraw.EnsureDocument();
                 loaded = frmVectorDrawArchivioDocumentoElettrico.VDraw.ActiveDocument.Open(filePathArchivioSimboliElettricoDocumento);
+                filePathCaricatoDocumentoElettrico = filePathArchivioSimboliElettricoDocumento;
             }
             return loaded;
 
@@ -121,9 +123,10 @@ namespace Praticus.EditorArchivioSimboli
 
         #region Archivio Documento Gas
         private static FrmVDraw frmVectorDrawArchivioDocumentoGas = null;
+        private static string filePathCaricatoDocumentoGas = null;
 
         /// <summary>
-        /// The first Documento passed decides which gas library file stays loaded.
+        /// The gas library file is reopened when the Documento's path differs from the loaded one.
         /// </summary>
         internal static FrmVDraw GetFrmVdrawArchivioDocumentoGas(Documento documento)
         {
@@ -161,11 +164,12 @@ namespace Praticus.EditorArchivioSimboli
         private static bool CaricaFrmVdrawArchivioDocumentoGas(string filePathArchivioSimboliGasDocumento)
         {
             bool loaded = false;
-            if (frmVectorDrawArchivioDocumentoGas == null)
+            if (frmVectorDrawArchivioDocumentoGas == null || filePathArchivioSimboliGasDocumento != filePathCaricatoDocumentoGas)
             {
-                frmVectorDrawArchivioDocumentoGas = new FrmVDraw();
+                if (frmVectorDrawArchivioDocumentoGas == null) frmVectorDrawArchivioDocumentoGas = new FrmVDraw();
                 if (frmVectorDrawArchivioDocumentoGas.VDraw.ActiveDocument == null) frmVectorDrawArchivioDocumentoGas.VDraw.EnsureDocument();
                 loaded = frmVectorDrawArchivioDocumentoGas.VDraw.ActiveDocument.Open(filePathArchivioSimboliGasDocumento);
+                filePathCaricatoDocumentoGas = filePathArchivioSimboliGasDocumento;
             }
             return loaded;
 
@@ -197,10 +201,10 @@ namespace Praticus.EditorArchivioSimboli
 
         #region Archivio Documento Idraulico
         private static FrmVDraw frmVectorDrawArchivioDocumentoIdraulico = null;
+        private static string filePathCaricatoDocumentoIdraulico = null;
 
         /// <summary>
-        /// Only the first call's Documento path is opened; other documents get the form already
-        /// loaded.
+        /// The Documento path is opened when it differs from the one already loaded in the form.
         /// </summary>
         internal static FrmVDraw GetFrmVdrawArchivioDocumentoIdraulico(Documento documento)
         {
@@ -238,11 +242,12 @@ namespace Praticus.EditorArchivioSimboli
         private static bool CaricaFrmVdrawArchivioDocumentoIdraulico(string filePathArchivioSimboliIdraulicoDocumento)
         {
             bool loaded = false;
-            if (frmVectorDrawArchivioDocumentoIdraulico == null)
+            if (frmVectorDrawArchivioDocumentoIdraulico == null || filePathArchivioSimboliIdraulicoDocumento != filePathCaricatoDocumentoIdraulico)
             {
-                frmVectorDrawArchivioDocumentoIdraulico = new FrmVDraw();
+                if (frmVectorDrawArchivioDocumentoIdraulico == null) frmVectorDrawArchivioDocumentoIdraulico = new FrmVDraw();
                 if (frmVectorDrawArchivioDocumentoIdraulico.VDraw.ActiveDocument == null) frmVectorDrawArchivioDocumentoIdraulico.VDraw.EnsureDocument();
                 loaded = frmVectorDrawArchivioDocumentoIdraulico.VDraw.ActiveDocument.Open(filePathArchivioSimboliIdraulicoDocumento);
+                filePathCaricatoDocumentoIdraulico = filePathArchivioSimboliIdraulicoDocumento;
             }
             return loaded;
 
@@ -253,10 +258,10 @@ namespace Praticus.EditorArchivioSimboli
         #region Archivio Documento Antincendio
 
         private static FrmVDraw frmVectorDrawArchivioDocumentoAntincendio = null;
+        private static string filePathCaricatoDocumentoAntincendio = null;
 
         /// <summary>
-        /// Only the first call's Documento path is opened for the fire-safety library; later calls
-        /// reuse that form.
+        /// The fire-safety library is reopened in the same form when the Documento path changes.
         /// </summary>
         internal static FrmVDraw GetFrmVdrawArchivioDocumentoAntincendio(Documento documento)
         {
@@ -318,11 +323,12 @@ namespace Praticus.EditorArchivioSimboli
         private static bool CaricaFrmVdrawArchivioDocumentoAntincendio(string filePathArchivioSimboliAntincendioDocumento)
         {
             bool loaded = false;
-            if (frmVectorDrawArchivioDocumentoAntincendio == null)
+            if (frmVectorDrawArchivioDocumentoAntincendio == null || filePathArchivioSimboliAntincendioDocumento != filePathCaricatoDocumentoAntincendio)
             {
-                frmVectorDrawArchivioDocumentoAntincendio = new FrmVDraw();
+                if (frmVectorDrawArchivioDocumentoAntincendio == null) frmVectorDrawArchivioDocumentoAntincendio = new FrmVDraw();
                 if (frmVectorDrawArchivioDocumentoAntincendio.VDraw.ActiveDocument == null) frmVectorDrawArchivioDocumentoAntincendio.VDraw.EnsureDocument();
                 loaded = frmVectorDrawArchivioDocumentoAntincendio.VDraw.ActiveDocument.Open(filePathArchivioSimboliAntincendioDocumento);
+                filePathCaricatoDocumentoAntincendio = filePathArchivioSimboliAntincendioDocumento;
             }
             return loaded;
 
@@ -354,9 +360,10 @@ namespace Praticus.EditorArchivioSimboli
 
         #region Archivio Documento Architettonico
         private static FrmVDraw frmVectorDrawArchivioDocumentoArchitettonico = null;
+        private static string filePathCaricatoDocumentoArchitettonico = null;
 
         /// <summary>
-        /// The architectural document library is fixed by the first Documento given.
+        /// The architectural document library follows the path of the Documento given.
         /// </summary>
         internal static FrmVDraw GetFrmVdrawArchivioDocumentoArchitettonico(Documento documento)
         {
@@ -394,11 +401,12 @@ namespace Praticus.EditorArchivioSimboli
         private static bool CaricaFrmVdrawArchivioDocumentoArchitettonico(string filePathArchivioSimboliArchitettonicoDocumento)
         {
             bool loaded = false;
-            if (frmVectorDrawArchivioDocumentoArchitettonico == null)
+            if (frmVectorDrawArchivioDocumentoArchitettonico == null || filePathArchivioSimboliArchitettonicoDocumento != filePathCaricatoDocumentoArchitettonico)
             {
-                frmVectorDrawArchivioDocumentoArchitettonico = new FrmVDraw();
+                if (frmVectorDrawArchivioDocumentoArchitettonico == null) frmVectorDrawArchivioDocumentoArchitettonico = new FrmVDraw();
                 if (frmVectorDrawArchivioDocumentoArchitettonico.VDraw.ActiveDocument == null) frmVectorDrawArchivioDocumentoArchitettonico.VDraw.EnsureDocument();
                 loaded = frmVectorDrawArchivioDocumentoArchitettonico.VDraw.ActiveDocument.Open(filePathArchivioSimboliArchitettonicoDocumento);
+                filePathCaricatoDocumentoArchitettonico = filePathArchivioSimboliArchitettonicoDocumento;
             }
             return loaded;
 
