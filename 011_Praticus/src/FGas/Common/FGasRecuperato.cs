@@ -80,13 +80,13 @@ namespace Praticus.FGas.Common
         {
             XmlDocument doc = xmlNode.OwnerDocument;
             XmlNode fgasRecuperato = doc.CreateNode(XmlNodeType.Element, "fgas_recuperato", string.Empty);
-            // Non-short-circuit |: with save true the base data is written and the mixture is not;
-            // the mixture is written only when save is false and a mixture is present.
+            // With save true the base data is written, and the mixture too when one is present;
+            // with save false (the export) a mixture is written instead of the base data.
             if (!this.PresenzaMiscelaNonNota | save)
             {
                 base.Save(fgasRecuperato, save);
             }
-            else if (PresenzaMiscelaNonNota)
+            if (PresenzaMiscelaNonNota)
             {
                 miscelaNonNota.Save(fgasRecuperato);
             }
