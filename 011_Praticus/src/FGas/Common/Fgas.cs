@@ -58,7 +58,8 @@ namespace Praticus.FGas.Common
         public virtual void Load(XmlNode xmlNode)
         {
             // The type is stored from 1, e.g. tipo 3 is Riciclato (2).
-            Tipo = (Fgas.TipoGas)(XM.GetValue(xmlNode, "tipo") - 1);
+            var tipo = XM.GetValue(xmlNode, "tipo");
+            Tipo = tipo > 0 ? (Fgas.TipoGas)(tipo - 1) : TipoGas.Vergine;
             Sigla = XM.GetString(xmlNode, "sigla");
             NomeCommerciale = XM.GetString(xmlNode, "nome_commerciale");
             Gwp = XM.GetDecimal(xmlNode, "gwp");
@@ -66,8 +67,7 @@ namespace Praticus.FGas.Common
 
         public virtual void Save(XmlNode xmlNode, bool esporta = false)
         {
-            // Type is written only on export; a file saved without it makes Load cast -1, outside
-            // the enum.
+            // Type is written only on export; a file saved without it loads as Vergine.
             if (esporta)
                 XM.SetValue(xmlNode, "tipo", (int)Tipo + 1);
             XM.SetValue(xmlNode, "sigla", Sigla);
