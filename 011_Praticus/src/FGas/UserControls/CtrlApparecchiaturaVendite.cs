@@ -144,11 +144,13 @@ namespace Praticus.FGas.UserControls
         {
             using (FrmFGasQuantita frm = new FrmFGasQuantita(FrmFGasQuantita.Modalita.Apparecchiatura))
             {
-                FgasAggiunto fgas = new FgasAggiunto();
-                FgasQta f = gridViewFGas.GetFocusedRow() as FgasQta;
-                fgas.Fgas = f;
+                FgasAggiunto fgas = gridViewFGas.GetFocusedRow() as FgasAggiunto;
+                if (fgas == null)
+                    return;
                 EditFGas(frm, fgas);
                 DialogResult result = frm.ShowDialog();
+                if (result == DialogResult.OK)
+                    gridCtrlFGas.RefreshDataSource();
             }
         }
 
