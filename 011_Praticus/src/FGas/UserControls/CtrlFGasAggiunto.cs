@@ -38,8 +38,13 @@ namespace Praticus.FGas.UserControls
 
             leComune.Properties.DataSource = DataStoreManager.Comuni;
 
-            // Bindings are added on every call with no Clear, so calling LoadData again on the
-            // same control makes DataBindings.Add throw for an already bound property.
+            // Existing bindings are cleared first, so LoadData can be called again on the
+            // same control without DataBindings.Add throwing for an already bound property.
+            txtNomeImpianto.DataBindings.Clear();
+            txtCertificato.DataBindings.Clear();
+            leComune.DataBindings.Clear();
+            txtIndirizzo.DataBindings.Clear();
+            chkFornito.DataBindings.Clear();
             txtNomeImpianto.DataBindings.Add("Text", fgasAggiuntoClone, "NomeImpianto");
             txtCertificato.DataBindings.Add("Text", fgasAggiuntoClone, "Certificato");
             leComune.DataBindings.Add("EditValue", fgasAggiuntoClone, "NomeComune", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
