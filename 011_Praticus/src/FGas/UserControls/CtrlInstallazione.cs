@@ -229,6 +229,8 @@ namespace Praticus.FGas.UserControls
                     // example, 2.5 kg entered gives MiscelaNonNota.Qtakg = 2.5.
                     installazioneClone.FgasPresente.MiscelaNonNota.Qtakg = installazioneClone.FgasPresente.Qtakg;
                 }
+                else
+                    installazioneClone.FgasPresente = null;
             }
         }
 
@@ -258,6 +260,8 @@ namespace Praticus.FGas.UserControls
                     // the dialog.
                     installazioneClone.FgasRecuperato.MiscelaNonNota.Qtakg = installazioneClone.FgasRecuperato.Qtakg;
                 }
+                else
+                    installazioneClone.FgasRecuperato = null;
             }
         }
 
