@@ -104,6 +104,8 @@ namespace Praticus.FGas.UserControls
 
 			this.deDataIntervento.DataBindings.Add("DateTime", interventoClone, "DataIntervento", true);
 			this.cmbTipoIntervento.SelectedIndexChanged += new System.EventHandler(this.cmbTipoIntervento_SelectedIndexChanged);
+			if (this.cmbTipoIntervento.SelectedIndex >= 0)
+				cmbTipoIntervento_SelectedIndexChanged(this.cmbTipoIntervento, EventArgs.Empty);
 		}
 
 		public override void Commit()
