@@ -169,7 +169,7 @@ namespace Praticus.FGas.UserControls
             this.styleControllerTextGrigioScuro.Appearance.Options.UseForeColor = true;
             this.styleControllerTextGrigioScuro.AppearanceDisabled.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(245)))), ((int)(((byte)(245)))));
             this.styleControllerTextGrigioScuro.AppearanceDisabled.FontStyleDelta = System.Drawing.FontStyle.Bold;
-            this.styleControllerTextGrigioScuro.AppearanceDisabled.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(245)))), ((int)(((byte)(245)))));
+            this.styleControllerTextGrigioScuro.AppearanceDisabled.ForeColor = System.Drawing.Color.Maroon;
             this.styleControllerTextGrigioScuro.AppearanceDisabled.Options.UseBackColor = true;
             this.styleControllerTextGrigioScuro.AppearanceDisabled.Options.UseFont = true;
             this.styleControllerTextGrigioScuro.AppearanceDisabled.Options.UseForeColor = true;
