@@ -158,17 +158,17 @@ namespace Praticus.FGas.UserControls
                 form.Text = "F-Gas";
                 ctrl.Titolo = "FGas presente";
 
-                // A new FgasPresente is assigned before the dialog opens, so cancelling still
-                // leaves an empty entry on the clone while the text box stays blank and the add
-                // button stays enabled.
-                manutezioneClone.FgasPresente = new FgasPresente();
-                ctrl.SetData(manutezioneClone.FgasPresente);
+                // A new FgasPresente is prepared before the dialog opens and is assigned to the
+                // clone only when the dialog is confirmed.
+                var fgasPresente = new FgasPresente();
+                ctrl.SetData(fgasPresente);
                 ctrl.SetPnlMiscelaNota(true);
 
                 form.AddControl(ctrl, null, FormBorderStyle.FixedSingle, false);
 
                 if (form.ShowDialog() == DialogResult.OK)
                 {
+                    manutezioneClone.FgasPresente = fgasPresente;
                     txtFGasPresenti.Text = manutezioneClone.FgasPresente.Sigla;
                     btnFGasPresenti.Enabled = false;
                     btnModificaGasPresenti.Enabled = true;
@@ -188,16 +188,17 @@ namespace Praticus.FGas.UserControls
 
                 form.Text = " F-Gas";
                 ctrlFGasRecuperati.Titolo = "FGas recuperati";
-                // As with the gas found, the new FGasRecuperato replaces any previous value before
-                // the dialog result is known.
-                manutezioneClone.FgasRecuperato = new FGasRecuperato();
-                ctrlFGasRecuperati.SetData(manutezioneClone.FgasRecuperato);
+                // As with the gas found, the new FGasRecuperato replaces any previous value only
+                // when the dialog is confirmed.
+                var fgasRecuperato = new FGasRecuperato();
+                ctrlFGasRecuperati.SetData(fgasRecuperato);
                 ctrlFGasRecuperati.SetPnlMiscelaNota(true);
                 form.AddControl(ctrlFGasRecuperati, null, FormBorderStyle.FixedSingle, false);
 
                 var res = form.ShowDialog();
                 if (res == DialogResult.OK)
                 {
+                    manutezioneClone.FgasRecuperato = fgasRecuperato;
                     txtFGasRecuperati.Text = manutezioneClone.FgasRecuperato.Sigla;
                     btnFGasRecuperati.Enabled = false;
                     btnModificaGasRecuperati.Enabled = true;
