@@ -81,6 +81,15 @@ namespace Praticus.FGas.UserControls
         {
             // SelectedIndex follows the item order Privato, Impresa, Enti, Altro, so ProfiloInt 1
             // means Impresa. Reordering the items changes the meaning of stored values.
+            cmbProfilo.DataBindings.Clear();
+            txtRagioneSocialeOperatore.DataBindings.Clear();
+            txtCodiceFiscaleOperatore.DataBindings.Clear();
+            txtEmailOperatore.DataBindings.Clear();
+            txtReferente.DataBindings.Clear();
+            chkEstero.DataBindings.Clear();
+            txtCodiceFiscaleUtilizzatore.DataBindings.Clear();
+            txtRagioneSocialeUtilizzatore.DataBindings.Clear();
+            txtEMailUtilizzatore.DataBindings.Clear();
             cmbProfilo.DataBindings.Add("SelectedIndex", operatoreClone, "ProfiloInt");
             txtRagioneSocialeOperatore.DataBindings.Add("Text", operatoreClone, "Denominazione");
             txtCodiceFiscaleOperatore.DataBindings.Add("Text", operatoreClone, "CodiceFiscale");
