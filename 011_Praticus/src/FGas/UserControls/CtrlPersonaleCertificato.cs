@@ -78,8 +78,13 @@ namespace Praticus.FGas.UserControls
         {
             Binding b = null;
 
-            // Each call adds new bindings. A second call on the same control fails, because
-            // WinForms refuses two bindings to the same property, so run this once per instance.
+            // Existing bindings are cleared first, because WinForms refuses two bindings to the
+            // same property, so this can run again on the same instance.
+            txtCognome.DataBindings.Clear();
+            txtNome.DataBindings.Clear();
+            txtCodiceFiscaleOperatore.DataBindings.Clear();
+            chkEstero.DataBindings.Clear();
+            txtCertificato.DataBindings.Clear();
             b = txtCognome.DataBindings.Add("Text", personaleCertificatoClone, "Cognome");
             b = txtNome.DataBindings.Add("Text", personaleCertificatoClone, "Nome");
             b = txtCodiceFiscaleOperatore.DataBindings.Add("Text", personaleCertificatoClone, "Identificativo");
