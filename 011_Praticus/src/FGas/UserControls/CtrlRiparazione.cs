@@ -122,11 +122,11 @@ namespace Praticus.FGas.UserControls
                 CtrlFGas ctrlFGas = new CtrlFGas();
                 frmFgas.Text = "F-Gas";
                 ctrlFGas.Titolo = "FGas presente";
-                // A new FgasPresente replaces any previous one before the dialog opens, and the
-                // dialog fills this object in place. If a mix is already set, use the edit button
+                // The dialog fills a new FgasPresente in place, and it replaces any previous one
+                // only on OK. If a mix is already set, use the edit button
                 // instead.
-                riparazioneClone.FgasPresente = new FgasPresente();
-                ctrlFGas.SetData(riparazioneClone.FgasPresente);
+                FgasPresente fgasPresente = new FgasPresente();
+                ctrlFGas.SetData(fgasPresente);
                 ctrlFGas.SetPnlMiscelaNota(true);
                 frmFgas.AddControl(ctrlFGas);
 
@@ -134,6 +134,7 @@ namespace Praticus.FGas.UserControls
                
                 if (result == DialogResult.OK)
                 {
+                    riparazioneClone.FgasPresente = fgasPresente;
                     txtFGasPresenti.Text = string.IsNullOrEmpty(riparazioneClone.FgasPresente.Sigla)?"Miscela non nota":riparazioneClone.FgasPresente.Sigla;
                     btnFGasPresenti.Enabled = false;
                     btnModificaGasPresenti.Enabled = true;
@@ -152,15 +153,16 @@ namespace Praticus.FGas.UserControls
                 CtrlFGas ctrlFGas = new CtrlFGas();
                 frmFgas.Text = " F-Gas";
                 ctrlFGas.Titolo = "FGas recuperati";
-                // Same pattern as the gas found: a new FGasRecuperato is assigned first, and the
-                // dialog fills it in place.
-                riparazioneClone.FgasRecuperato = new FGasRecuperato();
-                ctrlFGas.SetData(riparazioneClone.FgasRecuperato);
+                // Same pattern as the gas found: the dialog fills a new FGasRecuperato in place,
+                // and it is assigned only on OK.
+                FGasRecuperato fgasRecuperato = new FGasRecuperato();
+                ctrlFGas.SetData(fgasRecuperato);
                 ctrlFGas.SetPnlMiscelaNota(true);
                 frmFgas.AddControl(ctrlFGas);
                 DialogResult result = frmFgas.ShowDialog();
                 if (result == DialogResult.OK)
                 {
+                    riparazioneClone.FgasRecuperato = fgasRecuperato;
                     this.txtFGasRecuperati.Text = string.IsNullOrEmpty(riparazioneClone.FgasRecuperato.Sigla) ? "Miscela non nota" : riparazioneClone.FgasRecuperato.Sigla;
                     btnFGasRecuperati.Enabled = false;
                     btnModificaGasRecuperati.Enabled = true;
