@@ -97,6 +97,7 @@ namespace Praticus.FGas.UserControls
             {
                 txtFGasRecuperati.Text = !string.IsNullOrEmpty(smantellamentoClone.FgasRecuperato.Sigla) ? smantellamentoClone.FgasRecuperato.Sigla : "Miscela non nota";
             }
+            btnModificaGasRecuperati.Enabled = smantellamentoClone.FgasRecuperato != null;
         }
 
 
@@ -128,7 +129,8 @@ namespace Praticus.FGas.UserControls
                 frmEdit.Text = " F-Gas";
                 ctrlFGas.Titolo = "FGas recuperati";
                 // The gas is replaced with a new object before the dialog opens. That new object
-                // stays on the clone whatever the dialog returns.
+                // stays on the clone only if the dialog returns OK.
+                FGasRecuperato fgasPrecedente = smantellamentoClone.FgasRecuperato;
                 smantellamentoClone.FgasRecuperato = new FGasRecuperato();
                 ctrlFGas.SetData(smantellamentoClone.FgasRecuperato);
                 ctrlFGas.SetPnlMiscelaNota(true);
@@ -145,6 +147,10 @@ namespace Praticus.FGas.UserControls
                     // For example, 2.5 kg entered becomes 2.5 in both. This runs only when the
                     // dialog returns OK.
                     smantellamentoClone.FgasRecuperato.MiscelaNonNota.Qtakg = smantellamentoClone.FgasRecuperato.Qtakg;
+                }
+                else
+                {
+                    smantellamentoClone.FgasRecuperato = fgasPrecedente;
                 }
             }
         }
