@@ -209,6 +209,11 @@ namespace Praticus.Forms
             {
                 components.Dispose();
             }
+            if (disposing && docLoaded && docManager != null)
+            {
+                docManager.CloseDocument();
+                docManager = null;
+            }
             base.Dispose(disposing);
         }
 
