@@ -36,7 +36,7 @@ namespace Praticus.Forms
             {
                 // Created lazily on first access and then reused for the lifetime of the
                 // application.
-                if (singletonFrmHelpNormativo == null)
+                if (singletonFrmHelpNormativo == null || singletonFrmHelpNormativo.IsDisposed)
                     singletonFrmHelpNormativo = new FrmHelpNormativo();
                 return singletonFrmHelpNormativo;
             }
@@ -100,9 +100,10 @@ namespace Praticus.Forms
         }
         private void FrmRifNormativa_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
-            // Cancelling the close keeps the single instance alive, so later calls to Instance
-            // reuse it and never hand out a disposed form. Without this, the next ShowHint after a
-            // close would fail on a disposed window.
+            // Cancelling a user close keeps the single instance alive, so later calls to Instance
+            // reuse it. Other close reasons (application exit, shutdown) are let through.
+            if (e.CloseReason != System.Windows.Forms.CloseReason.UserClosing)
+                return;
             e.Cancel = true;
             this.Hide();
         }
