@@ -241,7 +241,8 @@ namespace Praticus.Forms
                     try
                     {
                         FileStream fs = new FileStream( strImageSource, FileMode.Open, FileAccess.Read );
-                        picAnteprima.Image = Image.FromStream( fs );
+                        using ( Image img = Image.FromStream( fs ) )
+                            picAnteprima.Image = new Bitmap( img );
                         // Images larger than the 264x280 box are stretched to fill it.
                         // StretchImage does not keep the aspect ratio. Smaller images are centred
                         // at their own size.
