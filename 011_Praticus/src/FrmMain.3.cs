@@ -218,8 +218,9 @@ namespace Praticus
                 FrmDoc ActiveDocument = ActiveMdiChild as FrmDoc;
                 ActiveDocument.ControlloDocumento.CommmitDatiControllo();
                 bool result = ActiveDocument.SaveDocument(SaveAsMode: false, SaveAsName: true);
-                // After Save As the document is marked unmodified whatever SaveDocument returned.
-                ActiveDocument.DocManager.Documento.IsModified = false;
+                // After a successful Save As the document is marked unmodified.
+                if (result)
+                    ActiveDocument.DocManager.Documento.IsModified = false;
                 UnSetUndoButtonState();
             }
         }
