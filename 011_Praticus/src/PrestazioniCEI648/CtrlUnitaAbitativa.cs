@@ -29,6 +29,10 @@ namespace Praticus.PrestazioniCEI648
         /// Clone dell'unità abitativa da utilizzare per le modifiche
         /// </summary>
         private UnitaAbitativa unitaAbitativaClone = null;
+        /// <summary>
+        /// Stato di sola lettura impostato dal chiamante
+        /// </summary>
+        private bool readOnly = false;
         #endregion
 
         /// <summary>
@@ -96,7 +100,7 @@ namespace Praticus.PrestazioniCEI648
         /// <summary>
         /// Imposta il controllo in sola lettura
         /// </summary>
-        public override bool ReadOnly { set { base.ReadOnly = value; } }
+        public override bool ReadOnly { set { readOnly = value; base.ReadOnly = value; } }
 
         /// <summary>
         /// Carica le icone dei livelli e degli errori
@@ -201,8 +205,8 @@ namespace Praticus.PrestazioniCEI648
 
             // The load itself never counts as a change, even though the steps above assign values.
             isModificata = false;
-            // Each load leaves the control editable.
-            ReadOnly = false;
+            // Each load reapplies the read-only state last set by the caller.
+            ReadOnly = readOnly;
         }
 
         private void CmFirmaVerifica_EditValueChanged(object sender, EventArgs e)
