@@ -964,8 +964,8 @@ namespace Praticus.PrestazioniCEI648
 
 				if (livelloCalcolato == EnumLivelliPrestazione64_8V3.LIVELLO_1)
 				{
-					// Level 1 fills in only the bell and whichever intercom is required. STOA and
-					// QDSA are not changed here.
+					// Level 1 fills in the bell, whichever intercom is required, and STOA when
+					// neither STOA nor QDSA is present.
 					obbligoDotazione = (i == 0 || campanelloCittofonoConSistemaPresente || servizioVideocitofonicoPresente);
 					if (i == 1)
 					{
@@ -978,6 +978,11 @@ namespace Praticus.PrestazioniCEI648
 						if (!ListaDotazioni[i].Presente)
 							if (ListaDotazioni[i - 1].Presente)
 								obbligoDotazione = false;
+					}
+					else if (i == 4)
+					{
+						if (!ListaDotazioni[i].Presente && !ListaDotazioni[i + 1].Presente)
+							obbligoDotazione = true;
 					}
 				}
 				else if (livelloCalcolato == EnumLivelliPrestazione64_8V3.LIVELLO_2)
