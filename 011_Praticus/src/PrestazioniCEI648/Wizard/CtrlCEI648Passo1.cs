@@ -279,7 +279,7 @@ namespace Praticus.PrestazioniCEI648.Wizard
 
                     this.gridCtrlDettagliVani.RefreshDataSource();
 
-                    this.SetSeAreaTotale(unitaAbitativa.Area);
+                    this.AggiornaDatiUnitaAbitativa();
                 }
                 // This is set even when the user declines the deletion.
                 this.Modificato = true;
