@@ -116,12 +116,13 @@ namespace Praticus.PrestazioniCEI648.Wizard
 
         private void btnAggiungiDomotica_Click(object sender, EventArgs e)
         {
-            // New rows are user-defined, so they are editable, deletable and start as present, but
-            // the level is not recalculated until a checkbox changes or data is reloaded.
+            // New rows are user-defined, so they are editable, deletable and start as present, and
+            // the level is recalculated right away.
             Dettaglio dtl = new Dettaglio(StringhePrestazioni.DescrizioneDispositivo) { Modificabile = true, Presente = true };
             unitaAbitativa.ListaDomotica.Add(dtl);
             gridCtrlDomotica.RefreshDataSource();
             isDirty = true;
+            RicalcolaLivello();
         }
 
         private void btnEliminaDomotica_Click(object sender, EventArgs e)
@@ -135,6 +136,7 @@ namespace Praticus.PrestazioniCEI648.Wizard
                 {
                     bool esito = unitaAbitativa.ListaDomotica.Remove(dtl);
                     gridCtrlDomotica.RefreshDataSource();
+                    RicalcolaLivello();
                 }
                 // The step is flagged dirty even when the user answers No to the confirmation, so
                 // a declined deletion still counts as a change.
