@@ -389,18 +389,30 @@ namespace Praticus.QuadroElettrico
 		}
 
 		/// <summary>
-		/// Returns the reference-based hash from the base class, not one built from the fields, so
-		/// two filters that are Equal can still hash differently.
+		/// Builds the hash from integer and enum fields that Equals compares, so two filters that
+		/// are Equal hash the same.
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			unchecked
+			{
+				int hash = 17;
+				hash = hash * 31 + this.categoriaOggetto;
+				hash = hash * 31 + this.tipoCurva;
+				hash = hash * 31 + this.tipoPoliMinimo;
+				hash = hash * 31 + this.tipoPoliMassimo;
+				hash = hash * 31 + this.fasi;
+				hash = hash * 31 + this.tipoDifferenziale;
+				hash = hash * 31 + this.differenzialeSelettivo;
+				hash = hash * 31 + this.sottoTipologia;
+				hash = hash * 31 + this.tipoStruttura.GetHashCode();
+				return hash;
+			}
 		}
 
 		/// <summary>
 		/// Compares fields for equality. Doubles are compared exactly with ==, so values that
-		/// differ only by rounding are not equal. ConfrontoFusibilePdI, ConfrontoSezionatorePdI,
-		/// OrdinamentoIrNeutro, OrdinamentoFusibilePdI, OrdinamentoSezionatorePdI and
+		/// differ only by rounding are not equal. OrdinamentoIrNeutro and
 		/// CombinazioneComposizione are not part of the comparison. Anything that is not a
 		/// FiltroArticolo, null included, is not equal.
 		/// </summary>
@@ -435,9 +447,13 @@ namespace Praticus.QuadroElettrico
 					this.confrontoIrNeutro == f.confrontoIrNeutro &&
 					this.confrontoPI == f.confrontoPI &&
 					this.confrontoId == f.confrontoId &&
+					this.confrontoFusibilePdi == f.confrontoFusibilePdi &&
+					this.confrontoSezionatorePdi == f.confrontoSezionatorePdi &&
 					this.ordinamentoIn == f.ordinamentoIn &&
 					this.ordinamentoId == f.ordinamentoId &&
 					this.ordinamentoPI == f.ordinamentoPI &&
+					this.ordinamentoFusibilePdI == f.ordinamentoFusibilePdI &&
+					this.ordinamentoSezionatorePdI == f.ordinamentoSezionatorePdI &&
 					this.sottoTipologia == f.sottoTipologia &&
 					this.tipoStruttura == f.tipoStruttura &&
 					this.associabilita == f.associabilita)
