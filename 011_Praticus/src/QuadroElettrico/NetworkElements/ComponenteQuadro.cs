@@ -134,8 +134,12 @@ namespace Praticus.QuadroElettrico.NetworkElements {
             }
             int codiceCategoriaProtezione = XmlHelper.GetInt(xmlNode, $"{nameof(CategoriaProtezione)}{nameof(CategoriaProtezione.Codice)}", 0);
             // The category is looked up by code in DataStoreManager.CategorieProtezioni. If no
-            // code matches, Find yields null.
+            // code matches, a category that keeps the code read is used, so Save writes it back.
             this.CategoriaProtezione = DataStoreManager.CategorieProtezioni.Find(item => item.Codice == codiceCategoriaProtezione);
+            if (this.CategoriaProtezione == null) {
+                this.CategoriaProtezione = new CategoriaProtezione();
+                this.CategoriaProtezione.SetData(codiceCategoriaProtezione, string.Empty, string.Empty);
+            }
             ColoreLineaAccesa = (VectorDraw.Professional.vdObjects.vdColor.ColorType)XmlHelper.GetInt(xmlNode, nameof(ColoreLineaAccesa), 0);
 
             for (int i = 0; i < 3; i++) {
