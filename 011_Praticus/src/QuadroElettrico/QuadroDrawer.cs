@@ -107,7 +107,8 @@ namespace Praticus.QuadroElettrico
                     gPoint puntoIniziale = new gPoint(puntoInserimentoSuperioreDiSinistra.x, puntoInizialeDrawIngresso.y);
 
                     /* Disegno il simbolo del quadro. */
-                    DrawSimboloQuadro(new gPoint(0, 0));
+                    if (contatoreIngressi == 1)
+                        DrawSimboloQuadro(new gPoint(0, 0));
 
                     /* Disegno il blocco iniziale tutto attaccato al blocco del QUADRO */
                     if (contatoreIngressi == 1)
@@ -567,7 +568,7 @@ namespace Praticus.QuadroElettrico
                                 if (cordComAvalle.P.x != 0)
                                 {
                                     pStart = new gPoint(cordComAvalle.P.x, cordComAvalle.P.y);
-                                    if ((i + 1 - j) < numeroEntPagina && j > (numeroPagina * numeroEntPagina * numeroPagina) - numeroEntPagina)
+                                    if ((i + 1 - j) < numeroEntPagina && j > (numeroPagina * numeroEntPagina) - numeroEntPagina)
                                         pEnd = new gPoint(coordinateConnessioniProtezioni[j].P.x, cordComAvalle.P.y);
                                     else
                                         pEnd = new gPoint(0, cordComAvalle.P.y);
@@ -1641,6 +1642,8 @@ namespace Praticus.QuadroElettrico
 
                 /* Assegno il Prop per la classificazione */
                 vDrawBlock.XProperties.Add(StringheDisegno.ID).PropValue = "SimboloQuadro";
+
+                vDrawDocument.ActiveLayOut.Entities.AddItem(vDrawBlock);
 
                 vDrawBlock.Invalidate();
             }
