@@ -411,7 +411,7 @@ namespace Praticus.RTF.Antincendio
                             break;
                         case "TELEFONORT":
                             if (certificazioneImpianto.DatiGenerali.ResponsabileTecnico != null)
-                                buffer.Append(certificazioneImpianto.DatiGenerali.ResponsabileTecnico.Ruolo);
+                                buffer.Append(certificazioneImpianto.DatiGenerali.ResponsabileTecnico.Telefono);
                             break;
                         case "FAXRT":
                             if (certificazioneImpianto.DatiGenerali.ResponsabileTecnico != null)
