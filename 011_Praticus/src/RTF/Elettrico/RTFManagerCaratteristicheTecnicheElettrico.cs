@@ -445,7 +445,7 @@ namespace Praticus.RTF.Elettrico
                         break;
                     case "TELEFONORT":
                         if (this.certificazioneImpianto.DatiGenerali.ResponsabileTecnico != null)
-                            buffer.Append(this.certificazioneImpianto.DatiGenerali.ResponsabileTecnico.Ruolo);
+                            buffer.Append(this.certificazioneImpianto.DatiGenerali.ResponsabileTecnico.Telefono);
                         break;
                     case "FAXRT":
                         if (this.certificazioneImpianto.DatiGenerali.ResponsabileTecnico != null)
