@@ -22,8 +22,8 @@ namespace Praticus.RTF.Elettrico
 
         /// <summary>
         /// datoConfiguratore is cast with "as", so anything other than a ConformitaQuadro leaves
-        /// conformita null. Every board placeholder then throws, the catch swallows it, and the
-        /// buffer stays empty or partly written.
+        /// conformita null. Every board placeholder then throws, and is marked in the document as a
+        /// placeholder without a value.
         /// </summary>
         public RTFManagerConformitaQuadro(DocManager docManager, DatoConfiguratore datoConfiguratore, StampaDocumento stampaDocumento) 
         {
@@ -49,8 +49,9 @@ namespace Praticus.RTF.Elettrico
         }
 
         /// <summary>
-        /// Every branch leaves ret false, so the only output is the buffer. Any exception leaves in
-        /// the buffer whatever was appended before the throw.
+        /// Every branch leaves ret false, so the only output is the buffer. Any exception empties the
+        /// buffer and marks the placeholder as without a value, and the other placeholders are
+        /// still filled.
         /// </summary>
         protected override bool SetVariable(string variable, out StringBuilder buffer)
         {
@@ -166,7 +167,7 @@ namespace Praticus.RTF.Elettrico
                         break;
                     // A standard counts as applied if any description in NormeSeguite contains the
                     // substring, so "61439-2" matches any text that includes it. A null
-                    // NormeSeguite or a null Descrizione throws, and the placeholder stays empty.
+                    // NormeSeguite or a null Descrizione throws.
                     case "CHK_QUADRI_DI_POTENZA":
                         buffer.AppendFormat("{0} {1}",
                             WriteCheck(conformita.Quadro.NormeSeguite.Find(its => its.Descrizione.Contains("61439-2")) != null),
@@ -216,7 +217,8 @@ namespace Praticus.RTF.Elettrico
             }
             catch
             {
-
+                allowEmptyString = false;
+                buffer.Clear();
             }
 
             return ret;
