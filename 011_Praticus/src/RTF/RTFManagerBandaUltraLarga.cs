@@ -130,6 +130,8 @@ namespace Praticus.RTF
                             else
                             {
                                 var tavola = certificazioneImpianto.AllegatiETavole.Tavole.Find(tv => tv.Guid == dato.IdTavola);
+                                if (tavola == null)
+                                    break;
                                 path = Path.Combine(this.docManager.FolderPathTavole, tavola.FileVDCL);
                             }
                             // Image files are inserted directly. Any other file is first rendered
@@ -285,9 +287,8 @@ namespace Praticus.RTF
             if (inp.ListaScelteRTF != null && inp.ListaScelteRTF.Count > 0)
             {
                 var testoRtf = inp.ListaScelteRTF[0].TestoRelazione;
-                // This branch reads the control directly, so it expects an input that has a
-                // control bound.
-                if (inp.Control.Enabled && inp.GetDataElement() != null)
+                // When a control is bound, this branch also requires it to be enabled.
+                if ((inp.Control == null || inp.Control.Enabled) && inp.GetDataElement() != null)
                 {
                     testoRtf = testoRtf.Replace("$" + inp.Name + "$", inp.GetDataElement() + "");
                     sb.Append(this.ReplaceOtherValueInRTF(testoRtf));
