@@ -545,7 +545,7 @@ namespace Praticus.RTF
                                 break;
                             case "TELEFONORT":
                                 if(certificazioneImpianto.DatiGenerali.ResponsabileTecnico != null)
-                                    buffer.Append(certificazioneImpianto.DatiGenerali.ResponsabileTecnico.Ruolo);
+                                    buffer.Append(certificazioneImpianto.DatiGenerali.ResponsabileTecnico.Telefono);
                                 break;
                             case "FAXRT":
                                 if(certificazioneImpianto.DatiGenerali.ResponsabileTecnico != null)
@@ -2549,7 +2549,7 @@ namespace Praticus.RTF
                                 }
                             case "TELEFONORT":
                                 {
-                                    fVal = documento.Impresa.RuoloRT;
+                                    fVal = documento.Impresa.TelefonoRT;
                                     break;
                                 }
                             case "FAXRT":
