@@ -619,7 +619,7 @@ namespace Praticus.RTF.Termoidraulico
 			int dr11 = dataRow.CellsText("11)", "Controllo del funzionamento degli apparecchi (2.2.7)", this.rapporto.FunzionamentoApparecchio.GetTipoIdoneita());
 			sb.Append(dataRow);
 
-			int dr12 = dataRow.CellsText("12)", "Controllo materiali dei sistemi di evacuazione (2.3.1)", this.rapporto.ControlloEvacuazione.GetTipoIdoneita());
+			int dr12 = dataRow.CellsText("12)", "Controllo materiali dei sistemi di evacuazione (2.3.1)", this.rapporto.MaterialiPerCanali.GetTipoIdoneita());
 			sb.Append(dataRow);
 
 			int dr13 = dataRow.CellsText("13)", "Controllo della compatibilità tra canali/conditti di evacuazione e locali d'installazione (2.3.2)", this.rapporto.CompatibilitaLocaliInstallazione.GetTipoIdoneita());
