@@ -164,6 +164,7 @@ namespace Praticus.Stampa.Formati
 
             int count = 1;
             bool done = false;
+            attribute.Update();
 
             while (!done)
             {
