@@ -271,6 +271,8 @@ namespace Praticus.Stampa.Formati
             // The insert is created without being added to the layout. It is added only after its
             // attributes and scale are set, so it appears once and already complete.
             vdInsert cartiglio = DrawBloccoCartiglioFromZendaro(vdDocument, pCartigli, false, filePathCartiglio);
+            if (cartiglio == null)
+                return null;
 
             #region da popolare su cartiglio 
             // Every tag is optional. A tag missing from the block file is skipped silently, so the
@@ -402,6 +404,8 @@ namespace Praticus.Stampa.Formati
                     if (!System.IO.File.Exists(filePathTemporaneo))
                         documento.Impresa.Immagine.Save(filePathTemporaneo);
                 }
+                else if (!string.IsNullOrEmpty(nomeFileTemporaneo))
+                    System.IO.Directory.CreateDirectory(nomeFileTemporaneo);
                 // The definition is registered before the file is checked a second time. In the
                 // fallback case, the file is only written at this point.
                 vdImageDef imageDefinition = vdDoc.Images.Add(filePathTemporaneo);
