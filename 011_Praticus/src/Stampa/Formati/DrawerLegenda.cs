@@ -325,7 +325,7 @@ namespace Praticus.Stampa.Formati
                     insertContenitoreSimbolo.Yscale = 0.8;
                     insertContenitoreSimbolo.Layer = layer;
                     blockRiga.Entities.AddItem(insertContenitoreSimbolo);
-                    insertContenitoreDescrizione.Update();
+                    insertContenitoreSimbolo.Update();
                     if (insertSimbolo != null)
                     {
                         VectorDraw.Professional.vdPrimaries.vdBlock localBlock = insertSimbolo.Block;
