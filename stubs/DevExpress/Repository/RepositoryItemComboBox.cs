@@ -51,7 +51,7 @@ namespace DevExpress.XtraEditors.Controls
             foreach (T v in Enum.GetValues(typeof(T))) Add(new ImageComboBoxItem(describe(v), v));
             EndUpdate();
         }
-        internal ImageComboBoxItem GetItem(object value) { int i = IndexOfValue(value); return i < 0 ? null : this[i]; }
+        public ImageComboBoxItem GetItem(object value) { int i = IndexOfValue(value); return i < 0 ? null : this[i]; }
         internal int IndexOfValue(object value) { for (int i = 0; i < Count; i++) if (ValueEquals(this[i].Value, value)) return i; return -1; }
         /// <summary>Equal values; a number and an enum of that number match too.</summary>
         internal static bool ValueEquals(object a, object b)

@@ -1577,21 +1577,23 @@ namespace Praticus.UserControls.Antincendio
         private void chkReteProtezioneInterna_CheckedChanged(object sender, EventArgs e)
         {
             caratteristicheTecnicheClone.ReteInterna.EAttiva = chkReteProtezioneInterna.Checked;
-            if (caratteristicheTecnicheClone.ReteInterna.EAttiva)
+            if (caratteristicheTecnicheClone.ReteInterna.EAttiva &&
+                cmbTerminaleInterna.Properties.Items.GetItem((int)caratteristicheTecnicheClone.ReteInterna.TipoTerminale) == null)
             {
                 cmbTerminaleInterna.SelectedIndex = 0;
             }
             // Reloading after the flag changes re-enables or disables the panel and either fills
             // the editors from the clone or clears them. Setting the terminal index first means an
-            // activated network starts with the first item, "naspo", rather than an empty
-            // terminal.
+            // activated network whose stored terminal is not in the list starts with the first
+            // item, "naspo", rather than an empty terminal.
             LoadDatiAntincendio();
         }
 
         private void chkReteProtezioneEsterna_CheckedChanged(object sender, EventArgs e)
         {
             caratteristicheTecnicheClone.ReteEsterna.EAttiva = chkReteProtezioneEsterna.Checked;
-            if (caratteristicheTecnicheClone.ReteEsterna.EAttiva)
+            if (caratteristicheTecnicheClone.ReteEsterna.EAttiva &&
+                cmbTerminaleEsterna.Properties.Items.GetItem((int)caratteristicheTecnicheClone.ReteEsterna.TipoTerminale) == null)
             {
                 // The first external terminal item has value 2 ("soprasuolo"), not 0, because the
                 // external combo lists only values 2 and 3 of the terminal type.
