@@ -162,8 +162,9 @@ namespace Praticus.UserControls
                     XmlElement comunicazioneInterventi = doc.CreateElement("comunicazione_interventi");
                     comunicazioneInterventi.SetAttribute("xmlns:xsi", "http://www.w3.org/2001/XMLSchema-instance");
                     comunicazioneInterventi.SetAttribute("versione", "FGAS-IT-01.02.00");
-                    comunicazioneInterventi.SetAttribute("data_creazione_file", "2019-09-01");
-                    comunicazioneInterventi.SetAttribute("ora_creazione_file", "10:22:00");
+                    DateTime dataCreazioneFile = DateTime.Now;
+                    comunicazioneInterventi.SetAttribute("data_creazione_file", dataCreazioneFile.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture));
+                    comunicazioneInterventi.SetAttribute("ora_creazione_file", dataCreazioneFile.ToString("HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture));
                     comunicazioneInterventi.SetAttribute("xsi:noNamespaceSchemaLocation", "FGAS-ComunicazioneInterventi.xsd");
 
 
