@@ -145,7 +145,7 @@ namespace Praticus.Archivi.Biz
         public int AggiungiArchivio(IArchivioProduttoreView archivioProduttoreView)
         {
             var archivioProduttore = new ArchivioProduttore(archivioProduttoreView, SettoriArchivioProduttore.UTENTE);
-            // The insertion index is worked out from the state before LoadInfo runs.
+            // The constructor has already read the stored name and type, so the index follows them.
             var index = GetIndex(archivioProduttore);
             
             // carica tipoArchivio e sigla
