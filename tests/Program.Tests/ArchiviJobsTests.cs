@@ -190,6 +190,26 @@ namespace Program.Tests
             manager.EliminaArchivio(archivio);
         }
 
+        // J44: a new archive saved at once keeps the description, code and version the user gave it.
+        [Fact]
+        public void J44_ArchivioNuovoSalvato_TieneIDatiImmessi()
+        {
+            Produttori();
+            var view = new ArchivioProduttoreView { Nome = "Prova" + Guid.NewGuid().ToString("N").Substring(0, 8), Descrizione = "Archivio di prova", Sigla = "PRV", Versione = "2" };
+            var archivio = new ArchivioProduttore(view, SettoriArchivioProduttore.UTENTE);
+            creati.Add(archivio.FilePath);
+
+            archivio.Save();
+            using (var db = new DBContext(archivio.FilePath))
+            {
+                var riga = db.Versione.Single();
+                Assert.Equal(view.Nome, riga.Nome);
+                Assert.Equal("Archivio di prova", riga.Marca);
+                Assert.Equal("PRV", riga.Sigla);
+                Assert.Equal("2", riga.Versione);
+            }
+        }
+
         // J45: the hidden conversion page turns every xlsx of a folder into a producer archive of the
         // sector; the DCF conversion needs the PriMus component, which is absent, and makes nothing.
         [Fact]

@@ -195,6 +195,31 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void SalvaConNome_AnnullatoDallaFinestraPrincipale_LasciaLaPraticaDaSalvare()
+        {
+            string rossi = Salvata("Rossi", "Rossi");
+            using (var main = new Praticus.FrmMain(new string[0]))
+            {
+                var flags = BindingFlags.NonPublic | BindingFlags.Instance;
+                // The main window shown as behind the licence gate: without its load's web-licence check.
+                main.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), main, typeof(Praticus.FrmMain).GetMethod("FrmMain_Load", flags));
+                main.Show();
+                var args = new object[] { rossi, new ConversioneFormato(), false, false, null };
+                Assert.True((bool)typeof(Praticus.FrmMain).GetMethod("LoadDocument", flags).Invoke(main, args));
+                var frm = (FrmDoc)args[4];
+                Assert.Same(frm, main.ActiveMdiChild);
+                frm.DocManager.Documento.Committente.Cognome = "Bianchi";
+                frm.DocManager.Documento.IsModified = true;
+
+                Rispondi(() => typeof(Praticus.FrmMain).GetMethod("SalvaDocumentoConNome", flags).Invoke(main, null));
+                Assert.True(frm.DocManager.Documento.IsModified);
+                Assert.Equal(rossi, frm.DocManager.FilePath);
+                frm.DocManager.CloseDocument();
+                frm.Dispose();
+            }
+        }
+
+        [Fact]
         public void Salva_UnNomeSenzaEstensione_ScriveUnDiCo_CheTrascinatoSullaFinestraSiApre()
         {
             using (var frm = Nuova())

@@ -91,6 +91,17 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ExtractingAnEntryTheContainerLacks_ReportsFailure()
+        {
+            string container = Path.Combine(dir, "Relazione.DiCo");
+            Assert.True(ArchiveHelper.CreateArchiveFromDirectory(Path.GetDirectoryName(Write("doc/Relazione.txt", "testo")), container));
+            string output = Path.Combine(dir, "out", "estratto");
+            Assert.False(ArchiveHelper.ExtractArchiveFile(container, "/Documento.zip", output));
+            Assert.True(ArchiveHelper.ExtractArchiveFile(container, "/Relazione.txt", output));
+            Assert.Equal("testo", File.ReadAllText(output));
+        }
+
+        [Fact]
         public void ImportingAMissingFile_ThrowsTheStorageErrorInItalian()
         {
             ErrorMessages.SetCulture(new CultureInfo("it-IT"));
