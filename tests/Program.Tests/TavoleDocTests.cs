@@ -405,6 +405,33 @@ namespace Program.Tests
             Assert.True(linea.Deleted);
         }
 
+        // J30 a pipe picked and moved with "Sposta": its label, which carries the pipe's ID,
+        // moves with it by the same offset.
+        [Fact]
+        public void SpostaTubazione_EtichettaSpostataConLei()
+        {
+            ApriNuovaTavola();
+            var tubo = new vdPolyline(Documento, new Vertexes { Documento.CursorPosCCS(new System.Drawing.Point(100, 400)), Documento.CursorPosCCS(new System.Drawing.Point(300, 400)) });
+            var etichetta = new vdText { TextString = "Tubo 1", InsertionPoint = Documento.CursorPosCCS(new System.Drawing.Point(500, 100)) };
+            etichetta.SetUnRegisterDocument(Documento);
+            etichetta.setDocumentDefaults();
+            foreach (vdFigure f in new vdFigure[] { tubo, etichetta })
+            {
+                f.XProperties.Add("ID").PropValue = "1";
+                Documento.Model.Entities.AddItem(f);
+            }
+            gPoint primaTubo = new gPoint(tubo.VertexList[0]), primaEtichetta = new gPoint(etichetta.InsertionPoint);
+
+            Prendi(200, 400);
+            Clic(200, 400);
+            Clic(200, 300);
+            Premi("tbSposta");
+
+            Assert.True(tubo.VertexList[0].y > primaTubo.y);
+            Assert.Equal(tubo.VertexList[0].x - primaTubo.x, etichetta.InsertionPoint.x - primaEtichetta.x, 6);
+            Assert.Equal(tubo.VertexList[0].y - primaTubo.y, etichetta.InsertionPoint.y - primaEtichetta.y, 6);
+        }
+
         // J30 a text placed by a click on a sheet: its string, asked for, is typed; the text goes
         // on the text layer, and the pratica saved and opened again has it in its sheet.
         [Fact]
@@ -814,6 +841,31 @@ namespace Program.Tests
             Ridisegna();
             Linea();
             Assert.Equal(2, Documento.Model.Entities.OfType<vdLine>().Count());
+        }
+
+        // J32 "Carica sfondo" given up in its file dialog, then in the scale popup of a drawing
+        // file: a symbol inserted afterwards is not taken for part of the background (neither
+        // put on its layer nor marked as background).
+        [Fact]
+        public void CaricaSfondoAnnullato_SimboloNonFinisceNelloSfondo()
+        {
+            var simbolo = DataStoreManager.ArchivioSimboliElettricoProgramma.Blocchi.Single(b => b.Tipo == Praticus.EditorArchivioSimboli.Blocco.TipoBlocco.BLOCCO);
+            ApriNuovaTavola();
+            Premi("tbCaricaSfondo");
+            string dxf = Path.Combine(dir, "pianta.dxf");
+            File.WriteAllText(dxf, "");
+            dialogo = f => { if (f is FrmPopupCaricaFile) f.DialogResult = DialogResult.Cancel; else SalvaCome(dxf)(f); };
+            Premi("tbCaricaSfondo");
+            dialogo = null;
+
+            Premi("tbInserisciSimbolo");
+            Clic(200, 150);
+            Esc();
+            Campo<CtrlWrapperVDraw>(editor, "ctrlWrapperVDraw").OnObjectSelected(new ObjectSelectedEventArgs(simbolo, Praticus.Common.Enums.TipoArchivio.ELETTRICO));
+
+            vdInsert inserito = Documento.Model.Entities.OfType<vdInsert>().Single(i => i.Block.Name == simbolo.NomeBlocco);
+            Assert.NotEqual("LayerSfondo", inserito.Layer.Name);
+            Assert.Null(inserito.XProperties.FindName("LayerSfondo"));
         }
 
         // J32 "Sposta sfondo" on a picture background: the picture moves, its middle to the point
