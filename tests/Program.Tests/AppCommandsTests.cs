@@ -186,6 +186,9 @@ namespace Program.Tests
                 f.AddLineToLayout(doc, new gPoint(0, 0), new gPoint(30, 0), new vdColor(Color.Black), layer);
                 f.AddTextIfNotNull(doc, new gPoint(0, -5), "Quadro", layer, new vdColor(Color.Black), 2, VdConstVerJust.vdTextVerBaseLine, VdConstHorJust.vdTextHorCenter);
             }
+            string immagine = Path.Combine(dir, "logo.png");
+            File.WriteAllBytes(immagine, new byte[1]);
+            doc.Images.Add(immagine);
             string file = Path.Combine(dir, "pianta.dxf");
             var listener = new Listener();
 
@@ -197,6 +200,7 @@ namespace Program.Tests
             Assert.Equal("File salvato correttamente: \n" + file, Assert.Single(listener.Completed));
             Assert.Empty(listener.Errors);
             Assert.True(layer.Lock); // unlocked for the save only
+            Assert.Equal(immagine, doc.Images[0].FileName); // cut to the bare name for the save only
         }
 
         [Fact]
