@@ -246,6 +246,7 @@ namespace Praticus.DrawState.Disegno
 
                 // The newly added rectangle becomes the current object, so later style edits
                 // change it and are saved as defaults.
+                rettangolo.PropertyUpdated -= new PropertyUpdatedHandler(rettangolo_PropertyUpdated);
                 rettangolo = new Rettangolo(currentRect, vdraw.ActiveDocument);
                 rettangolo.PropertyUpdated += new PropertyUpdatedHandler(rettangolo_PropertyUpdated);
                 SetRettangolo();
