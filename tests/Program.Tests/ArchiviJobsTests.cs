@@ -570,6 +570,40 @@ namespace Program.Tests
             }
         }
 
+        // J47 the electrical library of two pratiche opened one after the other: the second pratica
+        // gets the drawing of its own library, not the one of the first.
+        [Fact]
+        public void J47_LibreriaDelDocumento_QuellaDellaPraticaAperta()
+        {
+            const System.Reflection.BindingFlags statico = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static;
+            string dir = Path.Combine(Path.GetTempPath(), "j47-" + Guid.NewGuid().ToString("N"));
+            var manager = typeof(Praticus.EditorArchivioSimboli.FrmVDraw).Assembly.GetType("Praticus.EditorArchivioSimboli.FrmVdrawManager");
+            var stato = manager.GetFields(statico).Where(f => !f.IsLiteral && !f.IsInitOnly).ToDictionary(f => f, f => f.GetValue(null));
+            try
+            {
+                foreach (var campo in stato.Keys) campo.SetValue(null, null);
+                foreach (var nome in new[] { "Prima", "Seconda" })
+                {
+                    var documento = new Documento { TempFolderPath = Path.Combine(dir, nome) };
+                    Directory.CreateDirectory(documento.TempFolderPath);
+                    var libreria = new VectorDraw.Professional.vdObjects.vdDocument();
+                    libreria.New();
+                    var blocco = new VectorDraw.Professional.vdPrimaries.vdBlock { Name = "Presa" + nome };
+                    blocco.SetUnRegisterDocument(libreria);
+                    libreria.Blocks.AddItem(blocco);
+                    Assert.True(libreria.SaveAs(documento.FilePathArchivioSimboliElettriciVDCL));
+
+                    var frm = (Praticus.EditorArchivioSimboli.FrmVDraw)manager.GetMethod("GetFrmVdrawArchivioDocumentoElettrico", statico).Invoke(null, new object[] { documento });
+                    Assert.NotNull(frm.VDraw.ActiveDocument.Blocks.FindName("Presa" + nome));
+                }
+            }
+            finally
+            {
+                foreach (var c in stato) c.Key.SetValue(null, c.Value);
+                if (Directory.Exists(dir)) Directory.Delete(dir, true);
+            }
+        }
+
         // Issue 42 item 5: Chiudi on the electrical library opened from the main window's ribbon ends
         // the dialog and gives the main window back.
         [Fact]

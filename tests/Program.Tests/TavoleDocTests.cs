@@ -432,6 +432,29 @@ namespace Program.Tests
             Assert.Equal(tubo.VertexList[0].y - primaTubo.y, etichetta.InsertionPoint.y - primaEtichetta.y, 6);
         }
 
+        // J30 pipes with their joints shown: a gas pipe drawn between two clicks and ended with the
+        // right button, then a second one begun with a click and left with the right button. The
+        // joint of the pipe left goes away; the first pipe keeps its two joints.
+        [Fact]
+        public void Tavola_TubazioneLasciata_GiuntiDelleAltreRestano()
+        {
+            Tavola tavola = ApriNuovaTavola();
+            frm.DocManager.Documento.DefaultManager.MostraGiunti = true;
+            Action destro = () => Evento("OnMouseDown", new MouseEventArgs(MouseButtons.Right, 1, 200, 200, 0));
+            Clic(100, 300);
+            Clic(300, 300);
+            input.Enqueue(destro);
+            Clic(100, 400);
+            input.Enqueue(destro);
+            Premi("tbInserisciTuboGas");
+            input.Clear();
+
+            var tubo = Assert.Single(tavola.EntitaTavola);
+            var giunti = Documento.Model.Entities.OfType<vdCircle>().Where(c => !c.Deleted && c.Layer.Name == "LayerGiunti").ToList();
+            Assert.Equal(2, giunti.Count);
+            Assert.All(giunti, g => Assert.Equal(tubo.Id, g.XProperties.FindName("ID").PropValue.ToString()));
+        }
+
         // J30 a text placed by a click on a sheet: its string, asked for, is typed; the text goes
         // on the text layer, and the pratica saved and opened again has it in its sheet.
         [Fact]
