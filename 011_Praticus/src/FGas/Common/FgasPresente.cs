@@ -81,13 +81,13 @@ namespace Praticus.FGas.Common
         {
             XmlDocument doc = xmlNode.OwnerDocument;
             XmlNode fgasPresente = doc.CreateNode(XmlNodeType.Element, "fgas_presente", string.Empty);
-            // The non-short-circuit | evaluates both sides; with save true the base gas data is
-            // always written and the mixture is skipped.
+            // With save true the base gas data is written, and the mixture too when one is
+            // present; with save false (the export) a mixture is written instead of the base data.
             if (!this.PresenzaMiscelaNonNota | save)
             {
                 base.Save(fgasPresente, save);
             }
-            else if(PresenzaMiscelaNonNota)
+            if(PresenzaMiscelaNonNota)
             {
                miscelaNonNota.Save(fgasPresente);
             }
