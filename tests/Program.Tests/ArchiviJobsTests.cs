@@ -439,6 +439,33 @@ namespace Program.Tests
             }
         }
 
+        // J50: a notice whose installation found and recovered an unknown mixture (2.5 and 1.5 kg):
+        // the register saved and read back keeps both quantities, and the export then writes them.
+        [Fact]
+        public void J50_MiscelaNonNotaRitrovataNelRegistro()
+        {
+            var comunicazione = new ComunicazioneIntervento { Operatore = new Operatore { Denominazione = "Freddo srl" } };
+            comunicazione.Interventi.Add(new Praticus.FGas.Common.Intervento());
+            var installazione = comunicazione.Interventi[0].Installazione;
+            installazione.FgasPresente = new FgasPresente { PresenzaMiscelaNonNota = true };
+            installazione.FgasPresente.MiscelaNonNota.Qtakg = 2.5m;
+            installazione.FgasRecuperato = new FGasRecuperato { PresenzaMiscelaNonNota = true };
+            installazione.FgasRecuperato.MiscelaNonNota.Qtakg = 1.5m;
+            var doc = new XmlDocument();
+            doc.AppendChild(doc.CreateElement("Root")).AppendChild(new ArchivioInterventiFGasManager { ListaComunicazioneInterventi = new List<ComunicazioneIntervento> { comunicazione } }.Save(doc));
+            var dopo = new ArchivioInterventiFGasManager();
+            dopo.Load(doc.DocumentElement);
+
+            var riletta = Assert.Single(dopo.ListaComunicazioneInterventi).Interventi.Single().Installazione;
+            Assert.Equal(2.5m, riletta.FgasPresente.MiscelaNonNota.Qtakg);
+            Assert.Equal(1.5m, riletta.FgasRecuperato.MiscelaNonNota.Qtakg);
+            var esportato = new XmlDocument();
+            Assert.Single(dopo.ListaComunicazioneInterventi).Save(esportato.AppendChild(esportato.CreateElement("comunicazione_interventi")), false);
+            Assert.Equal("2.5", esportato.SelectSingleNode("//fgas_presente/miscela_non_nota/qtakg").InnerText);
+            Assert.Null(esportato.SelectSingleNode("//fgas_presente/fgas"));
+            Assert.Null(esportato.SelectSingleNode("//fgas_recuperato/fgas"));
+        }
+
         // J51: the F-Gas entry (ComunicazioneInterventi_Click, tbGestioneFGas_ItemClick) opens, after
         // the heating module's check, the notices window in the main window, with the ribbon's F-Gas
         // layout: the F-Gas registers in place of the other archives.

@@ -534,6 +534,31 @@ namespace Program.Tests
             Assert.Equal("IdranteEsternoSoprasuolo", caratteristiche.ReteEsterna.TipoTerminale.ToString());
         }
 
+        // J22: networks saved with the indoor hydrant and the underground hydrant: the page opened
+        // and left keeps both terminals.
+        [Fact]
+        public void CaratteristicheTecnicheAntincendio_TerminaliRiaperti()
+        {
+            var antincendio = Aggiungi(new Praticus.Common.Antincendio.CertificazioneImpiantoAntincendio());
+            var lavori = new InputListaStringheCostanti { Name = "Desc_interv", Label = "Interventi" };
+            var elenco = new Praticus.Common.DataElements.DatoListaStringhe();
+            elenco.ListaValori.Add(new Praticus.Common.DataElements.DatoStringa("Impianto antincendio", false));
+            lavori.SetDataElement(elenco, false);
+            Sezione(antincendio, "Interventi", lavori);
+            Sezioni(antincendio, SezioneInput.TipoSpecialeSezioneInput.CaratteristicheTecniche);
+            var caratteristiche = (Praticus.Common.Antincendio.CaratteristicheTecnicheAntincendio)antincendio.CaratteristicheTecniche;
+            caratteristiche.ReteInterna.EAttiva = true;
+            caratteristiche.ReteInterna.TipoTerminale = Praticus.Common.Antincendio.EnumsAntincendio.EnumTipoTerminale.IdranteInterno;
+            caratteristiche.ReteEsterna.EAttiva = true;
+            caratteristiche.ReteEsterna.TipoTerminale = Praticus.Common.Antincendio.EnumsAntincendio.EnumTipoTerminale.IdranteEsternoSottosuolo;
+            Pagina<Praticus.UserControls.Antincendio.CtrlCaratteristicheTecnicheImpiantoAntincendio>(antincendio.SezioniInput[1]);
+            Pagina<CtrlProfessionista>(dm.Documento.Tecnico);
+
+            caratteristiche = (Praticus.Common.Antincendio.CaratteristicheTecnicheAntincendio)antincendio.CaratteristicheTecniche;
+            Assert.Equal("IdranteInterno", caratteristiche.ReteInterna.TipoTerminale.ToString());
+            Assert.Equal("IdranteEsternoSottosuolo", caratteristiche.ReteEsterna.TipoTerminale.ToString());
+        }
+
         // J23: the materials used: emptying the list asks first; No keeps it, Yes empties it.
         [Fact]
         public void MaterialiUtilizzati_SvuotaDopoConferma()
@@ -1155,6 +1180,26 @@ namespace Program.Tests
                 fgas.EsportaInterventoFGas();
                 Assert.Equal(new[] { "Selezionare almeno un intervento" }, mostrati);
             }
+        }
+
+        // J51: in an installation's intervention, the dialogs of the gas found and of the gas
+        // recovered cancelled: no empty gas reaches the intervention.
+        [Fact]
+        public void ComunicazioneFGas_GasAnnullatoNonResta()
+        {
+            var installazione = new Praticus.FGas.Common.Installazione();
+            using (var f = new Form())
+            {
+                var ctrl = new Praticus.FGas.UserControls.CtrlInstallazione();
+                f.Controls.Add(ctrl);
+                ctrl.SetData(installazione);
+                Clic(ctrl, "btnFGasPresenti_Click");
+                Clic(ctrl, "btnFGasRecuperati_Click");
+                ctrl.Commit();
+            }
+            Assert.Equal(2, mostrati.Count);
+            Assert.Null(installazione.FgasPresente);
+            Assert.Null(installazione.FgasRecuperato);
         }
 
         static IEnumerable<Control> Nodi(Control c) => c.Controls.Cast<Control>().SelectMany(x => Nodi(x).Prepend(x));
