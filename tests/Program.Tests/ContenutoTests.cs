@@ -1182,6 +1182,20 @@ namespace Program.Tests
             }
         }
 
+        // J51: a maintenance intervention opened again shows the maintenance form in front.
+        [Fact]
+        public void ComunicazioneFGas_InterventoRiapertoColSuoModulo()
+        {
+            using (var f = new Form())
+            {
+                var ctrl = new Praticus.FGas.UserControls.CtrlIntervento();
+                f.Controls.Add(ctrl);
+                ctrl.SetData(new Praticus.FGas.Common.Intervento { TipoImpianto = Praticus.FGas.Common.Intervento.EnumTipoImpianto.Manutenzione });
+                var manutenzione = (Control)ctrl.GetType().GetField("ctrlManutenzione", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ctrl);
+                Assert.Equal(0, manutenzione.Parent.Controls.GetChildIndex(manutenzione));
+            }
+        }
+
         // J51: in an installation's intervention, the dialogs of the gas found and of the gas
         // recovered cancelled: no empty gas reaches the intervention.
         [Fact]
