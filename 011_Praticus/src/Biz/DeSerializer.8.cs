@@ -261,23 +261,18 @@ namespace Praticus.Biz
                             }
                             else
                             {
-                                // The grouping node is AND or OR according to the condition built
-                                // so far, not according to the operator just read.
-                                if (conditionCurrent is ConstraintConditionAND)
+                                // Each further Operator takes the whole tree built so far as its
+                                // left operand. A, AND B, OR C gives OR(AND(A, B), C).
+                                ConstraintCondition conditionLoaded = LoadCondition(attivita, nodoXsdCondition);
+                                if (conditionLoaded is ConstraintConditionAND)
                                 {
-                                    ConstraintConditionAND newConditionAnd = new ConstraintConditionAND();
-                                    newConditionAnd.FirstCondition = conditionCurrent;
-                                    conditionCurrent = LoadCondition(attivita, nodoXsdCondition);
-                                    newConditionAnd.SecondCondition = conditionCurrent;
-                                    conditionCurrent = newConditionAnd;
+                                    ((ConstraintConditionAND)conditionLoaded).FirstCondition = conditionCurrent;
+                                    conditionCurrent = conditionLoaded;
                                 }
-                                else if (conditionCurrent is ConstraintConditionOR)
+                                else if (conditionLoaded is ConstraintConditionOR)
                                 {
-                                    ConstraintConditionOR newConditionOr = new ConstraintConditionOR();
-                                    newConditionOr.FirstCondition = conditionCurrent;
-                                    conditionCurrent = LoadCondition(attivita, nodoXsdCondition);
-                                    newConditionOr.SecondCondition = conditionCurrent;
-                                    conditionCurrent = newConditionOr;
+                                    ((ConstraintConditionOR)conditionLoaded).FirstCondition = conditionCurrent;
+                                    conditionCurrent = conditionLoaded;
                                 }
                             }
                         }
