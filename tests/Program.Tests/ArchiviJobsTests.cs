@@ -466,6 +466,34 @@ namespace Program.Tests
             Assert.Null(esportato.SelectSingleNode("//fgas_recuperato/fgas"));
         }
 
+        // J50: a requirement the user added to the booklet descriptions is found again after a
+        // restart: the close packs it into the user archive, the next start reads it.
+        [Fact]
+        public void J50_DescrizioniLibrettoRitrovateDopoRiavvio()
+        {
+            Core.Initialise();
+            byte[] installato = File.ReadAllBytes(PathManager.FilePathArchivioUtente);
+            var requisiti = DataStoreManager.ArchivioDescrizioniLibrettoUtente.Requisiti;
+            var prima = requisiti.ToList();
+            try
+            {
+                requisiti.Clear();
+                requisiti.Add(new Praticus.Common.LibrettoUsoManutenzione.Requisito { Materiale = "Interruttore differenziale", Codice = "R-1", Descrizione = "Verifica del differenziale" });
+
+                Core.CloseDown();
+                requisiti.Clear();
+                Core.Initialise();
+
+                Assert.Equal("Verifica del differenziale", Assert.Single(requisiti).Descrizione);
+            }
+            finally
+            {
+                requisiti.Clear();
+                requisiti.AddRange(prima);
+                File.WriteAllBytes(PathManager.FilePathArchivioUtente, installato);
+            }
+        }
+
         // J51: the F-Gas entry (ComunicazioneInterventi_Click, tbGestioneFGas_ItemClick) opens, after
         // the heating module's check, the notices window in the main window, with the ribbon's F-Gas
         // layout: the F-Gas registers in place of the other archives.

@@ -437,6 +437,31 @@ namespace Program.Tests
             Assert.Equal(string.Empty, marca.Control.Text);
         }
 
+        // J21 rule with two operators, saved with the pratica and reopened: "SPD and quadro, or
+        // deroga" comes back as (SPD and quadro) or deroga, as it was written.
+        [Fact]
+        public void Vincolo_ConDueOperatoriSalvatoERiaperto()
+        {
+            var elettrico = Aggiungi(Elettrico());
+            var spd = new InputCheckBox { Guid = "chk-spd", Name = "Spd", Label = "SPD presente" };
+            var quadro = new InputCheckBox { Guid = "chk-quadro", Name = "Quadro", Label = "Quadro presente" };
+            var deroga = new InputCheckBox { Guid = "chk-deroga", Name = "Deroga", Label = "Deroga" };
+            var marca = new InputText { Guid = "txt-marca", Name = "MarcaSpd", Label = "Marca SPD" };
+            Sezione(elettrico, "Dati impianto", spd, quadro, deroga, marca);
+            Func<Input, ConstraintSimpleCondition> spuntato = c => new ConstraintSimpleCondition { ControlGuid = c.Guid, ControlValue = new Praticus.Common.DataElements.DatoBoolean(true), Tipo = ConstraintCondition.TipoCondizione.EQUALS_TO };
+            var vincolo = new Constraint();
+            vincolo.ListaCondizioni.Add(new ConstraintConditionOR { FirstCondition = new ConstraintConditionAND { FirstCondition = spuntato(spd), SecondCondition = spuntato(quadro) }, SecondCondition = spuntato(deroga) });
+            vincolo.ListaAzioni.Add(new ConstraintAction { Tipo = ConstraintAction.TipoAction.SET_STATE, ControlGuid = marca.Guid, ControlValue = new Praticus.Common.DataElements.DatoStringa("ENABLED", false) });
+            elettrico.ListaConstraint.Add(vincolo);
+            Sezioni(elettrico);
+
+            var riletta = Riaperta().Certificazioni.Single().ListaConstraint.Single().ListaCondizioni.Single();
+            var o = Assert.IsType<ConstraintConditionOR>(riletta);
+            var e = Assert.IsType<ConstraintConditionAND>(o.FirstCondition);
+            Assert.Equal(new[] { "chk-spd", "chk-quadro", "chk-deroga" },
+                new[] { e.FirstCondition, e.SecondCondition, o.SecondCondition }.Select(c => Assert.IsType<ConstraintSimpleCondition>(c).ControlGuid));
+        }
+
         // J21 rule (EventFactory formula): a whole-number field computed from two others by its
         // calculator button: their product; a division by zero gives 0.
         [Fact]
