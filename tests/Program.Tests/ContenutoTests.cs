@@ -1109,6 +1109,29 @@ namespace Program.Tests
             Assert.Equal("Verdi", ((CertificazioneImpiantoGAS)Riaperta().Certificazioni.Single()).RapportiRTV.Single().Dati.CognomeUtilizzatore);
         }
 
+        // J25: an RTV report whose only document is the declaration of conformity to the rules
+        // ("Dichiarazione di rispondenza") does not show "Nessun documento disponibile" on its page.
+        [Fact]
+        public void RapportoRTV_ConDichiarazioneDiRispondenzaNonSenzaDocumenti()
+        {
+            var gas = (CertificazioneImpiantoGAS)Aggiungi(Gas());
+            Sezioni(gas);
+            passi.Enqueue(f =>
+            {
+                var scheda = Nodi(f).OfType<CtrlDatiRapportoTecnicoVerifica>().First();
+                var clone = (Praticus.Common.Termoidraulico.RTV.RapportoTecnicoVerifica)scheda.GetType().GetField("rapportoClone", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(scheda);
+                clone.Dati.CognomeUtilizzatore = "Verdi";
+                Clic(f, "btnConferma_Click");
+            });
+            Pagina<CtrlRapportiTecniciVerifica>(gas.RapportiRTV).AggiungiRapporto();
+            var rapporto = Assert.Single(gas.RapportiRTV);
+
+            rapporto.Dati.DichiarazioneRispondenza = "Rispondenza n. 12";
+            var pagina = Pagina<CtrlRapportoRTV>(rapporto);
+            Assert.True(Campo<CheckEdit>(pagina, "chkRispondenzaConAllegati").Checked);
+            Assert.False(Campo<CheckEdit>(pagina, "chkNessunDocumento").Checked);
+        }
+
         // J24: two A/12 modules added through their dialog, of 27.5 and 18 kW, each compose their
         // own print from their page.
         [Fact]

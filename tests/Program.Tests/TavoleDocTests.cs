@@ -481,6 +481,30 @@ namespace Program.Tests
             }
         }
 
+        // J30 a sheet whose PDF background was loaded at a quarter of its size, with a pipe whose
+        // label is hidden and whose diameter is not shown on it: the pratica saved and opened
+        // again keeps the background's scale, the hidden label and the diameter.
+        [Fact]
+        public void Tavola_ScalaSfondoEEtichettaNascostaSalvate()
+        {
+            Tavola tavola = ApriNuovaTavola();
+            Seleziona(impianto);
+            tavola.ScalaSfondo = 0.25;
+            var tubo = new Praticus.Common.Tavole.EntitaTavola { Phi = "20", EtichettaVisibile = false };
+            tubo.OpzioniVisualizzazione.VisualizzaPhi = false;
+            tavola.EntitaTavola.Add(tubo);
+
+            using (var riaperta = SalvaERiapri())
+            {
+                Tavola salvata = riaperta.DocManager.Documento.Certificazioni.Single().AllegatiETavole.Tavole.Single();
+                Assert.Equal(0.25, salvata.ScalaSfondo);
+                var entita = salvata.EntitaTavola.Single();
+                Assert.False(entita.EtichettaVisibile);
+                Assert.Equal("20", entita.Phi);
+                riaperta.DocManager.CloseDocument();
+            }
+        }
+
         /// <summary>The pratica saved as the user saves it (its file named in the save dialog), closed and opened again.</summary>
         FrmDoc SalvaERiapri()
         {
