@@ -658,7 +658,7 @@ namespace Solrozo.Stampa.RTF
 			if (listaBlocchi.Count > 0)
 			{
 				// aggiungo all'RTF la parte fino alla fine dell'RTF originale
-				if (idOld < sb.Length - 1)
+				if (idOld < sb.Length)
 				{
 					for (int i = idOld; i < sb.Length; i++)
 						returnSB.Append(sb[i]);
