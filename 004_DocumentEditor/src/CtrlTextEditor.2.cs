@@ -250,14 +250,16 @@ namespace DocumentEditor
         /// <summary>
         /// Puts the zoom field back to "100%" when it holds any other percentage, for example
         /// "150%" becomes 150 after the "%" is stripped, which is not 100. An empty string is left
-        /// as it is. Text that is not a number after the "%" is removed makes int.Parse throw
-        /// FormatException.
+        /// as it is. Text that is not a number after the "%" is removed counts as a value other
+        /// than 100%.
         /// </summary>
         protected override void ValidateZoom()
         {
-            if (((string)fontSizeEditItem.EditValue).Length > 0)
+            string testoZoom = Convert.ToString(fontSizeEditItem.EditValue);
+            if (testoZoom.Length > 0)
             {
-                if (int.Parse(((string)fontSizeEditItem.EditValue).Replace("%", string.Empty)) != 100)
+                int valoreZoom;
+                if (!int.TryParse(testoZoom.Replace("%", string.Empty), out valoreZoom) || valoreZoom != 100)
                 {
                     // The change handler is detached around this assignment so that resetting the
                     // value does not fire a zoom change. ResetZoom assigns the same value with the
