@@ -232,6 +232,24 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void Replace_ReplacesAMatchThatDiffersOnlyInCase()
+        {
+            using (var editor = new Editor())
+            using (var find = new FindReplaceControl())
+            {
+                editor.TestoCorrente = @"{\rtf1\ansi Impianto A e poi impianto B\par}";
+                find.SetEditor(editor.TextEditor);
+                find.Controls.Find("txtTrova", true)[0].Text = "impianto";
+                find.Controls.Find("txtSostituisci", true)[0].Text = "quadro";
+                var replace = find.Controls.Find("btnSostituisci", true)[0];
+                // The first click finds and selects "Impianto", the second replaces it.
+                Click(replace);
+                Click(replace);
+                Assert.StartsWith("quadro A e poi impianto B", editor.TextEditor.Text);
+            }
+        }
+
+        [Fact]
         public void ParagraphSpacingAndBorder_SetInTheirDialogs_AreInTheSavedRtf_AndSurviveReading()
         {
             using (var editor = new Editor())

@@ -82,6 +82,42 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void AnEmptyField_IsMarked_AndTheOtherVariablesAreStillFilled()
+        {
+            var relazione = new Relazione { Committente = null };
+            relazione.Materiali.Add(new Materiale { Codice = "CV-01", Descrizione = "Cavo FG16" });
+
+            string rtf = relazione.ElaboraRTF(new StringBuilder(Template));
+
+            Assert.Contains("#Valore non presente per il tag: COMMITTENTE#", rtf);
+            Assert.Contains("CV-01", rtf);
+            Assert.DoesNotContain("#MATERIALI#", rtf);
+        }
+
+        [Fact]
+        public void ATableFollowedByText_StaysOnTheSamePage()
+        {
+            var relazione = new Relazione { Committente = "Rossi" };
+            relazione.Materiali.Add(new Materiale { Codice = "CV-01", Descrizione = "Cavo FG16" });
+
+            string rtf = relazione.ElaboraRTF(new StringBuilder(Template));
+
+            Assert.Contains("CV-01", rtf);
+            Assert.DoesNotContain(@"\page", rtf);
+        }
+
+        [Fact]
+        public void ASubscriptInAColumnCaption_IsWrittenAsSubscript()
+        {
+            // A table writes each column caption this way into its heading row.
+            var sb = new StringBuilder();
+            RTFComposerBase.HtmlToRTFTextSubscript(sb, "I<sub>n</sub> interruttore");
+
+            Assert.Equal(@"I{\sub n} interruttore", sb.ToString());
+            Assert.Equal(@"{\sub b}", RTFComposerBase.HtmlToRTFTextSubscript("<sub>b</sub>"));
+        }
+
+        [Fact]
         public void AMissingVariable_IsMarkedInTheText()
         {
             var relazione = new Relazione { Committente = "Rossi" };
