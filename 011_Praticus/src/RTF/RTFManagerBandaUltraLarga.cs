@@ -589,7 +589,7 @@ namespace Praticus.RTF
                                 risultato = documento.Impresa.CAPRT;
                                 break;
                             case "TELEFONORT":
-                                risultato = documento.Impresa.RuoloRT;
+                                risultato = documento.Impresa.TelefonoRT;
                                 break;
                             case "FAXRT":
                                 risultato = documento.Impresa.FaxRT;
