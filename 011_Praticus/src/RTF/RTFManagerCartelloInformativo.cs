@@ -281,7 +281,7 @@ namespace Praticus.RTF
                         buffer.Append(documento.Impresa.CAPRT);
                         break;
                     case "|VAR|TELEFONORT":
-                        buffer.Append(documento.Impresa.RuoloRT);
+                        buffer.Append(documento.Impresa.TelefonoRT);
                         break;
                     case "|VAR|FAXRT":
                         buffer.Append(documento.Impresa.FaxRT);
