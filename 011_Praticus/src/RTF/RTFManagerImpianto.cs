@@ -1966,6 +1966,8 @@ namespace Praticus.RTF
                                 else
                                 {
                                     var tavola = certificazioneImpianto.AllegatiETavole.Tavole.Find(tv => tv.Guid == dato.IdTavola);
+                                    if(tavola == null)
+                                        break;
                                     percorsoFileDaInserire = Path.Combine(this.docManager.FolderPathTavole, tavola.FileVDCL);
                                 }
 
