@@ -104,10 +104,10 @@ namespace Praticus.RTF.Elettrico
         /// </summary>
         /// <param name="variable">Variabile</param>
         /// <param name="buffer">Buffer di stampa</param>
-        /// <returns>True se la variabile può essere convertita</returns>
+        /// <returns>True se il buffer va codificato per l'RTF: sempre false, perché il buffer contiene già codice RTF (le caselle di spunta)</returns>
         protected override bool SetVariable(string variable, out StringBuilder buffer)
         {
-            // true se il set ha avuto esito positivo
+            // false: il buffer non va codificato, contiene già codice RTF
             bool returnValue = false;
 
             // permetto stringhe vuote
