@@ -900,6 +900,24 @@ namespace Program.Tests
             Assert.Equal(2, elettrico.UnitaAbitativa.ListaVani.Single().LivelloRaggiunto);
         }
 
+        // J27: the correction of the dwelling to level 1 (ApportaModifiche, as FrmVerifiche runs
+        // it) with neither STOA nor QDSA adds the STOA, so the dwelling then passes level 1.
+        [Fact]
+        public void VerificheCEI648_CorrezioneAlLivello1AggiungeLoSTOA()
+        {
+            var elettrico = (CertificazioneImpiantoElettrico)Aggiungi(Elettrico());
+            Sezioni(elettrico);
+            var ua = elettrico.UnitaAbitativa;
+            ua.ListaVani.Add(new Praticus.PrestazioniCEI648.Vano { TipoVano = TipoVano.SOGGIORNO, Area = 15 });
+
+            ua.ApportaModifiche(EnumLivelliPrestazione64_8V3.LIVELLO_1);
+
+            Assert.True(ua.ListaDotazioni[4].Presente);
+            Assert.Equal(EnumLivelliPrestazione64_8V3.LIVELLO_1, ua.CalcolaLivello());
+            ua.CaricaVerifiche(EnumLivelliPrestazione64_8V3.LIVELLO_1, out bool verificaOk);
+            Assert.True(verificaOk);
+        }
+
         // J28: an attachment needs a title; once confirmed its file is copied into the pratica's
         // attachments folder, and removing it deletes that copy.
         [Fact]

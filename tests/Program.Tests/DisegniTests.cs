@@ -213,6 +213,23 @@ namespace Program.Tests
             Assert.Contains(doc.ActiveLayOut.Entities.Cast<vdFigure>(), f => (f as vdText)?.TextString == "Differenziale" || (f as vdMText)?.TextString == "Differenziale");
         }
 
+        // J34 the electrical panel: the single-line diagram of a panel with two protections at the
+        // top level shows the panel's symbol, once.
+        [Fact]
+        public void Quadro_SimboloDelQuadroUnaVolta()
+        {
+            var doc = NuovoDisegno();
+            foreach (var nome in new[] { "SimboloQuadro", "MT", "DIFF" }) Blocco(doc, nome);
+            var quadro = new Quadro();
+            var manager = Manager(quadro);
+            Esegui(manager, "AddComponenteFiglio", null, Categoria("MT"));
+            Esegui(manager, "AddComponenteFiglio", null, Categoria("DIFF"));
+
+            quadro.QuadroDrawer.Draw(doc, new Documento(), quadro);
+
+            Assert.Single(doc.ActiveLayOut.Entities.OfType<vdInsert>(), i => i.Block.Name == "SimboloQuadro");
+        }
+
         // A PDF's first page as a picture of the page's size (FrmLoadVD, as the RTF attachments
         // use it; the sheet's background: TavoleDocTests).
         [Fact]
