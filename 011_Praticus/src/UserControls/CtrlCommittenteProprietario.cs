@@ -475,6 +475,7 @@ namespace Praticus.UserControls {
             po.Proprietario.Comune = po.Committente.Comune;
             po.Proprietario.CodiceComune = po.Committente.CodiceComune;
             po.Proprietario.Indirizzo = po.Committente.Indirizzo;
+            po.Proprietario.NumeriCivico = po.Committente.NumeriCivico;
             // The residence flag is copied along with the municipality and its code. This lets the
             // reload pick the correct lookup or the foreign city field for the owner.
             po.Proprietario.ResidenzaInItalia = po.Committente.ResidenzaInItalia;
