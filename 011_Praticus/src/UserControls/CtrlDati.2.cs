@@ -498,7 +498,11 @@ namespace Praticus.UserControls
                             Praticus.Biz.ProgressManager.Stop();
                         }
                     }
-                    catch { }
+                    catch (Exception ex)
+                    {
+                        Praticus.Biz.ProgressManager.Stop();
+                        Praticus.Global.Core.ManageMessage.Warning("Impossibile creare il fascicolo: " + ex.Message, false);
+                    }
                 }
             }
         }
