@@ -378,10 +378,14 @@ namespace Praticus.UserControls
             {
                 // RTFManagerImpianto is the default; the branches below replace it only for a
                 // technical report, or for a typological descriptive report on gas. This path
-                // reads ci.TipoCertificazione, so here the data must be a CertificazioneImpianto.
+                // reads ci.TipoCertificazione only when the data is a CertificazioneImpianto.
                 manager = new RTFManagerImpianto(this.docManager, datoConfiguratore, stampaDocumento);
 
-                if (ci.TipoCertificazione == Enums.TipoCertificazione.IMPIANTO_ANTINCENDIO || ci.TipoCertificazione == Enums.TipoCertificazione.IMPIANTO_RIVELATORI)
+                if (ci == null)
+                {
+                    // Data that is not a certification keeps the default manager.
+                }
+                else if (ci.TipoCertificazione == Enums.TipoCertificazione.IMPIANTO_ANTINCENDIO || ci.TipoCertificazione == Enums.TipoCertificazione.IMPIANTO_RIVELATORI)
                 {
                     if (stampaDocumento.ModelloPerStampa.Proprieta.TipoModello == Enums.SottoCategoriaModelloPerStampa.RelazioneTecnica)
                         manager = new RTF.Antincendio.RTFManagerCaratteristicheTecnicheAntincendio(this.docManager, datoConfiguratore, stampaDocumento);
