@@ -455,9 +455,9 @@ namespace Praticus.UserControls
 
         #region Evento stampa modello
         /// <summary>
-        /// Unlike the document handler, this one always replaces the technical manager with the one
-        /// from the Impresa node before checking it. The question below therefore appears only when
-        /// the firm provides none.
+        /// Unlike the document handler, this one fills a missing technical manager with the one
+        /// from the Impresa node before checking it, keeping one already set. The question below
+        /// therefore appears only when the firm provides none either.
         /// </summary>
         private void CtrlStampaModello_StampaDocumentoEvent(object sender, StampaDocumentoEventArgs e)
         {
@@ -465,7 +465,7 @@ namespace Praticus.UserControls
             {
                 if (e.CertificazioneImpianto != null)
                 {
-                    e.CertificazioneImpianto.DatiGenerali.ResponsabileTecnico = docManager.Documento.Impresa.GetResponsabileTecnico();
+                    e.CertificazioneImpianto.DatiGenerali.ResponsabileTecnico = e.CertificazioneImpianto.DatiGenerali.ResponsabileTecnico ?? docManager.Documento.Impresa.GetResponsabileTecnico();
                     if (e.CertificazioneImpianto.DatiGenerali.ResponsabileTecnico == null)
                     {
                         DialogResult result = MessageBoxExt.Question("Per l'impianto non è stato indicato il responsabile tecnico. Utilizzare le informazioni indicate nel nodo 'Impresa'?");
