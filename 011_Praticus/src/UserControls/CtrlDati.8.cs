@@ -281,7 +281,10 @@ namespace Praticus.UserControls
                 ctrl = ucFactory.GetControl(typeof(CtrlRelazioneTipologica).AssemblyQualifiedName);
             }
             else
+            {
+                tvDocumento.BeforeSelect -= tvDocumento_BeforeSelect;
                 tvDocumento.BeforeSelect += tvDocumento_BeforeSelect;
+            }
 
             return ctrl;
         }
