@@ -115,6 +115,7 @@ namespace Praticus.UserControls
 		/// </summary>
 		public override void Undo()
 		{
+			dgClone = impianto.DatiGenerali.Clone() as DatiGeneraliImpianto;
 			LoadData();
 		}
 
