@@ -60,12 +60,16 @@ namespace Praticus.UserControls
 
         public override void Commit()
         {
+            // The description reaches the sheet only here, so the drawings' nodes are renamed now.
+            bool rinominata = tavola.Descrizione != txtDescrizione.Text;
             tavola.Descrizione = txtDescrizione.Text;
             tavola.Elaborato = txtElaborato.Text;
             tavola.Revisione = txtRevisione.Text;
             tavola.Data = data.DateTime;
             // The print data date mirrors the sheet date so both stay equal after a commit.
             tavola.DatiStampa.Data = tavola.Data;
+            if (rinominata)
+                OnModifiedElencoTavole(new ModifyElencoTavoleEventArgs(impianto, impianto.AllegatiETavole.Tavole));
         }
 
         public override bool ValidateData()
@@ -81,12 +85,12 @@ namespace Praticus.UserControls
 
             //Verifica se la tavola ha lo stesso nome di una delle 
             //tavole già presenti nell'impianto passato.
-            tavola.Descrizione = txtDescrizione.Text;
+            string descrizione = txtDescrizione.Text;
             foreach (Tavola currentTavola in impianto.AllegatiETavole.Tavole)
             {
                 // The sheet being edited sits in the same list, so it is skipped by comparing
                 // Guids. The text comparison is case-sensitive and ordinal.
-                if(currentTavola.Descrizione.Equals(tavola.Descrizione) && currentTavola.Guid.ToString() != tavola.Guid.ToString())
+                if(currentTavola.Descrizione.Equals(descrizione) && currentTavola.Guid.ToString() != tavola.Guid.ToString())
                     tavolaConStessaDescrizione = true;
             }
 
