@@ -523,6 +523,9 @@ namespace Praticus.UserControls
             impresaCloned.GetResponsabileTecnico().Nome = txtNomeTitolare.Text;
             impresaCloned.GetResponsabileTecnico().Cognome = txtCognomeTitolare.Text;
             impresaCloned.GetResponsabileTecnico().CodiceFiscale = txtCodiceFiscaleTitolare.Text;
+
+            hasChanges = true;
+            OnDataChanged(new DataChangedEventArgs(true));
         }
 
         private void btnReimpostaComuneDitta_Click(object sender, EventArgs e)
@@ -689,7 +692,7 @@ namespace Praticus.UserControls
                         // The size is compared with the PictureEdit's own bounds, 168x112 in the
                         // designer.
                         if (image.Width > picLogo.Width || image.Height > picLogo.Height)
-                            ImageManager.Resize(selectedImagePath, System.Drawing.Imaging.ImageFormat.Png);
+                            ImageManager.Resize(destinationPath, System.Drawing.Imaging.ImageFormat.Png);
 
                         impresaCloned.Immagine = image;
                         LoadLogo();
