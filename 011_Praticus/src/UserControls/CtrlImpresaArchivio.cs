@@ -531,7 +531,9 @@ namespace Praticus.UserControls
                 // The image is compared with the picture box, which is 136 by 112. For example, a
                 // 200 by 100 image is wider than 136, so Resize is called.
                 if ((img.Width > picLogo.Width) || (img.Height > picLogo.Height)) {
+                    img.Dispose();
                     ImageManager.Resize(filename, System.Drawing.Imaging.ImageFormat.Png);
+                    img = System.Drawing.Image.FromFile(filename);
                 }
                 impresaCloned.Immagine = img;
                 this.LoadLogo();
