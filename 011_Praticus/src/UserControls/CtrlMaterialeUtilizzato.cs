@@ -283,6 +283,7 @@ namespace Praticus.UserControls
             // Item values are the enum cast to int, so EditValue is set as an int here to match
             // one of them.
             this.cmbTipoMateriale.EditValue = ((int)this.materialePraticaClone.TipoImpiegoMateriale);
+            this.ShowAlertIntervento(this.materialePraticaClone.TipoImpiegoMateriale);
             this.txtGradoIP.Text = materialePraticaClone.GradoProtezioneIP;
             this.chkApparecchioIsContatore.Checked = this.materialePraticaClone.ApparecchioIsContatore;
             // The special-fitting combo is driven by position. Its items are ordered so that each
@@ -371,6 +372,7 @@ namespace Praticus.UserControls
         {
             this.txtPotenza.EditValueChanged -= new System.EventHandler(this.TxtPotenza_EditValueChanged);
             this.cmbTipoMateriale.EditValueChanged -= new System.EventHandler(this.CmbTipoMateriale_EditValueChanged);
+            this.cmbTipoMateriale.SelectedIndexChanged -= new System.EventHandler(this.CmbTipoMateriale_EditValueChanged);
             this.txtGradoIP.EditValueChanged -= new System.EventHandler(this.TxtGradoIP_EditValueChanged);
             this.chkApparecchioIsContatore.CheckedChanged -= new System.EventHandler(this.ChkApparecchioIsContatore_CheckedChanged);
             this.cmbTipoPezzoSpeciale.SelectedIndexChanged -= new System.EventHandler(this.CmbTipoPezzoSpeciale_SelectedIndexChanged);
