@@ -496,10 +496,10 @@ namespace Praticus.UserControls
 
 		private void RimuoviMateriale()
 		{
-			// Only the focused material is checked for drawing-table references, but the removal
+			// Every selected material is checked for drawing-table references, since the removal
 			// below applies to every selected material.
 			bool esisteAlmenoUnRiferimentoNelleTavole =
-			GetMaterialeSelezionato().GetRiferimentiAlMateriale().Find(x => IsRiferimentoRimovibile(x) == false) != null;
+			GetMaterialiSelezionati().Any(m => m.GetRiferimentiAlMateriale().Find(x => IsRiferimentoRimovibile(x) == false) != null);
 
 			if (esisteAlmenoUnRiferimentoNelleTavole)
 			{
@@ -931,9 +931,9 @@ namespace Praticus.UserControls
 		{
 			if (certificazione.MaterialiUtilizzati.Count > 0)
 			{
-				// canRemove is true as soon as any one material has no drawing-table reference. It
-				// does not require all materials to be free of such references.
-				bool canRemove = certificazione.MaterialiUtilizzati.Find(x => x.GetRiferimentiAlMateriale().Find(y => y.IsRiferimentoInTavola) == null) != null;
+				// canRemove is true only when no material has a drawing-table reference. It
+				// requires all materials to be free of such references.
+				bool canRemove = certificazione.MaterialiUtilizzati.Find(x => x.GetRiferimentiAlMateriale().Find(y => y.IsRiferimentoInTavola) != null) == null;
 
 				if (canRemove)
 				{
@@ -1386,6 +1386,7 @@ namespace Praticus.UserControls
 								// certificate's drawings, so they are removed before insertion.
 								materialePratica.RiferimentiAlMateriale.RemoveAll(x => x.IsRiferimentoInTavola);
 								certificazione.MaterialiUtilizzati.Add(materialePratica);
+								hasChanged = true;
 
 								this.gridCtrlMateriali.DataSource = certificazione.MaterialiUtilizzati; // in questo modo si resetta
 								gridCtrlMateriali.RefreshDataSource();
@@ -1458,7 +1459,9 @@ namespace Praticus.UserControls
 				}
 				else
 					XtraMessageBox.Show("L'archivio dei materiali è vuoto", ApplicationInfo.ApplicationName);
+				var modificato = hasChanged;
 				LoadData();
+				hasChanged = modificato;
 				SetSelectedRowMateriale();
 			}
 		}
