@@ -53,8 +53,8 @@ namespace Praticus.UserControls
             // Handlers are detached so that setting Checked from the stored options does not write
             // back into the working copy.
             DisableValueChangedEvent();
-            // Values are read from the entity's current options, not from the working copy.
-            Common.Tavole.OpzioniVisualizzazione oV = entitaTavola.OpzioniVisualizzazione;
+            // Values are read from the working copy, so the boxes show what Commit will store.
+            Common.Tavole.OpzioniVisualizzazione oV = opzioneVClone;
 
             #region Top
             if (oV.VisualizzaPanelTop)
