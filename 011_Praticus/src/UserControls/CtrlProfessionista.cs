@@ -189,6 +189,7 @@ namespace Praticus.UserControls {
             List<Comune> listaComuni = DataStoreManager.GetListaComuni(po.Tecnico.CodiceComune, out Comune comune);
             // The list instance bound as DataSource is reused and refilled in place, so the lookup
             // keeps the same reference across reloads of a document.
+            cmbComune.Properties.DataSource = null;
             comuniTecnico.Clear();
             comuniTecnico.AddRange(listaComuni);
             cmbComune.Properties.DataSource = comuniTecnico;
