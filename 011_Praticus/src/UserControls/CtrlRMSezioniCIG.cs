@@ -103,7 +103,7 @@ namespace Praticus.UserControls
 
             tabSezione1.PageVisible = ctrlInformazioniRelazioneTipologicaMateriali.SetVisibilityPage();
             if (tabSezione1.PageVisible)
-                tabsCtrlRiferimentoMateriale.SelectedTabPage.Name = tabSezione1.Name;
+                tabsCtrlRiferimentoMateriale.SelectedTabPage = tabSezione1;
 
             this.seLunghezza.EditValue = riferimentoMaterialePratica.Lunghezza;
             this.cmbInstallazioneTipoGiunzione.Text = riferimentoMaterialePratica.TipoGiunzione;
