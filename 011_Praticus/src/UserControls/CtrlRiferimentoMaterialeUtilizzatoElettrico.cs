@@ -171,9 +171,9 @@ namespace Praticus.UserControls
             txtCircuito.EditValueChanged += TxtCircuito_EditValueChanged;
             txtPozzetto.EditValueChanged += TxtPozzetto_EditValueChanged;
             txtCordaRame.EditValueChanged += TxtCordaRame_EditValueChanged;
-            // This combo is listened to by SelectedIndexChanged, so text typed freely into it,
-            // outside the listed items, may not reach TipoAlimentazioneAntenna.
-            this.cmbAlimentazioneAntenna.SelectedIndexChanged += CmbAlimentazione_SelectedIndexChanged;
+            // This combo is listened to by EditValueChanged, so text typed freely into it,
+            // outside the listed items, also reaches TipoAlimentazioneAntenna.
+            this.cmbAlimentazioneAntenna.EditValueChanged += CmbAlimentazione_SelectedIndexChanged;
             TxtLineaDistribuzione.EditValueChanged += TxtLineaDistribuzione_EditValueChanged;
             seSezione.EditValueChanged += SeSezione_EditValueChanged;
             seNUscite.EditValueChanged += SeNUscite_EditValueChanged;
@@ -192,7 +192,7 @@ namespace Praticus.UserControls
             txtCircuito.EditValueChanged -= TxtCircuito_EditValueChanged;
             txtPozzetto.EditValueChanged -= TxtPozzetto_EditValueChanged;
             txtCordaRame.EditValueChanged -= TxtCordaRame_EditValueChanged;
-            this.cmbAlimentazioneAntenna.SelectedIndexChanged -= CmbAlimentazione_SelectedIndexChanged;
+            this.cmbAlimentazioneAntenna.EditValueChanged -= CmbAlimentazione_SelectedIndexChanged;
             TxtLineaDistribuzione.EditValueChanged -= TxtLineaDistribuzione_EditValueChanged;
             seSezione.EditValueChanged -= SeSezione_EditValueChanged;
             seNUscite.EditValueChanged -= SeNUscite_EditValueChanged;
