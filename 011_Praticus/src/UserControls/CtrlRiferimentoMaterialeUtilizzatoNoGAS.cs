@@ -106,7 +106,8 @@ namespace Praticus.UserControls
             // For electrical certificates the diameter is always hidden. Otherwise the diameter is
             // shown for smoke or gas detectors, for any use other than APPARECCHIO, and for every
             // fire-protection certificate. In all other cases it is hidden and cleared.
-            if (this.riferimentoMaterialePratica.Materiale.TipoImpiegoMateriale == TipoImpiegoMateriale.RIVELATORI_FUMO ||
+            if (this.riferimentoMaterialePratica.Materiale == null ||
+                this.riferimentoMaterialePratica.Materiale.TipoImpiegoMateriale == TipoImpiegoMateriale.RIVELATORI_FUMO ||
                 this.riferimentoMaterialePratica.Materiale.TipoImpiegoMateriale == TipoImpiegoMateriale.RIVELATORI_GAS ||
                 (this.riferimentoMaterialePratica.Materiale.TipoImpiegoMateriale != TipoImpiegoMateriale.APPARECCHIO || this.certificazione.TipoCertificazione == TipoCertificazione.IMPIANTO_ANTINCENDIO))
             {
@@ -132,9 +133,10 @@ namespace Praticus.UserControls
                 this.riferimentoMaterialePraticaClone.UnitaMisura = Praticus.Common.Enums.EnumUM.MM;
             }
 
-            // Length applies only to the types listed here. For any other type it is hidden and
-            // set to 0 on the clone.
-            if (this.riferimentoMaterialePratica.Materiale.TipoImpiegoMateriale == TipoImpiegoMateriale.AERAZIONEVENTILAZIONE ||
+            // Length applies only to the types listed here, or while no material is assigned. For
+            // any other type it is hidden and set to 0 on the clone.
+            if (this.riferimentoMaterialePratica.Materiale == null ||
+                this.riferimentoMaterialePratica.Materiale.TipoImpiegoMateriale == TipoImpiegoMateriale.AERAZIONEVENTILAZIONE ||
                 this.riferimentoMaterialePratica.Materiale.TipoImpiegoMateriale == TipoImpiegoMateriale.CANNAFUMARIACAMINO ||
                 this.riferimentoMaterialePratica.Materiale.TipoImpiegoMateriale == TipoImpiegoMateriale.CAVO_DISTRIBUZIONE ||
                 this.riferimentoMaterialePratica.Materiale.TipoImpiegoMateriale == TipoImpiegoMateriale.CONDUTTORE_DORSALI ||
