@@ -120,7 +120,7 @@ namespace Praticus.UserControls
             for (int i = 0; i < CalcolaPagine(); i++)
             {
                 quadro.QuadroDrawer.DrawStampa(vdraw.ActiveDocument, quadroClone, i + 1);
-                DatiFoglio datiFoglio = DataStoreManagerDatiFogli.GetDatiFoglio(datiStampaClone.GetFormato());
+                DatiFoglio datiFoglio = DataStoreManagerDatiFogli.GetDatiFoglio(quadroClone.DatiStampa.GetFormato());
                 StampaHelper.StampaConFiligranaPopup(vdraw.ActiveDocument, quadroClone.Descrizione, datiFoglio, this,
                     ApplicationInfo.IsEducationalVersion, Core.ApplicationData.BaseParametriGenerali.PrinterSettings, i == 0);
             }
@@ -613,7 +613,7 @@ namespace Praticus.UserControls
 
 
 
-                                if (savingPdf)
+                                if (savingPdf && b1)
                                 {
                                     if (numberPagesToPrint > 1)
                                     {
