@@ -413,10 +413,11 @@ namespace Praticus.UserControls
             if (e.Page == this.xtraTabDisegno)
             {
                 // Invalid properties keep the user on the properties tab; the commit and reload
-                // below still run in that case.
+                // below are skipped in that case.
                 if (!this.ctrlTavolaDati.ValidateData())
                 {
                     e.Cancel = true;
+                    return;
                 }
                 this.ctrlTavolaDati.Commit();
                 // Reload the drawing from the properties just committed, so it reflects edits made
