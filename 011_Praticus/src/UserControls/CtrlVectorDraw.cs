@@ -489,6 +489,10 @@ namespace Praticus.UserControls
             ctrlWrapperVDraw.VectorDraw.EnsureDocument();
             bool openRetVal = ctrlWrapperVDraw.VectorDraw.ActiveDocument.Open(
                                                 Path.Combine(containingFolder, datoConDisegno.FileVDCL));
+            // A drawing that cannot be opened writes no PDF, so the caller leaves it out of the
+            // bundle instead of exporting whatever the document still holds.
+            if (!openRetVal)
+                return;
             ctrlWrapperVDraw.VectorDraw.ActiveDocument.ZoomAll();
 
             _SaveInternalPDF(destinationPDFFile, dc);
