@@ -144,6 +144,8 @@ namespace Praticus.UserControls.Elettrico
             // was.
             bool rem = caratteristicheTecnicheClone.PosaConduttureCircuitiDorsali.Remove(el);
             gridCtrlPosaCondutture.RefreshDataSource();
+            if (rem)
+                BoundControlsChanged(new ASingleBoundControlChanged(true));
         }
         #endregion
         private void SeTipoSegnaleTelevisivo_SelectedIndexChanged(object sender, EventArgs e)
