@@ -125,7 +125,8 @@ public class CtrlCaratteristicheTecnicheImpiantoBandaUltraLarga : CtrlBasePratic
             return;
         rtbDescrizioneAccessiBL.RtfText = frmRTFEditor.GetContent();
         // Written to the document at once, without waiting for Commit.
-        po.DescrizioneAccessiBandaUltraLarga = rtbDescrizioneAccessiBL.Text;
+        if (po != null)
+            po.DescrizioneAccessiBandaUltraLarga = rtbDescrizioneAccessiBL.Text;
         IsModified = true;
         RaiseModified(new ModifiedEventArgs(true));
     }
@@ -141,7 +142,8 @@ public class CtrlCaratteristicheTecnicheImpiantoBandaUltraLarga : CtrlBasePratic
         if (frmRTFEditor.DialogResult != System.Windows.Forms.DialogResult.OK)
             return;
         rtbDescrizioneStrutturaBL.RtfText = frmRTFEditor.GetContent();
-        po.DescrizioneInfrastrutturaBandaUltraLarga = rtbDescrizioneStrutturaBL.Text;
+        if (po != null)
+            po.DescrizioneInfrastrutturaBandaUltraLarga = rtbDescrizioneStrutturaBL.Text;
         IsModified = true;
         RaiseModified(new ModifiedEventArgs(true));
     }
