@@ -157,7 +157,10 @@ namespace Praticus.UserControls.Elettrico
                 // A certificate without electrical features, or with features of another type,
                 // gets a fresh empty set, so the panel never works on null.
                 if (caratteristicheTecniche == null)
+                {
                     caratteristicheTecniche = new CaratteristicheTecnicheElettrico();
+                    certificazione.CaratteristicheTecniche = caratteristicheTecniche;
+                }
                 // Edits go to this clone, not to the certificate's object; the certificate only
                 // sees them when Commit copies the clone back, so closing without Commit discards
                 // every change made in the panel.
