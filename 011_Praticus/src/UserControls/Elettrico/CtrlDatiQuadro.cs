@@ -353,6 +353,7 @@ namespace Praticus.UserControls.Elettrico
         /// </summary>
         private void gridViewNorme_CellValueChanged(object sender, CellValueChangedEventArgs e)
         {
+            HasBeenModified = true;
             if (gridViewNorme.GetFocusedRow() is NormaConformita item)
             {
                 if (item.Descrizione == NormaConformita.GetDescrizioneForGenerica())
