@@ -430,7 +430,7 @@ namespace Praticus.UserControls.Elettrico
         }
         private void sePotenzaInstallata_EditValueChanged(object sender, EventArgs e)
         {
-            trCloned.PotenzaInstallata = Convert.ToInt32(sePotenzaInstallata.EditValue);
+            trCloned.PotenzaInstallata = Convert.ToDouble(sePotenzaInstallata.EditValue);
             isModified = true;
         }
         private void seNumeroAddetti_EditValueChanged(object sender, EventArgs e)
