@@ -375,7 +375,7 @@ namespace Praticus.UserControls.Elettrico
                 {
                     componente = quadroManager.AddComponenteFratello(ComponenteQuadroSelezionato, categoriaProtezione);
                 }
-                else if (btnSostituisci.Down)
+                else if (btnSostituisci.Down && ComponenteQuadroSelezionato != null)
                 {
                     componente = quadroManager.SubstituteComponente(ComponenteQuadroSelezionato, categoriaProtezione);
                 }
@@ -643,6 +643,9 @@ namespace Praticus.UserControls.Elettrico
                 // only paints the match red and never clears an earlier highlight.
                 AggiornaFigura(entity, Color.Black);
             }
+            // With every highlight gone the stored selection goes too, so delete and move act only
+            // on a component picked below.
+            quadro?.QuadroDrawer.SetIdEntitaSelezionata(null);
 
             // If the pick finds nothing within the pick size, fall back to a bounding-box test at
             // the cursor, so a click inside an insert's box can still select it.
