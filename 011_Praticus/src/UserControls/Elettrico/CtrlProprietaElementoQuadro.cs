@@ -140,6 +140,7 @@ namespace Praticus.UserControls.Elettrico
         /// </summary>
         private void repTestoAggiuntivo_EditValueChanged(object sender, EventArgs e)
         {
+            propTesto.PostEditor();
             OnPropertyUpdated(new PropertyUpdatedEventArgs("DescrizioneComponente", componenteQuadro, componenteQuadro));
             OnModifiedDataEvent(new ModifiedDataEventArgs(true));
         }
