@@ -95,10 +95,13 @@ namespace Praticus.UserControls.Elettrico
                 {
                     Commit();
 
-                    ctrlStampaDocumento.SetData(trasmissioneINAIL);
+                    if (trasmissioneINAIL != null)
+                    {
+                        ctrlStampaDocumento.SetData(trasmissioneINAIL);
 
-                    if (trasmissioneINAIL.StampaDocumento.IsGenerata)
-                        ctrlStampaDocumento.ShowWarning(ctrlDatiTrasmissione.IsModified);
+                        if (trasmissioneINAIL.StampaDocumento.IsGenerata)
+                            ctrlStampaDocumento.ShowWarning(ctrlDatiTrasmissione.IsModified);
+                    }
                 }
             }
         }
