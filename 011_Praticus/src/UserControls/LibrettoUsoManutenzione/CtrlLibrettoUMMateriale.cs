@@ -428,7 +428,8 @@ namespace Praticus.UserControls.LibrettoUsoManutenzione
         private void btnSalvaRequisiti_Click(object sender, EventArgs e)
         {
             //Copio i dati selezionati nell'archivio utente
-            DataStoreManager.ArchivioDescrizioniLibrettoUtente.Requisiti.AddRange(librettoUMMateriale.Requisiti.Where(r => r.Selezionato));
+            List<Requisito> selezionati = librettoUMMateriale.Requisiti.Where(r => r.Selezionato).ToList();
+            DataStoreManager.ArchivioDescrizioniLibrettoUtente.Requisiti.AddRange(selezionati.Select(r => r.Clone() as Requisito));
 
             //Elimino i duplicati
             List<DatoLibretto> listaClean = DataStoreManager.ArchivioDescrizioniLibrettoUtente.Requisiti.Distinct<DatoLibretto>(new Requisito()).ToList();
@@ -439,9 +440,9 @@ namespace Praticus.UserControls.LibrettoUsoManutenzione
             // type.
             DataStoreManager.ArchivioDescrizioniLibrettoUtente.Requisiti.AddRange(listaClean.Cast<Requisito>().ToList());
 
-            // The message depends on any archive row still being flagged as selected, not only the
-            // rows added in this click.
-            if (DataStoreManager.ArchivioDescrizioniLibrettoUtente.Requisiti.Exists(x => x.Selezionato))
+            // The archive holds copies (their Selezionato is false), so the message depends on the
+            // rows ticked in this click.
+            if (selezionati.Count > 0)
                 Praticus.Global.Core.ManageMessage.Show("I dati selezionati sono stati copiati nell'archivio utente", false);
             else
                 Praticus.Global.Core.ManageMessage.Warning("Nessun requisito selezionato", false);
@@ -450,7 +451,8 @@ namespace Praticus.UserControls.LibrettoUsoManutenzione
         private void btnSalvaPrestazioni_Click(object sender, EventArgs e)
         {
             //Copio i dati selezionati nell'archivio utente
-            DataStoreManager.ArchivioDescrizioniLibrettoUtente.Prestazioni.AddRange(librettoUMMateriale.Prestazioni.Where(r => r.Selezionato));
+            List<Prestazione> selezionati = librettoUMMateriale.Prestazioni.Where(r => r.Selezionato).ToList();
+            DataStoreManager.ArchivioDescrizioniLibrettoUtente.Prestazioni.AddRange(selezionati.Select(r => r.Clone() as Prestazione));
 
             //Elimino i duplicati
             List<DatoLibretto> listaClean = DataStoreManager.ArchivioDescrizioniLibrettoUtente.Prestazioni.Distinct<DatoLibretto>(new Prestazione()).ToList();
@@ -459,7 +461,7 @@ namespace Praticus.UserControls.LibrettoUsoManutenzione
             DataStoreManager.ArchivioDescrizioniLibrettoUtente.Prestazioni.Clear();
             DataStoreManager.ArchivioDescrizioniLibrettoUtente.Prestazioni.AddRange(listaClean.Cast<Prestazione>().ToList());
 
-            if (DataStoreManager.ArchivioDescrizioniLibrettoUtente.Prestazioni.Exists(x => x.Selezionato))
+            if (selezionati.Count > 0)
                 Praticus.Global.Core.ManageMessage.Show("I dati selezionati sono stati copiati nell'archivio utente", false);
             else
                 Praticus.Global.Core.ManageMessage.Warning("Nessun requisito selezionato", false);
@@ -468,7 +470,8 @@ namespace Praticus.UserControls.LibrettoUsoManutenzione
         private void btnSalvaControlli_Click(object sender, EventArgs e)
         {
             //Copio i dati selezionati nell'archivio utente
-            DataStoreManager.ArchivioDescrizioniLibrettoUtente.Controlli.AddRange(librettoUMMateriale.Controlli.Where(r => r.Selezionato));
+            List<Controllo> selezionati = librettoUMMateriale.Controlli.Where(r => r.Selezionato).ToList();
+            DataStoreManager.ArchivioDescrizioniLibrettoUtente.Controlli.AddRange(selezionati.Select(r => r.Clone() as Controllo));
 
             //Elimino i duplicati
             List<DatoLibretto> listaClean = DataStoreManager.ArchivioDescrizioniLibrettoUtente.Controlli.Distinct<DatoLibretto>(new Controllo()).ToList();
@@ -477,7 +480,7 @@ namespace Praticus.UserControls.LibrettoUsoManutenzione
             DataStoreManager.ArchivioDescrizioniLibrettoUtente.Controlli.Clear();
             DataStoreManager.ArchivioDescrizioniLibrettoUtente.Controlli.AddRange(listaClean.Cast<Controllo>().ToList());
 
-            if (DataStoreManager.ArchivioDescrizioniLibrettoUtente.Controlli.Exists(x => x.Selezionato))
+            if (selezionati.Count > 0)
                 Praticus.Global.Core.ManageMessage.Show("I dati selezionati sono stati copiati nell'archivio utente", false);
             else
                 Praticus.Global.Core.ManageMessage.Warning("Nessun requisito selezionato", false);
@@ -486,7 +489,8 @@ namespace Praticus.UserControls.LibrettoUsoManutenzione
         private void btnSalvaInterventi_Click(object sender, EventArgs e)
         {
             //Copio i dati selezionati nell'archivio utente
-            DataStoreManager.ArchivioDescrizioniLibrettoUtente.Interventi.AddRange(librettoUMMateriale.Interventi.Where(r => r.Selezionato));
+            List<Intervento> selezionati = librettoUMMateriale.Interventi.Where(r => r.Selezionato).ToList();
+            DataStoreManager.ArchivioDescrizioniLibrettoUtente.Interventi.AddRange(selezionati.Select(r => r.Clone() as Intervento));
 
             //Elimino i duplicati
             List<DatoLibretto> listaClean = DataStoreManager.ArchivioDescrizioniLibrettoUtente.Interventi.Distinct<DatoLibretto>(new Intervento()).ToList();
@@ -495,7 +499,7 @@ namespace Praticus.UserControls.LibrettoUsoManutenzione
             DataStoreManager.ArchivioDescrizioniLibrettoUtente.Interventi.Clear();
             DataStoreManager.ArchivioDescrizioniLibrettoUtente.Interventi.AddRange(listaClean.Cast<Intervento>().ToList());
 
-            if (DataStoreManager.ArchivioDescrizioniLibrettoUtente.Interventi.Exists(x => x.Selezionato))
+            if (selezionati.Count > 0)
                 Praticus.Global.Core.ManageMessage.Show("I dati selezionati sono stati copiati nell'archivio utente", false);
             else
                 Praticus.Global.Core.ManageMessage.Warning("Nessun requisito selezionato", false);
@@ -507,11 +511,12 @@ namespace Praticus.UserControls.LibrettoUsoManutenzione
         #region [ Estrazione dal grid ]
         /// <summary>
         /// In CheckBoxRowSelect mode, this copies the grid selection into each row's Selezionato
-        /// flag, which the save buttons read. Flags are only set to true while rows are selected,
-        /// and they are cleared for the whole list only when the selection becomes empty.
+        /// flag, which the save buttons read. Flags are cleared for the whole list, then set to
+        /// true for the rows currently selected.
         /// </summary>
         private void gridViewRequisiti_SelectionChanged(object sender, DevExpress.Data.SelectionChangedEventArgs e)
         {
+            librettoUMMateriale.Requisiti.ForEach(x => x.Selezionato = false);
             if (gridViewRequisiti.SelectedRowsCount > 0)
             {
                 for (int i = 0; i < gridViewRequisiti.SelectedRowsCount; i++)
@@ -530,6 +535,7 @@ namespace Praticus.UserControls.LibrettoUsoManutenzione
 
         private void gridViewPrestazioni_SelectionChanged(object sender, DevExpress.Data.SelectionChangedEventArgs e)
         {
+            librettoUMMateriale.Prestazioni.ForEach(x => x.Selezionato = false);
             if (gridViewPrestazioni.SelectedRowsCount > 0)
             {
                 for (int i = 0; i < gridViewPrestazioni.SelectedRowsCount; i++)
@@ -545,6 +551,7 @@ namespace Praticus.UserControls.LibrettoUsoManutenzione
 
         private void gridViewControlli_SelectionChanged(object sender, DevExpress.Data.SelectionChangedEventArgs e)
         {
+            librettoUMMateriale.Controlli.ForEach(x => x.Selezionato = false);
             if (gridViewControlli.SelectedRowsCount > 0)
             {
                 for (int i = 0; i < gridViewControlli.SelectedRowsCount; i++)
@@ -561,6 +568,7 @@ namespace Praticus.UserControls.LibrettoUsoManutenzione
 
         private void gridViewInterventi_SelectionChanged(object sender, DevExpress.Data.SelectionChangedEventArgs e)
         {
+            librettoUMMateriale.Interventi.ForEach(x => x.Selezionato = false);
             if (gridViewInterventi.SelectedRowsCount > 0)
             {
                 for (int i = 0; i < gridViewInterventi.SelectedRowsCount; i++)
