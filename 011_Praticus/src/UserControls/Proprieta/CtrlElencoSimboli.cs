@@ -753,6 +753,9 @@ namespace Praticus.UserControls.Proprieta
         /// <param name="indiceCategoria">la categoria corrente</param>
         private int AggiornaParentID(List<Blocco> blocchi, int indiceCategoria, TipoArchivio tipoArchivio)
         {
+            // Children are matched on the ParentID they had before this pass, so a child already
+            // moved to a new number is not moved again by a later category with that old ID.
+            List<string> parentIniziali = blocchi.Select(x => x.ParentID).ToList();
             foreach (var block in blocchi)
             {
                 // Only blocks whose TipoArchivio matches the given trade are renumbered.
@@ -766,9 +769,10 @@ namespace Praticus.UserControls.Proprieta
                     // Assigning the new ID first would leave the children pointing at a number
                     // that no longer exists. Only blocks with the same TipoArchivio are touched,
                     // so a child of another trade that shares the old ID keeps its parent.
-                    foreach (var current in blocchi)
+                    for (int i = 0; i < blocchi.Count; i++)
                     {
-                        if (block.ID.Equals(current.ParentID) && current.TipoArchivio == tipoArchivio)
+                        var current = blocchi[i];
+                        if (block.ID.Equals(parentIniziali[i]) && current.TipoArchivio == tipoArchivio)
                             current.ParentID = indiceCategoria.ToString();
 
                     }
