@@ -387,8 +387,8 @@ namespace Praticus.UserControls.Proprieta {
         private void repItemCheckEditTubazioneGas_EditValueChanged(object sender, EventArgs e) {
             bool ret = propEntitaIdroGas.PostEditor();
 
-            SetPropGiuntiCond();
-            SetPropGuainaCond();
+            SetPropGiunti();
+            SetPropGuaina();
 
             OnPropertyUpdated(new PropertyUpdatedEventArgs(string.Empty, null, null));
         }
