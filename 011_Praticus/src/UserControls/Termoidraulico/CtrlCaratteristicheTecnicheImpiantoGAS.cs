@@ -239,14 +239,14 @@ namespace Praticus.UserControls.Termoidraulico
 		{
             // -1 is the "none" value and is stored as null. Any other ID is resolved against
             // collegamentiApparecchi, and an ID not in the list also gives null.
-            if ((int)leCollegApparecchi.EditValue == -1)
+            if (leCollegApparecchi.EditValue == null || (int)leCollegApparecchi.EditValue == -1)
                 CaratteristicheTecniche.CollegamentoApparecchiGas = null;
             else
                 CaratteristicheTecniche.CollegamentoApparecchiGas = collegamentiApparecchi.Find(x => x.ID == (int)leCollegApparecchi.EditValue);
         }
 		private void leApparecchiGas_EditValueChanged(object sender, EventArgs e)
 		{
-            if ((int)leApparecchiGas.EditValue == -1)
+            if (leApparecchiGas.EditValue == null || (int)leApparecchiGas.EditValue == -1)
                 CaratteristicheTecniche.ApparecchiGas = null;
             else
                 CaratteristicheTecniche.ApparecchiGas = apparecchiGas.Find(x => x.ID == (int)leApparecchiGas.EditValue);
@@ -265,7 +265,7 @@ namespace Praticus.UserControls.Termoidraulico
 
 		private void leTipoCannaFumaria_EditValueChanged(object sender, EventArgs e)
 		{
-            if ((int)leTipoCannaFumaria.EditValue == -1)
+            if (leTipoCannaFumaria.EditValue == null || (int)leTipoCannaFumaria.EditValue == -1)
                 CaratteristicheTecniche.TipoCannaFumaria = null;
             else
                 CaratteristicheTecniche.TipoCannaFumaria = tipoCannaFumaria.Find(x => x.ID == (int)leTipoCannaFumaria.EditValue);
