@@ -117,7 +117,7 @@ namespace Praticus.UserControls.Termoidraulico
         {
             using (FrmRTFEditor frmRTFEditor = new FrmRTFEditor())
             {
-                frmRTFEditor.ctrlTextEditor.SetText(rtbDescrizioneImpiantoIdrosanitario.Text);
+                frmRTFEditor.ctrlTextEditor.SetText(rtbDescrizioneImpiantoIdrosanitario.RtfText);
                 frmRTFEditor.ShowDialog();
                 // On Cancel, both the shown text and the stored description stay as they were.
                 if (frmRTFEditor.DialogResult == DialogResult.OK)
