@@ -396,6 +396,7 @@ namespace Praticus.UserControls.Termoidraulico
                 {
                     rtbDescrizioneImpRiscaldamento.RtfText = frm.GetContent();
                     CaratteristicheTecniche.DescrizioneImpiantoRiscaldamento = frm.GetContent();
+                    modificheInCorso = true;
                 }
             }
         }
@@ -409,6 +410,7 @@ namespace Praticus.UserControls.Termoidraulico
                 {
                     rtbDescrizioneImpClimatizzazione.RtfText = frm.GetContent();
                     CaratteristicheTecniche.DescrizioneImpiantoClimatizzazione = frm.GetContent();
+                    modificheInCorso = true;
                 }
             }
         }
@@ -419,9 +421,9 @@ namespace Praticus.UserControls.Termoidraulico
         /// </summary>
         private void leTipoCannaFumaria_EditValueChanged(object sender, EventArgs e)
         {
-            // The cast assumes EditValue is always an int ID from the lookup. -1 stores null, and
-            // any other ID stores the matching Tipologia from tipoCannaFumaria.
-            if ((int)leTipoCannaFumaria.EditValue == -1)
+            // Otherwise EditValue is an int ID from the lookup. A cleared value or -1 stores null,
+            // and any other ID stores the matching Tipologia from tipoCannaFumaria.
+            if (leTipoCannaFumaria.EditValue == null || (int)leTipoCannaFumaria.EditValue == -1)
                 CaratteristicheTecniche.TipoCannaFumaria = null;
             else
                 CaratteristicheTecniche.TipoCannaFumaria = tipoCannaFumaria.Find(x => x.ID == (int)leTipoCannaFumaria.EditValue);
@@ -441,6 +443,7 @@ namespace Praticus.UserControls.Termoidraulico
                 {
                     rtbDescrizioneCannaFumariaCamino.RtfText = frm.GetContent();
                     CaratteristicheTecniche.DescrizioneCannaFumaria = frm.GetContent();
+                    modificheInCorso = true;
                 }
             }
         }
@@ -456,6 +459,7 @@ namespace Praticus.UserControls.Termoidraulico
                 {
                     rtbDescrizioneAerazioneVentilazione.RtfText = frm.GetContent();
                     CaratteristicheTecniche.DescrizioneAerazioneVentilazione = frm.GetContent();
+                    modificheInCorso = true;
                 }
             }
         }
