@@ -544,6 +544,8 @@ namespace Praticus.UserControls.Termoidraulico
                 }
 
                 SetToolbar();
+                SomethingChanged = true;
+                OnSomethingChanged(new SomethingChangedEventArgs(true));
             }
         }
 
@@ -558,6 +560,8 @@ namespace Praticus.UserControls.Termoidraulico
                 txtDescrizioneAltriInterventi.Enabled = false;
 
                 SetToolbar();
+                SomethingChanged = true;
+                OnSomethingChanged(new SomethingChangedEventArgs(true));
             }
         }
 
