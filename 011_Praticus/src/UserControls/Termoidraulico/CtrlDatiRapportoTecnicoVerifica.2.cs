@@ -98,9 +98,8 @@ namespace Praticus.UserControls.Termoidraulico
             else
             {
                 // Removal with a new delegate instance still matches the attached one, because
-                // delegates compare by target and method. Only handlers listed in this branch are
-                // detached, so subscriptions that appear only in the true branch stay active after
-                // SetEvents(false).
+                // delegates compare by target and method. Every handler the true branch attaches
+                // is listed here, so SetEvents(false) suspends them all.
                 this.ctrlSchemaImpianto.ModifyElencoTavoleEvent -= CtrlSchemaImpianto_ModifyElencoTavoleEvent;
                 
                 this.chkAltro.CheckedChanged -= new EventHandler(this.chkAltro_CheckedChanged);
@@ -156,6 +155,12 @@ namespace Praticus.UserControls.Termoidraulico
                 this.seValoreRifeimentoC02.EditValueChanged -= SeValoreRifeimentoC02_EditValueChanged;
                 this.seValoreMisuraPa.EditValueChanged -= SeValoreMisuraPa_EditValueChanged;
                 this.seValoreMisuratoC02.EditValueChanged -= SeValoreMisuratoC02_EditValueChanged;
+
+                this.cmbCombustibile.EditValueChanged -= CmbCombustibile_EditValueChanged;
+                this.memoNoteIntegrative.EditValueChanged -= new EventHandler(this.MemoNoteIntegrative_EditValueChanged);
+                this.ctrlSchemaImpianto.ModifiedData -= this.CtrlSchemaImpianto_ModifiedData;
+                this.txtMatricolaContatore.EditValueChanged -= new EventHandler(this.TxtMatricolaContatore_EditValueChanged);
+                this.txtCodicePuntoRiconsegna.EditValueChanged -= new EventHandler(this.TxtCodicePuntoRiconsegna_EditValueChanged);
             }
         }
         #region METODI CONTROLLO
