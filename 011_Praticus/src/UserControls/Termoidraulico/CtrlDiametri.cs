@@ -101,6 +101,7 @@ namespace Praticus.UserControls.Termoidraulico
 
         private void ApplyReadOnly()
         {
+            cmbUnitaMisura.Properties.ReadOnly = ReadOnly;
             cmbDiametri.Properties.ReadOnly = ReadOnly;
             seDiametroMM.Properties.ReadOnly = ReadOnly;
         }
