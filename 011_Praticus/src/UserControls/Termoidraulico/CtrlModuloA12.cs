@@ -138,6 +138,7 @@ namespace Praticus.UserControls.Termoidraulico
             // Any request from the print control to print makes it recompose the document from the
             // current data.
             ctrlStampaDocumento1.Componi();
+            OnStampaDocumentEvent(e);
         }
 
         private void tabControl_SelectedPageChanged(object sender, TabPageChangedEventArgs e)
