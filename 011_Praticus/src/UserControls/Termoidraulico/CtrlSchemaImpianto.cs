@@ -149,24 +149,32 @@ namespace Praticus.UserControls.Termoidraulico
 				string FullFileName = Path.Combine(folderAllegati, allegato.FileName); 
 				// The new file gets a fresh GUID name with the chosen file's extension, so a file
 				// picked from anywhere never collides with other attachments in the folder.
-				allegato.FileName = Guid.NewGuid().ToString() + Path.GetExtension(fileName);
-				// The old file is removed before the copy because it has a different name and
-				// would otherwise be left in the attachments folder.
-				try { File.Delete(FullFileName); } catch { }
+				string newFileName = Guid.NewGuid().ToString() + Path.GetExtension(fileName);
 
 				try
 				{
-					FullFileName = Path.Combine(folderAllegati, allegato.FileName);
-					File.Copy(fileName, FullFileName, true);
+					string newFullFileName = Path.Combine(folderAllegati, newFileName);
+					File.Copy(fileName, newFullFileName, true);
 					// Clearing attributes makes the copied file writable even when the source was
 					// read-only, so it can later be deleted or overwritten.
-					File.SetAttributes(FullFileName, FileAttributes.Normal);
+					File.SetAttributes(newFullFileName, FileAttributes.Normal);
+					// The old file is removed once the copy succeeds because it has a different name and
+					// would otherwise be left in the attachments folder.
+					try { File.Delete(FullFileName); } catch { }
+					allegato.FileName = newFileName;
+					FullFileName = newFullFileName;
 					ctrlAnteprima.LoadAnteprima(FullFileName);
 
 					this.btnCambia.Enabled = this.btnAssociaTavola.Enabled = false;
 					this.btnEliminaAllegato.Enabled = this.btnTuttoSchermo.Enabled = true;
+
+					isModificato = true;
+					OnModifyAllegato(new ModifyAllegatoEventArgs(ModifyAllegatoEventArgs.ModifyAllegatoAction.AGGIORNA, allegato, string.Empty));
 				}
-				catch { }
+				catch
+				{
+					Praticus.Global.Core.ManageMessage.Warning("Impossibile copiare il file selezionato.", false);
+				}
 			}
 		}
 
@@ -235,15 +243,24 @@ namespace Praticus.UserControls.Termoidraulico
 					OnModifyElencoTavole(new ModifyElencoTavoleEventArgs(impianto, impianto.AllegatiETavole.Tavole));
                     if (frmElenco.DialogResult == DialogResult.OK)
 					{
-						allegato.IdTavolaImpianto = frmElenco.GetTavolaSelezionata().Guid;
                         string sourceFileName = Path.Combine(docManager.FolderPathTavole, frmElenco.GetTavolaSelezionata().FileVDCL);
+                        string destinationFileName = Path.Combine(folderAllegati, Path.GetFileName(sourceFileName));
+
+                        try
+                        {
+                            File.Copy(sourceFileName, destinationFileName, true);
+                            File.SetAttributes(destinationFileName, FileAttributes.Normal);
+                        }
+                        catch
+                        {
+                            Praticus.Global.Core.ManageMessage.Warning("Impossibile copiare il file della tavola selezionata.", false);
+                            return;
+                        }
+
+						allegato.IdTavolaImpianto = frmElenco.GetTavolaSelezionata().Guid;
                         // The sheet keeps its own file name, unlike a picked file, so LoadData can
                         // find it again in the sheets folder by the same name.
-                        allegato.FileName = Path.GetFileName(sourceFileName);                        
-                        string destinationFileName = Path.Combine(folderAllegati, allegato.FileName);
-
-                        File.Copy(sourceFileName, destinationFileName, true);
-						File.SetAttributes(destinationFileName, FileAttributes.Normal);
+                        allegato.FileName = Path.GetFileName(sourceFileName);
                         ctrlAnteprima.LoadAnteprima(destinationFileName);
 
                         this.btnAssociaTavola.Enabled = this.btnCambia.Enabled = false;
