@@ -76,10 +76,12 @@ namespace Praticus.UserControls.Termoidraulico
 
             txtAltro.Text = dati.DescrizioneAltroImpianto;
             // The dates are stored as strings and parsed with the current culture. If a string is
-            // empty or fails to parse, the picker keeps whatever value it already showed.
+            // empty or fails to parse, the picker is cleared.
             DateTime dt;
             if (DateTime.TryParse(dati.DataDichiarazionePrecedenteImpiantoCamino, out dt)) dataImpiantoCaminoPrecedente.DateTime = dt;
+            else dataImpiantoCaminoPrecedente.EditValue = null;
             if (DateTime.TryParse(dati.DataDichiarazionePrecedenteImpiantoGas, out dt)) dataImpiantoGasPrecedente.DateTime = dt;
+            else dataImpiantoGasPrecedente.EditValue = null;
             chkCompatibilitaImpiantoPreesistente.Checked = dati.CompatibilitaImpiantoPreesistentePunto15RTD;
             // Handlers are reattached only after every field is filled. Modificato is cleared
             // last, so a freshly loaded record starts out unmodified.
