@@ -85,10 +85,9 @@ namespace Praticus.UserControls.Termoidraulico
             txtProgettoNImpCann.Text                            = dati.NumeroProgettoImpiantoCamino;
             DateTime temp;
             // Dates are stored as "dd/MM/yyyy" strings but parsed with the current culture. If the
-            // text is empty or does not parse, the picker keeps whatever it already showed instead
-            // of being cleared.
-            if (DateTime.TryParse(dati.DataEsecuzioneImpiantoCamino, out temp)) dataEsecuzioneCamino.DateTime = temp;
-            if (DateTime.TryParse(dati.DataEsecuzioneImpiantoGas, out temp)) dataEsecuzioneImpiantoGAS.DateTime = temp;
+            // text is empty or does not parse, the picker is cleared.
+            if (DateTime.TryParse(dati.DataEsecuzioneImpiantoCamino, out temp)) dataEsecuzioneCamino.DateTime = temp; else dataEsecuzioneCamino.EditValue = null;
+            if (DateTime.TryParse(dati.DataEsecuzioneImpiantoGas, out temp)) dataEsecuzioneImpiantoGAS.DateTime = temp; else dataEsecuzioneImpiantoGAS.EditValue = null;
             chkCompCannaFum.Checked = dati.CannaFumariaEsistente;
             
             SetEvents(true);
