@@ -443,6 +443,7 @@ namespace Praticus.UserControls.Termoidraulico
             "domestico o similare",
             "civile extradomestico",
             "per ospitalità professionale"});
+            this.cmbDiTipo.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.cmbDiTipo.Size = new System.Drawing.Size(208, 20);
             this.cmbDiTipo.StyleController = this.styleController12;
             this.cmbDiTipo.TabIndex = 3;
@@ -470,6 +471,7 @@ namespace Praticus.UserControls.Termoidraulico
             "Nuovo",
             "Modificato",
             "Trasformato"});
+            this.cmbImpiantoGas.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.cmbImpiantoGas.Size = new System.Drawing.Size(208, 20);
             this.cmbImpiantoGas.StyleController = this.styleController12;
             this.cmbImpiantoGas.TabIndex = 2;
