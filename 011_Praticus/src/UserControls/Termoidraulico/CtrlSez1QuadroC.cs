@@ -208,8 +208,10 @@ namespace Praticus.UserControls.Termoidraulico
             chkPresaPressione.CheckedChanged += ChkPresaPressione_CheckedChanged;
             chkDispositivoBlocco.CheckedChanged += ChkDispositivoBlocco_CheckedChanged;
             chkIntegrataRubinetto.CheckedChanged += ChkIntegrataRubinetto_CheckedChanged;
+            chkValvolaIntercettazione.CheckedChanged += ChkValvolaIntercettazione_CheckedChanged;
             txtMotivazioneNoRubinetto.EditValueChanged += TxtMotivazioneNoRubinetto_EditValueChanged;
             txtDascrAltroUbicazione.EditValueChanged += TxtDascrAltroUbicazione_EditValueChanged;
+            txtAltroValvola.EditValueChanged += TxtAltroValvola_EditValueChanged;
             txtNote.EditValueChanged += TxtNote_EditValueChanged;
             cmbUbicazioneContatore.SelectedIndexChanged += CmbTipoGas_SelectedIndexChanged;
             cmbTipoValvola.SelectedIndexChanged += CmbTipoValvola_SelectedIndexChanged;
@@ -226,8 +228,10 @@ namespace Praticus.UserControls.Termoidraulico
             chkPresaPressione.CheckedChanged -= ChkPresaPressione_CheckedChanged;
             chkDispositivoBlocco.CheckedChanged -= ChkDispositivoBlocco_CheckedChanged;
             chkIntegrataRubinetto.CheckedChanged -= ChkIntegrataRubinetto_CheckedChanged;
+            chkValvolaIntercettazione.CheckedChanged -= ChkValvolaIntercettazione_CheckedChanged;
             txtMotivazioneNoRubinetto.EditValueChanged -= TxtMotivazioneNoRubinetto_EditValueChanged;
             txtDascrAltroUbicazione.EditValueChanged -= TxtDascrAltroUbicazione_EditValueChanged;
+            txtAltroValvola.EditValueChanged -= TxtAltroValvola_EditValueChanged;
             txtNote.EditValueChanged -= TxtNote_EditValueChanged;
             cmbUbicazioneContatore.SelectedIndexChanged -= CmbTipoGas_SelectedIndexChanged;
             cmbTipoValvola.SelectedIndexChanged -= CmbTipoValvola_SelectedIndexChanged;
