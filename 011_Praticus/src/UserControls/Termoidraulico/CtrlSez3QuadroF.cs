@@ -219,6 +219,8 @@ namespace Praticus.UserControls.Termoidraulico
 
                     if (f.ShowDialog() == DialogResult.OK)
                     {
+                        ctrl.Commit();
+
                         // After OK, the reference is forced into section 3F only, whatever the
                         // dialog changed. This matches the flags that duplicate sets.
                         riferimento.InSez2AllegatiCIG = false; ;
