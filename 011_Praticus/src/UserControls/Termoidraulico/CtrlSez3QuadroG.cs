@@ -136,6 +136,8 @@ namespace Praticus.UserControls.Termoidraulico
                     // cancel it is dropped and the material is left untouched.
                     if (frm.ShowDialog() == DialogResult.OK)
                     {
+                        ctrl.Commit();
+
                         // The other section flags are cleared after the dialog, so the confirmed
                         // reference belongs to section 3G alone whatever was set while editing.
                         rif.InSez2AllegatiCIG = false;
@@ -228,8 +230,8 @@ namespace Praticus.UserControls.Termoidraulico
                 {
                     // Like Add, the copy reaches its material only on OK. On cancel the clone is
                     // discarded.
-                    rif.Materiale.AddRiferimento(rif);
                     ctrl.Commit();
+                    rif.Materiale.AddRiferimento(rif);
 
                     LoadData();
                     Modificato = true;
