@@ -205,6 +205,7 @@ namespace Praticus.UserControls.Termoidraulico
             if (dati.QuadroH.TipoNormativa != Common.Termoidraulico.TabelleGas.QuadroH.EnumNormativa.ALTRO)
             {
                 dati.QuadroH.NormativaAltro = String.Empty;
+                this.txtAltraNormativa.Text = String.Empty;
             }
         }
 
