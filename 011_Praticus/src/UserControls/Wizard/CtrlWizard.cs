@@ -126,8 +126,8 @@ namespace Praticus.UserControls.Wizard
             // fall inside it.
             this.pnlStep.Width = this.lblStep1.Width * this.currentSequence.Length;
 
-            for  (int i=0; i < this.FirstStepProgressImgVisible; i++)
-                lblStep[i].Visible = false;
+            for  (int i=0; i < this.lblStep.Length; i++)
+                lblStep[i].Visible = (i >= this.FirstStepProgressImgVisible);
 
 
             for (int i = this.FirstStepProgressImgVisible; i< ixLastActive; i++)
