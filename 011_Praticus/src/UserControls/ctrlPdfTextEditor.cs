@@ -111,6 +111,8 @@ namespace Praticus.UserControls
                         // is removed before the copy.
                         if (File.Exists(sfd.FileName)) 
                         { 
+                            // The source is opened first, so a missing or unreadable source leaves the target untouched.
+                            using (File.OpenRead(filePath)) { }
                             File.Delete(sfd.FileName);
                         }
 
@@ -120,7 +122,11 @@ namespace Praticus.UserControls
 
                         this.Cursor = Cursors.Default;
 
-                    } catch (Exception) {}
+                    } catch (Exception ex)
+                    {
+                        this.Cursor = Cursors.Default;
+                        MessageBox.Show(ex.Message, "Esporta PDF", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
                 }
             }
         }
@@ -154,11 +160,13 @@ namespace Praticus.UserControls
         internal void LastPage()
         {
             this.currentIndexPage = this.pdfDocument.PageCount;
+            this.pdfPageView.PageNumber = this.pdfDocument.PageCount - 1;
         }
 
         internal void FirstPage()
         {
             this.currentIndexPage = 1;
+            this.pdfPageView.PageNumber = 0;
         }
 
         public double ZoomIn()
