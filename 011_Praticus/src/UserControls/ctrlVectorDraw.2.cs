@@ -184,14 +184,17 @@ namespace Praticus.UserControls
                 StringheLayer.LayerGiunti,
             });
 
-            // A figure without the ID XProperty makes FindName return null, and the PropValue
-            // access throws here. Only the pipe and symbol loops below check for null.
+            // A figure without the ID XProperty makes FindName return null, and such a figure is
+            // skipped here, as in the pipe and symbol loops below.
             foreach (vdFigure vdFigure in DatiAnnullati)
             {
+                vdXProperty xpropIDAnnullato = vdFigure.XProperties.FindName(StileDisegno.ID);
+                if (xpropIDAnnullato == null)
+                    continue;
 
                 foreach (EntitaTavola carp in tavola.EntitaTavola)
                 {
-                    if (carp.Id == vdFigure.XProperties.FindName(StileDisegno.ID).PropValue.ToString())
+                    if (carp.Id == xpropIDAnnullato.PropValue.ToString())
                     {
                         vdFigure.Deleted = true;
                         break;
