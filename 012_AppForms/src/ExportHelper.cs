@@ -440,7 +440,11 @@ namespace App.Forms
                 // The clone is disposed after export; the image is read from the stream while it
                 // is still open.
                 cloneChartControl.Dispose();
-                return System.Drawing.Image.FromStream(ms);
+                ms.Position = 0;
+                using (System.Drawing.Image img = System.Drawing.Image.FromStream(ms))
+                {
+                    return new System.Drawing.Bitmap(img);
+                }
             }
         }
     }//end
