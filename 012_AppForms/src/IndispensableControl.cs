@@ -48,13 +48,16 @@ namespace App.Forms
             numberLabel.Text = number;
             tutorialLink = link;
             linkHandler = handler;
-            // The stream is closed right after loading, although GDI+ may need the source stream
-            // for the image's lifetime.
+            // The image is copied so the stream can be closed right after loading, since GDI+ may
+            // need the source stream for the loaded image's lifetime.
             FileStream fileStream = null;
             try
             {
                 fileStream = new FileStream(imagePath, FileMode.Open, FileAccess.Read);
-                thumbnailImage = Image.FromStream(fileStream);
+                using (Image loadedImage = Image.FromStream(fileStream))
+                {
+                    thumbnailImage = new Bitmap(loadedImage);
+                }
             }
             catch
             {
