@@ -126,9 +126,6 @@ namespace Praticus.UserControls
         private void cmbRT_EditValueChanged(object sender, EventArgs e)
         {
 
-            // The choice is written into the model at once rather than waiting for Commit, so
-            // Undo's reload keeps the new technician.
-            this.impianto.DatiGenerali.ResponsabileTecnico = this.cmbRT.EditValue as ResponsabileTecnico;
             this.isDirty = true;
         }
 
