@@ -109,10 +109,16 @@ namespace Praticus.UserControls.Termoidraulico
                 ctrlSez4QuadroH.SetData(datiClone);
 
                 DateTime date;
-                // An empty or unparseable saved date leaves the editor on whatever date it already
-                // showed, and the working copy keeps its stored text unchanged.
+                // An empty or unparseable saved date clears the editor, and the working copy keeps
+                // its stored text unchanged.
                 if (DateTime.TryParse(dati.DataChiusuraLavori, out date))
                     dEChiusuraLavori.DateTime = date;
+                else
+                {
+                    dEChiusuraLavori.EditValueChanged -= DataChiusuraLavori_EditValueChanged;
+                    dEChiusuraLavori.EditValue = null;
+                    dEChiusuraLavori.EditValueChanged += DataChiusuraLavori_EditValueChanged;
+                }
                 memoAnnotazioniCIG.Text = dati.AnnotazioniCIG;
 
                 LoadData();
