@@ -285,6 +285,21 @@ namespace Program.Tests
             Assert.Equal("RSSMRA80A01H501U", dm.Documento.Committente.CodiceFiscale);
         }
 
+        // J20: the client copied into the owner gives the owner the client's street number too.
+        [Fact]
+        public void Committente_CopiatoNelProprietarioColNumeroCivico()
+        {
+            var pagina = Pagina<CtrlCommittenteProprietario>(dm.Documento.ComposizioneDati);
+            Campo<TextEdit>(pagina, "txtIndirizzo").Text = "Via Roma";
+            Campo<TextEdit>(pagina, "txtNumeroCivicoCommittente").Text = "12";
+
+            Clic(pagina, "btnCopia_Click");
+            Pagina<CtrlProfessionista>(dm.Documento.Tecnico);
+
+            Assert.Equal("Via Roma", dm.Documento.Proprietario.Indirizzo);
+            Assert.Equal("12", dm.Documento.Proprietario.NumeriCivico);
+        }
+
         // J20: the professional and the firm with a technical manager added through its dialog
         // reach the document, and survive save and reopen.
         [Fact]
@@ -305,6 +320,20 @@ namespace Program.Tests
             Assert.Equal("Verdi", doc.Tecnico.Cognome);
             Assert.Equal("Elettra srl", doc.Impresa.RagioneSocialeDitta);
             Assert.Equal("Neri", doc.Impresa.GetResponsabileTecnico().Cognome);
+        }
+
+        // J20: the firm's owner, typed on an earlier visit, copied into its technical manager
+        // reaches the document.
+        [Fact]
+        public void Impresa_TitolareCopiatoNelResponsabileTecnico()
+        {
+            Campo<TextEdit>(Pagina<CtrlImpresa>(dm.Documento.Impresa), "txtCognomeTitolare").Text = "Gialli";
+            Pagina<CtrlProfessionista>(dm.Documento.Tecnico);
+
+            Clic(Pagina<CtrlImpresa>(dm.Documento.Impresa), "btnCopiaDaTitolare_Click");
+            Pagina<CtrlProfessionista>(dm.Documento.Tecnico);
+
+            Assert.Equal("Gialli", dm.Documento.Impresa.GetResponsabileTecnico().Cognome);
         }
 
         // J20: the client needs its surname to go into the archive; saved there, then changed on the
@@ -378,6 +407,22 @@ namespace Program.Tests
 
             Assert.Equal("Rifacimento quadro", elettrico.DatiGenerali.Note);
             Assert.Equal("42", elettrico.NumeroProtocollo.ToString());
+        }
+
+        // J21: a technical manager picked on the installation's page, then undone, is not saved.
+        [Fact]
+        public void DatiGeneraliImpianto_ResponsabileAnnullatoNonSalvato()
+        {
+            var impresa = dm.Documento.Impresa.GetResponsabileTecnico();
+            dm.Documento.Impresa.Responsabili.Add(new ResponsabileTecnico { Cognome = "Neri" });
+            var elettrico = Aggiungi(Elettrico());
+            var pagina = Pagina<CtrlDatiGeneraliImpianto>(elettrico);
+            Campo<LookUpEdit>(pagina, "cmbRT").EditValue = dm.Documento.Impresa.Responsabili[1];
+
+            dati.Undo();
+            Pagina<CtrlCommittenteProprietario>(dm.Documento.ComposizioneDati);
+
+            Assert.Same(impresa, elettrico.DatiGenerali.ResponsabileTecnico);
         }
     
         // J21 rule: a generic input section's whole-number field is stored when the user leaves
