@@ -416,6 +416,25 @@ namespace Program.Tests
                 Assert.StartsWith("Nota del tecnico. ", viewer.TextEditor.Text);
             }
         }
+
+        // "Componi" on a print's own page names the technical manager chosen for the
+        // installation, not the firm's default one.
+        [Fact]
+        public void ComposedFromItsPage_NamesTheInstallationsTechnicalManager()
+        {
+            var impianto = Impianto();
+            var neri = new ResponsabileTecnico { Cognome = "Neri" };
+            docManager.Documento.Impresa.Responsabili.Add(neri);
+            impianto.DatiGenerali.ResponsabileTecnico = neri;
+            var stampa = impianto.StampeImpianto.StampeDocumento[0];
+            stampa.ModelloPerStampa.Rtf = Intestazione + @"\pard Responsabile tecnico #COGNOMERT#\par}";
+            Seleziona(stampa);
+
+            Clic(Pagina<CtrlStampaBase>(), "btnComponi");
+
+            Assert.Contains("Responsabile tecnico Neri", File.ReadAllText(stampa.FullFileName));
+            Assert.Same(neri, impianto.DatiGenerali.ResponsabileTecnico);
+        }
     
         [Fact]
         public void Template_LockedIsNotChangedOnCommit_EditedInTheEditorIsKept()
