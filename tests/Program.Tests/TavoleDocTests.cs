@@ -160,6 +160,27 @@ namespace Program.Tests
             Assert.True(frm.DocManager.Documento.IsModified);
         }
 
+        // J30: a sheet renamed on its properties page: another sheet's name is refused and not
+        // given to it; a free name is the sheet's, and its node's, once the user moves on.
+        [Fact]
+        public void RinominaTavola_NomeDoppioRifiutatoNomeLiberoNelNodo()
+        {
+            Seleziona(impianto.AllegatiETavole.Tavole);
+            Menu(Azione.AGGIUNGI_TAVOLA, null);
+            Menu(Azione.AGGIUNGI_TAVOLA, null);
+            Tavola tavola = impianto.AllegatiETavole.Tavole[1];
+            Seleziona(tavola);
+            var descrizione = (DevExpress.XtraEditors.TextEdit)Campo<CtrlTavola>(frm.ControlloDocumento, "currentControl").ctrlTavolaDati.Controls.Find("txtDescrizione", true)[0];
+
+            descrizione.Text = "<Nuova tavola>";
+            Assert.Equal("<Nuova tavola> - 1", tavola.Descrizione);
+
+            descrizione.Text = "Pianta piano terra";
+            Seleziona(impianto.AllegatiETavole.Tavole);
+            Assert.Equal("Pianta piano terra", tavola.Descrizione);
+            Assert.Equal("Pianta piano terra", Nodo(tavola).Text);
+        }
+
         // J29: a sheet deleted from the tree's menu while its page is shown, after the question:
         // its node, its entry and its .vdcl are gone.
         [Fact]
