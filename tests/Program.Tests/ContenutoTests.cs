@@ -742,6 +742,47 @@ namespace Program.Tests
             Assert.Equal("Interruttore", Assert.Single(riaperto.LibrettoUMMateriale.Requisiti).Materiale);
         }
 
+        // J23: booklet requirements ticked and saved into the user archive: a row ticked then
+        // unticked stays out, and the saved one keeps its text when the booklet row is edited later.
+        [Fact]
+        public void LibrettoMateriale_RequisitiSalvatiInArchivioUtente()
+        {
+            var requisiti = DataStoreManager.ArchivioDescrizioniLibrettoUtente.Requisiti;
+            var prima = requisiti.ToList();
+            var rif = new RiferimentoMaterialePratica { Materiale = new MaterialePratica(Praticus.Global.Core.ApplicationInfo.ApplicationBaseVersionNumTxt) { Codice = "INT-16", Descrizione = "Interruttore" } };
+            using (var finestra = new Form())
+            using (var ctrl = new Praticus.UserControls.LibrettoUsoManutenzione.CtrlLibrettoUMMateriale())
+            {
+                try
+                {
+                    requisiti.Clear();
+                    finestra.Controls.Add(ctrl);
+                    finestra.Show();
+                    ctrl.SetData(Elettrico());
+                    ctrl.SetData(rif);
+                    Clic(ctrl, "btnNuovoRequisito_ItemClick");
+                    Clic(ctrl, "btnNuovoRequisito_ItemClick");
+                    var vista = (DevExpress.XtraGrid.Views.Grid.GridView)Campo<DevExpress.XtraGrid.GridControl>(ctrl, "gridCtrlRequisiti").MainView;
+                    vista.SelectRow(0);
+                    vista.SelectRow(1);
+                    vista.UnselectRow(1);
+
+                    Clic(ctrl, "btnSalvaRequisiti_Click");
+                    rif.LibrettoUMMateriale.Requisiti[0].Descrizione = "Verifica del differenziale";
+
+                    Assert.Contains("I dati selezionati sono stati copiati nell'archivio utente", mostrati);
+                    var salvato = Assert.Single(requisiti);
+                    Assert.Equal(rif.LibrettoUMMateriale.Requisiti[0].Codice, salvato.Codice);
+                    Assert.Equal("Nuovo requisito", salvato.Descrizione);
+                }
+                finally
+                {
+                    requisiti.Clear();
+                    requisiti.AddRange(prima);
+                }
+            }
+        }
+
         // J23: a new material confirmed with its fields empty is refused for its code; with its
         // code and description typed it is added.
         [Fact]
