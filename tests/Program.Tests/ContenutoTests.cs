@@ -577,6 +577,26 @@ namespace Program.Tests
             Assert.Null(caratteristiche.CollegamentoApparecchiGas);
         }
 
+        // J22: the gas appliance type cleared from its lookup leaves no appliance and no
+        // connection type.
+        [Fact]
+        public void CaratteristicheTecnicheGas_ApparecchioSvuotato()
+        {
+            var gas = (CertificazioneImpiantoGAS)Aggiungi(Gas());
+            Sezioni(gas, SezioneInput.TipoSpecialeSezioneInput.CaratteristicheTecniche);
+            var caratteristiche = (CaratteristicheTecnicheTermoidraulico)gas.CaratteristicheTecniche;
+            var pagina = Pagina<CtrlCaratteristicheTecnicheImpiantoGAS>(gas.SezioniInput[0]);
+            var apparecchi = Campo<LookUpEdit>(pagina, "leApparecchiGas");
+            apparecchi.EditValue = 4;
+            Campo<LookUpEdit>(pagina, "leCollegApparecchi").EditValue = 2;
+
+            apparecchi.EditValue = null;
+
+            Assert.Null(caratteristiche.ApparecchiGas);
+            Assert.Null(caratteristiche.CollegamentoApparecchiGas);
+            Assert.False(Campo<LookUpEdit>(pagina, "leCollegApparecchi").Enabled);
+        }
+
         // J22: the fire-protection page, enabled by a fire-protection work in the installation's
         // works list: a network activated starts with its first terminal (for the external one,
         // the above-ground hydrant) and takes its pressure; all reach the installation.
@@ -1458,6 +1478,24 @@ namespace Program.Tests
 
             Assert.Equal(3, ((CaratteristicheTecnicheTermoidraulico)gas.CaratteristicheTecniche).CollegamentoApparecchiGas.ID);
             Assert.Null(((CaratteristicheTecnicheTermoidraulico)riscaldamento.CaratteristicheTecniche).ApparecchiGas);
+        }
+
+        // J22: the sanitary-water description, opened in the rich-text dialog and confirmed, keeps
+        // its formatting.
+        [Fact]
+        public void CaratteristicheTecnicheIdro_DescrizioneConfermataMantieneLaFormattazione()
+        {
+            var idro = Aggiungi(new CertificazioneImpiantoTermoidraulico { TipoCertificazione = TipoCertificazione.IMPIANTO_IDROSANITARIO, DatiGenerali = new DatiGeneraliImpiantoTermoidraulico() });
+            Sezioni(idro, SezioneInput.TipoSpecialeSezioneInput.CaratteristicheTecniche);
+            var caratteristiche = (CaratteristicheTecnicheTermoidraulico)idro.CaratteristicheTecniche;
+            caratteristiche.DescrizioneImpiantoGas = @"{\rtf1\ansi{\fonttbl{\f0 Tahoma;}}\f0 Tubazioni in {\b rame}\par}";
+            var pagina = Pagina<CtrlCaratteristicheTecnicheImpiantoIDRO>(idro.SezioniInput[0]);
+            risposta = DialogResult.OK;
+
+            Clic(pagina, "btnDescrizioneImpiantoIdrosanitario_Click");
+
+            Assert.Contains("rame", caratteristiche.DescrizioneImpiantoGas);
+            Assert.Matches(@"\\b[ \\]", caratteristiche.DescrizioneImpiantoGas);
         }
 
         // Issue 37 (J25): Conferma pressed on an RTV report without a surname is refused and the
