@@ -1538,6 +1538,23 @@ namespace Program.Tests
             Assert.Equal(voci.Distinct(), voci);
         }
 
+        // J21, J17: the interventions list of a gas installation emptied on its page marks the
+        // pratica modified, so close asks to save the removal.
+        [Fact]
+        public void Interventi_SvuotatiSegnanoLaPraticaModificata()
+        {
+            var gas = (CertificazioneImpiantoGAS)Aggiungi(Gas());
+            ((DatiGeneraliImpiantoTermoidraulico)gas.DatiGenerali).Interventi.Add(new Praticus.Common.Intervento { ID = 16 });
+            Sezioni(gas);
+            var pagina = Pagina<CtrlDatiGeneraliImpiantoTermoidraulico>(gas);
+            dm.Documento.IsModified = false;
+            risposta = DialogResult.Yes;
+
+            Clic(pagina, "BtnSvuotaIntervento_Click");
+
+            Assert.True(dm.Documento.IsModified);
+        }
+
         // J12, J17, issue 36: an address typed on the building page marks the pratica modified, so
         // close asks to save it and Undo is offered.
         [Fact]
