@@ -1498,6 +1498,26 @@ namespace Program.Tests
             Assert.Matches(@"\\b[ \\]", caratteristiche.DescrizioneImpiantoGas);
         }
 
+        // J22, J17: the heating description confirmed in the rich-text dialog, on a page opened
+        // again after the pratica was saved, marks the pratica modified when the page is left.
+        [Fact]
+        public void CaratteristicheTecnicheTermotecnico_DescrizioneSegnaLaPraticaModificata()
+        {
+            var riscaldamento = Aggiungi(new CertificazioneImpiantoTermoidraulico { TipoCertificazione = TipoCertificazione.IMPIANTO_TERMOIDRAULICO, DatiGenerali = new DatiGeneraliImpiantoTermoidraulico() });
+            Sezioni(riscaldamento, SezioneInput.TipoSpecialeSezioneInput.CaratteristicheTecniche);
+            Pagina<CtrlCaratteristicheTecnicheImpiantoTermotecnico>(riscaldamento.SezioniInput[0]);
+            Pagina<CtrlProfessionista>(dm.Documento.Tecnico);
+            dm.Documento.IsModified = false;
+            var pagina = Pagina<CtrlCaratteristicheTecnicheImpiantoTermotecnico>(riscaldamento.SezioniInput[0]);
+            risposta = DialogResult.OK;
+
+            Clic(pagina, "RTFRiscaldamento_Click");
+            Pagina<CtrlProfessionista>(dm.Documento.Tecnico);
+
+            Assert.NotEmpty(((CaratteristicheTecnicheTermoidraulico)riscaldamento.CaratteristicheTecniche).DescrizioneImpiantoRiscaldamento);
+            Assert.True(dm.Documento.IsModified);
+        }
+
         // Issue 37 (J25): Conferma pressed on an RTV report without a surname is refused and the
         // dialog stays open with the name typed; the surname added, Conferma adds the report.
         [Fact]
