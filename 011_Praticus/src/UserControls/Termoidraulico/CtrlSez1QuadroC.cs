@@ -305,6 +305,15 @@ namespace Praticus.UserControls.Termoidraulico
                     Titolo = Path.GetFileNameWithoutExtension(filename)
                 };
 
+                // The file is copied before the item joins the list, so a failed copy leaves no
+                // attachment pointing at a missing file.
+                try { File.Copy(filename, Path.Combine(folderAllegati, item.FileName)); }
+                catch
+                {
+                    Praticus.Global.Core.ManageMessage.Warning("Impossibile copiare il file selezionato.", false);
+                    return;
+                }
+
                 bool setSelezione = false;
                 allegati.Add(item);
                 // The first attachment is marked for printing automatically; for later ones the
@@ -313,7 +322,6 @@ namespace Praticus.UserControls.Termoidraulico
                 else setSelezione = Praticus.Global.Core.ManageMessage.Question("Selezionare lo schema nella stampa dell'allegato?", false) == DialogResult.Yes;
                 if (setSelezione) SetSelezioneAllegato(item);
                 btnEliminaAllegato.Enabled = btnTuttoSchermo.Enabled = (allegati.Count > 0);
-                File.Copy(filename, Path.Combine(folderAllegati, item.FileName));
                 gridCtrlSchemi.RefreshDataSource();
             }
         }
@@ -376,7 +384,12 @@ namespace Praticus.UserControls.Termoidraulico
                     allegato.FileName = Path.GetFileName(fileSorgente);
                     allegato.Titolo = frmF0.GetTavolaSelezionata().Descrizione;
                     string fileAllegato = Path.Combine(folderAllegati, allegato.FileName);
-                    if (!File.Exists(fileAllegato)) File.Copy(fileSorgente, fileAllegato);                    
+                    try { if (!File.Exists(fileAllegato)) File.Copy(fileSorgente, fileAllegato); }
+                    catch
+                    {
+                        Praticus.Global.Core.ManageMessage.Warning("Impossibile copiare il file della tavola selezionata.", false);
+                        return;
+                    }
                     allegati.Add(allegato);
                     btnEliminaAllegato.Enabled = btnTuttoSchermo.Enabled = (allegati.Count > 0);
                     Modificato = true;
