@@ -1163,6 +1163,29 @@ namespace Program.Tests
             Assert.Equal("Gas spa", riaperto.DatiAllegatiAEEG.RagioneSocialeVenditore);
         }
 
+        // J24: the other standard of section 4 H, typed, left for a listed standard and chosen
+        // again, is saved as its field then shows it.
+        [Fact]
+        public void AllegatiCIGAltraNormativa_SalvataComeMostrata()
+        {
+            var gas = (CertificazioneImpiantoGAS)Aggiungi(Gas());
+            var potenza = new InputDecimal { Name = "Pot_term", Label = "Potenza termica" };
+            potenza.SetDataElement(new Praticus.Common.DataElements.DatoDecimal(30), false);
+            Sezione(gas, "Dati della pratica", potenza);
+            Sezioni(gas, SezioneInput.TipoSpecialeSezioneInput.DatiAllegatiCIG);
+            var quadroH = Campo<Control>(Pagina<CtrlDatiAllegatiCIG>(gas.DatiAllegatiCIG), "ctrlSez4QuadroH");
+            var normativa = Campo<ComboBoxEdit>(quadroH, "cmbNormativaMateriali");
+            var altra = Campo<TextEdit>(quadroH, "txtAltraNormativa");
+            normativa.SelectedIndex = 4;
+            altra.Text = "UNI 10738";
+            normativa.SelectedIndex = 0;
+            normativa.SelectedIndex = 4;
+            string mostrata = altra.Text;
+            Pagina<CtrlProfessionista>(dm.Documento.Tecnico);
+
+            Assert.Equal(mostrata, ((CertificazioneImpiantoGAS)Riaperta().Certificazioni.Single()).DatiAllegatiCIG.QuadroH.NormativaAltro);
+        }
+
         // J24, issue 26: a gas installation from the installed archive, its pages shown, saves
         // (the CIG attachments take their section's help) and reopens with its sections.
         [Fact]
