@@ -409,20 +409,26 @@ namespace Program.Tests
             Assert.Equal("42", elettrico.NumeroProtocollo.ToString());
         }
 
-        // J21: a technical manager picked on the installation's page, then undone, is not saved.
+        // J21: a technical manager picked on the installation's page, then undone, is not saved;
+        // the R collection has a page of its own.
         [Fact]
         public void DatiGeneraliImpianto_ResponsabileAnnullatoNonSalvato()
         {
             var impresa = dm.Documento.Impresa.GetResponsabileTecnico();
             dm.Documento.Impresa.Responsabili.Add(new ResponsabileTecnico { Cognome = "Neri" });
             var elettrico = Aggiungi(Elettrico());
-            var pagina = Pagina<CtrlDatiGeneraliImpianto>(elettrico);
-            Campo<LookUpEdit>(pagina, "cmbRT").EditValue = dm.Documento.Impresa.Responsabili[1];
-
-            dati.Undo();
-            Pagina<CtrlCommittenteProprietario>(dm.Documento.ComposizioneDati);
+            var raccolta = Installato(TipoCertificazione.RACCOLTA_R);
+            void ScegliEAnnulla(Control pagina)
+            {
+                Campo<LookUpEdit>(pagina, "cmbRT").EditValue = dm.Documento.Impresa.Responsabili[1];
+                dati.Undo();
+                Pagina<CtrlCommittenteProprietario>(dm.Documento.ComposizioneDati);
+            }
+            ScegliEAnnulla(Pagina<CtrlDatiGeneraliImpianto>(elettrico));
+            ScegliEAnnulla(Pagina<CtrlDatiGeneraliRaccoltaR>(raccolta));
 
             Assert.Same(impresa, elettrico.DatiGenerali.ResponsabileTecnico);
+            Assert.Same(impresa, raccolta.DatiGenerali.ResponsabileTecnico);
         }
     
         // J21 rule: a generic input section's whole-number field is stored when the user leaves
