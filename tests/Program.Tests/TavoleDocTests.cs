@@ -574,6 +574,27 @@ namespace Program.Tests
             Assert.Single(Documento.ActiveLayOut.Entities.Cast<vdFigure>());
         }
 
+        // J39 the pratica's PDF bundle turns its sheets into PDFs with one editor for all
+        // (CtrlDati.CreaFilePDFForDisegni): a sheet whose drawing file is missing gets no PDF,
+        // not one of the drawing exported before it.
+        [Fact]
+        public void FascicoloTavole_DisegnoMancanteNessunPdf()
+        {
+            Tavola tavola = ApriNuovaTavola();
+            Linea();
+            Seleziona(impianto);
+            var mancante = new Tavola { FileVDCL = "mancante.vdcl" };
+            string pdf = Path.Combine(dir, "mancante.pdf");
+            using (var esporta = new CtrlVectorDraw())
+            {
+                esporta.ExportSilentToPDF(frm.DocManager.Documento, tavola, frm.DocManager.FolderPathTavole, Path.Combine(dir, "tavola.pdf"));
+                esporta.ExportSilentToPDF(frm.DocManager.Documento, mancante, frm.DocManager.FolderPathTavole, pdf);
+            }
+
+            Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(dir, "tavola.pdf")));
+            Assert.False(File.Exists(pdf));
+        }
+
         // J33 an Educational build refuses to export a sheet: the export button is off and its
         // handler refuses before the export dialog.
         [Fact]
