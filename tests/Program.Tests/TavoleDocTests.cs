@@ -160,8 +160,9 @@ namespace Program.Tests
             Assert.True(frm.DocManager.Documento.IsModified);
         }
 
-        // J30: a sheet renamed on its properties page: another sheet's name is refused and not
-        // given to it; a free name is the sheet's, and its node's, once the user moves on.
+        // J29, J30: a sheet renamed on its properties page: another sheet's name is refused, not
+        // given to it, and keeps the user off the drawing tab; a free name is the sheet's, and its
+        // node's, once the user moves on.
         [Fact]
         public void RinominaTavola_NomeDoppioRifiutatoNomeLiberoNelNodo()
         {
@@ -170,9 +171,14 @@ namespace Program.Tests
             Menu(Azione.AGGIUNGI_TAVOLA, null);
             Tavola tavola = impianto.AllegatiETavole.Tavole[1];
             Seleziona(tavola);
-            var descrizione = (DevExpress.XtraEditors.TextEdit)Campo<CtrlTavola>(frm.ControlloDocumento, "currentControl").ctrlTavolaDati.Controls.Find("txtDescrizione", true)[0];
+            var pagina = Campo<CtrlTavola>(frm.ControlloDocumento, "currentControl");
+            var schede = Campo<DevExpress.XtraTab.XtraTabControl>(pagina, "xtraTabControl1");
+            var descrizione = Campo<DevExpress.XtraEditors.TextEdit>(pagina.ctrlTavolaDati, "txtDescrizione");
 
             descrizione.Text = "<Nuova tavola>";
+            Assert.Equal("<Nuova tavola> - 1", tavola.Descrizione);
+            schede.SelectedTabPage = Campo<DevExpress.XtraTab.XtraTabPage>(pagina, "xtraTabDisegno");
+            Assert.Same(Campo<DevExpress.XtraTab.XtraTabPage>(pagina, "xtraTabDati"), schede.SelectedTabPage);
             Assert.Equal("<Nuova tavola> - 1", tavola.Descrizione);
 
             descrizione.Text = "Pianta piano terra";
