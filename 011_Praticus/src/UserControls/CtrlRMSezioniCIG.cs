@@ -283,6 +283,7 @@ namespace Praticus.UserControls
             this.seVentilazione.EditValueChanged += new EventHandler(this.SeVentilazione_EditValueChanged);
             this.chkInSez3FAllegatiCIG.CheckedChanged += new EventHandler(this.ChkInTab5AllegatiCIG_CheckedChanged);
             this.cmbTipoApparecchioDestinato.SelectedIndexChanged += new EventHandler(this.CmbTipoApparecchioDestinato_SelectedIndexChanged);
+            this.cmbTipoApparecchioDestinato.EditValueChanged += new EventHandler(this.CmbTipoApparecchioDestinato_SelectedIndexChanged);
             this.cmbScaricoFumi.SelectedIndexChanged += new EventHandler(this.CmbScaricoFumi_SelectedIndexChanged);
             this.cmbSistemaScaricoFumi.SelectedIndexChanged += new EventHandler(this.CmbSistemaScaricoFumi_SelectedIndexChanged);
             this.cmbModalitaEspulsioneFumi.SelectedIndexChanged += new EventHandler(this.CmbModalitaEspulsioneFumi_SelectedIndexChanged);
@@ -319,6 +320,7 @@ namespace Praticus.UserControls
             this.seVentilazione.EditValueChanged -= new EventHandler(this.SeVentilazione_EditValueChanged);
             this.chkInSez3FAllegatiCIG.CheckedChanged -= new EventHandler(this.ChkInTab5AllegatiCIG_CheckedChanged);
             this.cmbTipoApparecchioDestinato.SelectedIndexChanged -= new EventHandler(this.CmbTipoApparecchioDestinato_SelectedIndexChanged);
+            this.cmbTipoApparecchioDestinato.EditValueChanged -= new EventHandler(this.CmbTipoApparecchioDestinato_SelectedIndexChanged);
             this.cmbScaricoFumi.SelectedIndexChanged -= new EventHandler(this.CmbScaricoFumi_SelectedIndexChanged);
             this.cmbSistemaScaricoFumi.SelectedIndexChanged -= new EventHandler(this.CmbSistemaScaricoFumi_SelectedIndexChanged);
             this.cmbModalitaEspulsioneFumi.SelectedIndexChanged -= new EventHandler(this.CmbModalitaEspulsioneFumi_SelectedIndexChanged);
