@@ -674,6 +674,26 @@ namespace Program.Tests
             Assert.Empty(elettrico.MaterialiUtilizzati);
         }
 
+        // J23: emptying the list is refused while one of its materials is placed in a drawing
+        // table, even when another material is free of the tables.
+        [Fact]
+        public void MaterialiUtilizzati_SvuotaRifiutataConMaterialeNelleTavole()
+        {
+            var elettrico = Aggiungi(Elettrico());
+            Sezioni(elettrico, SezioneInput.TipoSpecialeSezioneInput.MaterialiUtilizzati);
+            var nelleTavole = new MaterialePratica(Praticus.Global.Core.ApplicationInfo.ApplicationBaseVersionNumTxt);
+            nelleTavole.AddRiferimento(new RiferimentoMaterialePratica { IDElementoInTavola = Guid.NewGuid().ToString() });
+            elettrico.MaterialiUtilizzati.Add(nelleTavole);
+            elettrico.MaterialiUtilizzati.Add(new MaterialePratica(Praticus.Global.Core.ApplicationInfo.ApplicationBaseVersionNumTxt));
+            var pagina = Pagina<CtrlMaterialiUtilizzati>(elettrico.SezioniInput[0]);
+
+            risposta = DialogResult.Yes;
+            Clic(pagina, "btnSvuotaMateriali_ItemClick");
+
+            Assert.Equal(2, elettrico.MaterialiUtilizzati.Count);
+            Assert.Contains(mostrati, m => m.StartsWith("Alcuni materiali sono riferiti anche nelle tavole"));
+        }
+
         // J23: materials imported from a small xlsx through the import dialog: the columns are
         // mapped from the header, a code already in the list is not added again.
         [Fact]
@@ -736,6 +756,27 @@ namespace Program.Tests
 
             Assert.Equal("Interruttore", Assert.Single(secondo.MaterialiUtilizzati).Descrizione);
             Assert.Single(primo.MaterialiUtilizzati);
+        }
+
+        // J23: a material pasted into another installation's list marks the pratica modified once
+        // the page is left, so closing it asks to save the paste.
+        [Fact]
+        public void Materiali_IncollatiSegnanoLaPraticaModificata()
+        {
+            var primo = Aggiungi(Elettrico());
+            Sezioni(primo, SezioneInput.TipoSpecialeSezioneInput.MaterialiUtilizzati);
+            var secondo = Aggiungi(Elettrico());
+            Sezioni(secondo, SezioneInput.TipoSpecialeSezioneInput.MaterialiUtilizzati);
+            primo.MaterialiUtilizzati.Add(new MaterialePratica(Praticus.Global.Core.ApplicationInfo.ApplicationBaseVersionNumTxt) { Codice = "INT-16", Descrizione = "Interruttore" });
+            Clic(Pagina<CtrlMaterialiUtilizzati>(primo.SezioniInput[0]), "btnCopia_ItemClick");
+            var pagina = Pagina<CtrlMaterialiUtilizzati>(secondo.SezioniInput[0]);
+            dm.Documento.IsModified = false;
+
+            Clic(pagina, "btnIncolla_ItemClick");
+            Pagina<CtrlProfessionista>(dm.Documento.Tecnico);
+
+            Assert.Single(secondo.MaterialiUtilizzati);
+            Assert.True(dm.Documento.IsModified);
         }
 
         // J23: an installation of a material, added through its dialog, needs its reference; a
@@ -807,6 +848,29 @@ namespace Program.Tests
                     requisiti.AddRange(prima);
                 }
             }
+        }
+
+        // J23: an antenna installation's supply typed outside the listed items is kept in the
+        // installation.
+        [Fact]
+        public void InstallazioneMateriale_AlimentazioneAntennaScritta()
+        {
+            var elettrico = Aggiungi(Elettrico());
+            Sezioni(elettrico, SezioneInput.TipoSpecialeSezioneInput.MaterialiUtilizzati);
+            var materiale = new MaterialePratica(Praticus.Global.Core.ApplicationInfo.ApplicationBaseVersionNumTxt) { Codice = "ANT-1", Descrizione = "Antenna" };
+            elettrico.MaterialiUtilizzati.Add(materiale);
+            var pagina = Pagina<CtrlMaterialiUtilizzati>(elettrico.SezioniInput[0]);
+            passi.Enqueue(f =>
+            {
+                Campo<TextEdit>(f, "txtSigla").Text = "A1";
+                Campo<ComboBoxEdit>(f, "cmbAlimentazioneAntenna").Text = "Centralino di piano";
+                Clic(f, "btnConferma_Click");
+            });
+
+            Clic(pagina, "btnAggiungiInstallazioneMateriale_ItemClick");
+
+            var installazione = Assert.Single(materiale.GetRiferimentiAlMateriale());
+            Assert.Equal("Centralino di piano", installazione.DatoRiferimentoMaterialeElettrico.TipoAlimentazioneAntenna);
         }
 
         // J23: a new material confirmed with its fields empty is refused for its code; with its
