@@ -873,6 +873,28 @@ namespace Program.Tests
             Assert.Equal("Centralino di piano", installazione.DatoRiferimentoMaterialeElettrico.TipoAlimentazioneAntenna);
         }
 
+        // J23: a gas installation's destination apparatus typed outside the listed items (CIG
+        // section 3E) is kept in the installation.
+        [Fact]
+        public void InstallazioneMaterialeGas_ApparecchioDestinatoScritto()
+        {
+            var gas = (CertificazioneImpiantoGAS)Aggiungi(Gas());
+            Sezioni(gas, SezioneInput.TipoSpecialeSezioneInput.MaterialiUtilizzati);
+            var materiale = new MaterialePratica(Praticus.Global.Core.ApplicationInfo.ApplicationBaseVersionNumTxt) { Codice = "CAL-1", Descrizione = "Caldaia" };
+            gas.MaterialiUtilizzati.Add(materiale);
+            var pagina = Pagina<CtrlMaterialiUtilizzati>(gas.SezioniInput[0]);
+            passi.Enqueue(f =>
+            {
+                Campo<TextEdit>(f, "txtSigla").Text = "C1";
+                Campo<ComboBoxEdit>(f, "cmbTipoApparecchioDestinato").Text = "Stufa a pellet";
+                Clic(f, "btnConferma_Click");
+            });
+
+            Clic(pagina, "btnAggiungiInstallazioneMateriale_ItemClick");
+
+            Assert.Equal("Stufa a pellet", Assert.Single(materiale.GetRiferimentiAlMateriale()).ApparecchioDestinatario);
+        }
+
         // J23: a new material confirmed with its fields empty is refused for its code; with its
         // code and description typed it is added.
         [Fact]
