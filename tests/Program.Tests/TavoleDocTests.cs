@@ -789,6 +789,23 @@ namespace Program.Tests
             }
         }
 
+        // J34 a click on the panel's diagram away from its protections takes the highlight off the
+        // main switch, selected on opening; "Elimina" then removes nothing.
+        [Fact]
+        public void Quadro_ClicFuoriDalleProtezioni_EliminaNonToglieNulla()
+        {
+            Quadro quadro = QuadroQG();
+            Seleziona(quadro);
+            Control pagina = DisegnoQuadro();
+            var vd = Campo<VectorDraw.Professional.Control.VectorDrawBaseControl>(pagina, "vdraw");
+            Cursor.Position = vd.PointToScreen(new System.Drawing.Point(1, 1));
+            Evento("OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0), vd);
+            Premi("btnDelProtezione", pagina);
+
+            Assert.Equal("MT", quadro.Componenti.Single().CategoriaProtezione.NomeBlocco);
+            Assert.Equal("DIFF", quadro.Componenti.Single().Figli.Single().CategoriaProtezione.NomeBlocco);
+        }
+
         // J32 a PDF loaded as the sheet's background ("Carica sfondo"): its page becomes a picture,
         // which the wizard shows; there a crop wholly outside the picture is refused, one reaching
         // past it is cut to it, and a sample segment across the cut with its real length sets the
