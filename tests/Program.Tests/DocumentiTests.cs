@@ -592,6 +592,27 @@ namespace Program.Tests
             Assert.Contains("Installatore: Elettro Srl", rtf);
         }
 
+        // The installed power typed with its decimal on the transmission's data tab; the page's
+        // Commit, as leaving its node runs it, stores it in the transmission whole.
+        [Fact]
+        public void TrasmissioneINAIL462_InstalledPowerTypedWithDecimals_KeepsThem()
+        {
+            var impianto = (CertificazioneImpiantoElettrico)Impianto();
+            var trasmissione = new TrasmissioneINAILCongiunta
+            {
+                RagioneSocialeDitta = "Officina Bianchi", AnagraficaDatoreLavoro = "Luca Bianchi",
+                TipoTrasmissione = TrasmissioneINAILCongiunta.EnumTipoTrasmissione.MessaATerra,
+                TipoAttivita = TrasmissioneINAIL462.EnumTipoAttivitaDitta.Cantiere,
+            };
+            impianto.TrasmissioniINAIL.Add(trasmissione);
+            Esegui("CtrlTrasmissioniINAIL_ModifyElencoEvent", null, new Praticus.Event.ModifyElencoModuliEventArgs(trasmissione, impianto, Praticus.Common.Enums.TipoAzioneElenco.Aggiungi));
+            Seleziona(trasmissione);
+            var dati = Campo(Pagina<Praticus.UserControls.Elettrico.CtrlTrasmissioneINAIL>(), "ctrlDatiTrasmissione");
+            ((DevExpress.XtraEditors.SpinEdit)Campo(dati, "sePotenzaInstallata")).EditValue = 12.5m;
+            Pagina<Praticus.UserControls.Elettrico.CtrlTrasmissioneINAIL>().Commit();
+            Assert.Equal(12.5, trasmissione.PotenzaInstallata);
+        }
+
         [Fact]
         public void CartelloInformativo_TurnedOnAndComposedFromItsPage()
         {
