@@ -19,7 +19,7 @@ namespace Praticus.UserControls.Elettrico
     {
         private DevExpress.XtraEditors.StyleController editStyleController = new DevExpress.XtraEditors.StyleController();
         private DevExpress.XtraEditors.StyleController labelStyleController = new DevExpress.XtraEditors.StyleController();
-        private bool isModified;
+        private bool isModified { get { return IsModified; } set { IsModified = value; } }
         public CtrlDatiTrasmissioneINAIL()
         {
             InitializeComponent();
