@@ -592,8 +592,8 @@ namespace Program.Tests
             Assert.Contains("Installatore: Elettro Srl", rtf);
         }
 
-        // The installed power typed with its decimal on the transmission's data tab; the page's
-        // Commit, as leaving its node runs it, stores it in the transmission whole.
+        // The installed power typed with its decimal on the transmission's data tab; the move to
+        // the report tab stores it in the transmission whole.
         [Fact]
         public void TrasmissioneINAIL462_InstalledPowerTypedWithDecimals_KeepsThem()
         {
@@ -607,9 +607,9 @@ namespace Program.Tests
             impianto.TrasmissioniINAIL.Add(trasmissione);
             Esegui("CtrlTrasmissioniINAIL_ModifyElencoEvent", null, new Praticus.Event.ModifyElencoModuliEventArgs(trasmissione, impianto, Praticus.Common.Enums.TipoAzioneElenco.Aggiungi));
             Seleziona(trasmissione);
-            var dati = Campo(Pagina<Praticus.UserControls.Elettrico.CtrlTrasmissioneINAIL>(), "ctrlDatiTrasmissione");
-            ((DevExpress.XtraEditors.SpinEdit)Campo(dati, "sePotenzaInstallata")).EditValue = 12.5m;
-            Pagina<Praticus.UserControls.Elettrico.CtrlTrasmissioneINAIL>().Commit();
+            var pagina = Pagina<Praticus.UserControls.Elettrico.CtrlTrasmissioneINAIL>();
+            ((DevExpress.XtraEditors.SpinEdit)Campo(Campo(pagina, "ctrlDatiTrasmissione"), "sePotenzaInstallata")).EditValue = 12.5m;
+            ((DevExpress.XtraTab.XtraTabControl)Campo(pagina, "tabControl")).SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)Campo(pagina, "tabPageRelazione");
             Assert.Equal(12.5, trasmissione.PotenzaInstallata);
         }
 
