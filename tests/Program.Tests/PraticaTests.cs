@@ -606,9 +606,11 @@ namespace Program.Tests
                 typeof(Praticus.UserControls.CtrlDati).GetMethod("LoadImpianto", BindingFlags.NonPublic | BindingFlags.Instance)
                     .Invoke(frm.ControlloDocumento, new object[] { frm.DocManager.Documento.Certificazioni[0], Albero(frm).Nodes[1].Nodes[0] });
                 var nodo = Albero(frm).Nodes[1].Nodes[0].Nodes.Cast<App.Forms.BaseTreeNode>().First(n => n.Data is Allegati).Nodes.Cast<App.Forms.BaseTreeNode>().First(n => n.Data == pianta);
-                // Mono asks the drag's source whether to go on while the drag runs: here it is told to stop.
+                // Mono asks the drag's source whether to go on when a window that takes drops answers
+                // from under the pointer, put on the tree: here it is told to stop.
                 bool avviato = false;
                 frm.ControlloDocumento.QueryContinueDrag += (s, e) => { avviato = true; e.Action = DragAction.Cancel; };
+                Cursor.Position = Albero(frm).PointToScreen(new System.Drawing.Point(Albero(frm).Width / 2, Albero(frm).Height / 2));
                 typeof(Praticus.UserControls.CtrlDati).GetMethod("tvDocumento_ItemDrag", BindingFlags.NonPublic | BindingFlags.Instance)
                     .Invoke(frm.ControlloDocumento, new object[] { Albero(frm), new ItemDragEventArgs(MouseButtons.Left, nodo) });
                 Assert.True(avviato);
