@@ -850,49 +850,29 @@ namespace Program.Tests
             }
         }
 
-        // J23: an antenna installation's supply typed outside the listed items is kept in the
-        // installation.
+        // J23: text typed outside the listed items of the installation dialog is kept in the
+        // installation: an antenna's supply, and a gas appliance's destination (CIG section 3E).
         [Fact]
-        public void InstallazioneMateriale_AlimentazioneAntennaScritta()
+        public void InstallazioneMateriale_TestoScrittoTenuto()
         {
-            var elettrico = Aggiungi(Elettrico());
-            Sezioni(elettrico, SezioneInput.TipoSpecialeSezioneInput.MaterialiUtilizzati);
-            var materiale = new MaterialePratica(Praticus.Global.Core.ApplicationInfo.ApplicationBaseVersionNumTxt) { Codice = "ANT-1", Descrizione = "Antenna" };
-            elettrico.MaterialiUtilizzati.Add(materiale);
-            var pagina = Pagina<CtrlMaterialiUtilizzati>(elettrico.SezioniInput[0]);
-            passi.Enqueue(f =>
+            RiferimentoMaterialePratica Installa(CertificazioneImpianto impianto, string sigla, string campo, string testo)
             {
-                Campo<TextEdit>(f, "txtSigla").Text = "A1";
-                Campo<ComboBoxEdit>(f, "cmbAlimentazioneAntenna").Text = "Centralino di piano";
-                Clic(f, "btnConferma_Click");
-            });
+                Sezioni(impianto, SezioneInput.TipoSpecialeSezioneInput.MaterialiUtilizzati);
+                var materiale = new MaterialePratica(Praticus.Global.Core.ApplicationInfo.ApplicationBaseVersionNumTxt) { Codice = sigla, Descrizione = testo };
+                impianto.MaterialiUtilizzati.Add(materiale);
+                var pagina = Pagina<CtrlMaterialiUtilizzati>(impianto.SezioniInput[0]);
+                passi.Enqueue(f =>
+                {
+                    Campo<TextEdit>(f, "txtSigla").Text = sigla;
+                    Campo<ComboBoxEdit>(f, campo).Text = testo;
+                    Clic(f, "btnConferma_Click");
+                });
+                Clic(pagina, "btnAggiungiInstallazioneMateriale_ItemClick");
+                return Assert.Single(materiale.GetRiferimentiAlMateriale());
+            }
 
-            Clic(pagina, "btnAggiungiInstallazioneMateriale_ItemClick");
-
-            var installazione = Assert.Single(materiale.GetRiferimentiAlMateriale());
-            Assert.Equal("Centralino di piano", installazione.DatoRiferimentoMaterialeElettrico.TipoAlimentazioneAntenna);
-        }
-
-        // J23: a gas installation's destination apparatus typed outside the listed items (CIG
-        // section 3E) is kept in the installation.
-        [Fact]
-        public void InstallazioneMaterialeGas_ApparecchioDestinatoScritto()
-        {
-            var gas = (CertificazioneImpiantoGAS)Aggiungi(Gas());
-            Sezioni(gas, SezioneInput.TipoSpecialeSezioneInput.MaterialiUtilizzati);
-            var materiale = new MaterialePratica(Praticus.Global.Core.ApplicationInfo.ApplicationBaseVersionNumTxt) { Codice = "CAL-1", Descrizione = "Caldaia" };
-            gas.MaterialiUtilizzati.Add(materiale);
-            var pagina = Pagina<CtrlMaterialiUtilizzati>(gas.SezioniInput[0]);
-            passi.Enqueue(f =>
-            {
-                Campo<TextEdit>(f, "txtSigla").Text = "C1";
-                Campo<ComboBoxEdit>(f, "cmbTipoApparecchioDestinato").Text = "Stufa a pellet";
-                Clic(f, "btnConferma_Click");
-            });
-
-            Clic(pagina, "btnAggiungiInstallazioneMateriale_ItemClick");
-
-            Assert.Equal("Stufa a pellet", Assert.Single(materiale.GetRiferimentiAlMateriale()).ApparecchioDestinatario);
+            Assert.Equal("Centralino di piano", Installa(Aggiungi(Elettrico()), "A1", "cmbAlimentazioneAntenna", "Centralino di piano").DatoRiferimentoMaterialeElettrico.TipoAlimentazioneAntenna);
+            Assert.Equal("Stufa a pellet", Installa(Aggiungi(Gas()), "C1", "cmbTipoApparecchioDestinato", "Stufa a pellet").ApparecchioDestinatario);
         }
 
         // J23: a new material confirmed with its fields empty is refused for its code; with its
