@@ -85,19 +85,19 @@ namespace Program.Tests
             File.WriteAllText(file, Intestazione + corpo + "}");
         }
 
-        /// <summary>An installed print model (011_Praticus/data, ZENDARO container) where the program unpacks it.</summary>
+        /// <summary>An installed print model (data/, ZENDARO container) where the program unpacks it.</summary>
         internal static void Installa(string file)
         {
             Directory.CreateDirectory(Path.GetDirectoryName(file));
             File.Copy(Dati("containers/[/Help/PraticusWeb.zendaro]/" + file.Substring(PathManager.FolderPathZendaro.Length + 1).Replace('\\', '/')), file, true);
         }
 
-        /// <summary>The installed data folder of the sources (011_Praticus/data).</summary>
+        /// <summary>The installed data folder of the sources (data/).</summary>
         static string Dati(string relativo)
         {
             var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-            while (!Directory.Exists(Path.Combine(dir.FullName, "011_Praticus", "data"))) dir = dir.Parent;
-            return Path.Combine(dir.FullName, "011_Praticus", "data", relativo);
+            while (!Directory.Exists(Path.Combine(dir.FullName, "data", "containers"))) dir = dir.Parent;
+            return Path.Combine(dir.FullName, "data", relativo);
         }
 
         /// <summary>The electrical (or given) certification as installed, added to the pratica as

@@ -212,8 +212,8 @@ namespace Program.Tests
         static void Installati()
         {
             var d = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-            while (!Directory.Exists(Path.Combine(d.FullName, "011_Praticus", "data"))) d = d.Parent;
-            string zendaro = Path.Combine(d.FullName, "011_Praticus/data/containers/[/Help/PraticusWeb.zendaro]");
+            while (!Directory.Exists(Path.Combine(d.FullName, "data", "containers"))) d = d.Parent;
+            string zendaro = Path.Combine(d.FullName, "data/containers/[/Help/PraticusWeb.zendaro]");
             Directory.CreateDirectory(PathManager.FolderPathZendaro);
             File.Copy(Path.Combine(zendaro, "File_Disegni_Quadri"), PathManagerZendaro.FilePathDisegniQuadri, true);
             File.Copy(Path.Combine(zendaro, "File_Elettrico_Dati_DatiArchivio"), PathManagerZendaro.FilePathCategorieProtezioni, true);
