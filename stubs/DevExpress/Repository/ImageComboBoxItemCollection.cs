@@ -1,4 +1,4 @@
-// Stand-in additions for DevExpress members that H5's callers use (see the stub files they extend).
+// Stand-in addition to ImageComboBoxItemCollection (see RepositoryItemComboBox.cs): Add by description, value and image index.
 namespace DevExpress.XtraEditors.Controls
 {
     public partial class ImageComboBoxItemCollection

@@ -1,2 +1,2 @@
-// Stand-in for DevExpress namespaces named in `using` lines of CtrlDati* files that take no type from them.
-namespace DevExpress.XtraRichEdit.Commands { internal static class NamespaceMarkerH1 { } }
+// Stand-in for the DevExpress.XtraRichEdit.Commands namespace, named in `using` lines of CtrlDati* files that take no type from it.
+namespace DevExpress.XtraRichEdit.Commands { internal static class NamespaceMarker { } }

@@ -1,4 +1,4 @@
-// Stand-in additions (s3-16) for DevExpress: BehaviorManager is initialised by the designers
+// Stand-in additions for DevExpress: BehaviorManager is initialised by the designers
 // (ISupportInitialize BeginInit/EndInit) as the real component is; it holds no behaviours.
 using System.ComponentModel;
 
