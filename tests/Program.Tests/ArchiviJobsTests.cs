@@ -20,7 +20,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // 011 archives (J44-J51) opened as FrmMain opens them: the producers' material archives on
+    // 011 archives opened as FrmMain opens them: the producers' material archives on
     // SQLite, the price list conversion, the clients, firms and F-Gas registers and the
     // intervention notices export.
     public class ArchiviJobsTests : IDisposable
@@ -142,7 +142,7 @@ namespace Program.Tests
             return archivio;
         }
 
-        // J44: a user archive added to the producers, an Excel price list made here imported into it,
+        // A user archive added to the producers, an Excel price list made here imported into it,
         // then searched in the archive window (CtrlCercaMaterialeGenerico) by description.
         [Fact]
         public void J44_ArchivioProduttore_ListinoImportatoECercato()
@@ -172,7 +172,7 @@ namespace Program.Tests
             Assert.DoesNotContain(archivio.Nome, Produttori().GetArchiviProduttori());
         }
 
-        // J44 rules: a file that is no spreadsheet is refused (-1) and adds nothing; rows without a
+        // Rules: a file that is no spreadsheet is refused (-1) and adds nothing; rows without a
         // code are skipped; the same code under another brand is another material.
         [Fact]
         public void J44_ListinoNonValidoRifiutato_RigheSenzaCodiceSaltate()
@@ -190,7 +190,7 @@ namespace Program.Tests
             manager.EliminaArchivio(archivio);
         }
 
-        // J44: a new archive saved at once keeps the description, code and version the user gave it.
+        // A new archive saved at once keeps the description, code and version the user gave it.
         [Fact]
         public void J44_ArchivioNuovoSalvato_TieneIDatiImmessi()
         {
@@ -210,7 +210,7 @@ namespace Program.Tests
             }
         }
 
-        // J45: the hidden conversion page turns every xlsx of a folder into a producer archive of the
+        // The hidden conversion page turns every xlsx of a folder into a producer archive of the
         // sector; the DCF conversion needs the PriMus component, which is absent, and makes nothing.
         [Fact]
         public void J45_ListiniConvertitiInArchivi_DcfSenzaPriMusNonConverte()
@@ -234,7 +234,7 @@ namespace Program.Tests
             Assert.False(File.Exists(Path.Combine(dir, "LisAltro_2017.xpwe")));
         }
 
-        // J48: a client pasted from the companion program's clipboard XML; the one whose tax code is
+        // A client pasted from the companion program's clipboard XML; the one whose tax code is
         // already in the archive is left out (and told); the export puts the archive on the clipboard.
         [Fact]
         public void J48_CommittentiImportatiDaLibrettoEdEsportati()
@@ -269,7 +269,7 @@ namespace Program.Tests
             }
         }
 
-        // J48: a client modified in the archive is found again after a restart, through the XML the
+        // A client modified in the archive is found again after a restart, through the XML the
         // data store writes (Root/Committenti).
         [Fact]
         public void J48_CommittenteModificatoRitrovatoDopoRiavvio()
@@ -294,7 +294,7 @@ namespace Program.Tests
             Assert.Contains("Via Roma", r.DescrizioneEstesa);
         }
 
-        // J48 rule: a file without the Committenti node throws, with the archive already emptied.
+        // Rule: a file without the Committenti node throws, with the archive already emptied.
         [Fact]
         public void J48_ArchivioSenzaNodoCommittentiRifiutato()
         {
@@ -312,7 +312,7 @@ namespace Program.Tests
             return ctrl;
         }
 
-        // J49: a firm deleted from the archive window after the Yes; the rest saved under Root/Imprese
+        // A firm deleted from the archive window after the Yes; the rest saved under Root/Imprese
         // and read back after a restart.
         [Fact]
         public void J49_ImpresaEliminataIlRestoRiletto()
@@ -338,7 +338,7 @@ namespace Program.Tests
             Assert.Equal("Beta spa - P.IVA222", Assert.Single(dopo.ListaImprese).DescrizioneEstesa);
         }
 
-        // J50: the F-Gas operators register: an operator deleted after the Yes; the shared register
+        // The F-Gas operators register: an operator deleted after the Yes; the shared register
         // takes an operator once per tax code; the register saved and read back.
         [Fact]
         public void J50_RegistroOperatori_EliminaECodiceFiscaleDoppioRifiutato()
@@ -371,7 +371,7 @@ namespace Program.Tests
         static void Clic(BarItem item) =>
             typeof(BarItem).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(item, new object[] { null });
 
-        // J50: the F-Gas registers and a notice found again after a restart (a new process starts
+        // The F-Gas registers and a notice found again after a restart (a new process starts
         // with them empty): an operator added in the window of FrmMain's item, equipment, certified
         // staff and a notice added to theirs; the close packs them into the user archive, the next
         // start reads them.
@@ -439,7 +439,7 @@ namespace Program.Tests
             }
         }
 
-        // J50: a notice whose installation found and recovered an unknown mixture (2.5 and 1.5 kg):
+        // A notice whose installation found and recovered an unknown mixture (2.5 and 1.5 kg):
         // the register saved and read back keeps both quantities, and the export then writes them.
         [Fact]
         public void J50_MiscelaNonNotaRitrovataNelRegistro()
@@ -466,7 +466,7 @@ namespace Program.Tests
             Assert.Null(esportato.SelectSingleNode("//fgas_recuperato/fgas"));
         }
 
-        // J50: a requirement the user added to the booklet descriptions is found again after a
+        // A requirement the user added to the booklet descriptions is found again after a
         // restart: the close packs it into the user archive, the next start reads it.
         [Fact]
         public void J50_DescrizioniLibrettoRitrovateDopoRiavvio()
@@ -494,7 +494,7 @@ namespace Program.Tests
             }
         }
 
-        // J51: the F-Gas entry (ComunicazioneInterventi_Click, tbGestioneFGas_ItemClick) opens, after
+        // The F-Gas entry (ComunicazioneInterventi_Click, tbGestioneFGas_ItemClick) opens, after
         // the heating module's check, the notices window in the main window, with the ribbon's F-Gas
         // layout: the F-Gas registers in place of the other archives.
         [Fact]
@@ -512,7 +512,7 @@ namespace Program.Tests
             }
         }
 
-        // J51, issue 36: with the notices window open, a pratica opened meanwhile, the F-Gas entry
+        // With the notices window open, a pratica opened meanwhile, the F-Gas entry
         // brings the window back in the F-Gas layout instead of opening another; a click on the
         // backstage then sets the F-Gas layout again, with its commands (only Aggiungi on).
         [Fact]
@@ -550,7 +550,7 @@ namespace Program.Tests
 }
 namespace Program.Tests
 {
-    // J47 symbol libraries (FrmMain.ApriArchivioSimboli): the electrical library window opened on a
+    // Symbol libraries (FrmMain.ApriArchivioSimboli): the electrical library window opened on a
     // program and a user library made here; a category added to the user library through the
     // name dialog, then found by name with the search.
     public class ArchivioSimboliJobTests
@@ -588,7 +588,7 @@ namespace Program.Tests
             }
         }
 
-        // J47 on a fresh install: the start unpacks the installed archives into a new data folder, and
+        // On a fresh install: the start unpacks the installed archives into a new data folder, and
         // the program library's symbol copied to the user library ("Copia in archivio utente") is
         // saved in the user library's drawing, with its entry in the user library.
         [Fact]
@@ -625,7 +625,7 @@ namespace Program.Tests
             }
         }
 
-        // J47 the electrical library of two pratiche opened one after the other: the second pratica
+        // The electrical library of two pratiche opened one after the other: the second pratica
         // gets the drawing of its own library, not the one of the first.
         [Fact]
         public void J47_LibreriaDelDocumento_QuellaDellaPraticaAperta()
@@ -659,7 +659,7 @@ namespace Program.Tests
             }
         }
 
-        // Issue 42 item 5: Chiudi on the electrical library opened from the main window's ribbon ends
+        // Chiudi on the electrical library opened from the main window's ribbon ends
         // the dialog and gives the main window back.
         [Fact]
         public void J47_ChiudiRestituisceLaFinestraPrincipale()

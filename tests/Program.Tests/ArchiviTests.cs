@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // J47 symbol libraries: a block library saved to its XML file and read back through
+    // Symbol libraries: a block library saved to its XML file and read back through
     // ArchivioBlocchiStream.
     public class ArchiviTests : IDisposable
     {
@@ -64,7 +64,7 @@ namespace Program.Tests
             Assert.Throws<Exception>(() => ArchivioBlocchiStream.Save(new ArchivioBlocchi(), file));
         }
 
-        // J44 materials archive: a producer's SQLite archive created through DBContext and its
+        // Materials archive: a producer's SQLite archive created through DBContext and its
         // migration; two materials added, one found, one deleted, the rest read back on reopening.
         [Fact]
         public void ArchivioMaterialiCreatoCercatoEdEliminato()

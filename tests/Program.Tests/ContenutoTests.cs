@@ -19,7 +19,7 @@ using Nodo = App.Forms.BaseTreeNode;
 
 namespace Program.Tests
 {
-    // Issue 16: the content of a pratica edited in its tree (J19-J29, F-Gas documents). A new
+    // The content of a pratica edited in its tree, F-Gas documents too. A new
     // pratica is opened in FrmDoc from the empty template, as FrmMain does; the module licence is
     // refused, so the installations are added as FrmDoc.AddCertificazione does after its gate,
     // built in code as DeSerializer builds them.
@@ -208,7 +208,7 @@ namespace Program.Tests
             typeof(Control).GetMethod("OnValidating", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(campo, new object[] { new System.ComponentModel.CancelEventArgs() });
         }
 
-        // J19: an electrical and a gas installation added to the pratica get their nodes under
+        // An electrical and a gas installation added to the pratica get their nodes under
         // "Impianti e Certificazioni", each with its page.
         [Fact]
         public void ImpiantiAggiunti_HannoNodoEPagina()
@@ -231,10 +231,10 @@ namespace Program.Tests
             Assert.Null(DocConverter.GetCertificazioneImpiantoSorgente(TipoCertificazione.NON_INDICATO));
         }
 
-        // J21-J23, issue 26: each installation type added from the installed certification archive
+        // Each installation type added from the installed certification archive
         // shows its input pages: the general data section, and the technical characteristics,
         // materials and typological report pages of its type; gas also its CIG and AEEG attachments;
-        // (issue 35) the electrical, TV-aerial and CCTV ones also their BUL page.
+        // the electrical, TV-aerial and CCTV ones also their BUL page.
         [Fact]
         public void ImpiantoDaArchivioInstallato_MostraLeSuePagine()
         {
@@ -271,7 +271,7 @@ namespace Program.Tests
             }
         }
 
-        // J20: the client typed on its page reaches the document when the user moves to another node.
+        // The client typed on its page reaches the document when the user moves to another node.
         [Fact]
         public void Committente_ScrittoNelDocumentoCambiandoNodo()
         {
@@ -285,7 +285,7 @@ namespace Program.Tests
             Assert.Equal("RSSMRA80A01H501U", dm.Documento.Committente.CodiceFiscale);
         }
 
-        // J20: the client copied into the owner gives the owner the client's street number too.
+        // The client copied into the owner gives the owner the client's street number too.
         [Fact]
         public void Committente_CopiatoNelProprietarioColNumeroCivico()
         {
@@ -300,7 +300,7 @@ namespace Program.Tests
             Assert.Equal("12", dm.Documento.Proprietario.NumeriCivico);
         }
 
-        // J20: the professional and the firm with a technical manager added through its dialog
+        // The professional and the firm with a technical manager added through its dialog
         // reach the document, and survive save and reopen.
         [Fact]
         public void ProfessionistaEImpresa_SalvatiERiaperti()
@@ -322,7 +322,7 @@ namespace Program.Tests
             Assert.Equal("Neri", doc.Impresa.GetResponsabileTecnico().Cognome);
         }
 
-        // J20: the firm's owner, typed on an earlier visit, copied into its technical manager
+        // The firm's owner, typed on an earlier visit, copied into its technical manager
         // reaches the document.
         [Fact]
         public void Impresa_TitolareCopiatoNelResponsabileTecnico()
@@ -336,7 +336,7 @@ namespace Program.Tests
             Assert.Equal("Gialli", dm.Documento.Impresa.GetResponsabileTecnico().Cognome);
         }
 
-        // J20: the client needs its surname to go into the archive; saved there, then changed on the
+        // The client needs its surname to go into the archive; saved there, then changed on the
         // page, the archived one picked from the archive's dialog replaces it.
         [Fact]
         public void Committente_SalvatoInArchivioERipreso()
@@ -368,7 +368,7 @@ namespace Program.Tests
             Assert.Equal(archiviato, dm.Documento.Committente.Cognome);
         }
 
-        // J20 and J29: the building's address is saved from its page; its notice-board check adds
+        // The building's address is saved from its page; its notice-board check adds
         // the notice-board node, filled with the client, and clearing it removes node and data.
         [Fact]
         public void Edificio_CartelloInformativoAggiuntoERimosso()
@@ -394,7 +394,7 @@ namespace Program.Tests
             Assert.Equal(string.Empty, dm.Documento.CartelloInformativo.Committente);
         }
 
-        // J21: the installation's general data and protocol number written back by its page.
+        // The installation's general data and protocol number written back by its page.
         [Fact]
         public void DatiGeneraliImpianto_NoteEProtocollo()
         {
@@ -409,7 +409,7 @@ namespace Program.Tests
             Assert.Equal("42", elettrico.NumeroProtocollo.ToString());
         }
 
-        // J21: a technical manager picked on the installation's page, then undone, is not saved;
+        // A technical manager picked on the installation's page, then undone, is not saved;
         // the R collection has a page of its own.
         [Fact]
         public void DatiGeneraliImpianto_ResponsabileAnnullatoNonSalvato()
@@ -431,7 +431,7 @@ namespace Program.Tests
             Assert.Same(impresa, raccolta.DatiGenerali.ResponsabileTecnico);
         }
     
-        // J21 rule: a generic input section's whole-number field is stored when the user leaves
+        // Rule: a generic input section's whole-number field is stored when the user leaves
         // it (EventFactory on Validated); a value under its minimum is raised to the minimum, and
         // the pratica's check reports the field while it has no value.
         [Fact]
@@ -459,7 +459,7 @@ namespace Program.Tests
             Assert.DoesNotContain(dm.Documento.GetValidatore().ValidaCertificazione(elettrico), d => d.CampoInput == campo);
         }
 
-        // J21 rule (EventFactory constraint): a text field beside a check box, enabled only while
+        // Rule (EventFactory constraint): a text field beside a check box, enabled only while
         // it is checked; the user's check enables it, clearing the check disables it and empties it.
         [Fact]
         public void Vincolo_CampoAbilitatoDalCheck()
@@ -488,7 +488,7 @@ namespace Program.Tests
             Assert.Equal(string.Empty, marca.Control.Text);
         }
 
-        // J21 rule with two operators, saved with the pratica and reopened: "SPD and quadro, or
+        // Rule with two operators, saved with the pratica and reopened: "SPD and quadro, or
         // deroga" comes back as (SPD and quadro) or deroga, as it was written.
         [Fact]
         public void Vincolo_ConDueOperatoriSalvatoERiaperto()
@@ -513,7 +513,7 @@ namespace Program.Tests
                 new[] { e.FirstCondition, e.SecondCondition, o.SecondCondition }.Select(c => Assert.IsType<ConstraintSimpleCondition>(c).ControlGuid));
         }
 
-        // J21 rule (EventFactory formula): a whole-number field computed from two others by its
+        // Rule (EventFactory formula): a whole-number field computed from two others by its
         // calculator button: their product; a division by zero gives 0.
         [Fact]
         public void Formula_CalcolataDaiDueCampi()
@@ -541,7 +541,7 @@ namespace Program.Tests
             Assert.Equal(0, ((Praticus.Common.DataElements.DatoIntero)totale.GetDataElement()).Valore);
         }
 
-        // J22: the electrical technical page: with the earthing system present its soil type is
+        // The electrical technical page: with the earthing system present its soil type is
         // offered; the earthing and the electrical system chosen survive save and reopen.
         [Fact]
         public void CaratteristicheTecnicheElettrico_SalvateERiaperte()
@@ -560,7 +560,7 @@ namespace Program.Tests
             Assert.True(riaperte.ImpiantoMessaATerraPresente);
         }
 
-        // J22: the gas technical characteristics: the connection type applies only to appliance
+        // The gas technical characteristics: the connection type applies only to appliance
         // type 4, and choosing another appliance type drops it.
         [Fact]
         public void CaratteristicheTecnicheGas_CollegamentoSoloPerApparecchioTipo4()
@@ -583,7 +583,7 @@ namespace Program.Tests
             Assert.Null(caratteristiche.CollegamentoApparecchiGas);
         }
 
-        // J22: the gas appliance type cleared from its lookup leaves no appliance and no
+        // The gas appliance type cleared from its lookup leaves no appliance and no
         // connection type.
         [Fact]
         public void CaratteristicheTecnicheGas_ApparecchioSvuotato()
@@ -603,7 +603,7 @@ namespace Program.Tests
             Assert.False(Campo<LookUpEdit>(pagina, "leCollegApparecchi").Enabled);
         }
 
-        // J22: the fire-protection page, enabled by a fire-protection work in the installation's
+        // The fire-protection page, enabled by a fire-protection work in the installation's
         // works list: a network activated starts with its first terminal (for the external one,
         // the above-ground hydrant) and takes its pressure; all reach the installation.
         [Fact]
@@ -630,7 +630,7 @@ namespace Program.Tests
             Assert.Equal("IdranteEsternoSoprasuolo", caratteristiche.ReteEsterna.TipoTerminale.ToString());
         }
 
-        // J22: networks saved with the indoor hydrant and the underground hydrant: the page opened
+        // Networks saved with the indoor hydrant and the underground hydrant: the page opened
         // and left keeps both terminals.
         [Fact]
         public void CaratteristicheTecnicheAntincendio_TerminaliRiaperti()
@@ -655,7 +655,7 @@ namespace Program.Tests
             Assert.Equal("IdranteEsternoSottosuolo", caratteristiche.ReteEsterna.TipoTerminale.ToString());
         }
 
-        // J23: the materials used: emptying the list asks first; No keeps it, Yes empties it.
+        // The materials used: emptying the list asks first; No keeps it, Yes empties it.
         [Fact]
         public void MaterialiUtilizzati_SvuotaDopoConferma()
         {
@@ -674,7 +674,7 @@ namespace Program.Tests
             Assert.Empty(elettrico.MaterialiUtilizzati);
         }
 
-        // J23: emptying the list is refused while one of its materials is placed in a drawing
+        // Emptying the list is refused while one of its materials is placed in a drawing
         // table, even when another material is free of the tables.
         [Fact]
         public void MaterialiUtilizzati_SvuotaRifiutataConMaterialeNelleTavole()
@@ -694,7 +694,7 @@ namespace Program.Tests
             Assert.Contains(mostrati, m => m.StartsWith("Alcuni materiali sono riferiti anche nelle tavole"));
         }
 
-        // J23: materials imported from a small xlsx through the import dialog: the columns are
+        // Materials imported from a small xlsx through the import dialog: the columns are
         // mapped from the header, a code already in the list is not added again.
         [Fact]
         public void MaterialiImportatiDaXlsx()
@@ -720,7 +720,7 @@ namespace Program.Tests
             Assert.Equal("Acme", elettrico.MaterialiUtilizzati[1].Marca);
         }
 
-        // J23: the materials list exported through the save dialog holds its rows; PriMus-DCF is
+        // The materials list exported through the save dialog holds its rows; PriMus-DCF is
         // not installed, so its launch reports that it can't start it.
         [Fact]
         public void MaterialiEsportati_PriMusAssenteSegnalato()
@@ -741,7 +741,7 @@ namespace Program.Tests
             Assert.Contains(mostrati, m => m.StartsWith("Impossibile avviare ACCA PriMus-DCF."));
         }
 
-        // J23: a material copied from one installation's list and pasted into another's.
+        // A material copied from one installation's list and pasted into another's.
         [Fact]
         public void Materiali_CopiatiEIncollatiInAltroImpianto()
         {
@@ -758,7 +758,7 @@ namespace Program.Tests
             Assert.Single(primo.MaterialiUtilizzati);
         }
 
-        // J23: a material pasted into another installation's list marks the pratica modified once
+        // A material pasted into another installation's list marks the pratica modified once
         // the page is left, so closing it asks to save the paste.
         [Fact]
         public void Materiali_IncollatiSegnanoLaPraticaModificata()
@@ -779,7 +779,7 @@ namespace Program.Tests
             Assert.True(dm.Documento.IsModified);
         }
 
-        // J23: an installation of a material, added through its dialog, needs its reference; a
+        // An installation of a material, added through its dialog, needs its reference; a
         // requirement added on the dialog's maintenance-booklet tab is kept in its booklet, with
         // its material, and the pratica is saved and reopened with it.
         [Fact]
@@ -809,7 +809,7 @@ namespace Program.Tests
             Assert.Equal("Interruttore", Assert.Single(riaperto.LibrettoUMMateriale.Requisiti).Materiale);
         }
 
-        // J23: booklet requirements ticked and saved into the user archive: a row ticked then
+        // Booklet requirements ticked and saved into the user archive: a row ticked then
         // unticked stays out, and the saved one keeps its text when the booklet row is edited later.
         [Fact]
         public void LibrettoMateriale_RequisitiSalvatiInArchivioUtente()
@@ -850,7 +850,7 @@ namespace Program.Tests
             }
         }
 
-        // J23: text typed outside the listed items of the installation dialog is kept in the
+        // Text typed outside the listed items of the installation dialog is kept in the
         // installation: an antenna's supply, and a gas appliance's destination (CIG section 3E).
         [Fact]
         public void InstallazioneMateriale_TestoScrittoTenuto()
@@ -875,7 +875,7 @@ namespace Program.Tests
             Assert.Equal("Stufa a pellet", Installa(Aggiungi(Gas()), "C1", "cmbTipoApparecchioDestinato", "Stufa a pellet").ApparecchioDestinatario);
         }
 
-        // J23: a new material confirmed with its fields empty is refused for its code; with its
+        // A new material confirmed with its fields empty is refused for its code; with its
         // code and description typed it is added.
         [Fact]
         public void NuovoMateriale_SenzaCodiceRifiutato()
@@ -897,7 +897,7 @@ namespace Program.Tests
             Assert.Equal("INT-16", Assert.Single(elettrico.MaterialiUtilizzati).Codice);
         }
 
-        // J23: the typological report: another marking typed; listing the certified apparatus
+        // The typological report: another marking typed; listing the certified apparatus
         // clears and locks the markings, and the choice reaches the installation's report.
         [Fact]
         public void RelazioneTipologica_ElencoApparecchiTogliMarchiature()
@@ -936,7 +936,7 @@ namespace Program.Tests
             return file;
         }
 
-        // J29: deleting an installation's node asks first, then removes it from the tree and the
+        // Deleting an installation's node asks first, then removes it from the tree and the
         // pratica; a gas A/12 module's node deleted leaves its group node shown, with the list.
         [Fact]
         public void EliminaNodo_RimuoveImpiantoDopoConferma()
@@ -964,7 +964,7 @@ namespace Program.Tests
             Assert.Empty(albero.SelectedNode.Nodes);
         }
     
-        // J26: an INAIL transmission is added only once its dialog is confirmed with the required
+        // An INAIL transmission is added only once its dialog is confirmed with the required
         // data; a confirmation without the employer is refused with its message.
         [Fact]
         public void TrasmissioneINAIL_AggiuntaSoloConDatiRichiesti()
@@ -990,7 +990,7 @@ namespace Program.Tests
             Assert.Equal(TrasmissioneINAIL462.EnumTipoAttivitaDitta.Ospedale, t.TipoAttivita);
         }
 
-        // J27: the CEI 64-8 V3 level of the dwelling from the rooms entered on its node: a 15 m2
+        // The CEI 64-8 V3 level of the dwelling from the rooms entered on its node: a 15 m2
         // living room with 7 sockets, 2 light points and 1 TV outlet reaches level 2 (level 3 wants
         // 8 and 3); a room below the level 1 minimum leaves the level undefined.
         [Fact]
@@ -1010,7 +1010,7 @@ namespace Program.Tests
             Assert.Equal(EnumLivelliPrestazione64_8V3.UNDEFINED, ua.GetLivelloArchitettonico(out prese, out previste));
         }
     
-        // J27: the CEI 64-8 wizard from the dwelling's page: a 15 m2 living room with 5 sockets
+        // The CEI 64-8 wizard from the dwelling's page: a 15 m2 living room with 5 sockets
         // entered in the rooms grid (its other counts raised to the level 1 minimums), then in
         // step 2 the circuits, lamps, data sockets, fittings and main switch of level 1; the
         // results step and the page show level 1, and the rooms reach the installation.
@@ -1052,7 +1052,7 @@ namespace Program.Tests
             Assert.Equal(1, Assert.Single(elettrico.UnitaAbitativa.ListaVani).LivelloRaggiunto);
         }
 
-        // J27: the level check of the dwelling (FrmVerifiche) against level 2 chosen in it: its
+        // The level check of the dwelling (FrmVerifiche) against level 2 chosen in it: its
         // correction raises the room's points to level 2, kept once the update is confirmed.
         [Fact]
         public void VerificheCEI648_CorrezioneAlLivelloScelto()
@@ -1078,7 +1078,7 @@ namespace Program.Tests
             Assert.Equal(2, elettrico.UnitaAbitativa.ListaVani.Single().LivelloRaggiunto);
         }
 
-        // J27: the correction of the dwelling to level 1 (ApportaModifiche, as FrmVerifiche runs
+        // The correction of the dwelling to level 1 (ApportaModifiche, as FrmVerifiche runs
         // it) with neither STOA nor QDSA adds the STOA, so the dwelling then passes level 1.
         [Fact]
         public void VerificheCEI648_CorrezioneAlLivello1AggiungeLoSTOA()
@@ -1096,7 +1096,7 @@ namespace Program.Tests
             Assert.True(verificaOk);
         }
 
-        // J28: an attachment needs a title; once confirmed its file is copied into the pratica's
+        // An attachment needs a title; once confirmed its file is copied into the pratica's
         // attachments folder, and removing it deletes that copy.
         [Fact]
         public void Allegato_CopiatoNellaPraticaERimosso()
@@ -1134,7 +1134,7 @@ namespace Program.Tests
             Assert.False(File.Exists(copia));
         }
 
-        // J28: an attachment exported through the save dialog is a copy of its file; changed on
+        // An attachment exported through the save dialog is a copy of its file; changed on
         // its page, the new file replaces the old one in the pratica's folder.
         [Fact]
         public void Allegato_EsportatoECambiato()
@@ -1162,7 +1162,7 @@ namespace Program.Tests
             Assert.Equal("%PDF-2", File.ReadAllText(Path.Combine(dm.FolderPathAllegati, allegato.FileName)));
         }
 
-        // J24: a gas A/12 module takes the meter entered on the installation's general data;
+        // A gas A/12 module takes the meter entered on the installation's general data;
         // without the delivery point the add warns, and the module's dialog refuses it until the code is entered.
         [Fact]
         public void ModuloA12_RichiedeMatricolaEPuntoDiRiconsegna()
@@ -1187,7 +1187,7 @@ namespace Program.Tests
             Assert.Equal("PDR-7", modulo.CodicePuntoRiconsenga);
         }
 
-        // J24: a gas B/12 module needs an outcome; a positive one chosen clears the negative one.
+        // A gas B/12 module needs an outcome; a positive one chosen clears the negative one.
         [Fact]
         public void ModuloB12_EsitoPositivoAnnullaIlNegativo()
         {
@@ -1215,7 +1215,7 @@ namespace Program.Tests
             Assert.False(modulo.IsEsitoNegativo());
         }
 
-        // J24: the CIG attachments take the thermal power of the installation's data; their notes
+        // The CIG attachments take the thermal power of the installation's data; their notes
         // and the AEEG attachments' seller, written on their pages, survive save and reopen.
         [Fact]
         public void AllegatiCIGEAEEG_SalvatiERiaperti()
@@ -1235,7 +1235,7 @@ namespace Program.Tests
             Assert.Equal("Gas spa", riaperto.DatiAllegatiAEEG.RagioneSocialeVenditore);
         }
 
-        // J24: the other standard of section 4 H, typed, left for a listed standard and chosen
+        // The other standard of section 4 H, typed, left for a listed standard and chosen
         // again, is saved as its field then shows it.
         [Fact]
         public void AllegatiCIGAltraNormativa_SalvataComeMostrata()
@@ -1258,7 +1258,7 @@ namespace Program.Tests
             Assert.Equal(mostrata, ((CertificazioneImpiantoGAS)Riaperta().Certificazioni.Single()).DatiAllegatiCIG.QuadroH.NormativaAltro);
         }
 
-        // J24, issue 26: a gas installation from the installed archive, its pages shown, saves
+        // A gas installation from the installed archive, its pages shown, saves
         // (the CIG attachments take their section's help) and reopens with its sections.
         [Fact]
         public void ImpiantoGasDaArchivioInstallato_SalvatoERiaperto()
@@ -1272,7 +1272,7 @@ namespace Program.Tests
             Assert.Contains(riaperto.SezioniInput[0].Gruppi[0].CampiDiInput, x => x.Name == "Pot_term");
         }
 
-        // J25: an RTV report takes the meter and delivery point of the installation's general data
+        // An RTV report takes the meter and delivery point of the installation's general data
         // and needs the owner's or the user's surname; a cancelled one is not kept.
         [Fact]
         public void RapportoRTV_RichiedeCognomeEAnnullatoNonResta()
@@ -1304,7 +1304,7 @@ namespace Program.Tests
             Assert.DoesNotContain("Non sono stati indicati per l'impianto in questione i dati sul codice PDR o sulla matricola del contatore.", mostrati);
         }
 
-        // J25: the user's surname typed in the RTV dialog is in the report added, in the print
+        // The user's surname typed in the RTV dialog is in the report added, in the print
         // composed on its page, and back after the pratica is saved and reopened.
         [Fact]
         public void RapportoRTV_CognomeNellaStampaERiaperto()
@@ -1328,7 +1328,7 @@ namespace Program.Tests
             Assert.Equal("Verdi", ((CertificazioneImpiantoGAS)Riaperta().Certificazioni.Single()).RapportiRTV.Single().Dati.CognomeUtilizzatore);
         }
 
-        // J25: an RTV report whose only document is the declaration of conformity to the rules
+        // An RTV report whose only document is the declaration of conformity to the rules
         // ("Dichiarazione di rispondenza") does not show "Nessun documento disponibile" on its page.
         [Fact]
         public void RapportoRTV_ConDichiarazioneDiRispondenzaNonSenzaDocumenti()
@@ -1351,7 +1351,7 @@ namespace Program.Tests
             Assert.False(Campo<CheckEdit>(pagina, "chkNessunDocumento").Checked);
         }
 
-        // J24: two A/12 modules added through their dialog, of 27.5 and 18 kW, each compose their
+        // Two A/12 modules added through their dialog, of 27.5 and 18 kW, each compose their
         // own print from their page.
         [Fact]
         public void ModuliA12_DueStampeDistinte()
@@ -1382,7 +1382,7 @@ namespace Program.Tests
                 Assert.Contains("Portata termica complessiva " + portate[i].ToString("N1") + " kW", File.ReadAllText(Path.Combine(dm.FolderPathStampe, gas.ModuliA12[i].Id + ".rtf")));
         }
 
-        // J51: an F-Gas notice added in FrmDocFGas through its dialog (refused without an
+        // An F-Gas notice added in FrmDocFGas through its dialog (refused without an
         // intervention; the intervention's dialog with its town and certified technician), edited,
         // then exported once selected to a comunicazione_interventi XML file and marked exported;
         // with none selected the export is refused.
@@ -1449,7 +1449,7 @@ namespace Program.Tests
             }
         }
 
-        // J51: a maintenance intervention opened again shows the maintenance form in front.
+        // A maintenance intervention opened again shows the maintenance form in front.
         [Fact]
         public void ComunicazioneFGas_InterventoRiapertoColSuoModulo()
         {
@@ -1463,7 +1463,7 @@ namespace Program.Tests
             }
         }
 
-        // J51: in an installation's intervention, the dialogs of the gas found and of the gas
+        // In an installation's intervention, the dialogs of the gas found and of the gas
         // recovered cancelled: no empty gas reaches the intervention.
         [Fact]
         public void ComunicazioneFGas_GasAnnullatoNonResta()
@@ -1485,7 +1485,7 @@ namespace Program.Tests
 
         static IEnumerable<Control> Nodi(Control c) => c.Controls.Cast<Control>().SelectMany(x => Nodi(x).Prepend(x));
 
-        // Issue 35 item 2: the fire and fire-detection installations from the installed archive: the
+        // The fire and fire-detection installations from the installed archive: the
         // works picked in their general data's list (Desc_interv) turn their technical page's tabs on.
         [Fact]
         public void CaratteristicheTecnicheAntincendio_SchedeAttivateDagliInterventiScelti()
@@ -1513,7 +1513,7 @@ namespace Program.Tests
             campo.SetValue(null, null);
         }
 
-        // Issue 35 item 5: "Indicazioni di compilazione" on an installation from the installed archive
+        // "Indicazioni di compilazione" on an installation from the installed archive
         // shows its model's hint.
         [Fact]
         public void IndicazioniDiCompilazione_MostranoIlTestoDelModello()
@@ -1533,7 +1533,7 @@ namespace Program.Tests
             }
         }
 
-        // J20: the client page's hint button shows the client's topic, from the help texts the start
+        // The client page's hint button shows the client's topic, from the help texts the start
         // unpacks out of the installed ZENDARO container.
         [Fact]
         public void Committente_SuggerimentoMostraIlSuoTesto()
@@ -1558,7 +1558,7 @@ namespace Program.Tests
             Assert.StartsWith("Il committente è la persona", testo);
         }
 
-        // J22, J36 (issue 36): with a heating installation added before the gas one, the gas
+        // With a heating installation added before the gas one, the gas
         // technical page writes into the gas installation, whose data its print reads.
         [Fact]
         public void CaratteristicheTecnicheGas_ScritteNellImpiantoGas()
@@ -1575,7 +1575,7 @@ namespace Program.Tests
             Assert.Null(((CaratteristicheTecnicheTermoidraulico)riscaldamento.CaratteristicheTecniche).ApparecchiGas);
         }
 
-        // J22: the sanitary-water description, opened in the rich-text dialog and confirmed, keeps
+        // The sanitary-water description, opened in the rich-text dialog and confirmed, keeps
         // its formatting.
         [Fact]
         public void CaratteristicheTecnicheIdro_DescrizioneConfermataMantieneLaFormattazione()
@@ -1593,7 +1593,7 @@ namespace Program.Tests
             Assert.Matches(@"\\b[ \\]", caratteristiche.DescrizioneImpiantoGas);
         }
 
-        // J22, J17: the heating description confirmed in the rich-text dialog, on a page opened
+        // The heating description confirmed in the rich-text dialog, on a page opened
         // again after the pratica was saved, marks the pratica modified when the page is left.
         [Fact]
         public void CaratteristicheTecnicheTermotecnico_DescrizioneSegnaLaPraticaModificata()
@@ -1613,7 +1613,7 @@ namespace Program.Tests
             Assert.True(dm.Documento.IsModified);
         }
 
-        // Issue 37 (J25): Conferma pressed on an RTV report without a surname is refused and the
+        // Conferma pressed on an RTV report without a surname is refused and the
         // dialog stays open with the name typed; the surname added, Conferma adds the report.
         [Fact]
         public void RapportoRTV_ConfermaRifiutataLasciaApertoIlDialogo()
@@ -1639,7 +1639,7 @@ namespace Program.Tests
             Assert.Equal("Verdi", dati.CognomeUtilizzatore);
         }
 
-        // Issue 37 (J21): the menu of the interventions on a gas installation's page lists each once.
+        // The menu of the interventions on a gas installation's page lists each once.
         [Fact]
         public void Interventi_MenuConOgniVoceUnaVolta()
         {
@@ -1653,7 +1653,7 @@ namespace Program.Tests
             Assert.Equal(voci.Distinct(), voci);
         }
 
-        // J21, J17: the interventions list of a gas installation emptied on its page marks the
+        // The interventions list of a gas installation emptied on its page marks the
         // pratica modified, so close asks to save the removal.
         [Fact]
         public void Interventi_SvuotatiSegnanoLaPraticaModificata()
@@ -1670,7 +1670,7 @@ namespace Program.Tests
             Assert.True(dm.Documento.IsModified);
         }
 
-        // J12, J17, issue 36: an address typed on the building page marks the pratica modified, so
+        // An address typed on the building page marks the pratica modified, so
         // close asks to save it and Undo is offered.
         [Fact]
         public void Edificio_IndirizzoScrittoSegnaLaPraticaModificata()
@@ -1681,7 +1681,7 @@ namespace Program.Tests
             Assert.True(dm.Documento.IsModified);
         }
 
-        // Issue 42 (J29): the notice board's "Aggiorna dati" composes it again from the other pages:
+        // The notice board's "Aggiorna dati" composes it again from the other pages:
         // the firm typed after the board was added becomes the board's firm.
         [Fact]
         public void Edificio_AggiornaDatiRiprendeLImpresa()
@@ -1694,7 +1694,7 @@ namespace Program.Tests
             Assert.Equal("Elettra srl", Campo<TextEdit>(edificio, "txtImpresa").Text);
         }
 
-        // Issue 42 (J20): the building's CAP is five digits (its mask): letters typed there are not kept.
+        // The building's CAP is five digits (its mask): letters typed there are not kept.
         [Fact]
         public void Edificio_CAPConLettereNonTenuto()
         {

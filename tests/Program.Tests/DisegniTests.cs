@@ -19,7 +19,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // 011 drawings (J31, J34): sheets from a scheme (FrmLoadVD), PDF pages as pictures, the
+    // 011 drawings: sheets from a scheme (FrmLoadVD), PDF pages as pictures, the
     // electrical panel's protections (QuadroManager, QuadroDrawer). Drawing, backgrounds, export
     // and printing in a pratica's sheet: TavoleDocTests.
     public class DisegniTests : IDisposable
@@ -60,7 +60,7 @@ namespace Program.Tests
             return b;
         }
 
-        // J31 a sheet from a scheme, as CtrlDati.AggiungiTavolaDaSchema runs it: the scheme's
+        // A sheet from a scheme, as CtrlDati.AggiungiTavolaDaSchema runs it: the scheme's
         // symbols and pipes are bound to the new sheet, their materials become the installation's,
         // the sheet format goes away and the result is saved.
         [Fact]
@@ -191,7 +191,7 @@ namespace Program.Tests
         static List<string> Simboli(vdDocument doc) =>
             doc.ActiveLayOut.Entities.OfType<vdInsert>().Select(i => i.Block.Name).Where(n => n == "MT" || n == "DIFF").ToList();
 
-        // J34 the electrical panel: of two protections added under each other, deleting the first
+        // The electrical panel: of two protections added under each other, deleting the first
         // moves its child up; the single-line diagram is then drawn without it.
         [Fact]
         public void Quadro_ProtezioniNelloSchemaUnifilare()
@@ -213,7 +213,7 @@ namespace Program.Tests
             Assert.Contains(doc.ActiveLayOut.Entities.Cast<vdFigure>(), f => (f as vdText)?.TextString == "Differenziale" || (f as vdMText)?.TextString == "Differenziale");
         }
 
-        // J34 the electrical panel: the single-line diagram of a panel with two protections at the
+        // The electrical panel: the single-line diagram of a panel with two protections at the
         // top level shows the panel's symbol, once.
         [Fact]
         public void Quadro_SimboloDelQuadroUnaVolta()

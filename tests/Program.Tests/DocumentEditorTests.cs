@@ -284,7 +284,7 @@ namespace Program.Tests
             }
         }
 
-        // J40: the print preview item shows the document's pages in a preview window (it printed). Each modal
+        // The print preview item shows the document's pages in a preview window (it printed). Each modal
         // window is closed from the message loop: with no printer installed Mono's preview, as .NET's, cannot
         // lay out the pages and says so in a message box, which may open while the preview closes.
         [Fact]
@@ -322,7 +322,7 @@ namespace Program.Tests
             }
         }
 
-        // Issue 41 (J35, J36, J38): the accented letters a composition puts into a print are escaped
+        // The accented letters a composition puts into a print are escaped
         // in the .rtf the editor saves in ASCII, and read back from it (they were saved as "?").
         [Fact]
         public void ComposedPrint_SavedAndReopened_KeepsItsAccentedLetters()

@@ -23,7 +23,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // 011 documents (issue 18, J35-J43): an installation's prints composed from the installed
+    // 011 documents: an installation's prints composed from the installed
     // templates into the Documenti folder of a pratica opened in FrmDoc, from its tree's pages as
     // CtrlDati handles them, behind the licence gate.
     public class DocumentiTests : IDisposable
@@ -168,7 +168,7 @@ namespace Program.Tests
             Assert.DoesNotContain("#COMMCOGNOME#", rtf);
         }
     
-        // Issue 26: the declaration names the firm where it reads "dell'impresa" (its model used
+        // The declaration names the firm where it reads "dell'impresa" (its model used
         // #IMPRESA#, a label).
         [Fact]
         public void DichiarazioneDiConformita_NamesTheFirm()
@@ -261,7 +261,7 @@ namespace Program.Tests
 
         static object Campo(object o, string nome, Type tipo = null) => (tipo ?? o.GetType()).GetField(nome, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(o);
 
-        // J39 "Componi fascicolo PDF" (CtrlDati.CreaFascicoloPDF): its dialog with the PDF/A option
+        // "Componi fascicolo PDF" (CtrlDati.CreaFascicoloPDF): its dialog with the PDF/A option
         // ticked, then the save dialog; the prints and the attachment turned into PDFs and merged.
         // No sRGB profile here, so the PDF/A step tells it and the merged file stays.
         [Fact]
@@ -535,12 +535,12 @@ namespace Program.Tests
             string rtf = Composta(Impianto(), "AttestazioneBandaUltraLarga.rtf");
             Assert.Contains("L'impresa Elettro Srl", rtf);
             Assert.Contains("pratica edilizia PdC 45/2026", rtf);
-            // Issue 35 item 1: the firm's holder represents it; the building's client is named.
+            // The firm's holder represents it; the building's client is named.
             Assert.Contains("rappresentata da Bianchi Luca,", rtf);
             Assert.Contains("committente Rossi Mario,", rtf);
         }
 
-        // Issue 30 item 6, issue 35 item 1: the permit and the delivery point typed on the BUL page of an
+        // The permit and the delivery point typed on the BUL page of an
         // electrical installation (its installed model's BUL section) beside a gas and a fire one; leaving
         // the page commits them to the pratica.
         [Fact]
@@ -690,7 +690,7 @@ namespace Program.Tests
             Assert.DoesNotContain("BLK_START", File.ReadAllText(stampa.FullFileName));
         }
 
-        // Issue 35 item 3: the electrical and fire technical reports name the firm (their models used
+        // The electrical and fire technical reports name the firm (their models used
         // #IMPRESA#, which those managers fill from a combo no installed section has).
         [Fact]
         public void RelazioniTecniche_NameTheFirm()
@@ -700,7 +700,7 @@ namespace Program.Tests
             Assert.Contains("Impresa: Elettro Srl", Composta(Impianto("CertificazioneImpiantoAntincendio.xml"), "RelazioneTecnicaAntincendio.rtf"));
         }
 
-        // J35, J38 (issue 36): "Genera" on the prints page, confirmed, composes the declaration
+        // "Genera" on the prints page, confirmed, composes the declaration
         // again: the client's surname changed since the first composition is the one it reads.
         [Fact]
         public void Genera_ComposesAgainWhatWasComposed()
@@ -719,7 +719,7 @@ namespace Program.Tests
             Assert.Contains("Mario Bianchi", File.ReadAllText(stampa.FullFileName));
         }
 
-        // J37 (issue 36): a switchboard's conformity keeps its Id in the saved pratica, so the
+        // A switchboard's conformity keeps its Id in the saved pratica, so the
         // reopened one finds its print, `<Id>.rtf`.
         [Fact]
         public void ConformitaQuadro_SavedAndReopened_KeepsItsId()
@@ -753,7 +753,7 @@ namespace Program.Tests
             }
         }
 
-        // Issue 38: the interventions picked from the menu of the gas installation's page (the
+        // The interventions picked from the menu of the gas installation's page (the
         // thermo-hydraulic general data) are described by their labels in its printed report.
         [Fact]
         public void RelazioneTipologicaGas_DescribesTheInterventionsPickedOnItsPage()
@@ -773,7 +773,7 @@ namespace Program.Tests
             Assert.Contains("Descrizione dell'opera:  Nuovo impianto gas, Installazione/allacciamento di apparecchi alimentati a gas", rtf);
         }
 
-        // Issue 41 item 3 (J35): "Annulla selezione", the prints page shown again (its compose
+        // "Annulla selezione", the prints page shown again (its compose
         // button off, nothing ticked), then "Seleziona tutti": "Genera" is on and composes the prints.
         [Fact]
         public void SelezionaTutti_AfterAnnullaSelezione_GeneraComposesThePrints()

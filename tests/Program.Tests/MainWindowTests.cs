@@ -35,7 +35,7 @@ namespace Program.Tests
             }
         }
 
-        // J08: F1 on the main window hands the system's opener the welcome topic of the installed help. The key
+        // F1 on the main window hands the system's opener the welcome topic of the installed help. The key
         // is pressed where it lands with no pratica open, on the window's MdiClient, and goes up to the window.
         [Fact]
         public void F1_HandsTheOpenerTheWelcomeTopicOfTheInstalledHelp()
@@ -105,7 +105,7 @@ namespace Program.Tests
             }
         }
 
-        // J08: F1 on a field of the client's page of an open pratica hands the system's opener the page's own topic,
+        // F1 on a field of the client's page of an open pratica hands the system's opener the page's own topic,
         // an installed page beside the help file that the start binds as Program.Main does. A modal box (Mono's help
         // viewer shows one) is closed, so the key returns.
         [Fact]

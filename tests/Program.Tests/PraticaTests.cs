@@ -14,7 +14,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // 011 the pratica's life (issue 15): new from the empty template, save, open, close, import,
+    // 011 the pratica's life: new from the empty template, save, open, close, import,
     // check, undo, through FrmDoc and DocManager as FrmMain joins them, behind the licence gate.
     public class PraticaTests : IDisposable
     {
@@ -303,7 +303,7 @@ namespace Program.Tests
             Assert.Contains(messaggi, m => m.Contains(string.Format("{0}", Core.ApplicationInfo.FileVersion + 1)));
         }
 
-        // J10 a pratica of 4.50 opened and its conversion accepted: the step to 7.00 copies the
+        // A pratica of 4.50 opened and its conversion accepted: the step to 7.00 copies the
         // symbol libraries out of the installed empty template (the start unpacks it).
         [Fact]
         public void FileDiUnaVersionePrecedente_ConfermatoSiConverte()
@@ -508,7 +508,7 @@ namespace Program.Tests
             }
         }
 
-        // J18, issue 36: a building and a section dropped from another pratica mark the target
+        // A building and a section dropped from another pratica mark the target
         // modified, so close asks to save them.
         [Fact]
         public void TrascinaEdificioESezione_SuUnAltraPratica_LaSegnanoModificata()
@@ -544,7 +544,7 @@ namespace Program.Tests
             }
         }
 
-        // J18, issue 42: an attachment dropped from another pratica brings its file into the
+        // An attachment dropped from another pratica brings its file into the
         // target's folder and marks the target modified, so close saves it with its file.
         [Fact]
         public void TrascinaUnAllegato_SuUnAltraPratica_ENelFileDiQuella()
@@ -591,7 +591,7 @@ namespace Program.Tests
             }
         }
 
-        // J18, issue 45: an attachment's node starts the drag that the drop above takes.
+        // An attachment's node starts the drag that the drop above takes.
         [Fact]
         public void TrascinaUnAllegato_IlSuoNodoAvviaIlTrascinamento()
         {

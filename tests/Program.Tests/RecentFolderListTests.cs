@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // J10: the recent folders that the open dialogs offer (010 Storage.RecentFolderList).
+    // The recent folders that the open dialogs offer (010 Storage.RecentFolderList).
     public class RecentFolderListTests
     {
         [Fact]

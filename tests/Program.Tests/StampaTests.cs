@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-    // 002 Solrozo.Stampa (J35-J39): a printed document composed from an RTF template with
+    // 002 Solrozo.Stampa: a printed document composed from an RTF template with
     // variables, a table and a heading (Testata).
     public class StampaTests
     {

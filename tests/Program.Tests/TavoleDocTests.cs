@@ -23,7 +23,7 @@ using Azione = Praticus.Event.ContextMenuEventArgs.ContextMenuAction;
 
 namespace Program.Tests
 {
-    // Issue 17 (J30-J34): sheets of a pratica opened in FrmDoc: added from the tree's menu (blank,
+    // Sheets of a pratica opened in FrmDoc: added from the tree's menu (blank,
     // from an electrical panel's single-line diagram, a panel duplicated), drawn in the editor
     // their node shows, exported and printed. The module licence is refused, so the
     // installation's nodes are loaded as CtrlDati does after its gate.
@@ -128,7 +128,7 @@ namespace Program.Tests
             return doc;
         }
 
-        // J31 "Aggiungi tavola" with the pratica's root selected: no installation, so no sheet and
+        // "Aggiungi tavola" with the pratica's root selected: no installation, so no sheet and
         // no drawing file.
         [Fact]
         public void AggiungiTavola_SenzaImpiantoNessunFile()
@@ -141,7 +141,7 @@ namespace Program.Tests
             Assert.Empty(Directory.GetFiles(frm.DocManager.FolderPathTavole));
         }
 
-        // J31 "Aggiungi tavola" (its Tag is unset): a blank sheet with the program's layers under
+        // "Aggiungi tavola" (its Tag is unset): a blank sheet with the program's layers under
         // the selected installation, its node under the sheets' node; a second one is renamed.
         [Fact]
         public void AggiungiTavola_NodoEFileVuotoConILayer()
@@ -160,7 +160,7 @@ namespace Program.Tests
             Assert.True(frm.DocManager.Documento.IsModified);
         }
 
-        // J29, J30: a sheet renamed on its properties page: another sheet's name is refused, not
+        // A sheet renamed on its properties page: another sheet's name is refused, not
         // given to it, and keeps the user off the drawing tab; a free name is the sheet's, and its
         // node's, once the user moves on.
         [Fact]
@@ -187,7 +187,7 @@ namespace Program.Tests
             Assert.Equal("Pianta piano terra", Nodo(tavola).Text);
         }
 
-        // J29: a sheet deleted from the tree's menu while its page is shown, after the question:
+        // A sheet deleted from the tree's menu while its page is shown, after the question:
         // its node, its entry and its .vdcl are gone.
         [Fact]
         public void EliminaTavola_NodoEFileRimossi()
@@ -235,7 +235,7 @@ namespace Program.Tests
             return quadro;
         }
 
-        // J34 "Crea tavola da quadro": the sheet holds the panel's diagram, its symbols moved to
+        // "Crea tavola da quadro": the sheet holds the panel's diagram, its symbols moved to
         // the electrical layer, and is marked as made from a panel.
         [Fact]
         public void TavolaDaQuadro_SchemaDelQuadroSulLayerElettrico()
@@ -331,7 +331,7 @@ namespace Program.Tests
             Premi("tbLinea");
         }
 
-        // J30 a line and the symbol of the installed program electrical library drawn on a sheet
+        // A line and the symbol of the installed program electrical library drawn on a sheet
         // of the pratica: each makes a history snapshot in the pratica's History folder; undo
         // takes away the last (the symbol, from the drawing and the sheet's list), redo brings it
         // back; leaving the node saves the .vdcl and clears the history; the pratica saved and
@@ -375,7 +375,7 @@ namespace Program.Tests
         /// <summary>A left click on the drawing where no tool asks for a point: it picks the figure under it.</summary>
         void Prendi(int x, int y) => Evento("OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
 
-        // J30 the sheet's drawing states as the user runs them from its toolbar: an aligned
+        // The sheet's drawing states as the user runs them from its toolbar: an aligned
         // dimension between the two points picked, its line placed by a third pick, goes on the
         // dimensions' layer; the line picked is moved, rotated, mirrored and erased.
         [Fact]
@@ -432,7 +432,7 @@ namespace Program.Tests
             Assert.True(linea.Deleted);
         }
 
-        // J30 a pipe picked and moved with "Sposta": its label, which carries the pipe's ID,
+        // A pipe picked and moved with "Sposta": its label, which carries the pipe's ID,
         // moves with it by the same offset.
         [Fact]
         public void SpostaTubazione_EtichettaSpostataConLei()
@@ -459,7 +459,7 @@ namespace Program.Tests
             Assert.Equal(tubo.VertexList[0].y - primaTubo.y, etichetta.InsertionPoint.y - primaEtichetta.y, 6);
         }
 
-        // J30 pipes with their joints shown: a gas pipe drawn between two clicks and ended with the
+        // Pipes with their joints shown: a gas pipe drawn between two clicks and ended with the
         // right button, then a second one begun with a click and left with the right button. The
         // joint of the pipe left goes away; the first pipe keeps its two joints.
         [Fact]
@@ -482,7 +482,7 @@ namespace Program.Tests
             Assert.All(giunti, g => Assert.Equal(tubo.Id, g.XProperties.FindName("ID").PropValue.ToString()));
         }
 
-        // J30 a text placed by a click on a sheet: its string, asked for, is typed; the text goes
+        // A text placed by a click on a sheet: its string, asked for, is typed; the text goes
         // on the text layer, and the pratica saved and opened again has it in its sheet.
         [Fact]
         public void Tavola_TestoDigitatoESalvato()
@@ -508,7 +508,7 @@ namespace Program.Tests
             }
         }
 
-        // J30 a sheet whose PDF background was loaded at a quarter of its size, with a pipe whose
+        // A sheet whose PDF background was loaded at a quarter of its size, with a pipe whose
         // label is hidden and whose diameter is not shown on it: the pratica saved and opened
         // again keeps the background's scale, the hidden label and the diameter.
         [Fact]
@@ -564,7 +564,7 @@ namespace Program.Tests
             dialogo = null;
         }
 
-        // J33 a sheet exported from its editor to DXF, which lists its line, and to PDF (framed
+        // A sheet exported from its editor to DXF, which lists its line, and to PDF (framed
         // for the page); the sheet is left as it was.
         [Fact]
         public void EsportaTavola_DxfEPdf()
@@ -580,7 +580,7 @@ namespace Program.Tests
             Assert.Single(Documento.ActiveLayOut.Entities.Cast<vdFigure>());
         }
 
-        // J39 the pratica's PDF bundle turns its sheets into PDFs with one editor for all
+        // The pratica's PDF bundle turns its sheets into PDFs with one editor for all
         // (CtrlDati.CreaFilePDFForDisegni): a sheet whose drawing file is missing gets no PDF,
         // not one of the drawing exported before it.
         [Fact]
@@ -601,7 +601,7 @@ namespace Program.Tests
             Assert.False(File.Exists(pdf));
         }
 
-        // J33 an Educational build refuses to export a sheet: the export button is off and its
+        // An Educational build refuses to export a sheet: the export button is off and its
         // handler refuses before the export dialog.
         [Fact]
         public void Educational_EsportazioneTavolaRifiutata()
@@ -621,7 +621,7 @@ namespace Program.Tests
             }
         }
 
-        // J33 the sheet's print preview (CtrlStampa, in its dialog) shows the sheet as drawn.
+        // The sheet's print preview (CtrlStampa, in its dialog) shows the sheet as drawn.
         [Fact]
         public void AnteprimaDiStampa_MostraLaTavola()
         {
@@ -643,7 +643,7 @@ namespace Program.Tests
             Assert.True(larghezza > 0);
         }
 
-        // J31 a sheet saved as a user scheme: the scheme (named in its dialog, confirmed with OK)
+        // A sheet saved as a user scheme: the scheme (named in its dialog, confirmed with OK)
         // joins the user's scheme archive and its drawing is copied into the installed archive's
         // folder; a sheet made from that scheme (picked in the schemes' dialog) holds its figures.
         [Fact]
@@ -676,7 +676,7 @@ namespace Program.Tests
 
         static System.Collections.Generic.IEnumerable<Control> Controlli(Control c) => c.Controls.Cast<Control>().SelectMany(f => Controlli(f).Prepend(f));
 
-        // J32 the fire-safety signs button of the sheet's editor: its dialog lists the installed
+        // The fire-safety signs button of the sheet's editor: its dialog lists the installed
         // sign images by their descriptions.
         [Fact]
         public void Tavola_SegnaleticaAntincendio_ElencaLeImmagini()
@@ -698,7 +698,7 @@ namespace Program.Tests
             Assert.Contains(immagini, i => i.Descrizione == "Estintore antincendio");
         }
 
-        // J34 the panel's print preview from its node's page (FrmStampaQuadro): the print page
+        // The panel's print preview from its node's page (FrmStampaQuadro): the print page
         // frames the panel's protections, drawn with the installed panel symbols.
         [Fact]
         public void StampaQuadro_PaginaConLeProtezioni()
@@ -721,7 +721,7 @@ namespace Program.Tests
         /// <summary>The diagram's editor on the selected panel's page.</summary>
         Control DisegnoQuadro() => ArchiviJobsTests.All(Campo<Control>(frm.ControlloDocumento, "currentControl")).OfType<Praticus.UserControls.Elettrico.CtrlDisegnoQuadro>().Single();
 
-        // J34 the panel's diagram exported to DXF from its page: the file has its protections' symbols.
+        // The panel's diagram exported to DXF from its page: the file has its protections' symbols.
         [Fact]
         public void QuadroEsportatoInDxf_ConLeProtezioni()
         {
@@ -734,7 +734,7 @@ namespace Program.Tests
             Assert.Contains("DIFF", righe);
         }
 
-        // J34 the panel's print preview saved to a file ("Salva su file") as PDF: a PDF document.
+        // The panel's print preview saved to a file ("Salva su file") as PDF: a PDF document.
         [Fact]
         public void StampaQuadro_EsportataInPdf()
         {
@@ -758,7 +758,7 @@ namespace Program.Tests
             Assert.Contains("%%EOF", testo);
         }
 
-        // J34 protections added on the panel's page with the installed categories' buttons: a
+        // Protections added on the panel's page with the installed categories' buttons: a
         // main switch, a residual-current device under it ("in serie"), a second switch beside
         // that ("in parallelo") moved to its left; the diagram is redrawn with their blocks; the
         // pratica saved and opened again has the panel with them and their categories.
@@ -789,7 +789,7 @@ namespace Program.Tests
             }
         }
 
-        // J34 a click on the panel's diagram away from its protections takes the highlight off the
+        // A click on the panel's diagram away from its protections takes the highlight off the
         // main switch, selected on opening; "Elimina" then removes nothing.
         [Fact]
         public void Quadro_ClicFuoriDalleProtezioni_EliminaNonToglieNulla()
@@ -806,7 +806,7 @@ namespace Program.Tests
             Assert.Equal("DIFF", quadro.Componenti.Single().Figli.Single().CategoriaProtezione.NomeBlocco);
         }
 
-        // J32 a PDF loaded as the sheet's background ("Carica sfondo"): its page becomes a picture,
+        // A PDF loaded as the sheet's background ("Carica sfondo"): its page becomes a picture,
         // which the wizard shows; there a crop wholly outside the picture is refused, one reaching
         // past it is cut to it, and a sample segment across the cut with its real length sets the
         // scale. The cut picture goes on the background layer as wide as that length; "Blocca
@@ -871,7 +871,7 @@ namespace Program.Tests
             Assert.Empty(Documento.Model.Entities.OfType<vdImage>());
         }
 
-        // J32 a picture loaded as the sheet's background with the pratica's folders in the
+        // A picture loaded as the sheet's background with the pratica's folders in the
         // program's own data folder (not the test's): the wizard shows it in grey, scaled from a
         // sample, and it goes on the background layer from the pratica's images folder.
         [Fact]
@@ -936,7 +936,7 @@ namespace Program.Tests
             Premi("tbCaricaSfondo");
         }
 
-        // J32 "Carica sfondo" given up in its file dialog, then in the scale popup of a drawing
+        // "Carica sfondo" given up in its file dialog, then in the scale popup of a drawing
         // file: the sheet with a line still paints (its paint, left with the loading's handlers,
         // ended the run while the dialog was open), and the editor goes on drawing.
         [Fact]
@@ -955,7 +955,7 @@ namespace Program.Tests
             Assert.Equal(2, Documento.Model.Entities.OfType<vdLine>().Count());
         }
 
-        // J32 "Carica sfondo" given up in its file dialog, then in the scale popup of a drawing
+        // "Carica sfondo" given up in its file dialog, then in the scale popup of a drawing
         // file: a symbol inserted afterwards is not taken for part of the background (neither
         // put on its layer nor marked as background).
         [Fact]
@@ -980,7 +980,7 @@ namespace Program.Tests
             Assert.Null(inserito.XProperties.FindName("LayerSfondo"));
         }
 
-        // J32 "Sposta sfondo" on a picture background: the picture moves, its middle to the point
+        // "Sposta sfondo" on a picture background: the picture moves, its middle to the point
         // given.
         [Fact]
         public void SpostaSfondo_Immagine()
@@ -1000,7 +1000,7 @@ namespace Program.Tests
             Assert.Equal(meta.y, sfondo.BoundingBox.MidPoint.y, 1);
         }
 
-        // Issue 37 (J30): a colour picked for a layer in the sheet's layers grid, through its
+        // A colour picked for a layer in the sheet's layers grid, through its
         // cell's colour dialog, is the layer's once the dialog is closed.
         [Fact]
         public void Layers_ColoreSceltoNellaGriglia()
@@ -1037,7 +1037,7 @@ namespace Program.Tests
             Assert.Equal(System.Drawing.Color.Red.ToArgb(), Documento.Layers.FindName("LayerQuote").PenColor.AsSystemColor().ToArgb());
         }
 
-        // J31, issue 36: a sheet from a scheme with the pratica's root selected: no installation,
+        // A sheet from a scheme with the pratica's root selected: no installation,
         // so no sheet, and no copy of the scheme's drawing left in the pratica's sheets folder.
         [Fact]
         public void TavolaDaSchema_SenzaImpiantoNessunFile()
@@ -1061,7 +1061,7 @@ namespace Program.Tests
             Assert.Equal(file, Directory.GetFiles(frm.DocManager.FolderPathTavole));
         }
 
-        // Issue 41 item 4 (J32): the background wizard confirmed with no sample segment warns and
+        // The background wizard confirmed with no sample segment warns and
         // stays open; given up then, it adds no background.
         [Fact]
         public void SfondoSenzaMisuraCampione_IlWizardRestaAperto()

@@ -61,7 +61,7 @@ namespace Program.Tests
             }
         }
 
-        // J35 and the other long tasks (Biz/ProgressManager): the progress form follows a task to
+        // Long tasks (Biz/ProgressManager): the progress form follows a task to
         // its end, appending each step to its message, and is closed when the task is done.
         [Fact]
         public void ProgressForm_CountsALongTaskToItsEndAndCloses()
@@ -93,7 +93,7 @@ namespace Program.Tests
             Assert.Equal(expected, result);
         }
 
-        // J12 (exit saves the window size): the main window comes back at the size and place it was
+        // Exit saves the window size: the main window comes back at the size and place it was
         // closed with, through the settings the program saves.
         [Fact]
         public void WindowStateManager_RestoresTheSavedWindowSize()
@@ -118,7 +118,7 @@ namespace Program.Tests
             }
         }
 
-        // J52: the system information page of the support tab, saved to an RTF file, which a message names.
+        // The system information page of the support tab, saved to an RTF file, which a message names.
         [Fact]
         public void HardwareInfo_SavesItsReportToTheChosenFile()
         {
@@ -137,7 +137,7 @@ namespace Program.Tests
             Assert.Equal(new[] { "Operazione eseguita correttamente. Salvato il documento nel file " + path }, shown);
         }
 
-        // J08: a help topic (the home page's F1 asks for Benvenuto.htm) opens as F1's page does: the system's
+        // A help topic (the home page's F1 asks for Benvenuto.htm) opens as F1's page does: the system's
         // opener gets its page, beside the installed help file that the start binds as Program.Main does.
         [Fact]
         public void HelpTopic_HandsTheOpenerItsPageBesideTheInstalledHelp()
@@ -147,7 +147,7 @@ namespace Program.Tests
             Assert.Contains("<h1>Benvenuto</h1>", File.ReadAllText(noted));
         }
 
-        // J07: the purchase dialog's web address, followed (a double click on the link), goes to the system's
+        // The purchase dialog's web address, followed (a double click on the link), goes to the system's
         // opener as the address its OpenLink handler makes.
         [Fact]
         public void PurchaseDialog_HandsTheOpenerTheModulesWebAddress()
