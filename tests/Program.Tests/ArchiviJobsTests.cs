@@ -145,7 +145,7 @@ namespace Program.Tests
         // A user archive added to the producers, an Excel price list made here imported into it,
         // then searched in the archive window (CtrlCercaMaterialeGenerico) by description.
         [Fact]
-        public void J44_ArchivioProduttore_ListinoImportatoECercato()
+        public void ArchivioProduttore_ListinoImportatoECercato()
         {
             var manager = Produttori();
             var archivio = NuovoArchivio(manager);
@@ -175,7 +175,7 @@ namespace Program.Tests
         // Rules: a file that is no spreadsheet is refused (-1) and adds nothing; rows without a
         // code are skipped; the same code under another brand is another material.
         [Fact]
-        public void J44_ListinoNonValidoRifiutato_RigheSenzaCodiceSaltate()
+        public void ListinoNonValidoRifiutato_RigheSenzaCodiceSaltate()
         {
             var manager = Produttori();
             var archivio = NuovoArchivio(manager);
@@ -192,7 +192,7 @@ namespace Program.Tests
 
         // A new archive saved at once keeps the description, code and version the user gave it.
         [Fact]
-        public void J44_ArchivioNuovoSalvato_TieneIDatiImmessi()
+        public void ArchivioNuovoSalvato_TieneIDatiImmessi()
         {
             Produttori();
             var view = new ArchivioProduttoreView { Nome = "Prova" + Guid.NewGuid().ToString("N").Substring(0, 8), Descrizione = "Archivio di prova", Sigla = "PRV", Versione = "2" };
@@ -213,7 +213,7 @@ namespace Program.Tests
         // The hidden conversion page turns every xlsx of a folder into a producer archive of the
         // sector; the DCF conversion needs the PriMus component, which is absent, and makes nothing.
         [Fact]
-        public void J45_ListiniConvertitiInArchivi_DcfSenzaPriMusNonConverte()
+        public void ListiniConvertitiInArchivi_DcfSenzaPriMusNonConverte()
         {
             var manager = new ArchiviProduttoreManager("default");
             manager.Initialize();
@@ -237,7 +237,7 @@ namespace Program.Tests
         // A client pasted from the companion program's clipboard XML; the one whose tax code is
         // already in the archive is left out (and told); the export puts the archive on the clipboard.
         [Fact]
-        public void J48_CommittentiImportatiDaLibrettoEdEsportati()
+        public void CommittentiImportatiDaLibrettoEdEsportati()
         {
             var archivio = new ArchivioCommittentiManager();
             archivio.ListaCommittenti.Add(new Committente { Cognome = "Rossi", Nome = "Mario", CodiceFiscale = "RSSMRA" });
@@ -272,7 +272,7 @@ namespace Program.Tests
         // A client modified in the archive is found again after a restart, through the XML the
         // data store writes (Root/Committenti).
         [Fact]
-        public void J48_CommittenteModificatoRitrovatoDopoRiavvio()
+        public void CommittenteModificatoRitrovatoDopoRiavvio()
         {
             var archivio = new ArchivioCommittentiManager();
             var c = new Committente { Cognome = "Verdi", Nome = "Anna", CodiceFiscale = "VRDNNA", TipoCommittente = Praticus.Common.Enums.TipoCommittente.PERSONA };
@@ -296,7 +296,7 @@ namespace Program.Tests
 
         // Rule: a file without the Committenti node throws, with the archive already emptied.
         [Fact]
-        public void J48_ArchivioSenzaNodoCommittentiRifiutato()
+        public void ArchivioSenzaNodoCommittentiRifiutato()
         {
             var archivio = new ArchivioCommittentiManager();
             archivio.ListaCommittenti.Add(new Committente());
@@ -315,7 +315,7 @@ namespace Program.Tests
         // A firm deleted from the archive window after the Yes; the rest saved under Root/Imprese
         // and read back after a restart.
         [Fact]
-        public void J49_ImpresaEliminataIlRestoRiletto()
+        public void ImpresaEliminataIlRestoRiletto()
         {
             var archivio = new ArchivioImpreseManager();
             archivio.ListaImprese.Add(new Impresa { RagioneSocialeDitta = "Alfa srl", PartitaIvaDitta = "111" });
@@ -341,7 +341,7 @@ namespace Program.Tests
         // The F-Gas operators register: an operator deleted after the Yes; the shared register
         // takes an operator once per tax code; the register saved and read back.
         [Fact]
-        public void J50_RegistroOperatori_EliminaECodiceFiscaleDoppioRifiutato()
+        public void RegistroOperatori_EliminaECodiceFiscaleDoppioRifiutato()
         {
             var lista = new List<Operatore> { new Operatore { Denominazione = "Frigo srl", CodiceFiscale = "FRG1" }, new Operatore { Denominazione = "Clima snc", CodiceFiscale = "CLM2" } };
             using (var form = new Form())
@@ -376,7 +376,7 @@ namespace Program.Tests
         // staff and a notice added to theirs; the close packs them into the user archive, the next
         // start reads them.
         [Fact]
-        public void J50_RegistriEComunicazioneRitrovatiDopoRiavvio()
+        public void RegistriEComunicazioneRitrovatiDopoRiavvio()
         {
             Core.Initialise();
             byte[] installato = File.ReadAllBytes(PathManager.FilePathArchivioUtente);
@@ -442,7 +442,7 @@ namespace Program.Tests
         // A notice whose installation found and recovered an unknown mixture (2.5 and 1.5 kg):
         // the register saved and read back keeps both quantities, and the export then writes them.
         [Fact]
-        public void J50_MiscelaNonNotaRitrovataNelRegistro()
+        public void MiscelaNonNotaRitrovataNelRegistro()
         {
             var comunicazione = new ComunicazioneIntervento { Operatore = new Operatore { Denominazione = "Freddo srl" } };
             comunicazione.Interventi.Add(new Praticus.FGas.Common.Intervento());
@@ -469,7 +469,7 @@ namespace Program.Tests
         // A requirement the user added to the booklet descriptions is found again after a
         // restart: the close packs it into the user archive, the next start reads it.
         [Fact]
-        public void J50_DescrizioniLibrettoRitrovateDopoRiavvio()
+        public void DescrizioniLibrettoRitrovateDopoRiavvio()
         {
             Core.Initialise();
             byte[] installato = File.ReadAllBytes(PathManager.FilePathArchivioUtente);
@@ -498,7 +498,7 @@ namespace Program.Tests
         // the heating module's check, the notices window in the main window, with the ribbon's F-Gas
         // layout: the F-Gas registers in place of the other archives.
         [Fact]
-        public void J51_VoceFGasApreLaFinestraDelleComunicazioni()
+        public void VoceFGasApreLaFinestraDelleComunicazioni()
         {
             Core.Initialise();
             using (var main = new Praticus.FrmMain(new string[0]))
@@ -516,7 +516,7 @@ namespace Program.Tests
         // brings the window back in the F-Gas layout instead of opening another; a click on the
         // backstage then sets the F-Gas layout again, with its commands (only Aggiungi on).
         [Fact]
-        public void J51_VoceFGasRiportaLaFinestraAperta()
+        public void VoceFGasRiportaLaFinestraAperta()
         {
             Core.Initialise();
             using (var main = new Praticus.FrmMain(new string[0]))
@@ -559,7 +559,7 @@ namespace Program.Tests
             o.GetType().GetMethod(m, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(o, a);
 
         [Fact]
-        public void J47_CategoriaAggiuntaAllaLibreriaUtenteETrovata()
+        public void CategoriaAggiuntaAllaLibreriaUtenteETrovata()
         {
             var utente = new Praticus.EditorArchivioSimboli.ArchivioBlocchi();
             foreach (var n in new[] { "archivioSimboliElettricoProgramma", "archivioSimboliElettricoUtente" })
@@ -592,7 +592,7 @@ namespace Program.Tests
         // the program library's symbol copied to the user library ("Copia in archivio utente") is
         // saved in the user library's drawing, with its entry in the user library.
         [Fact]
-        public void J47_SimboloCopiatoNellaLibreriaUtenteInstallata()
+        public void SimboloCopiatoNellaLibreriaUtenteInstallata()
         {
             const System.Reflection.BindingFlags statico = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static;
             string dir = Path.Combine(Path.GetTempPath(), "j47-" + Guid.NewGuid().ToString("N"));
@@ -628,7 +628,7 @@ namespace Program.Tests
         // The electrical library of two pratiche opened one after the other: the second pratica
         // gets the drawing of its own library, not the one of the first.
         [Fact]
-        public void J47_LibreriaDelDocumento_QuellaDellaPraticaAperta()
+        public void LibreriaDelDocumento_QuellaDellaPraticaAperta()
         {
             const System.Reflection.BindingFlags statico = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static;
             string dir = Path.Combine(Path.GetTempPath(), "j47-" + Guid.NewGuid().ToString("N"));
@@ -662,7 +662,7 @@ namespace Program.Tests
         // Chiudi on the electrical library opened from the main window's ribbon ends
         // the dialog and gives the main window back.
         [Fact]
-        public void J47_ChiudiRestituisceLaFinestraPrincipale()
+        public void ChiudiRestituisceLaFinestraPrincipale()
         {
             Core.Initialise();
             using (var main = new Praticus.FrmMain(new string[0]))
