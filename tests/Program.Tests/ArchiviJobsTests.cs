@@ -595,7 +595,7 @@ namespace Program.Tests
         public void SimboloCopiatoNellaLibreriaUtenteInstallata()
         {
             const System.Reflection.BindingFlags statico = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static;
-            string dir = Path.Combine(Path.GetTempPath(), "j47-" + Guid.NewGuid().ToString("N"));
+            string dir = Path.Combine(Path.GetTempPath(), "simboli-" + Guid.NewGuid().ToString("N"));
             var stato = new[] { typeof(Core), typeof(DataStoreManager), typeof(PathManager), typeof(Praticus.EditorArchivioSimboli.FrmVDraw).Assembly.GetType("Praticus.EditorArchivioSimboli.FrmVdrawManager") }
                 .SelectMany(t => t.GetFields(statico)).Where(f => !f.IsLiteral && !f.IsInitOnly).ToDictionary(f => f, f => f.GetValue(null));
             try
@@ -631,7 +631,7 @@ namespace Program.Tests
         public void LibreriaDelDocumento_QuellaDellaPraticaAperta()
         {
             const System.Reflection.BindingFlags statico = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static;
-            string dir = Path.Combine(Path.GetTempPath(), "j47-" + Guid.NewGuid().ToString("N"));
+            string dir = Path.Combine(Path.GetTempPath(), "simboli-" + Guid.NewGuid().ToString("N"));
             var manager = typeof(Praticus.EditorArchivioSimboli.FrmVDraw).Assembly.GetType("Praticus.EditorArchivioSimboli.FrmVdrawManager");
             var stato = manager.GetFields(statico).Where(f => !f.IsLiteral && !f.IsInitOnly).ToDictionary(f => f, f => f.GetValue(null));
             try

@@ -25,7 +25,7 @@ namespace Program.Tests
     // built in code as DeSerializer builds them.
     public class ContenutoTests : IDisposable
     {
-        static readonly string template = Path.Combine(Path.GetTempPath(), "s3-16-FileEmpty");
+        static readonly string template = Path.Combine(Path.GetTempPath(), "contenuto-FileEmpty");
         readonly Praticus.Forms.FrmDoc form = new Praticus.Forms.FrmDoc(template, null, true, false);
         readonly Timer dialoghi = new Timer { Interval = 150 };
         readonly List<string> mostrati = new List<string>();

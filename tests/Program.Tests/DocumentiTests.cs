@@ -31,7 +31,7 @@ namespace Program.Tests
         readonly FrmDoc frm;
         readonly DocManager docManager;
         readonly Timer dialoghi = new Timer { Interval = 150 };
-        readonly string dir = Path.Combine(Path.GetTempPath(), "t12-documenti-" + Guid.NewGuid().ToString("N"));
+        readonly string dir = Path.Combine(Path.GetTempPath(), "documenti-" + Guid.NewGuid().ToString("N"));
         const string Intestazione = @"{\rtf1\ansi\deff0{\fonttbl{\f0\fswiss Arial;}}{\colortbl;\red0\green0\blue0;}{\stylesheet{\s0 Normal;}}";
 
         public DocumentiTests()

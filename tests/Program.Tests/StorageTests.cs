@@ -12,7 +12,7 @@ namespace Program.Tests
     // and the recent files kept in the user's registry.
     public class StorageTests : IDisposable
     {
-        readonly string dir = Path.Combine(Path.GetTempPath(), "p9-storage-" + Guid.NewGuid().ToString("N"));
+        readonly string dir = Path.Combine(Path.GetTempPath(), "storage-" + Guid.NewGuid().ToString("N"));
 
         public StorageTests() { Directory.CreateDirectory(dir); }
 

@@ -29,7 +29,7 @@ namespace Program.Tests
     // installation's nodes are loaded as CtrlDati does after its gate.
     public class TavoleDocTests : IDisposable
     {
-        readonly string dir = Path.Combine(Path.GetTempPath(), "h10-tavole-" + Guid.NewGuid().ToString("N"));
+        readonly string dir = Path.Combine(Path.GetTempPath(), "tavole-" + Guid.NewGuid().ToString("N"));
         readonly System.Collections.Generic.Dictionary<FieldInfo, object> cartelle = new System.Collections.Generic.Dictionary<FieldInfo, object>();
         readonly System.Collections.Generic.Dictionary<FieldInfo, object> statici = new System.Collections.Generic.Dictionary<FieldInfo, object>();
         readonly FrmDoc frm;
