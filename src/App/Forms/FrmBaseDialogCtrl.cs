@@ -59,14 +59,14 @@ namespace App.Forms
 
             dataCtrl = data;
 
-            ((Control)dataCtrl).Dock = DockStyle.Fill;
+            dataCtrl.Dock = DockStyle.Fill;
             // Measure the window chrome before resizing, so the panel ends up exactly as large as
             // the editor's own size. For example, a 600x400 form whose panel is 580x340 has a
             // delta of 20x60, so a 500x300 editor gives a 520x360 form.
             int deltaW = Width - pnlMain.Width;
             int deltaH = Height - pnlMain.Height;
-            Width = ((Control)dataCtrl).Width + deltaW;
-            Height = ((Control)dataCtrl).Height + deltaH;
+            Width = dataCtrl.Width + deltaW;
+            Height = dataCtrl.Height + deltaH;
             // The editor's natural size becomes the floor, so a sizable dialog can grow but never
             // shrink below it.
             this.MinimumSize = new Size(this.Width, this.Height);
@@ -76,7 +76,7 @@ namespace App.Forms
             else
                 FormBorderStyle = FormBorderStyle.Sizable;
 
-            pnlMain.Controls.Add((Control)dataCtrl);
+            pnlMain.Controls.Add(dataCtrl);
 
             // The caption buttons appear only when insertButtons is set; minimize and close are
             // always off, so the dialog is closed only through its own buttons or Esc.
@@ -85,7 +85,7 @@ namespace App.Forms
             MinimizeBox = false;
             CloseBox = false;
 
-            var ctrl = (object)dataCtrl as ITitled;
+            var ctrl = dataCtrl as ITitled;
             if (ctrl != null)
                 Text = ctrl.GetTitle();
 
@@ -106,9 +106,9 @@ namespace App.Forms
             // in the panel.
             if (dataCtrl != null)
             {
-                if (pnlMain.Controls.Contains((Control)dataCtrl))
+                if (pnlMain.Controls.Contains(dataCtrl))
                 {
-                    pnlMain.Controls.Remove((Control)dataCtrl);
+                    pnlMain.Controls.Remove(dataCtrl);
                 }
             }
 
@@ -118,13 +118,13 @@ namespace App.Forms
             // were.
             if (dataCtrl != null)
             {
-                ((Control)dataCtrl).Dock = DockStyle.Fill;
+                dataCtrl.Dock = DockStyle.Fill;
                 int deltaW = Width - pnlMain.Width;
                 int deltaH = Height - pnlMain.Height;
-                Width = ((Control)dataCtrl).Width + deltaW;
-                Height = ((Control)dataCtrl).Height + deltaH;
+                Width = dataCtrl.Width + deltaW;
+                Height = dataCtrl.Height + deltaH;
                 this.MinimumSize = new Size(this.Width, this.Height);
-                pnlMain.Controls.Add((Control)dataCtrl);
+                pnlMain.Controls.Add(dataCtrl);
 
                 FormBorderStyle = borderStyle;
 
@@ -138,7 +138,7 @@ namespace App.Forms
                     Text = title;
                 else
                 {
-                    var ctrl = (object)dataCtrl as ITitled;
+                    var ctrl = dataCtrl as ITitled;
                     if (ctrl != null)
                         Text = ctrl.GetTitle();
                 }
