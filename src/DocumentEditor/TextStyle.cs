@@ -468,8 +468,8 @@ namespace DocumentEditor {
 				if (Nodo != null) {
 					string fontn = StyleManager.GetNodeText(Nodo, "Nome");
 					// The size is read as a whole number, matching the truncation in WriteFont.
-					int fonts = (int)StyleManager.GetNodeInt(Nodo, "Size", 0);
-					int fontm = (int)StyleManager.GetNodeInt(Nodo, "Mode", 0);
+					int fonts = StyleManager.GetNodeInt(Nodo, "Size", 0);
+					int fontm = StyleManager.GetNodeInt(Nodo, "Mode", 0);
 					f = new Font(fontn, fonts, (FontStyle)fontm);
 				}
 			} catch (Exception ex) {
