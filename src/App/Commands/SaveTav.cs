@@ -36,8 +36,7 @@ namespace App.Commands
 
         public static string GetFilter()
         {
-            var filterString = _FileTypeList.BuildFilterString();
-            return filterString;
+            return _FileTypeList.BuildFilterString();
         }
 
         public static bool IsValidRange(int fileType)
