@@ -179,36 +179,35 @@ namespace Storage
                 string basePath = Path.Combine(backupFolder, fileNameWithoutExtension);
                 // Example: with a count of 3 and ".bak", slot _03 is deleted, _02 moves to _03,
                 // _01 moves to _02, and the source is copied to _01.
-                int num = backupCount;
                 // The "00" format pads to two digits, so names stay aligned up to 99 and widen
                 // beyond that.
-                string text = $"{basePath}_{num:00}{extension}";
-                if (File.Exists(text))
+                string oldestBackup = $"{basePath}_{backupCount:00}{extension}";
+                if (File.Exists(oldestBackup))
                 {
                     try
                     {
-                        File.Delete(text);
+                        File.Delete(oldestBackup);
                     }
                     catch
                     {
                     }
                 }
                 // Runs from the highest slot downwards so each move lands on a name already freed.
-                for (int num2 = num - 1; num2 > 0; num2--)
+                for (int slot = backupCount - 1; slot > 0; slot--)
                 {
-                    string text2 = $"{basePath}_{num2:00}{extension}";
-                    if (File.Exists(text2))
+                    string backup = $"{basePath}_{slot:00}{extension}";
+                    if (File.Exists(backup))
                     {
-                        string text3 = $"{basePath}_{num2 + 1:00}{extension}";
-                        File.Move(text2, text3);
+                        string nextBackup = $"{basePath}_{slot + 1:00}{extension}";
+                        File.Move(backup, nextBackup);
                     }
                 }
                 // A count of zero or less keeps no copy, and only the deletion of that slot is
                 // tried.
-                if (num > 0)
+                if (backupCount > 0)
                 {
-                    string text4 = $"{basePath}_01{extension}";
-                    File.Copy(sourceFile, text4, overwrite: true);
+                    string firstBackup = $"{basePath}_01{extension}";
+                    File.Copy(sourceFile, firstBackup, overwrite: true);
                 }
             }
             catch (Exception)
