@@ -119,8 +119,7 @@ namespace App.Forms
                         // Positions 1 to 4 must follow the order in
                         // ExportaInFormatoXLSXLSXPDFRTFFilter; any other index silently writes no
                         // file.
-                        int num = sfd.FilterIndex;
-                        switch (num)
+                        switch (sfd.FilterIndex)
                         {
                             // export to xls
                             case 1:
@@ -194,8 +193,7 @@ namespace App.Forms
                         }
 
                         // Only positions 1 and 2 of ExportaInFormatoXLSXLSXFilter produce a file.
-                        int num = sfd.FilterIndex;
-                        switch (num)
+                        switch (sfd.FilterIndex)
                         {
                             // export to xls
                             case 1:
@@ -262,8 +260,7 @@ namespace App.Forms
                                  classConfig.DirDefault = Path.GetDirectoryName(sfd.FileName);
                              }
 
-                             int num = sfd.FilterIndex;
-                             switch (num)
+                             switch (sfd.FilterIndex)
                              {
                                  // export to xls
                                  case 1:
@@ -346,8 +343,7 @@ namespace App.Forms
                             classConfig.DirDefault = Path.GetDirectoryName(sfd.FileName);
                         }
 
-                        int num = sfd.FilterIndex;
-                        switch (num)
+                        switch (sfd.FilterIndex)
                         {
                             // export to xls
                             case 1:
