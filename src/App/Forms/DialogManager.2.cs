@@ -13,7 +13,7 @@ namespace App.Forms
         SaveFileDialog _DialogSaveFile = null;
         OpenFileDialog _DialogOpenFile = null;
         FolderBrowserDialog _DialogFolderBrowser = null;
-        PrintDialog _PrintDialg = null;
+        PrintDialog _PrintDialog = null;
     
         string _Filtro = string.Empty;
         #endregion
@@ -75,15 +75,15 @@ namespace App.Forms
         public PrintDialog GetPrintDialog(System.Drawing.Printing.PrintDocument pDocument, string pDocName)
         {
 
-            if (_PrintDialg == null)
+            if (_PrintDialog == null)
             {
-                _PrintDialg = new PrintDialog();
-                _PrintDialg.UseEXDialog = true;
+                _PrintDialog = new PrintDialog();
+                _PrintDialog.UseEXDialog = true;
             }
             // Sets the name on the caller's document, so the change is visible outside this class.
             pDocument.DocumentName = pDocName;
-            _PrintDialg.Document = pDocument;
-            return (_PrintDialg);
+            _PrintDialog.Document = pDocument;
+            return (_PrintDialog);
         }
         #endregion
     }//end
