@@ -277,8 +277,7 @@ using BorderPanelControl = App.Panels.TitledPanel;
             }
             // Matches by ID rather than by reference. If no group has that ID, IndexOf receives
             // null, returns -1, and the combo is left with no selection.
-            int num = list.IndexOf(list.Find(s => s.ID == StyleManager.ActiveStyleGroup.ID));
-            this.cmbGruppoStili.SelectedIndex = num;
+            this.cmbGruppoStili.SelectedIndex = list.IndexOf(list.Find(s => s.ID == StyleManager.ActiveStyleGroup.ID));
         }
 
         private void InitializeComponent()
