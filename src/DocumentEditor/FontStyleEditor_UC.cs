@@ -62,7 +62,7 @@ namespace DocumentEditor
                 cmbFontName.Properties.Items.Clear();
                 foreach (FontFamily fontFamily in families)
                 {
-                    int num = cmbFontName.Properties.Items.Add(fontFamily.Name);
+                    cmbFontName.Properties.Items.Add(fontFamily.Name);
                 }
             }
         }

@@ -7,7 +7,7 @@ namespace DocumentEditor {
                 this.fontComboBox.Items.Clear();
                 foreach (System.Drawing.FontFamily ff in families) {
                     // Only the family names are stored, so the combo box holds strings.
-                    int element = this.fontComboBox.Items.Add(ff.Name);
+                    this.fontComboBox.Items.Add(ff.Name);
                 }
             }
         }

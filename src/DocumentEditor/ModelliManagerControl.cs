@@ -679,7 +679,7 @@ namespace DocumentEditor
 					DevExpress.XtraTreeList.TreeListHitInfo treeListHitInfo = this.tvModelli.CalcHitInfo(e.Location);
 					if (treeListHitInfo.Node != null)
 					{
-						int num = this.tvModelli.SetFocusedNode(treeListHitInfo.Node);
+						this.tvModelli.SetFocusedNode(treeListHitInfo.Node);
 					}
 				}
 			}
