@@ -22,7 +22,7 @@ namespace Storage
       if (a.Length > 0) { 
         this.data = a;// la stringa con i valori ordinati.
         this.position = 0;// ci posizioniamo all'inizio..
-        bool c = this.CheckState ();
+        this.CheckState ();
       }
     }
     /// <summary>
@@ -38,7 +38,7 @@ namespace Storage
     public void Reset() {    
       this .data = string.Empty;
       // Clearing the builder also drops any written fields not yet taken with ToString.
-      System.Text.StringBuilder a = this.buffer.Remove(0, this.buffer.Length);
+      this.buffer.Remove(0, this.buffer.Length);
       this.position = -1;
 	}
     /// <summary>
@@ -50,27 +50,27 @@ namespace Storage
     #endregion Metodi Pubblici
     #region Overloaded dei Metodi di put.. gli si passa un certo tipo e ne fa la trasformazione a stringa..
     public void Write ( System.Guid a ) {
-      System.Text.StringBuilder d = this.buffer.Append(a.ToString() + "|");
+      this.buffer.Append(a.ToString() + "|");
     }
     public void Write ( bool a ) {  
       if ( a == true) {
-        System.Text.StringBuilder b = this.buffer.Append("1|");
+        this.buffer.Append("1|");
       }
       else {
-        System.Text.StringBuilder c = this.buffer.Append("0|");
+        this.buffer.Append("0|");
       }
     }
     public void Write ( double a ) { 
-      StringBuilder b = this.buffer.Append(a.ToString(XmlNodeHelper.ItalianCulture) + "|");
+      this.buffer.Append(a.ToString(XmlNodeHelper.ItalianCulture) + "|");
     }
     public void Write ( float a ) { 
-      System.Text.StringBuilder d = this.buffer.Append(a.ToString(XmlNodeHelper.ItalianCulture) + "|");
+      this.buffer.Append(a.ToString(XmlNodeHelper.ItalianCulture) + "|");
     }
     public void Write ( string a ) {
       if (a == null) {
         // null is stored as the marker "(!null!)" so it stays distinct from an empty string, which
         // is read back as "".
-        System.Text.StringBuilder b = this.buffer.Append("(!null!)" + "|");
+        this.buffer.Append("(!null!)" + "|");
       }
       else {
         // Every "|" inside the text becomes "(!pipe!)" so it cannot end the field early;
@@ -79,21 +79,21 @@ namespace Storage
       }
     }
     public void Write ( uint a )  { 
-      System.Text.StringBuilder b = this.buffer.Append(a.ToString(XmlNodeHelper.ItalianCulture) + "|");
+      this.buffer.Append(a.ToString(XmlNodeHelper.ItalianCulture) + "|");
     }
     public void Write ( int a )  { 
-      System.Text.StringBuilder d = this.buffer.Append(a.ToString(XmlNodeHelper.ItalianCulture) + "|");
+      this.buffer.Append(a.ToString(XmlNodeHelper.ItalianCulture) + "|");
     }
     public void Write ( short a )  {
-      System.Text.StringBuilder d = this.buffer.Append(a.ToString(XmlNodeHelper.ItalianCulture) + "|");
+      this.buffer.Append(a.ToString(XmlNodeHelper.ItalianCulture) + "|");
     }
     public void Write ( System.Drawing.Color a )  {
       // Stored as a signed ARGB integer, e.g. opaque white is -1; ReadColor parses it with
       // ReadInt, so an empty field gives a colour of 0, fully transparent black.
-      System.Text.StringBuilder b = this.buffer.Append(a.ToArgb().ToString(XmlNodeHelper.ItalianCulture) + "|");
+      this.buffer.Append(a.ToArgb().ToString(XmlNodeHelper.ItalianCulture) + "|");
     }
     public void Write ( DateTime a )  {
-      System.Text.StringBuilder c = this.buffer.Append(a.ToString(XmlNodeHelper.DateTimeFormat,XmlNodeHelper.ItalianCulture)+ "|");
+      this.buffer.Append(a.ToString(XmlNodeHelper.DateTimeFormat,XmlNodeHelper.ItalianCulture)+ "|");
     }
     #endregion Overloaded dei Metodi di put..
     #region Overloaded dei Metodi di get
@@ -235,7 +235,7 @@ namespace Storage
 	  return b;
     }
     private string NextToken() {
-      bool c = this.CheckState();
+      this.CheckState();
       string a = "";
           // A field ends at the next "|". With no "|" left the end is set to the last character,
           // so an unterminated final field loses its last character.
