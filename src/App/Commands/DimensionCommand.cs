@@ -43,8 +43,7 @@ namespace App.Commands
             RaiseInstructionsChanged(UiStrings.SelezionaPunto1Dim);
             // The dimension type from the constructor picks the kind of dimension; null points
             // make the library ask for them interactively.
-            bool flag = drawControl.ActiveDocument.CommandAction.CmdDim(dimensionType, null, null, 0.0);
-            return flag;
+            return drawControl.ActiveDocument.CommandAction.CmdDim(dimensionType, null, null, 0.0);
         }
 
         protected override void OnPointPicked(object action)
