@@ -107,7 +107,7 @@ namespace App.Commands
             drawControl.ActiveDocument.ActionFinish -= OnActionFinish;
             // An empty command string ends any action still in progress before the handlers are
             // detached.
-            bool flag = drawControl.ActiveDocument.SendCommandActionString("");
+            drawControl.ActiveDocument.SendCommandActionString("");
             drawControl.AfterAddItem -= OnAfterAddItem;
             drawControl.ActionEnd -= OnActionEnd;
             isIdle = true;
@@ -116,7 +116,7 @@ namespace App.Commands
 
         protected void RunLoop()
         {
-            bool flag = drawControl.ActiveDocument.SendCommandActionString("");
+            drawControl.ActiveDocument.SendCommandActionString("");
             bool flag2 = true;
             redraw = false;
             // The loop also runs once more when redraw is set, even after Execute has failed or

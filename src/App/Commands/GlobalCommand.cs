@@ -290,7 +290,7 @@ namespace App.Commands
                 // The base class sees the command first; an erase is then marked handled and the
                 // grip selection is erased here.
                 comandotoexecute.Handled = true;
-                bool t = c.EraseSelected(drawControl);
+                c.EraseSelected(drawControl);
             }
         }
         public override void Exit()

@@ -46,7 +46,7 @@ namespace App.Commands
 
         private static void RemoveBorderRect(vdDocument vdoc, vdRect BoundingBox)
         {
-            bool flag = vdoc.ActiveLayOut.Entities.RemoveItem((vdFigure)BoundingBox);
+            vdoc.ActiveLayOut.Entities.RemoveItem((vdFigure)BoundingBox);
         }
 
         private static vdRect GetBoundingBoxRectReborn(vdDocument vdoc, int fileType)
@@ -79,8 +79,8 @@ namespace App.Commands
         {
             Box entBox = vdoc.ActiveLayOut.Entities.GetBoundingBox(true, true);
             vdRect vdoc_DrawRect = new vdRect();
-            bool register = vdoc_DrawRect.SetUnRegisterDocument(vdoc);
-            bool void_typeC = vdoc_DrawRect.setDocumentDefaults();
+            vdoc_DrawRect.SetUnRegisterDocument(vdoc);
+            vdoc_DrawRect.setDocumentDefaults();
             vdoc_DrawRect.PenColor = new vdColor(Color.White);
 
             double porcBorder = 0.01; //Border 1%

@@ -494,7 +494,7 @@ namespace App.Commands
                         // second point.
                         SendInstructions(UiStrings.SelezionaPuntoFinaleCopia);
                         ret = vdCtrl.ActiveDocument.CommandAction.CmdCopy(this.selection, p0, null);
-                        bool r = vdCtrl.ActiveDocument.ActiveLayOut.Entities.RemoveItem(p0);
+                        vdCtrl.ActiveDocument.ActiveLayOut.Entities.RemoveItem(p0);
                     }
                 }
 
@@ -695,7 +695,7 @@ namespace App.Commands
                         // The selection, the first point and the fixed option "No" are passed to
                         // CmdMirror, which receives no second point.
                         ret = vdCtrl.ActiveDocument.CommandAction.CmdMirror(this.selection, p0, null, "No");
-                        bool r = vdCtrl.ActiveDocument.ActiveLayOut.Entities.RemoveItem(p0);
+                        vdCtrl.ActiveDocument.ActiveLayOut.Entities.RemoveItem(p0);
                     }
                 }
 
@@ -747,7 +747,7 @@ namespace App.Commands
                         // CmdScale receives only the base point, and the prompt for the final
                         // point has already been sent.
                         ret = vdCtrl.ActiveDocument.CommandAction.CmdScale(this.selection, p0, null);
-                        bool r = vdCtrl.ActiveDocument.ActiveLayOut.Entities.RemoveItem(p0);
+                        vdCtrl.ActiveDocument.ActiveLayOut.Entities.RemoveItem(p0);
                     }
                 }
 
@@ -801,7 +801,7 @@ namespace App.Commands
                         // CmdMove gets the start point and no end point, after the end-point
                         // prompt has been sent.
                         ret = vdCtrl.ActiveDocument.CommandAction.CmdMove(this.selection, p0, null);
-                        bool r = vdCtrl.ActiveDocument.ActiveLayOut.Entities.RemoveItem(p0);
+                        vdCtrl.ActiveDocument.ActiveLayOut.Entities.RemoveItem(p0);
                     }
                 }
 
@@ -870,7 +870,7 @@ namespace App.Commands
                         // CmdRotate gets the pivot and no second point, after the final-point
                         // prompt has been sent.
                         ret = vdCtrl.ActiveDocument.CommandAction.CmdRotate(this.selection, p0, null);
-                        bool r = vdCtrl.ActiveDocument.ActiveLayOut.Entities.RemoveItem(p0);
+                        vdCtrl.ActiveDocument.ActiveLayOut.Entities.RemoveItem(p0);
                     }
                 }
 
