@@ -147,16 +147,16 @@ namespace DocumentEditor
                         if (dataSet.Tables.Count > 0)
                         {
                             DataTable dataTable = dataSet.Tables[0];
-                            bool flag = true;
-                            int num = 0;
+                            bool hasAllColumns = true;
+                            int columnIndex = 0;
                             // Stops at the first missing column; all four names in requiredColumns
                             // must be present for the table to be bound.
-                            while (num < this.requiredColumns.Length && flag)
+                            while (columnIndex < this.requiredColumns.Length && hasAllColumns)
                             {
-                                flag = (dataTable.Columns[this.requiredColumns[num]] != null);
-                                num++;
+                                hasAllColumns = (dataTable.Columns[this.requiredColumns[columnIndex]] != null);
+                                columnIndex++;
                             }
-                            if (flag)
+                            if (hasAllColumns)
                             {
                                 this.treeListVariabili.DataSource = dataSet.Tables[0];
                                 // Starts with only the top-level nodes visible.
