@@ -108,12 +108,12 @@ namespace App.Forms
 
       // The manager's ribbon is tried when this ribbon is not a caption source. One of the two
       // must implement IGroupCaptionSource.
-      IGroupCaptionSource iBar2 = Rib;
-      if (iBar2 == null)
-        iBar2 = info.ViewInfo.Manager.Ribbon as IGroupCaptionSource;
+      IGroupCaptionSource captionSource = Rib;
+      if (captionSource == null)
+        captionSource = info.ViewInfo.Manager.Ribbon as IGroupCaptionSource;
       
       // Overrides the base caption visibility for every group drawn by this view info.
-      args.ShowCaption = iBar2.ShowGroupCaption;
+      args.ShowCaption = captionSource.ShowGroupCaption;
       return args;
     }
   }
