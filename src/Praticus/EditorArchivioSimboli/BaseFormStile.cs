@@ -1,4 +1,4 @@
-// The form bases and the error message call of the symbol library dialogs (J47), written from
+// The form bases and the error message call of the symbol library dialogs, written from
 // their callers: forms with the style controllers their designers assign.
 using App.Forms;
 using DevExpress.XtraEditors;
