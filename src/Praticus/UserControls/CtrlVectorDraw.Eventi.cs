@@ -536,8 +536,8 @@ namespace Praticus.UserControls
                     vdFigure currentFigure = sender as vdFigure;
                     gPoints gps = currentFigure.GetGripPoints();
                     vdRect rect = new vdRect();
-                    bool flag = ((vdBaseObject)rect).SetUnRegisterDocument(this.ctrlWrapperVDraw.VectorDraw.ActiveDocument);
-                    bool flag3 = ((vdPrimary)rect).setDocumentDefaults();
+                    rect.SetUnRegisterDocument(this.ctrlWrapperVDraw.VectorDraw.ActiveDocument);
+                    rect.setDocumentDefaults();
                     rect.PenColor = new vdColor(Color.FromArgb(0, 63, 0xff));
                     rect.HatchProperties = new vdHatchProperties(VectorDraw.Professional.Constants.VdConstFill.VdFillModeSolid);
                     // Grip size is given in pixels. Multiplying by the pixel size keeps the grips

@@ -108,7 +108,7 @@ namespace Praticus.Common.DrawState
                         // The Id value is used as the block's tag.
                         string text = (currentPropId.PropValue).ToString();
 
-                        gPoint puntomodifica = new gPoint(((vdInsert)this.currentFigureForGrip).InsertionPoint.x / datiStampa.Scala, ((vdInsert)currentInsert).InsertionPoint.y / datiStampa.Scala);
+                        gPoint puntomodifica = new gPoint(((vdInsert)this.currentFigureForGrip).InsertionPoint.x / datiStampa.Scala, currentInsert.InsertionPoint.y / datiStampa.Scala);
 
                         vdXProperty prop = this.currentFigureForGrip.XProperties.FindName("GestioneGrip");
                         if (prop != null)
@@ -154,7 +154,7 @@ namespace Praticus.Common.DrawState
                                                 // redraw.
                                                 curfig.Invalidate();
                                                 curfig.Update();
-                                                gPoint gpSize = new gPoint(((vdInsert)curfig).InsertionPoint.x / datiStampa.Scala, ((vdInsert)curfig).InsertionPoint.y / datiStampa.Scala);
+                                                gPoint gpSize = new gPoint(curfig.InsertionPoint.x / datiStampa.Scala, curfig.InsertionPoint.y / datiStampa.Scala);
                                             }
 
                                             if (tag == "LEGENDA")

@@ -135,7 +135,7 @@ namespace Praticus.Disegno.DrawState
                 // insert, or the reverse, is silently ignored.
                 if (figuraCopiata is vdPolyline && vdPoly != null)
                 {
-                    string localId = GetLocalId(((vdPrimary)selectedFigure).XProperties.FindName(StringheDisegno.ID));
+                    string localId = GetLocalId(selectedFigure.XProperties.FindName(StringheDisegno.ID));
                     Praticus.Common.Tavole.EntitaTavola et = tavola.EntitaTavola.Find(x => x.Id == localId);
 
                     // Both the target's model entity and the source's are needed; if either lookup
@@ -149,7 +149,7 @@ namespace Praticus.Disegno.DrawState
                 }
                 else if (figuraCopiata is vdInsert && vdIns != null)
                 {
-                    string localId = GetLocalId(((vdPrimary)selectedFigure).XProperties.FindName(StringheDisegno.ID));
+                    string localId = GetLocalId(selectedFigure.XProperties.FindName(StringheDisegno.ID));
                     Praticus.Disegno.PersonalizzazioniDisegno.Simbolo sim = tavola.SimboliInTavola.Find(x => x.Id == localId);
 
                     if (sim != null && simbolo != null)
@@ -411,7 +411,7 @@ namespace Praticus.Disegno.DrawState
 
             //Setto proprietà aggiuntive dell'entità
             (insert as vdPrimary).XProperties.RemoveAll();
-            ((vdPrimary)insert).XProperties.Add(StringheDisegno.NomeProprietaBloccoXLegenda).PropValue = simboloCorrente.NomeBlocco;
+            insert.XProperties.Add(StringheDisegno.NomeProprietaBloccoXLegenda).PropValue = simboloCorrente.NomeBlocco;
             (insert as vdPrimary).XProperties.Add(StringheDisegno.ID).PropValue = simboloCorrente.Id;
             (insert as vdPrimary).XProperties.Add(StringheDisegno.EtichettaLegenda).PropValue = simboloCorrente.EtichettaLegenda;
             (insert as vdPrimary).XProperties.Add(StringheDisegno.Riferimento).PropValue = simboloCorrente.Riferimento;

@@ -194,7 +194,7 @@ namespace Praticus.DrawState.Disegno
                 vdraw.ActiveDocument.OnAfterAddItem -= new vdDocument.AfterAddItemEventHandler(ActiveDocument_OnAfterAddItem);
 
                 Box box = rectAfterAddItem.BoundingBox;
-                gPoint startPoint = ((vdCurve)rectAfterAddItem).getStartPoint();
+                gPoint startPoint = rectAfterAddItem.getStartPoint();
                 // If the start point is not the upper-left corner of the bounding box, the
                 // rectangle is rebuilt from that corner with a positive width and a negative
                 // height.
