@@ -49,9 +49,7 @@ public class DocManager
     {
         get
         {
-            var Result = string.Empty;
-            var PathCartelleNormativa = Path.Combine(FolderPathDocumento, FileDoc.FolderNormativa);
-            return PathCartelleNormativa;
+            return Path.Combine(FolderPathDocumento, FileDoc.FolderNormativa);
         }
     }
 

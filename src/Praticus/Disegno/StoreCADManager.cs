@@ -70,8 +70,7 @@ namespace Praticus.Disegno
         /// <returns></returns>
         public static string GetFilter()
         {
-            string ret = filterManager.GetFilter();
-            return ret;
+            return filterManager.GetFilter();
         }
 
         /// <summary>
