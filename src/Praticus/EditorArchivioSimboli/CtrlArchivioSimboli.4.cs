@@ -31,7 +31,7 @@ using VectorDraw.Professional.Rendering;
 using Solrozo.CEI.Common;
 
 using Praticus.Common.Enums;
-using light = Praticus.Language.StringheArchivioSimboli;
+using StringheArchivioSimboli = Praticus.Language.StringheArchivioSimboli;
 using Praticus.UserControls;
 
 namespace Praticus.EditorArchivioSimboli
@@ -50,7 +50,7 @@ namespace Praticus.EditorArchivioSimboli
         {
             if (bloccoDescrittivoCorrente == null)
             {
-                Global.Core.ManageMessage.Show(light.SelezionareNodoPerAggiungereCategoria, false);
+                Global.Core.ManageMessage.Show(StringheArchivioSimboli.SelezionareNodoPerAggiungereCategoria, false);
                 SetTreeList();
                 return;
             }
@@ -70,9 +70,9 @@ namespace Praticus.EditorArchivioSimboli
             // against the names already there. Only the document and user archives are handled
             // here.
             if (archivioCorrente == ArchivioOrigine.DOCUMENTO)
-                frmNomeBlocco.SetDati(light.Categoria, light.Categoria, listaBlocchiDocumento, ArchivioOrigine.DOCUMENTO, true, parentID, string.Empty, false);
+                frmNomeBlocco.SetDati(StringheArchivioSimboli.Categoria, StringheArchivioSimboli.Categoria, listaBlocchiDocumento, ArchivioOrigine.DOCUMENTO, true, parentID, string.Empty, false);
             else if (archivioCorrente == ArchivioOrigine.UTENTE)
-                frmNomeBlocco.SetDati(light.Categoria, light.Categoria, listaBlocchiUtente, ArchivioOrigine.UTENTE, true, parentID, string.Empty, false);
+                frmNomeBlocco.SetDati(StringheArchivioSimboli.Categoria, StringheArchivioSimboli.Categoria, listaBlocchiUtente, ArchivioOrigine.UTENTE, true, parentID, string.Empty, false);
 
             DialogResult dialogResult = frmNomeBlocco.ShowDialog();
 
@@ -106,7 +106,7 @@ namespace Praticus.EditorArchivioSimboli
         {
             if (bloccoDescrittivoCorrente == null)
             {
-                Global.Core.ManageMessage.Show(light.RinominaElemento, false);
+                Global.Core.ManageMessage.Show(StringheArchivioSimboli.RinominaElemento, false);
                 return;
             }
 
