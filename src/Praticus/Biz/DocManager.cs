@@ -7,7 +7,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using FileVersionCL = Storage.VersionInfo;
+using VersionInfo = Storage.VersionInfo;
 
 namespace Praticus.Biz;
 
@@ -611,7 +611,7 @@ public class DocManager
         newDoc = false;
         readOnly = false;
         documento.IsModified = false; // Ciò indica al programma che il documento è stato salvato
-        FileVersionCL Df = new FileVersionCL()
+        VersionInfo Df = new VersionInfo()
         {
             FileVersion = ApplicationInfo.FileVersion,
             SoftwareName = ApplicationInfo.ApplicationName,
