@@ -1,5 +1,5 @@
 using Praticus.Biz;
-using TreeNodeStateIcon = App.Forms.BaseTreeNode;
+using BaseTreeNode = App.Forms.BaseTreeNode;
 
 namespace Praticus.Event
 {
@@ -10,13 +10,13 @@ namespace Praticus.Event
     public class DropNodeEventArgs : System.EventArgs
     {
         private object datoDropped = null;
-        private TreeNodeStateIcon nodoDestinazione = null;
+        private BaseTreeNode nodoDestinazione = null;
         private string fileNormativa = string.Empty;
-        private TreeNodeStateIcon nodoSorgente = null;
+        private BaseTreeNode nodoSorgente = null;
         private Praticus.Biz.DocManager dragginFromDocManager = null;
 
-        public DropNodeEventArgs(Praticus.Biz.DocManager dragginFromDocManager, TreeNodeStateIcon node, object datoDropped, string fileNormativa,
-            TreeNodeStateIcon nodoSorgente)
+        public DropNodeEventArgs(Praticus.Biz.DocManager dragginFromDocManager, BaseTreeNode node, object datoDropped, string fileNormativa,
+            BaseTreeNode nodoSorgente)
         {
             this.dragginFromDocManager = dragginFromDocManager;
             nodoDestinazione = node;
@@ -25,9 +25,9 @@ namespace Praticus.Event
             this.nodoSorgente = nodoSorgente;
         }
 
-        public TreeNodeStateIcon Node { get { return nodoDestinazione; } }
+        public BaseTreeNode Node { get { return nodoDestinazione; } }
 
-        public TreeNodeStateIcon SourceNode {  get { return nodoSorgente; } }
+        public BaseTreeNode SourceNode {  get { return nodoSorgente; } }
         public object DatoDropped { get { return datoDropped; } }
         public string FileNormativa { get { return fileNormativa; } }
         public DocManager DocManager { get { return dragginFromDocManager; } }
