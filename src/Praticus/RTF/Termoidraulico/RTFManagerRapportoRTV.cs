@@ -3,7 +3,6 @@ using System.Linq;
 using System.IO;
 using System.Text;
 using System.Drawing;
-using MK = Solrozo.Stampa.RTF.RTFComposerBase;
 using Praticus.Common;
 using Praticus.Common.Termoidraulico;
 using Praticus.Common.Termoidraulico.RTV;
@@ -147,7 +146,7 @@ namespace Praticus.RTF.Termoidraulico
 						break;
 					case "CHK_NESSUN_DOCUMENTO":
 						if (rapporto.Dati.IsNessunDocumentoDisponibile())
-							buffer.Append(MK.Bold("[X] Nessun documento disponibile"));
+							buffer.Append(RTFComposerBase.Bold("[X] Nessun documento disponibile"));
 						isCorrectKey = false;
 						break;
 					case "APPARECCHI_INSTALLATI":
@@ -263,7 +262,7 @@ namespace Praticus.RTF.Termoidraulico
 						break;
 					case "CHK_MTD_CONTROLLO_PROVA":
 						if (this.rapporto.MetodoControllo.TipoMetodoControllo == MetodoControllo.EnumTipoMetodoControllo.ProvaPreliminareCadutaPressione)
-							buffer.Append(MK.Bold("[X]"));
+							buffer.Append(RTFComposerBase.Bold("[X]"));
 						else
 							buffer.Append("[ ]");
 						isCorrectKey = false;
@@ -579,9 +578,9 @@ namespace Praticus.RTF.Termoidraulico
 			// Alignment is set once for all data rows: number centred, description left, result
 			// centred.
 			int dw1 = dataRow.CellsTextAlignment(
-					(HorizontalAlignment)MK.Center,
-					(HorizontalAlignment)MK.Left,
-					(HorizontalAlignment)MK.Center);
+					(HorizontalAlignment)RTFComposerBase.Center,
+					(HorizontalAlignment)RTFComposerBase.Left,
+					(HorizontalAlignment)RTFComposerBase.Center);
 
 			int dr1 = dataRow.CellsText("1)", "Controllo del percorso (2.1.1)", this.rapporto.ControlloDelPercorso.GetTipoIdoneita());
 			sb.Append(dataRow);
@@ -658,7 +657,7 @@ namespace Praticus.RTF.Termoidraulico
 			string comp = "Controllo della tenuta dell'impianto (2.1.4)";
 			comp += RTFComposerBase.Enter(2);
 
-			comp += MK.Bold("Impianti a gas naturale") + @"\par ";
+			comp += RTFComposerBase.Bold("Impianti a gas naturale") + @"\par ";
 			comp += "Valore della dispersione rilevata:";
 			comp += this.WriteCheck(this.rapporto.MetodoControllo.TipoDispersioneGasNaturale == MetodoControllo.EnumValoreDispersioneGasNaturale.Entro1dmOra) + " <= 1 dm³/h;";
 			comp += this.WriteCheck(this.rapporto.MetodoControllo.TipoDispersioneGasNaturale == MetodoControllo.EnumValoreDispersioneGasNaturale.Entro5dmOra) + " > 1 dm³/h <= 5 dm³/h;";
@@ -671,7 +670,7 @@ namespace Praticus.RTF.Termoidraulico
 
 
 
-			comp += MK.Bold("Impianti a GPL") + @"\par ";
+			comp += RTFComposerBase.Bold("Impianti a GPL") + @"\par ";
 			comp += "Valore della dispersione rilevata:";
 			comp += this.WriteCheck(this.rapporto.MetodoControllo.TipoDispersioneGPL == MetodoControllo.EnumValoreDispersioneGPL.Entro0_4dmOra) + " <= 0,4 dm³/h;";
 			comp += this.WriteCheck(this.rapporto.MetodoControllo.TipoDispersioneGPL == MetodoControllo.EnumValoreDispersioneGPL.Entro2dmOra) + " > 0,4 dm³/h <= 2 dm³/h;";
@@ -713,10 +712,10 @@ namespace Praticus.RTF.Termoidraulico
 			int cw = dataRow.CellsWidth(924, 4749, 1055, 2902);
 
 			int cr = dataRow.CellsTextAlignment(
-					(HorizontalAlignment)MK.Left,
-					(HorizontalAlignment)MK.Left,
-					(HorizontalAlignment)MK.Center,
-					(HorizontalAlignment)MK.Left);
+					(HorizontalAlignment)RTFComposerBase.Left,
+					(HorizontalAlignment)RTFComposerBase.Left,
+					(HorizontalAlignment)RTFComposerBase.Center,
+					(HorizontalAlignment)RTFComposerBase.Left);
 
 			// Every entry of the section is listed. Unselected entries show an empty box and the
 			// plain control text, with empty suitability and notes columns. Selected ones are bold
@@ -724,10 +723,10 @@ namespace Praticus.RTF.Termoidraulico
 			foreach (VoceDiControlloRTV voce in sezioneVoci.VociInSezione)
 			{
 				int dr = dataRow.CellsText(
-					voce.Selezionato ? MK.Bold(voce.Riferimento).ToString() : voce.Riferimento,
-					voce.Selezionato ? string.Format("{0} {1}", this.WriteCheck(true), MK.Bold(voce.ControlloConNota))
+					voce.Selezionato ? RTFComposerBase.Bold(voce.Riferimento).ToString() : voce.Riferimento,
+					voce.Selezionato ? string.Format("{0} {1}", this.WriteCheck(true), RTFComposerBase.Bold(voce.ControlloConNota))
 										: string.Format("{0} {1}", this.WriteCheck(false), voce.Controllo), // Anche se nn è selezionata
-					voce.Selezionato ? MK.Bold(voce.IdoneitaTxt).ToString() : string.Empty,
+					voce.Selezionato ? RTFComposerBase.Bold(voce.IdoneitaTxt).ToString() : string.Empty,
 					voce.Selezionato ? voce.AnomalieENote : string.Empty
 				);
 				sb.Append(dataRow);
@@ -750,7 +749,7 @@ namespace Praticus.RTF.Termoidraulico
 			if (!string.IsNullOrEmpty(sezioneVoci.Commenti))
 			{
 				sb.Append(RTFComposerBase.Enter(2));
-				sb.AppendFormat("{0}: {1}", MK.Bold("Commenti"), sezioneVoci.Commenti);
+				sb.AppendFormat("{0}: {1}", RTFComposerBase.Bold("Commenti"), sezioneVoci.Commenti);
 			}
 
 		}
