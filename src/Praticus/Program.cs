@@ -5,8 +5,8 @@ using System.IO;
 using System.Threading;
 using System.Windows.Forms;
 using static Praticus.Global.Core;
-using IpcClientChannel = DiCo.RemotingClient;
-using PriateryFunction = DiCo.ProcessLocator;
+using RemotingClient = DiCo.RemotingClient;
+using ProcessLocator = DiCo.ProcessLocator;
 
 namespace Praticus
 {
@@ -103,10 +103,10 @@ namespace Praticus
             try
             {
                 // When no previous instance is found, nothing is sent.
-                using (var prevInstance = PriateryFunction.PreviousInstance())
+                using (var prevInstance = ProcessLocator.PreviousInstance())
                     if (prevInstance != null)
                     {
-                        var channels = new IpcClientChannel();
+                        var channels = new RemotingClient();
                         channels.Channels.AddChannel(ApplicationInfo.CanaleFinestra);
 
                         // Finestra
@@ -121,7 +121,7 @@ namespace Praticus
                                 if (File.Exists(args[i]))
                                 {
                                     channels.Channels.AddChannel(ApplicationInfo.CanaleDati);
-                                    int paramPath = channels.Channels[ApplicationInfo.CanaleDati].Invoke(PriateryFunction.GetFullPath(args[i]));
+                                    int paramPath = channels.Channels[ApplicationInfo.CanaleDati].Invoke(ProcessLocator.GetFullPath(args[i]));
                                 }
                             }
                         }
