@@ -35,7 +35,6 @@ using Praticus.Common;
 using Praticus.Converter2011;
 using Praticus.Archivi.Common;
 
-using A = Solrozo;
 // using Comandi = Praticus.Resources.ResourceNames.Toolbars; (not used here; no such class in the program)
 using ErrorLanguage = Praticus.Language.Error;
 using ResInfoMessages = Praticus.Language.ResInfoMessages;
