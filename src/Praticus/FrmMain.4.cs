@@ -20,7 +20,7 @@ using System.IO;
 using System.Windows.Forms;
 using VectorDraw.Professional.ActionCollectionPro;
 // using RenderFile = Praticus.Global.RenderFile; (not used here; no such class in the program)
-using InfoSolFile = Storage.RecentFile;
+using RecentFile = Storage.RecentFile;
 using DirectorySoliPraticus = Storage.RecentFolder;
 using ResIconDico = Praticus.Resources.ResIconDico;
 
@@ -480,8 +480,8 @@ namespace Praticus
             ribbonCtrl.HideApplicationButtonContentControl();
             // The selected object is either a recent file, a recent folder or a plain path string;
             // anything else makes the string cast throw.
-            if (e.Obj is InfoSolFile)
-                OpenRecentFile((InfoSolFile)e.Obj);
+            if (e.Obj is RecentFile)
+                OpenRecentFile((RecentFile)e.Obj);
             else
             if (e.Obj is DirectorySoliPraticus)
                 OpenRecentFolder((DirectorySoliPraticus)e.Obj);
