@@ -21,7 +21,7 @@ using System.Windows.Forms;
 using VectorDraw.Professional.ActionCollectionPro;
 // using RenderFile = Praticus.Global.RenderFile; (not used here; no such class in the program)
 using RecentFile = Storage.RecentFile;
-using DirectorySoliPraticus = Storage.RecentFolder;
+using RecentFolder = Storage.RecentFolder;
 using ResIconDico = Praticus.Resources.ResIconDico;
 
 #endregion Using directives
@@ -483,8 +483,8 @@ namespace Praticus
             if (e.Obj is RecentFile)
                 OpenRecentFile((RecentFile)e.Obj);
             else
-            if (e.Obj is DirectorySoliPraticus)
-                OpenRecentFolder((DirectorySoliPraticus)e.Obj);
+            if (e.Obj is RecentFolder)
+                OpenRecentFolder((RecentFolder)e.Obj);
             else
                 ApriFile((string)e.Obj);
         }
