@@ -19,7 +19,6 @@ using System.Windows.Forms;
 using Praticus.Converter2011;
 using Praticus.Common.Termoidraulico.RTV;
 using DataTreeNode = App.Forms.BaseTreeNode;
-using dlgInformazione = Praticus.MessageHelper;
 
 namespace Praticus
 {
@@ -382,7 +381,7 @@ namespace Praticus
                 if (!File.Exists(filePath))
                 {
                     string msg = "Il file '" + filePath + "' non esiste.";
-                    dlgInformazione.ShowWarning(msg, false);
+                    MessageHelper.ShowWarning(msg, false);
                 }
                 else
                 {
@@ -424,7 +423,7 @@ namespace Praticus
             // maximum of 5 and five windows open, the sixth is refused.
             if (this.MdiChildren.Length >= ApplicationData.BaseParametriGenerali.MaxOpenDocumentNumber)
             {
-                dlgInformazione.ShowMessage(string.Format(
+                MessageHelper.ShowMessage(string.Format(
                     "Il numero massimo di documenti previsti è già stato aperto ({0}).",
                     ApplicationData.BaseParametriGenerali.MaxOpenDocumentNumber), false);
                 frmLoaded = null;
@@ -485,7 +484,7 @@ namespace Praticus
                 }
                 catch (Exception e)
                 {
-                    dlgInformazione.ShowMessage(e.StackTrace, false);
+                    MessageHelper.ShowMessage(e.StackTrace, false);
                 }
 
                 panelMain.Visible = false;
@@ -528,7 +527,7 @@ namespace Praticus
 
             if (this.MdiChildren.Length >= ApplicationData.BaseParametriGenerali.MaxOpenDocumentNumber)
             {
-                dlgInformazione.ShowMessage(string.Format(
+                MessageHelper.ShowMessage(string.Format(
                     "Il numero massimo di documenti previsti è già stato aperto ({0}).",
                     ApplicationData.BaseParametriGenerali.MaxOpenDocumentNumber), false);
                 frmLoaded = null;
@@ -580,7 +579,7 @@ namespace Praticus
                 }
                 catch (Exception e)
                 {
-                    dlgInformazione.ShowMessage(e.StackTrace, false);
+                    MessageHelper.ShowMessage(e.StackTrace, false);
                 }
 
                 panelMain.Visible = false;
