@@ -18,7 +18,7 @@ using System.IO;
 using System.Windows.Forms;
 using Praticus.Converter2011;
 using Praticus.Common.Termoidraulico.RTV;
-using DataTreeNode = App.Forms.BaseTreeNode;
+using BaseTreeNode = App.Forms.BaseTreeNode;
 
 namespace Praticus
 {
@@ -324,14 +324,14 @@ namespace Praticus
 
         /// <summary>
         /// Enables node deletion only for the data types listed below. When no FrmDoc is active, or
-        /// the current node is not a DataTreeNode, tbEliminaNodo keeps its previous state.
+        /// the current node is not a BaseTreeNode, tbEliminaNodo keeps its previous state.
         /// </summary>
         private void EnableToolbarDati()
         {
             if (this.ActivatedMdiChildForm != null && this.ActivatedMdiChildForm is FrmDoc frm)
             {
                 var currentNode = frm.CurrentNode;
-                if (currentNode != null && currentNode is DataTreeNode dataNodeCurrent)
+                if (currentNode != null && currentNode is BaseTreeNode dataNodeCurrent)
                 {
                     if (dataNodeCurrent.Data is Tavola ||
                         dataNodeCurrent.Data is ModuloA12 ||
