@@ -40,7 +40,7 @@ namespace Praticus.UserControls
 
         private void salvaTavola_ItemClick(object sender, ItemClickEventArgs e)
         {
-            bool isGrwdMode = ctrlWrapperVDraw.VectorDraw.ActiveDocument.GridMode;
+            bool isGridMode = ctrlWrapperVDraw.VectorDraw.ActiveDocument.GridMode;
             vdFigure figuraSfondo = null;//Serve per non salvare lo sfondo che potrebbe essere presente nella tavola
             try
             {
@@ -84,7 +84,7 @@ namespace Praticus.UserControls
                     if (form.DialogResult == DialogResult.OK) s.Titolo = ctrl.GetNomeInserito();
                     else
                     {
-                        this.ctrlWrapperVDraw.VectorDraw.ActiveDocument.GridMode = isGrwdMode;
+                        this.ctrlWrapperVDraw.VectorDraw.ActiveDocument.GridMode = isGridMode;
                         return;
                     }
                 }
@@ -106,12 +106,12 @@ namespace Praticus.UserControls
                 CopiaTavolaInArchivioSchemi(s);
                 DataStoreManager.SchemiUtente.GetSchemi().Add(s);
                 MessageHelper.ShowInfo("La tavola è stata aggiunta all'archivio schemi utente, eventuali immagini presenti in questa tavola non verranno salvate nello schema generato", false);
-                this.ctrlWrapperVDraw.VectorDraw.ActiveDocument.GridMode = isGrwdMode;
+                this.ctrlWrapperVDraw.VectorDraw.ActiveDocument.GridMode = isGridMode;
             }
             catch (Exception ex)
             {
                 if (figuraSfondo != null) figuraSfondo.visibility = vdFigure.VisibilityEnum.Visible;
-                this.ctrlWrapperVDraw.VectorDraw.ActiveDocument.GridMode = isGrwdMode;
+                this.ctrlWrapperVDraw.VectorDraw.ActiveDocument.GridMode = isGridMode;
                 MessageHelper.ShowError(ex.Message, false);
             }
         }
