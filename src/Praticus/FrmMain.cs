@@ -17,8 +17,6 @@ using VectorDraw.Actions;
 using VectorDraw.Professional.PropertyObjects;
 using VectorDraw.Professional.vdPrimaries;
 using VectorDraw.Serialize;
-using DevExpressCol = DevExpress.XtraGrid.Columns;
-using DevExpressRib = DevExpress.XtraBars.Ribbon;
 using RibbonControlExt = DevExpress.XtraBars.Ribbon.RibbonControl;
 using CtrlHardwareInfo = App.Forms.HardwareInfoControl;
 using PanelControlExt = App.Panels.TitledPanel;
