@@ -17,7 +17,6 @@ using VectorDraw.Actions;
 using VectorDraw.Professional.PropertyObjects;
 using VectorDraw.Professional.vdPrimaries;
 using VectorDraw.Serialize;
-using RibbonControlExt = DevExpress.XtraBars.Ribbon.RibbonControl;
 using CtrlHardwareInfo = App.Forms.HardwareInfoControl;
 using PanelControlExt = App.Panels.TitledPanel;
 using StyleLabel = A.StandardLabelStyleController;
@@ -98,7 +97,7 @@ namespace Praticus
 		private DevExpress.XtraBars.BarSubItem subMenuLibrerieSimboli;
 		private DevExpress.XtraBars.BarSubItem subMenuArchivi;
 		private DevExpress.XtraBars.BarButtonItem tbLibreriaSimboliAntincendio;
-		private RibbonControlExt ribbonCtrl;
+		private RibbonControl ribbonCtrl;
 		private DevExpress.XtraBars.Ribbon.RibbonPage rpDati;
 		private DevExpress.XtraBars.Ribbon.RibbonPageGroup rpGDati;
 		private DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit repositoryItemPictureEdit1;
