@@ -1,13 +1,13 @@
 using Praticus.Common.Enums;
 using Praticus.PrestazioniCEI648;
 using System;
-using VFormBase = DevExpress.XtraEditors.XtraForm;
+using XtraForm = DevExpress.XtraEditors.XtraForm;
 
 using System.Windows.Forms;
 
 namespace Praticus
 {
-	public class FrmVerifiche : VFormBase
+	public class FrmVerifiche : XtraForm
 	{
         private bool MaximizeBox;
         private bool MinimizeBox;
