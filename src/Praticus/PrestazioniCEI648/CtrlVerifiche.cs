@@ -6,7 +6,7 @@ using static Praticus.Global.Core;
 
 using Praticus.Common;
 using Praticus.Common.Enums;
-using RefreshEventArgs = Praticus.Event.ModifiedDataEventArgs;
+using ModifiedDataEventArgs = Praticus.Event.ModifiedDataEventArgs;
 using Praticus.UserControls;
 
 
@@ -55,7 +55,7 @@ namespace Praticus.PrestazioniCEI648
             // Copies the edited clone back into the unit passed to SetData. SetData must have run
             // first, otherwise both fields are null.
             unitaAbitativa.Copy(unitaAbitativaClone);
-            this.OnRefresh(new RefreshEventArgs(false));
+            this.OnRefresh(new ModifiedDataEventArgs(false));
         }
 
         public void LoadData()
