@@ -44,7 +44,7 @@ namespace Praticus.UserControls
 namespace A
 {
     /// <summary>
-    /// The document-tree node under its hashed name (CtrlDati.2.cs): a BaseNode; App.Forms.BaseTreeNode derives from it.
+    /// The document-tree node under its hashed name, used by CtrlDati: a BaseNode; App.Forms.BaseTreeNode derives from it.
     /// </summary>
     public class cd0f593c0dc6a0b478334358277eed41f : Praticus.UserControls.BaseNode
     {

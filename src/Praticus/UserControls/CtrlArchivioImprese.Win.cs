@@ -1,4 +1,4 @@
-// The dialog and message boxes of the firms archive (J49), written from their caller
+// The dialog and message boxes of the firms archive, written from their caller
 // (CtrlArchivioImprese.cs) on 011's FrmBase and 012's MessageDialogs.
 using System;
 using System.Windows.Forms;

@@ -6,7 +6,7 @@ namespace Praticus.UserControls
     public partial class CtrlDati
     {
         /// <summary>
-        /// The plant a dragged Tavola is dropped on (CtrlDati.9, tvDocumento_DragDrop).
+        /// The plant a dragged Tavola is dropped on (tvDocumento_DragDrop).
         /// </summary>
         private sealed class TavolaDropContext
         {

@@ -1,4 +1,4 @@
-// The dialog and message boxes of the clients archive (J48), written from their caller
+// The dialog and message boxes of the clients archive, written from their caller
 // (CtrlArchivioCommittenti.cs) on 011's FrmBase and 012's MessageDialogs.
 using System;
 using System.Windows.Forms;
