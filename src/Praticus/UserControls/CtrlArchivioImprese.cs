@@ -88,8 +88,7 @@ namespace Praticus.UserControls
     public override bool ValidateData()
     {
       // The panel counts as valid only when a company row is selected.
-      bool result = GetSelectedData() != null;      
-      return result;
+      return GetSelectedData() != null;
     }
     #endregion                    
 

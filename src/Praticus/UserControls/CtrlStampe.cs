@@ -283,8 +283,7 @@ namespace Praticus.UserControls
             var iHandle = gridViewStampe.GetSelectedRows();
             if ((iHandle == null) || (iHandle.Length == 0))
                 return null;
-            var item = gridViewStampe.GetRow(iHandle[0]) as StampaDocumento;
-            return item;
+            return gridViewStampe.GetRow(iHandle[0]) as StampaDocumento;
         }
 
         
