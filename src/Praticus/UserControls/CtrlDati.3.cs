@@ -22,7 +22,7 @@ using Praticus.UserControls.Elettrico;
 using Praticus.Common.Schemi;
 using Praticus.Common.Enums;
 using Solrozo.Stampa;
-using TreeNode = App.Forms.BaseTreeNode;
+using App.Forms;
 using Question = Solrozo.Base.UI.MessageWin;
 using RelazioneTipologica = Praticus.Common.RelazioneTipologica.RelazioneTipologica;
 
@@ -49,9 +49,9 @@ namespace Praticus.UserControls
             if (dlgRes == DialogResult.Yes)
             {
 
-                // The cast assumes SelectedNode is an Solrozo TreeNode. The as-check then ignores
+                // The cast assumes SelectedNode is an Solrozo BaseTreeNode. The as-check then ignores
                 // nodes whose data is not an installation, so other nodes are never removed here.
-                CertificazioneImpianto impianto = ((TreeNode)tvDocumento.SelectedNode).Data as CertificazioneImpianto;
+                CertificazioneImpianto impianto = ((BaseTreeNode)tvDocumento.SelectedNode).Data as CertificazioneImpianto;
                 if (impianto != null)
                 {
                     //nodo
@@ -150,7 +150,7 @@ namespace Praticus.UserControls
         /// <param name="quadro">Quadro da selezionare.</param>
         public void SelectNode(Quadro quadro)
         {
-            TreeNode curNode = treeViewManager.FindNode(quadro, tvDocumento.Nodes);
+            BaseTreeNode curNode = treeViewManager.FindNode(quadro, tvDocumento.Nodes);
             if (curNode != null)
             {
                 tvDocumento.SelectedNode = null;
@@ -230,10 +230,10 @@ namespace Praticus.UserControls
         {
             if (tvDocumento != null)
             {
-                TreeNode curNode = tvDocumento.SelectedNode as TreeNode;
+                BaseTreeNode curNode = tvDocumento.SelectedNode as BaseTreeNode;
                 if (curNode != null)
                 {
-                    TreeNode parentNode = (curNode.Parent as TreeNode);
+                    BaseTreeNode parentNode = (curNode.Parent as BaseTreeNode);
                     // A section node has an installation as its parent. The factory is initialised
                     // with that installation, and the cast will throw if the parent's data is not
                     // a CertificazioneImpianto.
@@ -278,9 +278,9 @@ namespace Praticus.UserControls
             if (currentControl != null && currentControl is CtrlBasePraticus)
             {
                 CtrlBasePraticus ctrlBase = currentControl as CtrlBasePraticus;
-                TreeNode node = tvDocumento.SelectedNode as TreeNode;
+                BaseTreeNode node = tvDocumento.SelectedNode as BaseTreeNode;
                 // node.Data is used without a check, so a control must only be current while an
-                // Solrozo TreeNode is selected.
+                // Solrozo BaseTreeNode is selected.
                 ctrlBase.SetData(node.Data);
                 ctrlBase.LoadData();
             }
@@ -291,7 +291,7 @@ namespace Praticus.UserControls
             // This assumes the selection sits under an installation. If it does not, impianto is
             // null and FindNode throws.
             CertificazioneImpianto impianto = GetCertificazionePadre(tvDocumento.SelectedNode) as CertificazioneImpianto;
-            TreeNode nodeTav = treeViewManager.FindNode(impianto.AllegatiETavole.Allegati, tvDocumento.Nodes);
+            BaseTreeNode nodeTav = treeViewManager.FindNode(impianto.AllegatiETavole.Allegati, tvDocumento.Nodes);
 
             if (tvDocumento.SelectedNode != nodeTav)
                 tvDocumento.SelectedNode = nodeTav;
@@ -313,8 +313,8 @@ namespace Praticus.UserControls
             impianto.AllegatiETavole.Allegati.ListaAllegati.Add(allegatoNuovo);
 
             //aggiungo il nodo del nuovo allegato nell'albero
-            TreeNode nodeImpianto = treeViewManager.FindNode(impianto.AllegatiETavole.Allegati, tvDocumento.Nodes);
-            TreeNode nodeAllegato = treeViewManager.AddNode(nodeImpianto, allegatoNuovo);
+            BaseTreeNode nodeImpianto = treeViewManager.FindNode(impianto.AllegatiETavole.Allegati, tvDocumento.Nodes);
+            BaseTreeNode nodeAllegato = treeViewManager.AddNode(nodeImpianto, allegatoNuovo);
             if (focusOn)
                 FocusNode(nodeAllegato);
         }
@@ -326,7 +326,7 @@ namespace Praticus.UserControls
             if (!impianto.InterfacciaCaricata)
                 DeSerializer.CompletaCaricamentoImpianto(impianto, docManager.Documento);
 
-            TreeNode nodeImpianto = treeViewManager.AddNode(nodeImpianti, impianto);
+            BaseTreeNode nodeImpianto = treeViewManager.AddNode(nodeImpianti, impianto);
             // The sections are loaded only if the license module for this certification type is
             // active. Otherwise the node has no children.
             if (License.GetModuloAttivo(impianto.TipoCertificazione))
@@ -511,22 +511,22 @@ namespace Praticus.UserControls
             tvDocumento.ShowLines = true;
             tvDocumento.ShowPlusMinus = true;
 
-            TreeNode nodeDatiGen =
+            BaseTreeNode nodeDatiGen =
                 treeViewManager.AddNode(tvDocumento, docManager.Documento.DatiGenerali);
-            TreeNode nodeDatiNumerici =
+            BaseTreeNode nodeDatiNumerici =
                 treeViewManager.AddNode(
                 nodeDatiGen, docManager.Documento.ComposizioneDati);
 
             //DICHIARANTE
-            TreeNode nodeTecnico =
+            BaseTreeNode nodeTecnico =
                 treeViewManager.AddNode(nodeDatiGen, docManager.Documento.Tecnico);
 
             //IMPRESA
-            TreeNode nodeImpresa =
+            BaseTreeNode nodeImpresa =
                 treeViewManager.AddNode(nodeDatiGen, docManager.Documento.Impresa);
 
             //EDIFICIO E CARTELLO INFORMATIVO
-            TreeNode nodeEdificio =
+            BaseTreeNode nodeEdificio =
                 treeViewManager.AddNode(nodeDatiGen, docManager.Documento.EdificioECartelloInformativo);
 
             //CERTIFICAZIONI
@@ -537,7 +537,7 @@ namespace Praticus.UserControls
                 if (!impianto.InterfacciaCaricata)
                     DeSerializer.CompletaCaricamentoImpianto(impianto, docManager.Documento);
 
-                TreeNode nodeImpianto = treeViewManager.AddNode(nodeImpianti, impianto);
+                BaseTreeNode nodeImpianto = treeViewManager.AddNode(nodeImpianti, impianto);
 
                 // Type IMPIANTO_ELETTRICO_INDUSTRIALE_NonUsato is changed to IMPIANTO_ELETTRICO
                 // before the license check, so these installations load as electrical ones.
@@ -622,7 +622,7 @@ namespace Praticus.UserControls
             if (dlgRes == DialogResult.Yes)
             {
                 // A null check is needed because the selected node may not hold a board.
-                Quadro qRimosso = ((TreeNode)tvDocumento.SelectedNode).Data as Quadro;
+                Quadro qRimosso = ((BaseTreeNode)tvDocumento.SelectedNode).Data as Quadro;
                 if (qRimosso != null)
                 {
                     // This assumes the board sits under an electrical installation. The compliance
@@ -631,7 +631,7 @@ namespace Praticus.UserControls
                     CertificazioneImpiantoElettrico impianto = GetCertificazionePadre(tvDocumento.SelectedNode) as CertificazioneImpiantoElettrico;
                     impianto.Quadri.Remove(qRimosso);
 
-                    TreeNode nodeQuadro = treeViewManager.FindNode(qRimosso, tvDocumento.Nodes);
+                    BaseTreeNode nodeQuadro = treeViewManager.FindNode(qRimosso, tvDocumento.Nodes);
                     System.Windows.Forms.TreeNode parentNode = nodeQuadro.Parent;
                     parentNode.Nodes.Remove(nodeQuadro);
 
@@ -649,7 +649,7 @@ namespace Praticus.UserControls
                 Question.Show("Eliminare la tavola selezionata?");
             if (dlgRes == DialogResult.Yes)
             {
-                Tavola tavola = ((TreeNode)tvDocumento.SelectedNode).Data as Tavola;
+                Tavola tavola = ((BaseTreeNode)tvDocumento.SelectedNode).Data as Tavola;
                 if (tavola != null)
                 {
                     // The node is removed first because RemoveSelectedNode moves the selection to
@@ -687,7 +687,7 @@ namespace Praticus.UserControls
                 Question.Show("Eliminare l'allegato selezionato?");
             if (dlgRes == DialogResult.Yes)
             {
-                Allegato allegato = ((TreeNode)tvDocumento.SelectedNode).Data as Allegato;
+                Allegato allegato = ((BaseTreeNode)tvDocumento.SelectedNode).Data as Allegato;
                 if (allegato != null)
                 {
                     //rimuoviamo l'allegato dal disco
@@ -718,9 +718,9 @@ namespace Praticus.UserControls
         {
             if (impianto != null)
             {
-                TreeNode nodeAllegati =
+                BaseTreeNode nodeAllegati =
                     treeViewManager.FindNode(impianto.AllegatiETavole.Allegati, tvDocumento.Nodes);
-                TreeNode nodeAllegato =
+                BaseTreeNode nodeAllegato =
                     treeViewManager.FindNode(allegato, nodeAllegati.Nodes);
 
                 if (nodeAllegato != null)
@@ -736,7 +736,7 @@ namespace Praticus.UserControls
                 {
                     if (!allegato.FileName.Equals(String.Empty))
                     {
-                        TreeNode tnAllegato = treeViewManager.AddNode(nodeAllegati, allegato);
+                        BaseTreeNode tnAllegato = treeViewManager.AddNode(nodeAllegati, allegato);
                         nodeAllegati.Expand();
                     }
                 }
@@ -745,16 +745,16 @@ namespace Praticus.UserControls
 
         private void EliminaAllegato(Allegato allegato, CertificazioneImpianto impianto)
         {
-            TreeNode nodeAllegati =
+            BaseTreeNode nodeAllegati =
                 treeViewManager.FindNode(impianto.AllegatiETavole.Allegati, tvDocumento.Nodes);
-            TreeNode nodeAllegato =
+            BaseTreeNode nodeAllegato =
                 treeViewManager.FindNode(allegato, nodeAllegati.Nodes);
 
             if (nodeAllegato != null)
                 nodeAllegati.Nodes.Remove(nodeAllegato);
         }
 
-        private void LoadImpianto(CertificazioneImpianto impianto, TreeNode nodeImpianto)
+        private void LoadImpianto(CertificazioneImpianto impianto, BaseTreeNode nodeImpianto)
         {
             ProgressManager.Start();
             ProgressManager.UpdateState(
@@ -779,7 +779,7 @@ namespace Praticus.UserControls
                 if (impianto is Praticus.Common.Termoidraulico.CertificazioneImpiantoGAS && cat.DatiAllegatiCIG)
                 {
                     Praticus.Common.Termoidraulico.CertificazioneImpiantoGAS CIG = impianto as Praticus.Common.Termoidraulico.CertificazioneImpiantoGAS;
-                    TreeNode nodo = treeViewManager.AddNode(nodeImpianto, CIG.DatiAllegatiCIG);
+                    BaseTreeNode nodo = treeViewManager.AddNode(nodeImpianto, CIG.DatiAllegatiCIG);
                     CIG.DatiAllegatiCIG.HelpRTF = cat.HelpRTF;
                     continue;
                 }
@@ -787,14 +787,14 @@ namespace Praticus.UserControls
                 if (impianto is Praticus.Common.Termoidraulico.CertificazioneImpiantoGAS && cat.DatiAllegatiAEEG)
                 {
                     Praticus.Common.Termoidraulico.CertificazioneImpiantoGAS CIG = impianto as Praticus.Common.Termoidraulico.CertificazioneImpiantoGAS;
-                    TreeNode nodo = treeViewManager.AddNode(nodeImpianto, CIG.DatiAllegatiAEEG);
+                    BaseTreeNode nodo = treeViewManager.AddNode(nodeImpianto, CIG.DatiAllegatiAEEG);
                     CIG.DatiAllegatiAEEG.HelpRTF = cat.HelpRTF;
                     continue;
                 }
 
                 if (cat.IsRelazioneTipologica)
                 {
-                    TreeNode nodo = treeViewManager.AddNode(nodeImpianto, impianto.RelazioneTipologica);
+                    BaseTreeNode nodo = treeViewManager.AddNode(nodeImpianto, impianto.RelazioneTipologica);
                     if (impianto.TipoCertificazione == TipoCertificazione.RACCOLTA_R)
                         ((RelazioneTipologica)impianto.RelazioneTipologica).SetElencaApparecchiCertificati(true);
                 }
@@ -824,7 +824,7 @@ namespace Praticus.UserControls
                     // later.
                     categorieCtrl.Add(ctrl);
 
-                    TreeNode nodeCat = treeViewManager.AddNode(nodeImpianto, cat);
+                    BaseTreeNode nodeCat = treeViewManager.AddNode(nodeImpianto, cat);
                     nodeCat.UserControl = ctrl;
 
                     continue;
@@ -841,16 +841,16 @@ namespace Praticus.UserControls
             ProgressManager.Stop();
         }
 
-        private void LoadStampe(CertificazioneImpianto impianto, TreeNode nodeImpianto)
+        private void LoadStampe(CertificazioneImpianto impianto, BaseTreeNode nodeImpianto)
         {
             ProgressManager.UpdateState(95);
 
-            TreeNode nAll = treeViewManager.AddNode(nodeImpianto, impianto.AllegatiETavole.Allegati);
+            BaseTreeNode nAll = treeViewManager.AddNode(nodeImpianto, impianto.AllegatiETavole.Allegati);
             foreach (Allegato all in impianto.AllegatiETavole.Allegati.ListaAllegati)
             {
                 if (!all.FileName.Equals(String.Empty))
                 {
-                    TreeNode nAllegato = treeViewManager.AddNode(nAll, all);
+                    BaseTreeNode nAllegato = treeViewManager.AddNode(nAll, all);
                 }
             }
 
@@ -867,8 +867,8 @@ namespace Praticus.UserControls
                     elettrico.UnitaAbitativa = new UnitaAbitativa();
                 }
 
-                TreeNode nPrestazioni = treeViewManager.AddNode(nodeImpianto, elettrico.UnitaAbitativa);
-                TreeNode nStampa = treeViewManager.AddNode(nPrestazioni, elettrico.UnitaAbitativa.StampaV3);
+                BaseTreeNode nPrestazioni = treeViewManager.AddNode(nodeImpianto, elettrico.UnitaAbitativa);
+                BaseTreeNode nStampa = treeViewManager.AddNode(nPrestazioni, elettrico.UnitaAbitativa.StampaV3);
             }
 
             //indice stampe impianto
@@ -891,7 +891,7 @@ namespace Praticus.UserControls
             indice.Descrizione = "Indice documenti allegati";
             indice.FullFileName = System.IO.Path.Combine(this.docManager.FolderPathStampe, FileZendaro.File_IndiceStampeDocumento);
             
-            TreeNode n = treeViewManager.AddNode(nodeImpianto, impianto.StampeImpianto);
+            BaseTreeNode n = treeViewManager.AddNode(nodeImpianto, impianto.StampeImpianto);
             for (int i = 0; i < impianto.StampeImpianto.StampeDocumento.Count; i++)
             {
                 StampaDocumento impiantoStampa = impianto.StampeImpianto.StampeDocumento[i];
@@ -904,13 +904,13 @@ namespace Praticus.UserControls
                     continue;
                 }
 
-                TreeNode tn = treeViewManager.AddNode(n, impiantoStampa);
+                BaseTreeNode tn = treeViewManager.AddNode(n, impiantoStampa);
                 // The print's template, under its print: its page edits the pratica's copy.
                 treeViewManager.AddNode(tn, impiantoStampa.ModelloPerStampa);
             }
 
             //dati di stampa
-            TreeNode stDati = treeViewManager.AddNode(n, new IndiceStampeDocumento());
+            BaseTreeNode stDati = treeViewManager.AddNode(n, new IndiceStampeDocumento());
         }
         #endregion
     }
