@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using Praticus.RTF;
 using Praticus.QuadroElettrico.NetworkElements;
 using Praticus.UserControls.ArchivioModelli;
-using DataTreeNode = App.Forms.BaseTreeNode;
+using App.Forms;
 using CertificazioneIMpiantoRivelatori = Praticus.Common.Antincendio.CertificazioneImpiantoRivelatori;
 
 
@@ -17,7 +17,7 @@ namespace Praticus.UserControls
     {
         #region LoadData
 
-        private void LoadProduzioni(CertificazioneImpianto impianto, DataTreeNode nodeImpianto)
+        private void LoadProduzioni(CertificazioneImpianto impianto, BaseTreeNode nodeImpianto)
         {
             ProgressManager.UpdateState(46);
 
@@ -114,10 +114,10 @@ namespace Praticus.UserControls
 
         private void RimuoviCartelloInformativo()
         {
-            DataTreeNode nodeStampaEliminare = null;
+            BaseTreeNode nodeStampaEliminare = null;
             // The last informative-sign node at the top level is the one removed. Only the tree's
             // top-level nodes are scanned.
-            foreach (DataTreeNode item in tvDocumento.Nodes)
+            foreach (BaseTreeNode item in tvDocumento.Nodes)
             {
                 if (item.Data is CartelloInformativo)
                     nodeStampaEliminare = item;
@@ -578,10 +578,10 @@ namespace Praticus.UserControls
 
                 if (treeNodeSelected != null)
                 {
-                    if (treeNodeSelected.Parent != null && ((DataTreeNode)treeNodeSelected.Parent).Data is CertificazioneImpianto)
-                        datoCertificazione = ((DataTreeNode)treeNodeSelected.Parent).Data as DatoConfiguratore;
+                    if (treeNodeSelected.Parent != null && ((BaseTreeNode)treeNodeSelected.Parent).Data is CertificazioneImpianto)
+                        datoCertificazione = ((BaseTreeNode)treeNodeSelected.Parent).Data as DatoConfiguratore;
                     else if (treeNodeSelected.Parent != null)
-                        datoCertificazione = this.GetCertificazionePadre(((DataTreeNode)treeNodeSelected.Parent).Data);
+                        datoCertificazione = this.GetCertificazionePadre(((BaseTreeNode)treeNodeSelected.Parent).Data);
 
                     // When the parent is a fire-protection certification, its technical section is
                     // refreshed as a side effect each time it is looked up.
@@ -598,13 +598,13 @@ namespace Praticus.UserControls
             return datoCertificazione;
         }
 
-        private DataTreeNode GetNodeFrom(DragEventArgs e)
+        private BaseTreeNode GetNodeFrom(DragEventArgs e)
         {
-            DataTreeNode n = null;
-            // The dragged data is looked up by the DataTreeNode type name, with conversion
+            BaseTreeNode n = null;
+            // The dragged data is looked up by the BaseTreeNode type name, with conversion
             // allowed; other drag payloads give null.
-            if (e.Data.GetDataPresent(typeof(DataTreeNode).ToString(), true))
-                n = (DataTreeNode)e.Data.GetData(typeof(DataTreeNode).ToString());
+            if (e.Data.GetDataPresent(typeof(BaseTreeNode).ToString(), true))
+                n = (BaseTreeNode)e.Data.GetData(typeof(BaseTreeNode).ToString());
 
             return n;
         }
