@@ -28,7 +28,7 @@ using Solrozo.Archivio.UI;
 using Praticus.Global;
 using Solrozo.Base;
 using Solrozo.Base.UI;
-using Nodo = App.Forms.BaseTreeNode;
+using App.Forms;
 using CsStampa = Praticus.RTF.RTFManagerBase;
 using IControlloDati = Praticus.UserControls.ADFMainViewCls;
 
@@ -40,7 +40,7 @@ namespace Praticus.UserControls
 
 
 		/// <summary>
-		/// Builds the panel for the selected tree node. Only a Nodo is handled; any other node
+		/// Builds the panel for the selected tree node. Only a BaseTreeNode is handled; any other node
 		/// leaves the panel untouched. Data sections (SezioneInput) that have no dedicated control
 		/// get the page header plus their category control, and every other item gets its own
 		/// control with events re-wired. Each event subscription is removed before it is added, so
@@ -48,7 +48,7 @@ namespace Praticus.UserControls
 		/// </summary>
 		private void ShowControl(TreeNode node)
         {
-            if (node is Nodo)
+            if (node is BaseTreeNode)
             {
                 Cursor.Current = Cursors.WaitCursor;
                 // Selection changes are ignored while the panel is rebuilt, because setting
@@ -57,7 +57,7 @@ namespace Praticus.UserControls
                 // thrown in between leaves the tree without it.
                 tvDocumento.BeforeSelect -= tvDocumento_BeforeSelect;
 
-                object data = (node as Nodo).Data;
+                object data = (node as BaseTreeNode).Data;
                 object certificazioneImpiantoPadre = GetCertificazionePadre(data);
                 UserControl ctrl = GetCtrlFromObject(data, certificazioneImpiantoPadre);
 
@@ -71,16 +71,16 @@ namespace Praticus.UserControls
                     // attached is a no-op in .NET, so this is harmless.
                     tvDocumento.BeforeSelect -= tvDocumento_BeforeSelect;
                     CtrlSezioneDatiInput ctrlCategoria = null;
-                    Nodo nodoSelezionato = node as Nodo;
+                    BaseTreeNode nodoSelezionato = node as BaseTreeNode;
                     if (nodoSelezionato.Data is SezioneInput)
                         ctrlCategoria = nodoSelezionato.UserControl as CtrlSezioneDatiInput;
                     if (ctrlCategoria != null && categorieCtrl.Contains(ctrlCategoria))
                     {
                         categoriaAttiva = ctrlCategoria;
 
-                        Nodo nodoPadre = node.Parent as Nodo;
+                        BaseTreeNode nodoPadre = node.Parent as BaseTreeNode;
                         // A section node is expected to sit directly under its installation node.
-                        // If it has no Nodo parent, nodoPadre is null and this line throws. When
+                        // If it has no BaseTreeNode parent, nodoPadre is null and this line throws. When
                         // the parent is a certification, the event factory is pointed at it before
                         // the header receives the same object.
                         if (nodoPadre.Data is CertificazioneImpianto)
@@ -627,7 +627,7 @@ namespace Praticus.UserControls
         private void CtrlModuliB12_StampaDocumentoEvent(object sender, StampaDocumentoEventArgs e)
 		{
 			ModuloB12 mod = e.ModuloLineeGuidaCIG12 as ModuloB12;
-			Nodo node = this.treeViewManager.FindNode(mod, tvDocumento.Nodes);
+			BaseTreeNode node = this.treeViewManager.FindNode(mod, tvDocumento.Nodes);
 			tvDocumento.SelectedNode = node;
 
 			CtrlModuloB12 ctrlM = currentControl as CtrlModuloB12;
@@ -643,7 +643,7 @@ namespace Praticus.UserControls
         private void CtrlModuliA12_StampaDocumentoEvent(object sender, StampaDocumentoEventArgs e)
 		{
 			ModuloA12 mod = e.ModuloLineeGuidaCIG12 as ModuloA12;
-			Nodo node = this.treeViewManager.FindNode(mod, tvDocumento.Nodes);
+			BaseTreeNode node = this.treeViewManager.FindNode(mod, tvDocumento.Nodes);
 			tvDocumento.SelectedNode = node;
 
 			CtrlModuloA12 ctrlM = currentControl as CtrlModuloA12;
