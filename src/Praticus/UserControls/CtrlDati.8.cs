@@ -25,7 +25,7 @@ using System.Windows.Forms;
 using Praticus.Customs.Lanrovel.UserControls;
 using System.Runtime;
 using Praticus.UserControls.Antincendio;
-using TreeNodeEx = App.Forms.BaseTreeNode;
+using App.Forms;
 using MultiSelectEvent = Praticus.Event.SelectedTreeNodeEventArgs;
 using CtrlBase = Praticus.UserControls.ADFMainViewCls;
 
@@ -333,8 +333,8 @@ namespace Praticus.UserControls
                     e.Node.Text = e.Node.Text;
                     // Subscribers are notified before the new editor is created, so they see the
                     // node before ShowControl runs.
-                    OnSelectedNode(new MultiSelectEvent(e.Node as TreeNodeEx));
-                    ShowControl(e.Node as TreeNodeEx);
+                    OnSelectedNode(new MultiSelectEvent(e.Node as BaseTreeNode));
+                    ShowControl(e.Node as BaseTreeNode);
                 }
             }
         }
@@ -346,7 +346,7 @@ namespace Praticus.UserControls
         {
             if (e.Node != null && selectNodeEnabled)
             {
-                TreeNodeEx node = (TreeNodeEx)e.Node;
+                BaseTreeNode node = (BaseTreeNode)e.Node;
                 // isSwitching is true only while the selection event raised from AfterSelect is
                 // being handled.
                 isSwitching = true;
@@ -375,7 +375,7 @@ namespace Praticus.UserControls
                 // validation cancels the change, Data below is read from the node that stayed
                 // selected.
                 tvDocumento.SelectedNode = nodo;
-                Object node = ((TreeNodeEx)tvDocumento.SelectedNode).Data;
+                Object node = ((BaseTreeNode)tvDocumento.SelectedNode).Data;
                 if (node is List<CertificazioneImpianto> || node is CertificazioneImpianto)
                 {
                     menuImpianti.ShowPopup(System.Windows.Forms.Control.MousePosition);
@@ -454,7 +454,7 @@ namespace Praticus.UserControls
         private void tbCreaTavolaDaQuadro_ItemClick(object sender, ItemClickEventArgs e)
         {
             // The handler does nothing unless the selected node holds a Quadro.
-            TreeNodeEx node = tvDocumento.SelectedNode as TreeNodeEx;
+            BaseTreeNode node = tvDocumento.SelectedNode as BaseTreeNode;
             if (node != null && node.Data is Quadro quadro)
             {
                 Quadro SelectedQuadro = node.Data as Quadro;
