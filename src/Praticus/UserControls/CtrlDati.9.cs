@@ -14,7 +14,7 @@ using Praticus.Forms;
 using static Praticus.Global.Core;
 using Praticus.UserControls.Elettrico;
 using Praticus.UserControls.Termoidraulico;
-using DocTreeNode = App.Forms.BaseTreeNode;
+using App.Forms;
 using ICommittable = Praticus.UserControls.ICommit;
 
 namespace Praticus.UserControls;
@@ -27,7 +27,7 @@ public partial class CtrlDati : UserControl
     /// </summary>
     private void TbDuplicaQuadro_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
     {
-        DocTreeNode docTreeNode = tvDocumento.SelectedNode as DocTreeNode;
+        BaseTreeNode docTreeNode = tvDocumento.SelectedNode as BaseTreeNode;
         if (docTreeNode != null)
         {
             if (docTreeNode.Data is Praticus.QuadroElettrico.NetworkElements.Quadro)
@@ -88,7 +88,7 @@ public partial class CtrlDati : UserControl
         effectSelection = true;
         TreeNode selectedNode = tvDocumento.SelectedNode;
         TreeNode selectedTreeNode = null;
-        DocTreeNode nodeFrom = GetNodeFrom(e);
+        BaseTreeNode nodeFrom = GetNodeFrom(e);
         if (nodeFrom == null)
         {
             return;
@@ -165,7 +165,7 @@ public partial class CtrlDati : UserControl
                         selectedTreeNode = treeViewManager.AddNode(nodeImpianti, certificazioneImpianto3);
                         // OnDropNode passes a null DocManager for plant drops, unlike the
                         // party-data drops below.
-                        OnDropNode(new DropNodeEventArgs(null, (DocTreeNode)selectedTreeNode, certificazioneImpianto3, certificazioneImpianto3.FullPathNormativa, nodeFrom));
+                        OnDropNode(new DropNodeEventArgs(null, (BaseTreeNode)selectedTreeNode, certificazioneImpianto3, certificazioneImpianto3.FullPathNormativa, nodeFrom));
                     }
                     else
                     {
@@ -185,11 +185,11 @@ public partial class CtrlDati : UserControl
                 }
             }
         }
-        else if (nodeFrom.Data is SezioneInput && ((DocTreeNode)nodeFrom.Parent).Data is CertificazioneImpianto)
+        else if (nodeFrom.Data is SezioneInput && ((BaseTreeNode)nodeFrom.Parent).Data is CertificazioneImpianto)
         {
             // A section can only be dropped onto a plant node or onto one of that plant's
             // sections.
-            if (selectedNode == null || (!(((DocTreeNode)selectedNode).Data is CertificazioneImpianto) && !(((DocTreeNode)selectedNode).Data is SezioneInput)))
+            if (selectedNode == null || (!(((BaseTreeNode)selectedNode).Data is CertificazioneImpianto) && !(((BaseTreeNode)selectedNode).Data is SezioneInput)))
             {
                 MessageHelper.ShowInfo("Per copiare il nodo selezionato, trascinarlo sul nodo dell'impianto associato.", showAppLogo: false);
             }
@@ -197,18 +197,18 @@ public partial class CtrlDati : UserControl
             {
                 bool flag4 = false;
                 SezioneInput sezioneInput2 = nodeFrom.Data as SezioneInput;
-                SezioneInput sezioneInput3 = ((DocTreeNode)selectedNode).Data as SezioneInput;
+                SezioneInput sezioneInput3 = ((BaseTreeNode)selectedNode).Data as SezioneInput;
                 selectedTreeNode = selectedNode;
-                CertificazioneImpianto certificazioneImpianto4 = ((DocTreeNode)nodeFrom.Parent).Data as CertificazioneImpianto;
+                CertificazioneImpianto certificazioneImpianto4 = ((BaseTreeNode)nodeFrom.Parent).Data as CertificazioneImpianto;
                 CertificazioneImpianto certificazioneImpianto5 = null;
-                if (((DocTreeNode)selectedNode).Data is CertificazioneImpianto)
+                if (((BaseTreeNode)selectedNode).Data is CertificazioneImpianto)
                 {
-                    certificazioneImpianto5 = ((DocTreeNode)selectedNode).Data as CertificazioneImpianto;
+                    certificazioneImpianto5 = ((BaseTreeNode)selectedNode).Data as CertificazioneImpianto;
                 }
-                else if (((DocTreeNode)selectedNode).Data is SezioneInput)
+                else if (((BaseTreeNode)selectedNode).Data is SezioneInput)
                 {
                     // When the target is a section, the plant is taken from its parent node.
-                    certificazioneImpianto5 = ((DocTreeNode)selectedNode.Parent).Data as CertificazioneImpianto;
+                    certificazioneImpianto5 = ((BaseTreeNode)selectedNode.Parent).Data as CertificazioneImpianto;
                 }
                 // Sections copy only between plants of the same TipoModuloPraticus. Matching
                 // CodiceModello is not required.
@@ -262,7 +262,7 @@ public partial class CtrlDati : UserControl
         else if (nodeFrom.Data is Allegato)
         {
             // Attachments are accepted only on an Allegati node.
-            if (selectedNode == null || !(((DocTreeNode)selectedNode).Data is Allegati))
+            if (selectedNode == null || !(((BaseTreeNode)selectedNode).Data is Allegati))
             {
                 MessageHelper.ShowInfo("Per effettuare il Drag&Drop di un allegato, trascinare il nodo dell'allegato sul nodo Allegati dell'impianto desiderato.", showAppLogo: false);
             }
@@ -301,7 +301,7 @@ public partial class CtrlDati : UserControl
         else if (nodeFrom.Data is Tavola)
         {
             // Drawings are accepted only on a node whose data is the List<Tavola> collection.
-            if (selectedNode == null || !(((DocTreeNode)selectedNode).Data is List<Tavola>))
+            if (selectedNode == null || !(((BaseTreeNode)selectedNode).Data is List<Tavola>))
             {
                 MessageHelper.ShowInfo("Per effettuare il Drag&Drop di una tavola, trascinare il nodo della tavola sul nodo Tavole dell'impianto desiderato.", showAppLogo: false);
             }
@@ -373,7 +373,7 @@ public partial class CtrlDati : UserControl
         }
         else if (nodeFrom.Data is Praticus.QuadroElettrico.NetworkElements.Quadro)
         {
-            if (selectedNode == null || !(((DocTreeNode)selectedNode).Data is List<Praticus.QuadroElettrico.NetworkElements.Quadro>))
+            if (selectedNode == null || !(((BaseTreeNode)selectedNode).Data is List<Praticus.QuadroElettrico.NetworkElements.Quadro>))
             {
                 MessageHelper.ShowInfo("Per effettuare il Drag&Drop di un quadro, trascinare il nodo del quadro sul nodo Quadri dell'impianto desiderato.", showAppLogo: false);
             }
@@ -420,50 +420,50 @@ public partial class CtrlDati : UserControl
             // General data always lands on the root node, wherever it was dropped. Party data goes
             // to fixed children of the root: 0 for client or owner, 1 technician, 2 company, 3
             // building, 4 declaration type. This depends on the order in which the tree is built.
-            DocTreeNode rootNode = (DocTreeNode)tvDocumento.Nodes[0];
+            BaseTreeNode rootNode = (BaseTreeNode)tvDocumento.Nodes[0];
             selectedTreeNode = rootNode;
-            OnDropNode(new DropNodeEventArgs(frmDoc.DocManager, (DocTreeNode)selectedTreeNode, nodeFrom.Data, string.Empty, nodeFrom));
+            OnDropNode(new DropNodeEventArgs(frmDoc.DocManager, (BaseTreeNode)selectedTreeNode, nodeFrom.Data, string.Empty, nodeFrom));
         }
         else if (nodeFrom.Data is CommittenteEProprietario)
         {
-            DocTreeNode committenteNode = (DocTreeNode)tvDocumento.Nodes[0].Nodes[0];
+            BaseTreeNode committenteNode = (BaseTreeNode)tvDocumento.Nodes[0].Nodes[0];
             selectedTreeNode = committenteNode;
             // For these drops the event carries the source node, and the last argument is null.
             OnDropNode(new DropNodeEventArgs(frmDoc.DocManager, nodeFrom, nodeFrom.Data, string.Empty, null));
         }
         else if (nodeFrom.Data is Committente)
         {
-            DocTreeNode committenteNode = (DocTreeNode)tvDocumento.Nodes[0].Nodes[0];
+            BaseTreeNode committenteNode = (BaseTreeNode)tvDocumento.Nodes[0].Nodes[0];
             selectedTreeNode = committenteNode;
             OnDropNode(new DropNodeEventArgs(frmDoc.DocManager, nodeFrom, nodeFrom.Data, string.Empty, null));
         }
         else if (nodeFrom.Data is Proprietario)
         {
-            DocTreeNode proprietarioNode = (DocTreeNode)tvDocumento.Nodes[0].Nodes[0];
+            BaseTreeNode proprietarioNode = (BaseTreeNode)tvDocumento.Nodes[0].Nodes[0];
             selectedTreeNode = proprietarioNode;
             OnDropNode(new DropNodeEventArgs(frmDoc.DocManager, nodeFrom, nodeFrom.Data, string.Empty, null));
         }
         else if (nodeFrom.Data is Tecnico)
         {
-            DocTreeNode tecnicoNode = (DocTreeNode)tvDocumento.Nodes[0].Nodes[1];
+            BaseTreeNode tecnicoNode = (BaseTreeNode)tvDocumento.Nodes[0].Nodes[1];
             selectedTreeNode = tecnicoNode;
             OnDropNode(new DropNodeEventArgs(frmDoc.DocManager, nodeFrom, nodeFrom.Data, string.Empty, null));
         }
         else if (nodeFrom.Data is Impresa)
         {
-            DocTreeNode impresaNode = (DocTreeNode)tvDocumento.Nodes[0].Nodes[2];
+            BaseTreeNode impresaNode = (BaseTreeNode)tvDocumento.Nodes[0].Nodes[2];
             selectedTreeNode = impresaNode;
             OnDropNode(new DropNodeEventArgs(frmDoc.DocManager, nodeFrom, nodeFrom.Data, string.Empty, null));
         }
         else if (nodeFrom.Data is EdificioECartelloInformativo)
         {
-            DocTreeNode edificioNode = (DocTreeNode)tvDocumento.Nodes[0].Nodes[3];
+            BaseTreeNode edificioNode = (BaseTreeNode)tvDocumento.Nodes[0].Nodes[3];
             selectedTreeNode = edificioNode;
             OnDropNode(new DropNodeEventArgs(frmDoc.DocManager, nodeFrom, nodeFrom.Data, string.Empty, null));
         }
         else if (nodeFrom.Data is TipoDichiarazione)
         {
-            DocTreeNode dichiarazioneNode = (DocTreeNode)tvDocumento.Nodes[0].Nodes[4];
+            BaseTreeNode dichiarazioneNode = (BaseTreeNode)tvDocumento.Nodes[0].Nodes[4];
             selectedTreeNode = dichiarazioneNode;
             OnDropNode(new DropNodeEventArgs(frmDoc.DocManager, nodeFrom, nodeFrom.Data, string.Empty, null));
         }
@@ -471,7 +471,7 @@ public partial class CtrlDati : UserControl
         {
             // Attachment data for CIG is applied only when it is dropped onto the same kind of
             // node. Otherwise the drop does nothing.
-            DocTreeNode targetNode = (DocTreeNode)tvDocumento.SelectedNode;
+            BaseTreeNode targetNode = (BaseTreeNode)tvDocumento.SelectedNode;
             if (targetNode.Data is DatiAllegatiCIG)
             {
                 selectedTreeNode = targetNode;
@@ -481,25 +481,25 @@ public partial class CtrlDati : UserControl
         else if (nodeFrom.Data is List<ModuloA12>)
         {
             // Forms A12 and B12 go to whatever node is selected, with no check on its type.
-            DocTreeNode targetNode = (DocTreeNode)tvDocumento.SelectedNode;
+            BaseTreeNode targetNode = (BaseTreeNode)tvDocumento.SelectedNode;
             selectedTreeNode = targetNode;
             OnDropNode(new DropNodeEventArgs(frmDoc.DocManager, nodeFrom, nodeFrom.Data, string.Empty, null));
         }
         else if (nodeFrom.Data is ModuloA12)
         {
-            DocTreeNode targetNode = (DocTreeNode)tvDocumento.SelectedNode;
+            BaseTreeNode targetNode = (BaseTreeNode)tvDocumento.SelectedNode;
             selectedTreeNode = targetNode;
             OnDropNode(new DropNodeEventArgs(frmDoc.DocManager, nodeFrom, nodeFrom.Data, string.Empty, null));
         }
         else if (nodeFrom.Data is List<ModuloB12>)
         {
-            DocTreeNode targetNode = (DocTreeNode)tvDocumento.SelectedNode;
+            BaseTreeNode targetNode = (BaseTreeNode)tvDocumento.SelectedNode;
             selectedTreeNode = targetNode;
             OnDropNode(new DropNodeEventArgs(frmDoc.DocManager, nodeFrom, nodeFrom.Data, string.Empty, null));
         }
         else if (nodeFrom.Data is ModuloB12)
         {
-            DocTreeNode targetNode = (DocTreeNode)tvDocumento.SelectedNode;
+            BaseTreeNode targetNode = (BaseTreeNode)tvDocumento.SelectedNode;
             selectedTreeNode = targetNode;
             OnDropNode(new DropNodeEventArgs(frmDoc.DocManager, nodeFrom, nodeFrom.Data, string.Empty, null));
         }
@@ -518,10 +518,10 @@ public partial class CtrlDati : UserControl
     {
         // Activates the target window, so that the form under the cursor receives the drop.
         base.FindForm().Activate();
-        if (e.Data.GetDataPresent(typeof(DocTreeNode).ToString(), true))
+        if (e.Data.GetDataPresent(typeof(BaseTreeNode).ToString(), true))
         {
             e.Effect = DragDropEffects.Move;
-            // Clearing effectSelection lets DragOver select nodes while a DocTreeNode is being
+            // Clearing effectSelection lets DragOver select nodes while a BaseTreeNode is being
             // dragged.
             effectSelection = false;
         }
@@ -544,11 +544,11 @@ public partial class CtrlDati : UserControl
 
     private void tvDocumento_DragOver(object sender, DragEventArgs e)
     {
-        if (effectSelection || !e.Data.GetDataPresent(typeof(DocTreeNode).ToString(), true))
+        if (effectSelection || !e.Data.GetDataPresent(typeof(BaseTreeNode).ToString(), true))
         {
             return;
         }
-        DocTreeNode draggedNode = (DocTreeNode)e.Data.GetData(typeof(DocTreeNode).ToString());
+        BaseTreeNode draggedNode = (BaseTreeNode)e.Data.GetData(typeof(BaseTreeNode).ToString());
         // Nodes from this tree are not tracked, which matches the check in DragDrop.
         if (draggedNode.TreeView == tvDocumento)
         {
@@ -558,7 +558,7 @@ public partial class CtrlDati : UserControl
         // selected and expanded so the user can drop into collapsed sections.
         Point point = tvDocumento.PointToClient(new Point(e.X, e.Y));
         TreeNode nodeAt = tvDocumento.GetNodeAt(point);
-        if (nodeAt is DocTreeNode)
+        if (nodeAt is BaseTreeNode)
         {
             tvDocumento.SelectedNode = nodeAt;
             nodeAt.Expand();
@@ -596,7 +596,7 @@ public partial class CtrlDati : UserControl
 
     private void tvDocumento_ItemDrag(object sender, ItemDragEventArgs e)
     {
-        DocTreeNode currentNode = e.Item as DocTreeNode;
+        BaseTreeNode currentNode = e.Item as BaseTreeNode;
         if (currentNode == null)
         {
             return;
