@@ -23,7 +23,6 @@ using Praticus.Common.Schemi;
 using Praticus.Common.Enums;
 using Solrozo.Stampa;
 using App.Forms;
-using Question = Solrozo.Base.UI.MessageWin;
 using RelazioneTipologica = Praticus.Common.RelazioneTipologica.RelazioneTipologica;
 
 namespace Praticus.UserControls
@@ -45,7 +44,7 @@ namespace Praticus.UserControls
         public void RimuoviCertificazioneImpianto()
         {
             DialogResult dlgRes =
-                Question.Show("Eliminare il nodo selezionato?");
+                Solrozo.Base.UI.MessageWin.Show("Eliminare il nodo selezionato?");
             if (dlgRes == DialogResult.Yes)
             {
 
@@ -618,7 +617,7 @@ namespace Praticus.UserControls
         private void RimuoviQuadro()
         {
             DialogResult dlgRes =
-                Question.Show("Eliminare il quadro selezionato?");
+                Solrozo.Base.UI.MessageWin.Show("Eliminare il quadro selezionato?");
             if (dlgRes == DialogResult.Yes)
             {
                 // A null check is needed because the selected node may not hold a board.
@@ -646,7 +645,7 @@ namespace Praticus.UserControls
         private void RimuoviTavola()
         {
             DialogResult dlgRes =
-                Question.Show("Eliminare la tavola selezionata?");
+                Solrozo.Base.UI.MessageWin.Show("Eliminare la tavola selezionata?");
             if (dlgRes == DialogResult.Yes)
             {
                 Tavola tavola = ((BaseTreeNode)tvDocumento.SelectedNode).Data as Tavola;
@@ -684,7 +683,7 @@ namespace Praticus.UserControls
         private void RimuoviAllegato()
         {
             DialogResult dlgRes =
-                Question.Show("Eliminare l'allegato selezionato?");
+                Solrozo.Base.UI.MessageWin.Show("Eliminare l'allegato selezionato?");
             if (dlgRes == DialogResult.Yes)
             {
                 Allegato allegato = ((BaseTreeNode)tvDocumento.SelectedNode).Data as Allegato;
