@@ -8,7 +8,6 @@ using Praticus.RTF;
 using Praticus.QuadroElettrico.NetworkElements;
 using Praticus.UserControls.ArchivioModelli;
 using App.Forms;
-using CertificazioneIMpiantoRivelatori = Praticus.Common.Antincendio.CertificazioneImpiantoRivelatori;
 
 
 namespace Praticus.UserControls
@@ -563,7 +562,7 @@ namespace Praticus.UserControls
         {
             Common.DatoConfiguratore datoCertificazione = null;
             if (data is Common.CertificazioneImpianto || data is Common.Elettrico.CertificazioneImpiantoElettrico
-                || data is Common.Termoidraulico.CertificazioneImpiantoGAS || data is CertificazioneIMpiantoRivelatori
+                || data is Common.Termoidraulico.CertificazioneImpiantoGAS || data is Praticus.Common.Antincendio.CertificazioneImpiantoRivelatori
                 || data is Common.Termoidraulico.CertificazioneImpiantoTermoidraulico)
             {
                 datoCertificazione = data as DatoConfiguratore;
