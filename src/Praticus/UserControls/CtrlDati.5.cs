@@ -15,7 +15,6 @@ using System.Linq;
 using Praticus.Forms;
 using Praticus.UserControls.Termoidraulico;
 using Praticus.Common.Termoidraulico.TabelleGas;
-using VariabileRTFEventArgs = System.EventArgs;
 
 namespace Praticus.UserControls
 {
@@ -332,7 +331,7 @@ namespace Praticus.UserControls
         /// Inserts a variable placeholder into the RTF template. This needs an installation node to
         /// be selected, because the available variables depend on the installation.
         /// </summary>
-        private void CtrlTEModelloRTF_InserisciVariabileEvent(object sender, VariabileRTFEventArgs e)
+        private void CtrlTEModelloRTF_InserisciVariabileEvent(object sender, EventArgs e)
         {
             if (GetCertificazionePadre(tvDocumento.SelectedNode) == null)
             {
