@@ -15,7 +15,6 @@ using static Praticus.Global.Core;
 using Praticus.UserControls.Elettrico;
 using Praticus.UserControls.Termoidraulico;
 using App.Forms;
-using ICommittable = Praticus.UserControls.ICommit;
 
 namespace Praticus.UserControls;
 
@@ -535,10 +534,10 @@ public partial class CtrlDati : UserControl
     {
         effectSelection = true;
         // When the drag leaves the tree, the open panel's edits are committed. The current control
-        // must implement ICommittable.
+        // must implement ICommit.
         if (currentControl != null)
         {
-            ((ICommittable)currentControl).Commit();
+            ((ICommit)currentControl).Commit();
         }
     }
 
