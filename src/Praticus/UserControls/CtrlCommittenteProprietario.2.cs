@@ -4,7 +4,6 @@ using Praticus.Common;
 using Praticus.Forms;
 using System;
 using System.Windows.Forms;
-using FlussoAllegatoChangedEventArgs = Praticus.Event.ModifiedDataEventArgs;
 
 namespace Praticus.UserControls
 {
@@ -31,7 +30,7 @@ namespace Praticus.UserControls
                     txtCAPProprietario.Text = string.Empty;
                 }
                 Modificato = true;
-                OnControlChanged(new FlussoAllegatoChangedEventArgs(true));
+                OnControlChanged(new Praticus.Event.ModifiedDataEventArgs(true));
             }
         }
 
@@ -59,7 +58,7 @@ namespace Praticus.UserControls
             if (!loading)
             {
                 Modificato = true;
-                OnControlChanged(new FlussoAllegatoChangedEventArgs(true));
+                OnControlChanged(new Praticus.Event.ModifiedDataEventArgs(true));
             }
         }
 
@@ -86,7 +85,7 @@ namespace Praticus.UserControls
                 ConfiguraLayoutPerTipoCommittente();
 
                 Modificato = true;
-                OnControlChanged(new FlussoAllegatoChangedEventArgs(true));
+                OnControlChanged(new Praticus.Event.ModifiedDataEventArgs(true));
             }
         }
 
@@ -100,7 +99,7 @@ namespace Praticus.UserControls
                 ConfiguraLayoutProprietarioPerResidenzaInItalia();
 
                 Modificato = true;
-                OnControlChanged(new FlussoAllegatoChangedEventArgs(true));
+                OnControlChanged(new Praticus.Event.ModifiedDataEventArgs(true));
             }
         }
 
@@ -112,7 +111,7 @@ namespace Praticus.UserControls
                 // municipality.
                 po.Proprietario.Comune = txtCittaEstera.Text;
                 Modificato = true;
-                OnControlChanged(new FlussoAllegatoChangedEventArgs(true));
+                OnControlChanged(new Praticus.Event.ModifiedDataEventArgs(true));
             }
         }
 
@@ -124,7 +123,7 @@ namespace Praticus.UserControls
                 ConfiguraLayoutCommittentePerResidenzaInItalia();
 
                 Modificato = true;
-                OnControlChanged(new FlussoAllegatoChangedEventArgs(true));
+                OnControlChanged(new Praticus.Event.ModifiedDataEventArgs(true));
             }
         }
 
@@ -134,7 +133,7 @@ namespace Praticus.UserControls
             {
                 po.Committente.Comune = txtCittaResidenzaCommittenteEstero.Text;
                 Modificato = true;
-                OnControlChanged(new FlussoAllegatoChangedEventArgs(true));
+                OnControlChanged(new Praticus.Event.ModifiedDataEventArgs(true));
             }
         }
 
@@ -163,7 +162,7 @@ namespace Praticus.UserControls
                 ConfiguraLayoutPerTipoProprietario();
 
                 Modificato = true;
-                OnControlChanged(new FlussoAllegatoChangedEventArgs(true));
+                OnControlChanged(new Praticus.Event.ModifiedDataEventArgs(true));
             }
         }
 
