@@ -9,7 +9,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Windows.Forms;
 using static DevExpress.XtraEditors.Mask.MaskSettings;
 using ContentPanel = App.Panels.TitledPanel;
-using ModificaDocumentoEventArgs = Praticus.Event.ModifiedDataEventArgs;
 
 namespace Praticus.UserControls {
     public partial class CtrlCommittenteProprietario : CtrlBasePraticus {
@@ -514,7 +513,7 @@ namespace Praticus.UserControls {
                 // Only a user selection marks the document as modified and raises the modification
                 // event.
                 modified = true;
-                OnModificaDocumento(new ModificaDocumentoEventArgs(true));
+                OnModificaDocumento(new Praticus.Event.ModifiedDataEventArgs(true));
             }
 
         }
