@@ -1,4 +1,3 @@
-using VariaDocumentoEventArgs = Praticus.Event.ModifiedDataEventArgs;
 namespace Praticus.UserControls {
   using System;
   using System.Windows.Forms;
@@ -220,7 +219,7 @@ namespace Praticus.UserControls {
           this.txtCAP.EditValue = null;
         }
         this.isModified = true;
-        this.IsModifiedEvent(new VariaDocumentoEventArgs(true));
+        this.IsModifiedEvent(new ModifiedDataEventArgs(true));
       }
     }
 
@@ -242,14 +241,14 @@ namespace Praticus.UserControls {
         }
         CaricaDati();
         this.isModified = true;
-        IsModifiedEvent(new VariaDocumentoEventArgs(true));
+        IsModifiedEvent(new ModifiedDataEventArgs(true));
       }
     }
 
     private void txtGenerico_EditValueChanged(object sender, EventArgs e) {
       if(!this.loading) {
         this.isModified = true;
-        IsModifiedEvent(new VariaDocumentoEventArgs(true));
+        IsModifiedEvent(new ModifiedDataEventArgs(true));
       }
     }
 
