@@ -29,7 +29,6 @@ using Praticus.Global;
 using Solrozo.Base;
 using Solrozo.Base.UI;
 using App.Forms;
-using CsStampa = Praticus.RTF.RTFManagerBase;
 using IControlloDati = Praticus.UserControls.ADFMainViewCls;
 
 namespace Praticus.UserControls
@@ -335,7 +334,7 @@ namespace Praticus.UserControls
                         // control.
                         if (File.Exists(doc.FullFileName))
                         {
-                            CsStampa stampa = GeneraStampaModelli(doc, GetCertificazionePadre(data), false, true);
+                            RTFManagerBase stampa = GeneraStampaModelli(doc, GetCertificazionePadre(data), false, true);
                         }
                         else
                         {
@@ -359,7 +358,7 @@ namespace Praticus.UserControls
                     {
                         ctrlStampaModello = ctrl as CtrlStampaModello;
                         StampaDocumento doc = data as StampaDocumento;
-                        CsStampa stampa = GeneraStampaModelliGAS(doc, ((CertificazioneImpiantoGAS)GetCertificazionePadre(data)).DatiAllegatiCIG, false, true);
+                        RTFManagerBase stampa = GeneraStampaModelliGAS(doc, ((CertificazioneImpiantoGAS)GetCertificazionePadre(data)).DatiAllegatiCIG, false, true);
                     }
                     else
                     {
@@ -449,7 +448,7 @@ namespace Praticus.UserControls
                                         };
 
 
-                                        CsStampa rtfTrasm = new RTFManagerTrasmissioneINAIL462(this.docManager, data as TrasmissioneINAIL462, stampaTrasmINAIL);
+                                        RTFManagerBase rtfTrasm = new RTFManagerTrasmissioneINAIL462(this.docManager, data as TrasmissioneINAIL462, stampaTrasmINAIL);
 
 
                                         ctrlINAIL.SetData(stampaTrasmINAIL);
@@ -503,7 +502,7 @@ namespace Praticus.UserControls
                                                     };
                                                     ((CtrlStampaDocumento)ctrlStampaDocumento).BringToFront();
 
-                                                    CsStampa stampaCSharp = GeneraStampa(stampa, data as ConformitaQuadro, ((ConformitaQuadro)data).StampaGenerata);
+                                                    RTFManagerBase stampaCSharp = GeneraStampa(stampa, data as ConformitaQuadro, ((ConformitaQuadro)data).StampaGenerata);
 
                                                     ctrl = ctrlStampaDocumento;
                                                     pnlMain.Controls.Add(ctrl);
@@ -539,7 +538,7 @@ namespace Praticus.UserControls
                                                     ctrlStampaDocumento = new CtrlStampaDocumento() { Dock = DockStyle.Fill };
                                                     ((CtrlStampaDocumento)ctrlStampaDocumento).BringToFront();
 
-                                                    CsStampa stampaCartello = GeneraStampa(stampa, data as CartelloInformativo, false);
+                                                    RTFManagerBase stampaCartello = GeneraStampa(stampa, data as CartelloInformativo, false);
 
                                                     ctrl = ctrlStampaDocumento;
                                                     pnlMain.Controls.Add(ctrl);
@@ -551,14 +550,14 @@ namespace Praticus.UserControls
                                                     // StampaV3 prints are generated with false as the
                                                     // last argument. Every other StampaDocumento falls
                                                     // to the next branch, which passes true.
-                                                    CsStampa stampa = GeneraStampa(doc, GetCertificazionePadre(data) as CertificazioneImpianto, false);
+                                                    RTFManagerBase stampa = GeneraStampa(doc, GetCertificazionePadre(data) as CertificazioneImpianto, false);
                                                     pnlMain.Controls.Add(ctrl);
                                                 }
                                                 else
                                                 {
                                                     Praticus.Common.StampaDocumento doc = data as Praticus.Common.StampaDocumento;
                                                     ctrlStampaDocumento = ctrl as CtrlStampaDocumento;
-                                                    CsStampa a = GeneraStampa(doc, GetCertificazionePadre(data) as CertificazioneImpianto, true);
+                                                    RTFManagerBase a = GeneraStampa(doc, GetCertificazionePadre(data) as CertificazioneImpianto, true);
                                                     pnlMain.Controls.Add(ctrl);
                                                 }
                                             }
