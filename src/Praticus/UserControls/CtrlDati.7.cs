@@ -29,7 +29,6 @@ using Praticus.Global;
 using Solrozo.Base;
 using Solrozo.Base.UI;
 using App.Forms;
-using IControlloDati = Praticus.UserControls.ADFMainViewCls;
 
 namespace Praticus.UserControls
 {
@@ -160,12 +159,12 @@ namespace Praticus.UserControls
                     // This flag only becomes false when the licence check below fails. The control
                     // is then added and shown, but stays disabled.
                     bool enabled = true;
-                    if (ctrl is IControlloDati)
+                    if (ctrl is ADFMainViewCls)
                     {
-                        (ctrl as IControlloDati).SetData(this.docManager);
-                        (ctrl as IControlloDati).SetData(this.docManager.Documento);
-                        (ctrl as IControlloDati).SetData(GetCertificazionePadre(node));
-                        (ctrl as IControlloDati).SetData(data);
+                        (ctrl as ADFMainViewCls).SetData(this.docManager);
+                        (ctrl as ADFMainViewCls).SetData(this.docManager.Documento);
+                        (ctrl as ADFMainViewCls).SetData(GetCertificazionePadre(node));
+                        (ctrl as ADFMainViewCls).SetData(data);
 
                         if (ctrl is CtrlBasePraticus)
                         {
