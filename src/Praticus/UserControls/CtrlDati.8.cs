@@ -26,7 +26,6 @@ using Praticus.Customs.Lanrovel.UserControls;
 using System.Runtime;
 using Praticus.UserControls.Antincendio;
 using App.Forms;
-using MultiSelectEvent = Praticus.Event.SelectedTreeNodeEventArgs;
 using CtrlBase = Praticus.UserControls.ADFMainViewCls;
 
 namespace Praticus.UserControls
@@ -333,7 +332,7 @@ namespace Praticus.UserControls
                     e.Node.Text = e.Node.Text;
                     // Subscribers are notified before the new editor is created, so they see the
                     // node before ShowControl runs.
-                    OnSelectedNode(new MultiSelectEvent(e.Node as BaseTreeNode));
+                    OnSelectedNode(new SelectedTreeNodeEventArgs(e.Node as BaseTreeNode));
                     ShowControl(e.Node as BaseTreeNode);
                 }
             }
@@ -351,7 +350,7 @@ namespace Praticus.UserControls
                 // being handled.
                 isSwitching = true;
                 if (effectSelection)
-                    OnSelectedNode(new MultiSelectEvent(node));
+                    OnSelectedNode(new SelectedTreeNodeEventArgs(node));
                 isSwitching = false;
             }
 
