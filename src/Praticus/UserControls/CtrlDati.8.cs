@@ -26,7 +26,6 @@ using Praticus.Customs.Lanrovel.UserControls;
 using System.Runtime;
 using Praticus.UserControls.Antincendio;
 using App.Forms;
-using CtrlBase = Praticus.UserControls.ADFMainViewCls;
 
 namespace Praticus.UserControls
 {
@@ -295,9 +294,9 @@ namespace Praticus.UserControls
             // still changes selection, because e.Cancel stays false.
             if (selectNodeEnabled)
             {
-                // Only editors deriving from CtrlBase are validated. Any other editor, or none,
+                // Only editors deriving from ADFMainViewCls are validated. Any other editor, or none,
                 // lets the selection go ahead.
-                var ctrlPadre = currentControl as CtrlBase;
+                var ctrlPadre = currentControl as ADFMainViewCls;
                 if (ctrlPadre != null)
                 {
                     // Il controllo valida i dati del controllo padre quando cambia il nodo e ridisegna i dati del nodo corrente
