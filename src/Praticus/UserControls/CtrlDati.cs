@@ -19,7 +19,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using Praticus.UserControls.ArchivioModelli;
 using Praticus.Draw;
-using VoceMenuEventArgs = Praticus.Event.ModifiedDataEventArgs;
 using SelectedNodeEventArgs = Praticus.Event.SelectedTreeNodeEventArgs;
 
 #endregion
@@ -28,12 +27,12 @@ namespace Praticus.UserControls {
     public partial class CtrlDati : UserControl {
         #region Register Event
 
-        public event EventHandler<VoceMenuEventArgs> ModifiedData;
+        public event EventHandler<ModifiedDataEventArgs> ModifiedData;
         /// <summary>
         /// Each On* method raises its event for the host. The null-conditional invoke makes raising
         /// an event with no subscribers a no-op rather than an error.
         /// </summary>
-        public void OnModifiedData(VoceMenuEventArgs e) {
+        public void OnModifiedData(ModifiedDataEventArgs e) {
             ModifiedData?.Invoke(this, e);
         }
 
