@@ -19,7 +19,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using Praticus.UserControls.ArchivioModelli;
 using Praticus.Draw;
-using SelectedNodeEventArgs = Praticus.Event.SelectedTreeNodeEventArgs;
 
 #endregion
 
@@ -55,12 +54,12 @@ namespace Praticus.UserControls {
             NavigatoreEvent?.Invoke(this, e);
         }
 
-        public event EventHandler<SelectedNodeEventArgs> SelectedNodeEvent;
+        public event EventHandler<SelectedTreeNodeEventArgs> SelectedNodeEvent;
         /// <summary>
         /// Handlers run synchronously on the UI thread that raises the event, before this method
         /// returns.
         /// </summary>
-        public void OnSelectedNode(SelectedNodeEventArgs e) {
+        public void OnSelectedNode(SelectedTreeNodeEventArgs e) {
             SelectedNodeEvent?.Invoke(this, e);
         }
 
