@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 using Praticus.FGas.Common;
 using Praticus.Biz;
-using frmGenericControl = Praticus.Forms.FrmBase;
 
 namespace Praticus.UserControls
 {
@@ -117,7 +116,7 @@ namespace Praticus.UserControls
 
         private void btnAddOperatore_Click(object sender, EventArgs e)
         {
-            using (frmGenericControl frm = new frmGenericControl())
+            using (Praticus.Forms.FrmBase frm = new Praticus.Forms.FrmBase())
             {
                 // The new entry joins the list only on OK; on any other result it is discarded.
                 var operatore = new Operatore();
@@ -136,7 +135,7 @@ namespace Praticus.UserControls
             var operatore = this.gridViewOperatori.GetRow(this.gridViewOperatori.FocusedRowHandle) as Operatore;
             if (operatore != null)
             {
-                using (frmGenericControl frm = new frmGenericControl())
+                using (Praticus.Forms.FrmBase frm = new Praticus.Forms.FrmBase())
                 {
                     // The dialog is handed the row object itself, not a copy.
                     EditOperatore(operatore, frm);
@@ -158,7 +157,7 @@ namespace Praticus.UserControls
         /// Sets up the dialog with the user and archive sections turned off, so only the operator's
         /// own fields are shown.
         /// </summary>
-        private static void EditOperatore(Operatore c, frmGenericControl frm)
+        private static void EditOperatore(Operatore c, Praticus.Forms.FrmBase frm)
         {
             var ctrl = new Praticus.FGas.UserControls.CtrlOperatore();
             ctrl.SetData(c);
