@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Praticus.Biz;
 using Praticus.FGas.Common;
-using frmBase = Praticus.Forms.FrmBase;
 using PanelControlPraticus = App.Panels.TitledPanel;
 
 
@@ -117,7 +116,7 @@ namespace Praticus.UserControls
 
 		private void btnAddPersonaleCertificato_Click(object sender, EventArgs e)
 		{
-			using (frmBase frm = new frmBase(frmBase.ButtonsVisibility.OkCancel))
+			using (Praticus.Forms.FrmBase frm = new Praticus.Forms.FrmBase(Praticus.Forms.FrmBase.ButtonsVisibility.OkCancel))
 			{
 				ElencoPersonale p = new ElencoPersonale();
 				EditPersonaleCertificato(p, frm);
@@ -140,7 +139,7 @@ namespace Praticus.UserControls
 			var p = gridViewPersonaleCertificato.GetRow(gridViewPersonaleCertificato.FocusedRowHandle) as ElencoPersonale;
 			if (p != null)
 			{
-				using (frmBase frm = new frmBase(frmBase.ButtonsVisibility.OkCancel))
+				using (Praticus.Forms.FrmBase frm = new Praticus.Forms.FrmBase(Praticus.Forms.FrmBase.ButtonsVisibility.OkCancel))
 				{
 					EditPersonaleCertificato(p, frm);
 
@@ -160,7 +159,7 @@ namespace Praticus.UserControls
 		/// <summary>
 		/// The dialog edits the object it is given; the caller decides whether to keep it.
 		/// </summary>
-		private static void EditPersonaleCertificato(ElencoPersonale c, frmBase frm)
+		private static void EditPersonaleCertificato(ElencoPersonale c, Praticus.Forms.FrmBase frm)
 		{
 			Praticus.FGas.UserControls.CtrlPersonaleCertificato control = new Praticus.FGas.UserControls.CtrlPersonaleCertificato();
 			control.SetData(c);
