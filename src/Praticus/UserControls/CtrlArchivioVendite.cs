@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Praticus.FGas.Common;
 using Praticus.FGas.UserControls;
 using System.Xml;
-using FormBaseDialog = Praticus.Forms.FrmBase;
 
 namespace Praticus.UserControls
 {
@@ -63,7 +62,7 @@ namespace Praticus.UserControls
 
         public void AggiungiInterventoFGas()
         {
-            using (FormBaseDialog dlg = new FormBaseDialog(FormBaseDialog.ButtonsVisibility.OkCancel))
+            using (Praticus.Forms.FrmBase dlg = new Praticus.Forms.FrmBase(Praticus.Forms.FrmBase.ButtonsVisibility.OkCancel))
             {
                 ComunicazioneIntervento comunicazioneIntervento = new ComunicazioneIntervento();
                 CtrlOperatoreInterventi ctrlOperatoreInterventi = new CtrlOperatoreInterventi();
@@ -126,7 +125,7 @@ namespace Praticus.UserControls
 
         public void ModificaInterventoFGas()
         {
-            using (FormBaseDialog dlg = new FormBaseDialog(FormBaseDialog.ButtonsVisibility.OkCancel))
+            using (Praticus.Forms.FrmBase dlg = new Praticus.Forms.FrmBase(Praticus.Forms.FrmBase.ButtonsVisibility.OkCancel))
             {
                 // With no focused row this is null and the detail control receives null.
                 ComunicazioneIntervento comunicazioneIntervento = gridViewComunicazioneInterventi.GetFocusedRow() as ComunicazioneIntervento;
