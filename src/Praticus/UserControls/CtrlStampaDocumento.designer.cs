@@ -1,6 +1,5 @@
 using StyleLabelStandard = A.StandardLabelStyleController;
 using CommonPanelControl = App.Panels.TitledPanel;
-using IRTFManager = Solrozo.Stampa.RTF.RTFManagerBase;
 namespace Praticus.UserControls
 {
     public class CtrlStampaDocumento : CtrlStampaBase
@@ -48,7 +47,7 @@ namespace Praticus.UserControls
             set { ((CtrlTextEditor)ctrlTextEditor).ShowMessaggioPerditaDatiPresentiComposizione = value; }
         }
 
-        public void ComponiRTF(Praticus.Biz.DocManager docManager, Praticus.Common.StampaDocumento stampaDocumento, IRTFManager rtfManager, bool creaSeNonEsiste, Praticus.Common.DatoConfiguratore datoConfiguratore, string testoCorrente = null)
+        public void ComponiRTF(Praticus.Biz.DocManager docManager, Praticus.Common.StampaDocumento stampaDocumento, Solrozo.Stampa.RTF.RTFManagerBase rtfManager, bool creaSeNonEsiste, Praticus.Common.DatoConfiguratore datoConfiguratore, string testoCorrente = null)
         {
             this.docManager = docManager;
             po = this.docManager.Documento;
