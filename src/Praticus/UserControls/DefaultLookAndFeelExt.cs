@@ -1,6 +1,5 @@
 using DevExpress.Utils;
 using System.Drawing;
-using StyleSettings = A.ThemeValues;
 using GlobalStyles = App.Panels.StyleSettings;
 using StyleControllerEx = A.PanelTitleStyleController;
 
@@ -49,18 +48,18 @@ namespace Praticus.UserControls
         {
             // Must run before any styled control is created, since the static settings are read
             // when controls build their appearance.
-            StyleSettings.UseDefaultStylePanelEx = true;
-            StyleSettings.PanelTitleForeColor = Color.FromArgb(0, 126, 131);
-            StyleSettings.PanelLineBackColor = Color.FromArgb(0, 126, 131);
+            A.ThemeValues.UseDefaultStylePanelEx = true;
+            A.ThemeValues.PanelTitleForeColor = Color.FromArgb(0, 126, 131);
+            A.ThemeValues.PanelLineBackColor = Color.FromArgb(0, 126, 131);
             
-            StyleSettings.HeaderTitleForeColor = Color.FromArgb(0, 126, 131);
-            StyleSettings.LblNoticeForeColor = Color.FromArgb(0, 103, 108);
+            A.ThemeValues.HeaderTitleForeColor = Color.FromArgb(0, 126, 131);
+            A.ThemeValues.LblNoticeForeColor = Color.FromArgb(0, 103, 108);
 
-            StyleSettings.FontSizePanelTitle = 8.25f;
-            StyleSettings.FontStylePanelTitle = FontStyle.Bold;
-            StyleSettings.LblTitleLocation = new Point(0, 0);
-            StyleSettings.LblTitleSize = new Size(196, 16);
-            StyleSettings.PanelTitleHAlignment = HorzAlignment.Far;
+            A.ThemeValues.FontSizePanelTitle = 8.25f;
+            A.ThemeValues.FontStylePanelTitle = FontStyle.Bold;
+            A.ThemeValues.LblTitleLocation = new Point(0, 0);
+            A.ThemeValues.LblTitleSize = new Size(196, 16);
+            A.ThemeValues.PanelTitleHAlignment = HorzAlignment.Far;
 
             // Both constructors call this, so each instance reassigns the global fonts and
             // replaces the shared title style controller.
