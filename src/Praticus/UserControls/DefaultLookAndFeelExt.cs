@@ -1,6 +1,5 @@
 using DevExpress.Utils;
 using System.Drawing;
-using GlobalStyles = App.Panels.StyleSettings;
 using StyleControllerEx = A.PanelTitleStyleController;
 
 namespace Praticus.UserControls
@@ -68,7 +67,7 @@ namespace Praticus.UserControls
             DevExpress.Utils.AppearanceObject.DefaultFont = new System.Drawing.Font("Tahoma", 8.25F);
 
             // Each call installs a new controller that every title using the global style shares.
-            GlobalStyles.GlobalTitleStyleController = new StyleControllerEx();
+            App.Panels.StyleSettings.GlobalTitleStyleController = new StyleControllerEx();
         }
         #endregion
     }
