@@ -1,6 +1,5 @@
 using DevExpress.Utils;
 using System.Drawing;
-using StyleControllerEx = A.PanelTitleStyleController;
 
 namespace Praticus.UserControls
 {
@@ -67,7 +66,7 @@ namespace Praticus.UserControls
             DevExpress.Utils.AppearanceObject.DefaultFont = new System.Drawing.Font("Tahoma", 8.25F);
 
             // Each call installs a new controller that every title using the global style shares.
-            App.Panels.StyleSettings.GlobalTitleStyleController = new StyleControllerEx();
+            App.Panels.StyleSettings.GlobalTitleStyleController = new A.PanelTitleStyleController();
         }
         #endregion
     }
