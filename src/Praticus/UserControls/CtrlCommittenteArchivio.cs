@@ -7,7 +7,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Praticus.Common.Enums;
-using DataChangedEventArgs = Praticus.Event.ModifiedDataEventArgs;
 namespace Praticus.UserControls
 {
     public class CtrlCommittenteArchivio : ADFMainViewCls, App.Forms.ITitled
@@ -307,7 +306,7 @@ namespace Praticus.UserControls
                 ConfiguraLayoutPerTipoCommittente();
 
                 HasChanges = true;
-                OnModifiedData(new DataChangedEventArgs(true));
+                OnModifiedData(new Praticus.Event.ModifiedDataEventArgs(true));
             }
 
         }
@@ -322,7 +321,7 @@ namespace Praticus.UserControls
                 ConfiguraLayoutCommittentePerResidenzaInItalia();
 
                 HasChanges = true;
-                OnModifiedData(new DataChangedEventArgs(true));
+                OnModifiedData(new Praticus.Event.ModifiedDataEventArgs(true));
             }
         }
 
@@ -344,7 +343,7 @@ namespace Praticus.UserControls
                 }
 
                 HasChanges = true;
-                OnModifiedData(new DataChangedEventArgs(true));
+                OnModifiedData(new Praticus.Event.ModifiedDataEventArgs(true));
             }
         }
 
@@ -382,7 +381,7 @@ namespace Praticus.UserControls
             if (!loading)
             {
                 HasChanges = true;
-                OnModifiedData(new DataChangedEventArgs(true));
+                OnModifiedData(new Praticus.Event.ModifiedDataEventArgs(true));
             }
         }
 
