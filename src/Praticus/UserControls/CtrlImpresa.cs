@@ -12,7 +12,6 @@ using static Praticus.Global.Core;
 using Praticus.Properties;
 using Praticus.Resources;
 using DevExpress.Utils;
-using DataChangedEventArgs = Praticus.Event.ModifiedDataEventArgs;
 
 namespace Praticus.UserControls
 {
@@ -296,7 +295,7 @@ namespace Praticus.UserControls
         {
             impresaCloned.CodiceFiscaleTitolare = txtCodiceFiscaleTitolare.Text;
             hasChanges = true;
-            OnDataChanged(new DataChangedEventArgs(true));
+            OnDataChanged(new Praticus.Event.ModifiedDataEventArgs(true));
         }
 
         private void RepSelezionatoCheck_EditValueChanged(object sender, EventArgs e)
@@ -334,7 +333,7 @@ namespace Praticus.UserControls
         {
             impresaCloned.TelefonoPortatile = txtTelefonoPortatile.Text;
             hasChanges = true;
-            OnDataChanged(new DataChangedEventArgs(true));
+            OnDataChanged(new Praticus.Event.ModifiedDataEventArgs(true));
 
         }
 
@@ -342,35 +341,35 @@ namespace Praticus.UserControls
         {
             impresaCloned.Telefono = txtTelefonoDitta.Text;
             hasChanges = true;
-            OnDataChanged(new DataChangedEventArgs(true));
+            OnDataChanged(new Praticus.Event.ModifiedDataEventArgs(true));
         }
 
         private void TxtSettoreDitta_EditValueChanged(object sender, EventArgs e)
         {
             impresaCloned.Settore = txtSettoreDitta.Text;
             hasChanges = true;
-            OnDataChanged(new DataChangedEventArgs(true));
+            OnDataChanged(new Praticus.Event.ModifiedDataEventArgs(true));
         }
 
         private void TxtRagioneSocialeDitta_EditValueChanged(object sender, EventArgs e)
         {
             impresaCloned.RagioneSocialeDitta = txtRagioneSocialeDitta.Text;
             hasChanges = true;
-            OnDataChanged(new DataChangedEventArgs(true));
+            OnDataChanged(new Praticus.Event.ModifiedDataEventArgs(true));
         }
 
         private void TxtProvinciaDitta_EditValueChanged(object sender, EventArgs e)
         {
             impresaCloned.ProvinciaDitta = txtProvinciaDitta.Text;
             hasChanges = true;
-            OnDataChanged(new DataChangedEventArgs(true));
+            OnDataChanged(new Praticus.Event.ModifiedDataEventArgs(true));
         }
 
         private void TxtPIVADitta_EditValueChanged(object sender, EventArgs e)
         {
             impresaCloned.PartitaIvaDitta = txtPIVADitta.Text;
             hasChanges = true;
-            OnDataChanged(new DataChangedEventArgs(true));
+            OnDataChanged(new Praticus.Event.ModifiedDataEventArgs(true));
         }
 
 
@@ -378,56 +377,56 @@ namespace Praticus.UserControls
         {
             impresaCloned.NomeTitolare = txtNomeTitolare.Text;
             hasChanges = true;
-            OnDataChanged(new DataChangedEventArgs(true));
+            OnDataChanged(new Praticus.Event.ModifiedDataEventArgs(true));
         }
 
         private void TxtNIscrImpreseArtigiane_EditValueChanged(object sender, EventArgs e)
         {
             impresaCloned.NIscrizioneImpreseArtigiane = txtNIscrImpreseArtigiane.Text;
             hasChanges = true;
-            OnDataChanged(new DataChangedEventArgs(true));
+            OnDataChanged(new Praticus.Event.ModifiedDataEventArgs(true));
         }
 
         private void TxtNIscrCCIAA_EditValueChanged(object sender, EventArgs e)
         {
             impresaCloned.NIscrizioneCCIAA = txtNIscrCCIAA.Text;
             hasChanges = true;
-            OnDataChanged(new DataChangedEventArgs(true));
+            OnDataChanged(new Praticus.Event.ModifiedDataEventArgs(true));
         }
 
         private void TxtIndirizzoDitta_EditValueChanged(object sender, EventArgs e)
         {
             impresaCloned.IndirizzoDitta = txtIndirizzoDitta.Text;
             hasChanges = true;
-            OnDataChanged(new DataChangedEventArgs(true));
+            OnDataChanged(new Praticus.Event.ModifiedDataEventArgs(true));
         }
 
         private void TxtEmailDitta_EditValueChanged(object sender, EventArgs e)
         {
             impresaCloned.EmailDitta = txtEmailDitta.Text;
             hasChanges = true;
-            OnDataChanged(new DataChangedEventArgs(true));
+            OnDataChanged(new Praticus.Event.ModifiedDataEventArgs(true));
         }
 
         private void TxtPECDitta_EditValueChanged(object sender, EventArgs e)
         {
             impresaCloned.PECDitta = txtPECDitta.Text;
             hasChanges = true;
-            OnDataChanged(new DataChangedEventArgs(true));
+            OnDataChanged(new Praticus.Event.ModifiedDataEventArgs(true));
         }
 
         private void TxtCognomeTitolare_EditValueChanged(object sender, EventArgs e)
         {
             impresaCloned.CognomeTitolare = txtCognomeTitolare.Text;
             hasChanges = true;
-            OnDataChanged(new DataChangedEventArgs(true));
+            OnDataChanged(new Praticus.Event.ModifiedDataEventArgs(true));
         }
 
         private void TxtCAPDitta_EditValueChanged(object sender, EventArgs e)
         {
             impresaCloned.CAPDitta = txtCAPDitta.Text;
             hasChanges = true;
-            OnDataChanged(new DataChangedEventArgs(true));
+            OnDataChanged(new Praticus.Event.ModifiedDataEventArgs(true));
         }
 
         private void panelControl1_DragEnter(object sender, DragEventArgs e)
@@ -480,7 +479,7 @@ namespace Praticus.UserControls
 
             }
             hasChanges = true;
-            OnDataChanged(new DataChangedEventArgs(true));
+            OnDataChanged(new Praticus.Event.ModifiedDataEventArgs(true));
 
         }
 
@@ -490,7 +489,7 @@ namespace Praticus.UserControls
             // The handler skips null, which is why the clone's field is cleared explicitly above.
             cmbProvinceCCIAA.EditValue = null;
             hasChanges = true;
-            OnDataChanged(new DataChangedEventArgs(true));
+            OnDataChanged(new Praticus.Event.ModifiedDataEventArgs(true));
         }
 
         private void btnReimpostaProvinciaImpreseArtigiane_Click(object sender, EventArgs e)
@@ -498,7 +497,7 @@ namespace Praticus.UserControls
             impresaCloned.ProvinciaImpreseArtigiane = string.Empty;
             cmbProvinceArtigiane.EditValue = null;
             hasChanges = true;
-            OnDataChanged(new DataChangedEventArgs(true));
+            OnDataChanged(new Praticus.Event.ModifiedDataEventArgs(true));
         }
 
         private void btnTitolare_Click(object sender, EventArgs e)
@@ -525,7 +524,7 @@ namespace Praticus.UserControls
             impresaCloned.GetResponsabileTecnico().CodiceFiscale = txtCodiceFiscaleTitolare.Text;
 
             hasChanges = true;
-            OnDataChanged(new DataChangedEventArgs(true));
+            OnDataChanged(new Praticus.Event.ModifiedDataEventArgs(true));
         }
 
         private void btnReimpostaComuneDitta_Click(object sender, EventArgs e)
@@ -537,7 +536,7 @@ namespace Praticus.UserControls
             txtCAPDitta.Text = string.Empty;
 
             hasChanges = true;
-            OnDataChanged(new DataChangedEventArgs(true));
+            OnDataChanged(new Praticus.Event.ModifiedDataEventArgs(true));
         }
 
         private void btnSalvaTecnico_Click(object sender, EventArgs e)
@@ -593,7 +592,7 @@ namespace Praticus.UserControls
                     else colSelezionato.OptionsColumn.AllowEdit = true;
 
                     hasChanges = true;
-                    OnDataChanged(new DataChangedEventArgs(true));
+                    OnDataChanged(new Praticus.Event.ModifiedDataEventArgs(true));
 
                 }
             }
@@ -629,7 +628,7 @@ namespace Praticus.UserControls
                 gridCtrlResponsabili.RefreshDataSource();
 
                 hasChanges = true;
-                OnDataChanged(new DataChangedEventArgs(true));
+                OnDataChanged(new Praticus.Event.ModifiedDataEventArgs(true));
                 return;
             }
         }
@@ -660,7 +659,7 @@ namespace Praticus.UserControls
                         gridCtrlResponsabili.RefreshDataSource();
 
                         hasChanges = true;
-                        OnDataChanged(new DataChangedEventArgs(true));
+                        OnDataChanged(new Praticus.Event.ModifiedDataEventArgs(true));
                     }
                 }
             }
