@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Praticus.Forms;
 using Praticus.Common;
-using EditingChangedEventArgs = Praticus.Event.ModifiedDataEventArgs;
 using TitledPanelControl = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls
@@ -180,7 +179,7 @@ namespace Praticus.UserControls
 		private void baseEdit_EditValueChanged(object sender, EventArgs e)
 		{
 			change = true;
-			CheckEditing(new EditingChangedEventArgs(change));
+			CheckEditing(new Praticus.Event.ModifiedDataEventArgs(change));
 		}
 
 		private void txtProtocolloProperties_Leave(object sender, EventArgs e)
@@ -201,7 +200,7 @@ namespace Praticus.UserControls
 			this.dgClone.ResponsabileTecnico = cmbRT.EditValue as ResponsabileTecnico;
 
 			change = true;
-			CheckEditing(new EditingChangedEventArgs(change));
+			CheckEditing(new Praticus.Event.ModifiedDataEventArgs(change));
 		}
 
 		private void btnIndicazioniCompilazione_Click(object sender, EventArgs e)
