@@ -11,7 +11,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using PanelTitolo = App.Panels.TitledPanel;
-using EventArgsModified = Praticus.Event.ModifiedDataEventArgs;
 
 namespace Praticus.UserControls {
     public class CtrlProfessionista : CtrlBasePraticus {
@@ -211,7 +210,7 @@ namespace Praticus.UserControls {
                 txtCAP.EditValue = myComune.CAP;
             }
             committed = true;
-            OnModified(new EventArgsModified(true));
+            OnModified(new Praticus.Event.ModifiedDataEventArgs(true));
         }
 
         /// <summary>
@@ -239,7 +238,7 @@ namespace Praticus.UserControls {
         private void txtGenerico_EditValueChanged(object sender, EventArgs e) {
             if (!loading) {
                 committed = true;
-                OnModified(new EventArgsModified(true));
+                OnModified(new Praticus.Event.ModifiedDataEventArgs(true));
             }
         }
 
@@ -249,7 +248,7 @@ namespace Praticus.UserControls {
         private void cmbAlbo_EditValueChanged(object sender, EventArgs e) {
             if (!loading) {
                 committed = true;
-                OnModified(new EventArgsModified(true));
+                OnModified(new Praticus.Event.ModifiedDataEventArgs(true));
             }
         }
 
@@ -261,7 +260,7 @@ namespace Praticus.UserControls {
             if (!loading) {
                 cmbComune.EditValue = null;
                 committed = true;
-                OnModified(new EventArgsModified(true));
+                OnModified(new Praticus.Event.ModifiedDataEventArgs(true));
             }
         }
 
