@@ -8,7 +8,6 @@ using Praticus.Biz;
 using Praticus.Forms;
 using Praticus.Interfaces;
 using Praticus.Common;
-using ModificaEventArgs = Praticus.Event.ModifiedDataEventArgs;
 
 namespace Praticus.UserControls
 {
@@ -166,7 +165,7 @@ namespace Praticus.UserControls
             certificazione.TipoRelazioneTipologica = (TipoDiRelazioneTipologica)imgTipoRiepilogo.EditValue;
 
             modificato = true;
-            NotificaModifica(new ModificaEventArgs(true));
+            NotificaModifica(new Praticus.Event.ModifiedDataEventArgs(true));
             gridCtrlMaterialiEComponenti.DataSource = certificazione.GetListaMaterialiInTabellaTipologica(certificazione.TipoRelazioneTipologica);
 
             SetLayout();
@@ -177,14 +176,14 @@ namespace Praticus.UserControls
             relazioneClone.SetAltraMarchiatura(txtAltraMarchiatura.Text);
 
             modificato = true;
-            NotificaModifica(new ModificaEventArgs(modificato));
+            NotificaModifica(new Praticus.Event.ModifiedDataEventArgs(modificato));
         }
 
         private void ChkMaterialiIdonei_CheckedChanged(object sender, EventArgs e)
         {
             relazioneClone.SetMaterialiIdoneiLuogoInstallazione(chkMaterialiIdonei.Checked);
             modificato = true;
-            NotificaModifica(new ModificaEventArgs(modificato));
+            NotificaModifica(new Praticus.Event.ModifiedDataEventArgs(modificato));
             // Once the user sets this box, LoadData stops overriding it from the material list.
             consentiModifica = false;
         }
@@ -194,7 +193,7 @@ namespace Praticus.UserControls
             relazioneClone.SetApparecchioConMarchiaturaCE(chkMaterialiCE.Checked);
             
             modificato = true;
-            NotificaModifica(new ModificaEventArgs(modificato));
+            NotificaModifica(new Praticus.Event.ModifiedDataEventArgs(modificato));
         }
 
         private void ChkMarchiaturaIMQ_CheckedChanged(object sender, EventArgs e)
@@ -202,7 +201,7 @@ namespace Praticus.UserControls
             relazioneClone.SetApparecchioConMarchiaturaIMQ(chkMarchiaturaIMQ.Checked);
             
             modificato = true;
-            NotificaModifica(new ModificaEventArgs(modificato));
+            NotificaModifica(new Praticus.Event.ModifiedDataEventArgs(modificato));
         }
 
         private void ChkElencaApparecchi_CheckedChanged(object sender, EventArgs e)
@@ -222,7 +221,7 @@ namespace Praticus.UserControls
             SetLayout();
 
             modificato = true;
-            NotificaModifica(new ModificaEventArgs(modificato));
+            NotificaModifica(new Praticus.Event.ModifiedDataEventArgs(modificato));
         }
 
         private void ChkAltraMarchiatura_CheckedChanged(object sender, EventArgs e)
@@ -238,7 +237,7 @@ namespace Praticus.UserControls
             SetLayout();
             
             modificato = true;
-            NotificaModifica(new ModificaEventArgs(modificato));
+            NotificaModifica(new Praticus.Event.ModifiedDataEventArgs(modificato));
         }
 
         private void ChkInterventoCompatibile_CheckedChanged(object sender, EventArgs e)
@@ -246,13 +245,13 @@ namespace Praticus.UserControls
             relazioneClone.SetInterventoCompatibile(chkInterventoCompatibile.Checked);
             
             modificato = true;
-            NotificaModifica(new ModificaEventArgs(modificato));
+            NotificaModifica(new Praticus.Event.ModifiedDataEventArgs(modificato));
         }
 
         private void baseEdit_EditValueChanged(object sender, EventArgs e)
         {
             modificato = true;
-            NotificaModifica(new ModificaEventArgs(modificato));
+            NotificaModifica(new Praticus.Event.ModifiedDataEventArgs(modificato));
         }
 
         private void btnExportXLS_Click(object sender, EventArgs e)
