@@ -39,7 +39,6 @@ using Praticus.Disegno.DrawState;
 using Praticus.Common.Enums;
 using Praticus.Common.Tavole;
 using Praticus.Biz;
-using StileDisegno = Praticus.Disegno.StringheDisegno;
 using Praticus.DrawState;
 using Praticus.EditorArchivioSimboli;
 using VectorDraw.Professional.ctrlCommon;
@@ -188,7 +187,7 @@ namespace Praticus.UserControls
             // skipped here, as in the pipe and symbol loops below.
             foreach (vdFigure vdFigure in DatiAnnullati)
             {
-                vdXProperty xpropIDAnnullato = vdFigure.XProperties.FindName(StileDisegno.ID);
+                vdXProperty xpropIDAnnullato = vdFigure.XProperties.FindName(StringheDisegno.ID);
                 if (xpropIDAnnullato == null)
                     continue;
 
@@ -223,7 +222,7 @@ namespace Praticus.UserControls
                 {
                     // The filter keeps only VDPOLYLINE figures, so this cast always succeeds.
                     vdPolyline polyline = vdFigure as vdPolyline;
-                    vdXProperty xpropID = polyline.XProperties.FindName(StileDisegno.ID);
+                    vdXProperty xpropID = polyline.XProperties.FindName(StringheDisegno.ID);
                     if (xpropID != null)
                     {
                         if (entitaTavola1.Id == xpropID.PropValue.ToString())
@@ -274,7 +273,7 @@ namespace Praticus.UserControls
 
                     if (ins.Layer.Name != StringheLayer.LayerSfondo )
                     {
-                        vdXProperty xpropID = ins.XProperties.FindName(StileDisegno.ID);
+                        vdXProperty xpropID = ins.XProperties.FindName(StringheDisegno.ID);
                         if (xpropID != null)
                         {
                             if (simbolo.Id == xpropID.PropValue.ToString()) AllineaSimbolo(ins, simbolo);
@@ -303,7 +302,7 @@ namespace Praticus.UserControls
             simbolo.Scale = insert.Xscale = insert.Yscale;            
             insert.Invalidate();
 
-            if (insert.XProperties.FindName(StileDisegno.IDRiferimentoMateriale) != null)
+            if (insert.XProperties.FindName(StringheDisegno.IDRiferimentoMateriale) != null)
                 //Collego l'entita tavola con il su materiale associato
                 foreach (MaterialePratica mul in certificazione.MaterialiUtilizzati)
                 {
