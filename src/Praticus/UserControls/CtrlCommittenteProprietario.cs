@@ -8,7 +8,6 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Windows.Forms;
 using static DevExpress.XtraEditors.Mask.MaskSettings;
-using ContentPanel = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls {
     public partial class CtrlCommittenteProprietario : CtrlBasePraticus {
@@ -70,8 +69,8 @@ namespace Praticus.UserControls {
         private TextEdit txtTelefonoPortatileCommittente;
         private LabelControl labelControl23;
         private TextEdit txtTelefonoPortatileProprietario;
-        private ContentPanel pnlContent1;
-        private ContentPanel pnlContent2;
+        private App.Panels.TitledPanel pnlContent1;
+        private App.Panels.TitledPanel pnlContent2;
         private ComboBoxEdit cmbTipoProprietario;
         private LabelControl lblTipoProprietario;
         private LabelControl lblInterno;
