@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Praticus.Biz;
 using Praticus.FGas.Common;
-using PanelControlPraticus = App.Panels.TitledPanel;
 
 
 namespace Praticus.UserControls
@@ -18,7 +17,7 @@ namespace Praticus.UserControls
 		private StyleControllerManager styleProvider = new StyleControllerManager();
 		private DevExpress.XtraEditors.StyleController styleTitolo = new DevExpress.XtraEditors.StyleController();
 		private List<ElencoPersonale> ElencoPersonaleCertificato;
-		private PanelControlPraticus pnlCommittenti;
+		private App.Panels.TitledPanel pnlCommittenti;
 		private DevExpress.XtraGrid.GridControl gridCtrlPersonaleCertificato;
 		private DevExpress.XtraGrid.Views.Grid.GridView gridViewPersonaleCertificato;
 		private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repTesto;
@@ -179,7 +178,7 @@ namespace Praticus.UserControls
 		private void InitializeComponent()
 		{
 			components = new System.ComponentModel.Container();
-			pnlCommittenti = new PanelControlPraticus(components);
+			pnlCommittenti = new App.Panels.TitledPanel(components);
 			pnlEditButton = new DevExpress.XtraEditors.PanelControl();
 			btnAddOperatore = new DevExpress.XtraEditors.SimpleButton();
 			btnEliminaOperatore = new DevExpress.XtraEditors.SimpleButton();
