@@ -1,4 +1,3 @@
-using PanelControlTitolo = App.Panels.TitledPanel;
 namespace Praticus.UserControls
 {
     partial class CtrlAllegati
@@ -20,7 +19,7 @@ namespace Praticus.UserControls
             this.btnEsporta = new DevExpress.XtraEditors.SimpleButton();
             this.btnRimuovi = new DevExpress.XtraEditors.SimpleButton();
             this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
-            this.pnlContent = new PanelControlTitolo(this.components);
+            this.pnlContent = new App.Panels.TitledPanel(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.pnlMain)).BeginInit();
             this.pnlMain.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gridCtrlAllegati)).BeginInit();
@@ -231,6 +230,6 @@ namespace Praticus.UserControls
         private DevExpress.XtraEditors.SimpleButton btnStampa;
         private DevExpress.XtraEditors.SimpleButton btnDettagli;
         private DevExpress.XtraEditors.SimpleButton btnStampaTutti;
-        private PanelControlTitolo pnlContent;
+        private App.Panels.TitledPanel pnlContent;
     }
 }
