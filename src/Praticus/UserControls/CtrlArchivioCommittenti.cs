@@ -3,7 +3,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 using Praticus.Common;
 using Praticus.DAL;
-using PanelControlTitolo = App.Panels.TitledPanel;
 using Praticus.Properties;
 using System;
 using System.Collections.Generic;
@@ -47,7 +46,7 @@ namespace Praticus.UserControls
         /// The two repository items declared after repTesto are registered with the grid but not
         /// bound to any column.
         /// </summary>
-        private PanelControlTitolo pnlCommittenti;
+        private App.Panels.TitledPanel pnlCommittenti;
         private DevExpress.XtraGrid.GridControl gridCtrlCommittenti;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewCommittenti;
         private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repTesto;
@@ -416,7 +415,7 @@ namespace Praticus.UserControls
         /// </summary>
         private void InitializeComponent() {
             this.components = new System.ComponentModel.Container();
-            this.pnlCommittenti = new PanelControlTitolo(this.components);
+            this.pnlCommittenti = new App.Panels.TitledPanel(this.components);
             this.btnEsportaCommittenteLibretto = new DevExpress.XtraEditors.SimpleButton();
             this.btnImportaCommittentiDaLibretto = new DevExpress.XtraEditors.SimpleButton();
             this.btnModificaCommittente = new DevExpress.XtraEditors.SimpleButton();
