@@ -4,7 +4,6 @@ using Praticus.Event;
 using Praticus.FGas.Common;
 using Praticus.FGas.UserControls;
 using FrmBase = Praticus.Forms.FrmBase;
-using PanelControlTitolo = App.Panels.TitledPanel;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -25,7 +24,7 @@ namespace Praticus.UserControls
         private DevExpress.XtraEditors.StyleController styleControllerEtichettaNormale = new DevExpress.XtraEditors.StyleController();
         private DevExpress.XtraEditors.StyleController styleControllerEtichettaObbligatoria = new DevExpress.XtraEditors.StyleController();
         private List<ComunicazioneIntervento> comunicazioneInterventi;
-        private PanelControlTitolo pnlArchivoAttrezzature;
+        private App.Panels.TitledPanel pnlArchivoAttrezzature;
         private DevExpress.XtraGrid.GridControl gridCtrlComunicazioneInterventi;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewComunicazioneInterventi;
         private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repTesto;
@@ -363,7 +362,7 @@ namespace Praticus.UserControls
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.pnlArchivoAttrezzature = new PanelControlTitolo(this.components);
+            this.pnlArchivoAttrezzature = new App.Panels.TitledPanel(this.components);
             this.btnResetApparecchiature = new DevExpress.XtraEditors.SimpleButton();
             this.leApparecchiature = new DevExpress.XtraEditors.LookUpEdit();
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
