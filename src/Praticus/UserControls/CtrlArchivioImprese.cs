@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using PanelControlTitolo = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls
 {
@@ -19,7 +18,7 @@ namespace Praticus.UserControls
     private DevExpress.XtraEditors.StyleController styleTitolo = new DevExpress.XtraEditors.StyleController();
     #region Variabili di classe
     private List<Common.Impresa> imprese;
-    private PanelControlTitolo pnlCommittenti;
+    private App.Panels.TitledPanel pnlCommittenti;
     private DevExpress.XtraGrid.GridControl gridCtrlImprese;
     private DevExpress.XtraGrid.Views.Grid.GridView gridViewImprese;
     private DevExpress.XtraEditors.SimpleButton btnEliminaImpresa;
@@ -180,7 +179,7 @@ namespace Praticus.UserControls
     private void InitializeComponent()
     {
       this.components = new System.ComponentModel.Container();
-      this.pnlCommittenti = new PanelControlTitolo(this.components);
+      this.pnlCommittenti = new App.Panels.TitledPanel(this.components);
       this.btnModificaCommittente = new DevExpress.XtraEditors.SimpleButton();
       this.btnAddCommittente = new DevExpress.XtraEditors.SimpleButton();
       this.btnEliminaImpresa = new DevExpress.XtraEditors.SimpleButton();
