@@ -1,4 +1,3 @@
-using PanelTitolo = App.Panels.TitledPanel;
 namespace Praticus.UserControls
 {
     partial class CtrlArchivioMaterialiUtilizzati
@@ -36,7 +35,7 @@ namespace Praticus.UserControls
             this.btnDeselezionaTutto = new DevExpress.XtraEditors.SimpleButton();
             this.btnSelezionaTutto = new DevExpress.XtraEditors.SimpleButton();
             this.btnDettagli = new DevExpress.XtraEditors.SimpleButton();
-            this.pnlParametriRicerca = new PanelTitolo(this.components);
+            this.pnlParametriRicerca = new App.Panels.TitledPanel(this.components);
             this.lblRisultatiRicerca = new DevExpress.XtraEditors.LabelControl();
             this.btnAzzeraParametri = new DevExpress.XtraEditors.SimpleButton();
             this.btnCerca = new DevExpress.XtraEditors.SimpleButton();
@@ -50,7 +49,7 @@ namespace Praticus.UserControls
             this.lblCodice = new DevExpress.XtraEditors.LabelControl();
             this.pnlMessaggioRicerca = new DevExpress.XtraEditors.PanelControl();
             this.lblMessaggioRicerca = new DevExpress.XtraEditors.LabelControl();
-            this.pnlTitoloGriglia = new PanelTitolo(this.components);
+            this.pnlTitoloGriglia = new App.Panels.TitledPanel(this.components);
             this.pnlContainer = new DevExpress.XtraEditors.PanelControl();
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
             this.btnAvviaPriMus_DCF1 = new DevExpress.XtraEditors.SimpleButton();
@@ -570,7 +569,7 @@ namespace Praticus.UserControls
         private DevExpress.XtraEditors.SimpleButton btnDeselezionaTutto;
         private DevExpress.XtraEditors.SimpleButton btnSelezionaTutto;
         private DevExpress.XtraEditors.LabelControl lblRisultatiRicerca;
-        private PanelTitolo pnlParametriRicerca;
+        private App.Panels.TitledPanel pnlParametriRicerca;
         private DevExpress.XtraEditors.SimpleButton btnAzzeraParametri;
         private DevExpress.XtraEditors.SimpleButton btnCerca;
         private DevExpress.XtraEditors.TextEdit txtMarchiatura;
@@ -587,7 +586,7 @@ namespace Praticus.UserControls
         private DevExpress.XtraEditors.PanelControl panelControl1;
         private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repSelezionato;
         private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repTesto;
-        private PanelTitolo pnlTitoloGriglia;
+        private App.Panels.TitledPanel pnlTitoloGriglia;
         private DevExpress.XtraEditors.SimpleButton btnAvviaPriMus_DCF1;
     }
 }
