@@ -1,4 +1,3 @@
-using PanelTitolo = App.Panels.TitledPanel;
 namespace Praticus.UserControls
 {
     partial class CtrlArchivioVendite
@@ -27,7 +26,7 @@ namespace Praticus.UserControls
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.pnlArchivoAttrezzature = new PanelTitolo(this.components);
+            this.pnlArchivoAttrezzature = new App.Panels.TitledPanel(this.components);
             this.gridCtrlComunicazioneInterventi = new DevExpress.XtraGrid.GridControl();
             this.gridViewComunicazioneInterventi = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.gcProfilo = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -438,7 +437,7 @@ namespace Praticus.UserControls
 
         #endregion
 
-        private PanelTitolo pnlArchivoAttrezzature;
+        private App.Panels.TitledPanel pnlArchivoAttrezzature;
         private DevExpress.XtraGrid.GridControl gridCtrlComunicazioneInterventi;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewComunicazioneInterventi;
         private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repTesto;
