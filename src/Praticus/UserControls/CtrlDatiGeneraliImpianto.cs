@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Praticus.Forms;
 using Praticus.Common;
-using TitledPanelControl = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls
 {
@@ -33,7 +32,7 @@ namespace Praticus.UserControls
 		private DevExpress.XtraEditors.LabelControl labelControl2;
 		private DevExpress.XtraEditors.SimpleButton btnIndicazioniCompilazione;
 		private DevExpress.XtraEditors.LabelControl labelControl3;
-		private TitledPanelControl panelControl1;
+		private App.Panels.TitledPanel panelControl1;
 		private DevExpress.XtraEditors.LabelControl lblResponsabileTecnicoPratica;
 		private DevExpress.XtraEditors.LookUpEdit cmbRT;
 		private DevExpress.XtraEditors.DateEdit dtDataProtocollo;
@@ -255,7 +254,7 @@ namespace Praticus.UserControls
 			this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
 			this.txtProtocollo = new DevExpress.XtraEditors.TextEdit();
 			this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
-			this.panelControl1 = new TitledPanelControl(this.components);
+			this.panelControl1 = new App.Panels.TitledPanel(this.components);
 			this.dtDataProtocollo = new DevExpress.XtraEditors.DateEdit();
 			this.cmbRT = new DevExpress.XtraEditors.LookUpEdit();
 			this.lblResponsabileTecnicoPratica = new DevExpress.XtraEditors.LabelControl();
