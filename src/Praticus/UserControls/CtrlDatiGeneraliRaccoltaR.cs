@@ -9,7 +9,6 @@ using Praticus.Common;
 using Praticus.Forms;
 using Praticus.Resources;
 using DevExpress.XtraEditors;
-using PanelTitolato = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls
 {
@@ -26,7 +25,7 @@ namespace Praticus.UserControls
         private DevExpress.XtraEditors.MemoEdit memoDescrizione;
         private DevExpress.XtraEditors.LabelControl labelControl2;
         private DevExpress.XtraEditors.SimpleButton btnIndicazioniCompilazione;
-        private PanelTitolato panelControl1;
+        private App.Panels.TitledPanel panelControl1;
         private DevExpress.XtraEditors.LabelControl lblResponsabileTecnicoPratica;
         private DevExpress.XtraEditors.LookUpEdit cmbRT;
         private Praticus.Common.CertificazioneImpianto impianto = null;
@@ -171,7 +170,7 @@ namespace Praticus.UserControls
             this.memoDescrizione = new DevExpress.XtraEditors.MemoEdit();
             this.btnIndicazioniCompilazione = new DevExpress.XtraEditors.SimpleButton();
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
-            this.panelControl1 = new PanelTitolato(this.components);
+            this.panelControl1 = new App.Panels.TitledPanel(this.components);
             this.cmbRT = new DevExpress.XtraEditors.LookUpEdit();
             this.lblResponsabileTecnicoPratica = new DevExpress.XtraEditors.LabelControl();
             ((System.ComponentModel.ISupportInitialize)(this.pnlMain)).BeginInit();
