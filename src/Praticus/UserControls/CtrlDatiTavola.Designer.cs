@@ -1,4 +1,3 @@
-using TitlePanelControl = App.Panels.TitledPanel;
 namespace Praticus.UserControls
 {
     partial class CtrlDatiTavola
@@ -38,7 +37,7 @@ namespace Praticus.UserControls
             this.txtElaborato = new DevExpress.XtraEditors.TextEdit();
             this.txtDescrizione = new DevExpress.XtraEditors.TextEdit();
             this.pnlMainCentrale = new DevExpress.XtraEditors.PanelControl();
-            this.pnlContent = new TitlePanelControl(this.components);
+            this.pnlContent = new App.Panels.TitledPanel(this.components);
             this.toolTipErroreValore = new DevExpress.Utils.ToolTipController(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.pnlMain)).BeginInit();
             this.pnlMain.SuspendLayout();
@@ -365,6 +364,6 @@ namespace Praticus.UserControls
         private DevExpress.XtraEditors.TextEdit txtDescrizione;
         private DevExpress.XtraEditors.PanelControl pnlMainCentrale;
         private DevExpress.Utils.ToolTipController toolTipErroreValore;
-        private TitlePanelControl pnlContent;
+        private App.Panels.TitledPanel pnlContent;
     }
 }
