@@ -7,7 +7,6 @@ using System.Linq;
 using DevExpress.XtraEditors;
 using Praticus.Common;
 using static Praticus.Global.Core;
-using PanelControlEx = App.Panels.TitledPanel;
 namespace Praticus.UserControls
 {
 	public class CtrlImportMateriali : CtrlBasePraticus
@@ -50,8 +49,8 @@ namespace Praticus.UserControls
 		private ComboBox cmbMarca;
 		private ComboBox cmbModello;
 		private ComboBox cmbMarchiatura;
-		private PanelControlEx pnlParametriRicerca;
-		private PanelControlEx panelControlEx1;
+		private App.Panels.TitledPanel pnlParametriRicerca;
+		private App.Panels.TitledPanel panelControlEx1;
 		private System.ComponentModel.IContainer components = null;
 		public CtrlImportMateriali()
 		{
@@ -492,7 +491,7 @@ namespace Praticus.UserControls
 			this.lblFile = new DevExpress.XtraEditors.LabelControl();
 			this.btnSfoglia = new System.Windows.Forms.Button();
 			this.txtFilePath = new System.Windows.Forms.TextBox();
-			pnlParametriRicerca = new PanelControlEx(components);
+			pnlParametriRicerca = new App.Panels.TitledPanel(components);
 			cmbMarchiatura = new System.Windows.Forms.ComboBox();
 			cmbModello = new System.Windows.Forms.ComboBox();
 			cmbCodice = new System.Windows.Forms.ComboBox();
@@ -503,7 +502,7 @@ namespace Praticus.UserControls
 			lblMarca = new DevExpress.XtraEditors.LabelControl();
 			lblMarchiatura = new DevExpress.XtraEditors.LabelControl();
 			lblModello = new DevExpress.XtraEditors.LabelControl();
-			panelControlEx1 = new PanelControlEx(components);
+			panelControlEx1 = new App.Panels.TitledPanel(components);
 			((System.ComponentModel.ISupportInitialize)(this.pnlMain)).BeginInit();
 			this.pnlMain.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.styleController1)).BeginInit();
