@@ -9,7 +9,6 @@ using DevExpress.XtraEditors.Repository;
 using Praticus.Forms;
 using Praticus.Global;
 using Praticus.Resources;
-using PanelTitolo = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls
 {
@@ -68,8 +67,8 @@ namespace Praticus.UserControls
         private DevExpress.XtraEditors.SimpleButton btnReimpostaComuneDitta;
         private DevExpress.XtraEditors.TextEdit txtTelefonoPortatile;
         private DevExpress.XtraEditors.LabelControl labelControl33;
-        private PanelTitolo pnlContentTitolare;
-        private PanelTitolo pnlContentDitta;
+        private App.Panels.TitledPanel pnlContentTitolare;
+        private App.Panels.TitledPanel pnlContentDitta;
         private DevExpress.XtraEditors.SimpleButton btnReimpostaProvinciaImpreseArtigiane;
         private DevExpress.XtraEditors.SimpleButton btnReimpostaProvinciaCCIAA;
         private DevExpress.Utils.ImageCollection imgSelezionato;
@@ -80,7 +79,7 @@ namespace Praticus.UserControls
         private DevExpress.XtraEditors.PictureEdit picLogo;
         private DevExpress.XtraEditors.LabelControl label1;
         private System.Windows.Forms.OpenFileDialog openFileDialog1;
-        private PanelTitolo pnlTecnico;
+        private App.Panels.TitledPanel pnlTecnico;
         private DevExpress.XtraEditors.SimpleButton btnAltriDati;
         private DevExpress.XtraEditors.LabelControl labelControl19;
         private DevExpress.XtraEditors.SimpleButton simpleButton1;
@@ -639,7 +638,7 @@ namespace Praticus.UserControls
             DevExpress.Utils.ToolTipItem toolTipItem10 = new DevExpress.Utils.ToolTipItem();
             DevExpress.Utils.SuperToolTip superToolTip10 = new DevExpress.Utils.SuperToolTip();
             DevExpress.Utils.ToolTipItem toolTipItem7 = new DevExpress.Utils.ToolTipItem();
-            this.pnlContentDitta = new PanelTitolo(this.components);
+            this.pnlContentDitta = new App.Panels.TitledPanel(this.components);
             this.btnRemLogo = new DevExpress.XtraEditors.SimpleButton();
             this.btnAddLogo = new DevExpress.XtraEditors.SimpleButton();
             this.picLogo = new DevExpress.XtraEditors.PictureEdit();
@@ -679,7 +678,7 @@ namespace Praticus.UserControls
             this.labelControl6 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
             this.txtPIVADitta = new DevExpress.XtraEditors.TextEdit();
-            this.pnlContentTitolare = new PanelTitolo(this.components);
+            this.pnlContentTitolare = new App.Panels.TitledPanel(this.components);
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
             this.btnCopiaDaTitolare = new DevExpress.XtraEditors.SimpleButton();
@@ -692,7 +691,7 @@ namespace Praticus.UserControls
             this.comboRuolo = new DevExpress.XtraEditors.ComboBoxEdit();
             this.imgSelezionato = new DevExpress.Utils.ImageCollection(this.components);
             this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
-            this.pnlTecnico = new PanelTitolo(this.components);
+            this.pnlTecnico = new App.Panels.TitledPanel(this.components);
             this.btnAltriDati = new DevExpress.XtraEditors.SimpleButton();
             this.labelControl19 = new DevExpress.XtraEditors.LabelControl();
             this.simpleButton1 = new DevExpress.XtraEditors.SimpleButton();
