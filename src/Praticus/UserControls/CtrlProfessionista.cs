@@ -10,7 +10,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using PanelTitolo = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls {
     public class CtrlProfessionista : CtrlBasePraticus {
@@ -54,7 +53,7 @@ namespace Praticus.UserControls {
         private DevExpress.XtraEditors.SimpleButton btnReimpostaComuneCommittente;
         private DevExpress.XtraEditors.LabelControl labelControl17;
         private DevExpress.XtraEditors.TextEdit txtPortatileProfessionista;
-        private PanelTitolo pnlContent;
+        private App.Panels.TitledPanel pnlContent;
         private DevExpress.XtraEditors.SimpleButton btnSalvaTecnico;
         private DevExpress.XtraEditors.LabelControl labelControl18;
         private DevExpress.XtraEditors.TextEdit txtPec;
@@ -320,7 +319,7 @@ namespace Praticus.UserControls {
             DevExpress.Utils.SuperToolTip superToolTip20 = new DevExpress.Utils.SuperToolTip();
             DevExpress.Utils.ToolTipItem toolTipItem20 = new DevExpress.Utils.ToolTipItem();
             pnlMainCentrale = new DevExpress.XtraEditors.PanelControl();
-            pnlContent = new PanelTitolo(components);
+            pnlContent = new App.Panels.TitledPanel(components);
             labelControl18 = new DevExpress.XtraEditors.LabelControl();
             txtPec = new DevExpress.XtraEditors.TextEdit();
             btnSalvaTecnico = new DevExpress.XtraEditors.SimpleButton();
