@@ -1,4 +1,3 @@
-using PanelTitolo = App.Panels.TitledPanel;
 namespace Praticus.UserControls
 {
   partial class CtrlRMDatiInstallazione
@@ -23,7 +22,7 @@ namespace Praticus.UserControls
     private void InitializeComponent()
     {
       this.components = new System.ComponentModel.Container();
-      this.pnlMaterialePratica = new PanelTitolo(this.components);
+      this.pnlMaterialePratica = new App.Panels.TitledPanel(this.components);
       this.pnlTipoApparecchio = new System.Windows.Forms.Panel();
       this.cmbTipoApparecchio = new DevExpress.XtraEditors.ComboBoxEdit();
       this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
@@ -461,7 +460,7 @@ namespace Praticus.UserControls
 
     #endregion
 
-    private PanelTitolo pnlMaterialePratica;
+    private App.Panels.TitledPanel pnlMaterialePratica;
     private DevExpress.XtraEditors.LabelControl labelControl8;
     private DevExpress.XtraEditors.LabelControl labelControl9;
     private DevExpress.XtraEditors.LabelControl labelControl10;
