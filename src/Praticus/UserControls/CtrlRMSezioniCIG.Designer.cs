@@ -1,4 +1,3 @@
-using PanelControlEx = App.Panels.TitledPanel;
 namespace Praticus.UserControls
 {
     partial class CtrlRMSezioniCIG
@@ -23,7 +22,7 @@ namespace Praticus.UserControls
         {
             this.components = new System.ComponentModel.Container();
             this.tabSezione3G = new DevExpress.XtraTab.XtraTabPage();
-            this.pnlTab6 = new PanelControlEx(this.components);
+            this.pnlTab6 = new App.Panels.TitledPanel(this.components);
             this.labelControl27 = new DevExpress.XtraEditors.LabelControl();
             this.pnlEnabledTab6 = new DevExpress.XtraEditors.PanelControl();
             this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
@@ -50,7 +49,7 @@ namespace Praticus.UserControls
             this.txtDescrizioneAltro = new DevExpress.XtraEditors.TextEdit();
             this.chkInSez3GAllegatiCIG = new DevExpress.XtraEditors.CheckEdit();
             this.tabSezione3F = new DevExpress.XtraTab.XtraTabPage();
-            this.pnlPredisposizioneInSicurezza = new PanelControlEx(this.components);
+            this.pnlPredisposizioneInSicurezza = new App.Panels.TitledPanel(this.components);
             this.labelControl8 = new DevExpress.XtraEditors.LabelControl();
             this.pnlEnabledTab5 = new DevExpress.XtraEditors.PanelControl();
             this.seVentilazione = new DevExpress.XtraEditors.SpinEdit();
@@ -66,7 +65,7 @@ namespace Praticus.UserControls
             this.chkInSez3FAllegatiCIG = new DevExpress.XtraEditors.CheckEdit();
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
             this.tabSezione3E = new DevExpress.XtraTab.XtraTabPage();
-            this.panelControlEx1 = new PanelControlEx(this.components);
+            this.panelControlEx1 = new App.Panels.TitledPanel(this.components);
             this.cmbTipoApparecchioDestinato = new DevExpress.XtraEditors.ComboBoxEdit();
             this.lblApparecchio = new DevExpress.XtraEditors.LabelControl();
             this.labelControl13 = new DevExpress.XtraEditors.LabelControl();
@@ -76,7 +75,7 @@ namespace Praticus.UserControls
             this.cmbAerazioneAerabilita = new DevExpress.XtraEditors.ImageComboBoxEdit();
             this.sePortataSezione3 = new DevExpress.XtraEditors.TextEdit();
             this.tabSezione2 = new DevExpress.XtraTab.XtraTabPage();
-            this.pnlTabella2 = new PanelControlEx(this.components);
+            this.pnlTabella2 = new App.Panels.TitledPanel(this.components);
             this.pnlTubazione = new DevExpress.XtraEditors.PanelControl();
             this.cmbTipologiaMateriale = new DevExpress.XtraEditors.ComboBoxEdit();
             this.cmbDiametri = new DevExpress.XtraEditors.ComboBoxEdit();
@@ -92,7 +91,7 @@ namespace Praticus.UserControls
             this.lblAllegatiCIG = new DevExpress.XtraEditors.LabelControl();
             this.tabsCtrlRiferimentoMateriale = new DevExpress.XtraTab.XtraTabControl();
             this.tabSezione1 = new DevExpress.XtraTab.XtraTabPage();
-            this.panelControlEx2 = new PanelControlEx(this.components);
+            this.panelControlEx2 = new App.Panels.TitledPanel(this.components);
             this.ctrlInformazioniRelazioneTipologicaMateriali = new Praticus.UserControls.Materiali.CtrlInformazioniRelazioneTipologicaMateriali();
             ((System.ComponentModel.ISupportInitialize)(this.pnlMain)).BeginInit();
             this.pnlMain.SuspendLayout();
@@ -1430,7 +1429,7 @@ namespace Praticus.UserControls
 
         private DevExpress.XtraTab.XtraTabControl tabsCtrlRiferimentoMateriale;
         private DevExpress.XtraTab.XtraTabPage tabSezione2;
-        private PanelControlEx pnlTabella2;
+        private App.Panels.TitledPanel pnlTabella2;
         private DevExpress.XtraEditors.ComboBoxEdit cmbTipologiaMateriale;
         private DevExpress.XtraEditors.LabelControl lblTipoGiunzione;
         private DevExpress.XtraEditors.LabelControl labelControl14;
@@ -1444,7 +1443,7 @@ namespace Praticus.UserControls
         private DevExpress.XtraEditors.LabelControl lblCostituzioneTubazione;
         private DevExpress.XtraEditors.ComboBoxEdit cmbDiametri;
         private DevExpress.XtraTab.XtraTabPage tabSezione3E;
-        private PanelControlEx panelControlEx1;
+        private App.Panels.TitledPanel panelControlEx1;
         private DevExpress.XtraEditors.LabelControl labelControl13;
         private DevExpress.XtraEditors.CheckEdit chkInSez3EAllegatiCIG;
         private DevExpress.XtraEditors.LabelControl labelControl2;
@@ -1452,7 +1451,7 @@ namespace Praticus.UserControls
         private DevExpress.XtraEditors.ImageComboBoxEdit cmbAerazioneAerabilita;
         private DevExpress.XtraEditors.TextEdit sePortataSezione3;
         private DevExpress.XtraTab.XtraTabPage tabSezione3F;
-        private PanelControlEx pnlPredisposizioneInSicurezza;
+        private App.Panels.TitledPanel pnlPredisposizioneInSicurezza;
         private DevExpress.XtraEditors.PanelControl pnlEnabledTab5;
         private DevExpress.XtraEditors.SpinEdit seVentilazione;
         private DevExpress.XtraEditors.SpinEdit seAerazione;
@@ -1467,7 +1466,7 @@ namespace Praticus.UserControls
         private DevExpress.XtraEditors.CheckEdit chkInSez3FAllegatiCIG;
         private DevExpress.XtraEditors.LabelControl labelControl1;
         private DevExpress.XtraTab.XtraTabPage tabSezione3G;
-        private PanelControlEx pnlTab6;
+        private App.Panels.TitledPanel pnlTab6;
         private DevExpress.XtraEditors.LabelControl labelControl27;
         private DevExpress.XtraEditors.PanelControl pnlEnabledTab6;
         private DevExpress.XtraEditors.CheckEdit chkModalitaCompatibile;
@@ -1496,7 +1495,7 @@ namespace Praticus.UserControls
         private DevExpress.XtraEditors.ComboBoxEdit cmbTipoApparecchioDestinato;
         private DevExpress.XtraEditors.LabelControl lblApparecchio;
         private DevExpress.XtraTab.XtraTabPage tabSezione1;
-        private PanelControlEx panelControlEx2;
+        private App.Panels.TitledPanel panelControlEx2;
         private Praticus.UserControls.Materiali.CtrlInformazioniRelazioneTipologicaMateriali ctrlInformazioniRelazioneTipologicaMateriali;
         private DevExpress.XtraEditors.LabelControl labelControl4;
         private DevExpress.XtraEditors.TextEdit txtDescrizioneAltro;
