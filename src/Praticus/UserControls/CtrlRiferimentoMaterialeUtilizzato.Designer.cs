@@ -1,4 +1,3 @@
-using PanelTitolato = App.Panels.TitledPanel;
 namespace Praticus.UserControls
 {
     partial class CtrlRiferimentoMaterialeUtilizzato
@@ -20,7 +19,7 @@ namespace Praticus.UserControls
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.pnlSceltaMateriale = new PanelTitolato(this.components);
+            this.pnlSceltaMateriale = new App.Panels.TitledPanel(this.components);
             this.lblMaterialeScelto = new DevExpress.XtraEditors.LabelControl();
             this.searchLookUpMateriali = new DevExpress.XtraEditors.SearchLookUpEdit();
             this.searchLookUpMaterialiView = new DevExpress.XtraGrid.Views.Grid.GridView();
@@ -447,7 +446,7 @@ namespace Praticus.UserControls
             this.ResumeLayout(false);
         }
 
-        private PanelTitolato pnlSceltaMateriale;
+        private App.Panels.TitledPanel pnlSceltaMateriale;
         private DevExpress.XtraEditors.LabelControl lblMaterialeScelto;
         private DevExpress.XtraEditors.SearchLookUpEdit searchLookUpMateriali;
         private DevExpress.XtraGrid.Views.Grid.GridView searchLookUpMaterialiView;
