@@ -1,4 +1,3 @@
-using TitledPanelControl = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls
 {
@@ -21,7 +20,7 @@ namespace Praticus.UserControls
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.pnlMaterialePratica = new TitledPanelControl(this.components);
+            this.pnlMaterialePratica = new App.Panels.TitledPanel(this.components);
             this.pnlDiametro = new DevExpress.XtraEditors.PanelControl();
             this.seLunghezza = new DevExpress.XtraEditors.SpinEdit();
             this.lblLunghezza = new DevExpress.XtraEditors.LabelControl();
@@ -38,7 +37,7 @@ namespace Praticus.UserControls
             this.labelControl8 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl9 = new DevExpress.XtraEditors.LabelControl();
             this.ctrlRiferimentoMaterialeUtilizzatoElettrico = new CtrlRiferimentoMaterialeUtilizzatoElettrico();
-            this.pnlSceltaMateriale = new TitledPanelControl(this.components);
+            this.pnlSceltaMateriale = new App.Panels.TitledPanel(this.components);
             this.lblMaterialeScelto = new DevExpress.XtraEditors.LabelControl();
             this.searchLookUpMateriali = new DevExpress.XtraEditors.SearchLookUpEdit();
             this.searchLookUpMaterialiView = new DevExpress.XtraGrid.Views.Grid.GridView();
@@ -685,14 +684,14 @@ namespace Praticus.UserControls
 
         #endregion
 
-        private TitledPanelControl pnlMaterialePratica;
+        private App.Panels.TitledPanel pnlMaterialePratica;
         private DevExpress.XtraEditors.LabelControl labelControl8;
         private DevExpress.XtraEditors.LabelControl labelControl9;
         private DevExpress.XtraEditors.LabelControl labelControl10;
         private DevExpress.XtraEditors.TextEdit txtSigla;
         private DevExpress.XtraEditors.ComboBoxEdit cmbUbicazione;
         private DevExpress.XtraEditors.ComboBoxEdit cmbTipoPosa;
-        private TitledPanelControl pnlSceltaMateriale;
+        private App.Panels.TitledPanel pnlSceltaMateriale;
         private DevExpress.XtraEditors.LabelControl lblMaterialeScelto;
         private DevExpress.XtraEditors.SearchLookUpEdit searchLookUpMateriali;
         private DevExpress.XtraGrid.Views.Grid.GridView searchLookUpMaterialiView;
