@@ -1,5 +1,4 @@
 using StyleLabelStandard = A.StandardLabelStyleController;
-using CommonPanelControl = App.Panels.TitledPanel;
 namespace Praticus.UserControls
 {
     public class CtrlStampaDocumento : CtrlStampaBase
@@ -15,7 +14,7 @@ namespace Praticus.UserControls
         private DevExpress.XtraEditors.StyleController styleRequisito = new DevExpress.XtraEditors.StyleController();
         private DevExpress.XtraEditors.LabelControl lblAzione;
         private DevExpress.XtraEditors.SimpleButton btnComponi;
-        private CommonPanelControl panelControl1;
+        private App.Panels.TitledPanel panelControl1;
         private DevExpress.XtraEditors.LabelControl lblAltroModello;
         private DevExpress.XtraEditors.SimpleButton btnCambiaModello;
         private DevExpress.XtraEditors.SimpleButton btnReimpostaModello;
@@ -136,7 +135,7 @@ namespace Praticus.UserControls
             this.components = new System.ComponentModel.Container();
             DevExpress.Utils.SuperToolTip superToolTip1 = new DevExpress.Utils.SuperToolTip();
             DevExpress.Utils.ToolTipItem toolTipItem1 = new DevExpress.Utils.ToolTipItem();
-            this.panelControl1 = new CommonPanelControl(this.components);
+            this.panelControl1 = new App.Panels.TitledPanel(this.components);
             this.lblReimpostaModello = new DevExpress.XtraEditors.LabelControl();
             this.styleLabelStandard1 = new StyleLabelStandard();
             this.lblAltroModello = new DevExpress.XtraEditors.LabelControl();
