@@ -16,7 +16,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using PanelTitolo = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls
 {
@@ -28,7 +27,7 @@ namespace Praticus.UserControls
 
 		private ToolTipController toolTipController1;
 
-		private PanelTitolo pnlContenitore;
+		private App.Panels.TitledPanel pnlContenitore;
 
 		private GridControl gridCtrlStampe;
 
@@ -369,7 +368,7 @@ namespace Praticus.UserControls
             this.btnGenera = new DevExpress.XtraEditors.SimpleButton();
             this.toolTipController1 = new DevExpress.Utils.ToolTipController(this.components);
             this.btnAnnullaStampe = new DevExpress.XtraEditors.SimpleButton();
-            this.pnlContenitore = new PanelTitolo(this.components);
+            this.pnlContenitore = new App.Panels.TitledPanel(this.components);
             this.btnAnnullaStampaCorrente = new DevExpress.XtraEditors.SimpleButton();
             this.btnApriDocumentoCorrente = new DevExpress.XtraEditors.SimpleButton();
             this.btnGeneraDocCorrente = new DevExpress.XtraEditors.SimpleButton();
