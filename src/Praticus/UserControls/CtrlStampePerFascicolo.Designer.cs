@@ -1,4 +1,3 @@
-using PanelControlEx = App.Panels.TitledPanel;
 namespace Praticus.UserControls
 {
     partial class CtrlStampePerFascicolo
@@ -24,9 +23,9 @@ namespace Praticus.UserControls
             this.repSelezionato = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
             this.repIsGenerata = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
             this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
-            this.pnlContent = new PanelControlEx(this.components);
+            this.pnlContent = new App.Panels.TitledPanel(this.components);
             this.chkEsportaPdfA = new DevExpress.XtraEditors.CheckEdit();
-            this.pnlContentBis = new PanelControlEx(this.components);
+            this.pnlContentBis = new App.Panels.TitledPanel(this.components);
             this.gridCtrlTavoleEQuadri = new DevExpress.XtraGrid.GridControl();
             this.gridViewTavoleEQuadri = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -35,7 +34,7 @@ namespace Praticus.UserControls
             this.repositoryItemCheckEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
             this.btnDeselezionaTuttiAllegatiGrafici = new DevExpress.XtraEditors.SimpleButton();
             this.btnSelezionaTuttiAllegatiGrafici = new DevExpress.XtraEditors.SimpleButton();
-            this.panelControlEx1 = new PanelControlEx(this.components);
+            this.panelControlEx1 = new App.Panels.TitledPanel(this.components);
             this.gridCtrlAllegati = new DevExpress.XtraGrid.GridControl();
             this.gridViewAllegati = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -572,9 +571,9 @@ namespace Praticus.UserControls
         private DevExpress.XtraGrid.Columns.GridColumn colDescrizione;
         private System.Windows.Forms.SaveFileDialog saveFileDialog1;
         private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repSelezionato;
-        private PanelControlEx pnlContent;
+        private App.Panels.TitledPanel pnlContent;
         private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repIsGenerata;
-        private PanelControlEx pnlContentBis;
+        private App.Panels.TitledPanel pnlContentBis;
         private DevExpress.XtraGrid.GridControl gridCtrlTavoleEQuadri;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewTavoleEQuadri;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
@@ -583,7 +582,7 @@ namespace Praticus.UserControls
         private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit2;
         private DevExpress.XtraEditors.SimpleButton btnDeselezionaTuttiAllegatiGrafici;
         private DevExpress.XtraEditors.SimpleButton btnSelezionaTuttiAllegatiGrafici;
-        private PanelControlEx panelControlEx1;
+        private App.Panels.TitledPanel panelControlEx1;
         private DevExpress.XtraGrid.GridControl gridCtrlAllegati;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewAllegati;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn3;
