@@ -1,4 +1,3 @@
-using StyleLabelStandard = A.StandardLabelStyleController;
 
 namespace Praticus.UserControls
 {
@@ -16,7 +15,7 @@ namespace Praticus.UserControls
         private DevExpress.XtraEditors.LabelControl lblemailTexto;
         private DevExpress.XtraEditors.LabelControl lblIndirizzoWebTesto;
         private DevExpress.XtraEditors.LabelControl lblIndicazioniModulo;
-        private StyleLabelStandard styleLabelStandard1;
+        private A.StandardLabelStyleController styleLabelStandard1;
 
         private System.ComponentModel.IContainer components = null;
 
@@ -43,7 +42,7 @@ namespace Praticus.UserControls
             this.lblemailTexto = new DevExpress.XtraEditors.LabelControl();
             this.lblIndirizzoWebTesto = new DevExpress.XtraEditors.LabelControl();
             this.lblIndicazioniModulo = new DevExpress.XtraEditors.LabelControl();
-            this.styleLabelStandard1 = new StyleLabelStandard();
+            this.styleLabelStandard1 = new A.StandardLabelStyleController();
             ((System.ComponentModel.ISupportInitialize)(this.pnlMain)).BeginInit();
             this.pnlMain.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.hleEmail.Properties)).BeginInit();
