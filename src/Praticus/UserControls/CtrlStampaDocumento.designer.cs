@@ -1,4 +1,3 @@
-using StyleLabelStandard = A.StandardLabelStyleController;
 namespace Praticus.UserControls
 {
     public class CtrlStampaDocumento : CtrlStampaBase
@@ -19,7 +18,7 @@ namespace Praticus.UserControls
         private DevExpress.XtraEditors.SimpleButton btnCambiaModello;
         private DevExpress.XtraEditors.SimpleButton btnReimpostaModello;
         private DevExpress.XtraEditors.LabelControl lblReimpostaModello;
-        private StyleLabelStandard styleLabelStandard1;
+        private A.StandardLabelStyleController styleLabelStandard1;
 
         /// <summary>
         /// Required designer variable.
@@ -137,7 +136,7 @@ namespace Praticus.UserControls
             DevExpress.Utils.ToolTipItem toolTipItem1 = new DevExpress.Utils.ToolTipItem();
             this.panelControl1 = new App.Panels.TitledPanel(this.components);
             this.lblReimpostaModello = new DevExpress.XtraEditors.LabelControl();
-            this.styleLabelStandard1 = new StyleLabelStandard();
+            this.styleLabelStandard1 = new A.StandardLabelStyleController();
             this.lblAltroModello = new DevExpress.XtraEditors.LabelControl();
             this.btnCambiaModello = new DevExpress.XtraEditors.SimpleButton();
             this.lblAzione = new DevExpress.XtraEditors.LabelControl();
