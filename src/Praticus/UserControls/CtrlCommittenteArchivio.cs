@@ -223,7 +223,7 @@ namespace Praticus.UserControls
         {
             // Index 0 is a person with first and last name; 1 and 2 use Nome alone for the
             // business or body name. With no selection (-1) the layout is left unchanged.
-            if (cmbTipoCommittente.SelectedIndex == 0)
+            if (cmbTipoCommittente.SelectedIndex == (int)TipoCommittente.PERSONA)
             {
                 lblNomeCommittente.Text = "Nome";
                 lblCognomeCommittente.Visible = true;
@@ -232,7 +232,7 @@ namespace Praticus.UserControls
                 txtCognome.Visible = true;
                 txtNome.ToolTip = "Nome";
             }
-            else if (cmbTipoCommittente.SelectedIndex == 1)
+            else if (cmbTipoCommittente.SelectedIndex == (int)TipoCommittente.DITTA)
             {
                 lblCognomeCommittente.Text = "Cognome";
                 lblNomeCommittente.Text = "Ragione sociale";
@@ -244,7 +244,7 @@ namespace Praticus.UserControls
                 txtCognome.Text = string.Empty;
                 txtNome.ToolTip = "Ragione sociale";
             }
-            else if (cmbTipoCommittente.SelectedIndex == 2)
+            else if (cmbTipoCommittente.SelectedIndex == (int)TipoCommittente.ENTE)
             {
                 lblCognomeCommittente.Text = "Cognome";
                 lblNomeCommittente.Text = "Denominazione";

@@ -170,9 +170,9 @@ namespace Praticus.UserControls
         {
             // Index 0 requires a surname, while indexes 1 and 2 require only the name field; any
             // other index passes straight to the save prompt.
-            if ((cmbTipoCommittente.SelectedIndex == 0 && string.IsNullOrEmpty(txtCognome.Text)) ||
-                (cmbTipoCommittente.SelectedIndex == 1 && string.IsNullOrEmpty(txtNome.Text)) ||
-                (cmbTipoCommittente.SelectedIndex == 2 && string.IsNullOrEmpty(txtNome.Text)))
+            if ((cmbTipoCommittente.SelectedIndex == (int)Common.Enums.TipoCommittente.PERSONA && string.IsNullOrEmpty(txtCognome.Text)) ||
+                (cmbTipoCommittente.SelectedIndex == (int)Common.Enums.TipoCommittente.DITTA && string.IsNullOrEmpty(txtNome.Text)) ||
+                (cmbTipoCommittente.SelectedIndex == (int)Common.Enums.TipoCommittente.ENTE && string.IsNullOrEmpty(txtNome.Text)))
             {
                 Praticus.Global.Core.ManageMessage.Warning("Prima di salvare il committente in archivio, è necessario compilare la sezione di dati anagrafici.", false);
             }

@@ -139,7 +139,7 @@ namespace Praticus.UserControls {
         /// of the first item is overwritten rather than replaced.
         /// </summary>
         private void ConfiguraLayoutPerTipoCommittente() {
-            if (cmbTipoCommittente.SelectedIndex == 0) {
+            if (cmbTipoCommittente.SelectedIndex == (int)TipoCommittente.PERSONA) {
                 lblNomeCommittente.Text = "Nome";
                 lblCognomeCommittente.Text = "Cognome";
                 lblCognomeCommittente.Visible = true;
@@ -152,7 +152,7 @@ namespace Praticus.UserControls {
                 // add extra items.
                 txtCognome.SuperTip = CreateSuperTip("Cognome");
                 txtCognome.ToolTip = "Cognome";
-            } else if (cmbTipoCommittente.SelectedIndex == 1) {
+            } else if (cmbTipoCommittente.SelectedIndex == (int)TipoCommittente.DITTA) {
                 lblCognomeCommittente.Text = "Cognome";
                 lblNomeCommittente.Text = "Ragione sociale";
                 txtCognome.Properties.ReadOnly = false;
@@ -166,7 +166,7 @@ namespace Praticus.UserControls {
                 txtNome.ToolTip = "Ragione sociale";
                 txtCognome.SuperTip = CreateSuperTip("Cognome");
                 txtCognome.ToolTip = "Cognome";
-            } else if (cmbTipoCommittente.SelectedIndex == 2) {
+            } else if (cmbTipoCommittente.SelectedIndex == (int)TipoCommittente.ENTE) {
                 lblCognomeCommittente.Text = "Codice Ente";
                 lblNomeCommittente.Text = "Denominazione";
                 txtCognome.Properties.ReadOnly = false;
@@ -197,7 +197,7 @@ namespace Praticus.UserControls {
         /// </summary>
         private void ConfiguraLayoutPerTipoProprietario() {
 
-            if (cmbTipoProprietario.SelectedIndex == 0) {
+            if (cmbTipoProprietario.SelectedIndex == (int)TipoCommittente.PERSONA) {
                 lblNomeProprietario.Text = "Nome";
                 lblCognomeProprietario.Text = "Cognome";
                 lblCognomeProprietario.Visible = true;
@@ -208,7 +208,7 @@ namespace Praticus.UserControls {
                 txtNomeProprietario.ToolTip = "Nome";
                 txtCognomeProprietario.SuperTip = CreateSuperTip("Cognome");
                 txtCognomeProprietario.ToolTip = "Cognome";
-            } else if (cmbTipoProprietario.SelectedIndex == 1) {
+            } else if (cmbTipoProprietario.SelectedIndex == (int)TipoCommittente.DITTA) {
                 lblNomeProprietario.Text = "Ragione sociale";
                 lblCognomeProprietario.Text = "Cognome";
                 lblCognomeProprietario.Visible = false;
@@ -221,7 +221,7 @@ namespace Praticus.UserControls {
                 txtNomeProprietario.ToolTip = "Ragione sociale";
                 txtCognomeProprietario.SuperTip = CreateSuperTip("Cognome");
                 txtCognomeProprietario.ToolTip = "Cognome";
-            } else if (cmbTipoProprietario.SelectedIndex == 2) {
+            } else if (cmbTipoProprietario.SelectedIndex == (int)TipoCommittente.ENTE) {
                 lblNomeProprietario.Text = "Denominazione";
                 lblCognomeProprietario.Text = "Codice Ente";
                 lblCognomeProprietario.Visible = true;
