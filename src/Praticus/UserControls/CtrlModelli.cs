@@ -112,7 +112,7 @@ namespace Praticus.UserControls
                 // GetSelectedRows returns visible row handles, so GetRow maps the handle back to
                 // the bound StampaDocumento; only the first selected row is used, and the cast
                 // yields null when the row is of another type.
-                StampaDocumento retVal = ((GridView)this.gridViewStampe).GetRow(vet[0]) as StampaDocumento;
+                StampaDocumento retVal = this.gridViewStampe.GetRow(vet[0]) as StampaDocumento;
 
                 return retVal;
             }
