@@ -11,9 +11,9 @@ namespace Praticus.UserControls
         /// </summary>
         public event Praticus.Event.GruppoPerReplicaSelectedTabEventHandler GruppoPerReplicaSelectedTabEvent
         {
-            // The public event forwards subscriptions to the qn field.
-            add { this.qn += value; }
-            remove { this.qn -= value; }
+            // The public event forwards subscriptions to the gruppoPerReplicaSelectedTabEvent field.
+            add { this.gruppoPerReplicaSelectedTabEvent += value; }
+            remove { this.gruppoPerReplicaSelectedTabEvent -= value; }
         }
 
         /// <summary>

@@ -110,7 +110,7 @@ namespace Praticus.UserControls
 
                             // This delegate is built once, together with the header, and it
                             // targets that same header instance.
-                            qn = new GruppoPerReplicaSelectedTabEventHandler(ctrlIntestazionePagine.SelectedTabChangedEvent);
+                            gruppoPerReplicaSelectedTabEvent = new GruppoPerReplicaSelectedTabEventHandler(ctrlIntestazionePagine.SelectedTabChangedEvent);
                         }
 
                         ctrlIntestazionePagine.SetData(this.docManager);

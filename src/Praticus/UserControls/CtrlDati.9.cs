@@ -647,7 +647,7 @@ public partial class CtrlDati : UserControl
     private void xtraTabControl_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
     {
         // Reports the selected tab's caption, or an empty string when no page is selected.
-        qn?.Invoke(this, new GruppoPerReplicaSelectedTabEventArgs(e.Page != null ? e.Page.Text : ""));
+        gruppoPerReplicaSelectedTabEvent?.Invoke(this, new GruppoPerReplicaSelectedTabEventArgs(e.Page != null ? e.Page.Text : ""));
     }
 
     protected override void Dispose(bool disposing)

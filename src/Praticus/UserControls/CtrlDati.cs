@@ -144,7 +144,7 @@ namespace Praticus.UserControls {
         #endregion
 
         private DocManager docManager = null;
-        private GruppoPerReplicaSelectedTabEventHandler qn;
+        private GruppoPerReplicaSelectedTabEventHandler gruppoPerReplicaSelectedTabEvent;
         /// <summary>
         /// Input-section controls created for the categories; categoriaAttiva refers to the one
         /// currently shown, or null when none is shown.
