@@ -47,7 +47,7 @@ namespace Praticus.UserControls
             this.ctrlDatiGenerali.Visible = true;
             // Reports the document as not modified once loading is done, before events are
             // unfrozen again.
-            this.OnModifiedData(new A.c5fa8a83bea44037b85ca072f1a24fda0(false));
+            this.OnModifiedData(new Praticus.Event.ModifiedDataEventArgs(false));
             // Unfreeze only after the initial state is published; anything raised from here on is
             // treated as a real change.
             this.docManager.Documento.GetEventFactory().FreezeAction = Praticus.Biz.EventFactory.ActionState.NOT_FROZEN;
@@ -63,7 +63,7 @@ namespace Praticus.UserControls
         {
             // The template RTF editor is built in code, with a white background and only the
             // toolbar and the insert-variable button enabled.
-            this.ctrlTEModelloRTF = new A.c6f2c0860f49e5720d95e6cf032914d0d() { BackColor = System.Drawing.Color.White };
+            this.ctrlTEModelloRTF = new CtrlTEModelloRTF() { BackColor = System.Drawing.Color.White };
             this.ctrlTEModelloRTF.ColorCellManager = null;
             this.ctrlTEModelloRTF.Cursor = System.Windows.Forms.Cursors.Default;
             this.ctrlTEModelloRTF.Dock = System.Windows.Forms.DockStyle.Fill;
