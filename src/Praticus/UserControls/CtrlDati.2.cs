@@ -92,7 +92,7 @@ namespace Praticus.UserControls
             this.ctrlTEModelloRTF.Visible = true;
 
             // Variable insertions from the template editor are handled by this control.
-            this.ctrlTEModelloRTF.InserisciVariabileEvent += new A.ccaeed95ebedbda488ccdc413853de2eb(this.CtrlTEModelloRTF_InserisciVariabileEvent);
+            this.ctrlTEModelloRTF.InserisciVariabileEvent += new EventHandler(this.CtrlTEModelloRTF_InserisciVariabileEvent);
         }
 
         /// <summary>

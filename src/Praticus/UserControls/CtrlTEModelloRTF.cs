@@ -9,7 +9,7 @@ namespace Praticus.UserControls
     /// </summary>
     public class CtrlTEModelloRTF : DocumentEditor.CtrlTextEditor
     {
-        public event A.ccaeed95ebedbda488ccdc413853de2eb InserisciVariabileEvent;
+        public event EventHandler InserisciVariabileEvent;
 
         protected override void insertVariableItem_ItemClick(object sender, EventArgs e)
         {
