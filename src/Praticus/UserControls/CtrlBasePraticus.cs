@@ -13,7 +13,7 @@ namespace Praticus.UserControls
     /// <summary>
     /// Summary description for CtrlBasePraticus.
     /// </summary>
-    public class CtrlBasePraticus : A.c58991f59bd071cf698c748579feb2e3b, ICommit
+    public class CtrlBasePraticus : CtrlBaseADFPraticus, ICommit
     {
         #region Variabili
         protected FrmHelpNormativo frmRifCorrente = null;

@@ -100,9 +100,9 @@ namespace Praticus.UserControls
         /// </summary>
         public void CommmitDatiControllo()
         {
-            A.c58991f59bd071cf698c748579feb2e3b ctrlDatiInput;
+            CtrlBasePraticus ctrlDatiInput;
 
-            ctrlDatiInput = this.currentControl as A.c58991f59bd071cf698c748579feb2e3b;
+            ctrlDatiInput = this.currentControl as CtrlBasePraticus;
             if (ctrlDatiInput != null)
             {
                 // Commit only if validation passes. Commit() below commits without validating.
@@ -118,7 +118,7 @@ namespace Praticus.UserControls
         {
             // Commits the current input control without validating. It does nothing if the current
             // control is not an input control.
-            if (this.currentControl != null && this.currentControl is A.c58991f59bd071cf698c748579feb2e3b ctrlDatiInput)
+            if (this.currentControl != null && this.currentControl is CtrlBasePraticus ctrlDatiInput)
                 ctrlDatiInput.Commit();
         }
 
@@ -675,7 +675,7 @@ namespace Praticus.UserControls
                     // control then gets the updated list.
                     this.tvDocumento.SelectedNode = nodoModuliA12;
 
-                    ((A.c58991f59bd071cf698c748579feb2e3b)this.currentControl).SetData(impianto.ModuliA12);
+                    ((CtrlBasePraticus)this.currentControl).SetData(impianto.ModuliA12);
                 }
             }
         }
@@ -708,7 +708,7 @@ namespace Praticus.UserControls
 
                     this.tvDocumento.SelectedNode = nodoModuliB12;
 
-                    ((A.c58991f59bd071cf698c748579feb2e3b)this.currentControl).SetData(impianto.ModuliB12);
+                    ((CtrlBasePraticus)this.currentControl).SetData(impianto.ModuliB12);
                 }
             }
         }
@@ -740,7 +740,7 @@ namespace Praticus.UserControls
 
                     this.tvDocumento.SelectedNode = nodoRapportiRTV;
 
-                    ((A.c58991f59bd071cf698c748579feb2e3b)this.currentControl).SetData(impianto.RapportiRTV);
+                    ((CtrlBasePraticus)this.currentControl).SetData(impianto.RapportiRTV);
                 }
             }
         }
