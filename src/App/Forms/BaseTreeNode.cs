@@ -7,7 +7,7 @@ namespace App.Forms
     /// Tree node that carries a data item and can keep its label in step with that item's
     /// NameLabel.
     /// </summary>
-    public sealed class BaseTreeNode : A.cd0f593c0dc6a0b478334358277eed41f
+    public sealed class BaseTreeNode : Praticus.UserControls.BaseNode
     {
         private object _Data;
         private bool _ChangeText;

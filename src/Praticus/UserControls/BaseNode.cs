@@ -40,13 +40,3 @@ namespace Praticus.UserControls
         }
     }
 }
-
-namespace A
-{
-    /// <summary>
-    /// The document-tree node under its hashed name, used by CtrlDati: a BaseNode; App.Forms.BaseTreeNode derives from it.
-    /// </summary>
-    public class cd0f593c0dc6a0b478334358277eed41f : Praticus.UserControls.BaseNode
-    {
-    }
-}

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using App.Forms;
 
 namespace Praticus.UserControls
 {
@@ -133,14 +134,14 @@ namespace Praticus.UserControls
             // normal node-change logic. It is reattached once the target node is selected.
             this.tvDocumento.AfterSelect -= this.tvDocumento_AfterSelect;
 
-            A.cd0f593c0dc6a0b478334358277eed41f nodo = null;
+            BaseTreeNode nodo = null;
             if(dato.CertificazioneImpianto is Praticus.Common.CertificazioneImpianto)
             {
-                foreach (A.cd0f593c0dc6a0b478334358277eed41f nodoCertificazione in this.nodeImpianti.Nodes)
+                foreach (BaseTreeNode nodoCertificazione in this.nodeImpianti.Nodes)
                 {
                     if(nodoCertificazione.Data == dato.CertificazioneImpianto)
                     {
-                        foreach (A.cd0f593c0dc6a0b478334358277eed41f nodoCategoria in nodoCertificazione.Nodes)
+                        foreach (BaseTreeNode nodoCategoria in nodoCertificazione.Nodes)
                         {
                             if (nodoCategoria.Data == dato.Categoria)
                             {
@@ -204,8 +205,8 @@ namespace Praticus.UserControls
 
                 // The drawings group node is searched across the whole tree, and the new node is
                 // appended under it.
-                A.cd0f593c0dc6a0b478334358277eed41f nodoTavole = treeViewManager.FindNode(impianto.AllegatiETavole.Tavole, this.tvDocumento.Nodes);
-                A.cd0f593c0dc6a0b478334358277eed41f nodoTavola = treeViewManager.AddNode(nodoTavole, tavola);
+                BaseTreeNode nodoTavole = treeViewManager.FindNode(impianto.AllegatiETavole.Tavole, this.tvDocumento.Nodes);
+                BaseTreeNode nodoTavola = treeViewManager.AddNode(nodoTavole, tavola);
                 if (focusOn)
                     this.FocusNode(nodoTavola);
             }
@@ -587,10 +588,10 @@ namespace Praticus.UserControls
             
             // The installation node is found first, so the boards group is searched only within
             // that installation.
-            A.cd0f593c0dc6a0b478334358277eed41f nodoCertificazione = treeViewManager.FindNode(GetCertificazionePadre(this.tvDocumento.SelectedNode), this.tvDocumento.Nodes);
-            A.cd0f593c0dc6a0b478334358277eed41f nodoQuadri = treeViewManager.FindNode(impianto.Quadri, nodoCertificazione.Nodes);
-            A.cd0f593c0dc6a0b478334358277eed41f nodoQuadro = treeViewManager.AddNode(nodoQuadri, quadro);
-            A.cd0f593c0dc6a0b478334358277eed41f nodoConformita = treeViewManager.AddNode(nodoQuadro, conformita);
+            BaseTreeNode nodoCertificazione = treeViewManager.FindNode(GetCertificazionePadre(this.tvDocumento.SelectedNode), this.tvDocumento.Nodes);
+            BaseTreeNode nodoQuadri = treeViewManager.FindNode(impianto.Quadri, nodoCertificazione.Nodes);
+            BaseTreeNode nodoQuadro = treeViewManager.AddNode(nodoQuadri, quadro);
+            BaseTreeNode nodoConformita = treeViewManager.AddNode(nodoQuadro, conformita);
 
             if (focusOn)
                 this.FocusNode(nodoQuadro);
@@ -601,7 +602,7 @@ namespace Praticus.UserControls
         /// </summary>
         public void EliminaNodo()
         {
-            A.cd0f593c0dc6a0b478334358277eed41f nodo = this.tvDocumento.SelectedNode as A.cd0f593c0dc6a0b478334358277eed41f;
+            BaseTreeNode nodo = this.tvDocumento.SelectedNode as BaseTreeNode;
 
             if (nodo.Data is Praticus.Common.CertificazioneImpianto)
             {
@@ -650,14 +651,14 @@ namespace Praticus.UserControls
         {
             if (Praticus.Global.Core.ManageMessage.Question("Eliminare il modulo selezionato?", false) == DialogResult.Yes)
             {
-                 Praticus.Common.Termoidraulico.ModuloA12 moduloA12 = ((A.cd0f593c0dc6a0b478334358277eed41f)this.tvDocumento.SelectedNode).Data as Praticus.Common.Termoidraulico.ModuloA12;
+                 Praticus.Common.Termoidraulico.ModuloA12 moduloA12 = ((BaseTreeNode)this.tvDocumento.SelectedNode).Data as Praticus.Common.Termoidraulico.ModuloA12;
 
                 if (moduloA12 != null)
                 {
                     Praticus.Common.Termoidraulico.CertificazioneImpiantoTermoidraulico impianto = this.GetCertificazionePadre(this.tvDocumento.SelectedNode) as Praticus.Common.Termoidraulico.CertificazioneImpiantoTermoidraulico;
                     // The modules group node is located before removal, so it can be selected
                     // afterwards.
-                    A.cd0f593c0dc6a0b478334358277eed41f nodoModuliA12 = treeViewManager.FindNode(impianto.ModuliA12, this.tvDocumento.Nodes);
+                    BaseTreeNode nodoModuliA12 = treeViewManager.FindNode(impianto.ModuliA12, this.tvDocumento.Nodes);
 
                     //Elimino il modulo dai dati generali
                     bool moduloA12Eliminato = impianto.ModuliA12.Remove(moduloA12);
@@ -687,14 +688,14 @@ namespace Praticus.UserControls
         {
             if (Praticus.Global.Core.ManageMessage.Question("Eliminare il modulo selezionato?", false) == DialogResult.Yes)
             {
-                 Praticus.Common.Termoidraulico.ModuloB12 moduloB12 = ((A.cd0f593c0dc6a0b478334358277eed41f)this.tvDocumento.SelectedNode).Data as Praticus.Common.Termoidraulico.ModuloB12;
+                 Praticus.Common.Termoidraulico.ModuloB12 moduloB12 = ((BaseTreeNode)this.tvDocumento.SelectedNode).Data as Praticus.Common.Termoidraulico.ModuloB12;
 
                 if (moduloB12 != null)
                 {
                     Praticus.Common.Termoidraulico.CertificazioneImpiantoTermoidraulico impianto = this.GetCertificazionePadre(this.tvDocumento.SelectedNode) as Praticus.Common.Termoidraulico.CertificazioneImpiantoTermoidraulico;
                     // Same sequence as for module A.1.2: find the group, remove the data, remove
                     // the node, select the group and refresh the list.
-                    A.cd0f593c0dc6a0b478334358277eed41f nodoModuliB12 = treeViewManager.FindNode(impianto.ModuliB12, this.tvDocumento.Nodes);
+                    BaseTreeNode nodoModuliB12 = treeViewManager.FindNode(impianto.ModuliB12, this.tvDocumento.Nodes);
 
                     //Elimino il modulo dai dati generali
                     bool moduloB12Eliminato = impianto.ModuliB12.Remove(moduloB12);
@@ -720,13 +721,13 @@ namespace Praticus.UserControls
         {
             if (Praticus.Global.Core.ManageMessage.Question("Eliminare il rapporto selezionato?", false) == DialogResult.Yes)
             {
-                Praticus.Common.Termoidraulico.RTV.RapportoTecnicoVerifica rapporto = ((A.cd0f593c0dc6a0b478334358277eed41f)this.tvDocumento.SelectedNode).Data as Praticus.Common.Termoidraulico.RTV.RapportoTecnicoVerifica;
+                Praticus.Common.Termoidraulico.RTV.RapportoTecnicoVerifica rapporto = ((BaseTreeNode)this.tvDocumento.SelectedNode).Data as Praticus.Common.Termoidraulico.RTV.RapportoTecnicoVerifica;
 
                 if (rapporto != null)
                 {
                     Praticus.Common.Termoidraulico.CertificazioneImpiantoTermoidraulico impianto = this.GetCertificazionePadre(this.tvDocumento.SelectedNode) as Praticus.Common.Termoidraulico.CertificazioneImpiantoTermoidraulico;
                     // Same sequence for technical verification reports.
-                    A.cd0f593c0dc6a0b478334358277eed41f nodoRapportiRTV = treeViewManager.FindNode(impianto.RapportiRTV, this.tvDocumento.Nodes);
+                    BaseTreeNode nodoRapportiRTV = treeViewManager.FindNode(impianto.RapportiRTV, this.tvDocumento.Nodes);
 
                     //Elimino il rapporto dai dati generali
                     bool rapportoEliminato = impianto.RapportiRTV.Remove(rapporto);
@@ -752,7 +753,7 @@ namespace Praticus.UserControls
         {
             if (Praticus.Global.Core.ManageMessage.Question("Eliminare la trasmissione INAIL selezionata?", false) == DialogResult.Yes)
             {
-                 Praticus.Common.Elettrico.TrasmissioneINAIL462 trasmissioneINAIL = ((A.cd0f593c0dc6a0b478334358277eed41f)this.tvDocumento.SelectedNode).Data as Praticus.Common.Elettrico.TrasmissioneINAIL462;
+                 Praticus.Common.Elettrico.TrasmissioneINAIL462 trasmissioneINAIL = ((BaseTreeNode)this.tvDocumento.SelectedNode).Data as Praticus.Common.Elettrico.TrasmissioneINAIL462;
 
                 if (trasmissioneINAIL != null)
                 {
