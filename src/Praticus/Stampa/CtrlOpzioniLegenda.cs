@@ -8,7 +8,7 @@ using DevExpress.XtraEditors;
 using A;
 
 namespace Praticus.Stampa {
-  public class CtrlOpzioniLegenda : c38369ef3cab99916b164c5fd7809ede3 {
+  public class CtrlOpzioniLegenda : XtraControl {
     /// <summary>
     /// Set on the first user edit and never cleared by this panel.
     /// </summary>

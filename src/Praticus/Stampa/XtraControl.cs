@@ -17,9 +17,4 @@ namespace Praticus.Stampa
     public class XtraUserControlBase : XtraControl
     {
     }
-
-    /// <summary>The same base, under the name CtrlOpzioniLegenda uses.</summary>
-    public class c38369ef3cab99916b164c5fd7809ede3 : XtraControl
-    {
-    }
 }
