@@ -79,7 +79,7 @@ namespace Solrozo.Stampa.RTF
 
 			Utility.ShowTicksDebug("CICLO SOSTITUZIONE VARIABILI - PRE");
 			// variabile inserita dall'utente
-			ReplaceVariables(buffer1, CHR_SHARP, (int)this.maxCharVar, OnReplaceStr, true);
+			ReplaceVariables(buffer1, CHR_SHARP, this.maxCharVar, OnReplaceStr, true);
 			Utility.ShowTicksDebug("CICLO SOSTITUZIONE VARIABILI - POST");
 
 			//riordino la tabella interna dei colori in modo ordinato
@@ -99,7 +99,7 @@ namespace Solrozo.Stampa.RTF
 			this.listaBlocchi.AddRange(ll);
 
 			// variabile inserita dall'utente 
-			ReplaceVariables(sbWork, CHR_SHARP, (int)this.maxCharVar, OnReplaceStr, true);
+			ReplaceVariables(sbWork, CHR_SHARP, this.maxCharVar, OnReplaceStr, true);
 
 			SendComposizioneChanged = OldSend;
 			return sbWork;
