@@ -122,7 +122,7 @@ namespace Solrozo.Stampa.RTF
 		{
 			this.dataStack.Push(oggettoSorgenteDati);
 			StringBuilder sb = ComponiBlocco(variable);
-			object obj = this.dataStack.Pop();
+			this.dataStack.Pop();
 			return sb;
 		}
 
