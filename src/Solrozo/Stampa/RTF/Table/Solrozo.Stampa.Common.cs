@@ -170,8 +170,7 @@ namespace Solrozo.Stampa.RTF.Table
 		{
 			get
 			{
-				Solrozo.Stampa.RTF.Table.PrintingAppearance aspettoStampa = new Solrozo.Stampa.RTF.Table.PrintingAppearance();
-				return aspettoStampa;
+				return new Solrozo.Stampa.RTF.Table.PrintingAppearance();
 			}
 		}
 
