@@ -1091,15 +1091,15 @@ namespace App.Archivi
             // External documents from the combo are used as chosen; others are matched by Nome
             // against the fresh document list, and no match falls back to the all-archives
             // document.
-            if (((Document)((BaseEdit)CmbOrigineDati).EditValue).TipoDocumento
+            if (((Document)CmbOrigineDati.EditValue).TipoDocumento
                 == DocumentType.Esterno)
             {
-                currentArchiveDocument = ((BaseEdit)CmbOrigineDati).EditValue as Document; 
+                currentArchiveDocument = CmbOrigineDati.EditValue as Document; 
             }
             else
             {
                 currentArchiveDocument = documentoList.
-                    Where(i => i.Nome == ((Document)((BaseEdit)CmbOrigineDati).EditValue).Nome).FirstOrDefault();
+                    Where(i => i.Nome == ((Document)CmbOrigineDati.EditValue).Nome).FirstOrDefault();
             }
 
             // Dischargeable archives are unloaded before the new archive is loaded.
