@@ -53,7 +53,7 @@ namespace Archives {
             /// The database row is deleted and saved before the element is removed from the
             /// document. If SaveChanges throws, the document keeps the element.
             /// </summary>
-            public virtual void Import(IDocumentEntry documento) {
+            public virtual void Delete(IDocumentEntry documento) {
                 using (DbContext dbContext = this.GetNewDBContext(documento)) {
                     this.RemoveRow(dbContext);
                     dbContext.SaveChanges();

@@ -4,7 +4,7 @@ namespace Archives {
 	/// </summary>
 	public interface IDocumentManager {
 		IDataElement LocateElement(IDocumentEntry documento);
-		void Import(IDocumentEntry documento);
+		void Delete(IDocumentEntry documento);
 		void Remove(IDocumentEntry documento);
 		string GetLabel(IDocumentEntry documento);
 		void Reset(IDocumentEntry documento);

@@ -81,7 +81,7 @@ namespace Program.Tests
             cavo.Reset(catalogo);
             Assert.Equal("Cavo 3G4", catalogo.Righe.Single().Descrizione);
 
-            cavo.Import(catalogo);
+            cavo.Delete(catalogo);
             Assert.Empty(catalogo.Righe);
             Assert.Empty(catalogo.Elementi);
         }

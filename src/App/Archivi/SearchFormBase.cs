@@ -650,7 +650,7 @@ namespace App.Archivi
                         var component = GridView.GetRow(rowHandle) as DataElement;
                         if (component != null)
                         {
-                            component.Import((IDocumentEntry)currentArchiveDocument);
+                            component.Delete((IDocumentEntry)currentArchiveDocument);
                         }
                     }
                     
