@@ -37,10 +37,10 @@ namespace Archives {
                 IDataElement element = this.FindDataElement(documento);
                 if (element == null) {
                     if (this.FindDataElementByCodiceAndMarca(documento, this.Codice, this.Marca) != null) {
-                        // Remove deletes nothing here. It only rewrites this.Codice to a free
+                        // SetCopyCode deletes nothing. It only rewrites this.Codice to a free
                         // "-CopiaN" form, so the insert below does not repeat an existing Codice
                         // and Marca pair.
-                        this.Remove(documento);
+                        this.SetCopyCode(documento);
                     }
                     this.Id = Guid.NewGuid().ToString();
                     this.Insert(documento);
@@ -64,7 +64,7 @@ namespace Archives {
             /// Sets Codice to the first "Codice-CopiaN" (N from 1) that has no match under the same
             /// Marca. For example, "A1" becomes "A1-Copia1", or "A1-Copia2" if "A1-Copia1" exists.
             /// </summary>
-            public virtual void Remove(IDocumentEntry documento) {
+            public virtual void SetCopyCode(IDocumentEntry documento) {
                 int indice = 0;
                 // Yields "A1-Copia{0}" for "A1", so the loop below only fills in the number.
                 string codFormatted = string.Format("{0}-Copia{1}", this.Codice, "{0}");
@@ -75,7 +75,7 @@ namespace Archives {
                 }
             }
             /// <summary>
-            /// Same search as Remove, but Codice stays unchanged and the free code is returned. The
+            /// Same search as SetCopyCode, but Codice stays unchanged and the free code is returned. The
             /// first pass always runs, so the result always has a suffix and is never empty.
             /// </summary>
             public string GetLabel(IDocumentEntry documento) {

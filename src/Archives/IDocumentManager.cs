@@ -5,7 +5,7 @@ namespace Archives {
 	public interface IDocumentManager {
 		IDataElement LocateElement(IDocumentEntry documento);
 		void Delete(IDocumentEntry documento);
-		void Remove(IDocumentEntry documento);
+		void SetCopyCode(IDocumentEntry documento);
 		string GetLabel(IDocumentEntry documento);
 		void Reset(IDocumentEntry documento);
 		/// <summary>

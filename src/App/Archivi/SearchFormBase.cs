@@ -344,7 +344,7 @@ namespace App.Archivi
                                     // On the confirmed path the clone is reset against the current
                                     // document before the swap; on the no-clash path the clone is
                                     // used without the reset.
-                                    clonedItem.Remove((IDocumentEntry)currentDocument);
+                                    clonedItem.SetCopyCode((IDocumentEntry)currentDocument);
                                     var newItem = this.currentElement.Transfer(clonedItem, (IDocumentEntry)currentDocument);
                                 }
                                 else
@@ -680,7 +680,7 @@ namespace App.Archivi
                 // A fresh Guid keeps the copy from equalling the original where equality rests on
                 // Id.
                 ftcClone.Id = Guid.NewGuid().ToString();
-                ftcClone.Remove((IDocumentEntry)currentArchiveDocument);
+                ftcClone.SetCopyCode((IDocumentEntry)currentArchiveDocument);
                 EditElement(ftcClone);
             }
         }
@@ -952,7 +952,7 @@ namespace App.Archivi
                     {
                         // The clone is reset against the current document only when a same-named
                         // element exists, before the question is shown.
-                        clonedElement.Remove((IDocumentEntry)currentDocument);
+                        clonedElement.SetCopyCode((IDocumentEntry)currentDocument);
                         addDialogResult = MessageService.AskQuestion(
                             String.Format(SearchAndWarningMessages.WarningElementoStessoNomePresenteAggiungi, clonedElement.Codice), false);
                     }
