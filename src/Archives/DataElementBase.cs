@@ -78,7 +78,7 @@ namespace Archives {
             /// Same search as SetCopyCode, but Codice stays unchanged and the free code is returned. The
             /// first pass always runs, so the result always has a suffix and is never empty.
             /// </summary>
-            public string GetLabel(IDocumentEntry documento) {
+            public string GetCopyCode(IDocumentEntry documento) {
                 int indice = 0;
                 string codFormatted = string.Format("{0}-Copia{1}", this.Codice, "{0}");
                 string risultato = string.Empty;

@@ -6,7 +6,7 @@ namespace Archives {
 		IDataElement LocateElement(IDocumentEntry documento);
 		void Delete(IDocumentEntry documento);
 		void SetCopyCode(IDocumentEntry documento);
-		string GetLabel(IDocumentEntry documento);
+		string GetCopyCode(IDocumentEntry documento);
 		void Reset(IDocumentEntry documento);
 		/// <summary>
 		/// Transfer takes the destination manager and the document, and reports the outcome as a

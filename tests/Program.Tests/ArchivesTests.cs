@@ -94,7 +94,7 @@ namespace Program.Tests
             new Articolo { Codice = "FG16", Marca = "Prysmian", Descrizione = "Cavo 5G6" }.LocateElement(catalogo);
             var terzo = new Articolo { Codice = "FG16", Marca = "Prysmian", Descrizione = "Cavo 5G10" };
 
-            Assert.Equal("FG16-Copia2", terzo.GetLabel(catalogo));
+            Assert.Equal("FG16-Copia2", terzo.GetCopyCode(catalogo));
             terzo.LocateElement(catalogo);
 
             Assert.Equal(new[] { "FG16", "FG16-Copia1", "FG16-Copia2" }, catalogo.Righe.Select(r => r.Codice));

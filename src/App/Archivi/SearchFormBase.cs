@@ -335,7 +335,7 @@ namespace App.Archivi
                             // itself passes.
                             if ((elementoConStessoNome != null) && (!elementoConStessoNome.Equals(selezionato)))
                             {
-                                nomeArchivio = selezionato.GetLabel((IDocumentEntry)currentDocument);
+                                nomeArchivio = selezionato.GetCopyCode((IDocumentEntry)currentDocument);
                                 if (MessageService.AskQuestion(
                                     String.Format(SearchAndWarningMessages.WarningElementoStessoNomePresenteScambio, nomeArchivio), false)
                                     == DialogResult.Yes)
@@ -365,7 +365,7 @@ namespace App.Archivi
                         var elementoConStessoNome2 = FindDataElement(selezionato.Codice, selezionato.Marca);
                         if ((elementoConStessoNome2 != null) && (!elementoConStessoNome2.Equals(selezionato)))
                         {
-                            String nomeArchivio2 = selezionato.GetLabel((IDocumentEntry)currentDocument);
+                            String nomeArchivio2 = selezionato.GetCopyCode((IDocumentEntry)currentDocument);
                             if (MessageService.AskQuestion(
                                    String.Format(SearchAndWarningMessages.WarningElementoStessoNomePresenteSeleziona, nomeArchivio2), false) 
                                    == DialogResult.No)
