@@ -91,7 +91,7 @@ namespace Archives {
             /// <summary>
             /// Updates the row with this Id in place, or inserts it if no such row exists.
             /// </summary>
-            public virtual void Reset(IDocumentEntry documento) {
+            public virtual void Update(IDocumentEntry documento) {
                 using (DbContext dbContext = this.GetNewDBContext(documento)) {
                     IDataRow row = this.FindRowById(dbContext, this.Id);
                     if (row != null) {

@@ -7,7 +7,7 @@ namespace Archives {
 		void Delete(IDocumentEntry documento);
 		void SetCopyCode(IDocumentEntry documento);
 		string GetCopyCode(IDocumentEntry documento);
-		void Reset(IDocumentEntry documento);
+		void Update(IDocumentEntry documento);
 		/// <summary>
 		/// Transfer takes the destination manager and the document, and reports the outcome as a
 		/// ProcessResult.

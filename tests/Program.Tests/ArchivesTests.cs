@@ -78,7 +78,7 @@ namespace Program.Tests
             Assert.Same(cavo, new Articolo { Codice = "FG16", Marca = "Prysmian", Descrizione = "Cavo 3G2,5" }.LocateElement(catalogo));
 
             cavo.Descrizione = "Cavo 3G4";
-            cavo.Reset(catalogo);
+            cavo.Update(catalogo);
             Assert.Equal("Cavo 3G4", catalogo.Righe.Single().Descrizione);
 
             cavo.Delete(catalogo);
