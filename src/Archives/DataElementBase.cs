@@ -33,7 +33,7 @@ namespace Archives {
             /// new Guid Id; if its Codice and Marca are already taken, it first gets a "-CopiaN"
             /// code.
             /// </summary>
-            public virtual IDataElement LocateElement(IDocumentEntry documento) {
+            public virtual IDataElement FindOrAdd(IDocumentEntry documento) {
                 IDataElement element = this.FindDataElement(documento);
                 if (element == null) {
                     if (this.FindDataElementByCodiceAndMarca(documento, this.Codice, this.Marca) != null) {

@@ -3,7 +3,7 @@ namespace Archives {
 	/// Operations that move catalogue entries into, out of and between project documents.
 	/// </summary>
 	public interface IDocumentManager {
-		IDataElement LocateElement(IDocumentEntry documento);
+		IDataElement FindOrAdd(IDocumentEntry documento);
 		void Delete(IDocumentEntry documento);
 		void SetCopyCode(IDocumentEntry documento);
 		string GetCopyCode(IDocumentEntry documento);

@@ -72,10 +72,10 @@ namespace Program.Tests
             var catalogo = new Catalogo();
             var cavo = new Articolo { Codice = "FG16", Marca = "Prysmian", Descrizione = "Cavo 3G2,5" };
 
-            Assert.Same(cavo, cavo.LocateElement(catalogo));
+            Assert.Same(cavo, cavo.FindOrAdd(catalogo));
             Assert.Single(catalogo.Righe);
             Assert.Equal(cavo.Id, catalogo.Righe[0].Id);
-            Assert.Same(cavo, new Articolo { Codice = "FG16", Marca = "Prysmian", Descrizione = "Cavo 3G2,5" }.LocateElement(catalogo));
+            Assert.Same(cavo, new Articolo { Codice = "FG16", Marca = "Prysmian", Descrizione = "Cavo 3G2,5" }.FindOrAdd(catalogo));
 
             cavo.Descrizione = "Cavo 3G4";
             cavo.Update(catalogo);
@@ -90,12 +90,12 @@ namespace Program.Tests
         public void ASecondElementWithTheSameCodeAndBrand_GetsACopyCode()
         {
             var catalogo = new Catalogo();
-            new Articolo { Codice = "FG16", Marca = "Prysmian", Descrizione = "Cavo 3G2,5" }.LocateElement(catalogo);
-            new Articolo { Codice = "FG16", Marca = "Prysmian", Descrizione = "Cavo 5G6" }.LocateElement(catalogo);
+            new Articolo { Codice = "FG16", Marca = "Prysmian", Descrizione = "Cavo 3G2,5" }.FindOrAdd(catalogo);
+            new Articolo { Codice = "FG16", Marca = "Prysmian", Descrizione = "Cavo 5G6" }.FindOrAdd(catalogo);
             var terzo = new Articolo { Codice = "FG16", Marca = "Prysmian", Descrizione = "Cavo 5G10" };
 
             Assert.Equal("FG16-Copia2", terzo.GetCopyCode(catalogo));
-            terzo.LocateElement(catalogo);
+            terzo.FindOrAdd(catalogo);
 
             Assert.Equal(new[] { "FG16", "FG16-Copia1", "FG16-Copia2" }, catalogo.Righe.Select(r => r.Codice));
         }

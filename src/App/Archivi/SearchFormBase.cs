@@ -708,7 +708,7 @@ namespace App.Archivi
                 // SelectElement can find it.
                 ResetAndSearch();
                 
-                DataElement addedItem = daElemento.LocateElement((IDocumentEntry)currentArchiveDocument);
+                DataElement addedItem = daElemento.FindOrAdd((IDocumentEntry)currentArchiveDocument);
                 GridCtrl.RefreshDataSource();
                 SelectElement(daElemento);
                 currentArchiveDocument.IsModified = true;
@@ -959,7 +959,7 @@ namespace App.Archivi
 
                     if (addDialogResult == DialogResult.Yes)
                     {
-                        clonedElement.LocateElement((IDocumentEntry)currentDocument);
+                        clonedElement.FindOrAdd((IDocumentEntry)currentDocument);
                         currentDocument.IsModified = true;
 
                         MessageService.ShowInfo(
