@@ -341,9 +341,9 @@ namespace App.Archivi
                                     == DialogResult.Yes)
                                 {
                                     var clonedItem = selezionato.Clone();
-                                    // On the confirmed path the clone is reset against the current
-                                    // document before the swap; on the no-clash path the clone is
-                                    // used without the reset.
+                                    // On the confirmed path the clone gets a free copy code in the
+                                    // current document before the swap; on the no-clash path the
+                                    // clone keeps its code.
                                     clonedItem.SetCopyCode((IDocumentEntry)currentDocument);
                                     var newItem = this.currentElement.Transfer(clonedItem, (IDocumentEntry)currentDocument);
                                 }
@@ -950,8 +950,8 @@ namespace App.Archivi
                     DialogResult addDialogResult = DialogResult.Yes;
                     if (FindDataElement(clonedElement.Codice, clonedElement.Marca) != null)
                     {
-                        // The clone is reset against the current document only when a same-named
-                        // element exists, before the question is shown.
+                        // The clone gets a free copy code in the current document only when a
+                        // same-named element exists, before the question is shown.
                         clonedElement.SetCopyCode((IDocumentEntry)currentDocument);
                         addDialogResult = MessageService.AskQuestion(
                             String.Format(SearchAndWarningMessages.WarningElementoStessoNomePresenteAggiungi, clonedElement.Codice), false);
