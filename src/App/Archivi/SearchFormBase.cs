@@ -329,15 +329,15 @@ namespace App.Archivi
                         else
                         {
                             var elementoConStessoNome = FindDataElement(selezionato.Codice, selezionato.Marca);
-                            String nomeArchivio;
+                            String codiceCopia;
                             // Another element with the same Codice and Marca counts as a clash
                             // only when it differs from the selected one; picking the element
                             // itself passes.
                             if ((elementoConStessoNome != null) && (!elementoConStessoNome.Equals(selezionato)))
                             {
-                                nomeArchivio = selezionato.GetCopyCode((IDocumentEntry)currentDocument);
+                                codiceCopia = selezionato.GetCopyCode((IDocumentEntry)currentDocument);
                                 if (MessageService.AskQuestion(
-                                    String.Format(SearchAndWarningMessages.WarningElementoStessoNomePresenteScambio, nomeArchivio), false)
+                                    String.Format(SearchAndWarningMessages.WarningElementoStessoNomePresenteScambio, codiceCopia), false)
                                     == DialogResult.Yes)
                                 {
                                     var clonedItem = selezionato.Clone();
