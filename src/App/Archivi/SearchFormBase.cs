@@ -365,9 +365,9 @@ namespace App.Archivi
                         var elementoConStessoNome2 = FindDataElement(selezionato.Codice, selezionato.Marca);
                         if ((elementoConStessoNome2 != null) && (!elementoConStessoNome2.Equals(selezionato)))
                         {
-                            String nomeArchivio2 = selezionato.GetCopyCode((IDocumentEntry)currentDocument);
+                            String codiceCopia2 = selezionato.GetCopyCode((IDocumentEntry)currentDocument);
                             if (MessageService.AskQuestion(
-                                   String.Format(SearchAndWarningMessages.WarningElementoStessoNomePresenteSeleziona, nomeArchivio2), false) 
+                                   String.Format(SearchAndWarningMessages.WarningElementoStessoNomePresenteSeleziona, codiceCopia2), false) 
                                    == DialogResult.No)
                             {
                                 ret = false;
