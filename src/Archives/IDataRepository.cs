@@ -5,9 +5,9 @@ namespace Archives
 	/// Repository over an archive; the element type is constrained to ElementBase and the context
 	/// type to DbContext.
 	/// </summary>
-	public interface IDataRepository<TElement, T1>:IArchive where TElement:ElementBase where T1:DbContext
+	public interface IDataRepository<TElement, TContext>:IArchive where TElement:ElementBase where TContext:DbContext
 	{
-		T1 GetNewDBContext();
+		TContext GetNewDBContext();
 		bool ExistsDataElement(TElement dataElement);
 		TElement FindDataElement(string id);
 		TElement FindDataElement(TElement dataElement);
