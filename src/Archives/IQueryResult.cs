@@ -5,9 +5,9 @@ namespace Archives
 	/// <summary>
 	/// Query result covariant in its element type, exposing the archive that produced it.
 	/// </summary>
-	public interface IQueryResult<out TElement, T1>:IDocumentSummary where TElement:ElementBase where T1:IArchive
+	public interface IQueryResult<out TElement, TArchive>:IDocumentSummary where TElement:ElementBase where TArchive:IArchive
 	{
 		IEnumerable<TElement> GetResults();
-		T1 Archivio { get; }
+		TArchive Archivio { get; }
 	}
 }
