@@ -66,10 +66,10 @@ namespace App.Archivi {
 			DeleteButton.Enabled = ((!NoRowsAffected) && (rw.Count > 0));
 			DuplicateButton.Enabled = ((!NoRowsAffected) && (rw.Count > 0));
 			EditButton.Enabled = (rw.Count > 0);
-			SelectButton.Enabled = !((ArchiveItem)sender).IsArchivio && rw.Count > 0;
-			DeselectButton.Enabled = !((ArchiveItem)sender).IsArchivio && rw.Count > 0;
+			SelectButton.Enabled = !sender.IsArchivio && rw.Count > 0;
+			DeselectButton.Enabled = !sender.IsArchivio && rw.Count > 0;
 			SwapButton.Enabled = rw.Count > 0;
-			PurgeButton.Enabled = !((ArchiveItem)sender).IsArchivio && rw.Count > 0;
+			PurgeButton.Enabled = !sender.IsArchivio && rw.Count > 0;
 			CopyToArchiveButton.Enabled = rw.Count > 0;
 		}
 
@@ -84,11 +84,11 @@ namespace App.Archivi {
 			DeleteButton.Enabled = ((!NoRowsAffected) && (rowsCount > 0));
 			DuplicateButton.Enabled = ((!NoRowsAffected) && (rowsCount > 0));
 			EditButton.Enabled = (rowsCount > 0);
-			SelectButton.Enabled = (!((ArchiveItem)sender).IsArchivio && (rowsCount > 0));
-			DeselectButton.Enabled = (!((ArchiveItem)sender).IsArchivio && (rowsCount > 0));
+			SelectButton.Enabled = (!sender.IsArchivio && (rowsCount > 0));
+			DeselectButton.Enabled = (!sender.IsArchivio && (rowsCount > 0));
 			SwapButton.Enabled = (rowsCount > 0);
 			PurgeButton.Enabled = (rowsCount > 0);
-			CopyToArchiveButton.Enabled = (!((ArchiveItem)sender).IsArchivio && (rowsCount > 0));
+			CopyToArchiveButton.Enabled = (!sender.IsArchivio && (rowsCount > 0));
 		}
 
 
