@@ -61,15 +61,15 @@ namespace App.Archivi {
 		/// sender must be an ArchiveItem, otherwise the cast throws. rw must not be null. With zero
 		/// rows, only Add can stay enabled, and only when NoRowsAffected is false.
 		/// </summary>
-		public void UpdateButtonStates(Document sender, bool NoRowsAffected, DataRowCollection rw) {
+		public void UpdateButtonStates(Document documento, bool NoRowsAffected, DataRowCollection rw) {
 			AddButton.Enabled = (!NoRowsAffected);
 			DeleteButton.Enabled = ((!NoRowsAffected) && (rw.Count > 0));
 			DuplicateButton.Enabled = ((!NoRowsAffected) && (rw.Count > 0));
 			EditButton.Enabled = (rw.Count > 0);
-			SelectButton.Enabled = !sender.IsArchivio && rw.Count > 0;
-			DeselectButton.Enabled = !sender.IsArchivio && rw.Count > 0;
+			SelectButton.Enabled = !documento.IsArchivio && rw.Count > 0;
+			DeselectButton.Enabled = !documento.IsArchivio && rw.Count > 0;
 			SwapButton.Enabled = rw.Count > 0;
-			PurgeButton.Enabled = !sender.IsArchivio && rw.Count > 0;
+			PurgeButton.Enabled = !documento.IsArchivio && rw.Count > 0;
 			CopyToArchiveButton.Enabled = rw.Count > 0;
 		}
 
@@ -78,17 +78,17 @@ namespace App.Archivi {
 		/// Same rules as the DataRowCollection overload, except that Purge ignores IsArchivio here
 		/// and CopyToArchive is disabled for archive items.
 		/// </summary>
-		public void UpdateButtonStates(Document sender, bool NoRowsAffected, int rowsCount) 
+		public void UpdateButtonStates(Document documento, bool NoRowsAffected, int rowsCount) 
 		{
 			AddButton.Enabled = (!NoRowsAffected);
 			DeleteButton.Enabled = ((!NoRowsAffected) && (rowsCount > 0));
 			DuplicateButton.Enabled = ((!NoRowsAffected) && (rowsCount > 0));
 			EditButton.Enabled = (rowsCount > 0);
-			SelectButton.Enabled = (!sender.IsArchivio && (rowsCount > 0));
-			DeselectButton.Enabled = (!sender.IsArchivio && (rowsCount > 0));
+			SelectButton.Enabled = (!documento.IsArchivio && (rowsCount > 0));
+			DeselectButton.Enabled = (!documento.IsArchivio && (rowsCount > 0));
 			SwapButton.Enabled = (rowsCount > 0);
 			PurgeButton.Enabled = (rowsCount > 0);
-			CopyToArchiveButton.Enabled = (!sender.IsArchivio && (rowsCount > 0));
+			CopyToArchiveButton.Enabled = (!documento.IsArchivio && (rowsCount > 0));
 		}
 
 
