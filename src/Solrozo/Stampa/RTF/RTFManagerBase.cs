@@ -314,14 +314,14 @@ namespace Solrozo.Stampa.RTF
 				if (encodeString)                              //Problema dei caratteri di escape RTF
 					RTFComposerBase.ReplaceSpecialChar(sb);
 
-				StringBuilder gg = buffer.Remove(idBegin, idEnd - idBegin + 1);
-				StringBuilder z = buffer.Insert(idBegin, sb);
+				buffer.Remove(idBegin, idEnd - idBegin + 1);
+				buffer.Insert(idBegin, sb);
 
 				newPos = idBegin + sb.Length;
 			}
 			else
 			{
-				StringBuilder aa = buffer.Remove(idBegin, idEnd - idBegin + 1);
+				buffer.Remove(idBegin, idEnd - idBegin + 1);
 				newPos = idBegin;
 			}
 			sb.Length = 0;
