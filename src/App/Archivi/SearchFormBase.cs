@@ -345,7 +345,7 @@ namespace App.Archivi
                                     // current document before the swap; on the no-clash path the
                                     // clone keeps its code.
                                     clonedItem.SetCopyCode((IDocumentEntry)currentDocument);
-                                    var newItem = this.currentElement.Transfer(clonedItem, (IDocumentEntry)currentDocument);
+                                    this.currentElement.Transfer(clonedItem, (IDocumentEntry)currentDocument);
                                 }
                                 else
                                 {
@@ -355,7 +355,7 @@ namespace App.Archivi
                             else
                             {
                                 var clonedItem = selezionato.Clone();
-                                var newItem = this.currentElement.Transfer(clonedItem, (IDocumentEntry)currentDocument);
+                                this.currentElement.Transfer(clonedItem, (IDocumentEntry)currentDocument);
                             }
                         }
 
@@ -708,7 +708,7 @@ namespace App.Archivi
                 // SelectElement can find it.
                 ResetAndSearch();
                 
-                DataElement addedItem = daElemento.FindOrAdd((IDocumentEntry)currentArchiveDocument);
+                daElemento.FindOrAdd((IDocumentEntry)currentArchiveDocument);
                 GridCtrl.RefreshDataSource();
                 SelectElement(daElemento);
                 currentArchiveDocument.IsModified = true;
