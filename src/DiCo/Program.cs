@@ -61,12 +61,12 @@ namespace DiCo
 			SkinManager.EnableFormSkins();
 			SkinManager.EnableMdiFormSkins();
 
-			bool IsSolrozoInitSuccesful;
+			bool isNewInstance;
 			// The mutex is named per application, so the out flag is true only in the first
 			// process to create it; a later copy gets false and forwards its files instead.
-			using (Mutex mutex = new Mutex(ConstantValues.GetValue(0) != 0, ((ApplicationIdentity)Core.ApplicationInfo).ApplicationNameForMutex, out IsSolrozoInitSuccesful))
+			using (Mutex mutex = new Mutex(ConstantValues.GetValue(0) != 0, ((ApplicationIdentity)Core.ApplicationInfo).ApplicationNameForMutex, out isNewInstance))
 			{
-				if (IsSolrozoInitSuccesful)
+				if (isNewInstance)
 				{
 
 					#region Programma
