@@ -55,7 +55,7 @@ namespace Solrozo.Stampa.RtfFix
 		public void Initialize(string textRtf)
 		{
 			rtfMotherMain = new RtfTree();
-			int retCode = rtfMotherMain.LoadRtfText(textRtf);
+			rtfMotherMain.LoadRtfText(textRtf);
 		}
 
 		public string ExtractFixedRTF(string rtfToFix)
