@@ -78,7 +78,7 @@ namespace Solrozo.Stampa.RtfFix
 		public void Finalize(StringBuilder sb)
 		{
 			RtfTree temporaryRtfTree = new RtfTree();
-			int retCode = temporaryRtfTree.LoadRtfText(sb.ToString());
+			temporaryRtfTree.LoadRtfText(sb.ToString());
 
 			// Sostituire subito la colortbl e la fonttable già che ci siamo
 			RtfTreeNode tempGroupNode = temporaryRtfTree.MainGroup.SelectSingleGroup(colorTableTranslateInsertControlWord);
