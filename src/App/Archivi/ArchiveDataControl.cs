@@ -4,7 +4,7 @@ using System.Linq;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
 using System.IO;
-using Archive2 = Praticus.Archivi.Common.IArchivioProduttore;
+using IArchivioProduttore = Praticus.Archivi.Common.IArchivioProduttore;
 using ArchiveProducer = Praticus.Archivi.Common.IArchivioProduttoreView;
 using ExtendedPanelControl = App.Panels.TitledPanel;
 
@@ -20,7 +20,7 @@ namespace App.Archivi
 			_tipoProsp = tipoProsp;
 		}
 
-		public List<Archive2> Archivi
+		public List<IArchivioProduttore> Archivi
 		{
 			set { _archivi = value; }
 		}
@@ -111,7 +111,7 @@ namespace App.Archivi
 		}
 
 		// Attributi privati
-		private List<Archive2> _archivi;
+		private List<IArchivioProduttore> _archivi;
 		private ArchiveProducer _provider;
 		private string _tipoProsp;
 		private System.ComponentModel.IContainer _components;

@@ -11,7 +11,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using System.IO;
-using Archive2 = Praticus.Archivi.Common.IArchivioProduttore;
+using IArchivioProduttore = Praticus.Archivi.Common.IArchivioProduttore;
 using ArchiveProducer = Praticus.Archivi.Common.IArchivioProduttoreView;
 using DocumentType = Solrozo.Archivio.Common.TipoDocumento;
 using ArchiviProduttoreManager = Praticus.Archivi.Biz.ArchiviProduttoreManager;
@@ -75,11 +75,11 @@ namespace App.Archivi
             return this.GridView.GetSelectedRows().Length > 0;
         }
 
-        public Archive2 ArchivioSelezionato
+        public IArchivioProduttore ArchivioSelezionato
         {
             // This reads only the first selected row. It throws if nothing is selected, so callers
             // should check ValidateData first.
-            get { return this.GridView.GetRow(this.GridView.GetSelectedRows()[0]) as Archive2; }
+            get { return this.GridView.GetRow(this.GridView.GetSelectedRows()[0]) as IArchivioProduttore; }
         }
 
 
@@ -205,7 +205,7 @@ namespace App.Archivi
         {
             // Edit, delete and duplicate all read the first selected row without checking that one
             // exists.
-            Archive2 archiviProduttoreView = this.GridView.GetRow(this.GridView.GetSelectedRows()[0]) as Archive2;
+            IArchivioProduttore archiviProduttoreView = this.GridView.GetRow(this.GridView.GetSelectedRows()[0]) as IArchivioProduttore;
             if (archiviProduttoreView.TipoDocumento == DocumentType.Archivio)
             {
                 MessageService.ShowWarning(ArchiveOperationMessages.ImpossibileModificareArchivioProgramma, false);
@@ -263,7 +263,7 @@ namespace App.Archivi
 
         protected void DeleteArchivioClick(object sender, EventArgs e)
         {
-            Archive2 archiviProduttoreView = this.GridView.GetRow(this.GridView.GetSelectedRows()[0]) as Archive2;
+            IArchivioProduttore archiviProduttoreView = this.GridView.GetRow(this.GridView.GetSelectedRows()[0]) as IArchivioProduttore;
             if (archiviProduttoreView.TipoDocumento == DocumentType.Archivio)
             {
                 MessageService.ShowWarning(ArchiveOperationMessages.ImpossibileEliminareArchivioProgramma, false);
@@ -303,7 +303,7 @@ namespace App.Archivi
             using 	(ArchivioDialog frm = 
   		            new ArchivioDialog(ArchivioDialog.ArchivioDialogMode.Modifica))
   	        {
-                Archive2 archiviProduttoreView = this.GridView.GetRow(this.GridView.GetSelectedRows()[0]) as Archive2;
+                IArchivioProduttore archiviProduttoreView = this.GridView.GetRow(this.GridView.GetSelectedRows()[0]) as IArchivioProduttore;
                 ArchiveProducer archProdView = this.GetArchivioProduttoreViewInstance();
                 archProdView.CopyValuesFrom(archiviProduttoreView);
                 // The duplicate starts with a new suggested name so that it does not take the

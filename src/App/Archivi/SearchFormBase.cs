@@ -12,7 +12,7 @@ using Archives;
 using Document = Archives.IDocumentFile;
 using DataElement = Archives.IDataElement;
 using Archive = Archives.IArchive;
-using Archive2 = Archives.IDocumentFile;
+using IDocumentFile = Archives.IDocumentFile;
 using SearchFilter = Archives.SearchCriteriaBase;
 using DragPayload = Praticus.Archivi.Common.DraggableDataElements;
 using SearchAndWarningMessages = Praticus.Archivi.Language.ResStringheArchivio;
@@ -1074,7 +1074,7 @@ namespace App.Archivi
         /// <summary>
         /// Restituisce gli elementi i cui archivi vanno scaricati dalla memoria al cambio di archivio
         /// </summary>
-        protected virtual List<Archive2> GetArchiveItems()
+        protected virtual List<IDocumentFile> GetArchiveItems()
         {
             return null;
         }
