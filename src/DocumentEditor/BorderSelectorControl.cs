@@ -3,9 +3,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
-using LabelStyleController = A.StandardLabelStyleController;
-using CheckStyleController = A.CheckBoxStyleController;
-using BorderPanelControl = App.Panels.TitledPanel;
+using StandardLabelStyleController = A.StandardLabelStyleController;
+using CheckBoxStyleController = A.CheckBoxStyleController;
+using TitledPanel = App.Panels.TitledPanel;
 namespace DocumentEditor
 {
   public sealed class BorderSelectorControl : System.Windows.Forms.UserControl
@@ -31,9 +31,9 @@ namespace DocumentEditor
     private DevExpress.XtraEditors.LabelControl lblLeftBorder;
     private DevExpress.XtraEditors.LabelControl lblAnteprima;
     private System.Windows.Forms.ImageList imageList;
-    private BorderPanelControl pnlAnteprimaContainer;
-    private CheckStyleController checkStyleController;
-    private LabelStyleController labelStyleController;
+    private TitledPanel pnlAnteprimaContainer;
+    private CheckBoxStyleController checkStyleController;
+    private StandardLabelStyleController labelStyleController;
     private DevExpress.XtraEditors.LabelControl lblBorderColor;
     private DevExpress.XtraEditors.ColorPickEdit borderColorPickEdit;
     /// <summary>
@@ -321,18 +321,18 @@ namespace DocumentEditor
       openFileDialog = new System.Windows.Forms.OpenFileDialog();
       saveFileDialog = new System.Windows.Forms.SaveFileDialog();
       chkTopBorder = new DevExpress.XtraEditors.CheckEdit();
-      checkStyleController = new CheckStyleController();
+      checkStyleController = new CheckBoxStyleController();
       chkRightBorder = new DevExpress.XtraEditors.CheckEdit();
       chkBottomBorder = new DevExpress.XtraEditors.CheckEdit();
       chkLeftBorder = new DevExpress.XtraEditors.CheckEdit();
       lblTopBorder = new DevExpress.XtraEditors.LabelControl();
-      labelStyleController = new LabelStyleController();
+      labelStyleController = new StandardLabelStyleController();
       lblRightBorder = new DevExpress.XtraEditors.LabelControl();
       lblBottomBorder = new DevExpress.XtraEditors.LabelControl();
       lblLeftBorder = new DevExpress.XtraEditors.LabelControl();
       lblAnteprima = new DevExpress.XtraEditors.LabelControl();
       imageList = new System.Windows.Forms.ImageList(components);
-      pnlAnteprimaContainer = new BorderPanelControl(components);
+      pnlAnteprimaContainer = new TitledPanel(components);
       lblBorderColor = new DevExpress.XtraEditors.LabelControl();
       borderColorPickEdit = new DevExpress.XtraEditors.ColorPickEdit();
       ((System.ComponentModel.ISupportInitialize)chkTopBorder.Properties).BeginInit();
