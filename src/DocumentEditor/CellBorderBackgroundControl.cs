@@ -8,10 +8,10 @@ using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using LabelStyleController = A.StandardLabelStyleController;
-using EditStyleController = A.StandardEditStyleController;
-using CheckStyleController = A.CheckBoxStyleController;
-using BorderPanelControl = App.Panels.TitledPanel;
+using StandardLabelStyleController = A.StandardLabelStyleController;
+using StandardEditStyleController = A.StandardEditStyleController;
+using CheckBoxStyleController = A.CheckBoxStyleController;
+using TitledPanel = App.Panels.TitledPanel;
 
 namespace DocumentEditor
 {
@@ -22,10 +22,10 @@ namespace DocumentEditor
     public sealed class CellBorderBackgroundControl : UserControl
     {
         private IContainer components;
-        private LabelStyleController labelStyleController;
-        private EditStyleController editStyleController;
-        private CheckStyleController checkStyleController;
-        private BorderPanelControl panelControlEx1;
+        private StandardLabelStyleController labelStyleController;
+        private StandardEditStyleController editStyleController;
+        private CheckBoxStyleController checkStyleController;
+        private TitledPanel panelControlEx1;
         private LabelControl labelControl7;
         private LabelControl labelControl8;
         private SpinEdit seLeftMargin;
@@ -42,7 +42,7 @@ namespace DocumentEditor
         private SpinEdit seSpessoreSotto;
         private LabelControl labelControl1;
         private ColorEdit ceBackground;
-        private BorderPanelControl panelControlEx2;
+        private TitledPanel panelControlEx2;
 
         public CellBorderBackgroundControl()
         {
@@ -161,10 +161,10 @@ namespace DocumentEditor
         {
             this.components = new Container();
             ComponentResourceManager resources = new ComponentResourceManager(typeof(CellBorderBackgroundControl));
-            this.labelStyleController = new LabelStyleController();
-            this.editStyleController = new EditStyleController();
-            this.checkStyleController = new CheckStyleController();
-            this.panelControlEx1 = new BorderPanelControl(this.components);
+            this.labelStyleController = new StandardLabelStyleController();
+            this.editStyleController = new StandardEditStyleController();
+            this.checkStyleController = new CheckBoxStyleController();
+            this.panelControlEx1 = new TitledPanel(this.components);
             this.labelControl1 = new LabelControl();
             this.labelControl7 = new LabelControl();
             this.ceBackground = new ColorEdit();
@@ -181,7 +181,7 @@ namespace DocumentEditor
             this.seSpessoreSinistra = new SpinEdit();
             this.seSpessoreDestra = new SpinEdit();
             this.seSpessoreSotto = new SpinEdit();
-            this.panelControlEx2 = new BorderPanelControl(this.components);
+            this.panelControlEx2 = new TitledPanel(this.components);
             ((ISupportInitialize)(this.labelStyleController)).BeginInit();
             ((ISupportInitialize)(this.editStyleController)).BeginInit();
             ((ISupportInitialize)(this.checkStyleController)).BeginInit();
