@@ -1,8 +1,8 @@
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using LabelStyleController = A.StandardLabelStyleController;
-using EditStyleController = A.StandardEditStyleController;
-using CheckStyleController = A.CheckBoxStyleController;
+using StandardLabelStyleController = A.StandardLabelStyleController;
+using StandardEditStyleController = A.StandardEditStyleController;
+using CheckBoxStyleController = A.CheckBoxStyleController;
 namespace DocumentEditor
 {
     /// <summary>
@@ -42,12 +42,12 @@ namespace DocumentEditor
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager component = new System.ComponentModel.ComponentResourceManager(typeof(CellBordersForm));
-            this.editStyleController = new EditStyleController();
-            this.checkStyleController = new CheckStyleController();
+            this.editStyleController = new StandardEditStyleController();
+            this.checkStyleController = new CheckBoxStyleController();
             this.btnOK = new DevExpress.XtraEditors.SimpleButton();
             this.btnAnnulla = new DevExpress.XtraEditors.SimpleButton();
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
-            this.labelStyleController = new LabelStyleController();
+            this.labelStyleController = new StandardLabelStyleController();
             this.ctrlBordiSfondoCella = new CellBorderBackgroundControl();
             ((System.ComponentModel.ISupportInitialize)(this.editStyleController)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.checkStyleController)).BeginInit();
@@ -113,9 +113,9 @@ namespace DocumentEditor
 
         private System.ComponentModel.IContainer components;
 
-        private EditStyleController editStyleController;
+        private StandardEditStyleController editStyleController;
 
-        private CheckStyleController checkStyleController;
+        private CheckBoxStyleController checkStyleController;
 
         private DevExpress.XtraEditors.SimpleButton btnOK;
 
@@ -123,7 +123,7 @@ namespace DocumentEditor
 
         private DevExpress.XtraEditors.PanelControl panelControl1;
 
-        private LabelStyleController labelStyleController;
+        private StandardLabelStyleController labelStyleController;
 
         private CellBorderBackgroundControl ctrlBordiSfondoCella;
 
