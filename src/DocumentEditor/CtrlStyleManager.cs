@@ -6,8 +6,8 @@ namespace DocumentEditor
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-using EditStyleController = A.StandardEditStyleController;
-using BorderPanelControl = App.Panels.TitledPanel;
+using StandardEditStyleController = A.StandardEditStyleController;
+using TitledPanel = App.Panels.TitledPanel;
 
     public sealed class CtrlStyleManager : UserControl
     {
@@ -20,11 +20,11 @@ using BorderPanelControl = App.Panels.TitledPanel;
         private SaveFileDialog saveFileDialog1;
         private PanelControl pnlAnteprima;
         private ImageList imageList;
-        private BorderPanelControl pnlAnteprimaContainer;
-        private BorderPanelControl pnlStileContainer;
-        private BorderPanelControl panelControl1;
-        private BorderPanelControl panelControl5;
-        private EditStyleController styleController;
+        private TitledPanel pnlAnteprimaContainer;
+        private TitledPanel pnlStileContainer;
+        private TitledPanel panelControl1;
+        private TitledPanel panelControl5;
+        private StandardEditStyleController styleController;
         private ImageComboBoxEdit cmbGruppoStili;
         private TextStyle currentStyle = new TextStyle();
 
@@ -302,16 +302,16 @@ using BorderPanelControl = App.Panels.TitledPanel;
             this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
             this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
             this.imageList = new System.Windows.Forms.ImageList(this.components);
-            this.panelControl5 = new BorderPanelControl(this.components);
+            this.panelControl5 = new TitledPanel(this.components);
             this.btnTxtFont = new ButtonEdit();
-            this.styleController = new EditStyleController();
+            this.styleController = new StandardEditStyleController();
             this.tern1 = new SubSystems.TE.Tern();
             this.lstDettagli = new ListBoxControl();
             this.pnlAnteprima = new DevExpress.XtraEditors.PanelControl();
-            this.pnlAnteprimaContainer = new BorderPanelControl(this.components);
-            this.pnlStileContainer = new BorderPanelControl(this.components);
+            this.pnlAnteprimaContainer = new TitledPanel(this.components);
+            this.pnlStileContainer = new TitledPanel(this.components);
             this.cmbGruppoStili = new ImageComboBoxEdit();
-            this.panelControl1 = new BorderPanelControl(this.components);
+            this.panelControl1 = new TitledPanel(this.components);
             ((ISupportInitialize)this.panelControl5).BeginInit();
             this.panelControl5.SuspendLayout();
             ((ISupportInitialize)this.btnTxtFont.Properties).BeginInit();
