@@ -1,5 +1,5 @@
-using LabelStyleController = A.StandardLabelStyleController;
-using EditStyleController = A.StandardEditStyleController;
+using StandardLabelStyleController = A.StandardLabelStyleController;
+using StandardEditStyleController = A.StandardEditStyleController;
 namespace DocumentEditor {
 	partial class FilePropertiesDialog {
 		/// <summary>
@@ -26,8 +26,8 @@ namespace DocumentEditor {
             this.btnConferma = new DevExpress.XtraEditors.SimpleButton();
             this.TopPanel = new DevExpress.XtraEditors.PanelControl();
             this.MainPanel = new DevExpress.XtraEditors.PanelControl();
-            this.styleEditStandard1 = new EditStyleController();
-            this.styleLabelStandard1 = new LabelStyleController();
+            this.styleEditStandard1 = new StandardEditStyleController();
+            this.styleLabelStandard1 = new StandardLabelStyleController();
             this.ButtonsPanel = new DevExpress.XtraEditors.PanelControl();
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
@@ -261,8 +261,8 @@ namespace DocumentEditor {
         protected DevExpress.XtraEditors.PanelControl TopPanel;
         protected DevExpress.XtraEditors.PanelControl DetailsPanel;
         protected DevExpress.XtraEditors.PanelControl MainPanel;
-        private EditStyleController styleEditStandard1;
-        private LabelStyleController styleLabelStandard1;
+        private StandardEditStyleController styleEditStandard1;
+        private StandardLabelStyleController styleLabelStandard1;
         private DevExpress.XtraEditors.LabelControl labelControl3;
         private DevExpress.XtraEditors.LabelControl labelControl2;
         private DevExpress.XtraEditors.LabelControl labelControl1;
