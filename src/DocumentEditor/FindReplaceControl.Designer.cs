@@ -4,8 +4,8 @@ using System.Text;
 using System.Windows.Forms;
 
 using SubSystems.TE;
-using LabelStyleController = A.StandardLabelStyleController;
-using EditStyleController = A.StandardEditStyleController;
+using StandardLabelStyleController = A.StandardLabelStyleController;
+using StandardEditStyleController = A.StandardEditStyleController;
 
 namespace DocumentEditor {
     partial class FindReplaceControl {
@@ -24,8 +24,8 @@ namespace DocumentEditor {
         /// </summary>
         private void InitializeComponent() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FindReplaceControl));
-            this.styleController1 = new LabelStyleController();
-            this.styleEdit = new EditStyleController();
+            this.styleController1 = new StandardLabelStyleController();
+            this.styleEdit = new StandardEditStyleController();
             this.tabControl = new DevExpress.XtraTab.XtraTabControl();
             this.tabTrova = new DevExpress.XtraTab.XtraTabPage();
             this.pnlTrova = new DevExpress.XtraEditors.PanelControl();
@@ -268,8 +268,8 @@ namespace DocumentEditor {
 
         #endregion
 
-        private LabelStyleController styleController1;
-        private EditStyleController styleEdit;
+        private StandardLabelStyleController styleController1;
+        private StandardEditStyleController styleEdit;
         private DevExpress.XtraTab.XtraTabPage tabTrova;
         private DevExpress.XtraTab.XtraTabPage tabSostituisci;
         private DevExpress.XtraTab.XtraTabControl tabControl;
