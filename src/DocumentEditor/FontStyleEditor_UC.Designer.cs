@@ -1,8 +1,8 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using LabelStyleController = A.StandardLabelStyleController;
-using CheckStyleController = A.CheckBoxStyleController;
+using StandardLabelStyleController = A.StandardLabelStyleController;
+using CheckBoxStyleController = A.CheckBoxStyleController;
 
 namespace DocumentEditor
 {
@@ -30,9 +30,9 @@ namespace DocumentEditor
             fontDialog = new System.Windows.Forms.FontDialog();
             openFileDialog = new System.Windows.Forms.OpenFileDialog();
             saveFileDialog = new System.Windows.Forms.SaveFileDialog();
-            checkStyleController = new CheckStyleController();
+            checkStyleController = new CheckBoxStyleController();
             lblTopBorder = new DevExpress.XtraEditors.LabelControl();
-            labelStyleController = new LabelStyleController();
+            labelStyleController = new StandardLabelStyleController();
             imageList = new System.Windows.Forms.ImageList(components);
             labelControl3 = new DevExpress.XtraEditors.LabelControl();
             backColorPickEdit = new DevExpress.XtraEditors.ColorPickEdit();
