@@ -5,8 +5,8 @@ using System.Drawing.Text;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using LabelStyleController = A.StandardLabelStyleController;
-using CheckStyleController = A.CheckBoxStyleController;
+using StandardLabelStyleController = A.StandardLabelStyleController;
+using CheckBoxStyleController = A.CheckBoxStyleController;
 
 namespace DocumentEditor
 {
@@ -25,8 +25,8 @@ namespace DocumentEditor
         private SaveFileDialog saveFileDialog;
         private LabelControl lblTopBorder;
         private ImageList imageList;
-        private CheckStyleController checkStyleController;
-        private LabelStyleController labelStyleController;
+        private CheckBoxStyleController checkStyleController;
+        private StandardLabelStyleController labelStyleController;
         private ComboBoxEdit cmbFontName;
         private ComboBoxEdit cmbSize;
         private LabelControl labelControl1;
