@@ -1,5 +1,5 @@
-using LabelStyleController = A.StandardLabelStyleController;
-using EditStyleController = A.StandardEditStyleController;
+using StandardLabelStyleController = A.StandardLabelStyleController;
+using StandardEditStyleController = A.StandardEditStyleController;
 namespace DocumentEditor
 {
     partial class FrmSalva
@@ -32,10 +32,10 @@ namespace DocumentEditor
             this.btnAnnulla = new DevExpress.XtraEditors.SimpleButton();
             this.btnConferma = new DevExpress.XtraEditors.SimpleButton();
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
-            this.labelStyleController1 = new LabelStyleController();
+            this.labelStyleController1 = new StandardLabelStyleController();
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
             this.txtNomeModello = new DevExpress.XtraEditors.TextEdit();
-            this.editStyleController1 = new EditStyleController();
+            this.editStyleController1 = new StandardEditStyleController();
             this.tvModelli = new DevExpress.XtraTreeList.TreeList();
             this.colName = new DevExpress.XtraTreeList.Columns.TreeListColumn();
             this.colPath = new DevExpress.XtraTreeList.Columns.TreeListColumn();
@@ -292,8 +292,8 @@ namespace DocumentEditor
         protected DevExpress.XtraEditors.PanelControl MainPanel;
         private DevExpress.XtraEditors.PanelControl panelControl1;
         private DevExpress.XtraEditors.LabelControl labelControl2;
-        private LabelStyleController labelStyleController1;
+        private StandardLabelStyleController labelStyleController1;
         private DevExpress.XtraEditors.LabelControl labelControl1;
-        private EditStyleController editStyleController1;
+        private StandardEditStyleController editStyleController1;
     }
 }
