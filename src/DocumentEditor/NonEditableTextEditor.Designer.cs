@@ -1,4 +1,4 @@
-using DocumentRibbonControl = DevExpress.XtraBars.Ribbon.RibbonControl;
+using RibbonControl = DevExpress.XtraBars.Ribbon.RibbonControl;
 namespace DocumentEditor
 {
     partial class NonEditableTextEditor
@@ -22,7 +22,7 @@ namespace DocumentEditor
         private DevExpress.XtraBars.BarButtonItem tbiEliminaDocumento;
         private System.Windows.Forms.ColorDialog colorDialog1;
         private DevExpress.XtraBars.PopupMenu popupMenuNoPersonalizzazione;
-        private DocumentRibbonControl ribbonControl1;
+        private RibbonControl ribbonControl1;
         private DevExpress.XtraEditors.Repository.RepositoryItemColorEdit repositoryItemColorEdit1;
         private DevExpress.XtraEditors.Repository.RepositoryItemColorEdit repositoryItemColorEdit2;
         private DevExpress.XtraEditors.Repository.RepositoryItemColorEdit repColor;
@@ -50,7 +50,7 @@ namespace DocumentEditor
             this.repColor = new DevExpress.XtraEditors.Repository.RepositoryItemColorEdit();
             this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
             this.popupMenuPersonalizzazione = new DevExpress.XtraBars.PopupMenu(this.components);
-            this.ribbonControl1 = new DocumentRibbonControl();
+            this.ribbonControl1 = new RibbonControl();
             this.tbiStampa = new DevExpress.XtraBars.BarButtonItem();
             this.tbiEsporta = new DevExpress.XtraBars.BarButtonItem();
             this.tbiEliminaDocumento = new DevExpress.XtraBars.BarButtonItem();
