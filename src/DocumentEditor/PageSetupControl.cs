@@ -5,10 +5,10 @@ using DevExpress.XtraEditors.Repository;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using LabelStyleController = A.StandardLabelStyleController;
-using EditStyleController = A.StandardEditStyleController;
-using CheckStyleController = A.CheckBoxStyleController;
-using BorderPanelControl = App.Panels.TitledPanel;
+using StandardLabelStyleController = A.StandardLabelStyleController;
+using StandardEditStyleController = A.StandardEditStyleController;
+using CheckBoxStyleController = A.CheckBoxStyleController;
+using TitledPanel = App.Panels.TitledPanel;
 
 namespace DocumentEditor
 {
@@ -28,10 +28,10 @@ namespace DocumentEditor
         static private double DefaultMargin = 2;
 
         IContainer components = null;
-        LabelStyleController styleLabelStandard;
-        EditStyleController styleEditStandard;
-        CheckStyleController styleCheckEditStandard;
-        BorderPanelControl panelControlEx1;
+        StandardLabelStyleController styleLabelStandard;
+        StandardEditStyleController styleEditStandard;
+        CheckBoxStyleController styleCheckEditStandard;
+        TitledPanel panelControlEx1;
         LabelControl labelControl7;
         SpinEdit seMargineInferiore;
         LabelControl labelControl8;
@@ -136,10 +136,10 @@ namespace DocumentEditor
         private void InitializeComponent()
         {
             global::System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PageSetupControl));
-            this.styleLabelStandard = new LabelStyleController();
-            this.styleEditStandard = new EditStyleController();
-            this.styleCheckEditStandard = new CheckStyleController();
-            this.panelControlEx1 = new BorderPanelControl();
+            this.styleLabelStandard = new StandardLabelStyleController();
+            this.styleEditStandard = new StandardEditStyleController();
+            this.styleCheckEditStandard = new CheckBoxStyleController();
+            this.panelControlEx1 = new TitledPanel();
             this.labelControl7 = new DevExpress.XtraEditors.LabelControl();
             this.seMargineInferiore = new DevExpress.XtraEditors.SpinEdit();
             this.labelControl8 = new DevExpress.XtraEditors.LabelControl();
