@@ -5,10 +5,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;
-using LabelStyleController = A.StandardLabelStyleController;
-using EditStyleController = A.StandardEditStyleController;
-using CheckStyleController = A.CheckBoxStyleController;
-using BorderPanelControl = App.Panels.TitledPanel;
+using StandardLabelStyleController = A.StandardLabelStyleController;
+using StandardEditStyleController = A.StandardEditStyleController;
+using CheckBoxStyleController = A.CheckBoxStyleController;
+using TitledPanel = App.Panels.TitledPanel;
 
 namespace DocumentEditor
 {
@@ -44,11 +44,11 @@ namespace DocumentEditor
 
 		private IContainer components;
 
-		private CheckStyleController styleCheckEditStandard;
-		private LabelStyleController styleLabelStandard;
-		private EditStyleController styleEditStandard;
+		private CheckBoxStyleController styleCheckEditStandard;
+		private StandardLabelStyleController styleLabelStandard;
+		private StandardEditStyleController styleEditStandard;
 
-		private BorderPanelControl pnlBordi;
+		private TitledPanel pnlBordi;
 		private LabelControl labelControl5;
 		private CheckEdit ceBordoTraParagafi;
 		private LabelControl labelControl4;
@@ -59,7 +59,7 @@ namespace DocumentEditor
 		private CheckEdit ceBordoSuperiore;
 		private CheckEdit ceBordoSinistro;
 		private CheckEdit ceBordoInferiore;
-		private BorderPanelControl pnlTipoRiquadro;
+		private TitledPanel pnlTipoRiquadro;
 		private LabelControl labelControl6;
 		private CheckEdit ceSpesso;
 		private LabelControl labelControl7;
@@ -246,10 +246,10 @@ namespace DocumentEditor
 		private void InitializeComponent()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ParagraphBorderControl));
-			styleCheckEditStandard = new CheckStyleController();
-			styleLabelStandard = new LabelStyleController();
-			styleEditStandard = new EditStyleController();
-			pnlBordi = new BorderPanelControl();
+			styleCheckEditStandard = new CheckBoxStyleController();
+			styleLabelStandard = new StandardLabelStyleController();
+			styleEditStandard = new StandardEditStyleController();
+			pnlBordi = new TitledPanel();
 			labelControl5 = new DevExpress.XtraEditors.LabelControl();
 			ceBordoTraParagafi = new DevExpress.XtraEditors.CheckEdit();
 			labelControl4 = new DevExpress.XtraEditors.LabelControl();
@@ -260,7 +260,7 @@ namespace DocumentEditor
 			ceBordoSuperiore = new DevExpress.XtraEditors.CheckEdit();
 			ceBordoSinistro = new DevExpress.XtraEditors.CheckEdit();
 			ceBordoInferiore = new DevExpress.XtraEditors.CheckEdit();
-			pnlTipoRiquadro = new BorderPanelControl();
+			pnlTipoRiquadro = new TitledPanel();
 			labelControl9 = new DevExpress.XtraEditors.LabelControl();
 			colorEdit = new DevExpress.XtraEditors.ColorEdit();
 			labelControl6 = new DevExpress.XtraEditors.LabelControl();
