@@ -1,7 +1,7 @@
 using System.ComponentModel;
-using LabelStyleController = A.StandardLabelStyleController;
-using EditStyleController = A.StandardEditStyleController;
-using BorderPanelControl = App.Panels.TitledPanel;
+using StandardLabelStyleController = A.StandardLabelStyleController;
+using StandardEditStyleController = A.StandardEditStyleController;
+using TitledPanel = App.Panels.TitledPanel;
 
 namespace DocumentEditor
 {
@@ -35,11 +35,11 @@ namespace DocumentEditor
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ParagraphShadingControl));
-            pnlBordi = new BorderPanelControl();
+            pnlBordi = new TitledPanel();
             labelControl9 = new DevExpress.XtraEditors.LabelControl();
-            styleLabelStandard = new LabelStyleController();
+            styleLabelStandard = new StandardLabelStyleController();
             colorEdit = new DevExpress.XtraEditors.ColorEdit();
-            styleEditStandard = new EditStyleController();
+            styleEditStandard = new StandardEditStyleController();
             ((System.ComponentModel.ISupportInitialize)(pnlBordi)).BeginInit();
             pnlBordi.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(styleLabelStandard)).BeginInit();
@@ -106,9 +106,9 @@ namespace DocumentEditor
 
         #endregion
 
-        private BorderPanelControl pnlBordi;
-        private LabelStyleController styleLabelStandard;
-        private EditStyleController styleEditStandard;
+        private TitledPanel pnlBordi;
+        private StandardLabelStyleController styleLabelStandard;
+        private StandardEditStyleController styleEditStandard;
         private DevExpress.XtraEditors.LabelControl labelControl9;
         private DevExpress.XtraEditors.ColorEdit colorEdit;
     }
