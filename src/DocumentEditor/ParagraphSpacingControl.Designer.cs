@@ -1,6 +1,6 @@
-using LabelStyleController = A.StandardLabelStyleController;
-using EditStyleController = A.StandardEditStyleController;
-using BorderPanelControl = App.Panels.TitledPanel;
+using StandardLabelStyleController = A.StandardLabelStyleController;
+using StandardEditStyleController = A.StandardEditStyleController;
+using TitledPanel = App.Panels.TitledPanel;
 namespace DocumentEditor
 {
     partial class ParagraphSpacingControl
@@ -20,9 +20,9 @@ namespace DocumentEditor
         /// Required designer variable.
         /// </summary>
         private System.ComponentModel.IContainer components = null;
-        private EditStyleController styleEditStandard;
-        private LabelStyleController styleLabelStandard;
-        private BorderPanelControl panelControlEx2;
+        private StandardEditStyleController styleEditStandard;
+        private StandardLabelStyleController styleLabelStandard;
+        private TitledPanel panelControlEx2;
         private DevExpress.XtraEditors.LabelControl lblPuntiLinee;
         private DevExpress.XtraEditors.LabelControl labelControl3;
         private DevExpress.XtraEditors.LabelControl labelControl2;
@@ -54,9 +54,9 @@ namespace DocumentEditor
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ParagraphSpacingControl));
-            this.styleEditStandard = new EditStyleController();
-            this.styleLabelStandard = new LabelStyleController();
-            this.panelControlEx2 = new BorderPanelControl();
+            this.styleEditStandard = new StandardEditStyleController();
+            this.styleLabelStandard = new StandardLabelStyleController();
+            this.panelControlEx2 = new TitledPanel();
             this.lblPuntiLinee = new DevExpress.XtraEditors.LabelControl();
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
