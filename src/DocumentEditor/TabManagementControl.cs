@@ -4,9 +4,9 @@ using System.ComponentModel;
 using System.Globalization;
 using System.Windows.Forms;
 using Solrozo.Stampa.Common;
-using LabelStyleController = A.StandardLabelStyleController;
-using EditStyleController = A.StandardEditStyleController;
-using BorderPanelControl = App.Panels.TitledPanel;
+using StandardLabelStyleController = A.StandardLabelStyleController;
+using StandardEditStyleController = A.StandardEditStyleController;
+using TitledPanel = App.Panels.TitledPanel;
 
 namespace DocumentEditor
 {
@@ -21,14 +21,14 @@ namespace DocumentEditor
         private int _simboloTab;
 
         private IContainer components;
-        private LabelStyleController styleLabelStandard;
-        private EditStyleController styleEditStandard;
+        private StandardLabelStyleController styleLabelStandard;
+        private StandardEditStyleController styleEditStandard;
 
-        private BorderPanelControl panelControlEx3;
+        private TitledPanel panelControlEx3;
         private DevExpress.XtraEditors.LabelControl labelControl12;
         private DevExpress.XtraEditors.ComboBoxEdit comboBoxEditPosTab;
 
-        private BorderPanelControl panelControlEx1;
+        private TitledPanel panelControlEx1;
         private DevExpress.XtraEditors.LabelControl labelControl5;
         private DevExpress.XtraEditors.CheckEdit chkNessuno;
         private DevExpress.XtraEditors.LabelControl labelControl4;
@@ -38,7 +38,7 @@ namespace DocumentEditor
         private DevExpress.XtraEditors.CheckEdit chkTrattini;
         private DevExpress.XtraEditors.CheckEdit chkSottinteso;
 
-        private BorderPanelControl panelControlEx2;
+        private TitledPanel panelControlEx2;
         private DevExpress.XtraEditors.LabelControl labelControl1;
         private DevExpress.XtraEditors.CheckEdit chkSinistro;
         private DevExpress.XtraEditors.LabelControl labelControl6;
@@ -234,14 +234,14 @@ namespace DocumentEditor
         private void InitializeComponent()
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(TabManagementControl));
-            this.styleLabelStandard = new LabelStyleController();
-            this.styleEditStandard = new EditStyleController();
+            this.styleLabelStandard = new StandardLabelStyleController();
+            this.styleEditStandard = new StandardEditStyleController();
 
-            this.panelControlEx3 = new BorderPanelControl();
+            this.panelControlEx3 = new TitledPanel();
             this.labelControl12 = new DevExpress.XtraEditors.LabelControl();
             this.comboBoxEditPosTab = new DevExpress.XtraEditors.ComboBoxEdit();
 
-            this.panelControlEx1 = new BorderPanelControl();
+            this.panelControlEx1 = new TitledPanel();
             this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
             this.chkNessuno = new DevExpress.XtraEditors.CheckEdit();
             this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
@@ -251,7 +251,7 @@ namespace DocumentEditor
             this.chkTrattini = new DevExpress.XtraEditors.CheckEdit();
             this.chkSottinteso = new DevExpress.XtraEditors.CheckEdit();
 
-            this.panelControlEx2 = new BorderPanelControl();
+            this.panelControlEx2 = new TitledPanel();
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
             this.chkSinistro = new DevExpress.XtraEditors.CheckEdit();
             this.labelControl6 = new DevExpress.XtraEditors.LabelControl();
