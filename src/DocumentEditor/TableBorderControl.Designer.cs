@@ -1,7 +1,7 @@
-using LabelStyleController = A.StandardLabelStyleController;
-using EditStyleController = A.StandardEditStyleController;
-using CheckStyleController = A.CheckBoxStyleController;
-using BorderPanelControl = App.Panels.TitledPanel;
+using StandardLabelStyleController = A.StandardLabelStyleController;
+using StandardEditStyleController = A.StandardEditStyleController;
+using CheckBoxStyleController = A.CheckBoxStyleController;
+using TitledPanel = App.Panels.TitledPanel;
 namespace DocumentEditor
 {
     partial class TableBorderControl
@@ -36,10 +36,10 @@ namespace DocumentEditor
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TableBorderControl));
-            this.scBordiTabella = new LabelStyleController();
-            this.scCheckEditor = new CheckStyleController();
-            this.scEditor = new EditStyleController();
-            this.panelControlEx3 = new BorderPanelControl(this.components);
+            this.scBordiTabella = new StandardLabelStyleController();
+            this.scCheckEditor = new CheckBoxStyleController();
+            this.scEditor = new StandardEditStyleController();
+            this.panelControlEx3 = new TitledPanel(this.components);
             this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl9 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
@@ -56,7 +56,7 @@ namespace DocumentEditor
             this.seSpessoreDestra = new DevExpress.XtraEditors.SpinEdit();
             this.seMargineTesto = new DevExpress.XtraEditors.SpinEdit();
             this.seSpessoreSopra = new DevExpress.XtraEditors.SpinEdit();
-            this.panelControlEx1 = new BorderPanelControl(this.components);
+            this.panelControlEx1 = new TitledPanel(this.components);
             this.labelControl8 = new DevExpress.XtraEditors.LabelControl();
             this.chkCelleSelezionate = new DevExpress.XtraEditors.CheckEdit();
             this.labelControl7 = new DevExpress.XtraEditors.LabelControl();
@@ -65,7 +65,7 @@ namespace DocumentEditor
             this.chkRighe = new DevExpress.XtraEditors.CheckEdit();
             this.chkTutteLeCelle = new DevExpress.XtraEditors.CheckEdit();
             this.chkColonne = new DevExpress.XtraEditors.CheckEdit();
-            this.panelControlEx2 = new BorderPanelControl(this.components);
+            this.panelControlEx2 = new TitledPanel(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.scBordiTabella)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.scCheckEditor)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.scEditor)).BeginInit();
@@ -449,10 +449,10 @@ namespace DocumentEditor
 
         #endregion
 
-        private LabelStyleController scBordiTabella;
-        private EditStyleController scEditor;
-        private CheckStyleController scCheckEditor;
-        private BorderPanelControl panelControlEx3;
+        private StandardLabelStyleController scBordiTabella;
+        private StandardEditStyleController scEditor;
+        private CheckBoxStyleController scCheckEditor;
+        private TitledPanel panelControlEx3;
         private DevExpress.XtraEditors.LabelControl labelControl9;
         private DevExpress.XtraEditors.LabelControl labelControl10;
         private DevExpress.XtraEditors.LabelControl labelControl11;
@@ -469,7 +469,7 @@ namespace DocumentEditor
         private DevExpress.XtraEditors.ColorEdit ceBorder;
         private DevExpress.XtraEditors.SpinEdit seMargineTesto;
         private DevExpress.XtraEditors.CheckEdit ceckBordoSelezione;
-        private BorderPanelControl panelControlEx1;
+        private TitledPanel panelControlEx1;
         private DevExpress.XtraEditors.LabelControl labelControl8;
         private DevExpress.XtraEditors.CheckEdit chkCelleSelezionate;
         private DevExpress.XtraEditors.LabelControl labelControl7;
@@ -478,6 +478,6 @@ namespace DocumentEditor
         private DevExpress.XtraEditors.CheckEdit chkRighe;
         private DevExpress.XtraEditors.CheckEdit chkTutteLeCelle;
         private DevExpress.XtraEditors.CheckEdit chkColonne;
-        private BorderPanelControl panelControlEx2;
+        private TitledPanel panelControlEx2;
     }
 }
