@@ -1,8 +1,8 @@
 using System.ComponentModel;
-using LabelStyleController = A.StandardLabelStyleController;
-using EditStyleController = A.StandardEditStyleController;
-using CheckStyleController = A.CheckBoxStyleController;
-using BorderPanelControl = App.Panels.TitledPanel;
+using StandardLabelStyleController = A.StandardLabelStyleController;
+using StandardEditStyleController = A.StandardEditStyleController;
+using CheckBoxStyleController = A.CheckBoxStyleController;
+using TitledPanel = App.Panels.TitledPanel;
 
 namespace DocumentEditor
 {
@@ -39,10 +39,10 @@ namespace DocumentEditor
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TableCreationControl));
-            styleLabelStandard = new LabelStyleController();
-            styleEditStandard = new EditStyleController();
-            styleCheckEditStandard = new CheckStyleController();
-            panelControlEx2 = new BorderPanelControl();
+            styleLabelStandard = new StandardLabelStyleController();
+            styleEditStandard = new StandardEditStyleController();
+            styleCheckEditStandard = new CheckBoxStyleController();
+            panelControlEx2 = new TitledPanel();
             labelControl3 = new DevExpress.XtraEditors.LabelControl();
             labelControl2 = new DevExpress.XtraEditors.LabelControl();
             chkAutoSize = new DevExpress.XtraEditors.CheckEdit();
@@ -170,15 +170,15 @@ namespace DocumentEditor
 
         #endregion
 
-        private BorderPanelControl panelControlEx2;
+        private TitledPanel panelControlEx2;
         private DevExpress.XtraEditors.LabelControl labelControl1;
         private DevExpress.XtraEditors.LabelControl labelControl3;
         private DevExpress.XtraEditors.LabelControl labelControl2;
         private DevExpress.XtraEditors.SpinEdit seNumeroColonne;
         private DevExpress.XtraEditors.SpinEdit seNumeroRighe;
         private DevExpress.XtraEditors.CheckEdit chkAutoSize;
-        private LabelStyleController styleLabelStandard;
-        private EditStyleController styleEditStandard;
-        private CheckStyleController styleCheckEditStandard;
+        private StandardLabelStyleController styleLabelStandard;
+        private StandardEditStyleController styleEditStandard;
+        private CheckBoxStyleController styleCheckEditStandard;
     }
 }
