@@ -1,4 +1,4 @@
-// The MDI window of an open manufacturer archive (J44), written from its caller (FrmMain.3.cs).
+// The MDI window of an open manufacturer archive, opened by FrmMain.3.cs.
 using System.Windows.Forms;
 using Praticus.Archivi.Common;
 

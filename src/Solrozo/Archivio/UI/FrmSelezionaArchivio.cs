@@ -1,4 +1,4 @@
-// The dialog that picks a manufacturer archive (J44), written from its caller (FrmMain.3.cs) on
+// The dialog that picks a manufacturer archive, opened by FrmMain.3.cs, built on
 // 012's FrmBaseDialogCtrl: OK validates the archive list control and closes.
 using System;
 using System.Windows.Forms;
