@@ -30,10 +30,10 @@ namespace Praticus.Archivi.DataElements
         public MaterialeGenerico(MaterialeGenericoRow materialeGenericoRow) : base()
         {
             base.Id = materialeGenericoRow.Id;
-            ((DataElement)this).Codice = materialeGenericoRow.Codice;
-            ((DataElement)this).Marca = materialeGenericoRow.Marca;
-            ((DataElement)this).Descrizione = materialeGenericoRow.Descrizione;
-            ((DataElement)this).Serie = materialeGenericoRow.Serie;
+            Codice = materialeGenericoRow.Codice;
+            Marca = materialeGenericoRow.Marca;
+            Descrizione = materialeGenericoRow.Descrizione;
+            Serie = materialeGenericoRow.Serie;
             Modello = materialeGenericoRow.Modello;
             Marchiatura = materialeGenericoRow.Marchiatura;
 
@@ -124,7 +124,7 @@ namespace Praticus.Archivi.DataElements
         {
             MaterialeGenericoRow row2 = row as MaterialeGenericoRow;
             if (row2 != null)
-                return row2.Codice == ((DataElement)this).Codice && row2.Marca == ((DataElement)this).Marca && row2.Serie == ((DataElement)this).Serie && row2.Descrizione == ((DataElement)this).Descrizione && row2.Modello == Modello && row2.Marchiatura == Marchiatura;
+                return row2.Codice == Codice && row2.Marca == Marca && row2.Serie == Serie && row2.Descrizione == Descrizione && row2.Modello == Modello && row2.Marchiatura == Marchiatura;
             return false;
         }
 
@@ -134,12 +134,12 @@ namespace Praticus.Archivi.DataElements
         public override void CopiaDataElementA(IRow row)
         {
             MaterialeGenericoRow materialeGenericoRow = row as MaterialeGenericoRow;
-            ((MaterialeGenericoRow)materialeGenericoRow).Codice = ((DataElement)this).Codice;
-            ((MaterialeGenericoRow)materialeGenericoRow).Marca = ((DataElement)this).Marca;
-            ((MaterialeGenericoRow)materialeGenericoRow).Serie = ((DataElement)this).Serie;
-            ((MaterialeGenericoRow)materialeGenericoRow).Descrizione = ((DataElement)this).Descrizione;
-            ((MaterialeGenericoRow)materialeGenericoRow).Modello = Modello;
-            ((MaterialeGenericoRow)materialeGenericoRow).Marchiatura = Marchiatura;
+            materialeGenericoRow.Codice = Codice;
+            materialeGenericoRow.Marca = Marca;
+            materialeGenericoRow.Serie = Serie;
+            materialeGenericoRow.Descrizione = Descrizione;
+            materialeGenericoRow.Modello = Modello;
+            materialeGenericoRow.Marchiatura = Marchiatura;
         }
 
         /// <summary>
@@ -149,10 +149,10 @@ namespace Praticus.Archivi.DataElements
         public override int GetHashCode()
         {
             int hash = codice.GetHashCode();
-            hash += ((DataElement)this).Marca.GetHashCode();
+            hash += Marca.GetHashCode();
             hash += Modello.GetHashCode();
             hash += Marchiatura.GetHashCode();
-            hash += ((DataElement)this).Descrizione.GetHashCode();
+            hash += Descrizione.GetHashCode();
             return hash;
         }
     }
