@@ -76,13 +76,13 @@ namespace Praticus.Archivi.DataElements
         /// </summary>
         protected override void RemoveRow(DbContext dbContext)
         {
-            var bb = ((DBContext)(object)dbContext).MaterialeGenerico.Remove(this.FindRowById(dbContext, this.Id) as MaterialeGenericoRow);
+            var bb = ((DBContext)dbContext).MaterialeGenerico.Remove(this.FindRowById(dbContext, this.Id) as MaterialeGenericoRow);
         }
 
         protected override IRow FindRowById(DbContext dbContext, string id)
         {
             // SingleOrDefault throws if two rows share the same Id.
-            return ((DBContext)(object)dbContext).MaterialeGenerico.SingleOrDefault((MaterialeGenericoRow x) => x.Id == id);
+            return ((DBContext)dbContext).MaterialeGenerico.SingleOrDefault((MaterialeGenericoRow x) => x.Id == id);
         }
 
         /// <summary>
@@ -113,7 +113,7 @@ namespace Praticus.Archivi.DataElements
 
         protected override void AddRow(DbContext dbContext, IRow row)
         {
-            var bb = ((DBContext)(object)dbContext).MaterialeGenerico.Add((MaterialeGenericoRow)row);
+            var bb = ((DBContext)dbContext).MaterialeGenerico.Add((MaterialeGenericoRow)row);
         }
 
         /// <summary>
