@@ -171,7 +171,7 @@ namespace Praticus.Archivi.Biz
                 using (var dbContext = new DBContext(archivioProduttore.FilePath))
                 {
                     // rimpiazza DCFHelper.ImportVoceElencoPrezzi: legge il file excel
-                    using (FileStream fs = new FileStream((string)excelFilePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                    using (FileStream fs = new FileStream(excelFilePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                     {
                         Workbook workbook = new Workbook();
                         bool opened = workbook.LoadDocument((Stream)fs);
@@ -540,7 +540,7 @@ namespace Praticus.Archivi.Biz
             using (var dbContext = new DBContext(archivioProduttore.FilePath))
             {
                 // rimpiazza DCFHelper.ImportVoceElencoPrezzi: legge il file excel
-                using (FileStream fs = new FileStream((string)filePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                using (FileStream fs = new FileStream(filePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                 {
                     Workbook workbook = new Workbook();
                     bool opened = workbook.LoadDocument((Stream)fs);
@@ -818,7 +818,7 @@ namespace Praticus.Archivi.Biz
                 using (var dbContext = new DBContext(archivioProduttore.FilePath))
                 {
                     // rimpiazza DCFHelper.ImportVoceElencoPrezzi: legge il file excel
-                    using (FileStream fs = new FileStream((string)excelFilePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                    using (FileStream fs = new FileStream(excelFilePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                     {
                         Workbook workbook = new Workbook();
                         // A document that fails to load returns -1 before anything is added or

@@ -64,7 +64,7 @@ namespace Praticus.UserControls.Termoidraulico
             this.cmbTipoGas.SelectedIndex           = (int) datiAllegatiCIG.TipoGas;
             this.cmbImpiantoGas.SelectedIndex =             (int) datiAllegatiCIG.ImpiantoGas;
             this.cmbDiTipo.SelectedIndex =                  (int) datiAllegatiCIG.DiTipo;
-            this.txtAltroTipoGas.EditValue =                (string) datiAllegatiCIG.DescrizioneAltroGas;
+            this.txtAltroTipoGas.EditValue =                datiAllegatiCIG.DescrizioneAltroGas;
 
             // Requires certificazione to have been passed to SetData before DatiAllegatiCIG, and a
             // "Dati della pratica" section holding a "Pot_term" decimal input; otherwise this line
