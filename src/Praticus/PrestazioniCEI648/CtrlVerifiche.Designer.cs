@@ -39,7 +39,7 @@ namespace Praticus.PrestazioniCEI648
             this.lblCorrentePotenzaProtezioni = new DevExpress.XtraEditors.LabelControl();
             this.cmbLivelloProgetto = new DevExpress.XtraEditors.ImageComboBoxEdit();
             this.imageListLivelli = new System.Windows.Forms.ImageList(this.components);
-            this.styleEditStandar1d = new StyleEditStandard();
+            this.styleEditStandard1 = new StyleEditStandard();
             this.btnCalcola = new DevExpress.XtraEditors.SimpleButton();
             this.treeList1 = new DevExpress.XtraTreeList.TreeList();
             this.tcDescrizione = new DevExpress.XtraTreeList.Columns.TreeListColumn();
@@ -54,7 +54,7 @@ namespace Praticus.PrestazioniCEI648
             ((System.ComponentModel.ISupportInitialize)(this.pnlDettagliVerifiche)).BeginInit();
             this.pnlDettagliVerifiche.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.cmbLivelloProgetto.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.styleEditStandar1d)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.styleEditStandard1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.treeList1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repIsOk)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleLabelStandard1)).BeginInit();
@@ -157,7 +157,7 @@ namespace Praticus.PrestazioniCEI648
             this.cmbLivelloProgetto.Properties.ReadOnly = true;
             this.cmbLivelloProgetto.Properties.SmallImages = this.imageListLivelli;
             this.cmbLivelloProgetto.Size = new System.Drawing.Size(224, 22);
-            this.cmbLivelloProgetto.StyleController = this.styleEditStandar1d;
+            this.cmbLivelloProgetto.StyleController = this.styleEditStandard1;
             toolTipItem3.Text = "Selezionare il livello da verificare";
             superToolTip3.Items.Add(toolTipItem3);
             this.cmbLivelloProgetto.SuperTip = superToolTip3;
@@ -170,14 +170,14 @@ namespace Praticus.PrestazioniCEI648
             this.imageListLivelli.ImageSize = new System.Drawing.Size(8, 20);
             this.imageListLivelli.TransparentColor = System.Drawing.Color.Transparent;
             // 
-            // styleEditStandar1d
+            // styleEditStandard1
             // 
-            this.styleEditStandar1d.AppearanceDisabled.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(245)))), ((int)(((byte)(245)))));
-            this.styleEditStandar1d.AppearanceDisabled.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(245)))), ((int)(((byte)(245)))));
-            this.styleEditStandar1d.AppearanceDisabled.Options.UseBackColor = true;
-            this.styleEditStandar1d.AppearanceDisabled.Options.UseForeColor = true;
-            this.styleEditStandar1d.AppearanceReadOnly.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(245)))), ((int)(((byte)(245)))));
-            this.styleEditStandar1d.AppearanceReadOnly.Options.UseBackColor = true;
+            this.styleEditStandard1.AppearanceDisabled.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(245)))), ((int)(((byte)(245)))));
+            this.styleEditStandard1.AppearanceDisabled.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(245)))), ((int)(((byte)(245)))));
+            this.styleEditStandard1.AppearanceDisabled.Options.UseBackColor = true;
+            this.styleEditStandard1.AppearanceDisabled.Options.UseForeColor = true;
+            this.styleEditStandard1.AppearanceReadOnly.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(245)))), ((int)(((byte)(245)))));
+            this.styleEditStandard1.AppearanceReadOnly.Options.UseBackColor = true;
             // 
             // btnCalcola
             // 
@@ -307,7 +307,7 @@ namespace Praticus.PrestazioniCEI648
             ((System.ComponentModel.ISupportInitialize)(this.pnlDettagliVerifiche)).EndInit();
             this.pnlDettagliVerifiche.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.cmbLivelloProgetto.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.styleEditStandar1d)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.styleEditStandard1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.treeList1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repIsOk)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleLabelStandard1)).EndInit();
@@ -333,7 +333,7 @@ namespace Praticus.PrestazioniCEI648
         private DevExpress.XtraEditors.ImageComboBoxEdit cmbLivelloProgetto;
         private DevExpress.XtraEditors.LabelControl lblVerificaGlobale;
         private DevExpress.XtraEditors.SimpleButton btnCorreggi;
-        protected StyleEditStandard styleEditStandar1d;
+        protected StyleEditStandard styleEditStandard1;
         private StyleLabelStandard styleLabelStandard1;
     }
 }

@@ -255,7 +255,7 @@ namespace Praticus.UserControls.Termoidraulico
             this.lblNote = new DevExpress.XtraEditors.LabelControl();
             this.styleLabelWarnin1g = new StyleLabelWarning();
             this.txtCommenti = new DevExpress.XtraEditors.TextEdit();
-            this.styleEditStandar1d = new StyleEditStandard();
+            this.styleEditStandard1 = new StyleEditStandard();
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
             this.styleLabelStandard1 = new StyleLabelStandard();
             this.lblElementi = new DevExpress.XtraEditors.LabelControl();
@@ -271,7 +271,7 @@ namespace Praticus.UserControls.Termoidraulico
             ((System.ComponentModel.ISupportInitialize)(this.repIdoneita)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleLabelWarnin1g)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtCommenti.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.styleEditStandar1d)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.styleEditStandard1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleLabelStandard1)).BeginInit();
             this.SuspendLayout();
             // 
@@ -441,19 +441,19 @@ namespace Praticus.UserControls.Termoidraulico
             this.txtCommenti.Location = new System.Drawing.Point(72, 192);
             this.txtCommenti.Name = "txtCommenti";
             this.txtCommenti.Size = new System.Drawing.Size(704, 20);
-            this.txtCommenti.StyleController = this.styleEditStandar1d;
+            this.txtCommenti.StyleController = this.styleEditStandard1;
             this.txtCommenti.TabIndex = 11;
             this.txtCommenti.ToolTip = "Commenti";
             this.txtCommenti.EditValueChanged += new EventHandler(this.txtCommenti_EditValueChanged);
             // 
-            // styleEditStandar1d
+            // styleEditStandard1
             // 
-            this.styleEditStandar1d.AppearanceDisabled.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(245)))), ((int)(((byte)(245)))));
-            this.styleEditStandar1d.AppearanceDisabled.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(245)))), ((int)(((byte)(245)))));
-            this.styleEditStandar1d.AppearanceDisabled.Options.UseBackColor = true;
-            this.styleEditStandar1d.AppearanceDisabled.Options.UseForeColor = true;
-            this.styleEditStandar1d.AppearanceReadOnly.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(245)))), ((int)(((byte)(245)))));
-            this.styleEditStandar1d.AppearanceReadOnly.Options.UseBackColor = true;
+            this.styleEditStandard1.AppearanceDisabled.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(245)))), ((int)(((byte)(245)))));
+            this.styleEditStandard1.AppearanceDisabled.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(245)))), ((int)(((byte)(245)))));
+            this.styleEditStandard1.AppearanceDisabled.Options.UseBackColor = true;
+            this.styleEditStandard1.AppearanceDisabled.Options.UseForeColor = true;
+            this.styleEditStandard1.AppearanceReadOnly.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(245)))), ((int)(((byte)(245)))), ((int)(((byte)(245)))));
+            this.styleEditStandard1.AppearanceReadOnly.Options.UseBackColor = true;
             // 
             // labelControl1
             // 
@@ -503,7 +503,7 @@ namespace Praticus.UserControls.Termoidraulico
             ((System.ComponentModel.ISupportInitialize)(this.repIdoneita)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleLabelWarnin1g)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtCommenti.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.styleEditStandar1d)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.styleEditStandard1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleLabelStandard1)).EndInit();
             this.ResumeLayout(false);
         }
@@ -596,7 +596,7 @@ namespace Praticus.UserControls.Termoidraulico
         /// <summary>
         /// The style edit standar1d
         /// </summary>
-        private StyleEditStandard styleEditStandar1d;
+        private StyleEditStandard styleEditStandard1;
 
         #endregion
     }
