@@ -253,7 +253,7 @@ namespace Praticus.UserControls.Termoidraulico
             this.repIdoneita = new DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox();
             this.colAnomalieNote = new DevExpress.XtraGrid.Columns.GridColumn();
             this.lblNote = new DevExpress.XtraEditors.LabelControl();
-            this.styleLabelWarnin1g = new StyleLabelWarning();
+            this.styleLabelWarning1 = new StyleLabelWarning();
             this.txtCommenti = new DevExpress.XtraEditors.TextEdit();
             this.styleEditStandard1 = new StyleEditStandard();
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
@@ -269,7 +269,7 @@ namespace Praticus.UserControls.Termoidraulico
             ((System.ComponentModel.ISupportInitialize)(this.gridViewElementi)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repSelezionato)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repIdoneita)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.styleLabelWarnin1g)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.styleLabelWarning1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtCommenti.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleEditStandard1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleLabelStandard1)).BeginInit();
@@ -425,15 +425,15 @@ namespace Praticus.UserControls.Termoidraulico
             this.lblNote.Location = new System.Drawing.Point(0, 134);
             this.lblNote.Name = "lblNote";
             this.lblNote.Size = new System.Drawing.Size(704, 26);
-            this.lblNote.StyleController = this.styleLabelWarnin1g;
+            this.lblNote.StyleController = this.styleLabelWarning1;
             this.lblNote.TabIndex = 10;
             this.lblNote.Text = resources.GetString("lblNote.Text");
             // 
-            // styleLabelWarnin1g
+            // styleLabelWarning1
             // 
-            this.styleLabelWarnin1g.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(208)))), ((int)(((byte)(34)))), ((int)(((byte)(123)))));
-            this.styleLabelWarnin1g.Appearance.Options.UseFont = true;
-            this.styleLabelWarnin1g.Appearance.Options.UseForeColor = true;
+            this.styleLabelWarning1.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(208)))), ((int)(((byte)(34)))), ((int)(((byte)(123)))));
+            this.styleLabelWarning1.Appearance.Options.UseFont = true;
+            this.styleLabelWarning1.Appearance.Options.UseForeColor = true;
             // 
             // txtCommenti
             // 
@@ -501,7 +501,7 @@ namespace Praticus.UserControls.Termoidraulico
             ((System.ComponentModel.ISupportInitialize)(this.gridViewElementi)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repSelezionato)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repIdoneita)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.styleLabelWarnin1g)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.styleLabelWarning1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtCommenti.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleEditStandard1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleLabelStandard1)).EndInit();
@@ -591,7 +591,7 @@ namespace Praticus.UserControls.Termoidraulico
         /// <summary>
         /// The style label warnin1g
         /// </summary>
-        private StyleLabelWarning styleLabelWarnin1g;
+        private StyleLabelWarning styleLabelWarning1;
 
         /// <summary>
         /// The style edit standar1d
