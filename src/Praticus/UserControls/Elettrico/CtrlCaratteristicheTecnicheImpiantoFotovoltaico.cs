@@ -16,7 +16,7 @@ namespace Praticus.UserControls.Elettrico
     using Praticus.Common.Enums;
     public partial class CtrlCaratteristicheTecnicheImpiantoFotovoltaico : Praticus.UserControls.CtrlBasePraticus
     {
-        private bool catHangling;
+        private bool isDirty;
         protected CaratteristicheTecnicheElettrico caratteristicheTecniche = new CaratteristicheTecnicheElettrico();
         protected CaratteristicheTecnicheElettrico caratteristicheTecnicheClone;
 
@@ -168,7 +168,7 @@ namespace Praticus.UserControls.Elettrico
                 LoadData();
                 // Cleared only after LoadData, so the edit handlers fired while the controls are
                 // being filled run with the flag still as it was before loading.
-                catHangling = false;
+                isDirty = false;
             }
         }
         /// <summary>
@@ -351,13 +351,13 @@ namespace Praticus.UserControls.Elettrico
             // the materials check still runs.
             if (imgComboTipoFornitura.EditValue != null)
                 caratteristicheTecnicheClone.TipoFornitura = (EnumsElettrico.EnumTipoFornitura)imgComboTipoFornitura.EditValue;
-            catHangling = true;
+            isDirty = true;
         }
 
         private void SeFattoreDiPontenza_EditValueChanged(object sender, EventArgs e)
         {
             caratteristicheTecnicheClone.FattoreDiPotenza = Convert.ToDouble(seFattorePotenza.EditValue);
-            catHangling = true;
+            isDirty = true;
         }
 
         /// <summary>
@@ -396,7 +396,7 @@ namespace Praticus.UserControls.Elettrico
                     caratteristicheTecnicheClone.CriterioServizioAltro = string.Empty;
                 }
                 txtDescrizioneAltriInterventi.Text = caratteristicheTecnicheClone.CriterioServizioAltro;
-                catHangling = true;
+                isDirty = true;
             }
         }
 
@@ -404,40 +404,40 @@ namespace Praticus.UserControls.Elettrico
         {
             if (imgComboSistemaAlimentazione.EditValue != null)
                 caratteristicheTecnicheClone.SistemaAlimentazione = (EnumsElettrico.EnumSistemaAlimentazione)imgComboSistemaAlimentazione.EditValue;
-            catHangling = true;
+            isDirty = true;
         }
 
         private void ImgComboCorrenteCC_EditValueChanged(object sender, EventArgs e)
         {
             if (imgComboCorrenteCC.EditValue != null)
                 caratteristicheTecnicheClone.CorrenteCCOrigine = Convert.ToDouble(imgComboCorrenteCC.EditValue);
-            catHangling = true;
+            isDirty = true;
         }
 
         private void SeCadutaTensione_EditValueChanged(object sender, EventArgs e)
         {
             caratteristicheTecnicheClone.CadutaDiTensione = Convert.ToDouble(seCadutaTensione.EditValue);
-            catHangling = true;
+            isDirty = true;
         }
 
         private void ImgComboSistemaElettrico_EditValueChanged(object sender, EventArgs e)
         {
             if (imgComboSistemaElettrico.EditValue != null)
                 caratteristicheTecnicheClone.SistemaElettrico = (EnumsElettrico.EnumSistemaElettrico)imgComboSistemaElettrico.EditValue;
-            catHangling = true;
+            isDirty = true;
         }
 
         private void ImgTipoApparecchiatureQuadri_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (imgTipoApparecchiatureQuadri.EditValue != null)
                 caratteristicheTecnicheClone.TipoApparecchiatureQuadri = (EnumsElettrico.EnumTipoApparecchiatureQuadri)imgTipoApparecchiatureQuadri.EditValue;
-            catHangling = true;
+            isDirty = true;
         }
 
         private void ImgMassimaCorrenteImpiego_EditValueChanged(object sender, EventArgs e)
         {
             caratteristicheTecnicheClone.MassimaCorrenteImpiego = Convert.ToDouble(imgMassimaCorrenteImpiego.EditValue);
-            catHangling = true;
+            isDirty = true;
         }
 
         private void BtnAddPosa_Click(object sender, EventArgs e)
@@ -448,7 +448,7 @@ namespace Praticus.UserControls.Elettrico
             gridCtrlPosaConduttureDorsali.RefreshDataSource();
             gridViewPosaConduttureDorsali.MoveLast();
             gridViewPosaConduttureDorsali.ShowEditor();
-            catHangling = true;
+            isDirty = true;
         }
 
         private void BtnRemPosa_Click(object sender, EventArgs e)
@@ -459,7 +459,7 @@ namespace Praticus.UserControls.Elettrico
             {
                 var ris = caratteristicheTecnicheClone.PosaConduttureCircuitiDorsali.Remove(rigaPosa);
                 gridCtrlPosaConduttureDorsali.RefreshDataSource();
-                catHangling = true;
+                isDirty = true;
             }
 
         }
@@ -476,7 +476,7 @@ namespace Praticus.UserControls.Elettrico
             // column.
             gridViewPosizionamento.FocusedColumn = colDescrizionePosizionamento;
             gridViewPosizionamento.ShowEditor();
-            catHangling = true;
+            isDirty = true;
         }
 
         private void BtnRemPosizionamento_Click(object sender, EventArgs e)
@@ -487,7 +487,7 @@ namespace Praticus.UserControls.Elettrico
             {
                 caratteristicheTecnicheClone.PosizionamentoApparecchi.Remove(rigaPosizionamento);
                 gridCtrlPosizionamento.RefreshDataSource();
-                catHangling = true;
+                isDirty = true;
             }
         }
 
@@ -497,7 +497,7 @@ namespace Praticus.UserControls.Elettrico
             gridCtrlPosaConduttureTerminali.RefreshDataSource();
             gridViewPosaConduttureTerminali.MoveLast();
             gridViewPosaConduttureTerminali.ShowEditor();
-            catHangling = true;
+            isDirty = true;
         }
 
         private void BtnRemPosaTerminali_Click(object sender, EventArgs e)
@@ -508,7 +508,7 @@ namespace Praticus.UserControls.Elettrico
             {
                 var ris = caratteristicheTecnicheClone.PosaConduttureCircuitiTerminali.Remove(rigaPosa);
                 gridCtrlPosaConduttureTerminali.RefreshDataSource();
-                catHangling = true;
+                isDirty = true;
             }
         }
 
@@ -518,7 +518,7 @@ namespace Praticus.UserControls.Elettrico
             // here.
             caratteristicheTecnicheClone.ReteEquipotezialePresente = (bool)imgReteEquipotenziale.EditValue;
             SetLayoutReteEquipotenziale();
-            catHangling = true;
+            isDirty = true;
         }
 
         private void SetLayoutReteEquipotenziale()
@@ -537,7 +537,7 @@ namespace Praticus.UserControls.Elettrico
         {
             caratteristicheTecnicheClone.ImpiantoMessaATerraPresente = (bool)imgImpiantoMessaATerra.EditValue;
             SetLayoutImpiantoMessaATerra();
-            catHangling = true;
+            isDirty = true;
         }
 
         private void SetLayoutImpiantoMessaATerra()
