@@ -1,4 +1,4 @@
-// Base of the program's option dialogs (FrmOpzioni), written from its callers: a form with the
+// Base of the program's option dialogs (FrmOpzioni): a form with the
 // edit and label style controllers its designer assigns, and a help topic shown on F1.
 using DevExpress.XtraEditors;
 using System.Windows.Forms;

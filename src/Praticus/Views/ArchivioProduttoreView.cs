@@ -1,4 +1,4 @@
-// What the user enters for a new or changed manufacturer archive, written from its callers.
+// What the user enters for a new or changed manufacturer archive.
 using Praticus.Archivi.Common;
 using Solrozo.Archivio.Common;
 

@@ -1,4 +1,4 @@
-// Base of the archive managers and the error log call they use, written from their callers.
+// Base of the archive managers and the error log call they use.
 using System;
 
 namespace Praticus.Archivi.Biz

@@ -1,4 +1,4 @@
-// Written from its callers (App.Archivi.SearchFormBase, CtrlMaterialiUtilizzati): the archive
+// Used by App.Archivi.SearchFormBase and CtrlMaterialiUtilizzati: the archive
 // elements dragged out of a grid, with the document they come from.
 using System.Collections;
 

@@ -1,4 +1,4 @@
-// The list and enum helpers the archive list control uses, written from its caller.
+// The list and enum helpers the archive list control uses.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

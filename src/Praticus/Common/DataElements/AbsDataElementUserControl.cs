@@ -1,4 +1,4 @@
-// Written from its caller (CtrlMaterialeGenerico): the base of the archive element edit panels and
+// Used by CtrlMaterialeGenerico: the base of the archive element edit panels and
 // the change notice they raise.
 using System;
 using Praticus.Event;

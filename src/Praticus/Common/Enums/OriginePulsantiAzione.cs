@@ -1,4 +1,4 @@
-// Written from its caller (FrmMain.3.cs, CtrlCercaMaterialeGenerico.SetData): where the actions on
+// Used by FrmMain.3.cs and CtrlCercaMaterialeGenerico.SetData: where the actions on
 // a searched archive come from.
 namespace Praticus.Common.Enums
 {

@@ -1,4 +1,4 @@
-// Written from its callers (CtrlHomeApri, FrmMain): the object picked on the home page, a file
+// Used by CtrlHomeApri and FrmMain: the object picked on the home page, a file
 // path, a recent file or a recent folder.
 using System;
 

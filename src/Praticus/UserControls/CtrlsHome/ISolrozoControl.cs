@@ -1,4 +1,4 @@
-// Written from its implementer (CtrlHomeApri): a home page that loads its lists and shows a title.
+// Implemented by CtrlHomeApri: a home page that loads its lists and shows a title.
 using DevExpress.XtraEditors;
 
 namespace Praticus.UserControls.CtrlsHome

@@ -1,4 +1,4 @@
-// Written from its caller (FiltroMaterialeGenericoDE): the generic materials shared by the searches.
+// Used by FiltroMaterialeGenericoDE: the generic materials shared by the searches.
 using System.Collections.Generic;
 using Praticus.Common.DataElements;
 

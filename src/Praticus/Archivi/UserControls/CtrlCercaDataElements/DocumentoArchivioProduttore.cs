@@ -1,4 +1,4 @@
-// Written from its user (CtrlCercaMaterialeGenerico): a manufacturer archive (IArchivioProduttore)
+// Used by CtrlCercaMaterialeGenerico: a manufacturer archive (IArchivioProduttore)
 // seen as the document file and archive that 007's SearchFormBase searches. The program's archives
 // are Interno (read-only), the user's Utente, and "Tutti" (all archives) is Tutti.
 using System;

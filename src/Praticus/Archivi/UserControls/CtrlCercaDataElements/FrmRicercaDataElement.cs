@@ -1,4 +1,4 @@
-// Written from its caller (CtrlMaterialiUtilizzati.cs): the dialog that holds a search of archive
+// Used by CtrlMaterialiUtilizzati.cs: the dialog that holds a search of archive
 // elements, on 012's FrmBaseDialogCtrl; OK validates the search control and closes.
 using System.Windows.Forms;
 using App.Forms;
