@@ -99,7 +99,7 @@ namespace Praticus.UserControls.Termoidraulico
             else
             {
                 // Clearing the text raises EditValueChanged, which also empties
-                // DescrizioneAltroTipoDiIntervento in the model. Line 111 then reloads an empty
+                // DescrizioneAltroTipoDiIntervento in the model. The assignment below then reloads an empty
                 // string, so a missing "Altro" row always wipes the stored description.
                 txtDescrizioneAltriInterventi.Text = "";
                 txtDescrizioneAltriInterventi.Enabled = false;
