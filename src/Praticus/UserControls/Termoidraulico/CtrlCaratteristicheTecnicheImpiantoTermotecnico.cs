@@ -93,7 +93,7 @@ namespace Praticus.UserControls.Termoidraulico
 
             // ID 10000 is the Tag of the "Altro" menu item. The free-text description is editable
             // only while an "Altro" row is in the list.
-            CorpoScaldante jj = CaratteristicheTecniche.CorpiScaldanti.Find(i => i.ID == 10000);
+            CorpoScaldante jj = CaratteristicheTecniche.CorpiScaldanti.Find(i => i.ID == (int)CorpoScaldante.Enum.Altro);
             if (jj != null)
                 txtDescrizioneAltriInterventi.Enabled = true;
             else
@@ -294,7 +294,7 @@ namespace Praticus.UserControls.Termoidraulico
                 // follows the list.
                 gridCorpiScaldanti.RefreshDataSource();
 
-                CorpoScaldante jj = CaratteristicheTecniche.CorpiScaldanti.Find(i => i.ID == 10000);
+                CorpoScaldante jj = CaratteristicheTecniche.CorpiScaldanti.Find(i => i.ID == (int)CorpoScaldante.Enum.Altro);
                 if (jj == null)
                 {
                     txtDescrizioneAltriInterventi.Text = "";
@@ -352,7 +352,7 @@ namespace Praticus.UserControls.Termoidraulico
 
                 // The same "Altro" rule as in LoadData: adding ID 10000 unlocks the description
                 // field.
-                CorpoScaldante jj = CaratteristicheTecniche.CorpiScaldanti.Find(i => i.ID == 10000);
+                CorpoScaldante jj = CaratteristicheTecniche.CorpiScaldanti.Find(i => i.ID == (int)CorpoScaldante.Enum.Altro);
                 if (jj != null)
                     txtDescrizioneAltriInterventi.Enabled = true;
                 else
