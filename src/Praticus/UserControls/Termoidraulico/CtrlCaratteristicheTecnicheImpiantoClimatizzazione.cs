@@ -104,7 +104,7 @@ namespace Praticus.UserControls.Termoidraulico
             // Interventi IDs gate the tabs: 18 enables refrigeration, 17 air conditioning, and 11
             // or 12 ventilation. The grid pulls a wider set of IDs (11, 12, 13, 17, 23), so the
             // grid can list rows for a work type whose tab is disabled.
-            if(certificazioneImpiantoTermoidraulico.DatiGenerali is DatiGeneraliImpiantoTermoidraulico datiRefrigerazione && datiRefrigerazione.Interventi.Exists(x => x.ID == 18))
+            if(certificazioneImpiantoTermoidraulico.DatiGenerali is DatiGeneraliImpiantoTermoidraulico datiRefrigerazione && datiRefrigerazione.Interventi.Exists(x => x.ID == (int)Intervento.Enum.ImpiantoRefrigerazione))
             {
                 tabRefrigerazione.PageEnabled = true;
             }
@@ -113,7 +113,7 @@ namespace Praticus.UserControls.Termoidraulico
                 tabRefrigerazione.PageEnabled = false;
             }
 
-            if (certificazioneImpiantoTermoidraulico.DatiGenerali is DatiGeneraliImpiantoTermoidraulico datiClimatizzazione && datiClimatizzazione.Interventi.Exists(x => x.ID == 17))
+            if (certificazioneImpiantoTermoidraulico.DatiGenerali is DatiGeneraliImpiantoTermoidraulico datiClimatizzazione && datiClimatizzazione.Interventi.Exists(x => x.ID == (int)Intervento.Enum.ImpiantoClimatizzazione))
             {
                 tabClimatizazzione.PageEnabled = true;
             }
@@ -126,7 +126,7 @@ namespace Praticus.UserControls.Termoidraulico
             // ventilation description, so deselecting IDs 11 and 12 drops that text on the next
             // load, even if the tab is later re-enabled. The refrigeration and climate
             // descriptions are kept when their tabs are disabled.
-            if (certificazioneImpiantoTermoidraulico.DatiGenerali is DatiGeneraliImpiantoTermoidraulico datiAerazione && datiAerazione.Interventi.Exists(x => x.ID == 12||x.ID == 11))//ventilazione meccanivca o Aerazione edilizio-ambientale)
+            if (certificazioneImpiantoTermoidraulico.DatiGenerali is DatiGeneraliImpiantoTermoidraulico datiAerazione && datiAerazione.Interventi.Exists(x => x.ID == (int)Intervento.Enum.RealizzazioneApertureAerazione||x.ID == (int)Intervento.Enum.RealizzazioneApertureVentilazione))//ventilazione meccanivca o Aerazione edilizio-ambientale)
             {
                 tabAerazioneVentilazione.PageEnabled = true;
             }

@@ -101,7 +101,7 @@ namespace Praticus.UserControls.Termoidraulico
             // The flue tab is enabled only if the general data list an intervention with ID 13, 14
             // or 15.
             if (datiGeneraliCanna != null
-                && datiGeneraliCanna.Interventi.Exists(x => x.ID == 13 || x.ID == 14 || x.ID == 15))
+                && datiGeneraliCanna.Interventi.Exists(x => x.ID == (int)Intervento.Enum.CaminoSingolo || x.ID == (int)Intervento.Enum.CannaCollettiva || x.ID == (int)Intervento.Enum.CannaCollettivaRamificata))
             {
                 tabCannFumariaCamino.PageEnabled = true;
             }
@@ -119,7 +119,7 @@ namespace Praticus.UserControls.Termoidraulico
             // The ventilation tab depends on interventions 11 or 12. Without them, loading empties
             // the stored description in the same way.
             if (datiGeneraliAerazione != null
-                && datiGeneraliAerazione.Interventi.Exists(x => x.ID == 12 || x.ID == 11))
+                && datiGeneraliAerazione.Interventi.Exists(x => x.ID == (int)Intervento.Enum.RealizzazioneApertureAerazione || x.ID == (int)Intervento.Enum.RealizzazioneApertureVentilazione))
             {
                 tabAerazioneVentilazione.PageEnabled = true;
             }

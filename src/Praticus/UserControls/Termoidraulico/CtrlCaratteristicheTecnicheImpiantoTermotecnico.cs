@@ -109,19 +109,19 @@ namespace Praticus.UserControls.Termoidraulico
             // This tab and the three below it depend on intervention IDs in the general data. If
             // DatiGenerali is not DatiGeneraliImpiantoTermoidraulico, the "?." and "== true" test
             // disables every page.
-            if (datiGeneraliRiscaldamento?.Interventi.Exists(x => x.ID == 16) == true)
+            if (datiGeneraliRiscaldamento?.Interventi.Exists(x => x.ID == (int)Intervento.Enum.ImpiantoRiscaldamento) == true)
                  tabRiscaldamento.PageEnabled = true;
             else 
                 tabRiscaldamento.PageEnabled = false;
 
             DatiGeneraliImpiantoTermoidraulico datiGeneraliClimatizzazione = certificazioneImpiantoTermoidraulico.DatiGenerali as DatiGeneraliImpiantoTermoidraulico;
-            if (datiGeneraliClimatizzazione?.Interventi.Exists(x => x.ID == 17) == true)
+            if (datiGeneraliClimatizzazione?.Interventi.Exists(x => x.ID == (int)Intervento.Enum.ImpiantoClimatizzazione) == true)
                 tabClimatizazzione.PageEnabled = true;
             else
                 tabClimatizazzione.PageEnabled = false;
 
             DatiGeneraliImpiantoTermoidraulico datiGeneraliCannafumaria = certificazioneImpiantoTermoidraulico.DatiGenerali as DatiGeneraliImpiantoTermoidraulico;
-            if (datiGeneraliCannafumaria?.Interventi.Exists(x => x.ID == 13 || x.ID == 14 || x.ID == 15) == true)
+            if (datiGeneraliCannafumaria?.Interventi.Exists(x => x.ID == (int)Intervento.Enum.CaminoSingolo || x.ID == (int)Intervento.Enum.CannaCollettiva || x.ID == (int)Intervento.Enum.CannaCollettivaRamificata) == true)
             {
                 tabCannafumaria.PageEnabled = true;
             }
@@ -136,7 +136,7 @@ namespace Praticus.UserControls.Termoidraulico
             }
 
             DatiGeneraliImpiantoTermoidraulico datiGeneraliAreazioneVentilazione = certificazioneImpiantoTermoidraulico.DatiGenerali as DatiGeneraliImpiantoTermoidraulico;
-            if (datiGeneraliAreazioneVentilazione?.Interventi.Exists(x => x.ID == 12 || x.ID == 11) == true)
+            if (datiGeneraliAreazioneVentilazione?.Interventi.Exists(x => x.ID == (int)Intervento.Enum.RealizzazioneApertureAerazione || x.ID == (int)Intervento.Enum.RealizzazioneApertureVentilazione) == true)
             {
                 tabAerazioneVentilazione.PageEnabled = true;
             }
