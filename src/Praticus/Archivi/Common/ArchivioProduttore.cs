@@ -346,7 +346,7 @@ namespace Praticus.Archivi.Common
                         Revisione = archivioProduttoreView.Revisione,
                         TipoArchivio = (int)archivioProduttoreView.TipoDocumento
                     };
-                    var bb = dbContext.Versione.Add(versioneRow);
+                    dbContext.Versione.Add(versioneRow);
                     var cc = dbContext.SaveChanges();
                 }
             }
@@ -386,7 +386,7 @@ namespace Praticus.Archivi.Common
                 versioneRow.TipoArchivio = (int)this.TipoDocumento;
                 versioneRow.Versione = versione;
                 versioneRow.Revisione = revisione;
-                var bb = dbContext.SaveChanges();
+                dbContext.SaveChanges();
             }
             finally
             {

@@ -68,7 +68,7 @@ namespace Praticus.Archivi.DataElements
 
         protected override void RemoveDataElement(IDocumento documento)
         {
-            bool bb = ((ArchivioPraticus)documento.Archivio).ListaDataElement.Remove(this);
+            ((ArchivioPraticus)documento.Archivio).ListaDataElement.Remove(this);
         }
 
         /// <summary>
@@ -76,7 +76,7 @@ namespace Praticus.Archivi.DataElements
         /// </summary>
         protected override void RemoveRow(DbContext dbContext)
         {
-            var bb = ((DBContext)dbContext).MaterialeGenerico.Remove(this.FindRowById(dbContext, this.Id) as MaterialeGenericoRow);
+            ((DBContext)dbContext).MaterialeGenerico.Remove(this.FindRowById(dbContext, this.Id) as MaterialeGenericoRow);
         }
 
         protected override IRow FindRowById(DbContext dbContext, string id)
@@ -113,7 +113,7 @@ namespace Praticus.Archivi.DataElements
 
         protected override void AddRow(DbContext dbContext, IRow row)
         {
-            var bb = ((DBContext)dbContext).MaterialeGenerico.Add((MaterialeGenericoRow)row);
+            ((DBContext)dbContext).MaterialeGenerico.Add((MaterialeGenericoRow)row);
         }
 
         /// <summary>
