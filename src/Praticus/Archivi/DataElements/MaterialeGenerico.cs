@@ -45,7 +45,7 @@ namespace Praticus.Archivi.DataElements
         /// </summary>
         protected override IDataElement GetInstance()
         {
-            return (DataElement)new MaterialeGenerico();
+            return new MaterialeGenerico();
         }
 
         /// <summary>
@@ -91,7 +91,7 @@ namespace Praticus.Archivi.DataElements
         /// </summary>
         public override IRow GetNewRow()
         {
-            return (IRow)new MaterialeGenericoRow()
+            return new MaterialeGenericoRow()
             {
                 Id = Guid.NewGuid().ToString()
             };
