@@ -14,8 +14,8 @@ using Praticus.Common.Antincendio.EnumsAntincendio;
 using Praticus.Common.RelazioneTipologica;
 using Praticus.Forms;
 using Praticus.Interfaces;
-using PanelControlEx = App.Panels.TitledPanel;
-using InfoAntincendio = Praticus.Event.ModifiedDataEventArgs;
+using TitledPanel = App.Panels.TitledPanel;
+using ModifiedDataEventArgs = Praticus.Event.ModifiedDataEventArgs;
 
 namespace Praticus.UserControls.Antincendio
 {
@@ -51,7 +51,7 @@ namespace Praticus.UserControls.Antincendio
         private SaveFileDialog saveFileDialog;
         private XtraTabControl tabControl;
         private XtraTabPage tabAntincendio;
-        private PanelControlEx panelControlEx2;
+        private TitledPanel panelControlEx2;
         private DevExpress.XtraEditors.CheckEdit chkReteProtezioneEsterna;
         private DevExpress.XtraEditors.PanelControl pnlReteSprinkler;
         private DevExpress.XtraEditors.SpinEdit seAreaOperativaReteSprinkler;
@@ -95,7 +95,7 @@ namespace Praticus.UserControls.Antincendio
         private DevExpress.XtraEditors.LabelControl labelControl2;
         private DevExpress.XtraEditors.LabelControl labelControl1;
         private XtraTabPage tabRiepologoComponentiEMateriali;
-        private PanelControlEx panelControlEx5;
+        private TitledPanel panelControlEx5;
         private ActionLabel lblHelp;
         private DevExpress.XtraEditors.SimpleButton btnDettagli;
         private DevExpress.XtraGrid.GridControl gridCtrlMaterialiEComponenti;
@@ -153,7 +153,7 @@ namespace Praticus.UserControls.Antincendio
             btnIndicazioniCompilazione = new DevExpress.XtraEditors.SimpleButton();
             saveFileDialog = new System.Windows.Forms.SaveFileDialog();
             tabRiepologoComponentiEMateriali = new DevExpress.XtraTab.XtraTabPage();
-            panelControlEx5 = new PanelControlEx(components);
+            panelControlEx5 = new TitledPanel(components);
             lblHelp = new ActionLabel();
             btnDettagli = new DevExpress.XtraEditors.SimpleButton();
             gridCtrlMaterialiEComponenti = new DevExpress.XtraGrid.GridControl();
@@ -173,7 +173,7 @@ namespace Praticus.UserControls.Antincendio
             gridView4 = new DevExpress.XtraGrid.Views.Grid.GridView();
             gridView5 = new DevExpress.XtraGrid.Views.Grid.GridView();
             tabAntincendio = new DevExpress.XtraTab.XtraTabPage();
-            panelControlEx2 = new PanelControlEx(components);
+            panelControlEx2 = new TitledPanel(components);
             chkReteProtezioneEsterna = new DevExpress.XtraEditors.CheckEdit();
             pnlReteSprinkler = new DevExpress.XtraEditors.PanelControl();
             seAreaOperativaReteSprinkler = new DevExpress.XtraEditors.SpinEdit();
@@ -1623,7 +1623,7 @@ namespace Praticus.UserControls.Antincendio
                     // The clone takes the RTF text back from the display control after assignment,
                     // so it stores the text as the control holds it, not the raw editor content.
                     caratteristicheTecnicheClone.Alimentazione.NoteDescrittive = rtbDescrizioneAlimentazioneAntincendio.RtfText;
-                    NotifyObserver(new InfoAntincendio(true));
+                    NotifyObserver(new ModifiedDataEventArgs(true));
                 }
             }
         }
@@ -1633,7 +1633,7 @@ namespace Praticus.UserControls.Antincendio
             // A null value comes from the reload that clears the editors and is ignored, so the
             // clone keeps its previous supply type; observers are notified either way.
             if(imgComboTipoAlimentazione.EditValue !=null) caratteristicheTecnicheClone.Alimentazione.TipoAlimentazione = (EnumTipoAlimentazione)imgComboTipoAlimentazione.EditValue;
-            NotifyObserver(new InfoAntincendio(true));
+            NotifyObserver(new ModifiedDataEventArgs(true));
         }
 
         private void cmbTerminaleInterna_SelectedIndexChanged(object sender, EventArgs e)
@@ -1641,31 +1641,31 @@ namespace Praticus.UserControls.Antincendio
             // Casting the boxed int to the enum works because the combo item values are ints; a
             // value of any other boxed type would throw here.
             if(cmbTerminaleInterna.EditValue !=null) caratteristicheTecnicheClone.ReteInterna.TipoTerminale = (EnumTipoTerminale)cmbTerminaleInterna.EditValue;
-            NotifyObserver(new InfoAntincendio(true));
+            NotifyObserver(new ModifiedDataEventArgs(true));
         }
 
         private void cmbTerminaleEsterna_SelectedIndexChanged(object sender, EventArgs e)
         {
             if(cmbTerminaleEsterna.EditValue !=null) caratteristicheTecnicheClone.ReteEsterna.TipoTerminale = (EnumTipoTerminale)cmbTerminaleEsterna.EditValue;
-            NotifyObserver(new InfoAntincendio(true));
+            NotifyObserver(new ModifiedDataEventArgs(true));
         }
 
         private void cmbLivelloPericolositaSprinkler_SelectedIndexChanged(object sender, EventArgs e)
         {
             if(cmbLivelloPericolositaSprinkler.EditValue !=null) caratteristicheTecnicheClone.ReteSprinkler.LivelloPericolosita = (EnumLivelloPericolositaSprinkler)cmbLivelloPericolositaSprinkler.EditValue;
-            NotifyObserver(new InfoAntincendio(true));
+            NotifyObserver(new ModifiedDataEventArgs(true));
         }
 
         private void cmbLivelloUNIInterna_SelectedIndexChanged(object sender, EventArgs e)
         {
             if(cmbLivelloUNIInterna.EditValue !=null) caratteristicheTecnicheClone.ReteInterna.LivelloRischio = (EnumLivelloRischioIdranti)cmbLivelloUNIInterna.EditValue;
-            NotifyObserver(new InfoAntincendio(true));
+            NotifyObserver(new ModifiedDataEventArgs(true));
         }
 
         private void cmbLivelloUNIEsterna_SelectedIndexChanged(object sender, EventArgs e)
         {
             if(cmbLivelloUNIEsterna.EditValue !=null) caratteristicheTecnicheClone.ReteEsterna.LivelloRischio = (EnumLivelloRischioIdranti)cmbLivelloUNIEsterna.EditValue;
-            NotifyObserver(new InfoAntincendio(true));
+            NotifyObserver(new ModifiedDataEventArgs(true));
         }
 
         private void sePressioneReteSprinkler_EditValueChanged(object sender, EventArgs e)
@@ -1673,43 +1673,43 @@ namespace Praticus.UserControls.Antincendio
             // This handler reads Value, unlike the other spin handlers, which read EditValue
             // through Convert.
             caratteristicheTecnicheClone.ReteSprinkler.PressioneMinima = (double)sePressioneReteSprinkler.Value;
-            NotifyObserver(new InfoAntincendio(true));
+            NotifyObserver(new ModifiedDataEventArgs(true));
         }
 
         private void sePressioneReteInterna_EditValueChanged(object sender, EventArgs e)
         {
             caratteristicheTecnicheClone.ReteInterna.PressioneMinima = Convert.ToDouble(sePressioneReteInterna.EditValue);
-            NotifyObserver(new InfoAntincendio(true));
+            NotifyObserver(new ModifiedDataEventArgs(true));
         }
 
         private void sePressioneReteEsterna_EditValueChanged(object sender, EventArgs e)
         {
             caratteristicheTecnicheClone.ReteEsterna.PressioneMinima = Convert.ToDouble(sePressioneReteEsterna.EditValue);
-            NotifyObserver(new InfoAntincendio(true));
+            NotifyObserver(new ModifiedDataEventArgs(true));
         }
 
         private void seDensitaScaricaReteSprinkler_EditValueChanged(object sender, EventArgs e)
         {
             caratteristicheTecnicheClone.ReteSprinkler.DensitaScaricaMinima = Convert.ToDouble(seDensitaScaricaReteSprinkler.EditValue);
-            NotifyObserver(new InfoAntincendio(true));
+            NotifyObserver(new ModifiedDataEventArgs(true));
         }
 
         private void sePortataReteInterna_EditValueChanged(object sender, EventArgs e)
         {
             caratteristicheTecnicheClone.ReteInterna.PortataMinima = Convert.ToDouble(sePortataReteInterna.EditValue);
-            NotifyObserver(new InfoAntincendio(true));
+            NotifyObserver(new ModifiedDataEventArgs(true));
         }
 
         private void sePortataReteEsterna_EditValueChanged(object sender, EventArgs e)
         {
             caratteristicheTecnicheClone.ReteEsterna.PortataMinima = Convert.ToDouble(sePortataReteEsterna.EditValue);
-            NotifyObserver(new InfoAntincendio(true));
+            NotifyObserver(new ModifiedDataEventArgs(true));
         }
 
         private void seAreaOperativaReteSprinkler_EditValueChanged(object sender, EventArgs e)
         {
             caratteristicheTecnicheClone.ReteSprinkler.DimensioneAreaCalcolo = Convert.ToDouble(seAreaOperativaReteSprinkler.EditValue);
-            NotifyObserver(new InfoAntincendio(true));
+            NotifyObserver(new ModifiedDataEventArgs(true));
         }
 
         private void seDurataAlimentazione_EditValueChanged(object sender, EventArgs e)
@@ -1718,7 +1718,7 @@ namespace Praticus.UserControls.Antincendio
             // N0 and the maximum is 480 minutes, so in practice the value stays a whole number
             // from 0 to 480.
             caratteristicheTecnicheClone.Alimentazione.DurataInMinuti = Convert.ToInt32(seDurataAlimentazione.EditValue);
-            NotifyObserver(new InfoAntincendio(true));
+            NotifyObserver(new ModifiedDataEventArgs(true));
         }
         #endregion
 
