@@ -18,8 +18,8 @@ using Praticus.Common;
 using Praticus.Common.Antincendio;
 
 using ResSezioneDatiInput = Praticus.ResSezioneDatiInput;
-using PanelControlTitolo = App.Panels.TitledPanel;
-using WarningCommonParameters = Praticus.Event.ModifiedDataEventArgs;
+using TitledPanel = App.Panels.TitledPanel;
+using ModifiedDataEventArgs = Praticus.Event.ModifiedDataEventArgs;
 
 namespace Praticus.UserControls.Antincendio {
     public class CtrlRivelazioneFumiECalore : CtrlBasePraticus {
@@ -274,7 +274,7 @@ namespace Praticus.UserControls.Antincendio {
                     // The clone takes the text back from the control after assignment, so it
                     // stores what the control holds.
                     rivelazioneFumoECaloreClone.CaratteristicheCentraleControllo = richEditDetCentraleControllo.RtfText;
-                    WarningCommon(new WarningCommonParameters(true));
+                    WarningCommon(new ModifiedDataEventArgs(true));
                 }
             }
         }
@@ -288,7 +288,7 @@ namespace Praticus.UserControls.Antincendio {
                     // The clone takes the text back from the control after assignment, so it
                     // stores what the control holds.
                     rivelazioneFumoECaloreClone.CaratteristicaAlimentazione = richEditCarattAlimentazione.RtfText;
-                    WarningCommon(new WarningCommonParameters(true));
+                    WarningCommon(new ModifiedDataEventArgs(true));
                 }
             }
         }
@@ -430,7 +430,7 @@ namespace Praticus.UserControls.Antincendio {
         ///</summary>
         private void InitializeComponent() {
             this.components = new System.ComponentModel.Container();
-            this.pnlCaratteristicheRivelazioneFumo = new PanelControlTitolo(this.components);
+            this.pnlCaratteristicheRivelazioneFumo = new TitledPanel(this.components);
             this.labelControl7 = new DevExpress.XtraEditors.LabelControl();
             this.txtAltroElementi = new DevExpress.XtraEditors.TextEdit();
             this.labelControl6 = new DevExpress.XtraEditors.LabelControl();
@@ -1252,7 +1252,7 @@ namespace Praticus.UserControls.Antincendio {
         }
 
         #endregion
-        private PanelControlTitolo pnlCaratteristicheRivelazioneFumo;
+        private TitledPanel pnlCaratteristicheRivelazioneFumo;
         private PanelControl panelControl5;
         private RichEditControl richEditDetCentraleControllo;
         private LabelControl labelControl31;
