@@ -7,8 +7,8 @@ using DevExpress.XtraBars;
 using Praticus.Common;
 using Praticus.Common.Antincendio;
 using Praticus.Forms;
-using PanelControlEx = App.Panels.TitledPanel;
-using EventArgsBool = Praticus.Event.ModifiedDataEventArgs;
+using TitledPanel = App.Panels.TitledPanel;
+using ModifiedDataEventArgs = Praticus.Event.ModifiedDataEventArgs;
 
 namespace Praticus.UserControls.Antincendio;
 
@@ -23,7 +23,7 @@ public class CtrlRivelazioneGas : CtrlBasePraticus
     public RivelazioneGas rivelazioneGas;
     public RivelazioneGas rivelazioneGasClone;
 
-    private PanelControlEx panelControlEx1;
+    private TitledPanel panelControlEx1;
     private DevExpress.XtraEditors.PanelControl panelControl5;
     private DevExpress.XtraRichEdit.RichEditControl richEditCentralina;
     private DevExpress.XtraEditors.LabelControl labelControl31;
@@ -119,7 +119,7 @@ public class CtrlRivelazioneGas : CtrlBasePraticus
             // both hold the same RTF.
             richEditCentralina.RtfText = frm.GetContent();
             rivelazioneGasClone.CaratteristicheCentralinaGas = richEditCentralina.RtfText;
-            OnDataChanged(new EventArgsBool(true));
+            OnDataChanged(new ModifiedDataEventArgs(true));
         }
     }
     //=========================================================================================
@@ -133,7 +133,7 @@ public class CtrlRivelazioneGas : CtrlBasePraticus
         {
             richEditDescrizioneImpianto.RtfText = frm.GetContent();
             rivelazioneGasClone.NoteDescrittive = richEditDescrizioneImpianto.RtfText;
-            OnDataChanged(new EventArgsBool(true));
+            OnDataChanged(new ModifiedDataEventArgs(true));
         }
     }
 
@@ -231,7 +231,7 @@ public class CtrlRivelazioneGas : CtrlBasePraticus
     private void InitializeComponent()
     {
         components = new System.ComponentModel.Container();
-        panelControlEx1 = new PanelControlEx(components);
+        panelControlEx1 = new TitledPanel(components);
         labelControl3 = new DevExpress.XtraEditors.LabelControl();
         ctrlZone = new CtrlZone();
         lblNome = new DevExpress.XtraEditors.LabelControl();
