@@ -8,7 +8,7 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.ViewInfo;
 using Praticus.Draw;
-using CategoryTypeNode = App.Forms.BaseTreeNode;
+using BaseTreeNode = App.Forms.BaseTreeNode;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -310,7 +310,7 @@ namespace Praticus.UserControls.ArchivioModelli
         /// keeps the user branch free of empty certification folders. It must run after every
         /// CreaStruttura call for that node, or the count is taken too early.
         /// </summary>
-        private void RipulisciPersonalizzati(CategoryTypeNode node)
+        private void RipulisciPersonalizzati(BaseTreeNode node)
         {
             if (node.Nodes.Count < 1)
                 this.treeViewManagerArchivioModelli.RemoveNode(node);
@@ -321,8 +321,8 @@ namespace Praticus.UserControls.ArchivioModelli
         /// under a subcategory node in nodePersonalizzati.
         /// </summary>
         private void CreaSottoCategorieModelli(
-            CategoryTypeNode nodeRiservati,
-            CategoryTypeNode nodePersonalizzati,
+            BaseTreeNode nodeRiservati,
+            BaseTreeNode nodePersonalizzati,
             CategoriaModelloPerStampa categoria,
             SottoCategoriaModelloPerStampa sottoCategoria,
             TipoCertificazione tipoCertificazione)
@@ -339,7 +339,7 @@ namespace Praticus.UserControls.ArchivioModelli
             // subcategory with no user templates therefore adds nothing under the Personalizzati
             // branch. Default models, by contrast, hang directly off the certification node, with
             // no subcategory node between them.
-            CategoryTypeNode nodePersonalizzati2 = null;            
+            BaseTreeNode nodePersonalizzati2 = null;            
             foreach (ModelloPerStampa modello in sottoCategoria1.ModelliPerStampa)
             {
                 if (modello.Proprieta.IsDefault)
@@ -356,8 +356,8 @@ namespace Praticus.UserControls.ArchivioModelli
         }
 
         private void CreaStrutturaAntincendio(
-            CategoryTypeNode nodeImpiantoRiservati,
-            CategoryTypeNode nodeImpiantoPersonalizzati,
+            BaseTreeNode nodeImpiantoRiservati,
+            BaseTreeNode nodeImpiantoPersonalizzati,
             TipoCertificazione tipoCertificazione)
         {
             CreaSottoCategorieModelli(
@@ -393,8 +393,8 @@ namespace Praticus.UserControls.ArchivioModelli
         }
 
         private void CreaStrutturaGas(
-            CategoryTypeNode nodeImpiantoRiservati,
-            CategoryTypeNode nodeImpiantoPersonalizzati)
+            BaseTreeNode nodeImpiantoRiservati,
+            BaseTreeNode nodeImpiantoPersonalizzati)
         {
             CreaSottoCategorieModelli(
                 nodeImpiantoRiservati,
@@ -465,8 +465,8 @@ namespace Praticus.UserControls.ArchivioModelli
         }
 
         private void CreaStrutturaImpianto(
-            CategoryTypeNode nodeImpiantoRiservati,
-            CategoryTypeNode nodeImpiantoPersonalizzati,
+            BaseTreeNode nodeImpiantoRiservati,
+            BaseTreeNode nodeImpiantoPersonalizzati,
             CategoriaModelloPerStampa categoria,
             TipoCertificazione tipoCertificazione)
         {
@@ -520,8 +520,8 @@ namespace Praticus.UserControls.ArchivioModelli
         }
         
         private void CreaStrutturaRaccoltaR(
-            CategoryTypeNode nodeImpiantoRiservati,
-            CategoryTypeNode nodeImpiantoPersonalizzati,
+            BaseTreeNode nodeImpiantoRiservati,
+            BaseTreeNode nodeImpiantoPersonalizzati,
             CategoriaModelloPerStampa categoria,
             TipoCertificazione tipoCertificazione)
         {            
@@ -652,7 +652,7 @@ namespace Praticus.UserControls.ArchivioModelli
             // Save pending edits to the outgoing model before the current object changes.
             // BeforeSelect fires while the old node is still selected, so this is the last point
             // where the editor still holds the previous model.
-            this.oggettoCorrente = ((CategoryTypeNode)e.Node).Data;
+            this.oggettoCorrente = ((BaseTreeNode)e.Node).Data;
             SottoCategoriaModello sottoCategorieModelli = this.oggettoCorrente as SottoCategoriaModello;
             ModelloPerStampa modello = this.oggettoCorrente as ModelloPerStampa;
             if (modello != null)
@@ -738,7 +738,7 @@ namespace Praticus.UserControls.ArchivioModelli
                 if ((e.Button & MouseButtons.Right) != 0)
                 {
                     this.tvDocumento.SelectedNode = node;
-                    var comp = this.tvDocumento.SelectedNode as CategoryTypeNode;
+                    var comp = this.tvDocumento.SelectedNode as BaseTreeNode;
                     var modello = comp.Data as ModelloPerStampa;
 
                     if (modello != null)
@@ -766,7 +766,7 @@ namespace Praticus.UserControls.ArchivioModelli
 
         private void tbElimina_ItemClick(object sender, ItemClickEventArgs e)
         {
-            var command = this.tvDocumento.SelectedNode as CategoryTypeNode;
+            var command = this.tvDocumento.SelectedNode as BaseTreeNode;
             if (command != null && command.Data is ModelloPerStampa)
             {
                 if (MessageHelper.ShowQuestion("Eliminare il modello selezionato?", false) == DialogResult.Yes)
