@@ -13,7 +13,7 @@ using System.Resources;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Windows.Forms;
-using PanelControlTitolo = App.Panels.TitledPanel;
+using TitledPanel = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls.ArchivioModelli
 {
@@ -41,7 +41,7 @@ namespace Praticus.UserControls.ArchivioModelli
 
 		private DevExpress.XtraTab.XtraTabPage tabModello = null!;
 
-		private PanelControlTitolo pnlProprietaModello = null!;
+		private TitledPanel pnlProprietaModello = null!;
 
 		private DevExpress.XtraEditors.TextEdit txtVersione = null!;
 
@@ -401,7 +401,7 @@ namespace Praticus.UserControls.ArchivioModelli
 			this.tabProprieta = new DevExpress.XtraTab.XtraTabPage();
 			this.pnlData = new DevExpress.XtraEditors.PanelControl();
 			this.btnPersonalizzaModello = new DevExpress.XtraEditors.SimpleButton();
-			this.pnlProprietaModello = new PanelControlTitolo(this.components);
+			this.pnlProprietaModello = new TitledPanel(this.components);
 			this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
 			this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
 			this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
