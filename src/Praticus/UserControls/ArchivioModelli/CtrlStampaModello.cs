@@ -6,8 +6,8 @@ using Praticus.Forms;
 using Praticus.Properties;
 using SubSystems.TE;
 using System.Windows.Forms;
-using BaseTitledPanelContainerControl = App.Panels.TitledPanel;
-using DocumentManagerRTF = Praticus.RTF.RTFManagerBase;
+using TitledPanel = App.Panels.TitledPanel;
+using RTFManagerBase = Praticus.RTF.RTFManagerBase;
 
 
 namespace Praticus.UserControls.ArchivioModelli
@@ -22,11 +22,11 @@ namespace Praticus.UserControls.ArchivioModelli
             private System.Windows.Forms.Label lblMessaggioStampa;
             private DevExpress.XtraEditors.SimpleButton btnComponiStampa;
         private DevExpress.XtraEditors.PanelControl panelControl1;
-        private BaseTitledPanelContainerControl pnlAnteprimaContainer;
+        private TitledPanel pnlAnteprimaContainer;
         private DevExpress.XtraEditors.PanelControl pnlAnteprima;
         private Tern tern1;
         private DevExpress.XtraEditors.PanelControl pnlCenter;
-        private BaseTitledPanelContainerControl pnlModelloContainer;
+        private TitledPanel pnlModelloContainer;
         private DevExpress.XtraEditors.ButtonEdit beModelloCorrente;
         private ModelloPerStampa modelloPerStampa = null;
         private System.ComponentModel.IContainer components = null;
@@ -67,7 +67,7 @@ namespace Praticus.UserControls.ArchivioModelli
         /// Reloads the preview first; the current text is handed to the editor only when
         /// creaSeNonEsiste is true.
         /// </summary>
-        public void ComponiRTF(DocumentManagerRTF rtfManager, bool creaSeNonEsiste, string testoCorrente)
+        public void ComponiRTF(RTFManagerBase rtfManager, bool creaSeNonEsiste, string testoCorrente)
         {
             LoadModelloCorrente();
             if (creaSeNonEsiste) ctrlTextEditor.TestoCorrente = testoCorrente;
@@ -155,9 +155,9 @@ namespace Praticus.UserControls.ArchivioModelli
             this.lblMessaggioStampa = new System.Windows.Forms.Label();
             this.btnComponiStampa = new DevExpress.XtraEditors.SimpleButton();
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
-            this.pnlModelloContainer = new BaseTitledPanelContainerControl(this.components);
+            this.pnlModelloContainer = new TitledPanel(this.components);
             this.beModelloCorrente = new DevExpress.XtraEditors.ButtonEdit();
-            this.pnlAnteprimaContainer = new BaseTitledPanelContainerControl(this.components);
+            this.pnlAnteprimaContainer = new TitledPanel(this.components);
             this.pnlAnteprima = new DevExpress.XtraEditors.PanelControl();
             this.tern1 = new SubSystems.TE.Tern();
             this.pnlCenter = new DevExpress.XtraEditors.PanelControl();
