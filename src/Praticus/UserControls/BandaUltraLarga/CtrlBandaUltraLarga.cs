@@ -1,16 +1,16 @@
 using DevExpress.XtraEditors;
 using System;
 using System.Windows.Forms;
-using PanelControlEx = App.Panels.TitledPanel;
+using TitledPanel = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls.BandaUltraLarga
 {
     public class CtrlBandaUltraLarga : CtrlBasePraticus
     {
         private Panel panel1;
-        private PanelControlEx panelControlEx1;
+        private TitledPanel panelControlEx1;
         private DevExpress.XtraEditors.MemoEdit memoInfrastruttura;
-        private PanelControlEx panelControl1;
+        private TitledPanel panelControl1;
         private DevExpress.XtraEditors.MemoEdit memoAccessi;
 
         private Common.BandaUltraLarga.DocumentoBandaUltraLarga documento = null;
@@ -128,9 +128,9 @@ namespace Praticus.UserControls.BandaUltraLarga
         {
             components = new System.ComponentModel.Container();
             panel1 = new System.Windows.Forms.Panel();
-            panelControlEx1 = new PanelControlEx(components);
+            panelControlEx1 = new TitledPanel(components);
             memoInfrastruttura = new DevExpress.XtraEditors.MemoEdit();
-            panelControl1 = new PanelControlEx(components);
+            panelControl1 = new TitledPanel(components);
             memoAccessi = new DevExpress.XtraEditors.MemoEdit();
             ((System.ComponentModel.ISupportInitialize)pnlMain).BeginInit();
             pnlMain.SuspendLayout();
