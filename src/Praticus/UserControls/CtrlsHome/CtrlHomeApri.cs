@@ -14,11 +14,11 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using BaseApplicationInfo = Storage.ApplicationInfo;
+using ApplicationInfo = Storage.ApplicationInfo;
 using ApplicationDataBase = Praticus.Global.ApplicationDataBase;
-using BaseInfo = Storage.RecentFile;
+using RecentFile = Storage.RecentFile;
 using RecentFolder = Storage.RecentFolder;
-using SolrozoControlArgs = Praticus.UserControls.CtrlsHome.CtrlHomeApriEvArgs;
+using CtrlHomeApriEvArgs = Praticus.UserControls.CtrlsHome.CtrlHomeApriEvArgs;
 
 namespace Praticus.UserControls.CtrlsHome
 {
@@ -47,7 +47,7 @@ namespace Praticus.UserControls.CtrlsHome
         /// <summary>
         /// Informazioni di base dell'applicazione.
         /// </summary>
-        private BaseApplicationInfo baseApplicationInfo;
+        private ApplicationInfo baseApplicationInfo;
         /// <summary>
         /// Informazioni dell'impostazione dell'applicazione
         /// </summary>
@@ -68,7 +68,7 @@ namespace Praticus.UserControls.CtrlsHome
         /// <param name="baseApplicationInfo">BaseApplicationInfo</param>
         /// <param name="applicationDataBase">ApplicationDataBase</param>
         /// <param name="folderPathEsempi">Path della cartella di default in cui sono contenuti i file relativi agli esempi.</param>
-        public void SetData(BaseApplicationInfo baseApplicationInfo, ApplicationDataBase applicationDataBase, string folderPathEsempi, System.Drawing.Icon documentoIcon)
+        public void SetData(ApplicationInfo baseApplicationInfo, ApplicationDataBase applicationDataBase, string folderPathEsempi, System.Drawing.Icon documentoIcon)
         {
             // Image order is a contract with the designer: the document icon must land at index 0
             // and the "Apri" image at index 1. The file grids' image combo items point at 0 and
@@ -88,12 +88,12 @@ namespace Praticus.UserControls.CtrlsHome
         /// <summary>
         /// Evento che indica che è stato selezionato un file da lista o tramite sfoglia.
         /// </summary>
-        public event EventHandler<SolrozoControlArgs> SelectedObject;
+        public event EventHandler<CtrlHomeApriEvArgs> SelectedObject;
         /// <summary>
         /// Invoca l'evento del cambio dei dati in lista.
         /// </summary>
         /// <param name="e"></param>
-        private void OnSelectedObject(SolrozoControlArgs e)
+        private void OnSelectedObject(CtrlHomeApriEvArgs e)
         {
             // The sender is always null, so subscribers must read the selection from the
             // SolrozoControlArgs, never from the sender.
@@ -169,7 +169,7 @@ namespace Praticus.UserControls.CtrlsHome
                     }
                     else
                     {
-                        OnSelectedObject(new SolrozoControlArgs(filePath));
+                        OnSelectedObject(new CtrlHomeApriEvArgs(filePath));
                     }
                 }
             }
@@ -233,19 +233,19 @@ namespace Praticus.UserControls.CtrlsHome
             // One handler serves both the examples grid and the recent-documents grid. The source
             // is chosen by which check button is on, not by the sender. Rows that are not a
             // BaseInfo raise no event.
-            BaseInfo fileFaseRecent = null;
+            RecentFile fileFaseRecent = null;
             if (chkBtnEsempi.Checked)
             {
-                fileFaseRecent = this.gridViewEsempi.GetRow(e.RowHandle) as BaseInfo;
+                fileFaseRecent = this.gridViewEsempi.GetRow(e.RowHandle) as RecentFile;
             }
             else if (chkBtnRecenti.Checked)
             {
-                fileFaseRecent = this.gridViewDocumentiRecenti.GetRow(e.RowHandle) as BaseInfo;
+                fileFaseRecent = this.gridViewDocumentiRecenti.GetRow(e.RowHandle) as RecentFile;
             }
 
 
             if (fileFaseRecent != null)
-                OnSelectedObject(new SolrozoControlArgs(fileFaseRecent));
+                OnSelectedObject(new CtrlHomeApriEvArgs(fileFaseRecent));
         }
 
         private void gridViewFile_MouseMove(object sender, MouseEventArgs e)
@@ -286,7 +286,7 @@ namespace Praticus.UserControls.CtrlsHome
         {
             RecentFolder cartellaRecente = this.gridViewCartelleRecenti.GetRow(e.RowHandle) as RecentFolder;
             if (cartellaRecente != null)
-                OnSelectedObject(new SolrozoControlArgs(cartellaRecente));
+                OnSelectedObject(new CtrlHomeApriEvArgs(cartellaRecente));
         }
 
         private void gridViewCartelleRecenti_MouseMove(object sender, MouseEventArgs e)
@@ -405,7 +405,7 @@ namespace Praticus.UserControls.CtrlsHome
         /// </summary>
         private void SetDataGridEsempi()
         {
-            var listaFile = new List<BaseInfo>();
+            var listaFile = new List<RecentFile>();
             // A missing examples folder is not an error: it yields an empty list, and the "no
             // documents" label is shown instead.
             if (Directory.Exists(this.folderPathEsempi))
@@ -417,7 +417,7 @@ namespace Praticus.UserControls.CtrlsHome
                 var files = di.GetFiles($"*{this.baseApplicationInfo.FileExtension}");
                 foreach (var file in files)
                 {
-                    var fileFase = new BaseInfo(file.FullName);                    
+                    var fileFase = new RecentFile(file.FullName);                    
                     listaFile.Add(fileFase);
                 }
             }
