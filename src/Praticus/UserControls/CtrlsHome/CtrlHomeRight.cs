@@ -6,7 +6,7 @@ using System.IO;
 using System.Windows.Forms;
 using System.Xml;
 using CurrentLicenseBase = Storage.LicenseBase;
-using CurrentApplicationInfo = Storage.ApplicationInfo;
+using ApplicationInfo = Storage.ApplicationInfo;
 
 
 namespace Praticus.UserControls.CtrlsHome
@@ -19,7 +19,7 @@ namespace Praticus.UserControls.CtrlsHome
 
 		string filePathIndispensabili;
 		bool[] moduliAttivi;
-		CurrentApplicationInfo baseApplicationInfo;
+		ApplicationInfo baseApplicationInfo;
 
 		public DevExpress.XtraRichEdit.RichEditControl RichEditControl { get { return richEditControl1; } }
 
@@ -32,7 +32,7 @@ namespace Praticus.UserControls.CtrlsHome
 
 		// Sarà poi il controlo Home ad impostare i dati necesari dall'esterno, passando poi qui i dati del licenseBase.
 
-		public void SetData(CurrentApplicationInfo baseApplicationInfo, CurrentLicenseBase licenseBase, string homeInfo, string filePathIndispensabili, bool[] moduliAttivi)
+		public void SetData(ApplicationInfo baseApplicationInfo, CurrentLicenseBase licenseBase, string homeInfo, string filePathIndispensabili, bool[] moduliAttivi)
 		{
 			this.licenseBase = licenseBase;
 			this.filePathIndispensabili = filePathIndispensabili;
