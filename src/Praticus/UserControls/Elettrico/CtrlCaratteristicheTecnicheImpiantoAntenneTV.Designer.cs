@@ -1,4 +1,4 @@
-using PanelControlEx = App.Panels.TitledPanel;
+using TitledPanel = App.Panels.TitledPanel;
 #pragma warning disable IDE0044 // Add readonly modifier
 #pragma warning restore IDE0044 // Add readonly modifier
 namespace Praticus.UserControls.Elettrico
@@ -33,7 +33,7 @@ namespace Praticus.UserControls.Elettrico
         {
             components = new System.ComponentModel.Container();
             repositoryItemSpinEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit();
-            pnlImpiantoTv = new PanelControlEx(components);
+            pnlImpiantoTv = new TitledPanel(components);
             gridCtrlPosaCondutture = new DevExpress.XtraGrid.GridControl();
             gridViewPosaConduttureDorsali = new DevExpress.XtraGrid.Views.Grid.GridView();
             colPosaConduttureDorsali = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -57,7 +57,7 @@ namespace Praticus.UserControls.Elettrico
             tabControl = new DevExpress.XtraTab.XtraTabControl();
             tabImpiantoTv = new DevExpress.XtraTab.XtraTabPage();
             tabRiepologoComponentiEMateriali = new DevExpress.XtraTab.XtraTabPage();
-            panelControlEx5 = new PanelControlEx(components);
+            panelControlEx5 = new TitledPanel(components);
             lblHelp = new ActionLabel();
             btnDettagli = new DevExpress.XtraEditors.SimpleButton();
             gridCtrlMaterialiEComponenti = new DevExpress.XtraGrid.GridControl();
@@ -673,7 +673,7 @@ namespace Praticus.UserControls.Elettrico
             ResumeLayout(false);
             PerformLayout();
         }
-        private PanelControlEx pnlImpiantoTv;
+        private TitledPanel pnlImpiantoTv;
         private DevExpress.XtraEditors.SimpleButton btnIndicazioniCompilazione;
         private System.Windows.Forms.SaveFileDialog saveFileDialog;
         private DevExpress.XtraEditors.LabelControl labelControl17;
@@ -691,7 +691,7 @@ namespace Praticus.UserControls.Elettrico
         private DevExpress.XtraTab.XtraTabControl tabControl;
         private DevExpress.XtraTab.XtraTabPage tabImpiantoTv;
         private DevExpress.XtraTab.XtraTabPage tabRiepologoComponentiEMateriali;
-        private PanelControlEx panelControlEx5;
+        private TitledPanel panelControlEx5;
         private ActionLabel lblHelp;
         private DevExpress.XtraEditors.SimpleButton btnDettagli;
         private DevExpress.XtraGrid.GridControl gridCtrlMaterialiEComponenti;
