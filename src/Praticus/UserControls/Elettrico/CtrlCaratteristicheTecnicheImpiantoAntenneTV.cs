@@ -9,7 +9,7 @@ using Praticus.Properties;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using ASingleBoundControlChanged = Praticus.Event.ModifiedDataEventArgs;
+using ModifiedDataEventArgs = Praticus.Event.ModifiedDataEventArgs;
 
 namespace Praticus.UserControls.Elettrico
 {
@@ -135,7 +135,7 @@ namespace Praticus.UserControls.Elettrico
             gridCtrlPosaCondutture.RefreshDataSource();
             gridViewPosaConduttureDorsali.MoveLast();
             gridViewPosaConduttureDorsali.ShowEditor();
-            BoundControlsChanged(new ASingleBoundControlChanged(true));
+            BoundControlsChanged(new ModifiedDataEventArgs(true));
         }
         private void btnRemPosa_Click(object sender, EventArgs e)
         {
@@ -145,7 +145,7 @@ namespace Praticus.UserControls.Elettrico
             bool rem = caratteristicheTecnicheClone.PosaConduttureCircuitiDorsali.Remove(el);
             gridCtrlPosaCondutture.RefreshDataSource();
             if (rem)
-                BoundControlsChanged(new ASingleBoundControlChanged(true));
+                BoundControlsChanged(new ModifiedDataEventArgs(true));
         }
         #endregion
         private void SeTipoSegnaleTelevisivo_SelectedIndexChanged(object sender, EventArgs e)
