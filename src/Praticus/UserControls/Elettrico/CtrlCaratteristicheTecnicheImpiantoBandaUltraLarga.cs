@@ -3,8 +3,8 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using Praticus.Common;
 using Praticus.Forms;
 using Praticus.Properties;
-using PanelControlEx = App.Panels.TitledPanel;
-using ModifiedEventArgs = Praticus.Event.ModifiedDataEventArgs;
+using TitledPanel = App.Panels.TitledPanel;
+using ModifiedDataEventArgs = Praticus.Event.ModifiedDataEventArgs;
 
 namespace Praticus.UserControls.Elettrico;
 
@@ -17,15 +17,15 @@ public class CtrlCaratteristicheTecnicheImpiantoBandaUltraLarga : CtrlBasePratic
 {
         private bool IsModified;
     private DevExpress.XtraEditors.SimpleButton btnIndicazioniCompilazione;
-    private PanelControlEx panelControlEx3;
+    private TitledPanel panelControlEx3;
     private DevExpress.XtraEditors.LabelControl lblRiferimentoPdC;
     private DevExpress.XtraEditors.TextEdit txtRiferimentoPdCBUL;
     private DevExpress.XtraEditors.LabelControl lblPraticaEdilizia;
     private DevExpress.XtraEditors.TextEdit txtPraticaEdiliziaBUL;
-    private PanelControlEx panelControlEx1;
+    private TitledPanel panelControlEx1;
     private DevExpress.XtraRichEdit.RichEditControl rtbDescrizioneStrutturaBL;
     private DevExpress.XtraEditors.SimpleButton btnDescrizioneInfrastrutturaBL;
-    private PanelControlEx panelControlEx2;
+    private TitledPanel panelControlEx2;
     private DevExpress.XtraRichEdit.RichEditControl rtbDescrizioneAccessiBL;
     private DevExpress.XtraEditors.SimpleButton btnDescrizioneAccessiBL;
     private DevExpress.XtraEditors.PanelControl pnlCenter;
@@ -99,7 +99,7 @@ public class CtrlCaratteristicheTecnicheImpiantoBandaUltraLarga : CtrlBasePratic
         if (loading)
             return;
         IsModified = true;
-        RaiseModified(new ModifiedEventArgs(true));
+        RaiseModified(new ModifiedDataEventArgs(true));
     }
 
     private void BtnIndicazioniCompilazione_Click(object sender, EventArgs e)
@@ -128,7 +128,7 @@ public class CtrlCaratteristicheTecnicheImpiantoBandaUltraLarga : CtrlBasePratic
         if (po != null)
             po.DescrizioneAccessiBandaUltraLarga = rtbDescrizioneAccessiBL.Text;
         IsModified = true;
-        RaiseModified(new ModifiedEventArgs(true));
+        RaiseModified(new ModifiedDataEventArgs(true));
     }
 
     /// <summary>
@@ -145,7 +145,7 @@ public class CtrlCaratteristicheTecnicheImpiantoBandaUltraLarga : CtrlBasePratic
         if (po != null)
             po.DescrizioneInfrastrutturaBandaUltraLarga = rtbDescrizioneStrutturaBL.Text;
         IsModified = true;
-        RaiseModified(new ModifiedEventArgs(true));
+        RaiseModified(new ModifiedDataEventArgs(true));
     }
 
     protected override void Dispose(bool disposing)
@@ -159,15 +159,15 @@ public class CtrlCaratteristicheTecnicheImpiantoBandaUltraLarga : CtrlBasePratic
     {
         components = new System.ComponentModel.Container();
         btnIndicazioniCompilazione = new DevExpress.XtraEditors.SimpleButton();
-        panelControlEx3 = new PanelControlEx(components);
+        panelControlEx3 = new TitledPanel(components);
         lblRiferimentoPdC = new DevExpress.XtraEditors.LabelControl();
         txtRiferimentoPdCBUL = new DevExpress.XtraEditors.TextEdit();
         lblPraticaEdilizia = new DevExpress.XtraEditors.LabelControl();
         txtPraticaEdiliziaBUL = new DevExpress.XtraEditors.TextEdit();
-        panelControlEx1 = new PanelControlEx(components);
+        panelControlEx1 = new TitledPanel(components);
         rtbDescrizioneStrutturaBL = new DevExpress.XtraRichEdit.RichEditControl();
         btnDescrizioneInfrastrutturaBL = new DevExpress.XtraEditors.SimpleButton();
-        panelControlEx2 = new PanelControlEx(components);
+        panelControlEx2 = new TitledPanel(components);
         rtbDescrizioneAccessiBL = new DevExpress.XtraRichEdit.RichEditControl();
         btnDescrizioneAccessiBL = new DevExpress.XtraEditors.SimpleButton();
         pnlCenter = new DevExpress.XtraEditors.PanelControl();
