@@ -1,4 +1,4 @@
-using PanelControlEx = App.Panels.TitledPanel;
+using TitledPanel = App.Panels.TitledPanel;
 namespace Praticus.UserControls.Elettrico
 {
     partial class CtrlCaratteristicheTecnicheImpiantoElettrico
@@ -26,7 +26,7 @@ namespace Praticus.UserControls.Elettrico
             this.repositoryItemSpinEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit();
             this.tabControl = new DevExpress.XtraTab.XtraTabControl();
             this.tabCaratteristiche = new DevExpress.XtraTab.XtraTabPage();
-            this.pnlCaratteristicheGenerali = new PanelControlEx(this.components);
+            this.pnlCaratteristicheGenerali = new TitledPanel(this.components);
             this.labelControl14 = new DevExpress.XtraEditors.LabelControl();
             this.imgTipoApparecchiatureQuadri = new DevExpress.XtraEditors.ImageComboBoxEdit();
             this.lblTipoApparecchiatureQuadri = new DevExpress.XtraEditors.LabelControl();
@@ -50,7 +50,7 @@ namespace Praticus.UserControls.Elettrico
             this.imgComboSistemaElettrico = new DevExpress.XtraEditors.ImageComboBoxEdit();
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
             this.tabCircuitiDorsali = new DevExpress.XtraTab.XtraTabPage();
-            this.pnlCircuitiDorsali = new PanelControlEx(this.components);
+            this.pnlCircuitiDorsali = new TitledPanel(this.components);
             this.gridCtrlPosaConduttureDorsali = new DevExpress.XtraGrid.GridControl();
             this.gridViewPosaConduttureDorsali = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colPosaConduttureDorsali = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -61,7 +61,7 @@ namespace Praticus.UserControls.Elettrico
             this.imgMassimaCorrenteImpiego = new DevExpress.XtraEditors.ImageComboBoxEdit();
             this.labelControl17 = new DevExpress.XtraEditors.LabelControl();
             this.tabCircuitiTerminali = new DevExpress.XtraTab.XtraTabPage();
-            this.panelControlEx3 = new PanelControlEx(this.components);
+            this.panelControlEx3 = new TitledPanel(this.components);
             this.gridCtrlPosizionamento = new DevExpress.XtraGrid.GridControl();
             this.gridViewPosizionamento = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colDescrizionePosizionamento = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -78,7 +78,7 @@ namespace Praticus.UserControls.Elettrico
             this.btnAddPosaTerminali = new DevExpress.XtraEditors.SimpleButton();
             this.labelControl7 = new DevExpress.XtraEditors.LabelControl();
             this.tabMessaATerra = new DevExpress.XtraTab.XtraTabPage();
-            this.pnlImpiantoMessaATerra = new PanelControlEx(this.components);
+            this.pnlImpiantoMessaATerra = new TitledPanel(this.components);
             this.txtDescrizioneAltraNaturaTerreno = new DevExpress.XtraEditors.TextEdit();
             this.barManager1 = new DevExpress.XtraBars.BarManager(this.components);
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
@@ -104,7 +104,7 @@ namespace Praticus.UserControls.Elettrico
             this.imgReteEquipotenziale = new DevExpress.XtraEditors.ImageComboBoxEdit();
             this.labelControl9 = new DevExpress.XtraEditors.LabelControl();
             this.tabRiepologoComponentiEMateriali = new DevExpress.XtraTab.XtraTabPage();
-            this.panelControlEx5 = new PanelControlEx(this.components);
+            this.panelControlEx5 = new TitledPanel(this.components);
             this.lblHelp = new ActionLabel();
             this.btnDettagli = new DevExpress.XtraEditors.SimpleButton();
             this.gridCtrlMaterialiEComponenti = new DevExpress.XtraGrid.GridControl();
@@ -1685,12 +1685,12 @@ namespace Praticus.UserControls.Elettrico
         private DevExpress.XtraTab.XtraTabPage tabCircuitiDorsali;
         private DevExpress.XtraTab.XtraTabPage tabMessaATerra;
         private DevExpress.XtraTab.XtraTabPage tabCaratteristiche;
-        private PanelControlEx pnlCircuitiDorsali;
-        private PanelControlEx pnlImpiantoMessaATerra;
+        private TitledPanel pnlCircuitiDorsali;
+        private TitledPanel pnlImpiantoMessaATerra;
         private DevExpress.XtraEditors.LabelControl lblDescrizioneAlimentazione;
         private DevExpress.XtraEditors.SimpleButton btnIndicazioniCompilazione;
         private DevExpress.XtraTab.XtraTabPage tabRiepologoComponentiEMateriali;
-        private PanelControlEx panelControlEx5;
+        private TitledPanel panelControlEx5;
         private DevExpress.XtraEditors.SimpleButton btnDettagli;
         private System.Windows.Forms.SaveFileDialog saveFileDialog;
         private ActionLabel lblHelp;
@@ -1732,7 +1732,7 @@ namespace Praticus.UserControls.Elettrico
         private DevExpress.XtraEditors.SimpleButton btnRemPosa;
         private DevExpress.XtraEditors.SimpleButton btnAddPosa;
         private DevExpress.XtraEditors.LabelControl labelControl6;
-        private PanelControlEx panelControlEx3;
+        private TitledPanel panelControlEx3;
         private DevExpress.XtraGrid.GridControl gridCtrlPosaConduttureTerminali;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewPosaConduttureTerminali;
         private DevExpress.XtraGrid.Columns.GridColumn colPosaConduttureTerminali;
@@ -1774,7 +1774,7 @@ namespace Praticus.UserControls.Elettrico
         private DevExpress.XtraBars.PopupMenu popupMenu;
         private DevExpress.XtraEditors.LabelControl labelControl14;
         private DevExpress.XtraEditors.TextEdit txtDescrizioneAltriInterventi;
-        private PanelControlEx pnlCaratteristicheGenerali;
+        private TitledPanel pnlCaratteristicheGenerali;
         private DevExpress.XtraBars.BarButtonItem tbAltro;
         private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repApparecchi;
         private DevExpress.XtraEditors.TextEdit txtDescrizioneAltraNaturaTerreno;
