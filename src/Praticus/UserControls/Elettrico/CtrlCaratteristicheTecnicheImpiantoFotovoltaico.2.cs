@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using SolrozoPanel = App.Panels.TitledPanel;
+using TitledPanel = App.Panels.TitledPanel;
 
 #endregion
 
@@ -24,7 +24,7 @@ namespace Praticus.UserControls.Elettrico
             repositoryItemSpinEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit();
             tabControl = new DevExpress.XtraTab.XtraTabControl();
             tabCaratteristiche = new DevExpress.XtraTab.XtraTabPage();
-            pnlCaratteristicheGenerali = new SolrozoPanel(components);
+            pnlCaratteristicheGenerali = new TitledPanel(components);
             labelControl14 = new DevExpress.XtraEditors.LabelControl();
             imgTipoApparecchiatureQuadri = new DevExpress.XtraEditors.ImageComboBoxEdit();
             lblTipoApparecchiatureQuadri = new DevExpress.XtraEditors.LabelControl();
@@ -48,7 +48,7 @@ namespace Praticus.UserControls.Elettrico
             imgComboSistemaElettrico = new DevExpress.XtraEditors.ImageComboBoxEdit();
             labelControl2 = new DevExpress.XtraEditors.LabelControl();
             tabCircuitiDorsali = new DevExpress.XtraTab.XtraTabPage();
-            pnlCircuitiDorsali = new SolrozoPanel(components);
+            pnlCircuitiDorsali = new TitledPanel(components);
             gridCtrlPosaConduttureDorsali = new DevExpress.XtraGrid.GridControl();
             gridViewPosaConduttureDorsali = new DevExpress.XtraGrid.Views.Grid.GridView();
             colPosaConduttureDorsali = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -59,7 +59,7 @@ namespace Praticus.UserControls.Elettrico
             imgMassimaCorrenteImpiego = new DevExpress.XtraEditors.ImageComboBoxEdit();
             labelControl17 = new DevExpress.XtraEditors.LabelControl();
             tabCircuitiTerminali = new DevExpress.XtraTab.XtraTabPage();
-            panelControlEx3 = new SolrozoPanel(components);
+            panelControlEx3 = new TitledPanel(components);
             gridCtrlPosizionamento = new DevExpress.XtraGrid.GridControl();
             gridViewPosizionamento = new DevExpress.XtraGrid.Views.Grid.GridView();
             colDescrizionePosizionamento = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -76,7 +76,7 @@ namespace Praticus.UserControls.Elettrico
             btnAddPosaTerminali = new DevExpress.XtraEditors.SimpleButton();
             labelControl7 = new DevExpress.XtraEditors.LabelControl();
             tabMessaATerra = new DevExpress.XtraTab.XtraTabPage();
-            pnlImpiantoMessaATerra = new SolrozoPanel(components);
+            pnlImpiantoMessaATerra = new TitledPanel(components);
             txtDescrizioneAltraNaturaTerreno = new DevExpress.XtraEditors.TextEdit();
             barManager1 = new DevExpress.XtraBars.BarManager(components);
             barDockControlTop = new DevExpress.XtraBars.BarDockControl();
@@ -102,13 +102,13 @@ namespace Praticus.UserControls.Elettrico
             imgReteEquipotenziale = new DevExpress.XtraEditors.ImageComboBoxEdit();
             labelControl9 = new DevExpress.XtraEditors.LabelControl();
             tabScaricheAtmosferiche = new DevExpress.XtraTab.XtraTabPage();
-            panelControlEx1 = new SolrozoPanel(components);
+            panelControlEx1 = new TitledPanel(components);
             panelControl2 = new DevExpress.XtraEditors.PanelControl();
             rtbScaricheAtmosferiche = new DevExpress.XtraRichEdit.RichEditControl();
             btnEditScaricheAtmosferiche = new DevExpress.XtraEditors.SimpleButton();
             labelControl15 = new DevExpress.XtraEditors.LabelControl();
             tabRiepologoComponentiEMateriali = new DevExpress.XtraTab.XtraTabPage();
-            panelControlEx5 = new SolrozoPanel(components);
+            panelControlEx5 = new TitledPanel(components);
             lblHelp = new ActionLabel();
             btnDettagli = new DevExpress.XtraEditors.SimpleButton();
             gridCtrlMaterialiEComponenti = new DevExpress.XtraGrid.GridControl();
