@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using EventoCtrlHaveChanges = Praticus.Event.ModifiedDataEventArgs;
+using ModifiedDataEventArgs = Praticus.Event.ModifiedDataEventArgs;
 
 namespace Praticus.UserControls.Elettrico
 {
@@ -18,7 +18,7 @@ namespace Praticus.UserControls.Elettrico
 				{
 					rtbDescrizioeReteEquipotenziale.RtfText = frmRTFEditor.GetContent();
 					caratteristicheTecnicheClone.DescrizioneReteEquipotenziale = rtbDescrizioeReteEquipotenziale.RtfText;
-					FireCtrlHaveChanges(new EventoCtrlHaveChanges(true));
+					FireCtrlHaveChanges(new ModifiedDataEventArgs(true));
 				}
 			}
 		}
@@ -33,7 +33,7 @@ namespace Praticus.UserControls.Elettrico
 				{
 					rtbDescrizioneImpiantoTerra.RtfText = frmRTFEditor.GetContent();
 					caratteristicheTecnicheClone.DescrizioneImpiantoTerra = rtbDescrizioneImpiantoTerra.RtfText;
-					FireCtrlHaveChanges(new EventoCtrlHaveChanges(true));
+					FireCtrlHaveChanges(new ModifiedDataEventArgs(true));
 				}
 			}
 		}
@@ -121,7 +121,7 @@ namespace Praticus.UserControls.Elettrico
 				{
 					rtbScaricheAtmosferiche.RtfText = frmRTFEditor.GetContent();
 					caratteristicheTecnicheClone.DescrizioneScaricheAtmosferiche = rtbScaricheAtmosferiche.RtfText;
-					FireCtrlHaveChanges(new EventoCtrlHaveChanges(true));
+					FireCtrlHaveChanges(new ModifiedDataEventArgs(true));
 				}
 			}
 		}
