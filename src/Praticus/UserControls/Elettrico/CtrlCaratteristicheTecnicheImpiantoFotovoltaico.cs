@@ -8,7 +8,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using D = DevExpress.XtraEditors;
-using PanelControlEx = App.Panels.TitledPanel;
+using TitledPanel = App.Panels.TitledPanel;
 
 
 namespace Praticus.UserControls.Elettrico
@@ -24,12 +24,12 @@ namespace Praticus.UserControls.Elettrico
         private DevExpress.XtraTab.XtraTabPage tabCircuitiDorsali;
         private DevExpress.XtraTab.XtraTabPage tabMessaATerra;
         private DevExpress.XtraTab.XtraTabPage tabCaratteristiche;
-        private PanelControlEx pnlCircuitiDorsali;
-        private PanelControlEx pnlImpiantoMessaATerra;
+        private TitledPanel pnlCircuitiDorsali;
+        private TitledPanel pnlImpiantoMessaATerra;
         private DevExpress.XtraEditors.LabelControl lblDescrizioneAlimentazione;
         private DevExpress.XtraEditors.SimpleButton btnIndicazioniCompilazione;
         private DevExpress.XtraTab.XtraTabPage tabRiepologoComponentiEMateriali;
-        private PanelControlEx panelControlEx5;
+        private TitledPanel panelControlEx5;
         private DevExpress.XtraEditors.SimpleButton btnDettagli;
         private System.Windows.Forms.SaveFileDialog saveFileDialog;
         private ActionLabel lblHelp;
@@ -71,7 +71,7 @@ namespace Praticus.UserControls.Elettrico
         private DevExpress.XtraEditors.SimpleButton btnRemPosa;
         private DevExpress.XtraEditors.SimpleButton btnAddPosa;
         private DevExpress.XtraEditors.LabelControl labelControl6;
-        private PanelControlEx panelControlEx3;
+        private TitledPanel panelControlEx3;
         private DevExpress.XtraGrid.GridControl gridCtrlPosaConduttureTerminali;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewPosaConduttureTerminali;
         private DevExpress.XtraGrid.Columns.GridColumn colPosaConduttureTerminali;
@@ -113,13 +113,13 @@ namespace Praticus.UserControls.Elettrico
         private DevExpress.XtraBars.PopupMenu popupMenu;
         private DevExpress.XtraEditors.LabelControl labelControl14;
         private DevExpress.XtraEditors.TextEdit txtDescrizioneAltriInterventi;
-        private PanelControlEx pnlCaratteristicheGenerali;
+        private TitledPanel pnlCaratteristicheGenerali;
         private DevExpress.XtraBars.BarButtonItem tbAltro;
         private DevExpress.XtraEditors.Repository.RepositoryItemComboBox repApparecchi;
         private DevExpress.XtraEditors.TextEdit txtDescrizioneAltraNaturaTerreno;
         private DevExpress.XtraEditors.LabelControl lblAltro;
         private DevExpress.XtraTab.XtraTabPage tabScaricheAtmosferiche;
-        private PanelControlEx panelControlEx1;
+        private TitledPanel panelControlEx1;
         private DevExpress.XtraEditors.PanelControl panelControl2;
         private DevExpress.XtraRichEdit.RichEditControl rtbScaricheAtmosferiche;
         private DevExpress.XtraEditors.SimpleButton btnEditScaricheAtmosferiche;
