@@ -7,7 +7,7 @@ using Praticus.Biz;
 using Praticus.Forms;
 using Praticus.Common.Enums;
 using Praticus.Interfaces;
-using PanelControlEx = App.Panels.TitledPanel;
+using TitledPanel = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls.Elettrico
 {
@@ -322,7 +322,7 @@ namespace Praticus.UserControls.Elettrico
         #endregion
 
         #region Designer
-        private PanelControlEx pnlCaratteristicheTecniche;
+        private TitledPanel pnlCaratteristicheTecniche;
         private DevExpress.XtraEditors.SimpleButton btnIndicazioniCompilazione;
         private System.Windows.Forms.SaveFileDialog saveFileDialog;
         private DevExpress.XtraEditors.LabelControl labelControl17;
@@ -339,7 +339,7 @@ namespace Praticus.UserControls.Elettrico
         private DevExpress.XtraTab.XtraTabControl tabControl;
         private DevExpress.XtraTab.XtraTabPage tabCaratteristicheTecniche;
         private DevExpress.XtraTab.XtraTabPage tabRiepologoComponentiEMateriali;
-        private PanelControlEx panelControlEx5;
+        private TitledPanel panelControlEx5;
         private ActionLabel lblHelp;
         private DevExpress.XtraEditors.SimpleButton btnDettagli;
         private DevExpress.XtraGrid.GridControl gridCtrlMaterialiEComponenti;
@@ -353,7 +353,7 @@ namespace Praticus.UserControls.Elettrico
         private DevExpress.XtraGrid.Columns.GridColumn colMarchiatura;
         private DevExpress.XtraGrid.Columns.GridColumn colQuantita;
         private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox repositoryItemImageComboBox3;
-        private PanelControlEx panelControlEx1;
+        private TitledPanel panelControlEx1;
         private DevExpress.XtraEditors.LabelControl labelControl1;
         private DevExpress.XtraEditors.CheckEdit chkConformita;
         private DevExpress.XtraEditors.LabelControl labelControl13;
@@ -405,7 +405,7 @@ namespace Praticus.UserControls.Elettrico
         {
             components = new System.ComponentModel.Container();
             repositoryItemSpinEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit();
-            pnlCaratteristicheTecniche = new PanelControlEx(components);
+            pnlCaratteristicheTecniche = new TitledPanel(components);
             labelControl18 = new DevExpress.XtraEditors.LabelControl();
             labelControl8 = new DevExpress.XtraEditors.LabelControl();
             labelControl9 = new DevExpress.XtraEditors.LabelControl();
@@ -445,7 +445,7 @@ namespace Praticus.UserControls.Elettrico
             popupMenu = new DevExpress.XtraBars.PopupMenu(components);
             tabControl = new DevExpress.XtraTab.XtraTabControl();
             tabCaratteristicheTecniche = new DevExpress.XtraTab.XtraTabPage();
-            panelControlEx1 = new PanelControlEx(components);
+            panelControlEx1 = new TitledPanel(components);
             pnlConformitaModello = new DevExpress.XtraEditors.PanelControl();
             txtNumeroAttestato = new DevExpress.XtraEditors.TextEdit();
             labelControl16 = new DevExpress.XtraEditors.LabelControl();
@@ -458,7 +458,7 @@ namespace Praticus.UserControls.Elettrico
             labelControl1 = new DevExpress.XtraEditors.LabelControl();
             chkConformita = new DevExpress.XtraEditors.CheckEdit();
             tabRiepologoComponentiEMateriali = new DevExpress.XtraTab.XtraTabPage();
-            panelControlEx5 = new PanelControlEx(components);
+            panelControlEx5 = new TitledPanel(components);
             lblHelp = new ActionLabel();
             btnDettagli = new DevExpress.XtraEditors.SimpleButton();
             gridCtrlMaterialiEComponenti = new DevExpress.XtraGrid.GridControl();
