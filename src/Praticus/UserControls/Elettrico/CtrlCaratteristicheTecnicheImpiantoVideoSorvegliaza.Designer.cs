@@ -1,5 +1,5 @@
 using Praticus.Forms;
-using PanelControlEx = App.Panels.TitledPanel;
+using TitledPanel = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls.Elettrico
 {
@@ -40,7 +40,7 @@ namespace Praticus.UserControls.Elettrico
             this.popupMenu = new DevExpress.XtraBars.PopupMenu(this.components);
             this.tabControl = new DevExpress.XtraTab.XtraTabControl();
             this.tabRiepologoComponentiEMateriali = new DevExpress.XtraTab.XtraTabPage();
-            this.panelControlEx5 = new PanelControlEx(this.components);
+            this.panelControlEx5 = new TitledPanel(this.components);
             this.lblHelp = new ActionLabel();
             this.btnDettagli = new DevExpress.XtraEditors.SimpleButton();
             this.gridCtrlMaterialiEComponenti = new DevExpress.XtraGrid.GridControl();
@@ -566,7 +566,7 @@ namespace Praticus.UserControls.Elettrico
         private DevExpress.XtraBars.BarButtonItem tbAltro;
         private DevExpress.XtraTab.XtraTabControl tabControl;
         private DevExpress.XtraTab.XtraTabPage tabRiepologoComponentiEMateriali;
-        private PanelControlEx panelControlEx5;
+        private TitledPanel panelControlEx5;
         private ActionLabel lblHelp;
         private DevExpress.XtraEditors.SimpleButton btnDettagli;
         private DevExpress.XtraGrid.GridControl gridCtrlMaterialiEComponenti;
