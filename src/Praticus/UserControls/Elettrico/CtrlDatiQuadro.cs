@@ -1,4 +1,4 @@
-using PanelTitolo = App.Panels.TitledPanel;
+using TitledPanel = App.Panels.TitledPanel;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -401,7 +401,7 @@ namespace Praticus.UserControls.Elettrico
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.pnlContent = new PanelTitolo(this.components);
+            this.pnlContent = new TitledPanel(this.components);
             this.seTensioneNominale = new DevExpress.XtraEditors.SpinEdit();
             this.seCorrenteNominale = new DevExpress.XtraEditors.SpinEdit();
             this.lblGradoDiProtezione = new DevExpress.XtraEditors.LabelControl();
@@ -998,7 +998,7 @@ namespace Praticus.UserControls.Elettrico
 
         }
 
-        private PanelTitolo pnlContent;
+        private TitledPanel pnlContent;
         private DevExpress.XtraEditors.TextEdit txtDescrizione;
         private DevExpress.XtraEditors.LabelControl labelControl1;
         private DevExpress.XtraEditors.TextEdit txtUbicazione;
