@@ -11,7 +11,7 @@ using Praticus.Common;
 using Praticus.Forms;
 using Praticus.Biz;
 using Praticus.Event;
-using PanelTitolato = App.Panels.TitledPanel;
+using TitledPanel = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls.Elettrico
 {
@@ -28,7 +28,7 @@ namespace Praticus.UserControls.Elettrico
 
         private CertificazioneImpiantoElettrico impianto = null;
 
-        private PanelTitolato pnlContenitore;
+        private TitledPanel pnlContenitore;
         private SimpleButton btnApriDocumentoCorrente;
         private DevExpress.XtraGrid.GridControl gridCtrlTrasmissioni;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewTrasmissioni;
@@ -231,7 +231,7 @@ namespace Praticus.UserControls.Elettrico
         private void InitializeComponent()
         {
             components = new Container();
-            pnlContenitore = new PanelTitolato(components);
+            pnlContenitore = new TitledPanel(components);
             btnRimuoviModulo = new SimpleButton();
             btnAggiungiModulo = new SimpleButton();
             btnApriDocumentoCorrente = new SimpleButton();
