@@ -1,5 +1,5 @@
-using PanelControlEx = App.Panels.TitledPanel;
-using StyleLabelStandard = A.StandardLabelStyleController;
+using TitledPanel = App.Panels.TitledPanel;
+using StandardLabelStyleController = A.StandardLabelStyleController;
 
 namespace Praticus.UserControls.Termoidraulico
 {
@@ -31,18 +31,18 @@ namespace Praticus.UserControls.Termoidraulico
 			this.tabControl = new DevExpress.XtraTab.XtraTabControl();
 			this.tabImpiantoGas = new DevExpress.XtraTab.XtraTabPage();
 			this.btnHelpTipoImpiantoGas = new DevExpress.XtraEditors.SimpleButton();
-			this.pnlImpiantoGas = new PanelControlEx(this.components);
+			this.pnlImpiantoGas = new TitledPanel(this.components);
 			this.leApparecchiGas = new DevExpress.XtraEditors.LookUpEdit();
 			this.leCollegApparecchi = new DevExpress.XtraEditors.LookUpEdit();
 			this.pnlDescrizioneImpiantoGas = new DevExpress.XtraEditors.PanelControl();
 			this.rtbDescrizioneImpiantoGas = new DevExpress.XtraRichEdit.RichEditControl();
 			this.btnDescrizioneImpiantoGas = new DevExpress.XtraEditors.SimpleButton();
 			this.lblDescrizioneImpiantoGas = new DevExpress.XtraEditors.LabelControl();
-			this.styleLabelStandard1 = new StyleLabelStandard();
+			this.styleLabelStandard1 = new StandardLabelStyleController();
 			this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
 			this.lblApparecchiGas = new DevExpress.XtraEditors.LabelControl();
 			this.tabCannFumariaCamino = new DevExpress.XtraTab.XtraTabPage();
-			this.panelControlEx1 = new PanelControlEx(this.components);
+			this.panelControlEx1 = new TitledPanel(this.components);
 			this.leTipoCannaFumaria = new DevExpress.XtraEditors.LookUpEdit();
 			this.pnlDescrizioneCannaFumariaCamino = new DevExpress.XtraEditors.PanelControl();
 			this.rtbDescrizioneCannaFumariaCamino = new DevExpress.XtraRichEdit.RichEditControl();
@@ -50,13 +50,13 @@ namespace Praticus.UserControls.Termoidraulico
 			this.lblDescrizioneCannaFum = new DevExpress.XtraEditors.LabelControl();
 			this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
 			this.tabAerazioneVentilazione = new DevExpress.XtraTab.XtraTabPage();
-			this.panelControlEx2 = new PanelControlEx(this.components);
+			this.panelControlEx2 = new TitledPanel(this.components);
 			this.pnlDescrizioneAerazioneVentilazione = new DevExpress.XtraEditors.PanelControl();
 			this.rtbDescrizioneAerazioneVentilazione = new DevExpress.XtraRichEdit.RichEditControl();
 			this.btnDescrizioneAerazioneVentilazione = new DevExpress.XtraEditors.SimpleButton();
 			this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
 			this.tabRiepologoComponentiEMateriali = new DevExpress.XtraTab.XtraTabPage();
-			this.panelControlEx5 = new PanelControlEx(this.components);
+			this.panelControlEx5 = new TitledPanel(this.components);
 			this.lblHelp = new ActionLabel();
 			this.btnDettagli = new DevExpress.XtraEditors.SimpleButton();
 			this.gridCtrlMaterialiEComponenti = new DevExpress.XtraGrid.GridControl();
@@ -865,16 +865,16 @@ namespace Praticus.UserControls.Termoidraulico
 		private DevExpress.XtraTab.XtraTabPage tabImpiantoGas;
 		private DevExpress.XtraTab.XtraTabPage tabCannFumariaCamino;
 		private DevExpress.XtraTab.XtraTabPage tabAerazioneVentilazione;
-		private PanelControlEx pnlImpiantoGas;
+		private TitledPanel pnlImpiantoGas;
 		private DevExpress.XtraEditors.LabelControl lblDescrizioneImpiantoGas;
 		private DevExpress.XtraEditors.LabelControl labelControl1;
 		private DevExpress.XtraEditors.LabelControl lblApparecchiGas;
 		private DevExpress.XtraEditors.SimpleButton btnDescrizioneImpiantoGas;
-		private PanelControlEx panelControlEx1;
+		private TitledPanel panelControlEx1;
 		private DevExpress.XtraEditors.SimpleButton btnDescrizioneCannaFum;
 		private DevExpress.XtraEditors.LabelControl lblDescrizioneCannaFum;
 		private DevExpress.XtraEditors.LabelControl labelControl5;
-		private PanelControlEx panelControlEx2;
+		private TitledPanel panelControlEx2;
 		private DevExpress.XtraEditors.SimpleButton btnDescrizioneAerazioneVentilazione;
 		private DevExpress.XtraEditors.LabelControl labelControl3;
 		private DevExpress.XtraEditors.SimpleButton btnIndicazioniCompilazione;
@@ -887,10 +887,10 @@ namespace Praticus.UserControls.Termoidraulico
 		private DevExpress.XtraEditors.LookUpEdit leCollegApparecchi;
 		private DevExpress.XtraEditors.LookUpEdit leApparecchiGas;
 		private DevExpress.XtraEditors.LookUpEdit leTipoCannaFumaria;
-		private StyleLabelStandard styleLabelStandard1;
+		private StandardLabelStyleController styleLabelStandard1;
 		private DevExpress.XtraEditors.SimpleButton btnHelpTipoImpiantoGas;
 		private DevExpress.XtraTab.XtraTabPage tabRiepologoComponentiEMateriali;
-		private PanelControlEx panelControlEx5;
+		private TitledPanel panelControlEx5;
 		private DevExpress.XtraGrid.GridControl gridCtrlMaterialiEComponenti;
 		private DevExpress.XtraGrid.Views.Grid.GridView gridViewMaterialiEComponenti;
 		private DevExpress.XtraGrid.Columns.GridColumn colRiferimento;
