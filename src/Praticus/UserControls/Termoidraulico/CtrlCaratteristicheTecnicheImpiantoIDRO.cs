@@ -11,7 +11,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using TitlePanel = App.Panels.TitledPanel;
+using TitledPanel = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls.Termoidraulico
 {
@@ -22,7 +22,7 @@ namespace Praticus.UserControls.Termoidraulico
     public class CtrlCaratteristicheTecnicheImpiantoIDRO : CtrlBasePraticus
     {
         protected CertificazioneImpianto certificazioneImpianto;
-        private TitlePanel pnlCaratteristicheTecnicheImpiantoIdrosanitario;
+        private TitledPanel pnlCaratteristicheTecnicheImpiantoIdrosanitario;
         private PanelControl pnlDescrizioneAerazioneVentilazione;
         private DevExpress.XtraRichEdit.RichEditControl rtbDescrizioneImpiantoIdrosanitario;
         private SimpleButton btnDescrizioneImpiantoIdrosanitario;
@@ -30,7 +30,7 @@ namespace Praticus.UserControls.Termoidraulico
         private XtraTabControl tabControl;
         private XtraTabPage tabImpiantoIdrosanitario;
         private XtraTabPage tabRiepologoComponentiEMateriali;
-        private TitlePanel panelControlEx5;
+        private TitledPanel panelControlEx5;
         private SimpleButton btnDettagli;
         private DevExpress.XtraGrid.GridControl gridCtrlMaterialiEComponenti;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewMaterialiEComponenti;
@@ -203,7 +203,7 @@ namespace Praticus.UserControls.Termoidraulico
         private void InitializeComponent()
         {
             components = new Container();
-            pnlCaratteristicheTecnicheImpiantoIdrosanitario = new TitlePanel(components);
+            pnlCaratteristicheTecnicheImpiantoIdrosanitario = new TitledPanel(components);
             pnlDescrizioneAerazioneVentilazione = new PanelControl();
             rtbDescrizioneImpiantoIdrosanitario = new DevExpress.XtraRichEdit.RichEditControl();
             btnDescrizioneImpiantoIdrosanitario = new SimpleButton();
@@ -211,7 +211,7 @@ namespace Praticus.UserControls.Termoidraulico
             tabControl = new DevExpress.XtraTab.XtraTabControl();
             tabImpiantoIdrosanitario = new XtraTabPage();
             tabRiepologoComponentiEMateriali = new XtraTabPage();
-            panelControlEx5 = new TitlePanel(components);
+            panelControlEx5 = new TitledPanel(components);
             lblHelp = new ActionLabel();
             btnDettagli = new SimpleButton();
             gridCtrlMaterialiEComponenti = new DevExpress.XtraGrid.GridControl();
