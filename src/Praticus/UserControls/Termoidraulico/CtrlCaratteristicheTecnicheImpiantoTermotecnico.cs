@@ -9,8 +9,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using PanelControlEx = App.Panels.TitledPanel;
-using StyleLabelStandard = A.StandardLabelStyleController;
+using TitledPanel = App.Panels.TitledPanel;
+using StandardLabelStyleController = A.StandardLabelStyleController;
 
 namespace Praticus.UserControls.Termoidraulico
 {
@@ -478,7 +478,7 @@ namespace Praticus.UserControls.Termoidraulico
             this.components = new System.ComponentModel.Container();
             this.tabControl = new DevExpress.XtraTab.XtraTabControl();
             this.tabCannafumaria = new DevExpress.XtraTab.XtraTabPage();
-            this.panelControlEx1 = new PanelControlEx(this.components);
+            this.panelControlEx1 = new TitledPanel(this.components);
             this.leTipoCannaFumaria = new DevExpress.XtraEditors.LookUpEdit();
             this.pnlDescrizioneCannaFumariaCamino = new DevExpress.XtraEditors.PanelControl();
             this.rtbDescrizioneCannaFumariaCamino = new DevExpress.XtraRichEdit.RichEditControl();
@@ -494,10 +494,10 @@ namespace Praticus.UserControls.Termoidraulico
             this.tbAltro = new DevExpress.XtraBars.BarButtonItem();
             this.btnDescrizioneCannaFum = new DevExpress.XtraEditors.SimpleButton();
             this.lblDescrizioneCannaFum = new DevExpress.XtraEditors.LabelControl();
-            this.styleLabelStandard1 = new StyleLabelStandard();
+            this.styleLabelStandard1 = new StandardLabelStyleController();
             this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
             this.tabRiscaldamento = new DevExpress.XtraTab.XtraTabPage();
-            this.panelControlEx4 = new PanelControlEx(this.components);
+            this.panelControlEx4 = new TitledPanel(this.components);
             this.labelControl7 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl8 = new DevExpress.XtraEditors.LabelControl();
             this.lbl_descrizioneAltro = new DevExpress.XtraEditors.LabelControl();
@@ -516,19 +516,19 @@ namespace Praticus.UserControls.Termoidraulico
             this.cmbTipoImpiantoRiscaldamento = new DevExpress.XtraEditors.ComboBoxEdit();
             this.cmbCorpiScaldanti = new DevExpress.XtraEditors.ComboBoxEdit();
             this.tabClimatizazzione = new DevExpress.XtraTab.XtraTabPage();
-            this.panelControlEx6 = new PanelControlEx(this.components);
+            this.panelControlEx6 = new TitledPanel(this.components);
             this.panelControl3 = new DevExpress.XtraEditors.PanelControl();
             this.rtbDescrizioneImpClimatizzazione = new DevExpress.XtraRichEdit.RichEditControl();
             this.btnRTFClimatizzazione = new DevExpress.XtraEditors.SimpleButton();
             this.labelControl6 = new DevExpress.XtraEditors.LabelControl();
             this.tabAerazioneVentilazione = new DevExpress.XtraTab.XtraTabPage();
-            this.panelControlEx2 = new PanelControlEx(this.components);
+            this.panelControlEx2 = new TitledPanel(this.components);
             this.pnlDescrizioneAerazioneVentilazione = new DevExpress.XtraEditors.PanelControl();
             this.rtbDescrizioneAerazioneVentilazione = new DevExpress.XtraRichEdit.RichEditControl();
             this.btnDescrizioneAerazioneVentilazione = new DevExpress.XtraEditors.SimpleButton();
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
             this.tabRiepologoComponentiEMateriali = new DevExpress.XtraTab.XtraTabPage();
-            this.panelControlEx5 = new PanelControlEx(this.components);
+            this.panelControlEx5 = new TitledPanel(this.components);
             this.lblHelp = new ActionLabel();
             this.btnDettagli = new DevExpress.XtraEditors.SimpleButton();
             this.gridCtrlMaterialiEComponenti = new DevExpress.XtraGrid.GridControl();
@@ -1622,9 +1622,9 @@ namespace Praticus.UserControls.Termoidraulico
 
         private DevExpress.XtraTab.XtraTabControl tabControl;
         private DevExpress.XtraEditors.SimpleButton btnIndicazioniCompilazione;
-        private StyleLabelStandard styleLabelStandard1;
+        private StandardLabelStyleController styleLabelStandard1;
         private DevExpress.XtraTab.XtraTabPage tabRiepologoComponentiEMateriali;
-        private PanelControlEx panelControlEx5;
+        private TitledPanel panelControlEx5;
         private DevExpress.XtraGrid.GridControl gridCtrlMaterialiEComponenti;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewMaterialiEComponenti;
         private DevExpress.XtraGrid.Columns.GridColumn colRiferimento;
@@ -1642,12 +1642,12 @@ namespace Praticus.UserControls.Termoidraulico
         private DevExpress.XtraGrid.Columns.GridColumn gcUbicazione;
         private DevExpress.XtraTab.XtraTabPage tabRiscaldamento;
         private DevExpress.XtraTab.XtraTabPage tabClimatizazzione;
-        private PanelControlEx panelControlEx4;
+        private TitledPanel panelControlEx4;
         private DevExpress.XtraEditors.PanelControl panelControl2;
         private DevExpress.XtraRichEdit.RichEditControl rtbDescrizioneImpRiscaldamento;
         private DevExpress.XtraEditors.SimpleButton btnRtfRiscaldamento;
         private DevExpress.XtraEditors.LabelControl labelControl4;
-        private PanelControlEx panelControlEx6;
+        private TitledPanel panelControlEx6;
         private DevExpress.XtraEditors.PanelControl panelControl3;
         private DevExpress.XtraRichEdit.RichEditControl rtbDescrizioneImpClimatizzazione;
         private DevExpress.XtraEditors.SimpleButton btnRTFClimatizzazione;
@@ -1678,14 +1678,14 @@ namespace Praticus.UserControls.Termoidraulico
         private DevExpress.XtraEditors.ComboBoxEdit cmbCorpiScaldanti;
         private DevExpress.XtraTab.XtraTabPage tabCannafumaria;
         private DevExpress.XtraTab.XtraTabPage tabAerazioneVentilazione;
-        private PanelControlEx panelControlEx1;
+        private TitledPanel panelControlEx1;
         private DevExpress.XtraEditors.LookUpEdit leTipoCannaFumaria;
         private DevExpress.XtraEditors.PanelControl pnlDescrizioneCannaFumariaCamino;
         private DevExpress.XtraRichEdit.RichEditControl rtbDescrizioneCannaFumariaCamino;
         private DevExpress.XtraEditors.SimpleButton btnDescrizioneCannaFum;
         private DevExpress.XtraEditors.LabelControl lblDescrizioneCannaFum;
         private DevExpress.XtraEditors.LabelControl labelControl5;
-        private PanelControlEx panelControlEx2;
+        private TitledPanel panelControlEx2;
         private DevExpress.XtraEditors.PanelControl pnlDescrizioneAerazioneVentilazione;
         private DevExpress.XtraRichEdit.RichEditControl rtbDescrizioneAerazioneVentilazione;
         private DevExpress.XtraEditors.SimpleButton btnDescrizioneAerazioneVentilazione;
