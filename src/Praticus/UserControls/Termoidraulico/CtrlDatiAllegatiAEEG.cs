@@ -4,7 +4,7 @@ using DevExpress.XtraEditors;
 using Praticus.Common;
 using System.Windows.Forms;
 using Praticus.Common.DataElements;
-using PanelControlTitolo = App.Panels.TitledPanel;
+using TitledPanel = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls.Termoidraulico
 {
@@ -22,7 +22,7 @@ namespace Praticus.UserControls.Termoidraulico
         private DevExpress.XtraEditors.StyleController styleControllerTextBlueAppearance = new DevExpress.XtraEditors.StyleController();
         #region Dichiarazioni varie
         private LabelControl labelControl10;
-        private PanelControlTitolo pnlControlAllegatiH40eI40;
+        private TitledPanel pnlControlAllegatiH40eI40;
         private TextEdit txtRagioneSocialeVenditore;
         private LabelControl labelControl12;
         private DateEdit dataInvioDistributore;
@@ -305,7 +305,7 @@ namespace Praticus.UserControls.Termoidraulico
             this.labelControl11 = new DevExpress.XtraEditors.LabelControl();
             this.dataModelloI40 = new DevExpress.XtraEditors.DateEdit();
             this.labelControl10 = new DevExpress.XtraEditors.LabelControl();
-            this.pnlControlAllegatiH40eI40 = new PanelControlTitolo(this.components);
+            this.pnlControlAllegatiH40eI40 = new TitledPanel(this.components);
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
             this.chkSchemaImpiantoRealizzato = new DevExpress.XtraEditors.CheckEdit();
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
