@@ -6,7 +6,7 @@ using Praticus.UserControls.Materiali;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using PanelControlEx = App.Panels.TitledPanel;
+using TitledPanel = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls.Termoidraulico
 {
@@ -32,13 +32,13 @@ namespace Praticus.UserControls.Termoidraulico
         private DevExpress.XtraTab.XtraTabPage tabQuadroH;
         private CtrlSez4QuadroH ctrlSez4QuadroH;
         private DevExpress.XtraTab.XtraTabPage tabAnnotazioni;
-        private PanelControlEx pnlControlEx;
+        private TitledPanel pnlControlEx;
         private DevExpress.XtraEditors.DateEdit dEChiusuraLavori;
         private DevExpress.XtraEditors.LabelControl lbLDataChiusuraLavori;
         private DevExpress.XtraEditors.LabelControl labelControl26;
         private DevExpress.XtraEditors.MemoEdit memoAnnotazioniCIG;
         private GarvaTro.CtrlIntestazionePagina ctrlIntestazionePagina1;
-        private PanelControlEx panelControlEx1;
+        private TitledPanel panelControlEx1;
         private CtrlDatoRelazioneTipologicaDescrittiva ctrlDatoRelazioneTipologicaDescrittivaPunto17;
         private DevExpress.XtraEditors.LabelControl labelControl1;
         private DevExpress.XtraEditors.ComboBoxEdit cmbTipoImpiantoPerPunto17;
@@ -270,11 +270,11 @@ namespace Praticus.UserControls.Termoidraulico
             this.tabQuadroH = new DevExpress.XtraTab.XtraTabPage();
             this.ctrlSez4QuadroH = new CtrlSez4QuadroH();
             this.tabAnnotazioni = new DevExpress.XtraTab.XtraTabPage();
-            this.panelControlEx1 = new PanelControlEx(this.components);
+            this.panelControlEx1 = new TitledPanel(this.components);
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
             this.cmbTipoImpiantoPerPunto17 = new DevExpress.XtraEditors.ComboBoxEdit();
             this.ctrlDatoRelazioneTipologicaDescrittivaPunto17 = new CtrlDatoRelazioneTipologicaDescrittiva();
-            this.pnlControlEx = new PanelControlEx(this.components);
+            this.pnlControlEx = new TitledPanel(this.components);
             this.dEChiusuraLavori = new DevExpress.XtraEditors.DateEdit();
             this.lbLDataChiusuraLavori = new DevExpress.XtraEditors.LabelControl();
             this.labelControl26 = new DevExpress.XtraEditors.LabelControl();
