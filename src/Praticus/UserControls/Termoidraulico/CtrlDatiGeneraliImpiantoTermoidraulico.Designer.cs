@@ -16,8 +16,8 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using PanelControlTitolo = App.Panels.TitledPanel;
-using SomethingChangedEventArgs = Praticus.Event.ModifiedDataEventArgs;
+using TitledPanel = App.Panels.TitledPanel;
+using ModifiedDataEventArgs = Praticus.Event.ModifiedDataEventArgs;
 
 namespace Praticus.UserControls.Termoidraulico
 {
@@ -38,7 +38,7 @@ namespace Praticus.UserControls.Termoidraulico
         DevExpress.XtraEditors.LabelControl labelControl2;
         DevExpress.XtraEditors.SimpleButton btnIndicazioniCompilazione;
         DevExpress.XtraEditors.LabelControl labelControl3;
-        PanelControlTitolo panelControl1;
+        TitledPanel panelControl1;
         DevExpress.XtraEditors.TextEdit txtMatricolaContatore;
         DevExpress.XtraEditors.LabelControl labelControl5;
         DevExpress.XtraEditors.TextEdit txtCodicePuntoRiconsegna;
@@ -52,7 +52,7 @@ namespace Praticus.UserControls.Termoidraulico
         DevExpress.XtraEditors.DateEdit dtDataProtocollo;
         Praticus.Common.Termoidraulico.CertificazioneImpiantoTermoidraulico impianto = null;
         List<Common.Intervento> interventi = new List<Common.Intervento>();
-        PanelControlTitolo pnlInterventi;
+        TitledPanel pnlInterventi;
         DevExpress.XtraGrid.GridControl gridCtrlInterventi;
         DevExpress.XtraGrid.Views.Grid.GridView gridViewInterventi;
         DevExpress.XtraGrid.Columns.GridColumn colDescrizione;
@@ -69,7 +69,7 @@ namespace Praticus.UserControls.Termoidraulico
         System.ComponentModel.IContainer components = null;
         DevExpress.XtraEditors.LabelControl lbl_descrizioneAltro;
         DevExpress.XtraEditors.TextEdit txtDescrizioneAltriInterventi;
-        PanelControlTitolo pnlDescrizioneIntervento;
+        TitledPanel pnlDescrizioneIntervento;
         DevExpress.XtraEditors.PanelControl pnlGas;
         DevExpress.XtraEditors.PanelControl pnlAltro;
 
@@ -440,18 +440,18 @@ namespace Praticus.UserControls.Termoidraulico
                     break;
             }
             SomethingChanged = true;
-            OnSomethingChanged(new SomethingChangedEventArgs(true));
+            OnSomethingChanged(new ModifiedDataEventArgs(true));
         }
         private void CmbRT_EditValueChanged(object sender, EventArgs e)
         {
             impianto.DatiGenerali.ResponsabileTecnico = cmbRT.EditValue as Common.ResponsabileTecnico;
             SomethingChanged = true;
-            OnSomethingChanged(new SomethingChangedEventArgs(true));
+            OnSomethingChanged(new ModifiedDataEventArgs(true));
         }
         private void BaseEdit_EditValueChanged(object sender, EventArgs e)
         {
             SomethingChanged = true;
-            OnSomethingChanged(new SomethingChangedEventArgs(true));
+            OnSomethingChanged(new ModifiedDataEventArgs(true));
         }
         #endregion
 
@@ -545,7 +545,7 @@ namespace Praticus.UserControls.Termoidraulico
 
                 SetToolbar();
                 SomethingChanged = true;
-                OnSomethingChanged(new SomethingChangedEventArgs(true));
+                OnSomethingChanged(new ModifiedDataEventArgs(true));
             }
         }
 
@@ -561,7 +561,7 @@ namespace Praticus.UserControls.Termoidraulico
 
                 SetToolbar();
                 SomethingChanged = true;
-                OnSomethingChanged(new SomethingChangedEventArgs(true));
+                OnSomethingChanged(new ModifiedDataEventArgs(true));
             }
         }
 
@@ -590,7 +590,7 @@ namespace Praticus.UserControls.Termoidraulico
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
             this.txtProtocollo = new DevExpress.XtraEditors.TextEdit();
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
-            this.panelControl1 = new PanelControlTitolo(this.components);
+            this.panelControl1 = new TitledPanel(this.components);
             this.cmbRT = new DevExpress.XtraEditors.LookUpEdit();
             this.pnlGas = new DevExpress.XtraEditors.PanelControl();
             this.txtMatricolaContatore = new DevExpress.XtraEditors.TextEdit();
@@ -604,7 +604,7 @@ namespace Praticus.UserControls.Termoidraulico
             this.lbldescrizioneAltro = new DevExpress.XtraEditors.LabelControl();
             this.lblResponsabileTecnicoPratica = new DevExpress.XtraEditors.LabelControl();
             this.dtDataProtocollo = new DevExpress.XtraEditors.DateEdit();
-            this.pnlInterventi = new PanelControlTitolo(this.components);
+            this.pnlInterventi = new TitledPanel(this.components);
             this.lbl_descrizioneAltro = new DevExpress.XtraEditors.LabelControl();
             this.txtDescrizioneAltriInterventi = new DevExpress.XtraEditors.TextEdit();
             this.barManager1 = new DevExpress.XtraBars.BarManager(this.components);
@@ -620,7 +620,7 @@ namespace Praticus.UserControls.Termoidraulico
             this.colDescrizione = new DevExpress.XtraGrid.Columns.GridColumn();
             this.repSezioneRelazioneTipologica = new DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox();
             this.popupMenu = new DevExpress.XtraBars.PopupMenu(this.components);
-            this.pnlDescrizioneIntervento = new PanelControlTitolo(this.components);
+            this.pnlDescrizioneIntervento = new TitledPanel(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.pnlMain)).BeginInit();
             this.pnlMain.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.styleController)).BeginInit();
