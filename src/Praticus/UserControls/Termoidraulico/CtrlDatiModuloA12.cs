@@ -7,7 +7,7 @@ using Praticus.Common;
 using Praticus.Common.Termoidraulico;
 using Praticus.Forms;
 using Praticus.Resources;
-using PanelControlTitle = App.Panels.TitledPanel;
+using TitledPanel = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls.Termoidraulico {
     public partial class CtrlDatiModuloA12 : CtrlBasePraticus {
@@ -23,7 +23,7 @@ namespace Praticus.UserControls.Termoidraulico {
         private DevExpress.XtraEditors.StyleController styleSelezionatoClienteParam = new DevExpress.XtraEditors.StyleController();
         #region VARIABILI
         private System.Windows.Forms.OpenFileDialog openFileDialog;
-        private PanelControlTitle pnlContent;
+        private TitledPanel pnlContent;
         private DevExpress.XtraEditors.PanelControl pnlMainCentrale;
         private DevExpress.Utils.ToolTipController toolTipErroreValore;
         private DevExpress.XtraEditors.LabelControl lblMatricolaContatore;
@@ -412,7 +412,7 @@ namespace Praticus.UserControls.Termoidraulico {
             this.components = new System.ComponentModel.Container();
             this.openFileDialog = new System.Windows.Forms.OpenFileDialog();
             this.pnlMainCentrale = new DevExpress.XtraEditors.PanelControl();
-            this.pnlContent = new PanelControlTitle(this.components);
+            this.pnlContent = new TitledPanel(this.components);
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
             this.dateProva = new DevExpress.XtraEditors.DateEdit();
             this.btnDettagliEsitoNegativo = new DevExpress.XtraEditors.SimpleButton();
