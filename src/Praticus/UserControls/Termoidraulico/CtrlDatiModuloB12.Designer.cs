@@ -1,4 +1,4 @@
-using PanelControlTitolo = App.Panels.TitledPanel;
+using TitledPanel = App.Panels.TitledPanel;
 namespace Praticus.UserControls.Termoidraulico
 {
     partial class CtrlDatiModuloB12
@@ -24,7 +24,7 @@ namespace Praticus.UserControls.Termoidraulico
             this.components = new System.ComponentModel.Container();
             this.openFileDialog = new System.Windows.Forms.OpenFileDialog();
             this.pnlMainCentrale = new DevExpress.XtraEditors.PanelControl();
-            this.pnlContent = new PanelControlTitolo(this.components);
+            this.pnlContent = new TitledPanel(this.components);
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
             this.btnDettagliProvaPositiva = new DevExpress.XtraEditors.SimpleButton();
             this.btnDettagliEsitoNegativo = new DevExpress.XtraEditors.SimpleButton();
@@ -603,7 +603,7 @@ namespace Praticus.UserControls.Termoidraulico
         private System.Windows.Forms.OpenFileDialog openFileDialog;
         private DevExpress.XtraEditors.PanelControl pnlMainCentrale;
         private DevExpress.Utils.ToolTipController toolTipErroreValore;
-        private PanelControlTitolo pnlContent;
+        private TitledPanel pnlContent;
         private DevExpress.XtraEditors.LabelControl lblMatricolaContatore;
         private DevExpress.XtraEditors.LabelControl labelControl6;
         private DevExpress.XtraEditors.TextEdit txtMatricolaContatore;
