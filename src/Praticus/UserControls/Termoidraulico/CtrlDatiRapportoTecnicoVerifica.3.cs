@@ -12,7 +12,7 @@ using static Praticus.Global.Core;
 using Praticus.Language;
 using Praticus.Common.Termoidraulico.RTV;
 using Praticus.Common;
-using RefreshCommandButtons = Praticus.Event.ModifiedDataEventArgs;
+using ModifiedDataEventArgs = Praticus.Event.ModifiedDataEventArgs;
 
 namespace Praticus.UserControls.Termoidraulico
 {
@@ -256,7 +256,7 @@ namespace Praticus.UserControls.Termoidraulico
                 }
                 this.modified = true;
                 // The command buttons are refreshed so their state reflects the now modified form.
-                SignalGlobalEvent(new RefreshCommandButtons(true));
+                SignalGlobalEvent(new ModifiedDataEventArgs(true));
             }
         }
 
