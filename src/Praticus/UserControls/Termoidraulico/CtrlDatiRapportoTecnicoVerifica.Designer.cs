@@ -3,7 +3,7 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraTab;
 using System.ComponentModel;
-using PanelTitledControl = App.Panels.TitledPanel;
+using TitledPanel = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls.Termoidraulico
 {
@@ -20,7 +20,7 @@ namespace Praticus.UserControls.Termoidraulico
 
         private XtraTabControl tabControl;
         private XtraTabPage tabDatiInformazioniImpianto;
-        private PanelTitledControl pnlDatiImpianto;
+        private TitledPanel pnlDatiImpianto;
         private LabelControl lblAltriDatiUtili;
         private TextEdit txtMatricolaContatore;
         private LabelControl labelControl15;
@@ -32,17 +32,17 @@ namespace Praticus.UserControls.Termoidraulico
         private LabelControl lblCombustibile;
         private ComboBoxEdit cmbCombustibile;
         private XtraTabPage tabApparecchiInstallati;
-        private PanelTitledControl pnlApparecchiInstallati;
+        private TitledPanel pnlApparecchiInstallati;
         private XtraTabPage tabSchemaImpianto;
         private XtraTabPage tabSezioni_2_1_3;
         private XtraTabPage tabSezioni_2_1_1;
-        private PanelTitledControl pnlUtilizzatore;
+        private TitledPanel pnlUtilizzatore;
         private LabelControl lblInQualitaDi;
         private TextEdit txtNomeUtilizzatore;
         private TextEdit txtCognomeUtilizzatore;
         private LabelControl labelControl3;
         private LabelControl labelControl4;
-        private PanelTitledControl pnlDocumetanzioneDisponibile;
+        private TitledPanel pnlDocumetanzioneDisponibile;
         private SimpleButton btnCopia;
         private CheckEdit chkNessunDocumento;
         private TextEdit txtAltroDatiImpianto;
@@ -60,12 +60,12 @@ namespace Praticus.UserControls.Termoidraulico
         private CheckEdit chkProgetto;
         private CheckEdit chkAnno;
         private XtraTabPage tabApparecchiSottoposti;
-        private PanelTitledControl pnlApparecchiSottopostiAVerifica;
+        private TitledPanel pnlApparecchiSottopostiAVerifica;
         private ComboBoxEdit cmbQualitaUtilizzatore;
         private XtraTabPage tabSezioni_2_2_4;
         private XtraTabPage tabSezioni_2_2_1;
         private XtraTabPage tabSezioni_2_2_7;
-        private PanelTitledControl pnlGiudizioComplessivo;
+        private TitledPanel pnlGiudizioComplessivo;
         private XtraTabPage tabGiudizioRTV;
         private LookUpEdit cmbComuneDittaOperatore;
         private TextEdit txtNumeroCivicoOperatore;
@@ -116,7 +116,7 @@ namespace Praticus.UserControls.Termoidraulico
         private LabelControl lblNotaA;
         private CtrlSezioneVociControlloRTV ctrlSezioni_2_1_1;
         private XtraTabPage tabSintesiRisultati;
-        private PanelTitledControl pnlDatiInformativi;
+        private TitledPanel pnlDatiInformativi;
         private LabelControl lblDatiInformativi;
         private GridControl gridCtrlDatiInformativi;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewDatiInformativi;
@@ -126,7 +126,7 @@ namespace Praticus.UserControls.Termoidraulico
         private DevExpress.XtraGrid.Columns.GridColumn colPortataDatiInformativi;
         private TextEdit txtAltreEventualiInformazioni;
         private LabelControl lblAltreEventualiInformazioni;
-        private PanelTitledControl pnlControlOperatore;
+        private TitledPanel pnlControlOperatore;
         private SimpleButton btnSalvaOperatore;
         private SimpleButton btnRimuoviDatiInformativi;
         private SimpleButton btnAggiungiDatiInformativi;
@@ -178,7 +178,7 @@ namespace Praticus.UserControls.Termoidraulico
             DevExpress.Utils.ToolTipItem toolTipItem1 = new DevExpress.Utils.ToolTipItem();
             this.tabControl = new DevExpress.XtraTab.XtraTabControl();
             this.tabDatiInformazioniImpianto = new DevExpress.XtraTab.XtraTabPage();
-            this.pnlUtilizzatore = new PanelTitledControl(this.components);
+            this.pnlUtilizzatore = new TitledPanel(this.components);
             this.lblInQualitaDi = new DevExpress.XtraEditors.LabelControl();
             this.btnCopia = new DevExpress.XtraEditors.SimpleButton();
             this.cmbQualitaUtilizzatore = new DevExpress.XtraEditors.ComboBoxEdit();
@@ -186,7 +186,7 @@ namespace Praticus.UserControls.Termoidraulico
             this.txtCognomeUtilizzatore = new DevExpress.XtraEditors.TextEdit();
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
-            this.pnlDocumetanzioneDisponibile = new PanelTitledControl(this.components);
+            this.pnlDocumetanzioneDisponibile = new TitledPanel(this.components);
             this.chkNessunDocumento = new DevExpress.XtraEditors.CheckEdit();
             this.txtAltroDatiImpianto = new DevExpress.XtraEditors.TextEdit();
             this.txtSchedaPresentazioneRisultati = new DevExpress.XtraEditors.TextEdit();
@@ -202,7 +202,7 @@ namespace Praticus.UserControls.Termoidraulico
             this.chkConformitaSenzaAllegati = new DevExpress.XtraEditors.CheckEdit();
             this.chkProgetto = new DevExpress.XtraEditors.CheckEdit();
             this.chkAnno = new DevExpress.XtraEditors.CheckEdit();
-            this.pnlDatiImpianto = new PanelTitledControl(this.components);
+            this.pnlDatiImpianto = new TitledPanel(this.components);
             this.txtCodicePuntoRiconsegna = new DevExpress.XtraEditors.TextEdit();
             this.lblCodicePuntoRiconsegna = new DevExpress.XtraEditors.LabelControl();
             this.lblCombustibile = new DevExpress.XtraEditors.LabelControl();
@@ -214,7 +214,7 @@ namespace Praticus.UserControls.Termoidraulico
             this.txtTipoUtilizzoImpianto = new DevExpress.XtraEditors.ComboBoxEdit();
             this.txtAlimentatoDa = new DevExpress.XtraEditors.ComboBoxEdit();
             this.tabApparecchiInstallati = new DevExpress.XtraTab.XtraTabPage();
-            this.pnlApparecchiInstallati = new PanelTitledControl(this.components);
+            this.pnlApparecchiInstallati = new TitledPanel(this.components);
             this.lblNotaA = new DevExpress.XtraEditors.LabelControl();
             this.gridCtrlApparecchiInstallati = new DevExpress.XtraGrid.GridControl();
             this.gridViewApparecchiInstallati = new DevExpress.XtraGrid.Views.Grid.GridView();
@@ -237,7 +237,7 @@ namespace Praticus.UserControls.Termoidraulico
             this.ctrlSezione_2_1_4 = new Praticus.UserControls.Termoidraulico.CtrlSezioneVociControlloRTV();
             this.ctrlSezione_2_1_3 = new Praticus.UserControls.Termoidraulico.CtrlSezioneVociControlloRTV();
             this.tabSezioni_2_2_1 = new DevExpress.XtraTab.XtraTabPage();
-            this.pnlApparecchiSottopostiAVerifica = new PanelTitledControl(this.components);
+            this.pnlApparecchiSottopostiAVerifica = new TitledPanel(this.components);
             this.btnDuplicateAV = new DevExpress.XtraEditors.SimpleButton();
             this.btnModifyAV = new DevExpress.XtraEditors.SimpleButton();
             this.btnRemAV = new DevExpress.XtraEditors.SimpleButton();
@@ -278,7 +278,7 @@ namespace Praticus.UserControls.Termoidraulico
             this.ctrlSezione_2_3_7 = new Praticus.UserControls.Termoidraulico.CtrlSezioneVociControlloRTV();
             this.ctrlSezione_2_3_8 = new Praticus.UserControls.Termoidraulico.CtrlSezioneVociControlloRTV();
             this.tabSintesiRisultati = new DevExpress.XtraTab.XtraTabPage();
-            this.pnlDatiInformativi = new PanelTitledControl(this.components);
+            this.pnlDatiInformativi = new TitledPanel(this.components);
             this.btnRimuoviDatiInformativi = new DevExpress.XtraEditors.SimpleButton();
             this.btnAggiungiDatiInformativi = new DevExpress.XtraEditors.SimpleButton();
             this.lblDatiInformativi = new DevExpress.XtraEditors.LabelControl();
@@ -290,7 +290,7 @@ namespace Praticus.UserControls.Termoidraulico
             this.colPortataDatiInformativi = new DevExpress.XtraGrid.Columns.GridColumn();
             this.txtAltreEventualiInformazioni = new DevExpress.XtraEditors.TextEdit();
             this.lblAltreEventualiInformazioni = new DevExpress.XtraEditors.LabelControl();
-            this.pnlControlOperatore = new PanelTitledControl(this.components);
+            this.pnlControlOperatore = new TitledPanel(this.components);
             this.btnSalvaOperatore = new DevExpress.XtraEditors.SimpleButton();
             this.cmbComuneDittaOperatore = new DevExpress.XtraEditors.LookUpEdit();
             this.lblComune = new DevExpress.XtraEditors.LabelControl();
@@ -317,7 +317,7 @@ namespace Praticus.UserControls.Termoidraulico
             this.lblNomeOperatore = new DevExpress.XtraEditors.LabelControl();
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
             this.tabGiudizioRTV = new DevExpress.XtraTab.XtraTabPage();
-            this.pnlGiudizioComplessivo = new PanelTitledControl(this.components);
+            this.pnlGiudizioComplessivo = new TitledPanel(this.components);
             this.memoNoteIntegrative = new DevExpress.XtraEditors.MemoEdit();
             this.lblNoteIngrative = new DevExpress.XtraEditors.LabelControl();
             this.lblGiudizioConclusivo = new DevExpress.XtraEditors.LabelControl();
