@@ -13,7 +13,7 @@ using Praticus.Common;
 using Praticus.Common.Termoidraulico;
 using Praticus.Event;
 using Praticus.Resources;
-using RTFManager = Solrozo.Stampa.RTF.RTFManagerBase;
+using RTFManagerBase = Solrozo.Stampa.RTF.RTFManagerBase;
 
 namespace Praticus.UserControls.Termoidraulico
 {
@@ -106,9 +106,9 @@ namespace Praticus.UserControls.Termoidraulico
                 this.stampaDocumento = obj as StampaDocumento;
                 ctrlStampaDocumento1.StampaDocumento = this.stampaDocumento;
             }
-            else if (obj is RTFManager)
+            else if (obj is RTFManagerBase)
             {
-                ctrlStampaDocumento1.RTFManager = obj as RTFManager;
+                ctrlStampaDocumento1.RTFManager = obj as RTFManagerBase;
                 // Requires a StampaDocumento to have been passed to SetData first; otherwise
                 // stampaDocumento is null here.
                 ctrlStampaDocumento1.CaricaMostraFile(this.stampaDocumento.FullFileName);
