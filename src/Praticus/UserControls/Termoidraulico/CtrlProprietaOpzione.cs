@@ -1,7 +1,7 @@
 using Praticus.Common.Termoidraulico;
 using System.Collections.Generic;
 using System.ComponentModel;
-using StyleLabelStandard = A.StandardLabelStyleController;
+using StandardLabelStyleController = A.StandardLabelStyleController;
 
 namespace Praticus.UserControls.Termoidraulico
 {
@@ -14,7 +14,7 @@ namespace Praticus.UserControls.Termoidraulico
         private DevExpress.XtraGrid.Columns.GridColumn colDescrizione;
         private DevExpress.XtraGrid.Columns.GridColumn colValore;
         private DevExpress.XtraEditors.LabelControl lblProprieta;
-        private StyleLabelStandard styleLabelStandard1;
+        private StandardLabelStyleController styleLabelStandard1;
         private OpzioneModello apparecchio = null;
         private OpzioneModello apparecchioClone = null;
 
@@ -91,7 +91,7 @@ namespace Praticus.UserControls.Termoidraulico
         {
             this.txtDescrizione = new DevExpress.XtraEditors.TextEdit();
             this.lblDescrizione = new DevExpress.XtraEditors.LabelControl();
-            this.styleLabelStandard1 = new StyleLabelStandard();
+            this.styleLabelStandard1 = new StandardLabelStyleController();
             this.gridProprieta = new DevExpress.XtraGrid.GridControl();
             this.gridViewProprieta = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colDescrizione = new DevExpress.XtraGrid.Columns.GridColumn();
