@@ -1,4 +1,4 @@
-using StyleLabelStandard = A.StandardLabelStyleController;
+using StandardLabelStyleController = A.StandardLabelStyleController;
 namespace Praticus.UserControls.Termoidraulico
 {
 	partial class CtrlSchemaImpianto
@@ -33,7 +33,7 @@ namespace Praticus.UserControls.Termoidraulico
 			this.lblAnteprima = new DevExpress.XtraEditors.LabelControl();
 			this.ctrlAnteprima = new CtrlAnteprima();
 			this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
-			this.styleLabelStandard1 = new StyleLabelStandard();
+			this.styleLabelStandard1 = new StandardLabelStyleController();
 			((System.ComponentModel.ISupportInitialize)(this.pnlMain)).BeginInit();
 			this.pnlMain.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.pnlContenitore)).BeginInit();
@@ -174,6 +174,6 @@ namespace Praticus.UserControls.Termoidraulico
 		private DevExpress.XtraEditors.SimpleButton btnEliminaAllegato;
 		private DevExpress.XtraEditors.SimpleButton btnTuttoSchermo;
 		private DevExpress.XtraEditors.SimpleButton btnAssociaTavola;
-		private StyleLabelStandard styleLabelStandard1;
+		private StandardLabelStyleController styleLabelStandard1;
 	}
 }
