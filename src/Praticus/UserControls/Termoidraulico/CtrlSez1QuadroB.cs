@@ -2,7 +2,7 @@ using Praticus.Common.Termoidraulico.TabelleGas;
 using Praticus.UserControls;
 using Praticus.UserControls.Termoidraulico;
 using System.ComponentModel;
-using PanelTitolo = App.Panels.TitledPanel;
+using TitledPanel = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls.Termoidraulico
 {
@@ -17,7 +17,7 @@ namespace Praticus.UserControls.Termoidraulico
         private DevExpress.XtraEditors.StyleController styleLabelGrigio = new DevExpress.XtraEditors.StyleController();
         private DevExpress.XtraEditors.StyleController styleLabelSecondario = new DevExpress.XtraEditors.StyleController();
         DevExpress.XtraEditors.PanelControl pnlCenter;
-        PanelTitolo pnlAllegatiTecniciObbilgatoriSchema1;
+        TitledPanel pnlAllegatiTecniciObbilgatoriSchema1;
         protected Praticus.Common.Termoidraulico.TabelleGas.DatiAllegatiCIG dati = null;
         protected Praticus.Common.Termoidraulico.TabelleGas.DatiAllegatiCIG datiClone = null;
         private CtrlSez1QuadroBProgetti ctrlSez1QuadroBProgetti;
@@ -59,7 +59,7 @@ namespace Praticus.UserControls.Termoidraulico
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.pnlAllegatiTecniciObbilgatoriSchema1 = new PanelTitolo(this.components);
+            this.pnlAllegatiTecniciObbilgatoriSchema1 = new TitledPanel(this.components);
             this.ctrlSez1QuadroBTipologiaGas = new Praticus.UserControls.Termoidraulico.CtrlSez1QuadroBTipologiaGas();
             this.ctrlSez1QuadroBEsistenti = new Praticus.UserControls.Termoidraulico.CtrlSez1QuadroBEsistenti();
             this.ctrlSez1QuadroBProgetti = new Praticus.UserControls.Termoidraulico.CtrlSez1QuadroBProgetti();
