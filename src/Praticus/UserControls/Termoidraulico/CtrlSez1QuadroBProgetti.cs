@@ -6,7 +6,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using TEGroupPanel = App.Panels.TitledPanel;
+using TitledPanel = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls.Termoidraulico
 {
@@ -18,7 +18,7 @@ namespace Praticus.UserControls.Termoidraulico
     public class CtrlSez1QuadroBProgetti : CtrlBasePraticus
     {
         private bool IsDirty;
-        private TEGroupPanel pnlAllegatiTecniciObbilgatoriSchema1;
+        private TitledPanel pnlAllegatiTecniciObbilgatoriSchema1;
         private DevExpress.XtraEditors.TextEdit txtProgettoNImpCann;
         private DevExpress.XtraEditors.LabelControl labelControl20;
         private DevExpress.XtraEditors.TextEdit txtProgettoNImpGas;
@@ -206,7 +206,7 @@ namespace Praticus.UserControls.Termoidraulico
         private void InitializeComponent()
         {
             components = new System.ComponentModel.Container();
-            pnlAllegatiTecniciObbilgatoriSchema1 = new TEGroupPanel(components);
+            pnlAllegatiTecniciObbilgatoriSchema1 = new TitledPanel(components);
             txtProgettoNImpCann = new DevExpress.XtraEditors.TextEdit();
             labelControl20 = new DevExpress.XtraEditors.LabelControl();
             txtProgettoNImpGas = new DevExpress.XtraEditors.TextEdit();
