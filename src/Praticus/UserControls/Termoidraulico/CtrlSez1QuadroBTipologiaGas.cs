@@ -10,7 +10,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Praticus.UserControls;
 using Praticus.Resources;
-using PanelControlTitolo = App.Panels.TitledPanel;
+using TitledPanel = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls.Termoidraulico
 {
@@ -193,7 +193,7 @@ namespace Praticus.UserControls.Termoidraulico
             this.components = new System.ComponentModel.Container();
             this.sePotenzaTermica = new DevExpress.XtraEditors.SpinEdit();
             this.labelControl27 = new DevExpress.XtraEditors.LabelControl();
-            this.pnlAllegatiTecniciObbilgatoriSchema1 = new PanelControlTitolo(this.components);
+            this.pnlAllegatiTecniciObbilgatoriSchema1 = new TitledPanel(this.components);
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
             this.txtAltroTipoGas = new DevExpress.XtraEditors.TextEdit();
             this.labelControl11 = new DevExpress.XtraEditors.LabelControl();
@@ -539,7 +539,7 @@ namespace Praticus.UserControls.Termoidraulico
 
         #endregion
 
-        private PanelControlTitolo pnlAllegatiTecniciObbilgatoriSchema1;
+        private TitledPanel pnlAllegatiTecniciObbilgatoriSchema1;
         private DevExpress.XtraEditors.LabelControl labelControl27;
         private DevExpress.XtraEditors.SpinEdit sePotenzaTermica;
         private DevExpress.XtraEditors.LabelControl labelControl11;
