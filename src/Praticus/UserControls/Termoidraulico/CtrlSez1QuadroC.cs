@@ -12,7 +12,7 @@ using Praticus.UserControls;
 using Praticus.Forms;
 using Praticus.Event;
 using Praticus.Properties;
-using ModificaDocumentoEventArgs = Praticus.Event.ModifiedDataEventArgs;
+using ModifiedDataEventArgs = Praticus.Event.ModifiedDataEventArgs;
 
 namespace Praticus.UserControls.Termoidraulico
 {
@@ -286,7 +286,7 @@ namespace Praticus.UserControls.Termoidraulico
         {
             openFileDialog1.ShowDialog();
             // Raised whether or not a file was chosen, since the dialog result is not checked.
-            OnModificaDocumento(new ModificaDocumentoEventArgs(true));
+            OnModificaDocumento(new ModifiedDataEventArgs(true));
         }        
 
         private void OpenFileDialog1_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
@@ -393,7 +393,7 @@ namespace Praticus.UserControls.Termoidraulico
                     allegati.Add(allegato);
                     btnEliminaAllegato.Enabled = btnTuttoSchermo.Enabled = (allegati.Count > 0);
                     Modificato = true;
-                    OnModificaDocumento(new ModificaDocumentoEventArgs(true));
+                    OnModificaDocumento(new ModifiedDataEventArgs(true));
                     gridViewSchemi.RefreshData();   
                 }
             }
