@@ -1,4 +1,4 @@
-using PanelTitolo = App.Panels.TitledPanel;
+using TitledPanel = App.Panels.TitledPanel;
 namespace Praticus.UserControls.Termoidraulico
 {
     partial class CtrlSez2QuadroD
@@ -31,7 +31,7 @@ namespace Praticus.UserControls.Termoidraulico
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.pnlDescrizioneOpera = new PanelTitolo(this.components);
+            this.pnlDescrizioneOpera = new TitledPanel(this.components);
             this.labelControl8 = new DevExpress.XtraEditors.LabelControl();
             this.cmbNormativaMateriali = new DevExpress.XtraEditors.ComboBoxEdit();
             this.btnDettagli = new DevExpress.XtraEditors.SimpleButton();
@@ -544,7 +544,7 @@ namespace Praticus.UserControls.Termoidraulico
 
         #endregion
 
-        private PanelTitolo pnlDescrizioneOpera;
+        private TitledPanel pnlDescrizioneOpera;
         private DevExpress.XtraEditors.ComboBoxEdit cmbNormativaMateriali;
         private DevExpress.XtraEditors.SimpleButton btnDettagli;
         private DevExpress.XtraEditors.SimpleButton btnAggiungi;
