@@ -13,7 +13,7 @@ using Praticus.Properties;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using TitledPanelControl = App.Panels.TitledPanel;
+using TitledPanel = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls.Termoidraulico
 {
@@ -33,7 +33,7 @@ namespace Praticus.UserControls.Termoidraulico
         #endregion
 
         #region Private Components
-        private TitledPanelControl pnlPredisposizioneInSicurezza;
+        private TitledPanel pnlPredisposizioneInSicurezza;
         private DevExpress.XtraEditors.SimpleButton btnDettagliTab4;
         private DevExpress.XtraEditors.SimpleButton btnAggiungiTab4;
         private DevExpress.XtraEditors.SimpleButton btnDuplicaTab4;
@@ -260,7 +260,7 @@ namespace Praticus.UserControls.Termoidraulico
         private void InitializeComponent()
         {
             components = new System.ComponentModel.Container();
-            pnlPredisposizioneInSicurezza = new TitledPanelControl(components);
+            pnlPredisposizioneInSicurezza = new TitledPanel(components);
             btnDettagliTab4 = new DevExpress.XtraEditors.SimpleButton();
             btnAggiungiTab4 = new DevExpress.XtraEditors.SimpleButton();
             btnDuplicaTab4 = new DevExpress.XtraEditors.SimpleButton();
