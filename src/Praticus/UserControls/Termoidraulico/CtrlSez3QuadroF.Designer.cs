@@ -1,4 +1,4 @@
-using PanelControlEx = App.Panels.TitledPanel;
+using TitledPanel = App.Panels.TitledPanel;
 namespace Praticus.UserControls.Termoidraulico
 {
     partial class CtrlSez3QuadroF
@@ -21,7 +21,7 @@ namespace Praticus.UserControls.Termoidraulico
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.pnlGrid = new PanelControlEx(this.components);
+            this.pnlGrid = new TitledPanel(this.components);
             this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
             this.chkAppInstallateCE = new DevExpress.XtraEditors.CheckEdit();
             this.gridCtrlTotaliVentilazioneEAerazione = new DevExpress.XtraGrid.GridControl();
@@ -48,7 +48,7 @@ namespace Praticus.UserControls.Termoidraulico
             this.gcVentilazione = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gcAerazione = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gcTotale = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.pnlApparecchiAllacciati = new PanelControlEx(this.components);
+            this.pnlApparecchiAllacciati = new TitledPanel(this.components);
             this.cmbPosizione = new DevExpress.XtraEditors.ComboBoxEdit();
             this.chkVentilazioneNonNecessaria = new DevExpress.XtraEditors.CheckEdit();
             this.labelControl14 = new DevExpress.XtraEditors.LabelControl();
@@ -71,7 +71,7 @@ namespace Praticus.UserControls.Termoidraulico
             this.cmbTipoAerazioneForzata = new DevExpress.XtraEditors.ComboBoxEdit();
             this.cmbTipoAerazioneNaturale = new DevExpress.XtraEditors.ComboBoxEdit();
             this.pnlCenter = new DevExpress.XtraEditors.PanelControl();
-            this.panelControlEx1 = new PanelControlEx(this.components);
+            this.panelControlEx1 = new TitledPanel(this.components);
             this.seVentilazioneTipoA = new DevExpress.XtraEditors.SpinEdit();
             this.seAerazioneTipoADiretta = new DevExpress.XtraEditors.SpinEdit();
             this.chkAerazioneTipoADiretta = new DevExpress.XtraEditors.CheckEdit();
@@ -1084,8 +1084,8 @@ namespace Praticus.UserControls.Termoidraulico
 
         #endregion
 
-        private PanelControlEx pnlGrid;
-        private PanelControlEx pnlApparecchiAllacciati;
+        private TitledPanel pnlGrid;
+        private TitledPanel pnlApparecchiAllacciati;
         private DevExpress.XtraEditors.SpinEdit seAerazioneDiretta;
         private DevExpress.XtraEditors.LabelControl labelControl11;
         private DevExpress.XtraEditors.CheckEdit chkAerazioneCotturaDiretta;
@@ -1128,7 +1128,7 @@ namespace Praticus.UserControls.Termoidraulico
         private DevExpress.XtraEditors.CheckEdit chkAppInstallateCE;
         private DevExpress.XtraEditors.CheckEdit chkPreesistentiMancanzaFiamma;
         private DevExpress.XtraEditors.LabelControl labelControl7;
-        private PanelControlEx panelControlEx1;
+        private TitledPanel panelControlEx1;
         private DevExpress.XtraEditors.CheckEdit chkAerazioneTipoADiretta;
         private DevExpress.XtraEditors.LabelControl labelControl6;
         private DevExpress.XtraEditors.CheckEdit chkVentilazioneTipoA;
