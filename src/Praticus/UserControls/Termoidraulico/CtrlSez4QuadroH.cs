@@ -7,7 +7,7 @@ using Praticus.Common;
 using Praticus.Common.Termoidraulico.TabelleGas;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using PanelControlEx = App.Panels.TitledPanel;
+using TitledPanel = App.Panels.TitledPanel;
 
 namespace Praticus.UserControls.Termoidraulico
 {
@@ -19,7 +19,7 @@ namespace Praticus.UserControls.Termoidraulico
     {
         private bool DataIsChanged;
         #region Form Generated
-            private PanelControlEx pnlVerificheCollaudo;
+            private TitledPanel pnlVerificheCollaudo;
             private DevExpress.XtraEditors.PanelControl pnlCenter;
             private DevExpress.XtraEditors.ComboBoxEdit cmbNormativaMateriali;
             private DevExpress.XtraEditors.LabelControl labelControl1;
@@ -34,7 +34,7 @@ namespace Praticus.UserControls.Termoidraulico
             private DevExpress.XtraEditors.LabelControl labelControl20;
             private DevExpress.XtraEditors.SpinEdit seMinutiDellaProva;
             private DevExpress.XtraEditors.SpinEdit sePressioneProva;
-            private PanelControlEx panelControlEx1;
+            private TitledPanel panelControlEx1;
             private Praticus.UserControls.Materiali.CtrlDatoRelazioneTipologicaDescrittiva ctrlDatoRelazioneTipologicaDescrittivaPunto14;
             private DevExpress.XtraEditors.LabelControl labelControl4;
             private DevExpress.XtraEditors.TextEdit txtUnMisuraDisp;
@@ -266,7 +266,7 @@ namespace Praticus.UserControls.Termoidraulico
         private void InitializeComponent()
         {
             components = new System.ComponentModel.Container();
-            pnlVerificheCollaudo = new PanelControlEx(components);
+            pnlVerificheCollaudo = new TitledPanel(components);
             labelControl6 = new DevExpress.XtraEditors.LabelControl();
             txtAltraNormativa = new DevExpress.XtraEditors.TextEdit();
             labelControl4 = new DevExpress.XtraEditors.LabelControl();
@@ -288,7 +288,7 @@ namespace Praticus.UserControls.Termoidraulico
             seMinutiDellaProva = new DevExpress.XtraEditors.SpinEdit();
             sePressioneProva = new DevExpress.XtraEditors.SpinEdit();
             pnlCenter = new DevExpress.XtraEditors.PanelControl();
-            panelControlEx1 = new PanelControlEx(components);
+            panelControlEx1 = new TitledPanel(components);
             ctrlDatoRelazioneTipologicaDescrittivaPunto14 = new Praticus.UserControls.Materiali.CtrlDatoRelazioneTipologicaDescrittiva();
             ((System.ComponentModel.ISupportInitialize)pnlMain).BeginInit();
             pnlMain.SuspendLayout();
