@@ -1,7 +1,7 @@
-using StyleEditStandard = A.StandardEditStyleController;
-using StyleLabelStandard = A.StandardLabelStyleController;
-using StyleLabelWarning = A.WarningLabelStyleController;
-using PanelTitolato = App.Panels.TitledPanel;
+using StandardEditStyleController = A.StandardEditStyleController;
+using StandardLabelStyleController = A.StandardLabelStyleController;
+using WarningLabelStyleController = A.WarningLabelStyleController;
+using TitledPanel = App.Panels.TitledPanel;
 namespace Praticus.UserControls.Termoidraulico
 {
     using System;
@@ -241,7 +241,7 @@ namespace Praticus.UserControls.Termoidraulico
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CtrlSezioneVociControlloRTV));
-            this.pnlApparecchiInstallati = new PanelTitolato(this.components);
+            this.pnlApparecchiInstallati = new TitledPanel(this.components);
             this.pnlDati = new DevExpress.XtraEditors.PanelControl();
             this.gridCtrlElementi = new DevExpress.XtraGrid.GridControl();
             this.gridViewElementi = new DevExpress.XtraGrid.Views.Grid.GridView();
@@ -253,11 +253,11 @@ namespace Praticus.UserControls.Termoidraulico
             this.repIdoneita = new DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox();
             this.colAnomalieNote = new DevExpress.XtraGrid.Columns.GridColumn();
             this.lblNote = new DevExpress.XtraEditors.LabelControl();
-            this.styleLabelWarning1 = new StyleLabelWarning();
+            this.styleLabelWarning1 = new WarningLabelStyleController();
             this.txtCommenti = new DevExpress.XtraEditors.TextEdit();
-            this.styleEditStandard1 = new StyleEditStandard();
+            this.styleEditStandard1 = new StandardEditStyleController();
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
-            this.styleLabelStandard1 = new StyleLabelStandard();
+            this.styleLabelStandard1 = new StandardLabelStyleController();
             this.lblElementi = new DevExpress.XtraEditors.LabelControl();
             ((System.ComponentModel.ISupportInitialize)(this.pnlMain)).BeginInit();
             this.pnlMain.SuspendLayout();
@@ -511,7 +511,7 @@ namespace Praticus.UserControls.Termoidraulico
         /// <summary>
         /// Pannello della sezione.
         /// </summary>
-        private PanelTitolato pnlApparecchiInstallati;
+        private TitledPanel pnlApparecchiInstallati;
 
         /// <summary>
         /// The grid ctrl elementi
@@ -586,17 +586,17 @@ namespace Praticus.UserControls.Termoidraulico
         /// <summary>
         /// The style label standard1
         /// </summary>
-        private StyleLabelStandard styleLabelStandard1;
+        private StandardLabelStyleController styleLabelStandard1;
 
         /// <summary>
         /// The style label warnin1g
         /// </summary>
-        private StyleLabelWarning styleLabelWarning1;
+        private WarningLabelStyleController styleLabelWarning1;
 
         /// <summary>
         /// The style edit standar1d
         /// </summary>
-        private StyleEditStandard styleEditStandard1;
+        private StandardEditStyleController styleEditStandard1;
 
         #endregion
     }
