@@ -1,5 +1,5 @@
-// The dialog and message boxes of the firms archive, written from their caller
-// (CtrlArchivioImprese.cs) on 011's FrmBase and 012's MessageDialogs.
+// The dialog and message boxes of the firms archive (CtrlArchivioImprese.cs), on FrmBase and
+// MessageDialogs.
 using System;
 using System.Windows.Forms;
 using App.Forms;
