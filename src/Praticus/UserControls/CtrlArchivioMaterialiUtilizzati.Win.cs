@@ -1,5 +1,4 @@
-// The message boxes of the used-materials archive, written from their caller
-// (CtrlArchivioMaterialiUtilizzati.cs).
+// The message boxes of the used-materials archive (CtrlArchivioMaterialiUtilizzati.cs).
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
