@@ -1,5 +1,5 @@
-// Used by CtrlHomeApri and FrmMain: the object picked on the home page, a file
-// path, a recent file or a recent folder.
+// The object picked on the home page (raised by CtrlHomeApri, read by FrmMain): a file path, a
+// recent file or a recent folder.
 using System;
 
 namespace Praticus.UserControls.CtrlsHome
