@@ -1,4 +1,4 @@
-// Implemented by CtrlHomeApri: a home page that loads its lists and shows a title.
+// A home page that loads its lists and shows a title (implemented by CtrlHomeApri).
 using DevExpress.XtraEditors;
 
 namespace Praticus.UserControls.CtrlsHome
