@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using D = DevExpress.XtraEditors;
 using TitledPanel = App.Panels.TitledPanel;
 
 
