@@ -16,7 +16,7 @@ using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Praticus.Views;
-using IArchivio = Praticus.Archivi.Common.IArchivioProduttore;
+using IArchivioProduttore = Praticus.Archivi.Common.IArchivioProduttore;
 
 namespace Praticus.Archivi.Biz
 {
@@ -27,7 +27,7 @@ namespace Praticus.Archivi.Biz
     {
         #region mermbri privati
 
-        private List<IArchivio> archivi;
+        private List<IArchivioProduttore> archivi;
 
         #endregion
 
@@ -76,7 +76,7 @@ namespace Praticus.Archivi.Biz
         /// <summary>
         /// Elenco degli archivi produttori
         /// </summary>
-        public List<IArchivio> Archivi
+        public List<IArchivioProduttore> Archivi
         {
             get { return archivi; }
         }
@@ -239,7 +239,7 @@ namespace Praticus.Archivi.Biz
         /// Modifica un archivio produttore
         /// </summary>
         /// <returns>index inserimento</returns>
-        public int ModificaArchivio(IArchivio archivioProduttore, IArchivioProduttoreView archivioProduttoreView)
+        public int ModificaArchivio(IArchivioProduttore archivioProduttore, IArchivioProduttoreView archivioProduttoreView)
         {
             if (archivioProduttoreView.IsModified)
             {
@@ -286,7 +286,7 @@ namespace Praticus.Archivi.Biz
         /// Elimina un archivio e il corrispondente file
         /// </summary>
         /// <returns>esito dell'eliminazione</returns>
-        public bool EliminaArchivio(IArchivio archivioProduttore)
+        public bool EliminaArchivio(IArchivioProduttore archivioProduttore)
         {
             if (archivi.Contains(archivioProduttore))
             {
@@ -317,7 +317,7 @@ namespace Praticus.Archivi.Biz
         /// Duplica un archivio produttore
         /// </summary>
         /// <returns>index inserimento</returns>
-        public int DuplicaArchivio(IArchivio archivioProduttoreOrigine, IArchivioProduttoreView archivioProduttoreView)
+        public int DuplicaArchivio(IArchivioProduttore archivioProduttoreOrigine, IArchivioProduttoreView archivioProduttoreView)
         {
             // SingleOrDefault compares names case-sensitively, and it throws if two archives share
             // the name. That exception is not caught here.
@@ -399,7 +399,7 @@ namespace Praticus.Archivi.Biz
             {
                 // The list is created first, so Archivi is not null even if the folder setup below
                 // fails.
-                archivi = new List<IArchivio>();
+                archivi = new List<IArchivioProduttore>();
 
                 // crea le cartelle se non esistono
                 if (!Directory.Exists(PathManager.FolderPathArchiviMateriali))
@@ -808,7 +808,7 @@ namespace Praticus.Archivi.Biz
         /// <summary>
         /// Inserisce i materiali di un archivio produttore da un excel
         /// </summary>
-        public int ImportaMaterialiDaExcel(IArchivio archivioProduttore, string excelFilePath)
+        public int ImportaMaterialiDaExcel(IArchivioProduttore archivioProduttore, string excelFilePath)
         {
             try
             {
