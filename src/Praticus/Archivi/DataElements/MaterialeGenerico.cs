@@ -8,8 +8,8 @@ using Solrozo.Common.Interfaces;
 using Microsoft.EntityFrameworkCore;
 using Praticus.Archivi.Models;
 using Archives;
-using IRow = Archives.IDataRow;
-using IDocumento = Praticus.Common.Documento;
+using IDataRow = Archives.IDataRow;
+using Documento = Praticus.Common.Documento;
 
 namespace Praticus.Archivi.DataElements
 {
@@ -52,7 +52,7 @@ namespace Praticus.Archivi.DataElements
         /// Looks only in the in-memory list of the document's archive, not in the database, so Load
         /// must have run first.
         /// </summary>
-        public override IDataElement FindDataElementByCodiceAndMarca(IDocumento documento, string codice, string marca)
+        public override IDataElement FindDataElementByCodiceAndMarca(Documento documento, string codice, string marca)
         {
             return ((ArchivioPraticus)documento.Archivio).FindDataElement(typeof(MaterialeGenerico), codice, marca);    
         }
@@ -61,12 +61,12 @@ namespace Praticus.Archivi.DataElements
         /// Match relies on Equals(object), which this class does not override, so it follows the
         /// base class rule.
         /// </summary>
-        protected override IDataElement FindDataElement(IDocumento documento)
+        protected override IDataElement FindDataElement(Documento documento)
         {
             return ((ArchivioPraticus)documento.Archivio).ListaDataElement.Find((Predicate<MaterialeGenerico>)((MaterialeGenerico x) => x.Equals((object)this)));
         }
 
-        protected override void RemoveDataElement(IDocumento documento)
+        protected override void RemoveDataElement(Documento documento)
         {
             ((ArchivioPraticus)documento.Archivio).ListaDataElement.Remove(this);
         }
@@ -79,7 +79,7 @@ namespace Praticus.Archivi.DataElements
             ((DBContext)dbContext).MaterialeGenerico.Remove(this.FindRowById(dbContext, this.Id) as MaterialeGenericoRow);
         }
 
-        protected override IRow FindRowById(DbContext dbContext, string id)
+        protected override IDataRow FindRowById(DbContext dbContext, string id)
         {
             // SingleOrDefault throws if two rows share the same Id.
             return ((DBContext)dbContext).MaterialeGenerico.SingleOrDefault((MaterialeGenericoRow x) => x.Id == id);
@@ -89,7 +89,7 @@ namespace Praticus.Archivi.DataElements
         /// New rows get a fresh GUID string as Id; Codice and the other fields stay unset until
         /// CopiaDataElementA fills them.
         /// </summary>
-        public override IRow GetNewRow()
+        public override IDataRow GetNewRow()
         {
             return new MaterialeGenericoRow()
             {
@@ -106,12 +106,12 @@ namespace Praticus.Archivi.DataElements
             if (!lista.Contains(this)) lista.Add(this);
         }
 
-        public override void AddDataElement(IDocumento documento)
+        public override void AddDataElement(Documento documento)
         {
             ((ArchivioPraticus)documento.Archivio).ListaDataElement.Add(this);
         }
 
-        protected override void AddRow(DbContext dbContext, IRow row)
+        protected override void AddRow(DbContext dbContext, IDataRow row)
         {
             ((DBContext)dbContext).MaterialeGenerico.Add((MaterialeGenericoRow)row);
         }
@@ -120,7 +120,7 @@ namespace Praticus.Archivi.DataElements
         /// Field-by-field comparison with a stored row, using ordinal string equality, so a
         /// difference in case alone counts as a change.
         /// </summary>
-        public override bool Equals(IRow row)
+        public override bool Equals(IDataRow row)
         {
             MaterialeGenericoRow row2 = row as MaterialeGenericoRow;
             if (row2 != null)
@@ -131,7 +131,7 @@ namespace Praticus.Archivi.DataElements
         /// <summary>
         /// Writes every compared field onto the row; row must be a MaterialeGenericoRow.
         /// </summary>
-        public override void CopiaDataElementA(IRow row)
+        public override void CopiaDataElementA(IDataRow row)
         {
             MaterialeGenericoRow materialeGenericoRow = row as MaterialeGenericoRow;
             materialeGenericoRow.Codice = Codice;
