@@ -2,7 +2,7 @@ using Praticus.Archivi.Models;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ArchivioPraticusBase = Solrozo.Archivio.ArchivioSolrozo;
+using ArchivioSolrozo = Solrozo.Archivio.ArchivioSolrozo;
 
 namespace Praticus.Archivi.Filtri
 {
@@ -12,11 +12,11 @@ namespace Praticus.Archivi.Filtri
         public FiltroMaterialeGenericoDE(Common.ArchivioPraticus archivioDiRicerca) : base(archivioDiRicerca)
         {
             // A one-item list, so GetResults always searches this archive through the cache.
-            ArchiviDiRicerca = new List<ArchivioPraticusBase>() { archivioDiRicerca };                   
+            ArchiviDiRicerca = new List<ArchivioSolrozo>() { archivioDiRicerca };                   
         }
         public string Modello { get; set; }
         public string Marchiatura { get; set; }
-        private IEnumerable<ArchivioPraticusBase> ArchiviDiRicerca { get; set; }
+        private IEnumerable<ArchivioSolrozo> ArchiviDiRicerca { get; set; }
         /// <summary>
         /// The rows come from the shared generic materials cache, not from the archive passed in.
         /// </summary>
@@ -117,7 +117,7 @@ namespace Praticus.Archivi.Filtri
                 // Stays null when there are no archives, so the caller then gets null rather than
                 // an empty sequence.
                 IEnumerable<Praticus.Common.DataElements.DataElement> result = null;
-                foreach (ArchivioPraticusBase item in ArchiviDiRicerca)
+                foreach (ArchivioSolrozo item in ArchiviDiRicerca)
                 {
                     using (DBContext dbContext = ((Common.ArchivioPraticus)item).GetNewDBContext())
                     {
