@@ -20,9 +20,9 @@ using Praticus.Archivi.Filtri;
 using Praticus.Archivi.Language;
 using Praticus.Archivi.Models;
 using Praticus.Common.Enums;
-using Document = Archives.IDocumentFile;
-using DataElement = Archives.IDataElement;
-using SearchFilter = Archives.SearchCriteriaBase;
+using IDocumentFile = Archives.IDocumentFile;
+using IDataElement = Archives.IDataElement;
+using SearchCriteriaBase = Archives.SearchCriteriaBase;
 
 namespace Praticus.Archivi.UserControls.CtrlCercaDataElements
 {
@@ -102,7 +102,7 @@ namespace Praticus.Archivi.UserControls.CtrlCercaDataElements
             cmbOrigineDati.Enabled = false;
         }
 
-        protected override Document FillComboArchivi(LookUpEditBase comboBox, Document documento)
+        protected override IDocumentFile FillComboArchivi(LookUpEditBase comboBox, IDocumentFile documento)
         {
             // The archive opened takes the place of the entry with its name, so the combo holds
             // the very document being searched.
@@ -119,19 +119,19 @@ namespace Praticus.Archivi.UserControls.CtrlCercaDataElements
             return documento;
         }
 
-        protected override List<Document> GetDocumentiConArchivio()
+        protected override List<IDocumentFile> GetDocumentiConArchivio()
         {
-            return documentiCombo.Cast<Document>().ToList();
+            return documentiCombo.Cast<IDocumentFile>().ToList();
         }
 
-        protected override void SetDefaultComboArchivi(Document documento, string nomeArchivioDefault)
+        protected override void SetDefaultComboArchivi(IDocumentFile documento, string nomeArchivioDefault)
         {
             var daSelezionare = documentiCombo.FirstOrDefault(d => d.Nome == nomeArchivioDefault);
             if (daSelezionare != null && cmbOrigineDati.EditValue != daSelezionare)
                 cmbOrigineDati.EditValue = daSelezionare;
         }
 
-        protected override SearchFilter GetNewFiltro()
+        protected override SearchCriteriaBase GetNewFiltro()
         {
             return new FiltroRicerca();
         }
@@ -140,7 +140,7 @@ namespace Praticus.Archivi.UserControls.CtrlCercaDataElements
         /// Gathers the materials of the archive searched (of every archive for "Tutti") and filters
         /// them by the fields entered.
         /// </summary>
-        protected override IEnumerable<DataElement> GetResults(SearchFilter filtroUsato)
+        protected override IEnumerable<IDataElement> GetResults(SearchCriteriaBase filtroUsato)
         {
             var archivioProduttore = ((DocumentoArchivioProduttore)currentArchiveDocument).ArchivioProduttore;
             var archivi = archivioProduttore is ArchivioProduttoreTutti
@@ -164,7 +164,7 @@ namespace Praticus.Archivi.UserControls.CtrlCercaDataElements
             return filtro.GetResults();
         }
 
-        protected override DataElement FindDataElement(string codice, string marca)
+        protected override IDataElement FindDataElement(string codice, string marca)
         {
             var archivioProduttore = ((DocumentoArchivioProduttore)currentDocument).ArchivioProduttore;
             return ((ArchivioPraticus)archivioProduttore.Archivio).FindDataElement(typeof(MaterialeGenerico), codice, marca);
@@ -174,7 +174,7 @@ namespace Praticus.Archivi.UserControls.CtrlCercaDataElements
         /// Shows the material in its detail panel, against the archive that holds it; a confirmed
         /// change is written to that archive's file.
         /// </summary>
-        protected override bool MostraDettagli(DataElement dataElement, Document documento, bool readOnly, bool isNew)
+        protected override bool MostraDettagli(IDataElement dataElement, IDocumentFile documento, bool readOnly, bool isNew)
         {
             if (dataElement == null)
                 return false;
@@ -197,7 +197,7 @@ namespace Praticus.Archivi.UserControls.CtrlCercaDataElements
             return modificato;
         }
 
-        protected override void SetGridDataSource(List<DataElement> elementiTrovati)
+        protected override void SetGridDataSource(List<IDataElement> elementiTrovati)
         {
             // Bound as materials, so the grid shows their own fields (Modello, Marchiatura) too.
             gridCtrlMateriali.DataSource = elementiTrovati.Cast<MaterialeGenerico>().ToList();
@@ -216,7 +216,7 @@ namespace Praticus.Archivi.UserControls.CtrlCercaDataElements
         }
 
         /// <summary>The fields of a search; two searches with the same fields are equal.</summary>
-        private class FiltroRicerca : SearchFilter
+        private class FiltroRicerca : SearchCriteriaBase
         {
             public override bool Equals(object obj)
             {
