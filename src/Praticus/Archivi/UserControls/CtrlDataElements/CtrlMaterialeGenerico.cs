@@ -8,8 +8,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using PanelTitolato = App.Panels.TitledPanel;
-using CtrlHeader = App.Forms.HeaderControl;
+using TitledPanel = App.Panels.TitledPanel;
+using HeaderControl = App.Forms.HeaderControl;
 
 namespace Praticus.Archivi.UserControls.CtrlDataElements
 {
@@ -30,14 +30,14 @@ namespace Praticus.Archivi.UserControls.CtrlDataElements
         private DevExpress.XtraEditors.StyleController scLink = new DevExpress.XtraEditors.StyleController();
         private DevExpress.XtraEditors.StyleController scTitolo = new DevExpress.XtraEditors.StyleController();
         private DevExpress.XtraEditors.PanelControl pnlMain;
-        private PanelTitolato pnlDatiGenerali;
+        private TitledPanel pnlDatiGenerali;
         private DevExpress.XtraEditors.LabelControl lblCodice;
         private DevExpress.XtraEditors.LabelControl lblMarca;
         private DevExpress.XtraEditors.TextEdit txtMarca;
         private DevExpress.XtraEditors.TextEdit txtCodice;
         private DevExpress.XtraEditors.LabelControl lblDatiSolaLettura;
         private DevExpress.XtraEditors.LabelControl labelControl1;
-        private CtrlHeader ctrlHeader;
+        private HeaderControl ctrlHeader;
         private DevExpress.XtraEditors.MemoEdit txtDescrizione;
         private DevExpress.XtraEditors.LabelControl lblModello;
         private DevExpress.XtraEditors.TextEdit txtModello;
@@ -229,7 +229,7 @@ namespace Praticus.Archivi.UserControls.CtrlDataElements
             this.components = new System.ComponentModel.Container();
             this.pnlMain = new DevExpress.XtraEditors.PanelControl();
             this.lblDatiSolaLettura = new DevExpress.XtraEditors.LabelControl();
-            this.pnlDatiGenerali = new PanelTitolato(this.components);
+            this.pnlDatiGenerali = new TitledPanel(this.components);
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
             this.cmbMarchiatura = new DevExpress.XtraEditors.ComboBoxEdit();
             this.lblModello = new DevExpress.XtraEditors.LabelControl();
@@ -240,7 +240,7 @@ namespace Praticus.Archivi.UserControls.CtrlDataElements
             this.lblMarca = new DevExpress.XtraEditors.LabelControl();
             this.txtMarca = new DevExpress.XtraEditors.TextEdit();
             this.txtCodice = new DevExpress.XtraEditors.TextEdit();
-            this.ctrlHeader = new CtrlHeader();
+            this.ctrlHeader = new HeaderControl();
             ((System.ComponentModel.ISupportInitialize)(this.scTitolo)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.scEtichetta)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.scEtichettaSecondaria)).BeginInit();
