@@ -1,4 +1,4 @@
-using PanelControlTitolo = App.Panels.TitledPanel;
+using TitledPanel = App.Panels.TitledPanel;
 using Praticus.Resources;
 
 namespace Praticus.Archivi.UserControls
@@ -22,7 +22,7 @@ namespace Praticus.Archivi.UserControls
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CtrlGestioneArchivi));
-            this.pnlGestioneArchivi = new PanelControlTitolo(this.components);
+            this.pnlGestioneArchivi = new TitledPanel(this.components);
             this.btnEditArchivio = new DevExpress.XtraEditors.SimpleButton();
             this.btnAggiornaArchivio = new DevExpress.XtraEditors.SimpleButton();
             this.btnAddArchivio = new DevExpress.XtraEditors.SimpleButton();
@@ -42,7 +42,7 @@ namespace Praticus.Archivi.UserControls
             this.repOk = new DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox();
             this.imagesOk = new DevExpress.Utils.ImageCollection(this.components);
             this.pnlMain = new DevExpress.XtraEditors.PanelControl();
-            this.pnlParametriRicerca = new PanelControlTitolo(this.components);
+            this.pnlParametriRicerca = new TitledPanel(this.components);
             this.btnAzzeraParametri = new DevExpress.XtraEditors.SimpleButton();
             this.lblCerca = new DevExpress.XtraEditors.LabelControl();
             this.txtCercaArchivio = new DevExpress.XtraEditors.TextEdit();
@@ -550,7 +550,7 @@ namespace Praticus.Archivi.UserControls
 
         #endregion
 
-        private PanelControlTitolo pnlGestioneArchivi;
+        private TitledPanel pnlGestioneArchivi;
         private DevExpress.Utils.ImageCollection imagesArchivi;
         private DevExpress.XtraEditors.PanelControl pnlMain;
         private DevExpress.XtraGrid.GridControl gridCtrlArchivio;
@@ -568,7 +568,7 @@ namespace Praticus.Archivi.UserControls
         private DevExpress.XtraEditors.SimpleButton btnEditArchivio;
         private DevExpress.XtraGrid.Columns.GridColumn colVersione;
         private DevExpress.XtraGrid.Columns.GridColumn colRevisione;
-        private PanelControlTitolo pnlParametriRicerca;
+        private TitledPanel pnlParametriRicerca;
         private DevExpress.XtraEditors.LabelControl lblCerca;
         private DevExpress.XtraEditors.TextEdit txtCercaArchivio;
         private DevExpress.XtraEditors.SimpleButton btnAzzeraParametri;
