@@ -3,9 +3,8 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using Praticus.Archivi.Common;
 using Praticus.Archivi.Language;
-using PanelControlTitolo = App.Panels.TitledPanel;
 using Praticus.Resources;
-using ctrlDatiArchivio = App.Archivi.ArchiveDataControl;
+using ArchiveDataControl = App.Archivi.ArchiveDataControl;
 
 namespace Praticus.Archivi.UserControls
 {
@@ -80,7 +79,7 @@ namespace Praticus.Archivi.UserControls
         protected override App.Archivi.CtrlDatiArchivio GetCtrlDatiArchivio()
         {
             // Each call builds a new data control tied to its own help file.
-            return new ctrlDatiArchivio(Resources.HelpFiles.CtrlDatiArchivio);
+            return new ArchiveDataControl(Resources.HelpFiles.CtrlDatiArchivio);
         }
 
         protected override Biz.ArchiviProduttoreManager GetArchiviProduttoreManager()
