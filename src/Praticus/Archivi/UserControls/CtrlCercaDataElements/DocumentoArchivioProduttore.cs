@@ -5,7 +5,6 @@ using System;
 using Archives;
 using Praticus.Archivi.Archivio;
 using Praticus.Archivi.Common;
-using TipoArchivio = Solrozo.Archivio.Common.TipoDocumento;
 
 namespace Praticus.Archivi.UserControls.CtrlCercaDataElements
 {
@@ -40,8 +39,8 @@ namespace Praticus.Archivi.UserControls.CtrlCercaDataElements
             {
                 switch (ArchivioProduttore.TipoDocumento)
                 {
-                    case TipoArchivio.ArchivioUtente: return DocumentType.Utente;
-                    case TipoArchivio.SuperArchivio: return DocumentType.Tutti;
+                    case Solrozo.Archivio.Common.TipoDocumento.ArchivioUtente: return DocumentType.Utente;
+                    case Solrozo.Archivio.Common.TipoDocumento.SuperArchivio: return DocumentType.Tutti;
                     default: return DocumentType.Interno;
                 }
             }
@@ -62,9 +61,9 @@ namespace Praticus.Archivi.UserControls.CtrlCercaDataElements
         private class ArchivioMateriali : IArchive
         {
             private readonly IArchivio archivio;
-            private readonly TipoArchivio tipoDocumento;
+            private readonly Solrozo.Archivio.Common.TipoDocumento tipoDocumento;
 
-            public ArchivioMateriali(IArchivio archivio, TipoArchivio tipoDocumento)
+            public ArchivioMateriali(IArchivio archivio, Solrozo.Archivio.Common.TipoDocumento tipoDocumento)
             {
                 this.archivio = archivio;
                 this.tipoDocumento = tipoDocumento;
