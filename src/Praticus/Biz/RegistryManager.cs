@@ -2,7 +2,7 @@ using A;
 using Praticus.Common;
 using Praticus.Global;
 using Praticus.Common.Termoidraulico.RTV;
-using BaseApplicationInfo = Storage.ApplicationInfo;
+using ApplicationInfo = Storage.ApplicationInfo;
 
 namespace Praticus.Biz
 {
@@ -34,7 +34,7 @@ namespace Praticus.Biz
 
         #region Methods
 
-        public override void Initialise(BaseApplicationInfo baseApplicationInfo, string executablePath)
+        public override void Initialise(ApplicationInfo baseApplicationInfo, string executablePath)
         {
             base.Initialise(baseApplicationInfo, executablePath);
             // Application data is loaded before the general parameters, which are read from inside
