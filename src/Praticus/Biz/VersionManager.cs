@@ -3,7 +3,7 @@ using Praticus.Common;
 using Praticus.Global;
 using System.IO;
 using System.Windows.Forms;
-using BaseApplicationInfo = Storage.ApplicationInfo;
+using ApplicationInfo = Storage.ApplicationInfo;
 using VersionInfo = Storage.VersionInfo;
 
 namespace Praticus.Biz
@@ -41,7 +41,7 @@ namespace Praticus.Biz
             return result;
         }
 
-        public override bool CheckFile(string filePath, BaseApplicationInfo baseApplicationInfo, VersionInfo versionInfo, bool apriSenzaAvvisoVersione = false)
+        public override bool CheckFile(string filePath, ApplicationInfo baseApplicationInfo, VersionInfo versionInfo, bool apriSenzaAvvisoVersione = false)
         {
             FileExist(filePath);
 
@@ -116,7 +116,7 @@ namespace Praticus.Biz
             }
         }
 
-        protected override string GetMessageQConversioneFile(VersionInfo versionInfo, BaseApplicationInfo baseApplicationInfo)
+        protected override string GetMessageQConversioneFile(VersionInfo versionInfo, ApplicationInfo baseApplicationInfo)
         {
                 return string.Format(Language.ResVersionManager.FileConvertire, baseApplicationInfo.ApplicationName, versionInfo.SoftwareVersion, baseApplicationInfo.ApplicationFullVersion);
         }
