@@ -1,4 +1,4 @@
-using PanelControlEx = App.Panels.TitledPanel;
+using TitledPanel = App.Panels.TitledPanel;
 namespace Praticus.FGas.UserControls
 {
 	/// <summary>
@@ -18,11 +18,11 @@ namespace Praticus.FGas.UserControls
         private DevExpress.XtraEditors.StyleController txtControllerObbligatorio = new DevExpress.XtraEditors.StyleController();
 		#region Private Members
 
-		private PanelControlEx pnlDatiIdentificativi;
+		private TitledPanel pnlDatiIdentificativi;
 		private DevExpress.XtraEditors.LabelControl lblNomeCommittente;
 		private DevExpress.XtraEditors.TextEdit txtCodiceUnivoco;
 		private DevExpress.XtraEditors.LabelControl lblCognomeCommittente;
-		private PanelControlEx pnlLocalizzazione;
+		private TitledPanel pnlLocalizzazione;
 		private DevExpress.XtraEditors.LabelControl labelControl2;
 		private DevExpress.XtraEditors.ComboBoxEdit cmbTipoApparecchiatura;
 		private DevExpress.XtraEditors.LabelControl labelControl6;
@@ -39,7 +39,7 @@ namespace Praticus.FGas.UserControls
 		private DevExpress.XtraEditors.LookUpEdit leComune;
 		private DevExpress.XtraEditors.LabelControl labelControl5;
 		private DevExpress.XtraEditors.ComboBoxEdit cmbDestinazioneUso;
-		private PanelControlEx pnlDatiUtente;
+		private TitledPanel pnlDatiUtente;
 		private DevExpress.XtraEditors.TextEdit txtModello;
 		private DevExpress.XtraEditors.LabelControl labelControl7;
 		private DevExpress.XtraEditors.LabelControl labelControl8;
@@ -47,7 +47,7 @@ namespace Praticus.FGas.UserControls
 		private DevExpress.XtraEditors.TextEdit txtMarca;
 		private DevExpress.XtraEditors.TextEdit txtRiferimentoCatasto;
 		private DevExpress.XtraEditors.SpinEdit seNumeroCircuiti;
-		private PanelControlEx panelControlEx1;
+		private TitledPanel panelControlEx1;
 		private DevExpress.XtraEditors.SimpleButton btnModificaFGas;
 		private DevExpress.XtraEditors.SimpleButton btnAddFGas;
 		private DevExpress.XtraEditors.SimpleButton btnEliminaFGas;
@@ -57,7 +57,7 @@ namespace Praticus.FGas.UserControls
 		private DevExpress.XtraGrid.Columns.GridColumn gcQuantita;
 		private DevExpress.XtraGrid.Columns.GridColumn gcGwp;
 		private DevExpress.XtraGrid.Columns.GridColumn gcCo2;
-		private PanelControlEx pnlCircuito;
+		private TitledPanel pnlCircuito;
 		private DevExpress.XtraEditors.SpinEdit seNumeroCircuti;
 		private DevExpress.XtraEditors.LabelControl labelControl15;
 		private DevExpress.XtraEditors.LabelControl labelControl14;
@@ -325,7 +325,7 @@ namespace Praticus.FGas.UserControls
 			DevExpress.Utils.ToolTipItem toolTipItem3 = new DevExpress.Utils.ToolTipItem();
 			DevExpress.Utils.SuperToolTip superToolTip4 = new DevExpress.Utils.SuperToolTip();
 			DevExpress.Utils.ToolTipItem toolTipItem4 = new DevExpress.Utils.ToolTipItem();
-			this.pnlDatiIdentificativi = new PanelControlEx(this.components);
+			this.pnlDatiIdentificativi = new TitledPanel(this.components);
 			this.btnCopiaInArchivio = new DevExpress.XtraEditors.SimpleButton();
 			this.btnApriArchivio = new DevExpress.XtraEditors.SimpleButton();
 			this.txtMatricola = new DevExpress.XtraEditors.TextEdit();
@@ -336,7 +336,7 @@ namespace Praticus.FGas.UserControls
 			this.txtCodiceUnivoco = new DevExpress.XtraEditors.TextEdit();
 			this.lblCognomeCommittente = new DevExpress.XtraEditors.LabelControl();
 			this.seNumeroCircuiti = new DevExpress.XtraEditors.SpinEdit();
-			this.pnlLocalizzazione = new PanelControlEx(this.components);
+			this.pnlLocalizzazione = new TitledPanel(this.components);
 			this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
 			this.labelControl10 = new DevExpress.XtraEditors.LabelControl();
 			this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
@@ -351,14 +351,14 @@ namespace Praticus.FGas.UserControls
 			this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
 			this.txtProvincia = new DevExpress.XtraEditors.TextEdit();
 			this.leComune = new DevExpress.XtraEditors.LookUpEdit();
-			this.pnlDatiUtente = new PanelControlEx(this.components);
+			this.pnlDatiUtente = new TitledPanel(this.components);
 			this.txtModello = new DevExpress.XtraEditors.TextEdit();
 			this.labelControl7 = new DevExpress.XtraEditors.LabelControl();
 			this.labelControl8 = new DevExpress.XtraEditors.LabelControl();
 			this.labelControl9 = new DevExpress.XtraEditors.LabelControl();
 			this.txtMarca = new DevExpress.XtraEditors.TextEdit();
 			this.txtRiferimentoCatasto = new DevExpress.XtraEditors.TextEdit();
-			this.panelControlEx1 = new PanelControlEx(this.components);
+			this.panelControlEx1 = new TitledPanel(this.components);
 			this.btnModificaFGas = new DevExpress.XtraEditors.SimpleButton();
 			this.btnAddFGas = new DevExpress.XtraEditors.SimpleButton();
 			this.btnEliminaFGas = new DevExpress.XtraEditors.SimpleButton();
@@ -374,7 +374,7 @@ namespace Praticus.FGas.UserControls
 			this.chkErmeticamenteSigillato = new DevExpress.XtraEditors.CheckEdit();
 			this.labelControl14 = new DevExpress.XtraEditors.LabelControl();
 			this.labelControl15 = new DevExpress.XtraEditors.LabelControl();
-			this.pnlCircuito = new PanelControlEx(this.components);
+			this.pnlCircuito = new TitledPanel(this.components);
 			this.txtRiferimento = new DevExpress.XtraEditors.TextEdit();
 			this.labelControl16 = new DevExpress.XtraEditors.LabelControl();
 			this.labelControl11 = new DevExpress.XtraEditors.LabelControl();
