@@ -1,5 +1,5 @@
 using Praticus.UserControls;
-using PanelControlEx = App.Panels.TitledPanel;
+using TitledPanel = App.Panels.TitledPanel;
 
 namespace Praticus.FGas.UserControls
 {
@@ -26,7 +26,7 @@ namespace Praticus.FGas.UserControls
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.pnlDatiIdentificativi = new PanelControlEx(this.components);
+            this.pnlDatiIdentificativi = new TitledPanel(this.components);
             this.btnApriArchivio = new DevExpress.XtraEditors.SimpleButton();
             this.txtMatricola = new DevExpress.XtraEditors.TextEdit();
             this.labelControl6 = new DevExpress.XtraEditors.LabelControl();
@@ -34,14 +34,14 @@ namespace Praticus.FGas.UserControls
             this.lblNomeCommittente = new DevExpress.XtraEditors.LabelControl();
             this.lblCognomeCommittente = new DevExpress.XtraEditors.LabelControl();
             this.seNumeroCircuiti = new DevExpress.XtraEditors.SpinEdit();
-            this.pnlDatiUtente = new PanelControlEx(this.components);
+            this.pnlDatiUtente = new TitledPanel(this.components);
             this.txtCodiceEAN = new DevExpress.XtraEditors.TextEdit();
             this.labelControl7 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl8 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl9 = new DevExpress.XtraEditors.LabelControl();
             this.txtCodiceProdotto = new DevExpress.XtraEditors.TextEdit();
             this.txtNomeCommerciale = new DevExpress.XtraEditors.TextEdit();
-            this.panelControlEx1 = new PanelControlEx(this.components);
+            this.panelControlEx1 = new TitledPanel(this.components);
             this.btnModificaFGas = new DevExpress.XtraEditors.SimpleButton();
             this.btnAddFGas = new DevExpress.XtraEditors.SimpleButton();
             this.btnEliminaFGas = new DevExpress.XtraEditors.SimpleButton();
@@ -577,13 +577,13 @@ namespace Praticus.FGas.UserControls
 
         #endregion
 
-        private PanelControlEx pnlDatiIdentificativi;
+        private TitledPanel pnlDatiIdentificativi;
         private DevExpress.XtraEditors.LabelControl lblNomeCommittente;
         private DevExpress.XtraEditors.LabelControl lblCognomeCommittente;
         private DevExpress.XtraEditors.ComboBoxEdit cmbTipoApparecchiatura;
         private DevExpress.XtraEditors.LabelControl labelControl6;
         private DevExpress.XtraEditors.TextEdit txtMatricola;
-        private PanelControlEx pnlDatiUtente;
+        private TitledPanel pnlDatiUtente;
         private DevExpress.XtraEditors.TextEdit txtCodiceEAN;
         private DevExpress.XtraEditors.LabelControl labelControl7;
         private DevExpress.XtraEditors.LabelControl labelControl8;
@@ -591,7 +591,7 @@ namespace Praticus.FGas.UserControls
         private DevExpress.XtraEditors.TextEdit txtCodiceProdotto;
         private DevExpress.XtraEditors.TextEdit txtNomeCommerciale;
         private DevExpress.XtraEditors.SpinEdit seNumeroCircuiti;
-        private PanelControlEx panelControlEx1;
+        private TitledPanel panelControlEx1;
         private DevExpress.XtraEditors.SimpleButton btnModificaFGas;
         private DevExpress.XtraEditors.SimpleButton btnAddFGas;
         private DevExpress.XtraEditors.SimpleButton btnEliminaFGas;
