@@ -1,4 +1,4 @@
-using PanelControlEx = App.Panels.TitledPanel;
+using TitledPanel = App.Panels.TitledPanel;
 namespace Praticus.FGas.UserControls
 {
     partial class CtrlControlloPerdite
@@ -43,7 +43,7 @@ namespace Praticus.FGas.UserControls
             this.txtOsservazioni = new DevExpress.XtraEditors.MemoEdit();
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
             this.cmbEsito = new DevExpress.XtraEditors.ComboBoxEdit();
-            this.panelControlEx3 = new PanelControlEx(this.components);
+            this.panelControlEx3 = new TitledPanel(this.components);
             this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
             this.cmbTipoData = new DevExpress.XtraEditors.ComboBoxEdit();
             this.cmbDataIndicativa = new DevExpress.XtraEditors.ComboBoxEdit();
@@ -445,7 +445,7 @@ namespace Praticus.FGas.UserControls
         private DevExpress.XtraEditors.MemoEdit txtOsservazioni;
         private DevExpress.XtraEditors.LabelControl labelControl1;
         private DevExpress.XtraEditors.ComboBoxEdit cmbEsito;
-        private PanelControlEx panelControlEx3;
+        private TitledPanel panelControlEx3;
         private DevExpress.XtraEditors.LabelControl labelControl4;
         private DevExpress.XtraEditors.ComboBoxEdit cmbTipoData;
         private DevExpress.XtraEditors.ComboBoxEdit cmbDataIndicativa;
