@@ -1,9 +1,9 @@
-using TitledPanelControl = App.Panels.TitledPanel;
+using TitledPanel = App.Panels.TitledPanel;
 namespace Praticus.FGas.UserControls
 {
     partial class CtrlFGasAggiunto
     {
-        private TitledPanelControl pnlDatiImpianto;
+        private TitledPanel pnlDatiImpianto;
         private DevExpress.XtraEditors.LabelControl labelControl1;
         private DevExpress.XtraEditors.LabelControl labelControl2;
         private DevExpress.XtraEditors.LabelControl labelControl7;
@@ -35,7 +35,7 @@ namespace Praticus.FGas.UserControls
         private void InitializeComponent()
         {
             components = new System.ComponentModel.Container();
-            pnlDatiImpianto = new TitledPanelControl(components);
+            pnlDatiImpianto = new TitledPanel(components);
             labelControl4 = new DevExpress.XtraEditors.LabelControl();
             leComune = new DevExpress.XtraEditors.LookUpEdit();
             labelControl1 = new DevExpress.XtraEditors.LabelControl();
