@@ -10,7 +10,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using PanelControlEx = App.Panels.TitledPanel;
+using TitledPanel = App.Panels.TitledPanel;
 
 namespace Praticus.FGas.UserControls
 {
@@ -27,14 +27,14 @@ namespace Praticus.FGas.UserControls
         private DevExpress.XtraEditors.StyleController styleControllerGroup1 = new DevExpress.XtraEditors.StyleController();
         private DevExpress.XtraEditors.StyleController styleControllerGroup2 = new DevExpress.XtraEditors.StyleController();
         private LabelControl labelControl5;
-        private PanelControlEx panelControlEx4;
+        private TitledPanel panelControlEx4;
         private DateEdit deDataScontrino;
         private LabelControl labelControl6;
         private CheckEdit chkComunicazioneVendita;
         private LabelControl labelControl7;
         private LabelControl labelControl9;
         private TextEdit txtNumeroScontrino;
-        private PanelControlEx panelControlEx5;
+        private TitledPanel panelControlEx5;
         private SimpleButton btnModificaGasPresenti;
         private SimpleButton btnModificaGasRecuperati;
         private SimpleButton btnRemoveFGasRecuperati;
@@ -357,14 +357,14 @@ namespace Praticus.FGas.UserControls
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CtrlInstallazione));
             this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
-            this.panelControlEx4 = new PanelControlEx(this.components);
+            this.panelControlEx4 = new TitledPanel(this.components);
             this.deDataScontrino = new DevExpress.XtraEditors.DateEdit();
             this.labelControl6 = new DevExpress.XtraEditors.LabelControl();
             this.chkComunicazioneVendita = new DevExpress.XtraEditors.CheckEdit();
             this.labelControl7 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl9 = new DevExpress.XtraEditors.LabelControl();
             this.txtNumeroScontrino = new DevExpress.XtraEditors.TextEdit();
-            this.panelControlEx5 = new PanelControlEx(this.components);
+            this.panelControlEx5 = new TitledPanel(this.components);
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
             this.btnModificaGasPresenti = new DevExpress.XtraEditors.SimpleButton();
             this.btnModificaGasRecuperati = new DevExpress.XtraEditors.SimpleButton();
