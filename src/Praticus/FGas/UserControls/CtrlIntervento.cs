@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using PanelControlEx = App.Panels.TitledPanel;
+using TitledPanel = App.Panels.TitledPanel;
 
 
 namespace Praticus.FGas.UserControls
@@ -29,10 +29,10 @@ namespace Praticus.FGas.UserControls
 		Common.Manutenzione riparazione = null;
 		Common.Smantellamento smantellamento = null;
 
-		private PanelControlEx panelControlEx3;
+		private TitledPanel panelControlEx3;
 		private DevExpress.XtraEditors.DateEdit deDataIntervento;
 		private DevExpress.XtraEditors.LabelControl labelControl4;
-		private PanelControlEx panelControlEx2;
+		private TitledPanel panelControlEx2;
 		private DevExpress.XtraEditors.LabelControl labelControl3;
 		private DevExpress.XtraEditors.ComboBoxEdit cmbTipoIntervento;
 		private CtrlInstallazione ctrlInstallazione;
@@ -208,10 +208,10 @@ namespace Praticus.FGas.UserControls
 		private void InitializeComponent()
 		{
 			this.components = new System.ComponentModel.Container();
-			this.panelControlEx3 = new PanelControlEx(this.components);
+			this.panelControlEx3 = new TitledPanel(this.components);
 			this.deDataIntervento = new DevExpress.XtraEditors.DateEdit();
 			this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
-			this.panelControlEx2 = new PanelControlEx(this.components);
+			this.panelControlEx2 = new TitledPanel(this.components);
 			this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
 			this.cmbTipoIntervento = new DevExpress.XtraEditors.ComboBoxEdit();
 			this.ctrlInstallazione = new Praticus.FGas.UserControls.CtrlInstallazione();
