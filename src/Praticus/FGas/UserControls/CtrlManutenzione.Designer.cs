@@ -1,4 +1,4 @@
-using PanelControlEx = App.Panels.TitledPanel;
+using TitledPanel = App.Panels.TitledPanel;
 namespace Praticus.FGas.UserControls
 {
     partial class CtrlManutenzione
@@ -40,7 +40,7 @@ namespace Praticus.FGas.UserControls
         {
             this.components = new System.ComponentModel.Container();
             this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
-            this.panelControlEx5 = new PanelControlEx(this.components);
+            this.panelControlEx5 = new TitledPanel(this.components);
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
             this.btnModificaGasPresenti = new DevExpress.XtraEditors.SimpleButton();
             this.btnModificaGasRecuperati = new DevExpress.XtraEditors.SimpleButton();
@@ -63,7 +63,7 @@ namespace Praticus.FGas.UserControls
             this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gridView3 = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.txtOsservazioni = new DevExpress.XtraEditors.MemoEdit();
-            this.panelControlEx3 = new PanelControlEx(this.components);
+            this.panelControlEx3 = new TitledPanel(this.components);
             this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
             this.cmbTipoData = new DevExpress.XtraEditors.ComboBoxEdit();
             this.deData = new DevExpress.XtraEditors.DateEdit();
@@ -708,7 +708,7 @@ namespace Praticus.FGas.UserControls
         #endregion
 
         private DevExpress.XtraEditors.LabelControl labelControl5;
-        private PanelControlEx panelControlEx5;
+        private TitledPanel panelControlEx5;
         private DevExpress.XtraEditors.SimpleButton btnModificaGasPresenti;
         private DevExpress.XtraEditors.SimpleButton btnModificaGasRecuperati;
         private DevExpress.XtraEditors.SimpleButton btnRemoveFGasRecuperati;
@@ -730,7 +730,7 @@ namespace Praticus.FGas.UserControls
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn4;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView3;
         private DevExpress.XtraEditors.MemoEdit txtOsservazioni;
-        private PanelControlEx panelControlEx3;
+        private TitledPanel panelControlEx3;
         private DevExpress.XtraEditors.ComboBoxEdit cmbDataIndicativa;
         private DevExpress.XtraEditors.LabelControl labelControl4;
         private DevExpress.XtraEditors.ComboBoxEdit cmbTipoData;
