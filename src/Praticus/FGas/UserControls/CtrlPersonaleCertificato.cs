@@ -8,7 +8,7 @@ using DevExpress.XtraEditors.Mask;
 using Praticus.FGas.Common;
 using DevExpress.XtraRichEdit;
 using Praticus.UserControls;
-using TitledPanelControl = App.Panels.TitledPanel;
+using TitledPanel = App.Panels.TitledPanel;
 
 namespace Praticus.FGas.UserControls
 {
@@ -28,7 +28,7 @@ namespace Praticus.FGas.UserControls
         private DevExpress.XtraEditors.StyleController titleLabelController = new DevExpress.XtraEditors.StyleController();
         #region Dichiarazioni
 
-        private TitledPanelControl pnlDatiIdentificativiOperatore;
+        private TitledPanel pnlDatiIdentificativiOperatore;
         private DevExpress.XtraEditors.LabelControl lblNomeCommittente;
         private DevExpress.XtraEditors.TextEdit txtCognome;
         private DevExpress.XtraEditors.LabelControl lblCognomeCommittente;
@@ -136,7 +136,7 @@ namespace Praticus.FGas.UserControls
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.pnlDatiIdentificativiOperatore = new TitledPanelControl(this.components);
+            this.pnlDatiIdentificativiOperatore = new TitledPanel(this.components);
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
             this.txtCertificato = new DevExpress.XtraEditors.TextEdit();
             this.labelControl6 = new DevExpress.XtraEditors.LabelControl();
