@@ -5,7 +5,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using PanelControlEx = App.Panels.TitledPanel;
+using TitledPanel = App.Panels.TitledPanel;
 
 namespace Praticus.FGas.UserControls
 {
@@ -36,7 +36,7 @@ namespace Praticus.FGas.UserControls
         private DevExpress.XtraEditors.LabelControl labelControl2;
         private DevExpress.XtraEditors.TextEdit txtFGasRecuperati;
         private DevExpress.XtraEditors.MemoEdit txtOsservazioni;
-        private PanelControlEx panelControlEx5;
+        private TitledPanel panelControlEx5;
         private DevExpress.XtraEditors.LabelControl labelControl1;
         private DevExpress.XtraEditors.ComboBoxEdit cmbEsito;
         private CtrlElencoPersonaleCertificato ctrlElencoPersonaleCertificato1;
@@ -216,7 +216,7 @@ namespace Praticus.FGas.UserControls
         {
             components = new System.ComponentModel.Container();
             this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
-            this.panelControlEx5 = new PanelControlEx(components);
+            this.panelControlEx5 = new TitledPanel(components);
             this.btnModificaGasRecuperati = new DevExpress.XtraEditors.SimpleButton();
             this.btnRemoveFGasRecuperati = new DevExpress.XtraEditors.SimpleButton();
             this.btnFGasRecuperati = new DevExpress.XtraEditors.SimpleButton();
