@@ -1,6 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
-using TitledPanelControl = App.Panels.TitledPanel;
+using TitledPanel = App.Panels.TitledPanel;
 
 namespace Praticus.Forms
 {
@@ -12,7 +12,7 @@ namespace Praticus.Forms
         public DevExpress.XtraEditors.CheckEdit chkTecnico;
         public DevExpress.XtraEditors.CheckEdit chkProprietario;
         public DevExpress.XtraEditors.CheckEdit chkCommittente;
-        private TitledPanelControl panelControl3;
+        private TitledPanel panelControl3;
         public DevExpress.XtraEditors.CheckEdit chkEdificio;
         public DevExpress.XtraEditors.CheckEdit chkImpresa;
 
@@ -66,7 +66,7 @@ namespace Praticus.Forms
             this.btnOK = new DevExpress.XtraEditors.SimpleButton();
             this.btnAnnulla = new DevExpress.XtraEditors.SimpleButton();
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
-            this.panelControl3 = new TitledPanelControl(this.components);
+            this.panelControl3 = new TitledPanel(this.components);
             this.chkEdificio = new DevExpress.XtraEditors.CheckEdit();
             this.chkImpresa = new DevExpress.XtraEditors.CheckEdit();
             this.chkCommittente = new DevExpress.XtraEditors.CheckEdit();
