@@ -5,7 +5,7 @@ using static Praticus.Global.Core;
 using Praticus.Resources;
 using System;
 using System.Windows.Forms;
-using PanelGeneralControl = App.Panels.TitledPanel;
+using TitledPanel = App.Panels.TitledPanel;
 using HeaderControlSmall = App.Forms.HeaderControl;
 
 namespace Praticus.Forms
@@ -14,7 +14,7 @@ namespace Praticus.Forms
     {
         private SimpleButton btnOK;
         private SimpleButton btnAnnulla;
-        private PanelGeneralControl pnlBackup;
+        private TitledPanel pnlBackup;
         private DevExpress.XtraEditors.CheckEdit chkBackup;
         private DevExpress.XtraEditors.TextEdit txtBackupFolder;
         private DevExpress.XtraEditors.SimpleButton btnBrowseBackupFolder;
@@ -23,7 +23,7 @@ namespace Praticus.Forms
         private DevExpress.XtraEditors.SpinEdit seNumBackup;
         private DevExpress.XtraEditors.SpinEdit seNumDocumenti;
         private DevExpress.XtraEditors.PanelControl pnlMain;
-        private PanelGeneralControl pnlGenerale;
+        private TitledPanel pnlGenerale;
         private DevExpress.XtraEditors.LabelControl labelControl1;
         private DevExpress.XtraEditors.LabelControl lbl1;
         private DevExpress.XtraEditors.LabelControl labelControl2;
@@ -78,7 +78,7 @@ namespace Praticus.Forms
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmOpzioni));
             this.btnOK = new DevExpress.XtraEditors.SimpleButton();
             this.btnAnnulla = new DevExpress.XtraEditors.SimpleButton();
-            this.pnlBackup = new PanelGeneralControl(this.components);
+            this.pnlBackup = new TitledPanel(this.components);
             this.pnlDatiBackup = new DevExpress.XtraEditors.PanelControl();
             this.txtBackupFolder = new DevExpress.XtraEditors.TextEdit();
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
@@ -90,7 +90,7 @@ namespace Praticus.Forms
             this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
             this.seNumDocumenti = new DevExpress.XtraEditors.SpinEdit();
             this.pnlMain = new DevExpress.XtraEditors.PanelControl();
-            this.pnlGenerale = new PanelGeneralControl(this.components);
+            this.pnlGenerale = new TitledPanel(this.components);
             this.seMaxNumeroSimboliRecenti = new DevExpress.XtraEditors.SpinEdit();
             this.lblNumeroSimboliRecenti = new DevExpress.XtraEditors.LabelControl();
             this.seNumeroUltimoProtocollo = new DevExpress.XtraEditors.SpinEdit();
