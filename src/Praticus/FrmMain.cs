@@ -18,7 +18,7 @@ using VectorDraw.Professional.PropertyObjects;
 using VectorDraw.Professional.vdPrimaries;
 using VectorDraw.Serialize;
 using CtrlHardwareInfo = App.Forms.HardwareInfoControl;
-using PanelControlExt = App.Panels.TitledPanel;
+using TitledPanel = App.Panels.TitledPanel;
 using StyleLabel = A.StandardLabelStyleController;
 using ResIconDico = Praticus.Resources.ResIconDico;
 
@@ -189,7 +189,7 @@ namespace Praticus
 		private DevExpress.XtraBars.Ribbon.RibbonPageGroup rbbArchivi;
 		private DevExpress.XtraBars.Ribbon.BackstageViewClientControl bsLicenza;
 		private DevExpress.XtraEditors.PanelControl pnlLicenza;
-		private PanelControlExt pnlDatiLicenza;
+		private TitledPanel pnlDatiLicenza;
 		private DevExpress.XtraEditors.LabelControl lblDatiLicenza;
 		private DevExpress.XtraEditors.SimpleButton tbSpostaLicenza;
 		private DevExpress.XtraBars.Ribbon.BackstageViewTabItem tabSpostaLicenza;
