@@ -1,4 +1,4 @@
-using PanelTitolo = App.Panels.TitledPanel;
+using TitledPanel = App.Panels.TitledPanel;
 namespace Praticus.PrestazioniCEI648
 {
     partial class CtrlUnitaAbitativa
@@ -66,7 +66,7 @@ namespace Praticus.PrestazioniCEI648
             DevExpress.Utils.ToolTipItem toolTipItem16 = new DevExpress.Utils.ToolTipItem();
             DevExpress.Utils.SuperToolTip superToolTip17 = new DevExpress.Utils.SuperToolTip();
             DevExpress.Utils.ToolTipItem toolTipItem17 = new DevExpress.Utils.ToolTipItem();
-            this.pnlDotazioniUnitaAbitativa = new PanelTitolo(this.components);
+            this.pnlDotazioniUnitaAbitativa = new TitledPanel(this.components);
             this.lblSPD = new DevExpress.XtraEditors.PictureEdit();
             this.gridCtrlDotazioni = new DevExpress.XtraGrid.GridControl();
             this.gridViewDotazioni = new DevExpress.XtraGrid.Views.Grid.GridView();
@@ -88,10 +88,10 @@ namespace Praticus.PrestazioniCEI648
             this.gcNumeroPreseTV = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gcNumeroPreseDati = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gcNumeroLuciEmergenza = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.pnlDettagliAmbienti = new PanelTitolo(this.components);
+            this.pnlDettagliAmbienti = new TitledPanel(this.components);
             this.btnAddVano = new DevExpress.XtraEditors.SimpleButton();
             this.btnDelVano = new DevExpress.XtraEditors.SimpleButton();
-            this.pnlDotazioniDomotiche = new PanelTitolo(this.components);
+            this.pnlDotazioniDomotiche = new TitledPanel(this.components);
             this.lblDomotica = new DevExpress.XtraEditors.PictureEdit();
             this.btnAggiungiDomotica = new DevExpress.XtraEditors.SimpleButton();
             this.btnEliminaDomotica = new DevExpress.XtraEditors.SimpleButton();
@@ -101,7 +101,7 @@ namespace Praticus.PrestazioniCEI648
             this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.repDomoticaPresente = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
             this.repDomotica = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox();
-            this.pnlDettagliUnitaAbitativa = new PanelTitolo(this.components);
+            this.pnlDettagliUnitaAbitativa = new TitledPanel(this.components);
             this.lblPreseTelDati = new DevExpress.XtraEditors.LabelControl();
             this.sePreseTelDati = new DevExpress.XtraEditors.SpinEdit();
             this.cmbNonCompatibileImpiantoTVCitofonoVideocitofono = new DevExpress.XtraEditors.ImageComboBoxEdit();
@@ -124,8 +124,8 @@ namespace Praticus.PrestazioniCEI648
             this.cmFirmaVerifica = new DevExpress.XtraEditors.ImageComboBoxEdit();
             this.lblVerificaAFirma = new DevExpress.XtraEditors.LabelControl();
             this.btnWizard = new DevExpress.XtraEditors.SimpleButton();
-            this.pnlRiepilogo = new PanelTitolo(this.components);
-            this.pnlPrestazioniCEI64_8 = new PanelTitolo(this.components);
+            this.pnlRiepilogo = new TitledPanel(this.components);
+            this.pnlPrestazioniCEI64_8 = new TitledPanel(this.components);
             this.panelControl6 = new DevExpress.XtraEditors.PanelControl();
             this.cmbLivelloProgetto = new DevExpress.XtraEditors.ImageComboBoxEdit();
             this.lblCorrentePotenzaProtezioni = new DevExpress.XtraEditors.LabelControl();
@@ -1409,7 +1409,7 @@ namespace Praticus.PrestazioniCEI648
 
         #endregion
 
-        private PanelTitolo pnlDotazioniUnitaAbitativa;
+        private TitledPanel pnlDotazioniUnitaAbitativa;
         private DevExpress.XtraGrid.GridControl gridCtrlDettagliVani;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewDettagliVani;
         private DevExpress.XtraGrid.Columns.GridColumn gcNome;
@@ -1419,11 +1419,11 @@ namespace Praticus.PrestazioniCEI648
         private DevExpress.XtraGrid.Columns.GridColumn gcNumeroPreseTV;
         private DevExpress.XtraGrid.Columns.GridColumn gcArea;
         private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit repArea;
-        private PanelTitolo pnlDettagliAmbienti;
+        private TitledPanel pnlDettagliAmbienti;
         private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit repNumero;
         private DevExpress.XtraEditors.LabelControl labelControl3;
         private DevExpress.XtraEditors.SpinEdit seAreaTotale;
-        private PanelTitolo pnlDotazioniDomotiche;
+        private TitledPanel pnlDotazioniDomotiche;
         private DevExpress.XtraGrid.GridControl gridCtrlDotazioni;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewDotazioni;
         private DevExpress.XtraGrid.Columns.GridColumn gcDotazioneDescrizione;
@@ -1435,7 +1435,7 @@ namespace Praticus.PrestazioniCEI648
         private DevExpress.XtraEditors.SimpleButton btnAggiungiDomotica;
         private DevExpress.XtraEditors.SimpleButton btnEliminaDomotica;
         private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repDotazionePresente;
-        private PanelTitolo pnlDettagliUnitaAbitativa;
+        private TitledPanel pnlDettagliUnitaAbitativa;
         private System.Windows.Forms.ImageList imageListLivelli;
         private System.Windows.Forms.ImageList imageListEsito;
         private DevExpress.XtraEditors.PanelControl pnlBackDatiGenerali;
@@ -1456,8 +1456,8 @@ namespace Praticus.PrestazioniCEI648
         private DevExpress.XtraEditors.LabelControl lblDimensionamentoImpianto;
         private DevExpress.XtraEditors.SpinEdit seNumeroCircuiti;
         private DevExpress.XtraEditors.LabelControl lblNumeroCircuiti;
-        private PanelTitolo pnlPrestazioniCEI64_8;
-        private PanelTitolo pnlRiepilogo;
+        private TitledPanel pnlPrestazioniCEI64_8;
+        private TitledPanel pnlRiepilogo;
         private DevExpress.XtraEditors.PanelControl panelControl6;
         private DevExpress.XtraEditors.ImageComboBoxEdit cmbLivelloProgetto;
         private DevExpress.XtraEditors.LabelControl lblCorrentePotenzaProtezioni;
