@@ -1,4 +1,4 @@
-using PanelControlTitle = App.Panels.TitledPanel;
+using TitledPanel = App.Panels.TitledPanel;
 using StyleEditStandard = A.StandardEditStyleController;
 using StyleLabelStandard = A.StandardLabelStyleController;
 
@@ -32,7 +32,7 @@ namespace Praticus.PrestazioniCEI648
             DevExpress.Utils.ToolTipItem toolTipItem4 = new DevExpress.Utils.ToolTipItem();
             DevExpress.XtraTreeList.StyleFormatConditions.StyleFormatCondition styleFormatCondition1 = new DevExpress.XtraTreeList.StyleFormatConditions.StyleFormatCondition();
             this.tcIsRoot = new DevExpress.XtraTreeList.Columns.TreeListColumn();
-            this.pnlDettagliVerifiche = new PanelControlTitle(this.components);
+            this.pnlDettagliVerifiche = new TitledPanel(this.components);
             this.btnCorreggi = new DevExpress.XtraEditors.SimpleButton();
             this.lblVerificaGlobale = new DevExpress.XtraEditors.LabelControl();
             this.imageListEsito = new System.Windows.Forms.ImageList(this.components);
@@ -317,7 +317,7 @@ namespace Praticus.PrestazioniCEI648
 
         #endregion
 
-        private PanelControlTitle pnlDettagliVerifiche;
+        private TitledPanel pnlDettagliVerifiche;
         private DevExpress.XtraTreeList.TreeList treeList1;
         private DevExpress.XtraTreeList.Columns.TreeListColumn tcDescrizione;
         private DevExpress.XtraTreeList.Columns.TreeListColumn tcSituazioneAttuale;
