@@ -1,4 +1,4 @@
-using PanelTitolo = App.Panels.TitledPanel;
+using TitledPanel = App.Panels.TitledPanel;
 namespace Praticus.PrestazioniCEI648.Wizard
 {
     using System;
@@ -69,7 +69,7 @@ namespace Praticus.PrestazioniCEI648.Wizard
 
         private DevExpress.XtraEditors.SimpleButton btnLockArea;
 
-        private PanelTitolo pnlRiepilogo;
+        private TitledPanel pnlRiepilogo;
 
         private UnitaAbitativa unitaAbitativa = null;
 
@@ -454,7 +454,7 @@ namespace Praticus.PrestazioniCEI648.Wizard
             this.btnAddVano = new DevExpress.XtraEditors.SimpleButton();
             this.btnDelVano = new DevExpress.XtraEditors.SimpleButton();
             this.pnlBackDatiGenerali = new DevExpress.XtraEditors.PanelControl();
-            this.pnlRiepilogo = new PanelTitolo(this.components);
+            this.pnlRiepilogo = new TitledPanel(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.pnlMain)).BeginInit();
             this.pnlMain.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.styleTitolo)).BeginInit();
