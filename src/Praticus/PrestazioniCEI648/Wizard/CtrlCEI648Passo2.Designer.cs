@@ -1,4 +1,4 @@
-using PanelControlEx = App.Panels.TitledPanel;
+using TitledPanel = App.Panels.TitledPanel;
 namespace Praticus.PrestazioniCEI648.Wizard {
     
     
@@ -80,8 +80,8 @@ namespace Praticus.PrestazioniCEI648.Wizard {
             this.imageListLivelli = new System.Windows.Forms.ImageList(this.components);
             this.imageListEsito = new System.Windows.Forms.ImageList(this.components);
             this.pnlBackDatiGenerali = new DevExpress.XtraEditors.PanelControl();
-            this.panelControlEx1 = new PanelControlEx(this.components);
-            this.pnlRiepilogo = new PanelControlEx(this.components);
+            this.panelControlEx1 = new TitledPanel(this.components);
+            this.pnlRiepilogo = new TitledPanel(this.components);
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
             this.ctrlLivelloPrestazioni = new Praticus.PrestazioniCEI648.Wizard.CtrlLivelloPrestazioni();
             ((System.ComponentModel.ISupportInitialize)(this.pnlMain)).BeginInit();
@@ -763,7 +763,7 @@ namespace Praticus.PrestazioniCEI648.Wizard {
 		private DevExpress.XtraEditors.SpinEdit sePreseTelDati;
 		private DevExpress.XtraEditors.PanelControl panelControl1;
 		private CtrlLivelloPrestazioni ctrlLivelloPrestazioni;
-        private PanelControlEx panelControlEx1;
-        private PanelControlEx pnlRiepilogo;
+        private TitledPanel panelControlEx1;
+        private TitledPanel pnlRiepilogo;
     }
 }
