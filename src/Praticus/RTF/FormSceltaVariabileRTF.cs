@@ -12,7 +12,7 @@ using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
 using Praticus;
 using Praticus.Common;
-using PanelControlEx = App.Panels.TitledPanel;
+using TitledPanel = App.Panels.TitledPanel;
 
 namespace Praticus.RTF {
 	public class FormSceltaVariabileRTF:System.Windows.Forms.Form {
@@ -24,7 +24,7 @@ namespace Praticus.RTF {
 		private TreeListColumn colNome;
 		private TreeListColumn colNomeVariabile;
 		private TreeListColumn colEtichettaCampo;
-		private PanelControlEx panelControlEx1;
+		private TitledPanel panelControlEx1;
 		
 		/// <summary>
 		/// Required designer variable.
@@ -206,7 +206,7 @@ namespace Praticus.RTF {
 			this.colEtichettaCampo = new DevExpress.XtraTreeList.Columns.TreeListColumn();
 			this.colNomeVariabile = new DevExpress.XtraTreeList.Columns.TreeListColumn();
 			this.imageList1 = new System.Windows.Forms.ImageList(this.components);
-			this.panelControlEx1 = new PanelControlEx(this.components);
+			this.panelControlEx1 = new TitledPanel(this.components);
 			((System.ComponentModel.ISupportInitialize)(this.treeListVariabili)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.panelControlEx1)).BeginInit();
 			this.panelControlEx1.SuspendLayout();
