@@ -1,4 +1,4 @@
-using TitlePanelControl = App.Panels.TitledPanel;
+using TitledPanel = App.Panels.TitledPanel;
 namespace Praticus.Stampa
 {
 	partial class CtrlOpzioniDisegno
@@ -17,7 +17,7 @@ namespace Praticus.Stampa
 		}
 
 
-		private TitlePanelControl pnlOpzioniDisegno;
+		private TitledPanel pnlOpzioniDisegno;
 		private System.ComponentModel.IContainer components = null;
 
 		#region Component Designer generated code
@@ -40,7 +40,7 @@ namespace Praticus.Stampa
 		private void InitializeComponent()
 		{
 			this.components = new System.ComponentModel.Container();
-			this.pnlOpzioniDisegno = new TitlePanelControl(this.components);
+			this.pnlOpzioniDisegno = new TitledPanel(this.components);
 			this.labelControl24 = new DevExpress.XtraEditors.LabelControl();
 			this.ceCentrato = new DevExpress.XtraEditors.CheckEdit();
 			this.labelControl6 = new DevExpress.XtraEditors.LabelControl();
