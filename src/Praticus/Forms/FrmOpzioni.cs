@@ -6,7 +6,7 @@ using Praticus.Resources;
 using System;
 using System.Windows.Forms;
 using TitledPanel = App.Panels.TitledPanel;
-using HeaderControlSmall = App.Forms.HeaderControl;
+using HeaderControl = App.Forms.HeaderControl;
 
 namespace Praticus.Forms
 {
@@ -30,7 +30,7 @@ namespace Praticus.Forms
         private DevExpress.XtraEditors.PanelControl pnlDatiBackup;
         private DevExpress.XtraEditors.SpinEdit seNumeroUltimoProtocollo;
         private DevExpress.XtraEditors.LabelControl labelControl3;
-        private HeaderControlSmall ctrlHeader;
+        private HeaderControl ctrlHeader;
         private DevExpress.XtraEditors.SpinEdit seMaxNumeroSimboliRecenti;
         private DevExpress.XtraEditors.LabelControl lblNumeroSimboliRecenti;
         private DevExpress.XtraEditors.PanelControl pnlBottom;
@@ -96,7 +96,7 @@ namespace Praticus.Forms
             this.seNumeroUltimoProtocollo = new DevExpress.XtraEditors.SpinEdit();
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
-            this.ctrlHeader = new HeaderControlSmall();
+            this.ctrlHeader = new HeaderControl();
             this.pnlBottom = new DevExpress.XtraEditors.PanelControl();
             ((System.ComponentModel.ISupportInitialize)(this.pnlBackup)).BeginInit();
             this.pnlBackup.SuspendLayout();
