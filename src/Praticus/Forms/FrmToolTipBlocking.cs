@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using SolrozoForm = DevExpress.XtraEditors.XtraForm;
+using XtraForm = DevExpress.XtraEditors.XtraForm;
 
 namespace Praticus.Forms
 {
@@ -8,7 +8,7 @@ namespace Praticus.Forms
     /// Borderless warning pop-up. Enter and Escape both map to the close button, so every way of
     /// dismissing it returns OK.
     /// </summary>
-    public class FrmToolTipBlocking : SolrozoForm
+    public class FrmToolTipBlocking : XtraForm
     {
         private bool ShowIcon;
         private bool ShowInTaskbar;
