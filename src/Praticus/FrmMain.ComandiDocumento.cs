@@ -36,7 +36,7 @@ using Praticus.Converter2011;
 using Praticus.Archivi.Common;
 
 // using Comandi = Praticus.Resources.ResourceNames.Toolbars; (not used here; no such class in the program)
-using ErrorLanguage = Praticus.Language.Error;
+using Error = Praticus.Language.Error;
 using ResInfoMessages = Praticus.Language.ResInfoMessages;
 using static Praticus.Global.ApplicationData;
 using Solrozo.GestoreLicenze.Common;
@@ -246,7 +246,7 @@ namespace Praticus
             // its original path.
             if (filePath.Equals(string.Empty))
             {
-                Alert.Show(ErrorLanguage.EFileNonEsiste);
+                Alert.Show(Error.EFileNonEsiste);
                 ApplicationData.RecentFilesManager.RemoveFile(recentFile.FilePath);
                 return;
             }
@@ -265,7 +265,7 @@ namespace Praticus
             // An empty escaped folder is reported and dropped from the recent folders.
             if (folderPath.Equals(string.Empty))
             {
-                Alert.Show(ErrorLanguage.EFolderNonEsiste);
+                Alert.Show(Error.EFolderNonEsiste);
                 ApplicationData.RecentFoldersManager.RemoveFolder(recentFolder.FolderPath);
                 return;
             }
