@@ -17,7 +17,7 @@ using VectorDraw.Actions;
 using VectorDraw.Professional.PropertyObjects;
 using VectorDraw.Professional.vdPrimaries;
 using VectorDraw.Serialize;
-using CtrlHardwareInfo = App.Forms.HardwareInfoControl;
+using HardwareInfoControl = App.Forms.HardwareInfoControl;
 using TitledPanel = App.Panels.TitledPanel;
 using StyleLabel = A.StandardLabelStyleController;
 using ResIconDico = Praticus.Resources.ResIconDico;
@@ -122,7 +122,7 @@ namespace Praticus
 		private DevExpress.XtraEditors.SimpleButton btnNuovoImpiantoVuoto;
 		private DevExpress.XtraEditors.PanelControl pnlInfoSistema;
 		protected DevExpress.XtraEditors.LabelControl lblInfoSistema;
-		private CtrlHardwareInfo ctrlHardwareInfo;
+		private HardwareInfoControl ctrlHardwareInfo;
 		private DevExpress.XtraEditors.PanelControl pnlApri;
 		protected DevExpress.XtraEditors.LabelControl lblApri;
 		private DevExpress.XtraBars.Ribbon.RibbonPage rpFinestra;
