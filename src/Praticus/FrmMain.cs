@@ -19,7 +19,7 @@ using VectorDraw.Professional.vdPrimaries;
 using VectorDraw.Serialize;
 using HardwareInfoControl = App.Forms.HardwareInfoControl;
 using TitledPanel = App.Panels.TitledPanel;
-using StyleLabel = A.StandardLabelStyleController;
+using StandardLabelStyleController = A.StandardLabelStyleController;
 using ResIconDico = Praticus.Resources.ResIconDico;
 
 namespace Praticus
@@ -214,7 +214,7 @@ namespace Praticus
 		private DevExpress.XtraBars.BarButtonItem tbArchivioImprese;
 		private DevExpress.XtraBars.BarButtonItem bbAggiornaRTF;
 		private CtrlHomeRightCEI ctrlHomeRightCEI;
-		private StyleLabel styleLabelStandard;
+		private StandardLabelStyleController styleLabelStandard;
 		private DevExpress.XtraEditors.LabelControl lblLicenzaId;
 		private DevExpress.XtraEditors.SimpleButton btnNuovoImpiantoVideoSorveglianza;
 		private DevExpress.XtraBars.BarButtonItem tbAggiungiImpiantoVideoSorveglianza;
