@@ -1,6 +1,6 @@
 using TitledPanel = App.Panels.TitledPanel;
-using StyleEditStandard = A.StandardEditStyleController;
-using StyleLabelStandard = A.StandardLabelStyleController;
+using StandardEditStyleController = A.StandardEditStyleController;
+using StandardLabelStyleController = A.StandardLabelStyleController;
 
 namespace Praticus.PrestazioniCEI648
 {
@@ -39,7 +39,7 @@ namespace Praticus.PrestazioniCEI648
             this.lblCorrentePotenzaProtezioni = new DevExpress.XtraEditors.LabelControl();
             this.cmbLivelloProgetto = new DevExpress.XtraEditors.ImageComboBoxEdit();
             this.imageListLivelli = new System.Windows.Forms.ImageList(this.components);
-            this.styleEditStandard1 = new StyleEditStandard();
+            this.styleEditStandard1 = new StandardEditStyleController();
             this.btnCalcola = new DevExpress.XtraEditors.SimpleButton();
             this.treeList1 = new DevExpress.XtraTreeList.TreeList();
             this.tcDescrizione = new DevExpress.XtraTreeList.Columns.TreeListColumn();
@@ -48,7 +48,7 @@ namespace Praticus.PrestazioniCEI648
             this.tcIsOk = new DevExpress.XtraTreeList.Columns.TreeListColumn();
             this.repIsOk = new DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox();
             this.imageListTreeList = new System.Windows.Forms.ImageList(this.components);
-            this.styleLabelStandard1 = new StyleLabelStandard();
+            this.styleLabelStandard1 = new StandardLabelStyleController();
             ((System.ComponentModel.ISupportInitialize)(this.pnlMain)).BeginInit();
             this.pnlMain.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pnlDettagliVerifiche)).BeginInit();
@@ -333,7 +333,7 @@ namespace Praticus.PrestazioniCEI648
         private DevExpress.XtraEditors.ImageComboBoxEdit cmbLivelloProgetto;
         private DevExpress.XtraEditors.LabelControl lblVerificaGlobale;
         private DevExpress.XtraEditors.SimpleButton btnCorreggi;
-        protected StyleEditStandard styleEditStandard1;
-        private StyleLabelStandard styleLabelStandard1;
+        protected StandardEditStyleController styleEditStandard1;
+        private StandardLabelStyleController styleLabelStandard1;
     }
 }
