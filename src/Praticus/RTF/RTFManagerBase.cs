@@ -13,7 +13,7 @@ namespace Praticus.RTF
     /// Base for case-file RTF builders; the constructor turns on both report-composition and
     /// A4-after-composition flags, so subclasses get them unless they clear them.
     /// </summary>
-    public class RTFManagerBase : ModuliRad
+    public class RTFManagerBase : Solrozo.Stampa.RTF.RTFManagerBase
     {
         #region Variabili di classe
         protected static HorizontalAlignment LEFT;
