@@ -1,5 +1,5 @@
 // Joins: the names 011's print code uses for 002's composer types and 004's editors.
-global using PrintingTable = Solrozo.Stampa.RTF.Table.PrintingTableBase;
+global using PrintingTableBase = Solrozo.Stampa.RTF.Table.PrintingTableBase;
 global using CtrlTextEditor = DocumentEditor.CtrlTextEditor;
 global using FrmProgress = App.Forms.ProgressForm;
 

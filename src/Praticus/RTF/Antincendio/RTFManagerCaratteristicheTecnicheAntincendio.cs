@@ -886,7 +886,7 @@ namespace Praticus.RTF.Antincendio
         /// </summary>
         private void ComponiTabellaRivelatoriCalore(StringBuilder buffer)
         {
-            PrintingTable printingTable = new()
+            PrintingTableBase printingTable = new()
             {
                 Caption = "Caratteristiche rivelatori di calore",
                 PrintingTableConfiguration = new()
@@ -1001,7 +1001,7 @@ namespace Praticus.RTF.Antincendio
         /// </summary>
         private void ComponiTabellaRivelatoriFumo(StringBuilder buffer)
         {
-            PrintingTable printingTable = new()
+            PrintingTableBase printingTable = new()
             {
                 Caption = "Caratteristiche rivelatori di fumo",
                 PrintingTableConfiguration = new()
