@@ -10,7 +10,7 @@ namespace Praticus.Biz
 	/// </summary>
 	internal sealed class ProgressManager
 	{
-		private static FrmProgress frm;
+		private static ProgressForm frm;
 
 		public ProgressManager()
 		{
@@ -21,7 +21,7 @@ namespace Praticus.Biz
 		{
 			// The form is created once and then hidden, not disposed, so later Starts reuse it.
 			if (frm == null)
-				frm = new FrmProgress();
+				frm = new ProgressForm();
 			frm.Icon = ResIconDico.applicazione;
 			// Each Start resets the bar to 0 before showing the window.
 			frm.SetProgress(0);

@@ -1,7 +1,7 @@
 // Joins: the names 011's print code uses for 002's composer types and 004's editors.
 global using PrintingTableBase = Solrozo.Stampa.RTF.Table.PrintingTableBase;
 global using CtrlTextEditor = DocumentEditor.CtrlTextEditor;
-global using FrmProgress = App.Forms.ProgressForm;
+global using ProgressForm = App.Forms.ProgressForm;
 
 namespace Praticus.RTF
 {

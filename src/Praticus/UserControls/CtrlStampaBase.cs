@@ -46,7 +46,7 @@ namespace Praticus.UserControls
         /// <summary>
         /// Progress form for PDF document creation.
         /// </summary>
-        private FrmProgress frmProgress = null;
+        private ProgressForm frmProgress = null;
 
         /// <summary>
         /// Whether to show or not the compose finalization message on creation of a document.
@@ -370,7 +370,7 @@ namespace Praticus.UserControls
                 // One progress form is reused across exports and only hidden, never disposed, at
                 // the end.
                 if (frmProgress == null)
-                    frmProgress = new FrmProgress();
+                    frmProgress = new ProgressForm();
                 frmProgress.Show();
             }
             else if (e.Action == Solrozo.Stampa.Events.ProgressAction.Continuing)
