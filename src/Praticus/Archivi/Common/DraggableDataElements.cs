@@ -1,5 +1,5 @@
-// Used by App.Archivi.SearchFormBase and CtrlMaterialiUtilizzati: the archive
-// elements dragged out of a grid, with the document they come from.
+// The archive elements dragged out of a grid (App.Archivi.SearchFormBase, CtrlMaterialiUtilizzati),
+// with the document they come from.
 using System.Collections;
 
 namespace Praticus.Archivi.Common
