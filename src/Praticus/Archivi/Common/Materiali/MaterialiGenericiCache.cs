@@ -1,4 +1,4 @@
-// Used by FiltroMaterialeGenericoDE: the generic materials shared by the searches.
+// The generic materials shared by the searches (FiltroMaterialeGenericoDE).
 using System.Collections.Generic;
 using Praticus.Common.DataElements;
 
