@@ -1,4 +1,4 @@
-// Used by FiltroMaterialeGenericoDE: a search of an archive's elements by Marca,
+// A search of an archive's elements by Marca,
 // Codice, Serie and Descrizione. A star in a value means "contains" (the stars removed), without it
 // the match is exact; both sides trimmed and lower-cased; an empty value adds no condition.
 using System;
