@@ -1,4 +1,4 @@
-// Used by DataElementViewer: the dialog showing an archive element's panel with
+// The dialog showing an archive element's panel with
 // OK/Annulla; OK validates and commits the panel; the panel's change notices are passed on.
 using System;
 using System.Windows.Forms;
