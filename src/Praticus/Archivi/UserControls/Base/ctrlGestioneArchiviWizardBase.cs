@@ -1,4 +1,4 @@
-// Base of the archive list control: 007's CtrlGestioneArchiviBase under the names the 011
+// Base of the archive list control: App.Archivi.CtrlGestioneArchiviBase under the names the
 // control uses, with the style controllers its designer assigns.
 using System;
 using System.Collections.Generic;
