@@ -1,6 +1,6 @@
-// The search of the generic materials of the manufacturer archives, used by FrmMain.3.cs (the
-// archive window) and CtrlMaterialiUtilizzati.cs (adding materials to a pratica), built on
-// 007's SearchFormBase. The combo chooses one archive or all of them, FiltroMaterialeGenericoDE
+// The search of the generic materials of the manufacturer archives, used by
+// FrmMain (the archive window) and CtrlMaterialiUtilizzati (adding materials to a pratica), on
+// SearchFormBase. The combo chooses one archive or all of them, FiltroMaterialeGenericoDE
 // finds the materials, a double click or Seleziona marks them and Selezionati gives them back; the
 // rows can also be dragged onto the materials used by a pratica.
 using System;
