@@ -1,5 +1,5 @@
-// Used by CtrlCercaMaterialeGenerico: a manufacturer archive (IArchivioProduttore)
-// seen as the document file and archive that 007's SearchFormBase searches. The program's archives
+// A manufacturer archive (IArchivioProduttore), in CtrlCercaMaterialeGenerico,
+// seen as the document file and archive that SearchFormBase searches. The program's archives
 // are Interno (read-only), the user's Utente, and "Tutti" (all archives) is Tutti.
 using System;
 using Archives;
