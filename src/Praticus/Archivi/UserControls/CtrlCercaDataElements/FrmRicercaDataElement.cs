@@ -1,5 +1,5 @@
-// Used by CtrlMaterialiUtilizzati.cs: the dialog that holds a search of archive
-// elements, on 012's FrmBaseDialogCtrl; OK validates the search control and closes.
+// The dialog that holds a search of archive
+// elements, on FrmBaseDialogCtrl; OK validates the search control and closes.
 using System.Windows.Forms;
 using App.Forms;
 
