@@ -1,4 +1,4 @@
-// Types the document (Documento) names that no file defines; written from their callers.
+// Types the document (Documento) names: its kind, its archive and the interfaces it carries.
 namespace Praticus.Biz
 {
     /// <summary>Kind of a document: a job, or one of the two archives opened as a document.</summary>
