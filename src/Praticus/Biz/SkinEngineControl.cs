@@ -1,4 +1,4 @@
-// The style controller the input factory gives its labels, written from its caller (InputFactory).
+// The style controller the input factory (InputFactory) gives its labels.
 namespace Praticus.Biz
 {
     public class SkinEngineControl : DevExpress.XtraEditors.StyleController
