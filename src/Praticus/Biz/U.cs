@@ -1,4 +1,4 @@
-// The message boxes the input events show, written from their callers (EventFactory).
+// The message boxes the input events (EventFactory) show.
 using System.Windows.Forms;
 using Praticus.Global;
 
