@@ -6,7 +6,7 @@ using Storage;
 namespace Praticus.Biz
 {
     /// <summary>
-    /// Base of RegistryManager, on 010's registry settings: the user's data and the general
+    /// Base of RegistryManager, on RegistrySettingsBase: the user's data and the general
     /// parameters under the version key, and single values or objects under a given key. The keys
     /// are static and follow the program's identity, so profiles are read and written without an
     /// instance.
