@@ -4,7 +4,7 @@ using Storage;
 namespace Praticus.Biz
 {
     /// <summary>
-    /// Base of VersionManager, on 012's FileVersionChecker: the steps of the check before opening a
+    /// Base of VersionManager, on FileVersionChecker: the steps of the check before opening a
     /// project file, under the names VersionManager uses. Utility is the flag that stays true while
     /// every step passes.
     /// </summary>
