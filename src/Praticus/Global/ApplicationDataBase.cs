@@ -1,6 +1,6 @@
 namespace Praticus.Global
 {
-    /// <summary>Base of ApplicationData: 010's application settings, with the general parameters as the derived class names them.</summary>
+    /// <summary>Base of ApplicationData: the application settings (Storage.ApplicationSettings), with the general parameters as the derived class names them.</summary>
     public class ApplicationDataBase : Storage.ApplicationSettings
     {
         protected Storage.AppSettings parametriGenerali
