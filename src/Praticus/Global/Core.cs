@@ -16,7 +16,7 @@ namespace Praticus.Global
         public static readonly Licenza License = new Licenza();
         public static readonly Solrozo.GestoreLicenze.LicenseWeb LicenseWeb = new Solrozo.GestoreLicenze.LicenseWeb(() => License.Manager);
 
-        /// <summary>The program's identity, on 010's ApplicationInfo.</summary>
+        /// <summary>The program's identity, on Storage.ApplicationInfo.</summary>
         public sealed class InfoApplicazione : Storage.ApplicationInfo
         {
             public InfoApplicazione()
