@@ -1,4 +1,4 @@
-// Used by CtrlMaterialeGenerico: the base of the archive element edit panels and
+// The base of the archive element edit panels (CtrlMaterialeGenerico) and
 // the change notice they raise.
 using System;
 using Praticus.Event;
