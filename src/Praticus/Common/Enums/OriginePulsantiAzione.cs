@@ -1,5 +1,5 @@
-// Used by FrmMain.3.cs and CtrlCercaMaterialeGenerico.SetData: where the actions on
-// a searched archive come from.
+// Where the actions on
+// a searched archive come from (FrmMain, CtrlCercaMaterialeGenerico.SetData).
 namespace Praticus.Common.Enums
 {
     public enum OriginePulsantiAzione
