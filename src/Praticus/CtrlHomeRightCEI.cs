@@ -1,4 +1,4 @@
-// The news side panel of the start page, written from FrmMain's calls: it shows the web page at
+// The news side panel of the start page: it shows the web page at
 // the address it is given.
 using System.Windows.Forms;
 
