@@ -1,5 +1,5 @@
-// The form bases and the error message call of the symbol library dialogs, written from
-// their callers: forms with the style controllers their designers assign.
+// The form bases and the error message call of the symbol library dialogs:
+// forms with the style controllers their designers assign.
 using App.Forms;
 using DevExpress.XtraEditors;
 
