@@ -1,4 +1,4 @@
-// The file dialogs of the main window, written from FrmMain's call.
+// The file dialogs of the main window.
 using System.Windows.Forms;
 using static Praticus.Global.Core;
 
