@@ -1,4 +1,4 @@
-// The MDI window of an open manufacturer archive, opened by FrmMain.3.cs.
+// The MDI window of an open manufacturer archive, opened by FrmMain.
 using System.Windows.Forms;
 using Praticus.Archivi.Common;
 
