@@ -1,4 +1,4 @@
-// The program's help, bound to the main window at start-up; written from Program.Main's call.
+// The program's help, bound to the main window at start-up by Program.Main.
 using System.Windows.Forms;
 
 namespace Praticus.Global
