@@ -1,4 +1,4 @@
-// The error box Program.Main shows when the program stops, written from its call.
+// The error box Program.Main shows when the program stops.
 using System.Windows.Forms;
 
 namespace Praticus.Global
