@@ -1,4 +1,4 @@
-// The program's error message box, written from its callers.
+// The program's error message box.
 using System.Windows.Forms;
 
 namespace Praticus.Global
