@@ -1,4 +1,4 @@
-// The program's zip container helper, written from its callers: reads the entries of a
+// The program's zip container helper: reads the entries of a
 // container and packs a working folder back into one.
 using System.IO;
 using System.IO.Compression;
