@@ -1,4 +1,4 @@
-// The program's zip and SFS container library, written from DocManager's calls on 010's
+// The program's zip and SFS container library DocManager uses, on
 // ZipArchiveHelper (zip files) and SolFsStorageAdapter (SFS containers).
 using System.IO;
 using Storage;
