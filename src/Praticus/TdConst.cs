@@ -1,5 +1,5 @@
-// The document kinds the start page and the ribbon put in their buttons' Tag, written from
-// FrmMain's calls; the click handlers read the Tag back as the kind of installation
+// The document kinds the start page and the ribbon put in their buttons' Tag;
+// the click handlers read the Tag back as the kind of installation
 // (TipoCertificazione), so each kind stands for one.
 using Praticus.Common.Enums;
 
