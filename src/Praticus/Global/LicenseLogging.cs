@@ -1,4 +1,4 @@
-// The start-up error log Program.Main writes to, written from its calls.
+// The start-up error log Program.Main writes to.
 using System;
 
 namespace Praticus.Global
