@@ -11,7 +11,7 @@ namespace App.Forms
     public class BaseForm : DevExpress.XtraEditors.XtraForm
     {
         private System.ComponentModel.IContainer components = null;
-        protected BaseStyleController BaseStyle;
+        protected StandardLabelStyleController BaseStyle;
         protected SpecialEditStyle SpecialEditStyleController;
         protected DisabledStyleController DisabledStyle;
         protected SummaryEditStyle SummaryEditStyleController;
@@ -62,7 +62,7 @@ namespace App.Forms
         private void InitializeComponent()
         {
             var resources = new System.ComponentModel.ComponentResourceManager(typeof(BaseForm));
-            BaseStyle = new BaseStyleController();
+            BaseStyle = new StandardLabelStyleController();
             SpecialEditStyleController = new SpecialEditStyle();
             DisabledStyle = new DisabledStyleController();
             SummaryEditStyleController = new SummaryEditStyle();

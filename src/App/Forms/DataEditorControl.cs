@@ -125,7 +125,7 @@ namespace App.Forms
 
         protected HeaderStyle TitleStyles;
         protected NoteStyle SubtitleStyles;
-        protected BaseStyleController NoteStyles;
+        protected StandardLabelStyleController NoteStyles;
         protected SpecialEditStyle SpecialEditStyles;
         protected SummaryEditStyle SummaryEditStyles;
         protected DisabledStyleController DisabledEditStyles;
@@ -141,7 +141,7 @@ namespace App.Forms
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(DataEditorControl));
             this.TitleStyles = new HeaderStyle();
             this.SubtitleStyles = new NoteStyle();
-            this.NoteStyles = new BaseStyleController();
+            this.NoteStyles = new StandardLabelStyleController();
             this.SpecialEditStyles = new SpecialEditStyle();
             this.SummaryEditStyles = new SummaryEditStyle();
             this.DisabledEditStyles = new DisabledStyleController();

@@ -1,7 +1,7 @@
 // 012's names for classes of other parts, joined here once for every file of the assembly: the style
 // controllers of 005 (A.*, App.Panels; PlainStyleController is 012's own), the home screen images and
 // texts of 011 (Praticus.ResHomeRight), and 010's licence menu, application info, settings and window state.
-global using BaseStyleController = A.StandardLabelStyleController;
+global using StandardLabelStyleController = A.StandardLabelStyleController;
 global using ForeColorStyle = A.StandardLabelStyleController;
 global using SpecialEditStyle = A.SpecialEditStyleController;
 global using DisabledStyleController = A.StandardEditStyleController;

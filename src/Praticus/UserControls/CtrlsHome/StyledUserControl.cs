@@ -6,7 +6,7 @@ namespace Praticus.UserControls.CtrlsHome
     {
         protected HeaderStyle styleControllerHeader => TitleStyles;
         protected NoteStyle styleControllerLabel => SubtitleStyles;
-        protected BaseStyleController styleControllerLabelGray => NoteStyles;
+        protected StandardLabelStyleController styleControllerLabelGray => NoteStyles;
         protected SpecialEditStyle styleControllerEditBold => SpecialEditStyles;
         protected SummaryEditStyle styleControllerEditRequired => SummaryEditStyles;
         protected DisabledStyleController styleControllerEdit => DisabledEditStyles;
