@@ -15,7 +15,7 @@ namespace App.Forms
         protected SpecialEditStyle SpecialEditStyleController;
         protected DisabledStyleController DisabledStyle;
         protected SummaryEditStyle SummaryEditStyleController;
-        protected ForeColorStyle ForeColorStyleController;
+        protected StandardLabelStyleController ForeColorStyleController;
         protected HeaderStyle HeaderStyleController;
         protected NoteStyle NoteStyleController;
         protected ErrorStyle ErrorStyleController;
@@ -66,7 +66,7 @@ namespace App.Forms
             SpecialEditStyleController = new SpecialEditStyle();
             DisabledStyle = new DisabledStyleController();
             SummaryEditStyleController = new SummaryEditStyle();
-            ForeColorStyleController = new ForeColorStyle();
+            ForeColorStyleController = new StandardLabelStyleController();
             HeaderStyleController = new HeaderStyle();
             NoteStyleController = new NoteStyle();
             ErrorStyleController = new ErrorStyle();

@@ -131,7 +131,7 @@ namespace App.Forms
         protected DisabledStyleController DisabledEditStyles;
         protected ErrorStyle HighlightStyles;
         protected SpecialLabelStyle LabelSpecialStyles;
-        protected ForeColorStyle HintStyles;
+        protected StandardLabelStyleController HintStyles;
         protected LinkStyle LinkStyles;
         protected PlainStyleController AuxiliaryStyles;
 
@@ -147,7 +147,7 @@ namespace App.Forms
             this.DisabledEditStyles = new DisabledStyleController();
             this.HighlightStyles = new ErrorStyle();
             this.LabelSpecialStyles = new SpecialLabelStyle();
-            this.HintStyles = new ForeColorStyle();
+            this.HintStyles = new StandardLabelStyleController();
             this.LinkStyles = new LinkStyle();
             this.AuxiliaryStyles = new PlainStyleController();
             ((System.ComponentModel.ISupportInitialize)(this.TitleStyles)).BeginInit();

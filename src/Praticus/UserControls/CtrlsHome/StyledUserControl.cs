@@ -12,7 +12,7 @@ namespace Praticus.UserControls.CtrlsHome
         protected DisabledStyleController styleControllerEdit => DisabledEditStyles;
         protected ErrorStyle styleControllerHighlight => HighlightStyles;
         protected SpecialLabelStyle styleControllerEditBoldGray => LabelSpecialStyles;
-        protected ForeColorStyle styleControllerInfo => HintStyles;
+        protected StandardLabelStyleController styleControllerInfo => HintStyles;
         protected LinkStyle styleControllerLink => LinkStyles;
         protected App.Forms.PlainStyleController styleControllerProvider => AuxiliaryStyles;
     }
