@@ -12,7 +12,7 @@ namespace App.Forms
     {
         private System.ComponentModel.IContainer components = null;
         protected StandardLabelStyleController BaseStyle;
-        protected SpecialEditStyle SpecialEditStyleController;
+        protected SpecialEditStyleController SpecialEditStyleController;
         protected DisabledStyleController DisabledStyle;
         protected SummaryEditStyle SummaryEditStyleController;
         protected StandardLabelStyleController ForeColorStyleController;
@@ -63,7 +63,7 @@ namespace App.Forms
         {
             var resources = new System.ComponentModel.ComponentResourceManager(typeof(BaseForm));
             BaseStyle = new StandardLabelStyleController();
-            SpecialEditStyleController = new SpecialEditStyle();
+            SpecialEditStyleController = new SpecialEditStyleController();
             DisabledStyle = new DisabledStyleController();
             SummaryEditStyleController = new SummaryEditStyle();
             ForeColorStyleController = new StandardLabelStyleController();

@@ -126,7 +126,7 @@ namespace App.Forms
         protected HeaderStyle TitleStyles;
         protected NoteStyle SubtitleStyles;
         protected StandardLabelStyleController NoteStyles;
-        protected SpecialEditStyle SpecialEditStyles;
+        protected SpecialEditStyleController SpecialEditStyles;
         protected SummaryEditStyle SummaryEditStyles;
         protected DisabledStyleController DisabledEditStyles;
         protected ErrorStyle HighlightStyles;
@@ -142,7 +142,7 @@ namespace App.Forms
             this.TitleStyles = new HeaderStyle();
             this.SubtitleStyles = new NoteStyle();
             this.NoteStyles = new StandardLabelStyleController();
-            this.SpecialEditStyles = new SpecialEditStyle();
+            this.SpecialEditStyles = new SpecialEditStyleController();
             this.SummaryEditStyles = new SummaryEditStyle();
             this.DisabledEditStyles = new DisabledStyleController();
             this.HighlightStyles = new ErrorStyle();

@@ -2,7 +2,7 @@
 // controllers of 005 (A.*, App.Panels; PlainStyleController is 012's own), the home screen images and
 // texts of 011 (Praticus.ResHomeRight), and 010's licence menu, application info, settings and window state.
 global using StandardLabelStyleController = A.StandardLabelStyleController;
-global using SpecialEditStyle = A.SpecialEditStyleController;
+global using SpecialEditStyleController = A.SpecialEditStyleController;
 global using DisabledStyleController = A.StandardEditStyleController;
 global using SummaryEditStyle = A.SummaryEditStyleController;
 global using HeaderStyle = App.Panels.TableHeaderStyle;

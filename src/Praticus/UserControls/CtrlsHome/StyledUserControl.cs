@@ -7,7 +7,7 @@ namespace Praticus.UserControls.CtrlsHome
         protected HeaderStyle styleControllerHeader => TitleStyles;
         protected NoteStyle styleControllerLabel => SubtitleStyles;
         protected StandardLabelStyleController styleControllerLabelGray => NoteStyles;
-        protected SpecialEditStyle styleControllerEditBold => SpecialEditStyles;
+        protected SpecialEditStyleController styleControllerEditBold => SpecialEditStyles;
         protected SummaryEditStyle styleControllerEditRequired => SummaryEditStyles;
         protected DisabledStyleController styleControllerEdit => DisabledEditStyles;
         protected ErrorStyle styleControllerHighlight => HighlightStyles;
