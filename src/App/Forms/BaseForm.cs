@@ -13,7 +13,7 @@ namespace App.Forms
         private System.ComponentModel.IContainer components = null;
         protected StandardLabelStyleController BaseStyle;
         protected SpecialEditStyleController SpecialEditStyleController;
-        protected DisabledStyleController DisabledStyle;
+        protected StandardEditStyleController DisabledStyle;
         protected SummaryEditStyle SummaryEditStyleController;
         protected StandardLabelStyleController ForeColorStyleController;
         protected HeaderStyle HeaderStyleController;
@@ -64,7 +64,7 @@ namespace App.Forms
             var resources = new System.ComponentModel.ComponentResourceManager(typeof(BaseForm));
             BaseStyle = new StandardLabelStyleController();
             SpecialEditStyleController = new SpecialEditStyleController();
-            DisabledStyle = new DisabledStyleController();
+            DisabledStyle = new StandardEditStyleController();
             SummaryEditStyleController = new SummaryEditStyle();
             ForeColorStyleController = new StandardLabelStyleController();
             HeaderStyleController = new HeaderStyle();

@@ -128,7 +128,7 @@ namespace App.Forms
         protected StandardLabelStyleController NoteStyles;
         protected SpecialEditStyleController SpecialEditStyles;
         protected SummaryEditStyle SummaryEditStyles;
-        protected DisabledStyleController DisabledEditStyles;
+        protected StandardEditStyleController DisabledEditStyles;
         protected ErrorStyle HighlightStyles;
         protected SpecialLabelStyle LabelSpecialStyles;
         protected StandardLabelStyleController HintStyles;
@@ -144,7 +144,7 @@ namespace App.Forms
             this.NoteStyles = new StandardLabelStyleController();
             this.SpecialEditStyles = new SpecialEditStyleController();
             this.SummaryEditStyles = new SummaryEditStyle();
-            this.DisabledEditStyles = new DisabledStyleController();
+            this.DisabledEditStyles = new StandardEditStyleController();
             this.HighlightStyles = new ErrorStyle();
             this.LabelSpecialStyles = new SpecialLabelStyle();
             this.HintStyles = new StandardLabelStyleController();

@@ -3,7 +3,7 @@
 // texts of 011 (Praticus.ResHomeRight), and 010's licence menu, application info, settings and window state.
 global using StandardLabelStyleController = A.StandardLabelStyleController;
 global using SpecialEditStyleController = A.SpecialEditStyleController;
-global using DisabledStyleController = A.StandardEditStyleController;
+global using StandardEditStyleController = A.StandardEditStyleController;
 global using SummaryEditStyle = A.SummaryEditStyleController;
 global using HeaderStyle = App.Panels.TableHeaderStyle;
 global using NoteStyle = A.SummaryLabelStyleController;

@@ -9,7 +9,7 @@ namespace Praticus.UserControls.CtrlsHome
         protected StandardLabelStyleController styleControllerLabelGray => NoteStyles;
         protected SpecialEditStyleController styleControllerEditBold => SpecialEditStyles;
         protected SummaryEditStyle styleControllerEditRequired => SummaryEditStyles;
-        protected DisabledStyleController styleControllerEdit => DisabledEditStyles;
+        protected StandardEditStyleController styleControllerEdit => DisabledEditStyles;
         protected ErrorStyle styleControllerHighlight => HighlightStyles;
         protected SpecialLabelStyle styleControllerEditBoldGray => LabelSpecialStyles;
         protected StandardLabelStyleController styleControllerInfo => HintStyles;
