@@ -14,7 +14,7 @@ namespace App.Forms
         protected StandardLabelStyleController BaseStyle;
         protected SpecialEditStyleController SpecialEditStyleController;
         protected StandardEditStyleController DisabledStyle;
-        protected SummaryEditStyle SummaryEditStyleController;
+        protected SummaryEditStyleController SummaryEditStyleController;
         protected StandardLabelStyleController ForeColorStyleController;
         protected HeaderStyle HeaderStyleController;
         protected NoteStyle NoteStyleController;
@@ -65,7 +65,7 @@ namespace App.Forms
             BaseStyle = new StandardLabelStyleController();
             SpecialEditStyleController = new SpecialEditStyleController();
             DisabledStyle = new StandardEditStyleController();
-            SummaryEditStyleController = new SummaryEditStyle();
+            SummaryEditStyleController = new SummaryEditStyleController();
             ForeColorStyleController = new StandardLabelStyleController();
             HeaderStyleController = new HeaderStyle();
             NoteStyleController = new NoteStyle();

@@ -127,7 +127,7 @@ namespace App.Forms
         protected NoteStyle SubtitleStyles;
         protected StandardLabelStyleController NoteStyles;
         protected SpecialEditStyleController SpecialEditStyles;
-        protected SummaryEditStyle SummaryEditStyles;
+        protected SummaryEditStyleController SummaryEditStyles;
         protected StandardEditStyleController DisabledEditStyles;
         protected ErrorStyle HighlightStyles;
         protected SpecialLabelStyle LabelSpecialStyles;
@@ -143,7 +143,7 @@ namespace App.Forms
             this.SubtitleStyles = new NoteStyle();
             this.NoteStyles = new StandardLabelStyleController();
             this.SpecialEditStyles = new SpecialEditStyleController();
-            this.SummaryEditStyles = new SummaryEditStyle();
+            this.SummaryEditStyles = new SummaryEditStyleController();
             this.DisabledEditStyles = new StandardEditStyleController();
             this.HighlightStyles = new ErrorStyle();
             this.LabelSpecialStyles = new SpecialLabelStyle();

@@ -4,7 +4,7 @@
 global using StandardLabelStyleController = A.StandardLabelStyleController;
 global using SpecialEditStyleController = A.SpecialEditStyleController;
 global using StandardEditStyleController = A.StandardEditStyleController;
-global using SummaryEditStyle = A.SummaryEditStyleController;
+global using SummaryEditStyleController = A.SummaryEditStyleController;
 global using HeaderStyle = App.Panels.TableHeaderStyle;
 global using NoteStyle = A.SummaryLabelStyleController;
 global using ErrorStyle = A.WarningLabelStyleController;

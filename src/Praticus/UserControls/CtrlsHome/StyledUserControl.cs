@@ -8,7 +8,7 @@ namespace Praticus.UserControls.CtrlsHome
         protected NoteStyle styleControllerLabel => SubtitleStyles;
         protected StandardLabelStyleController styleControllerLabelGray => NoteStyles;
         protected SpecialEditStyleController styleControllerEditBold => SpecialEditStyles;
-        protected SummaryEditStyle styleControllerEditRequired => SummaryEditStyles;
+        protected SummaryEditStyleController styleControllerEditRequired => SummaryEditStyles;
         protected StandardEditStyleController styleControllerEdit => DisabledEditStyles;
         protected ErrorStyle styleControllerHighlight => HighlightStyles;
         protected SpecialLabelStyle styleControllerEditBoldGray => LabelSpecialStyles;
