@@ -16,7 +16,7 @@ namespace App.Forms
         protected StandardEditStyleController DisabledStyle;
         protected SummaryEditStyleController SummaryEditStyleController;
         protected StandardLabelStyleController ForeColorStyleController;
-        protected HeaderStyle HeaderStyleController;
+        protected TableHeaderStyle HeaderStyleController;
         protected NoteStyle NoteStyleController;
         protected ErrorStyle ErrorStyleController;
         protected LinkStyle LinkStyleController;
@@ -67,7 +67,7 @@ namespace App.Forms
             DisabledStyle = new StandardEditStyleController();
             SummaryEditStyleController = new SummaryEditStyleController();
             ForeColorStyleController = new StandardLabelStyleController();
-            HeaderStyleController = new HeaderStyle();
+            HeaderStyleController = new TableHeaderStyle();
             NoteStyleController = new NoteStyle();
             ErrorStyleController = new ErrorStyle();
             LinkStyleController = new LinkStyle();

@@ -123,7 +123,7 @@ namespace App.Forms
 
         private System.ComponentModel.IContainer components;
 
-        protected HeaderStyle TitleStyles;
+        protected TableHeaderStyle TitleStyles;
         protected NoteStyle SubtitleStyles;
         protected StandardLabelStyleController NoteStyles;
         protected SpecialEditStyleController SpecialEditStyles;
@@ -139,7 +139,7 @@ namespace App.Forms
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(DataEditorControl));
-            this.TitleStyles = new HeaderStyle();
+            this.TitleStyles = new TableHeaderStyle();
             this.SubtitleStyles = new NoteStyle();
             this.NoteStyles = new StandardLabelStyleController();
             this.SpecialEditStyles = new SpecialEditStyleController();

@@ -4,7 +4,7 @@ namespace Praticus.UserControls.CtrlsHome
 {
     public class StyledUserControl : App.Forms.DataEditorControl
     {
-        protected HeaderStyle styleControllerHeader => TitleStyles;
+        protected TableHeaderStyle styleControllerHeader => TitleStyles;
         protected NoteStyle styleControllerLabel => SubtitleStyles;
         protected StandardLabelStyleController styleControllerLabelGray => NoteStyles;
         protected SpecialEditStyleController styleControllerEditBold => SpecialEditStyles;
