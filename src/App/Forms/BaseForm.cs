@@ -17,7 +17,7 @@ namespace App.Forms
         protected SummaryEditStyleController SummaryEditStyleController;
         protected StandardLabelStyleController ForeColorStyleController;
         protected TableHeaderStyle HeaderStyleController;
-        protected NoteStyle NoteStyleController;
+        protected SummaryLabelStyleController NoteStyleController;
         protected ErrorStyle ErrorStyleController;
         protected LinkStyle LinkStyleController;
         protected SpecialLabelStyle SpecialLabelStyleController;
@@ -68,7 +68,7 @@ namespace App.Forms
             SummaryEditStyleController = new SummaryEditStyleController();
             ForeColorStyleController = new StandardLabelStyleController();
             HeaderStyleController = new TableHeaderStyle();
-            NoteStyleController = new NoteStyle();
+            NoteStyleController = new SummaryLabelStyleController();
             ErrorStyleController = new ErrorStyle();
             LinkStyleController = new LinkStyle();
             SpecialLabelStyleController = new SpecialLabelStyle();

@@ -124,7 +124,7 @@ namespace App.Forms
         private System.ComponentModel.IContainer components;
 
         protected TableHeaderStyle TitleStyles;
-        protected NoteStyle SubtitleStyles;
+        protected SummaryLabelStyleController SubtitleStyles;
         protected StandardLabelStyleController NoteStyles;
         protected SpecialEditStyleController SpecialEditStyles;
         protected SummaryEditStyleController SummaryEditStyles;
@@ -140,7 +140,7 @@ namespace App.Forms
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(DataEditorControl));
             this.TitleStyles = new TableHeaderStyle();
-            this.SubtitleStyles = new NoteStyle();
+            this.SubtitleStyles = new SummaryLabelStyleController();
             this.NoteStyles = new StandardLabelStyleController();
             this.SpecialEditStyles = new SpecialEditStyleController();
             this.SummaryEditStyles = new SummaryEditStyleController();

@@ -5,7 +5,7 @@ namespace Praticus.UserControls.CtrlsHome
     public class StyledUserControl : App.Forms.DataEditorControl
     {
         protected TableHeaderStyle styleControllerHeader => TitleStyles;
-        protected NoteStyle styleControllerLabel => SubtitleStyles;
+        protected SummaryLabelStyleController styleControllerLabel => SubtitleStyles;
         protected StandardLabelStyleController styleControllerLabelGray => NoteStyles;
         protected SpecialEditStyleController styleControllerEditBold => SpecialEditStyles;
         protected SummaryEditStyleController styleControllerEditRequired => SummaryEditStyles;
