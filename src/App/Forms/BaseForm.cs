@@ -18,7 +18,7 @@ namespace App.Forms
         protected StandardLabelStyleController ForeColorStyleController;
         protected TableHeaderStyle HeaderStyleController;
         protected SummaryLabelStyleController NoteStyleController;
-        protected ErrorStyle ErrorStyleController;
+        protected WarningLabelStyleController ErrorStyleController;
         protected LinkStyle LinkStyleController;
         protected SpecialLabelStyle SpecialLabelStyleController;
         protected PlainStyleController PlainStyleController;
@@ -69,7 +69,7 @@ namespace App.Forms
             ForeColorStyleController = new StandardLabelStyleController();
             HeaderStyleController = new TableHeaderStyle();
             NoteStyleController = new SummaryLabelStyleController();
-            ErrorStyleController = new ErrorStyle();
+            ErrorStyleController = new WarningLabelStyleController();
             LinkStyleController = new LinkStyle();
             SpecialLabelStyleController = new SpecialLabelStyle();
             PlainStyleController = new PlainStyleController();

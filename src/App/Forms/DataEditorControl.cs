@@ -129,7 +129,7 @@ namespace App.Forms
         protected SpecialEditStyleController SpecialEditStyles;
         protected SummaryEditStyleController SummaryEditStyles;
         protected StandardEditStyleController DisabledEditStyles;
-        protected ErrorStyle HighlightStyles;
+        protected WarningLabelStyleController HighlightStyles;
         protected SpecialLabelStyle LabelSpecialStyles;
         protected StandardLabelStyleController HintStyles;
         protected LinkStyle LinkStyles;
@@ -145,7 +145,7 @@ namespace App.Forms
             this.SpecialEditStyles = new SpecialEditStyleController();
             this.SummaryEditStyles = new SummaryEditStyleController();
             this.DisabledEditStyles = new StandardEditStyleController();
-            this.HighlightStyles = new ErrorStyle();
+            this.HighlightStyles = new WarningLabelStyleController();
             this.LabelSpecialStyles = new SpecialLabelStyle();
             this.HintStyles = new StandardLabelStyleController();
             this.LinkStyles = new LinkStyle();

@@ -10,7 +10,7 @@ namespace Praticus.UserControls.CtrlsHome
         protected SpecialEditStyleController styleControllerEditBold => SpecialEditStyles;
         protected SummaryEditStyleController styleControllerEditRequired => SummaryEditStyles;
         protected StandardEditStyleController styleControllerEdit => DisabledEditStyles;
-        protected ErrorStyle styleControllerHighlight => HighlightStyles;
+        protected WarningLabelStyleController styleControllerHighlight => HighlightStyles;
         protected SpecialLabelStyle styleControllerEditBoldGray => LabelSpecialStyles;
         protected StandardLabelStyleController styleControllerInfo => HintStyles;
         protected LinkStyle styleControllerLink => LinkStyles;
