@@ -19,7 +19,7 @@ namespace App.Forms
         protected TableHeaderStyle HeaderStyleController;
         protected SummaryLabelStyleController NoteStyleController;
         protected WarningLabelStyleController ErrorStyleController;
-        protected LinkStyle LinkStyleController;
+        protected NoticeLabelStyleController LinkStyleController;
         protected SpecialLabelStyle SpecialLabelStyleController;
         protected PlainStyleController PlainStyleController;
         protected string HelpFilePath = string.Empty;
@@ -70,7 +70,7 @@ namespace App.Forms
             HeaderStyleController = new TableHeaderStyle();
             NoteStyleController = new SummaryLabelStyleController();
             ErrorStyleController = new WarningLabelStyleController();
-            LinkStyleController = new LinkStyle();
+            LinkStyleController = new NoticeLabelStyleController();
             SpecialLabelStyleController = new SpecialLabelStyle();
             PlainStyleController = new PlainStyleController();
             ((System.ComponentModel.ISupportInitialize)(BaseStyle)).BeginInit();

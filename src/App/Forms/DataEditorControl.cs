@@ -132,7 +132,7 @@ namespace App.Forms
         protected WarningLabelStyleController HighlightStyles;
         protected SpecialLabelStyle LabelSpecialStyles;
         protected StandardLabelStyleController HintStyles;
-        protected LinkStyle LinkStyles;
+        protected NoticeLabelStyleController LinkStyles;
         protected PlainStyleController AuxiliaryStyles;
 
         #region Code region Initialization
@@ -148,7 +148,7 @@ namespace App.Forms
             this.HighlightStyles = new WarningLabelStyleController();
             this.LabelSpecialStyles = new SpecialLabelStyle();
             this.HintStyles = new StandardLabelStyleController();
-            this.LinkStyles = new LinkStyle();
+            this.LinkStyles = new NoticeLabelStyleController();
             this.AuxiliaryStyles = new PlainStyleController();
             ((System.ComponentModel.ISupportInitialize)(this.TitleStyles)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.SubtitleStyles)).BeginInit();

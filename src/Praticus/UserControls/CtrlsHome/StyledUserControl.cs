@@ -13,7 +13,7 @@ namespace Praticus.UserControls.CtrlsHome
         protected WarningLabelStyleController styleControllerHighlight => HighlightStyles;
         protected SpecialLabelStyle styleControllerEditBoldGray => LabelSpecialStyles;
         protected StandardLabelStyleController styleControllerInfo => HintStyles;
-        protected LinkStyle styleControllerLink => LinkStyles;
+        protected NoticeLabelStyleController styleControllerLink => LinkStyles;
         protected App.Forms.PlainStyleController styleControllerProvider => AuxiliaryStyles;
     }
 }
