@@ -20,7 +20,7 @@ namespace App.Forms
         protected SummaryLabelStyleController NoteStyleController;
         protected WarningLabelStyleController ErrorStyleController;
         protected NoticeLabelStyleController LinkStyleController;
-        protected SpecialLabelStyle SpecialLabelStyleController;
+        protected SpecialLabelStyleController SpecialLabelStyleController;
         protected PlainStyleController PlainStyleController;
         protected string HelpFilePath = string.Empty;
 
@@ -71,7 +71,7 @@ namespace App.Forms
             NoteStyleController = new SummaryLabelStyleController();
             ErrorStyleController = new WarningLabelStyleController();
             LinkStyleController = new NoticeLabelStyleController();
-            SpecialLabelStyleController = new SpecialLabelStyle();
+            SpecialLabelStyleController = new SpecialLabelStyleController();
             PlainStyleController = new PlainStyleController();
             ((System.ComponentModel.ISupportInitialize)(BaseStyle)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(SpecialEditStyleController)).BeginInit();

@@ -130,7 +130,7 @@ namespace App.Forms
         protected SummaryEditStyleController SummaryEditStyles;
         protected StandardEditStyleController DisabledEditStyles;
         protected WarningLabelStyleController HighlightStyles;
-        protected SpecialLabelStyle LabelSpecialStyles;
+        protected SpecialLabelStyleController LabelSpecialStyles;
         protected StandardLabelStyleController HintStyles;
         protected NoticeLabelStyleController LinkStyles;
         protected PlainStyleController AuxiliaryStyles;
@@ -146,7 +146,7 @@ namespace App.Forms
             this.SummaryEditStyles = new SummaryEditStyleController();
             this.DisabledEditStyles = new StandardEditStyleController();
             this.HighlightStyles = new WarningLabelStyleController();
-            this.LabelSpecialStyles = new SpecialLabelStyle();
+            this.LabelSpecialStyles = new SpecialLabelStyleController();
             this.HintStyles = new StandardLabelStyleController();
             this.LinkStyles = new NoticeLabelStyleController();
             this.AuxiliaryStyles = new PlainStyleController();

@@ -11,7 +11,7 @@ namespace Praticus.UserControls.CtrlsHome
         protected SummaryEditStyleController styleControllerEditRequired => SummaryEditStyles;
         protected StandardEditStyleController styleControllerEdit => DisabledEditStyles;
         protected WarningLabelStyleController styleControllerHighlight => HighlightStyles;
-        protected SpecialLabelStyle styleControllerEditBoldGray => LabelSpecialStyles;
+        protected SpecialLabelStyleController styleControllerEditBoldGray => LabelSpecialStyles;
         protected StandardLabelStyleController styleControllerInfo => HintStyles;
         protected NoticeLabelStyleController styleControllerLink => LinkStyles;
         protected App.Forms.PlainStyleController styleControllerProvider => AuxiliaryStyles;
