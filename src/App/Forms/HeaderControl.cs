@@ -10,7 +10,7 @@ namespace App.Forms
     public sealed class HeaderControl : DevExpress.XtraEditors.XtraUserControl
     {
         private System.ComponentModel.IContainer components = null;
-        private AppearanceStore styleHeaderTitle;
+        private HeaderTitleStyleController styleHeaderTitle;
         private DevExpress.XtraEditors.PanelControl pnlBottom;
         private DevExpress.XtraEditors.LabelControl lblIntestazione;
         protected PlainStyleController controlStyler;
@@ -49,7 +49,7 @@ namespace App.Forms
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(HeaderControl));
             this.pnlBottom = new DevExpress.XtraEditors.PanelControl();
             this.lblIntestazione = new DevExpress.XtraEditors.LabelControl();
-            this.styleHeaderTitle = new AppearanceStore();
+            this.styleHeaderTitle = new HeaderTitleStyleController();
             this.controlStyler = new PlainStyleController();
             ((System.ComponentModel.ISupportInitialize)(this.pnlBottom)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleHeaderTitle)).BeginInit();
