@@ -211,7 +211,7 @@ private void InitializeComponent()
     // 
     resources.ApplyResources(this.lblInformazioniGliph, "lblInformazioniGliph");
     this.lblInformazioniGliph.Appearance.BackColor = System.Drawing.Color.White;
-    this.lblInformazioniGliph.Appearance.Image = HelpImageResources.Info;
+    this.lblInformazioniGliph.Appearance.Image = ResHomeRight.Info;
     this.lblInformazioniGliph.Appearance.Options.UseBackColor = true;
     this.lblInformazioniGliph.Appearance.Options.UseImage = true;
     this.lblInformazioniGliph.Name = "lblInformazioniGliph";
@@ -235,7 +235,7 @@ private void InitializeComponent()
     this.lblHelp.Appearance.BackColor = System.Drawing.Color.White;
     this.lblHelp.Appearance.BorderColor = System.Drawing.Color.Silver;
     this.lblHelp.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("lblHelp.Appearance.Font")));
-    this.lblHelp.Appearance.Image = HelpImageResources.Help;
+    this.lblHelp.Appearance.Image = ResHomeRight.Help;
     this.lblHelp.Appearance.Options.UseBackColor = true;
     this.lblHelp.Appearance.Options.UseBorderColor = true;
     this.lblHelp.Appearance.Options.UseFont = true;
@@ -258,7 +258,7 @@ private void InitializeComponent()
     this.lblForum.Appearance.BackColor = System.Drawing.Color.White;
     this.lblForum.Appearance.BorderColor = System.Drawing.Color.Silver;
     this.lblForum.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("lblForum.Appearance.Font")));
-    this.lblForum.Appearance.Image = HelpImageResources.Forum;
+    this.lblForum.Appearance.Image = ResHomeRight.Forum;
     this.lblForum.Appearance.Options.UseBackColor = true;
     this.lblForum.Appearance.Options.UseBorderColor = true;
     this.lblForum.Appearance.Options.UseFont = true;
@@ -281,7 +281,7 @@ private void InitializeComponent()
     this.lblVideoTutorial.Appearance.BackColor = System.Drawing.Color.White;
     this.lblVideoTutorial.Appearance.BorderColor = System.Drawing.Color.Silver;
     this.lblVideoTutorial.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("lblVideoTutorial.Appearance.Font")));
-    this.lblVideoTutorial.Appearance.Image = HelpImageResources.VideoTutorial;
+    this.lblVideoTutorial.Appearance.Image = ResHomeRight.VideoTutorial;
     this.lblVideoTutorial.Appearance.Options.UseBackColor = true;
     this.lblVideoTutorial.Appearance.Options.UseBorderColor = true;
     this.lblVideoTutorial.Appearance.Options.UseFont = true;
@@ -304,7 +304,7 @@ private void InitializeComponent()
     this.lblAltriServizi.Appearance.BackColor = System.Drawing.Color.White;
     this.lblAltriServizi.Appearance.BorderColor = System.Drawing.Color.Silver;
     this.lblAltriServizi.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("lblAltriServizi.Appearance.Font")));
-    this.lblAltriServizi.Appearance.Image = HelpImageResources.AltriServizi;
+    this.lblAltriServizi.Appearance.Image = ResHomeRight.AltriServizi;
     this.lblAltriServizi.Appearance.Options.UseBackColor = true;
     this.lblAltriServizi.Appearance.Options.UseBorderColor = true;
     this.lblAltriServizi.Appearance.Options.UseFont = true;
@@ -327,7 +327,7 @@ private void InitializeComponent()
     this.lblAmiCus.Appearance.BackColor = System.Drawing.Color.White;
     this.lblAmiCus.Appearance.BorderColor = System.Drawing.Color.Silver;
     this.lblAmiCus.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("lblAmiCus.Appearance.Font")));
-    this.lblAmiCus.Appearance.Image = HelpImageResources.Amicus;
+    this.lblAmiCus.Appearance.Image = ResHomeRight.Amicus;
     this.lblAmiCus.Appearance.Options.UseBackColor = true;
     this.lblAmiCus.Appearance.Options.UseBorderColor = true;
     this.lblAmiCus.Appearance.Options.UseFont = true;
@@ -350,7 +350,7 @@ private void InitializeComponent()
     this.lblAggiornamentiDaInternet.Appearance.BackColor = System.Drawing.Color.White;
     this.lblAggiornamentiDaInternet.Appearance.BorderColor = System.Drawing.Color.Silver;
     this.lblAggiornamentiDaInternet.Appearance.Font = ((System.Drawing.Font)(resources.GetObject("lblAggiornamentiDaInternet.Appearance.Font")));
-    this.lblAggiornamentiDaInternet.Appearance.Image = HelpImageResources.AggiornamentoInternet;
+    this.lblAggiornamentiDaInternet.Appearance.Image = ResHomeRight.AggiornamentoInternet;
     this.lblAggiornamentiDaInternet.Appearance.Options.UseBackColor = true;
     this.lblAggiornamentiDaInternet.Appearance.Options.UseBorderColor = true;
     this.lblAggiornamentiDaInternet.Appearance.Options.UseFont = true;

@@ -182,7 +182,7 @@ namespace App.Forms
             resources.ApplyResources(titlePanel, "pnlTitolo");
             titlePanel.Name = "pnlTitolo";
             playPicture.BackColor = Color.Transparent;
-            playPicture.Image = HelpImageResources.Play;
+            playPicture.Image = ResHomeRight.Play;
             resources.ApplyResources(playPicture, "picPlay");
             playPicture.Name = "picPlay";
             playPicture.TabStop = false;
