@@ -126,7 +126,7 @@ public RichEditControl RichEditControl
 private void RimpiazzaTesti()
 {
     //Imposto il testo dl riquadro degli indispensabili
-    lblIndispensabiliInfo.Text = String.Format(Texts.IndispensabiliInfo, _appInfo.ApplicationName);
+    lblIndispensabiliInfo.Text = String.Format(ResHomeRight.IndispensabiliInfo, _appInfo.ApplicationName);
     //Carico il file xml degli indispensibaili
     if (File.Exists(_acHelpFilePath))
     {

@@ -16,4 +16,3 @@ global using TutorialLinkHandler = Storage.ILicenseMenu;
 global using AppInfo = Storage.ApplicationInfo;
 global using ExportSettings = Storage.ApplicationSettings;
 global using WindowStateSettings = Storage.WindowState;
-global using Texts = Praticus.ResHomeRight;
