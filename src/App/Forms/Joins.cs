@@ -15,4 +15,4 @@ global using ResHomeRight = Praticus.ResHomeRight;
 global using TutorialLinkHandler = Storage.ILicenseMenu;
 global using AppInfo = Storage.ApplicationInfo;
 global using ExportSettings = Storage.ApplicationSettings;
-global using WindowStateSettings = Storage.WindowState;
+global using WindowState = Storage.WindowState;

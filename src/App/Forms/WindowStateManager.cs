@@ -8,7 +8,7 @@ using System.Drawing;
 /// Persists the main window's size and position across sessions. A stored width of -1 marks a
 /// window that was last maximized.
 /// </summary>
-public sealed class WindowStateManager : WindowStateSettings
+public sealed class WindowStateManager : WindowState
 {
     //-------------------------------------------------------------------------------------
     public WindowStateManager()
