@@ -9,7 +9,7 @@ namespace App.Forms
     public sealed partial class DialogManager
     {
         #region dichiarazioni
-        ExportSettings _pClassConfig;
+        ApplicationSettings _pClassConfig;
         SaveFileDialog _DialogSaveFile = null;
         OpenFileDialog _DialogOpenFile = null;
         FolderBrowserDialog _DialogFolderBrowser = null;
@@ -19,7 +19,7 @@ namespace App.Forms
         #endregion
 
         #region metodi
-        public void Initialize(string pFiltro, ExportSettings pClassConfig)
+        public void Initialize(string pFiltro, ApplicationSettings pClassConfig)
         {
             _Filtro = pFiltro;
             _pClassConfig = pClassConfig;

@@ -17,7 +17,7 @@ namespace App.Forms
         /// Shows a save dialog and writes the chart as an image; the format comes only from the
         /// chosen filter position, not from the typed extension.
         /// </summary>
-        public  static void ExportChartToFile(DevExpress.XtraCharts.ChartControl grid, string filename, bool inEduMode, ExportSettings classConfig)
+        public  static void ExportChartToFile(DevExpress.XtraCharts.ChartControl grid, string filename, bool inEduMode, ApplicationSettings classConfig)
         {
             // Educational mode blocks the export before any dialog is created, so DirDefault is
             // left unchanged.
@@ -86,7 +86,7 @@ namespace App.Forms
         /// Exports a tree list to xls, xlsx, pdf or rtf, chosen by the position of the filter
         /// entry.
         /// </summary>
-        public static void ExportTreeListToFile(DevExpress.XtraTreeList.TreeList pTreeList, string filenameDefault, bool inEduMode, ExportSettings classConfig)
+        public static void ExportTreeListToFile(DevExpress.XtraTreeList.TreeList pTreeList, string filenameDefault, bool inEduMode, ApplicationSettings classConfig)
         {
             if (inEduMode)
             {
@@ -163,7 +163,7 @@ namespace App.Forms
         /// Spreadsheet-only tree list export using WYSIWYG layout, so the file mirrors the
         /// on-screen appearance rather than the data-aware layout.
         /// </summary>
-        public static void ExportTreeListToXlsFile(DevExpress.XtraTreeList.TreeList pTreeList, string filenameDefault, bool inEduMode, ExportSettings classConfig)
+        public static void ExportTreeListToXlsFile(DevExpress.XtraTreeList.TreeList pTreeList, string filenameDefault, bool inEduMode, ApplicationSettings classConfig)
         {
             if (inEduMode)
             {
@@ -229,7 +229,7 @@ namespace App.Forms
          /// Returns the chosen path, or an empty string when in educational mode, cancelled or
          /// failed; callers can test for an empty result to tell whether a path was picked.
          /// </summary>
-         public static string ExportGridViewToFile(DevExpress.XtraGrid.Views.Grid.GridView grid, string filenameDefault, bool inEduMode, ExportSettings classConfig, DevExpress.Export.ExportType eType = DevExpress.Export.ExportType.Default)
+         public static string ExportGridViewToFile(DevExpress.XtraGrid.Views.Grid.GridView grid, string filenameDefault, bool inEduMode, ApplicationSettings classConfig, DevExpress.Export.ExportType eType = DevExpress.Export.ExportType.Default)
          {
              string strPath = string.Empty;
              if (inEduMode)
@@ -314,7 +314,7 @@ namespace App.Forms
          /// Same four-format flow as the grid view export, but with the basic option classes and no
          /// export type.
          /// </summary>
-         public static  void ExportVGridToFile(DevExpress.XtraVerticalGrid.VGridControl grid, string filenameDefault, bool inEduMode, ExportSettings classConfig)
+         public static  void ExportVGridToFile(DevExpress.XtraVerticalGrid.VGridControl grid, string filenameDefault, bool inEduMode, ApplicationSettings classConfig)
         {
             if (inEduMode)
             {

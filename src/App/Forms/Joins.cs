@@ -14,5 +14,5 @@ global using HeaderTitleStyleController = A.HeaderTitleStyleController;
 global using ResHomeRight = Praticus.ResHomeRight;
 global using TutorialLinkHandler = Storage.ILicenseMenu;
 global using AppInfo = Storage.ApplicationInfo;
-global using ExportSettings = Storage.ApplicationSettings;
+global using ApplicationSettings = Storage.ApplicationSettings;
 global using WindowState = Storage.WindowState;
