@@ -8,9 +8,8 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using Grid = DevExpress.XtraGrid.GridControl;
+using GridControl = DevExpress.XtraGrid.GridControl;
 using Storage;
-using AppSettings = Storage.ApplicationSettings;
 
 #endregion
 
@@ -28,7 +27,7 @@ namespace
         private event EventHandler<EventArgs> _contentChanged;
 
         private AppInfo _parametriSistema;
-        private AppSettings _gestioneFile;
+        private ApplicationSettings _gestioneFile;
 
         private string _dirEsempliPath;
 
@@ -69,7 +68,7 @@ namespace
 
         public void Configure(
             AppInfo parametriSistema,
-            AppSettings gestioneFile,
+            ApplicationSettings gestioneFile,
             string collezionePath,
             Icon apriIcon)
         {
@@ -501,7 +500,7 @@ namespace
                     var rigaPrecedente = _rowColoreSeleziona;
                     _rowColoreSeleziona = value;
 
-                    Grid grid = null;
+                    GridControl grid = null;
                     GridView view = null;
                     if (_chkBtnEsempi.Checked)
                     {
