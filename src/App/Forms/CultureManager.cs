@@ -4,8 +4,7 @@ using System.Globalization;
 using System.Windows.Forms;
 using System.Threading;
 using System.IO;
-using AppSettings = Storage.ApplicationSettings;
-using NumberFormatSettings = Storage.AppSettings;
+using AppSettings = Storage.AppSettings;
 
 /// <summary>
 /// Sets the thread and application culture from the CurLang entry of the config file and picks the
@@ -15,7 +14,7 @@ public sealed class CultureManager
 {
     private CultureInfo currentCulture = new CultureInfo("it-IT");
 
-    public void ApplyLanguage(AppInfo appInfo, AppSettings settings, string configFile)
+    public void ApplyLanguage(AppInfo appInfo, ApplicationSettings settings, string configFile)
     {
         ReadLanguage(appInfo, configFile);
         Thread.CurrentThread.CurrentCulture = new CultureInfo(appInfo.ApplicationLanguage);
@@ -42,7 +41,7 @@ public sealed class CultureManager
     {
     }
 
-    private void SetDefaultCurrency(AppInfo appInfo, AppSettings settings)
+    private void SetDefaultCurrency(AppInfo appInfo, ApplicationSettings settings)
     {
         // Uses the raw CurLang code, not the culture name. Codes not handled here, including "EN"
         // and "IT", get the final default.
@@ -122,7 +121,7 @@ public sealed class CultureManager
         appInfo.ApplicationLanguage = l_Culture;
     }
 
-    public static void ApplyNumberSeparators(NumberFormatSettings settings)
+    public static void ApplyNumberSeparators(AppSettings settings)
     {
         SetNumberSeparators(settings.SeparatoreMigliaia, settings.SeparatoreDecimali);
     }
