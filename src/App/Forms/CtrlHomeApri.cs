@@ -26,7 +26,7 @@ namespace
 
         private event EventHandler<EventArgs> _contentChanged;
 
-        private AppInfo _parametriSistema;
+        private ApplicationInfo _parametriSistema;
         private ApplicationSettings _gestioneFile;
 
         private string _dirEsempliPath;
@@ -67,7 +67,7 @@ namespace
         }
 
         public void Configure(
-            AppInfo parametriSistema,
+            ApplicationInfo parametriSistema,
             ApplicationSettings gestioneFile,
             string collezionePath,
             Icon apriIcon)

@@ -14,7 +14,7 @@ public sealed class CultureManager
 {
     private CultureInfo currentCulture = new CultureInfo("it-IT");
 
-    public void ApplyLanguage(AppInfo appInfo, ApplicationSettings settings, string configFile)
+    public void ApplyLanguage(Storage.ApplicationInfo appInfo, ApplicationSettings settings, string configFile)
     {
         ReadLanguage(appInfo, configFile);
         Thread.CurrentThread.CurrentCulture = new CultureInfo(appInfo.ApplicationLanguage);
@@ -41,7 +41,7 @@ public sealed class CultureManager
     {
     }
 
-    private void SetDefaultCurrency(AppInfo appInfo, ApplicationSettings settings)
+    private void SetDefaultCurrency(Storage.ApplicationInfo appInfo, ApplicationSettings settings)
     {
         // Uses the raw CurLang code, not the culture name. Codes not handled here, including "EN"
         // and "IT", get the final default.
@@ -71,7 +71,7 @@ public sealed class CultureManager
         }
     }
 
-    private void ReadLanguage(AppInfo appInfo, string configFile)
+    private void ReadLanguage(Storage.ApplicationInfo appInfo, string configFile)
     {
         string l_Culture = "it-IT";
         string l_CurLang = "IT";

@@ -23,7 +23,7 @@ public class FileVersionChecker
         set => versioneValida = value;
     }
 
-    public virtual bool CheckFile(string filePath, AppInfo baseApplicationInfo, VersionInfo versionInfo, bool apriSenzaAvvisoVersione = false)
+    public virtual bool CheckFile(string filePath, ApplicationInfo baseApplicationInfo, VersionInfo versionInfo, bool apriSenzaAvvisoVersione = false)
     {
         // The flag is reset on every call, so one instance can check several files in turn.
         Cancellazione_VersioneValida = true;
@@ -32,7 +32,7 @@ public class FileVersionChecker
             .RunChecks(filePath, baseApplicationInfo, versionInfo, apriSenzaAvvisoVersione);
         return Cancellazione_VersioneValida;
     }
-    protected FileVersionChecker RunChecks(string filePath, AppInfo appInfo, VersionInfo versionInfo, bool skipConversionPrompt)
+    protected FileVersionChecker RunChecks(string filePath, ApplicationInfo appInfo, VersionInfo versionInfo, bool skipConversionPrompt)
     {
         // Reads the version info only when the file exists and could be opened. Otherwise the
         // whole compatibility chain is skipped.
@@ -126,7 +126,7 @@ public class FileVersionChecker
         }
     }
 
-    protected FileVersionChecker CheckFileCompatible(string filePath, AppInfo appInfo, VersionInfo versionInfo)
+    protected FileVersionChecker CheckFileCompatible(string filePath, ApplicationInfo appInfo, VersionInfo versionInfo)
     {
         // This step acts only on a failed read, so it does not re-check anything and just reports
         // the earlier result.
@@ -139,7 +139,7 @@ public class FileVersionChecker
         return this;
     }
 
-    protected FileVersionChecker CheckSoftwareName(string filePath, AppInfo appInfo, VersionInfo versionInfo)
+    protected FileVersionChecker CheckSoftwareName(string filePath, ApplicationInfo appInfo, VersionInfo versionInfo)
     {
         if (Cancellazione_VersioneValida)
         {
@@ -153,7 +153,7 @@ public class FileVersionChecker
         return this;
     }
 
-    protected FileVersionChecker CheckCountry(AppInfo appInfo, VersionInfo versionInfo)
+    protected FileVersionChecker CheckCountry(ApplicationInfo appInfo, VersionInfo versionInfo)
     {
         if (Cancellazione_VersioneValida)
         {
@@ -167,7 +167,7 @@ public class FileVersionChecker
         return this;
     }
 
-    protected FileVersionChecker CheckFileVersion(AppInfo appInfo, VersionInfo versionInfo)
+    protected FileVersionChecker CheckFileVersion(ApplicationInfo appInfo, VersionInfo versionInfo)
     {
         if (Cancellazione_VersioneValida)
         {
@@ -183,7 +183,7 @@ public class FileVersionChecker
         return this;
     }
 
-    protected FileVersionChecker CheckConversion(string filePath, AppInfo appInfo, VersionInfo versionInfo, bool skipConversionPrompt)
+    protected FileVersionChecker CheckConversion(string filePath, ApplicationInfo appInfo, VersionInfo versionInfo, bool skipConversionPrompt)
     {
         if (Cancellazione_VersioneValida)
         {
@@ -205,7 +205,7 @@ public class FileVersionChecker
         return this;
     }
 
-    protected FileVersionChecker CheckEducationalVersion(AppInfo appInfo, VersionInfo versionInfo)
+    protected FileVersionChecker CheckEducationalVersion(ApplicationInfo appInfo, VersionInfo versionInfo)
     {
         if (Cancellazione_VersioneValida)
         {
@@ -224,7 +224,7 @@ public class FileVersionChecker
         return this;
     }
 
-    protected virtual string GetMessageQConversioneFile(VersionInfo versionInfo, AppInfo baseApplicationInfo) =>
+    protected virtual string GetMessageQConversioneFile(VersionInfo versionInfo, ApplicationInfo baseApplicationInfo) =>
         string.Format(FileErrorResources.QConversioneFile, versionInfo.SoftwareVersion, baseApplicationInfo.ApplicationName, baseApplicationInfo.ApplicationFullVersion);
 
     /// <summary>
@@ -234,7 +234,7 @@ public class FileVersionChecker
     {
     }
 
-    protected static bool IsCountryAllowed(DocumentInfo.CountryCode country, AppInfo appInfo)
+    protected static bool IsCountryAllowed(DocumentInfo.CountryCode country, ApplicationInfo appInfo)
     {
         // An Italian build accepts Italian files. Otherwise only an international build with an
         // International file passes; an English file passes neither.

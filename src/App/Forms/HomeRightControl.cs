@@ -22,7 +22,7 @@ private HomeActions? _indispensabili;
 private string _htmlContent;
 private string _acHelpFilePath;
 private bool[]? _filtroModuliFlags;
-private AppInfo? _appInfo;
+private Storage.ApplicationInfo? _appInfo;
 #region Variabili controlli
 private IContainer components = null;
 private PanelControl pnlSeparatore;
@@ -62,7 +62,7 @@ public HomeRightControl()
 /// <param name="htmlContent"></param>
 /// <param name="acHelpFilePath"></param>
 /// <param name="filtroModuliFlags"></param>
-public void Initialize(AppInfo appInfo, HomeActions indispensabili, string htmlContent, string acHelpFilePath, bool[] filtroModuliFlags)
+public void Initialize(Storage.ApplicationInfo appInfo, HomeActions indispensabili, string htmlContent, string acHelpFilePath, bool[] filtroModuliFlags)
 {
     // Every field is stored before RimpiazzaTesti runs, because it reads the app info, the file
     // path, the flags and the actions object.

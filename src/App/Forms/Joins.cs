@@ -13,6 +13,5 @@ global using SpecialLabelStyleController = A.SpecialLabelStyleController;
 global using HeaderTitleStyleController = A.HeaderTitleStyleController;
 global using ResHomeRight = Praticus.ResHomeRight;
 global using TutorialLinkHandler = Storage.ILicenseMenu;
-global using AppInfo = Storage.ApplicationInfo;
 global using ApplicationSettings = Storage.ApplicationSettings;
 global using WindowState = Storage.WindowState;
