@@ -5,8 +5,8 @@ using DevExpress.XtraEditors;
 using DevExpress.Utils;
 using System.IO;
 using IArchivioProduttore = Praticus.Archivi.Common.IArchivioProduttore;
-using ArchiveProducer = Praticus.Archivi.Common.IArchivioProduttoreView;
-using ExtendedPanelControl = App.Panels.TitledPanel;
+using IArchivioProduttoreView = Praticus.Archivi.Common.IArchivioProduttoreView;
+using TitledPanel = App.Panels.TitledPanel;
 
 namespace App.Archivi
 {
@@ -25,7 +25,7 @@ namespace App.Archivi
 			set { _archivi = value; }
 		}
 
-		public ArchiveProducer ArchivioProduttoreView
+		public IArchivioProduttoreView ArchivioProduttoreView
 		{
 			get { return _provider; }
 
@@ -112,12 +112,12 @@ namespace App.Archivi
 
 		// Attributi privati
 		private List<IArchivioProduttore> _archivi;
-		private ArchiveProducer _provider;
+		private IArchivioProduttoreView _provider;
 		private string _tipoProsp;
 		private System.ComponentModel.IContainer _components;
 		private DevExpress.XtraEditors.LabelControl lblNome;
 		private DevExpress.XtraEditors.TextEdit txtNome;
-		private ExtendedPanelControl panelControlEx1;
+		private TitledPanel panelControlEx1;
 		private DevExpress.XtraEditors.PanelControl pnlMain;
 		private LabelControl lblDescrizione;
 		private MemoEdit txtDescrizione;
@@ -132,7 +132,7 @@ namespace App.Archivi
 			this._components = new System.ComponentModel.Container();
 			this.txtNome = new DevExpress.XtraEditors.TextEdit();
 			this.lblNome = new DevExpress.XtraEditors.LabelControl();
-			this.panelControlEx1 = new ExtendedPanelControl(this._components);
+			this.panelControlEx1 = new TitledPanel(this._components);
 			this.txtRevisione = new DevExpress.XtraEditors.TextEdit();
 			this.lblRevisione = new DevExpress.XtraEditors.LabelControl();
 			this.txtVersione = new DevExpress.XtraEditors.TextEdit();
