@@ -12,10 +12,10 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using System.IO;
 using IArchivioProduttore = Praticus.Archivi.Common.IArchivioProduttore;
-using ArchiveProducer = Praticus.Archivi.Common.IArchivioProduttoreView;
-using DocumentType = Solrozo.Archivio.Common.TipoDocumento;
+using IArchivioProduttoreView = Praticus.Archivi.Common.IArchivioProduttoreView;
+using TipoDocumento = Solrozo.Archivio.Common.TipoDocumento;
 using ArchiviProduttoreManager = Praticus.Archivi.Biz.ArchiviProduttoreManager;
-using ArchiveOperationMessages = Praticus.Archivi.Language.ResCtrlGestioneArchivi;
+using ResCtrlGestioneArchivi = Praticus.Archivi.Language.ResCtrlGestioneArchivi;
 
 namespace App.Archivi
 {
@@ -124,7 +124,7 @@ namespace App.Archivi
         /// <summary>
         /// Subclasses supply a new, empty producer for the add, edit and duplicate dialogs.
         /// </summary>
-        protected virtual ArchiveProducer GetArchivioProduttoreViewInstance()
+        protected virtual IArchivioProduttoreView GetArchivioProduttoreViewInstance()
         {
             return null;
         }
@@ -170,13 +170,13 @@ namespace App.Archivi
             using (ArchivioDialog frm = 
   	            new ArchivioDialog(ArchivioDialog.ArchivioDialogMode.Modifica))
   	        {
-                ArchiveProducer archProdView = this.GetArchivioProduttoreViewInstance();
-                archProdView.TipoDocumento = DocumentType.ArchivioUtente;
+                IArchivioProduttoreView archProdView = this.GetArchivioProduttoreViewInstance();
+                archProdView.TipoDocumento = TipoDocumento.ArchivioUtente;
   	            using (CtrlDatiArchivio ctrlDatiArchivio = GetCtrlDatiArchivio())
   	            {
                   ctrlDatiArchivio.ArchivioProduttoreView = archProdView;
                   ctrlDatiArchivio.Archivi = GetArchiviProduttoreManager().Archivi;
-                  frm.SetControl(ctrlDatiArchivio, ArchiveOperationMessages.DatiArchivio, FormBorderStyle.FixedSingle, false);
+                  frm.SetControl(ctrlDatiArchivio, ResCtrlGestioneArchivi.DatiArchivio, FormBorderStyle.FixedSingle, false);
                   if (frm.ShowDialog() == DialogResult.OK)
                   {
                       // The search is cleared before adding, so that the returned index refers to
@@ -195,7 +195,7 @@ namespace App.Archivi
                           this.VerificaAbilitazioneToolbar();
                       }
                       else
-                          MessageService.ShowError(ArchiveOperationMessages.ImpossibileAggiungereArchivio, false);
+                          MessageService.ShowError(ResCtrlGestioneArchivi.ImpossibileAggiungereArchivio, false);
                   }
   	            }
   	        }
@@ -206,16 +206,16 @@ namespace App.Archivi
             // Edit, delete and duplicate all read the first selected row without checking that one
             // exists.
             IArchivioProduttore archiviProduttoreView = this.GridView.GetRow(this.GridView.GetSelectedRows()[0]) as IArchivioProduttore;
-            if (archiviProduttoreView.TipoDocumento == DocumentType.Archivio)
+            if (archiviProduttoreView.TipoDocumento == TipoDocumento.Archivio)
             {
-                MessageService.ShowWarning(ArchiveOperationMessages.ImpossibileModificareArchivioProgramma, false);
+                MessageService.ShowWarning(ResCtrlGestioneArchivi.ImpossibileModificareArchivioProgramma, false);
                 return;
             }
             // The default archive is found by comparing its name with GetDefaultArchivioName.
             // While that returns null, an archive is blocked here only if its name is also null.
             if (archiviProduttoreView.Nome == GetDefaultArchivioName())
             {
-                MessageService.ShowWarning(ArchiveOperationMessages.ImpossibileModificareArchivioDefault, false);
+                MessageService.ShowWarning(ResCtrlGestioneArchivi.ImpossibileModificareArchivioDefault, false);
                 return;
             }
             // The edit check compares the archive name against the list of open files. It needs
@@ -223,13 +223,13 @@ namespace App.Archivi
             // Contains throws.
             if (_filesGiaAperti.Contains(archiviProduttoreView.Nome))
             {
-                MessageService.ShowWarning(ArchiveOperationMessages.ImpossibileModificareArchivioAperto, false);
+                MessageService.ShowWarning(ResCtrlGestioneArchivi.ImpossibileModificareArchivioAperto, false);
                 return;
             }
   	        using 	(ArchivioDialog frm = 
   		            new ArchivioDialog(ArchivioDialog.ArchivioDialogMode.Modifica))
   	        {
-                ArchiveProducer archProdView = this.GetArchivioProduttoreViewInstance();
+                IArchivioProduttoreView archProdView = this.GetArchivioProduttoreViewInstance();
                 // The dialog edits a copy, so the row in the grid stays unchanged if the user
                 // cancels. The original and the edited copy are both handed to the manager.
                 archProdView.CopyValuesFrom(archiviProduttoreView);
@@ -239,7 +239,7 @@ namespace App.Archivi
   			        ctrlDatiArchivio.ArchivioProduttoreView = archProdView;
                     ctrlDatiArchivio.Archivi = GetArchiviProduttoreManager().Archivi;
       				frm.SetControl(ctrlDatiArchivio, 
-  					        ArchiveOperationMessages.DatiArchivio, 
+  					        ResCtrlGestioneArchivi.DatiArchivio, 
   					        FormBorderStyle.FixedSingle, false);
 	      			if (frm.ShowDialog() == DialogResult.OK)
   		      		{
@@ -255,7 +255,7 @@ namespace App.Archivi
                             this.GridView.FocusedRowHandle = nuovoIndex;
                         }
                         else
-                            MessageService.ShowError(ArchiveOperationMessages.ImpossibileCopiareArchivio, false);
+                            MessageService.ShowError(ResCtrlGestioneArchivi.ImpossibileCopiareArchivio, false);
                      }
   		        }
             }
@@ -264,26 +264,26 @@ namespace App.Archivi
         protected void DeleteArchivioClick(object sender, EventArgs e)
         {
             IArchivioProduttore archiviProduttoreView = this.GridView.GetRow(this.GridView.GetSelectedRows()[0]) as IArchivioProduttore;
-            if (archiviProduttoreView.TipoDocumento == DocumentType.Archivio)
+            if (archiviProduttoreView.TipoDocumento == TipoDocumento.Archivio)
             {
-                MessageService.ShowWarning(ArchiveOperationMessages.ImpossibileEliminareArchivioProgramma, false);
+                MessageService.ShowWarning(ResCtrlGestioneArchivi.ImpossibileEliminareArchivioProgramma, false);
                 return;
             }
             if (archiviProduttoreView.Nome == GetDefaultArchivioName())
             {
-                MessageService.ShowWarning(ArchiveOperationMessages.ImpossibileEliminareArchivioDefault, false);
+                MessageService.ShowWarning(ResCtrlGestioneArchivi.ImpossibileEliminareArchivioDefault, false);
                 return;
             }
             // Unlike the edit check, which compares the archive name, this check compares the file
             // name taken from FilePath against the open-file list, so the two checks differ.
             if (_filesGiaAperti.Contains(Path.GetFileName(archiviProduttoreView.FilePath)))
             {
-                MessageService.ShowWarning(ArchiveOperationMessages.ImpossibileEliminareArchivioAperto, false);
+                MessageService.ShowWarning(ResCtrlGestioneArchivi.ImpossibileEliminareArchivioAperto, false);
                 return;
             }
             // Deletion asks for confirmation only after the program, default and open checks have
             // all passed.
-            if (MessageService.AskQuestion(ArchiveOperationMessages.EliminareArchivio, false) == DialogResult.Yes)
+            if (MessageService.AskQuestion(ResCtrlGestioneArchivi.EliminareArchivio, false) == DialogResult.Yes)
             {
                 this.ClearSearchText();
                 if (this.GetArchiviProduttoreManager().EliminaArchivio(archiviProduttoreView))
@@ -294,7 +294,7 @@ namespace App.Archivi
                     this.VerificaAbilitazioneToolbar();
                 }
                 else
-                    MessageService.ShowError(ArchiveOperationMessages.ImpossibileEliminareArchivio, false);
+                    MessageService.ShowError(ResCtrlGestioneArchivi.ImpossibileEliminareArchivio, false);
             }
         }
 
@@ -304,17 +304,17 @@ namespace App.Archivi
   		            new ArchivioDialog(ArchivioDialog.ArchivioDialogMode.Modifica))
   	        {
                 IArchivioProduttore archiviProduttoreView = this.GridView.GetRow(this.GridView.GetSelectedRows()[0]) as IArchivioProduttore;
-                ArchiveProducer archProdView = this.GetArchivioProduttoreViewInstance();
+                IArchivioProduttoreView archProdView = this.GetArchivioProduttoreViewInstance();
                 archProdView.CopyValuesFrom(archiviProduttoreView);
                 // The duplicate starts with a new suggested name so that it does not take the
                 // source archive's name in the dialog.
-                archProdView.Nome = archProdView.Nome + ArchiveOperationMessages.Copia;
+                archProdView.Nome = archProdView.Nome + ResCtrlGestioneArchivi.Copia;
   	            using 	(CtrlDatiArchivio ctrlDatiArchivio = GetCtrlDatiArchivio())
   		        {
   			        ctrlDatiArchivio.ArchivioProduttoreView = archProdView;
                     ctrlDatiArchivio.Archivi = GetArchiviProduttoreManager().Archivi;
       				frm.SetControl(ctrlDatiArchivio, 
-  					        ArchiveOperationMessages.DatiArchivio, 
+  					        ResCtrlGestioneArchivi.DatiArchivio, 
   					        FormBorderStyle.FixedSingle, false);
 	      			if (frm.ShowDialog() == DialogResult.OK)
   		      		{
@@ -330,7 +330,7 @@ namespace App.Archivi
                             this.VerificaAbilitazioneToolbar();
                         }
                         else
-                            MessageService.ShowError(ArchiveOperationMessages.ImpossibileCopiareArchivio, false);
+                            MessageService.ShowError(ResCtrlGestioneArchivi.ImpossibileCopiareArchivio, false);
                     }
                 }
   	        }
