@@ -9,13 +9,12 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Archives;
-using Document = Archives.IDocumentFile;
-using DataElement = Archives.IDataElement;
-using Archive = Archives.IArchive;
+using IDataElement = Archives.IDataElement;
+using IArchive = Archives.IArchive;
 using IDocumentFile = Archives.IDocumentFile;
-using SearchFilter = Archives.SearchCriteriaBase;
-using DragPayload = Praticus.Archivi.Common.DraggableDataElements;
-using SearchAndWarningMessages = Praticus.Archivi.Language.ResStringheArchivio;
+using SearchCriteriaBase = Archives.SearchCriteriaBase;
+using DraggableDataElements = Praticus.Archivi.Common.DraggableDataElements;
+using ResStringheArchivio = Praticus.Archivi.Language.ResStringheArchivio;
 
 namespace App.Archivi
 {
@@ -32,24 +31,24 @@ namespace App.Archivi
         /// <summary>
         /// Documento corrente
         /// </summary>
-        protected Document currentDocument;
+        protected IDocumentFile currentDocument;
 
         /// <summary>
         /// Documento dell'archivio caricato
         /// </summary>
-        protected Document currentArchiveDocument;
+        protected IDocumentFile currentArchiveDocument;
 
         /// <summary>
         /// Elemento corrente
         /// </summary>
-        protected DataElement currentElement;
+        protected IDataElement currentElement;
 
         /// <summary>
         /// Ultimo filtro usato per la ricerca
         /// </summary>
-        protected SearchFilter lastFilter;
+        protected SearchCriteriaBase lastFilter;
 
-        private List<DataElement> selezionatiList;
+        private List<IDataElement> selezionatiList;
 
         /// <summary>
         /// Hit info della riga premuta con il mouse (per il drag and drop)
@@ -153,7 +152,7 @@ namespace App.Archivi
         /// <summary>
         /// Archivio caricato
         /// </summary>
-        public virtual Archive ArchivioDiRicerca
+        public virtual IArchive ArchivioDiRicerca
         {
             get { return currentArchiveDocument.Archivio; }
         }
@@ -176,9 +175,9 @@ namespace App.Archivi
         /// Restituisce un filtro già valorizzato che rappresenta i criteri di ricerca inseriti
         /// dall'utente. Dovrebbe essere la replica esatta di GetNewFiltro() con valorizzazioni.
         /// </summary>
-        protected virtual SearchFilter GetFiltro()
+        protected virtual SearchCriteriaBase GetFiltro()
         {
-            SearchFilter filterBase = GetNewFiltro();
+            SearchCriteriaBase filterBase = GetNewFiltro();
 
             // Empty boxes leave that filter field as GetNewFiltro set it, so an empty field does
             // not restrict the search.
@@ -235,7 +234,7 @@ namespace App.Archivi
         /// all'interno del controllo di grid
         /// </summary>
         /// <param name="elementiTrovati">elementi trovati dalla ricerca</param>
-        protected virtual void SetGridDataSource(List<DataElement> elementiTrovati)
+        protected virtual void SetGridDataSource(List<IDataElement> elementiTrovati)
         {
             return;
         }
@@ -245,7 +244,7 @@ namespace App.Archivi
         /// deve essere implementata dalle classi figlie.
         /// </summary>
         /// <returns>lista di documenti con archivio</returns>
-        protected virtual List<Document> GetDocumentiConArchivio()
+        protected virtual List<IDocumentFile> GetDocumentiConArchivio()
         {
             throw new NotImplementedException("GetDocumentiConArchivio");
         }
@@ -254,7 +253,7 @@ namespace App.Archivi
         /// Restituisce un documento generico contenente il nome dell'archivio e tutti gli archivi, per inserire nella combo l'opzione
         /// di tutti gli archivi.
         /// </summary>
-        protected virtual Document GetDocumentoConArchivioTutti()
+        protected virtual IDocumentFile GetDocumentoConArchivioTutti()
         {
             return null;
         }
@@ -266,7 +265,7 @@ namespace App.Archivi
         /// <param name="comboBox">la combobox da caricare</param>
         /// <param name="documento">documento di cui caricare l'archivio</param>
         /// <returns>il documento che ha l'archivio nello stato caricato</returns>
-        protected virtual Document FillComboArchivi(LookUpEditBase comboBox, Document documento)
+        protected virtual IDocumentFile FillComboArchivi(LookUpEditBase comboBox, IDocumentFile documento)
         {
             throw new NotImplementedException("FillComboArchivi");
         }
@@ -277,7 +276,7 @@ namespace App.Archivi
         /// </summary>
         /// <param name="documento">Il documento contenente l'archivio</param>
         /// <param name="nomeArchivioDefault">Il nome dell'archivio da impostare di default</param>
-        protected virtual void SetDefaultComboArchivi(Document documento, String nomeArchivioDefault)
+        protected virtual void SetDefaultComboArchivi(IDocumentFile documento, String nomeArchivioDefault)
         {
             throw new NotImplementedException("SetDefaultComboArchivi");
         }
@@ -286,7 +285,7 @@ namespace App.Archivi
         /// Mostra il form di dettaglio (da reimplementare nella classe figlia)
         /// </summary>
         /// <param name="dataElement">DataElement da mostrare nel dettaglio</param>
-        protected virtual Boolean MostraDettagli(DataElement dataElement, Document documento, 
+        protected virtual Boolean MostraDettagli(IDataElement dataElement, IDocumentFile documento, 
             Boolean readOnly, Boolean isNew)
         {
             throw new NotImplementedException("MostraDettagli");
@@ -295,7 +294,7 @@ namespace App.Archivi
         /// <summary>
         /// Restituisce una nuova istanza di filtro per la ricerca del componente specifico
         /// </summary>
-        protected virtual SearchFilter GetNewFiltro()
+        protected virtual SearchCriteriaBase GetNewFiltro()
         {
             throw new NotImplementedException("GetNewFiltro");
         }
@@ -310,7 +309,7 @@ namespace App.Archivi
             var selezionato = this.Selezionato;
             if (selezionato == null)
             {
-                MessageService.ShowWarning(SearchAndWarningMessages.SelezionareUnComponente, false);
+                MessageService.ShowWarning(ResStringheArchivio.SelezionareUnComponente, false);
                 ret = false;
             }
             else
@@ -323,7 +322,7 @@ namespace App.Archivi
                         // also refused.
                         if (selezionato.Id == this.currentElement.Id)
                         {
-                            MessageService.ShowWarning(SearchAndWarningMessages.ImpossibileScambiareElementoConSeStesso, false);
+                            MessageService.ShowWarning(ResStringheArchivio.ImpossibileScambiareElementoConSeStesso, false);
                             ret = false;
                         }
                         else
@@ -337,7 +336,7 @@ namespace App.Archivi
                             {
                                 codiceCopia = selezionato.GetCopyCode((IDocumentEntry)currentDocument);
                                 if (MessageService.AskQuestion(
-                                    String.Format(SearchAndWarningMessages.WarningElementoStessoNomePresenteScambio, codiceCopia), false)
+                                    String.Format(ResStringheArchivio.WarningElementoStessoNomePresenteScambio, codiceCopia), false)
                                     == DialogResult.Yes)
                                 {
                                     var clonedItem = selezionato.Clone();
@@ -367,7 +366,7 @@ namespace App.Archivi
                         {
                             String codiceCopia2 = selezionato.GetCopyCode((IDocumentEntry)currentDocument);
                             if (MessageService.AskQuestion(
-                                   String.Format(SearchAndWarningMessages.WarningElementoStessoNomePresenteSeleziona, codiceCopia2), false) 
+                                   String.Format(ResStringheArchivio.WarningElementoStessoNomePresenteSeleziona, codiceCopia2), false) 
                                    == DialogResult.No)
                             {
                                 ret = false;
@@ -385,7 +384,7 @@ namespace App.Archivi
                             var existingComponent = FindDataElement(toBeAddedComponent.Codice, toBeAddedComponent.Marca);
                             if ((existingComponent != null) && (!existingComponent.Equals(toBeAddedComponent)))
                             {
-                                MessageService.ShowWarning(String.Format(SearchAndWarningMessages.WarningElementoStessoNomePresente,
+                                MessageService.ShowWarning(String.Format(ResStringheArchivio.WarningElementoStessoNomePresente,
                                     toBeAddedComponent.Marca, toBeAddedComponent.Codice), false);
                                 ret = false;
                                 break;
@@ -406,7 +405,7 @@ namespace App.Archivi
         /// </summary>
         /// <param name="codice"></param>
         /// <param name="marca"></param>
-        protected virtual DataElement FindDataElement(String codice, String marca)
+        protected virtual IDataElement FindDataElement(String codice, String marca)
         {
             throw new NotImplementedException("FindDataElement");
         }
@@ -418,7 +417,7 @@ namespace App.Archivi
         /// <param name="dataElement">Elemento corrente</param>
         /// <param name="mode">Modalità di Visualizzazione</param>
         /// <param name="cercaAll">Se true esegue subito la ricerca</param>
-        public virtual void LoadData(Document doc, DataElement dataElement, SearchMode mode, Boolean cercaAll)
+        public virtual void LoadData(IDocumentFile doc, IDataElement dataElement, SearchMode mode, Boolean cercaAll)
         {
             this.currentDocument = doc;
             this.currentElement = dataElement;
@@ -443,7 +442,7 @@ namespace App.Archivi
         /// <param name="documento">Documento corrente</param>
         /// <param name="elementoDaSelezionare">Elemento da selezionare</param>
         /// <param name="mode">Modalità di Visualizzazione </param>
-        public virtual void SetData(Document documento, DataElement elementoDaSelezionare, SearchMode mode)
+        public virtual void SetData(IDocumentFile documento, IDataElement elementoDaSelezionare, SearchMode mode)
         {
             LoadData(documento, elementoDaSelezionare, mode, true);
         }
@@ -598,7 +597,7 @@ namespace App.Archivi
         /// <summary>
         /// Restituisce l'oggetto selezionato
         /// </summary>
-        public virtual DataElement Selezionato
+        public virtual IDataElement Selezionato
         {
             get {
 
@@ -613,7 +612,7 @@ namespace App.Archivi
                 }
                 else
                 {
-                    return this.GridView.GetFocusedRow() as DataElement;
+                    return this.GridView.GetFocusedRow() as IDataElement;
                 }
             }
         }
@@ -621,7 +620,7 @@ namespace App.Archivi
         /// <summary>
         /// Restituisce gli oggetti selezionati
         /// </summary>
-        public virtual List<DataElement> Selezionati
+        public virtual List<IDataElement> Selezionati
         {
             get
             {
@@ -638,7 +637,7 @@ namespace App.Archivi
         {
             if (Selezionato != null)
             {
-                if (MessageService.AskQuestion(SearchAndWarningMessages.QEliminareDataElement, false) == DialogResult.Yes)
+                if (MessageService.AskQuestion(ResStringheArchivio.QEliminareDataElement, false) == DialogResult.Yes)
                 {
                     var selectedRowHandles = GridView.GetSelectedRows();
                     // The new focus is the lower of the focused element's grid index and the
@@ -647,7 +646,7 @@ namespace App.Archivi
                     var newFocusIndex = Math.Min(GetSelectedRowHandleIndex(Selezionato), selectedRowHandles.Min());
                     foreach (var rowHandle in selectedRowHandles)
                     {
-                        var component = GridView.GetRow(rowHandle) as DataElement;
+                        var component = GridView.GetRow(rowHandle) as IDataElement;
                         if (component != null)
                         {
                             component.Delete((IDocumentEntry)currentArchiveDocument);
@@ -676,7 +675,7 @@ namespace App.Archivi
         {
             if (Selezionato != null)
             {
-                DataElement ftcClone = Selezionato.Clone();
+                IDataElement ftcClone = Selezionato.Clone();
                 // A fresh Guid keeps the copy from equalling the original where equality rests on
                 // Id.
                 ftcClone.Id = Guid.NewGuid().ToString();
@@ -688,7 +687,7 @@ namespace App.Archivi
         /// <summary>
         /// Apre la finestra di dettaglio contenente i dati del componente selezionato
         /// </summary>
-        public virtual void EditElement(DataElement daElemento, Boolean daMostrare = true)
+        public virtual void EditElement(IDataElement daElemento, Boolean daMostrare = true)
         {
             DialogResult dr = DialogResult.OK;
             if (daMostrare)
@@ -722,7 +721,7 @@ namespace App.Archivi
         /// <param name="item"></param>
         public virtual void SelectElement(Object item)
         {
-            DataElement comp = item as DataElement;
+            IDataElement comp = item as IDataElement;
             if (comp != null)
             {
                 int indexToBeSelected = GetSelectedRowHandleIndex(comp);
@@ -769,7 +768,7 @@ namespace App.Archivi
         /// Linear scan over data-source indexes 0..DataRowCount-1 by Equals; returns Int32.MinValue
         /// when the element is absent.
         /// </summary>
-        private Int32 GetSelectedRowHandleIndex(DataElement comp)
+        private Int32 GetSelectedRowHandleIndex(IDataElement comp)
         {
             var dataSourceIndex = Int32.MinValue;
             Boolean found = false;
@@ -836,7 +835,7 @@ namespace App.Archivi
         /// Restituisce la lista di tutti gli elementi (compreso quelli non selezionati) secondo il filtro passato come parametro
         /// </summary>
         /// <param name="filtroUsato"></param>
-        protected virtual IEnumerable<DataElement> GetResults(SearchFilter filtroUsato)
+        protected virtual IEnumerable<IDataElement> GetResults(SearchCriteriaBase filtroUsato)
         {
             throw new NotImplementedException("GetResults");
         }
@@ -875,7 +874,7 @@ namespace App.Archivi
                 case SearchMode.Select2: 
                 case SearchMode.Exchange:
                 case SearchMode.Browse:
-                    var componenteSelezionato = GridView.GetFocusedRow() as DataElement;
+                    var componenteSelezionato = GridView.GetFocusedRow() as IDataElement;
                     // In the single-choice modes exactly the focused element is flagged and all
                     // others cleared; with no focused row every flag becomes false.
                     this.selezionatiList.ForEach(i => i.Selezionato = componenteSelezionato == i);
@@ -884,7 +883,7 @@ namespace App.Archivi
                     var selRows = GridView.GetSelectedRows();
                     foreach (var rowHandle in selRows)
                     {
-                        DataElement comp = GridView.GetRow(rowHandle) as DataElement;
+                        IDataElement comp = GridView.GetRow(rowHandle) as IDataElement;
                         if (comp != null)
                         {
                             // Only the highlighted rows change: with invert each flag flips,
@@ -924,7 +923,7 @@ namespace App.Archivi
         /// </summary>
         /// <param name="daCercare"></param>
         /// <param name="instDohc"></param>
-        protected virtual Boolean IsAlreadyInArchive(Document daCercare, DataElement instDohc)
+        protected virtual Boolean IsAlreadyInArchive(IDocumentFile daCercare, IDataElement instDohc)
         {
             return false;
         }
@@ -934,19 +933,19 @@ namespace App.Archivi
         /// </summary>
         protected virtual void AddElementToArchive()
         {
-            DataElement daElemento = this.GridView.GetFocusedRow() as DataElement;
+            IDataElement daElemento = this.GridView.GetFocusedRow() as IDataElement;
             if (daElemento != null)
             {
                 // A clash on Codice and Marca only asks for confirmation, while an element already
                 // in the archive is refused outright.
                 if (IsAlreadyInArchive(currentDocument, daElemento))
                 {
-                    MessageService.ShowWarning(String.Format(SearchAndWarningMessages.WarningElementoGiaPresente,
+                    MessageService.ShowWarning(String.Format(ResStringheArchivio.WarningElementoGiaPresente,
                         daElemento.Marca, daElemento.Codice), false);
                 }
                 else
                 {
-                    DataElement clonedElement = daElemento.Clone();
+                    IDataElement clonedElement = daElemento.Clone();
                     DialogResult addDialogResult = DialogResult.Yes;
                     if (FindDataElement(clonedElement.Codice, clonedElement.Marca) != null)
                     {
@@ -954,7 +953,7 @@ namespace App.Archivi
                         // same-named element exists, before the question is shown.
                         clonedElement.SetCopyCode((IDocumentEntry)currentDocument);
                         addDialogResult = MessageService.AskQuestion(
-                            String.Format(SearchAndWarningMessages.WarningElementoStessoNomePresenteAggiungi, clonedElement.Codice), false);
+                            String.Format(ResStringheArchivio.WarningElementoStessoNomePresenteAggiungi, clonedElement.Codice), false);
                     }
 
                     if (addDialogResult == DialogResult.Yes)
@@ -963,7 +962,7 @@ namespace App.Archivi
                         currentDocument.IsModified = true;
 
                         MessageService.ShowInfo(
-                            String.Format(SearchAndWarningMessages.MsgElementoAggiunto, clonedElement.Marca, clonedElement.Codice), false);
+                            String.Format(ResStringheArchivio.MsgElementoAggiunto, clonedElement.Marca, clonedElement.Codice), false);
                     }
                 }
             }
@@ -992,12 +991,12 @@ namespace App.Archivi
         /// </summary>
         protected virtual void EditFocusedElement()
         {
-            DataElement comp = (GridView.GetFocusedRow() as DataElement);
+            IDataElement comp = (GridView.GetFocusedRow() as IDataElement);
             // Details are read-only for Interno archives and in the pick modes Select2 and
             // MultiSelect.
             Boolean readOnly = (currentArchiveDocument.TipoDocumento == DocumentType.Interno) 
                 || (currentMode == SearchMode.Select2 || currentMode == SearchMode.MultiSelect);
-            if (MostraDettagli(GridView.GetFocusedRow() as DataElement, currentArchiveDocument, readOnly, false))
+            if (MostraDettagli(GridView.GetFocusedRow() as IDataElement, currentArchiveDocument, readOnly, false))
             {
                 Cerca();
                 // After the reload the previously focused element is found again by equality and
@@ -1011,7 +1010,7 @@ namespace App.Archivi
         /// </summary>
         protected virtual void ConfirmClearFilters()
         {
-            if (MessageService.AskConfirmation(SearchAndWarningMessages.QAnnullareFiltriRicerca,
+            if (MessageService.AskConfirmation(ResStringheArchivio.QAnnullareFiltriRicerca,
                 false) == DialogResult.Yes)
             {
                 InternalResetFiltro();
@@ -1091,15 +1090,15 @@ namespace App.Archivi
             // External documents from the combo are used as chosen; others are matched by Nome
             // against the fresh document list, and no match falls back to the all-archives
             // document.
-            if (((Document)CmbOrigineDati.EditValue).TipoDocumento
+            if (((IDocumentFile)CmbOrigineDati.EditValue).TipoDocumento
                 == DocumentType.Esterno)
             {
-                currentArchiveDocument = CmbOrigineDati.EditValue as Document; 
+                currentArchiveDocument = CmbOrigineDati.EditValue as IDocumentFile; 
             }
             else
             {
                 currentArchiveDocument = documentoList.
-                    Where(i => i.Nome == ((Document)CmbOrigineDati.EditValue).Nome).FirstOrDefault();
+                    Where(i => i.Nome == ((IDocumentFile)CmbOrigineDati.EditValue).Nome).FirstOrDefault();
             }
 
             // Dischargeable archives are unloaded before the new archive is loaded.
@@ -1229,7 +1228,7 @@ namespace App.Archivi
         /// <summary>
         /// Restituisce un'istanza dell'elemento per la visualizzazione al dettaglio
         /// </summary>
-        protected virtual DataElement GetInstanceDataElement()
+        protected virtual IDataElement GetInstanceDataElement()
         {
             return null;
         }
@@ -1333,10 +1332,10 @@ namespace App.Archivi
                     {
                         var selRows = gridView.GetSelectedRows();
 
-                        List<DataElement> selectedRowsList = new List<DataElement>();
+                        List<IDataElement> selectedRowsList = new List<IDataElement>();
                         foreach (int rowHandle in selRows)
                         {
-                            DataElement comp = gridView.GetRow(rowHandle) as DataElement;
+                            IDataElement comp = gridView.GetRow(rowHandle) as IDataElement;
                             if (comp != null)
                             {
                                 selectedRowsList.Add(comp);
@@ -1347,7 +1346,7 @@ namespace App.Archivi
                         if (selectedRowsList.Count > 0)
                         {
                             System.Windows.Forms.DragDropEffects dropEffect =
-                                gridView.GridControl.DoDragDrop(new DragPayload(selectedRowsList, this.currentArchiveDocument), DragDropEffects.Copy);
+                                gridView.GridControl.DoDragDrop(new DraggableDataElements(selectedRowsList, this.currentArchiveDocument), DragDropEffects.Copy);
                             // Clearing the press info after DoDragDrop returns keeps later mouse
                             // moves from starting a second drag until a new left press.
                             pressedHitInfo = null;
