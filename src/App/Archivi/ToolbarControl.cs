@@ -3,8 +3,7 @@ namespace App.Archivi {
   using System.Windows.Forms;
   using System.Drawing;
   using System.Data;
-  using Document = Praticus.Common.Documento;
-  using ArchiveItem = Praticus.Common.Documento;
+  using Documento = Praticus.Common.Documento;
   using Resources = Praticus.Properties.Resources;
 
   public sealed class ToolbarControl: UserControl {
@@ -58,10 +57,10 @@ namespace App.Archivi {
 
 
 		/// <summary>
-		/// sender must be an ArchiveItem, otherwise the cast throws. rw must not be null. With zero
+		/// sender must be a Documento, otherwise the cast throws. rw must not be null. With zero
 		/// rows, only Add can stay enabled, and only when NoRowsAffected is false.
 		/// </summary>
-		public void UpdateButtonStates(Document documento, bool NoRowsAffected, DataRowCollection rw) {
+		public void UpdateButtonStates(Documento documento, bool NoRowsAffected, DataRowCollection rw) {
 			AddButton.Enabled = (!NoRowsAffected);
 			DeleteButton.Enabled = ((!NoRowsAffected) && (rw.Count > 0));
 			DuplicateButton.Enabled = ((!NoRowsAffected) && (rw.Count > 0));
@@ -78,7 +77,7 @@ namespace App.Archivi {
 		/// Same rules as the DataRowCollection overload, except that Purge ignores IsArchivio here
 		/// and CopyToArchive is disabled for archive items.
 		/// </summary>
-		public void UpdateButtonStates(Document documento, bool NoRowsAffected, int rowsCount) 
+		public void UpdateButtonStates(Documento documento, bool NoRowsAffected, int rowsCount) 
 		{
 			AddButton.Enabled = (!NoRowsAffected);
 			DeleteButton.Enabled = ((!NoRowsAffected) && (rowsCount > 0));
