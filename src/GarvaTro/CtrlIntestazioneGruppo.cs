@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
-using StyleControllerTitle = A.HeaderTitleStyleController;
 
 namespace GarvaTro
 {
@@ -18,7 +17,7 @@ namespace GarvaTro
     protected DevExpress.XtraEditors.LabelControl lblTitolo;
     private DevExpress.XtraEditors.PanelControl panelIntestazione;
     private DevExpress.XtraEditors.PanelControl panelControl2;
-    private StyleControllerTitle stylePanelTitle;
+    private HeaderTitleStyleController stylePanelTitle;
     /// <summary>
     /// Off by default, so clicks on the header do nothing until NotifyForm is set to true.
     /// </summary>
@@ -114,7 +113,7 @@ namespace GarvaTro
           this.panelIntestazione = new DevExpress.XtraEditors.PanelControl();
           this.panelControl2 = new DevExpress.XtraEditors.PanelControl();
           this.lblTitolo = new DevExpress.XtraEditors.LabelControl();
-          this.stylePanelTitle = new StyleControllerTitle();
+          this.stylePanelTitle = new HeaderTitleStyleController();
           ((System.ComponentModel.ISupportInitialize)(this.panelIntestazione)).BeginInit();
           this.panelIntestazione.SuspendLayout();
           ((System.ComponentModel.ISupportInitialize)(this.panelControl2)).BeginInit();
