@@ -10,8 +10,7 @@ using Praticus.Biz;
 using Praticus.Common;
 using Praticus.Common.DataElements;
 using Praticus.Language;
-using StyleControllerEditStandard = A.StandardEditStyleController;
-using CtrlHeader = App.Forms.HeaderControl;
+using HeaderControl = App.Forms.HeaderControl;
 
 namespace GarvaTro
 {
@@ -24,8 +23,8 @@ namespace GarvaTro
         private string selectedTab;
         private DocManager docManager;
         private DevExpress.XtraEditors.SimpleButton btnIndicazioniCompilazione;
-        protected StyleControllerEditStandard styleEditStandard;
-        private CtrlHeader ctrlHeader;
+        protected StandardEditStyleController styleEditStandard;
+        private HeaderControl ctrlHeader;
         private DevExpress.XtraEditors.SimpleButton btnCopiaDatiGeneratore;
         private DevExpress.XtraEditors.SimpleButton btnIncollaDatiGeneratore;
         private SezioneInput sezioneInput = null;
@@ -319,8 +318,8 @@ namespace GarvaTro
             DevExpress.Utils.SuperToolTip superToolTip1 = new DevExpress.Utils.SuperToolTip();
             DevExpress.Utils.ToolTipItem toolTipItem1 = new DevExpress.Utils.ToolTipItem();
             this.btnIndicazioniCompilazione = new DevExpress.XtraEditors.SimpleButton();
-            this.styleEditStandard = new StyleControllerEditStandard();
-            this.ctrlHeader = new CtrlHeader();
+            this.styleEditStandard = new StandardEditStyleController();
+            this.ctrlHeader = new HeaderControl();
             this.btnCopiaDatiGeneratore = new DevExpress.XtraEditors.SimpleButton();
             this.btnIncollaDatiGeneratore = new DevExpress.XtraEditors.SimpleButton();
             ((System.ComponentModel.ISupportInitialize)(this.styleEditStandard)).BeginInit();
