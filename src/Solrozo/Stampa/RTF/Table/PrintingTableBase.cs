@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 
 namespace Solrozo.Stampa.RTF.Table {
-    using RTF = RTFComposerBase;
 
     public class PrintingTableBase {
 
@@ -168,17 +167,17 @@ namespace Solrozo.Stampa.RTF.Table {
                         description = string.Format("{0} {1}", description, printingColumn.Caption);
                     }
                     StringBuilder sbtext = new StringBuilder();
-                    RTF.HtmlToRTFTextSubscript(sbtext, description);
-                    RTF.Bold(sbLegend, sbtext.ToString());
+                    RTFComposerBase.HtmlToRTFTextSubscript(sbtext, description);
+                    RTFComposerBase.Bold(sbLegend, sbtext.ToString());
 
-                    RTF.Tab(sbLegend);
+                    RTFComposerBase.Tab(sbLegend);
                     sbLegend.Append(printingColumn.Description);
-                    RTF.Enter(sbLegend);
+                    RTFComposerBase.Enter(sbLegend);
                 }
 
             }
 
-            RTF.TabulazioniTesto(sb, sbLegend, 0, 0, new int[] { printingTableConfiguration.PositionTabulationDescriptionInLegend });
+            RTFComposerBase.TabulazioniTesto(sb, sbLegend, 0, 0, new int[] { printingTableConfiguration.PositionTabulationDescriptionInLegend });
         }
 
         /// <summary>
@@ -649,7 +648,7 @@ namespace Solrozo.Stampa.RTF.Table {
 
                 StringBuilder sbHeader = new StringBuilder();
 
-                RTF.HtmlToRTFTextSubscript(sbHeader, caption);
+                RTFComposerBase.HtmlToRTFTextSubscript(sbHeader, caption);
 
                 var cell = new PrintingCell(RTFTableRow, col, sbHeader.ToString(), printingColumn.Width > 0 ? printingColumn.Width : dynamicColumnsWidth, printingColumn.AppearanceHeader);
 
