@@ -1,8 +1,8 @@
 using System;
 using System.Globalization;
 using System.IO;
-using RecentFileEntry = Storage.RecentFile;
-using RecentFolderEntry = Storage.RecentFolder;
+using RecentFile = Storage.RecentFile;
+using RecentFolder = Storage.RecentFolder;
 namespace Storage
 {
 	/// <summary>
@@ -289,7 +289,7 @@ namespace Storage
 							{
 								isReadOnly = array3[1].ToLower().Equals("true");
 							}
-							list.RecentFiles.Add(new RecentFileEntry(array3[0], isReadOnly));
+							list.RecentFiles.Add(new RecentFile(array3[0], isReadOnly));
 						}
 						catch
 						{
@@ -311,7 +311,7 @@ namespace Storage
 			try
 			{
 				string text = string.Empty;
-				foreach (RecentFileEntry recentFile in list.RecentFiles)
+				foreach (RecentFile recentFile in list.RecentFiles)
 				{
 					if (!string.IsNullOrEmpty(text))
 					{
@@ -352,7 +352,7 @@ namespace Storage
 							{
 								isReadOnly = array3[1].ToLower().Equals("true");
 							}
-							list.RecentFolders.Add(new RecentFolderEntry(array3[0], isReadOnly));
+							list.RecentFolders.Add(new RecentFolder(array3[0], isReadOnly));
 						}
 						catch
 						{
@@ -370,7 +370,7 @@ namespace Storage
 			try
 			{
 				string text = string.Empty;
-				foreach (RecentFolderEntry recentFolder in list.RecentFolders)
+				foreach (RecentFolder recentFolder in list.RecentFolders)
 				{
 					if (!string.IsNullOrEmpty(text))
 					{
