@@ -1,5 +1,5 @@
-// The archive base types the 007 controls name, written from their callers and joined to 012's
-// data editor and dialog (App.Forms.DataEditorControl, FrmBaseDialogCtrl, MessageDialogs).
+// The archive base types of the archive controls, built on the data editor and dialog
+// (App.Forms.DataEditorControl, FrmBaseDialogCtrl, MessageDialogs).
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
