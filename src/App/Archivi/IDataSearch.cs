@@ -1,5 +1,4 @@
-// Written from its implementer (SearchFormBase): a panel that searches an archive and gives back
-// what the user picked.
+// A panel that searches an archive and gives back what the user picked (SearchFormBase).
 using System.Collections.Generic;
 using Archives;
 
