@@ -1,4 +1,4 @@
-// Written from its implementer (SearchFormBase): a search panel shown in a dialog.
+// A search panel shown in a dialog (SearchFormBase).
 namespace App.Archivi
 {
     public interface ISearchForm
