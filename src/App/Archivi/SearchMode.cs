@@ -1,4 +1,4 @@
-// Written from its caller (SearchFormBase): what the search panel is opened for.
+// What the search panel (SearchFormBase) is opened for.
 namespace App.Archivi
 {
     public enum SearchMode { Browse, Add, Select2, MultiSelect, Exchange }
