@@ -1,6 +1,6 @@
-// 012's names for classes of other parts, joined here once for every file of the assembly: the style
-// controllers of 005 (A.*, App.Panels; PlainStyleController is 012's own), the home screen images and
-// texts of 011 (Praticus.ResHomeRight), and 010's licence menu, application info, settings and window state.
+// Names for classes of other namespaces, given here once for every file of the assembly: the style
+// controllers (A.*, App.Panels), the home screen images and texts (Praticus.ResHomeRight), and the
+// licence menu, settings and window state (Storage).
 global using StandardLabelStyleController = A.StandardLabelStyleController;
 global using SpecialEditStyleController = A.SpecialEditStyleController;
 global using StandardEditStyleController = A.StandardEditStyleController;
