@@ -3,7 +3,7 @@ using System.Resources;
 
 namespace App.Forms
 {
-    // Resource classes of 012; their values are in <class>.resx beside this file.
+    // Resource classes; their values are in <class>.resx beside this file.
 
     /// <summary>Titles of the file and folder dialogs of DialogManager.</summary>
     internal static class DialogStrings
