@@ -1,3 +1,3 @@
-// DiCo.Program reads the mutex name through ApplicationIdentity: 010's application information
+// DiCo.Program reads the mutex name through ApplicationIdentity: the application information
 // (an alias, so it wins over System.ApplicationIdentity).
 global using ApplicationIdentity = Storage.ApplicationInfo;
