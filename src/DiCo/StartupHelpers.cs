@@ -1,5 +1,5 @@
-// Helpers of the second start (DiCo.Program), written from its calls: start-up, the running copy,
-// passing text to it, and the error report.
+// Helpers of the second start (DiCo.Program): start-up, the running copy, passing text to it,
+// and the error report.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -34,7 +34,7 @@ namespace DiCo
 
 		internal static string ConvertFileToString(string path) => Path.GetFullPath(path);
 
-		// The names 011's Program gives the same two helpers.
+		// The same two helpers under the names Praticus.Program uses.
 		internal static Process PreviousInstance() => FindRunningInstance();
 		internal static string GetFullPath(string path) => ConvertFileToString(path);
 	}
@@ -46,7 +46,7 @@ namespace DiCo
 	}
 
 	// Sends text to the running copy through the named pipe of the channel (the receiver,
-	// CopyData3.CopyData in 011, listens on a pipe named as the channel), one text a connection.
+	// CopyData3.CopyData, listens on a pipe named as the channel), one text a connection.
 	internal sealed class RemotingClient : IDisposable
 	{
 		internal sealed class Channel
