@@ -1,4 +1,4 @@
-// The archive types the manufacturer-archive files name.
+// The archive types the manufacturer-archive files use.
 using System.Collections.Generic;
 using Praticus.Archivi.Archivio;
 
