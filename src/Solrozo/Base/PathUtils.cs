@@ -1,5 +1,4 @@
-// The path and file helpers FrmMain calls as Solrozo.Base.PathUtils and Solrozo.Base.IOUtility,
-// written from its calls.
+// The path and file helpers FrmMain calls as Solrozo.Base.PathUtils and Solrozo.Base.IOUtility.
 using System.Diagnostics;
 using System.IO;
 
