@@ -1,5 +1,5 @@
-// The dialog and message boxes of the clients archive, written from their caller
-// (CtrlArchivioCommittenti.cs) on 011's FrmBase and 012's MessageDialogs.
+// The dialog and message boxes of the clients archive (CtrlArchivioCommittenti.cs), on FrmBase
+// and MessageDialogs.
 using System;
 using System.Windows.Forms;
 using App.Forms;
