@@ -1,4 +1,4 @@
-// Small helpers the manufacturer-archive files name.
+// Small helpers the manufacturer-archive files use.
 using System;
 using System.Windows.Forms;
 
