@@ -1,4 +1,4 @@
-// Receiver of the text other running copies send to the main window (001's DiCo.RemotingClient):
+// Receiver of the text other running copies send to the main window (DiCo.RemotingClient):
 // a named pipe per channel, named as the channel; each connection brings one Unicode text, raised as
 // DataReceived on the thread of the window whose handle was assigned. The pipes close with that window.
 using System;
