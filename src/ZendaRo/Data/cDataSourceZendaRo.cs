@@ -1,6 +1,5 @@
-// The archive data source of the program's containers (symbol and certification archives), written
-// from DocConverter's calls on 010's SolFsStorageAdapter: opened for access, entries exported to
-// disk, closed.
+// The archive data source of the program's containers (symbol and certification archives), on
+// SolFsStorageAdapter, as DocConverter uses it: opened for access, entries exported to disk, closed.
 using Storage;
 
 namespace ZendaRo.Data
