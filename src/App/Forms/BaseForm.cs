@@ -11,11 +11,11 @@ namespace App.Forms
     public class BaseForm : DevExpress.XtraEditors.XtraForm
     {
         private System.ComponentModel.IContainer components = null;
-        protected StandardLabelStyleController BaseStyle;
+        protected A.StandardLabelStyleController BaseStyle;
         protected SpecialEditStyleController SpecialEditStyleController;
         protected StandardEditStyleController DisabledStyle;
         protected SummaryEditStyleController SummaryEditStyleController;
-        protected StandardLabelStyleController ForeColorStyleController;
+        protected A.StandardLabelStyleController ForeColorStyleController;
         protected TableHeaderStyle HeaderStyleController;
         protected SummaryLabelStyleController NoteStyleController;
         protected WarningLabelStyleController ErrorStyleController;
@@ -62,11 +62,11 @@ namespace App.Forms
         private void InitializeComponent()
         {
             var resources = new System.ComponentModel.ComponentResourceManager(typeof(BaseForm));
-            BaseStyle = new StandardLabelStyleController();
+            BaseStyle = new A.StandardLabelStyleController();
             SpecialEditStyleController = new SpecialEditStyleController();
             DisabledStyle = new StandardEditStyleController();
             SummaryEditStyleController = new SummaryEditStyleController();
-            ForeColorStyleController = new StandardLabelStyleController();
+            ForeColorStyleController = new A.StandardLabelStyleController();
             HeaderStyleController = new TableHeaderStyle();
             NoteStyleController = new SummaryLabelStyleController();
             ErrorStyleController = new WarningLabelStyleController();

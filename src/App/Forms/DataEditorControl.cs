@@ -125,13 +125,13 @@ namespace App.Forms
 
         protected TableHeaderStyle TitleStyles;
         protected SummaryLabelStyleController SubtitleStyles;
-        protected StandardLabelStyleController NoteStyles;
+        protected A.StandardLabelStyleController NoteStyles;
         protected SpecialEditStyleController SpecialEditStyles;
         protected SummaryEditStyleController SummaryEditStyles;
         protected StandardEditStyleController DisabledEditStyles;
         protected WarningLabelStyleController HighlightStyles;
         protected SpecialLabelStyleController LabelSpecialStyles;
-        protected StandardLabelStyleController HintStyles;
+        protected A.StandardLabelStyleController HintStyles;
         protected NoticeLabelStyleController LinkStyles;
         protected PlainStyleController AuxiliaryStyles;
 
@@ -141,13 +141,13 @@ namespace App.Forms
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(DataEditorControl));
             this.TitleStyles = new TableHeaderStyle();
             this.SubtitleStyles = new SummaryLabelStyleController();
-            this.NoteStyles = new StandardLabelStyleController();
+            this.NoteStyles = new A.StandardLabelStyleController();
             this.SpecialEditStyles = new SpecialEditStyleController();
             this.SummaryEditStyles = new SummaryEditStyleController();
             this.DisabledEditStyles = new StandardEditStyleController();
             this.HighlightStyles = new WarningLabelStyleController();
             this.LabelSpecialStyles = new SpecialLabelStyleController();
-            this.HintStyles = new StandardLabelStyleController();
+            this.HintStyles = new A.StandardLabelStyleController();
             this.LinkStyles = new NoticeLabelStyleController();
             this.AuxiliaryStyles = new PlainStyleController();
             ((System.ComponentModel.ISupportInitialize)(this.TitleStyles)).BeginInit();

@@ -7,7 +7,7 @@ namespace App.Forms
         private DevExpress.XtraEditors.LabelControl lblMessage;
         private DevExpress.XtraEditors.PanelControl pnlMain;
         private DevExpress.XtraEditors.MarqueeProgressBarControl marqueeProgressBar;
-        protected StandardLabelStyleController HintStyles;
+        protected A.StandardLabelStyleController HintStyles;
         private PlainStyleController AuxiliaryStyles;
 
         protected override void Dispose(bool disposing)
@@ -25,7 +25,7 @@ namespace App.Forms
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmMarquee));
             this.lblMessage = new DevExpress.XtraEditors.LabelControl();
-            this.HintStyles = new StandardLabelStyleController();
+            this.HintStyles = new A.StandardLabelStyleController();
             this.pnlMain = new DevExpress.XtraEditors.PanelControl();
             this.marqueeProgressBar = new DevExpress.XtraEditors.MarqueeProgressBarControl();
             this.AuxiliaryStyles = new PlainStyleController();

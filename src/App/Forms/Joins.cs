@@ -1,7 +1,6 @@
 // Names for classes of other namespaces, given here once for every file of the assembly: the style
 // controllers (A.*, App.Panels), the home screen images and texts (Praticus.ResHomeRight), and the
 // licence menu, settings and window state (Storage).
-global using StandardLabelStyleController = A.StandardLabelStyleController;
 global using SpecialEditStyleController = A.SpecialEditStyleController;
 global using StandardEditStyleController = A.StandardEditStyleController;
 global using SummaryEditStyleController = A.SummaryEditStyleController;

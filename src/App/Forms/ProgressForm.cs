@@ -132,7 +132,7 @@ namespace App.Forms
       this.progressBar = new DevExpress.XtraEditors.ProgressBarControl();
       this.pnlMain = new DevExpress.XtraEditors.PanelControl();
       this.lblMessage = new DevExpress.XtraEditors.LabelControl();
-      this.styleController = new StandardLabelStyleController();
+      this.styleController = new A.StandardLabelStyleController();
       this.plainStyleController = new PlainStyleController();
       ((System.ComponentModel.ISupportInitialize)(this.progressBar.Properties)).BeginInit();
       ((System.ComponentModel.ISupportInitialize)(this.pnlMain)).BeginInit();
@@ -190,7 +190,7 @@ namespace App.Forms
     private DevExpress.XtraEditors.PanelControl pnlMain;
     private DevExpress.XtraEditors.LabelControl lblMessage;
     #region Styles
-    protected StandardLabelStyleController styleController;
+    protected A.StandardLabelStyleController styleController;
     private PlainStyleController plainStyleController;
     #endregion
   }

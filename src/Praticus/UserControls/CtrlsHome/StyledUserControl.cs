@@ -6,13 +6,13 @@ namespace Praticus.UserControls.CtrlsHome
     {
         protected TableHeaderStyle styleControllerHeader => TitleStyles;
         protected SummaryLabelStyleController styleControllerLabel => SubtitleStyles;
-        protected StandardLabelStyleController styleControllerLabelGray => NoteStyles;
+        protected A.StandardLabelStyleController styleControllerLabelGray => NoteStyles;
         protected SpecialEditStyleController styleControllerEditBold => SpecialEditStyles;
         protected SummaryEditStyleController styleControllerEditRequired => SummaryEditStyles;
         protected StandardEditStyleController styleControllerEdit => DisabledEditStyles;
         protected WarningLabelStyleController styleControllerHighlight => HighlightStyles;
         protected SpecialLabelStyleController styleControllerEditBoldGray => LabelSpecialStyles;
-        protected StandardLabelStyleController styleControllerInfo => HintStyles;
+        protected A.StandardLabelStyleController styleControllerInfo => HintStyles;
         protected NoticeLabelStyleController styleControllerLink => LinkStyles;
         protected App.Forms.PlainStyleController styleControllerProvider => AuxiliaryStyles;
     }
