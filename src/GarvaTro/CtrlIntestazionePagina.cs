@@ -23,7 +23,7 @@ namespace GarvaTro
         private string selectedTab;
         private DocManager docManager;
         private DevExpress.XtraEditors.SimpleButton btnIndicazioniCompilazione;
-        protected StandardEditStyleController styleEditStandard;
+        protected A.StandardEditStyleController styleEditStandard;
         private HeaderControl ctrlHeader;
         private DevExpress.XtraEditors.SimpleButton btnCopiaDatiGeneratore;
         private DevExpress.XtraEditors.SimpleButton btnIncollaDatiGeneratore;
@@ -318,7 +318,7 @@ namespace GarvaTro
             DevExpress.Utils.SuperToolTip superToolTip1 = new DevExpress.Utils.SuperToolTip();
             DevExpress.Utils.ToolTipItem toolTipItem1 = new DevExpress.Utils.ToolTipItem();
             this.btnIndicazioniCompilazione = new DevExpress.XtraEditors.SimpleButton();
-            this.styleEditStandard = new StandardEditStyleController();
+            this.styleEditStandard = new A.StandardEditStyleController();
             this.ctrlHeader = new HeaderControl();
             this.btnCopiaDatiGeneratore = new DevExpress.XtraEditors.SimpleButton();
             this.btnIncollaDatiGeneratore = new DevExpress.XtraEditors.SimpleButton();

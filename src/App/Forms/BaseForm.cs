@@ -13,7 +13,7 @@ namespace App.Forms
         private System.ComponentModel.IContainer components = null;
         protected A.StandardLabelStyleController BaseStyle;
         protected SpecialEditStyleController SpecialEditStyleController;
-        protected StandardEditStyleController DisabledStyle;
+        protected A.StandardEditStyleController DisabledStyle;
         protected SummaryEditStyleController SummaryEditStyleController;
         protected A.StandardLabelStyleController ForeColorStyleController;
         protected TableHeaderStyle HeaderStyleController;
@@ -64,7 +64,7 @@ namespace App.Forms
             var resources = new System.ComponentModel.ComponentResourceManager(typeof(BaseForm));
             BaseStyle = new A.StandardLabelStyleController();
             SpecialEditStyleController = new SpecialEditStyleController();
-            DisabledStyle = new StandardEditStyleController();
+            DisabledStyle = new A.StandardEditStyleController();
             SummaryEditStyleController = new SummaryEditStyleController();
             ForeColorStyleController = new A.StandardLabelStyleController();
             HeaderStyleController = new TableHeaderStyle();

@@ -128,7 +128,7 @@ namespace App.Forms
         protected A.StandardLabelStyleController NoteStyles;
         protected SpecialEditStyleController SpecialEditStyles;
         protected SummaryEditStyleController SummaryEditStyles;
-        protected StandardEditStyleController DisabledEditStyles;
+        protected A.StandardEditStyleController DisabledEditStyles;
         protected WarningLabelStyleController HighlightStyles;
         protected SpecialLabelStyleController LabelSpecialStyles;
         protected A.StandardLabelStyleController HintStyles;
@@ -144,7 +144,7 @@ namespace App.Forms
             this.NoteStyles = new A.StandardLabelStyleController();
             this.SpecialEditStyles = new SpecialEditStyleController();
             this.SummaryEditStyles = new SummaryEditStyleController();
-            this.DisabledEditStyles = new StandardEditStyleController();
+            this.DisabledEditStyles = new A.StandardEditStyleController();
             this.HighlightStyles = new WarningLabelStyleController();
             this.LabelSpecialStyles = new SpecialLabelStyleController();
             this.HintStyles = new A.StandardLabelStyleController();

@@ -2,7 +2,6 @@
 // controllers (A.*, App.Panels), the home screen images and texts (Praticus.ResHomeRight), and the
 // licence menu, settings and window state (Storage).
 global using SpecialEditStyleController = A.SpecialEditStyleController;
-global using StandardEditStyleController = A.StandardEditStyleController;
 global using SummaryEditStyleController = A.SummaryEditStyleController;
 global using TableHeaderStyle = App.Panels.TableHeaderStyle;
 global using SummaryLabelStyleController = A.SummaryLabelStyleController;

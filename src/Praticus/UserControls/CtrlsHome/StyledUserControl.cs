@@ -9,7 +9,7 @@ namespace Praticus.UserControls.CtrlsHome
         protected A.StandardLabelStyleController styleControllerLabelGray => NoteStyles;
         protected SpecialEditStyleController styleControllerEditBold => SpecialEditStyles;
         protected SummaryEditStyleController styleControllerEditRequired => SummaryEditStyles;
-        protected StandardEditStyleController styleControllerEdit => DisabledEditStyles;
+        protected A.StandardEditStyleController styleControllerEdit => DisabledEditStyles;
         protected WarningLabelStyleController styleControllerHighlight => HighlightStyles;
         protected SpecialLabelStyleController styleControllerEditBoldGray => LabelSpecialStyles;
         protected A.StandardLabelStyleController styleControllerInfo => HintStyles;
