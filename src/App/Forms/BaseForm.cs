@@ -18,7 +18,7 @@ namespace App.Forms
         protected A.StandardLabelStyleController ForeColorStyleController;
         protected TableHeaderStyle HeaderStyleController;
         protected SummaryLabelStyleController NoteStyleController;
-        protected WarningLabelStyleController ErrorStyleController;
+        protected A.WarningLabelStyleController ErrorStyleController;
         protected NoticeLabelStyleController LinkStyleController;
         protected SpecialLabelStyleController SpecialLabelStyleController;
         protected PlainStyleController PlainStyleController;
@@ -69,7 +69,7 @@ namespace App.Forms
             ForeColorStyleController = new A.StandardLabelStyleController();
             HeaderStyleController = new TableHeaderStyle();
             NoteStyleController = new SummaryLabelStyleController();
-            ErrorStyleController = new WarningLabelStyleController();
+            ErrorStyleController = new A.WarningLabelStyleController();
             LinkStyleController = new NoticeLabelStyleController();
             SpecialLabelStyleController = new SpecialLabelStyleController();
             PlainStyleController = new PlainStyleController();

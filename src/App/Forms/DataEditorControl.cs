@@ -129,7 +129,7 @@ namespace App.Forms
         protected SpecialEditStyleController SpecialEditStyles;
         protected SummaryEditStyleController SummaryEditStyles;
         protected A.StandardEditStyleController DisabledEditStyles;
-        protected WarningLabelStyleController HighlightStyles;
+        protected A.WarningLabelStyleController HighlightStyles;
         protected SpecialLabelStyleController LabelSpecialStyles;
         protected A.StandardLabelStyleController HintStyles;
         protected NoticeLabelStyleController LinkStyles;
@@ -145,7 +145,7 @@ namespace App.Forms
             this.SpecialEditStyles = new SpecialEditStyleController();
             this.SummaryEditStyles = new SummaryEditStyleController();
             this.DisabledEditStyles = new A.StandardEditStyleController();
-            this.HighlightStyles = new WarningLabelStyleController();
+            this.HighlightStyles = new A.WarningLabelStyleController();
             this.LabelSpecialStyles = new SpecialLabelStyleController();
             this.HintStyles = new A.StandardLabelStyleController();
             this.LinkStyles = new NoticeLabelStyleController();

@@ -5,7 +5,6 @@ global using SpecialEditStyleController = A.SpecialEditStyleController;
 global using SummaryEditStyleController = A.SummaryEditStyleController;
 global using TableHeaderStyle = App.Panels.TableHeaderStyle;
 global using SummaryLabelStyleController = A.SummaryLabelStyleController;
-global using WarningLabelStyleController = A.WarningLabelStyleController;
 global using NoticeLabelStyleController = A.NoticeLabelStyleController;
 global using SpecialLabelStyleController = A.SpecialLabelStyleController;
 global using HeaderTitleStyleController = A.HeaderTitleStyleController;

@@ -10,7 +10,7 @@ namespace Praticus.UserControls.CtrlsHome
         protected SpecialEditStyleController styleControllerEditBold => SpecialEditStyles;
         protected SummaryEditStyleController styleControllerEditRequired => SummaryEditStyles;
         protected A.StandardEditStyleController styleControllerEdit => DisabledEditStyles;
-        protected WarningLabelStyleController styleControllerHighlight => HighlightStyles;
+        protected A.WarningLabelStyleController styleControllerHighlight => HighlightStyles;
         protected SpecialLabelStyleController styleControllerEditBoldGray => LabelSpecialStyles;
         protected A.StandardLabelStyleController styleControllerInfo => HintStyles;
         protected NoticeLabelStyleController styleControllerLink => LinkStyles;
