@@ -1,4 +1,4 @@
-// The archive types the manufacturer-archive files use.
+// The archive types the manufacturer-archive files name.
 using System.Collections.Generic;
 using Praticus.Archivi.Archivio;
 
