@@ -1,4 +1,4 @@
-// Small helpers the manufacturer-archive files use.
+// Small helpers the manufacturer-archive files name.
 using System;
 using System.Windows.Forms;
 
