@@ -1,5 +1,5 @@
-// The dialog that picks a manufacturer archive, opened by FrmMain.3.cs, built on
-// 012's FrmBaseDialogCtrl: OK validates the archive list control and closes.
+// The dialog that picks a manufacturer archive, opened by FrmMain.ComandiDocumento.cs, built on
+// FrmBaseDialogCtrl: OK validates the archive list control and closes.
 using System;
 using System.Windows.Forms;
 using App.Forms;
