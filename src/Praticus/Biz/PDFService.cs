@@ -274,7 +274,7 @@ namespace Praticus.Biz
 
             }
 
-            using (PraticusRTFEditor tmpRTFEditor = new PraticusRTFEditor())
+            using (Praticus.UserControls.CtrlRtfEditor tmpRTFEditor = new Praticus.UserControls.CtrlRtfEditor())
             {
                 foreach (string fileName in filesNameToMerge)
                 {
@@ -292,7 +292,7 @@ namespace Praticus.Biz
                             {
                                 if (imageToLayout != null)
                                 {
-                                    using (PraticusRTFEditor rtf = new PraticusRTFEditor())
+                                    using (Praticus.UserControls.CtrlRtfEditor rtf = new Praticus.UserControls.CtrlRtfEditor())
                                     {
                                         int imageWidthInTwips = GetImageSizeTwips(imageToLayout).Width;
                                         int imageHeightInTwips = GetImageSizeTwips(imageToLayout).Height;

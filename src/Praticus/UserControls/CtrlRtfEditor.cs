@@ -1,4 +1,3 @@
-global using PraticusRTFEditor = Praticus.UserControls.CtrlRtfEditor;
 using Praticus.Common;
 using Praticus.Common.DataElements;
 
