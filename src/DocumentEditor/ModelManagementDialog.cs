@@ -519,11 +519,9 @@ namespace DocumentEditor
             }
             catch (System.Exception ex)
             {
-                // The message shows the localized text with the exception message. The exception
-                // is then rethrown to the caller's event-handling path, and the result value is
-                // not read.
+                // The message shows the localized text with the exception message, and the
+                // result value is not read.
                 System.Windows.Forms.DialogResult result = System.Windows.Forms.MessageBox.Show(string.Format(UiStrings.ErroreInShowHelp0SolrozoGestioneModelli, ex.Message));
-                throw;
             }
         }
 
@@ -531,9 +529,8 @@ namespace DocumentEditor
         private void FrmGestioneModelli_HelpRequested(object sender, System.Windows.Forms.HelpEventArgs e)
         //-------------------------------------------------------------------------------
         {
-            // F1 opens the same topic as the help button, but without a try/catch, so any
-            // exception from ShowHelp propagates unchanged.
-            System.Windows.Forms.Help.ShowHelp(this, helpFileName, System.Windows.Forms.HelpNavigator.Topic, helpPage);
+            // F1 opens the same topic as the help button, and a failure shows the same message.
+            btnHelp_Click(sender, e);
         }
 
         //-------------------------------------------------------------------------------
