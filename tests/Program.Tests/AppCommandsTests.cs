@@ -219,5 +219,13 @@ namespace Program.Tests
             Assert.Empty(listener.Completed);
             Assert.False(File.Exists(file));
         }
+
+        [Fact]
+        public void ConvertToPolyline_outlines_an_ellipse_where_it_lies()
+        {
+            var ellipse = new vdEllipse { Center = new gPoint(30, 20), MajorLength = 10, MinorLength = 5 };
+            Box a = ellipse.BoundingBox, b = new DrawingFactory().ConvertToPolyline(ellipse, form.ActiveDocument).BoundingBox;
+            Assert.Equal((a.Left, a.Bottom, a.Right, a.Top), (b.Left, b.Bottom, b.Right, b.Top));
+        }
     }
 }

@@ -474,9 +474,6 @@ namespace App.Commands
 						insertPoint = ellips.GetSamplePoints(1, 1);
 						var matris = new Matrix();
 						matris.TranslateMatrix(midPoint);
-						// The points are shifted by the bounding box midpoint; this assumes
-						// GetSamplePoints returns points around the origin.
-						insertPoint.Translate(midPoint.x, midPoint.y, midPoint.z);
 					}
 					else
 					{
