@@ -89,5 +89,27 @@ namespace Program.Tests
                 Assert.Empty(ctrl.Selezionati);
             }
         }
+
+        // The copy button is optional: a search form that has none loads and searches all the same.
+        sealed class CercaSenzaCopia : CtrlCercaMaterialeGenerico
+        {
+            protected override DevExpress.XtraEditors.SimpleButton BtnCopiaInArchivioDocumento => null;
+        }
+
+        [Fact]
+        public void CercaSenzaBottoneCopia_ElencaIMateriali()
+        {
+            var manager = Produttori();
+            var archivio = jobs.NuovoArchivio(manager);
+            manager.ImportaMaterialiDaExcel(archivio, Listino(Path.Combine(dir, "l.xlsx"), new[] { "INT-16", "Interruttore 16A", "Acme" }));
+            using (var form = new Form())
+            using (var ctrl = new CercaSenzaCopia())
+            {
+                form.Controls.Add(ctrl);
+                form.Show();
+                ctrl.Init(archivio, null, SearchField.Codice, true);
+                Assert.Equal(1, Field<GridView>(ctrl, "gridViewMateriali").RowCount);
+            }
+        }
     }
 }

@@ -494,7 +494,10 @@ namespace App.Archivi
             // the combo holds the same Document instance as the current document.
             visible &= CmbOrigineDati.EditValue != (object)currentDocument;
 
-            BtnCopiaInArchivioDocumento.Visible = visible;
+            if (BtnCopiaInArchivioDocumento != null)
+            {
+                BtnCopiaInArchivioDocumento.Visible = visible;
+            }
         }
 
         /// <summary>
