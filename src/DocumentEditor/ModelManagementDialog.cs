@@ -529,8 +529,9 @@ namespace DocumentEditor
         private void FrmGestioneModelli_HelpRequested(object sender, System.Windows.Forms.HelpEventArgs e)
         //-------------------------------------------------------------------------------
         {
-            // F1 opens the same topic as the help button, and a failure shows the same message.
-            btnHelp_Click(sender, e);
+            // F1 opens the same topic as the help button, but without a try/catch, so any
+            // exception from ShowHelp propagates unchanged.
+            System.Windows.Forms.Help.ShowHelp(this, helpFileName, System.Windows.Forms.HelpNavigator.Topic, helpPage);
         }
 
         //-------------------------------------------------------------------------------
