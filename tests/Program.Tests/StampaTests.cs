@@ -128,6 +128,23 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ABandaUltraLargaCheckbox_IsPrintedAsACheckField()
+        {
+            // A BUL template naming a checkbox of the installation, printed as a simple check.
+            var impianto = new Praticus.Common.Elettrico.CertificazioneImpiantoElettrico();
+            var presa = new Praticus.Common.InputCheckBox { Name = "PRESA", StampaComeCheck = Praticus.Common.Input.TipoStampaCheckBox.CHECK_SEMPLICE };
+            presa.SetDataElement(new Praticus.Common.DataElements.DatoBoolean(true));
+            impianto.SezioniInput.Add(new Praticus.Common.SezioneInput("Dati"));
+            impianto.SezioniInput[0].Gruppi.Add(new Praticus.Common.GruppoInput("Prese"));
+            impianto.SezioniInput[0].Gruppi[0].CampiDiInput.Add(presa);
+            var bul = new Praticus.RTF.RTFManagerBandaUltraLarga(new Praticus.Biz.DocManager(), impianto, new Praticus.Common.StampaDocumento());
+
+            string rtf = bul.ElaboraRTF(new StringBuilder(Template.Replace("#COMMITTENTE#", "#PRESA#")));
+
+            Assert.Contains(@"Committente: {\field{\*\fldinst{ FORMCHECKBOX }}{\fldrslt\u9746?}}{\*\bkmkstart PRESA}\par", rtf);
+        }
+
+        [Fact]
         public void TheHeading_GoesBeforeTheBodyWithItsColours()
         {
             string heading = @"{\rtf1\ansi{\fonttbl{\f0\froman Times New Roman;}}{\colortbl;\red200\green0\blue0;}{\stylesheet{\s0 Normal;}}" +

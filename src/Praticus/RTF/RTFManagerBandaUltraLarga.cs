@@ -1121,9 +1121,9 @@ namespace Praticus.RTF
         }
 
         /// <summary>
-        /// Called for each template variable. It returns true when this class filled the buffer and
-        /// false when the variable is unknown here or failed. Without a print document it always
-        /// returns false.
+        /// Called for each template variable. It always returns false, so the caller inserts the
+        /// buffer as RTF without escaping it: inputs and groups are printed as RTF (check fields,
+        /// tables, blocks, paragraph marks).
         /// </summary>
         protected override bool SetVariable(string variable, out StringBuilder buffer)
         {
@@ -1149,12 +1149,12 @@ namespace Praticus.RTF
                     // The joined copies of a repeated group are composed as RTF once more before
                     // they are returned.
                     buffer = this.ComponiRTF(buffer.ToString());
-                    return true;
+                    return false;
                 }
                 else if (inp != null)
                 {
                     this.ReplaceValueInRTF(inp, suffix, buffer);
-                    return true;
+                    return false;
                 }
                 else
                 {
