@@ -21,8 +21,9 @@ namespace Praticus.RTF.Termoidraulico
         }
 
         /// <summary>
-        /// Returns true when the placeholder is unknown or filling it threw; the catch leaves error
-        /// at its initial true, so a failure counts as unresolved.
+        /// The result tells the caller whether to escape the buffer as plain text: false for this
+        /// form's own tags, whose check marks and lists are RTF; the base's plain-text tags return
+        /// true.
         /// </summary>
         protected override bool SetVariable(string variable, out StringBuilder buffer)
         {
