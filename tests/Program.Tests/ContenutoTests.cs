@@ -1162,6 +1162,22 @@ namespace Program.Tests
             Assert.Equal("%PDF-2", File.ReadAllText(Path.Combine(dm.FolderPathAllegati, allegato.FileName)));
         }
 
+        // The date of a loaded attachment cleared, and nothing else changed, is emptied when
+        // the page is left.
+        [Fact]
+        public void Allegato_DataCancellata()
+        {
+            var elettrico = Aggiungi(Elettrico());
+            var allegato = new Allegato { Titolo = "Verbale", Descrizione = "Collaudo", FileName = "verbale.pdf", Data = "01/02/2020" };
+            elettrico.AllegatiETavole.Allegati.ListaAllegati.Add(allegato);
+            Sezioni(elettrico);
+            Campo<DateEdit>(Pagina<CtrlAllegato>(allegato), "dataAllegato").EditValue = null;
+
+            Pagina<CtrlProfessionista>(dm.Documento.Tecnico);
+
+            Assert.Equal(string.Empty, allegato.Data);
+        }
+
         // A gas A/12 module takes the meter entered on the installation's general data;
         // without the delivery point the add warns, and the module's dialog refuses it until the code is entered.
         [Fact]

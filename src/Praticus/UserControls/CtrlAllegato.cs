@@ -299,13 +299,13 @@ public class CtrlAllegato : CtrlBasePraticus
 
     private void dataAllegato_EditValueChanged(object sender, EventArgs e)
     {
-        // Clearing the date does not update allegato.Data here; only Commit writes an empty string
-        // for a null date.
+        // Clearing the date does not update allegato.Data here; it marks the page for Commit,
+        // which writes an empty string for a null date.
         if (dataAllegato.EditValue != null)
         {
             allegato.Data = dataAllegato.DateTime.ToString("dd/MM/yyyy");
-            commitRequired = true;
         }
+        commitRequired = true;
     }
 
     private void txtTitolo_EditValueChanged(object sender, EventArgs e)
