@@ -1178,6 +1178,26 @@ namespace Program.Tests
             Assert.Equal(string.Empty, allegato.Data);
         }
 
+        // F-Gas notices exported to a file that cannot be written: the error is shown and
+        // the notices stay unexported, in the default list.
+        [Fact]
+        public void ComunicazioniFGas_EsportazioneFallitaNonLeSegna()
+        {
+            var comunicazione = new Praticus.FGas.Common.ComunicazioneIntervento { Selezionato = true };
+            string file = Path.Combine(dm.FolderPathDocumento, "interventi.xml");
+            using (new FileStream(file, FileMode.Create, FileAccess.ReadWrite, FileShare.None))
+            using (var archivio = new CtrlArchivioComunicazioneInterventi())
+            {
+                archivio.SetData(new List<Praticus.FGas.Common.ComunicazioneIntervento> { comunicazione });
+                risposta = DialogResult.Yes;
+                passi.Enqueue(f => Salva(f, file));
+                archivio.EsportaInterventoFGas();
+            }
+
+            Assert.False(comunicazione.Esportato);
+            Assert.DoesNotContain("File salvato correttamente", mostrati);
+        }
+
         // A gas A/12 module takes the meter entered on the installation's general data;
         // without the delivery point the add warns, and the module's dialog refuses it until the code is entered.
         [Fact]

@@ -240,10 +240,6 @@ namespace Praticus.UserControls
                         if (comunicazioneIntervento.Selezionato)
                         {
                             XmlNode element = comunicazioneIntervento.Save(elements, false);
-                            // A report is flagged as exported as soon as its element is built,
-                            // before the file is written, so if the save below throws, the flag
-                            // stays set and the report drops out of the default list.
-                            comunicazioneIntervento.Esportato = true;
                         }
                     }
 
@@ -260,7 +256,18 @@ namespace Praticus.UserControls
                     doc.LoadXml(xmlString);
 
                     var filename = saveXmlFileDialog.FileName;
-                    doc.Save(filename);
+                    try
+                    {
+                        doc.Save(filename);
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageHelper.ShowError(ex.Message, false);
+                        return;
+                    }
+                    // The reports are flagged as exported only once the file is written, so a
+                    // failed save leaves them in the default list.
+                    comunicazioneInterventi.Where(x => x.Selezionato).ToList().ForEach(x => x.Esportato = true);
 
                     MessageHelper.ShowInfo("File salvato correttamente", false);
                 }
