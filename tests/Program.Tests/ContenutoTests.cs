@@ -920,6 +920,27 @@ namespace Program.Tests
             Assert.Equal(string.Empty, relazione.GetAltraMarchiatura());
         }
 
+        // The certified-apparatus list unchecked by the user, though the installation's
+        // materials fill the typological table, stays unchecked when the page is shown again.
+        [Fact]
+        public void RelazioneTipologica_ElencoApparecchiToltoResta()
+        {
+            var elettrico = Aggiungi(Elettrico());
+            var materiale = new MaterialePratica(Praticus.Global.Core.ApplicationInfo.ApplicationBaseVersionNumTxt) { Codice = "INT-16", Descrizione = "Interruttore" };
+            materiale.AddRiferimento(new RiferimentoMaterialePratica { Materiale = materiale });
+            elettrico.MaterialiUtilizzati.Add(materiale);
+            Sezioni(elettrico, SezioneInput.TipoSpecialeSezioneInput.RelazioneTipologica);
+            var relazione = Nodo(elettrico).Nodes.Cast<Nodo>().Select(n => n.Data).OfType<Praticus.Common.RelazioneTipologica.RelazioneTipologica>().Single();
+            var elenca = Campo<CheckEdit>(Pagina<CtrlRelazioneTipologica>(relazione), "chkElencaApparecchi");
+            Assert.True(elenca.Checked);
+
+            elenca.Checked = false;
+            Pagina<CtrlProfessionista>(dm.Documento.Tecnico);
+
+            Assert.False(Campo<CheckEdit>(Pagina<CtrlRelazioneTipologica>(relazione), "chkElencaApparecchi").Checked);
+            Assert.False(relazione.GetElencaApparecchiCertificati());
+        }
+
         /// <summary>An xlsx of one sheet with inline strings, zipped by the program's own helper.</summary>
         string Xlsx(params string[][] righe)
         {

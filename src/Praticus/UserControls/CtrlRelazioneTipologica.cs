@@ -214,8 +214,10 @@ namespace Praticus.UserControls
                 chkAltraMarchiatura.Checked = false;
                 chkMarchiaturaIMQ.Checked = false;
                 chkMaterialiCE.Checked = false;
-                consentiModifica = false;
             }
+            // Once the user sets this box, checked or not, LoadData stops overriding it from the
+            // material list.
+            consentiModifica = false;
             // Refreshes the enabled state of the marking boxes, the grid and the export after the
             // flag changes.
             SetLayout();
