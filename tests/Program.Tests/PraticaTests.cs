@@ -334,6 +334,26 @@ namespace Program.Tests
                 Directory.CreateDirectory(PathManager.FolderPathDoc);
             }
         }
+
+        // An older model's technical section holding both the gas and the sanitary-water
+        // description: a gas installation keeps its gas text, a sanitary-water one takes the
+        // sanitary text in the description its page shows.
+        [Fact]
+        public void SezioneTecnicaVecchia_LaDescrizioneIdroNonSostituisceQuellaGas()
+        {
+            var xml = new System.Xml.XmlDocument();
+            xml.LoadXml("<SEZIONE><NAME>Caratteristiche tecniche</NAME><GRUPPI><GRUPPO><NAME>Impianto</NAME><INPUTS>" +
+                "<TEXT_RTF><NAME>RTF_gas</NAME><CURRENT_VALUE>gas</CURRENT_VALUE></TEXT_RTF>" +
+                "<TEXT_RTF><NAME>RTF_idro</NAME><CURRENT_VALUE>idro</CURRENT_VALUE></TEXT_RTF></INPUTS></GRUPPO></GRUPPI></SEZIONE>");
+            var gas = new Praticus.Common.Termoidraulico.CertificazioneImpiantoGAS();
+            var idro = new Praticus.Common.Termoidraulico.CertificazioneImpiantoTermoidraulico { TipoCertificazione = Praticus.Common.Enums.TipoCertificazione.IMPIANTO_IDROSANITARIO };
+            DeSerializer.LoadSezioneInput(gas, xml.DocumentElement);
+            DeSerializer.LoadSezioneInput(idro, xml.DocumentElement);
+
+            var ctGas = (Praticus.Common.Termoidraulico.CaratteristicheTecnicheTermoidraulico)gas.CaratteristicheTecniche;
+            Assert.Equal(new[] { "gas", "idro" }, new[] { ctGas.DescrizioneImpiantoGas, ctGas.DescrizioneImpiantoIdrosanitario });
+            Assert.Equal("idro", ((Praticus.Common.Termoidraulico.CaratteristicheTecnicheTermoidraulico)idro.CaratteristicheTecniche).DescrizioneImpiantoGas);
+        }
     
         static TreeView Albero(FrmDoc frm) => (TreeView)frm.ControlloDocumento.Controls.Find("tvDocumento", true)[0];
 

@@ -254,8 +254,12 @@ namespace Praticus.Biz
 
             if (cat.FindInput("RTF_idro") is Common.InputRTF rtf_idro)
             {
-                if (rtf_idro.GetDataElement() != null)
+                // The sanitary-water page shows and edits its description in DescrizioneImpiantoGas,
+                // so only a sanitary-water certificate takes it there; any other keeps its gas text.
+                if (rtf_idro.GetDataElement() != null && impianto.TipoCertificazione == TipoCertificazione.IMPIANTO_IDROSANITARIO)
                     ctTermoIdrauliche.DescrizioneImpiantoGas = rtf_idro.GetDataElement().Valore;
+                else if (rtf_idro.GetDataElement() != null)
+                    ctTermoIdrauliche.DescrizioneImpiantoIdrosanitario = rtf_idro.GetDataElement().Valore;
             }
 
             // Runs only after every input above has been read, because clearing the groups removes
