@@ -354,6 +354,19 @@ namespace Program.Tests
             Assert.Equal(new[] { "gas", "idro" }, new[] { ctGas.DescrizioneImpiantoGas, ctGas.DescrizioneImpiantoIdrosanitario });
             Assert.Equal("idro", ((Praticus.Common.Termoidraulico.CaratteristicheTecnicheTermoidraulico)idro.CaratteristicheTecniche).DescrizioneImpiantoGas);
         }
+
+        // The columns of an older model's table, without their visibility: the one with a width
+        // is shown in the grid, the one of width 0 is not.
+        [Fact]
+        public void ColonneSenzaVisibilita_MostrateSeHannoUnaLarghezza()
+        {
+            var xml = new System.Xml.XmlDocument();
+            xml.LoadXml("<COLONNE><COL_FOGLIO_EXCEL><WIDTH_COL_FOGLIO_EXCEL>120</WIDTH_COL_FOGLIO_EXCEL></COL_FOGLIO_EXCEL>" +
+                "<COL_FOGLIO_EXCEL><WIDTH_COL_FOGLIO_EXCEL>0</WIDTH_COL_FOGLIO_EXCEL></COL_FOGLIO_EXCEL></COLONNE>");
+            var tabella = new InputTabellaExcel();
+            DeSerializer.LoadListaColonneTabellaExcel(tabella, xml.DocumentElement);
+            Assert.Equal(new[] { true, false }, tabella.Colonne.Take(2).Select(c => c.VisibileInGriglia));
+        }
     
         static TreeView Albero(FrmDoc frm) => (TreeView)frm.ControlloDocumento.Controls.Find("tvDocumento", true)[0];
 

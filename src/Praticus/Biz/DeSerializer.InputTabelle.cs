@@ -354,13 +354,13 @@ namespace Praticus.Biz
                 colonna.Allineamento = (Common.Enums.AllineamentoColonna)XmlHelper.GetInt(xmlColonna, XMLConstants.NodoAllineamento, 0);
                 colonna.DatoDaMaterialiUtilizzati = XmlHelper.GetBool(xmlColonna, "DatoDaMaterialiUtilizzati", false);
 
-                // With no VisibileGriglia node, visibility is derived from the width: Width 0
-                // gives true, while a missing width (-1) or any positive width gives false.
+                // With no VisibileGriglia node, visibility is derived from the width: a positive
+                // width gives true, while Width 0 or a missing width (-1) gives false.
                 if (xmlColonna[XMLConstants.NodoVisibileGriglia] != null)
                     colonna.VisibileInGriglia = XmlHelper.GetBool(xmlColonna, XMLConstants.NodoVisibileGriglia, false);
                 else
                 {
-                    colonna.VisibileInGriglia = colonna.Width == 0;
+                    colonna.VisibileInGriglia = colonna.Width > 0;
                 }
 
                 XmlNode xmlCombo = xmlColonna[XMLConstants.NodoVociComboColonnaFoglio];
