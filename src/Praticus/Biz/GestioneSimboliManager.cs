@@ -266,15 +266,12 @@ namespace Praticus.Biz
                         vdBlock blocco = archivioProgramma.VDraw.ActiveDocument.Blocks.FindName(bloccoSelezionato.NomeBlocco);
 
                         archivioUtente = FrmVdrawManager.GetFrmVdrawArchivioUtenteElettrico();
-                        // The save happens before AddItem, so the file written here does not
-                        // contain the newly added block. It reaches disk only on a later save of
-                        // this archive.
+                        // The clone is made against the program document, then added to the user
+                        // archive's block collection before the save, so the file written here
+                        // contains the new block.
+                        archivioUtente.VDraw.ActiveDocument.Blocks.AddItem(blocco.Clone(archivioProgramma.VDraw.ActiveDocument) as vdBlock);
                         archivioUtente.VDraw.ActiveDocument.SaveAs(PathManagerArchivioUtente.FilePathArchivioSimboliUtenteElettricoVDCL);
                         bool res = ArchivioBlocchiStream.Save(archivio, PathManagerArchivioUtente.FilePathArchivioSimboliUtenteElettricoXML);
-
-                        // The clone is made against the program document, then added to the user
-                        // archive's block collection.
-                        archivioUtente.VDraw.ActiveDocument.Blocks.AddItem(blocco.Clone(archivioProgramma.VDraw.ActiveDocument) as vdBlock);
                     }
                     break;
 
@@ -287,12 +284,11 @@ namespace Praticus.Biz
                         vdBlock blocco = archivioProgramma.VDraw.ActiveDocument.Blocks.FindName(bloccoSelezionato.NomeBlocco);
 
                         archivioUtente = FrmVdrawManager.GetFrmVdrawArchivioUtenteGas();
-                        // Same order as the electrical case: save the drawing and XML first, then
-                        // add the clone. The save results are not checked.
+                        // Same order as the electrical case: add the clone first, then save the
+                        // drawing and XML. The save results are not checked.
+                        archivioUtente.VDraw.ActiveDocument.Blocks.AddItem(blocco.Clone(archivioProgramma.VDraw.ActiveDocument) as vdBlock);
                         bool res = archivioUtente.VDraw.ActiveDocument.SaveAs(PathManagerArchivioUtente.FilePathArchivioSimboliUtenteGasVDCL);
                         bool res2 = ArchivioBlocchiStream.Save(archivio, PathManagerArchivioUtente.FilePathArchivioSimboliUtenteGasXML);
-
-                        archivioUtente.VDraw.ActiveDocument.Blocks.AddItem(blocco.Clone(archivioProgramma.VDraw.ActiveDocument) as vdBlock);
                     }
                     break;
                 
@@ -306,10 +302,9 @@ namespace Praticus.Biz
 
                         archivioUtente = FrmVdrawManager.GetFrmVdrawArchivioUtenteIdraulico();
                         // Same order as the electrical case. The XML save result is discarded.
+                        archivioUtente.VDraw.ActiveDocument.Blocks.AddItem(blocco.Clone(archivioProgramma.VDraw.ActiveDocument) as vdBlock);
                         bool res = archivioUtente.VDraw.ActiveDocument.SaveAs(PathManagerArchivioUtente.FilePathArchivioSimboliUtenteIdraulicoVDCL);
                         ArchivioBlocchiStream.Save(archivio, PathManagerArchivioUtente.FilePathArchivioSimboliUtenteIdraulicoXML);
-
-                        archivioUtente.VDraw.ActiveDocument.Blocks.AddItem(blocco.Clone(archivioProgramma.VDraw.ActiveDocument) as vdBlock);
                     }
                     break;
 
@@ -323,10 +318,9 @@ namespace Praticus.Biz
 
                         archivioUtente = FrmVdrawManager.GetFrmVdrawArchivioUtenteArchitettonico();
                         // Same order as the electrical case.
+                        archivioUtente.VDraw.ActiveDocument.Blocks.AddItem(blocco.Clone(archivioProgramma.VDraw.ActiveDocument) as vdBlock);
                         archivioUtente.VDraw.ActiveDocument.SaveAs(PathManagerArchivioUtente.FilePathArchivioSimboliUtenteArchitettonicoVDCL);
                         bool res = ArchivioBlocchiStream.Save(archivio, PathManagerArchivioUtente.FilePathArchivioSimboliUtenteArchitettonicoXML);
-
-                        archivioUtente.VDraw.ActiveDocument.Blocks.AddItem(blocco.Clone(archivioProgramma.VDraw.ActiveDocument) as vdBlock);
                     }
                     break;
                 // **********************************
@@ -339,9 +333,9 @@ namespace Praticus.Biz
 
                         archivioUtente = FrmVdrawManager.GetFrmVdrawArchivioUtenteAntincendio();
                         // Same order as the electrical case.
+                        archivioUtente.VDraw.ActiveDocument.Blocks.AddItem(blocco.Clone(archivioProgramma.VDraw.ActiveDocument) as vdBlock);
                         bool res1 = archivioUtente.VDraw.ActiveDocument.SaveAs(PathManagerArchivioUtente.FilePathArchivioSimboliUtenteAntincendioVDCL);
                         bool res2 = ArchivioBlocchiStream.Save(archivio, PathManagerArchivioUtente.FilePathArchivioSimboliUtenteAntincendioXML);
-                        archivioUtente.VDraw.ActiveDocument.Blocks.AddItem(blocco.Clone(archivioProgramma.VDraw.ActiveDocument) as vdBlock);
                     }
                     break;
                 // **********************************
