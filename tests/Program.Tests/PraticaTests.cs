@@ -194,6 +194,29 @@ namespace Program.Tests
             }
         }
 
+        // Writing the pratica's file fails (its version entry is gone from the working folder):
+        // the save says so and fails, the progress window goes, and the file keeps the pratica
+        // as last saved.
+        [Fact]
+        public void Salva_SeLaScritturaDelFileFallisce_FallisceELasciaIlFileComEra()
+        {
+            string file = Salvata("Rossi", "Rossi");
+            using (var frm = Apri(file))
+            {
+                frm.DocManager.Documento.Committente.Cognome = "Bianchi";
+                File.Delete(Path.Combine(frm.DocManager.FolderPathDocumento, "FileNameVersioneInfo"));
+                Rispondi(() => Assert.False(frm.SaveDocument(false, false)));
+                Assert.StartsWith("Errore nel salvataggio del file", Assert.Single(messaggi));
+                Assert.False(((Form)typeof(DocManager).Assembly.GetType("Praticus.Biz.ProgressManager").GetField("frm", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Visible);
+                frm.DocManager.CloseDocument();
+            }
+            using (var frm = Apri(file))
+            {
+                Assert.Equal("Rossi", frm.DocManager.Documento.Committente.Cognome);
+                frm.DocManager.CloseDocument();
+            }
+        }
+
         [Fact]
         public void SalvaConNome_AnnullatoDallaFinestraPrincipale_LasciaLaPraticaDaSalvare()
         {

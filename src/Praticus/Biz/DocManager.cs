@@ -579,28 +579,36 @@ public class DocManager
                 File.Delete(docArchivePath);
             ZipLibrary.CompressZip.CompressDirectory(documento.TempFolderPath, docArchivePath, "");
             // The project file is rebuilt from scratch rather than updated, so entries removed
-            // from the folder do not survive.
-            File.Delete(filePath);
+            // from the folder do not survive. It is built beside the zip and copied over the
+            // project file only once written, so a failed write leaves the original file as it was.
+            string sfsPath = docArchivePath + ".sfs";
+            File.Delete(sfsPath);
 
             // aggiungo il file con la versione nell'sfs
             string docVersionPath = Path.Combine(docPath, FileDoc.FileNameVersioneInfo);
 
-            ZipLibrary.CompressSFS sfs = new ZipLibrary.CompressSFS(filePath, '/');
+            ZipLibrary.CompressSFS sfs = new ZipLibrary.CompressSFS(sfsPath, '/');
             // The version entry is deleted before the zip and version file are added.
             _ = sfs.DeleteFile(ZipLibrary.CompressSFS.EX_File_Document.FileVersion);
             _ = sfs.AddFile(docArchivePath, FileDoc.FileDocumentoZip, "/", true, true, false, false, string.Empty);
             _ = sfs.AddFile(docVersionPath, FileDoc.FileNameVersioneInfo, "/", true, true, false, false, string.Empty);
 
             sfs.Save();
+            File.Copy(sfsPath, filePath, true);
+            File.Delete(sfsPath);
             string newDocumentFilepath = documento.TempFolderPath + ".zip";
             File.Delete(newDocumentFilepath);
             // The new inner zip is left where Load extracts its temporary copy, replacing the
             // previous one.
             File.Move(docArchivePath, newDocumentFilepath);
         }
-        catch
+        catch (Exception exc)
         {
-            throw new Exception(string.Format("Errore nel salvataggio del file '{0}'.", filePath));
+            ProgressManager.Stop();
+            MessageHelper.ShowWarning(string.Format("Errore nel salvataggio del file '{0}': {1}", filePath, exc.Message), false);
+            if (!newDoc && !readOnly)
+                LockFile();
+            return false;
         }
 
         ProgressManager.Stop();
