@@ -505,7 +505,7 @@ public class DocManager
         }
 
         // The file must be released first. Otherwise this instance's own handle would make
-        // IsFileLocked report "in use", and the delete below would fail.
+        // IsFileLocked report "in use", and the copy below would fail.
         UnlockFile();
 
         // controllo se il file è protetto o in uso
@@ -528,7 +528,7 @@ public class DocManager
             }
         }
 
-        // The backup copies the existing file on disk. It has to run before the file is deleted
+        // The backup copies the existing file on disk. It has to run before the file is replaced
         // further down. If a "save as" target already exists, the backup is taken of that target.
         if (!newDoc && !readOnly)
         {
@@ -556,7 +556,7 @@ public class DocManager
         }
 
         System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
-        // An XML failure stops the save before the existing project file is deleted, so the old
+        // An XML failure stops the save before the existing project file is replaced, so the old
         // file on disk is left intact.
         if (salvaXml == false)
         {
