@@ -432,6 +432,19 @@ namespace Program.Tests
             Assert.True(linea.Deleted);
         }
 
+        // Another tool chosen while the rectangle waits for its second corner: the rectangle's
+        // state ends without a rectangle, and the line tool draws its line.
+        [Fact]
+        public void Rettangolo_LineaSceltaAMeta_NessunRettangolo()
+        {
+            ApriNuovaTavola();
+            Clic(100, 100);
+            input.Enqueue(Linea);
+            Premi("tbRettangolo");
+            Assert.Empty(Documento.Model.Entities.OfType<vdRect>());
+            Assert.Single(Documento.Model.Entities.OfType<vdLine>());
+        }
+
         // A pipe picked and moved with "Sposta": its label, which carries the pipe's ID,
         // moves with it by the same offset.
         [Fact]

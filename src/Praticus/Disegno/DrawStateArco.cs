@@ -130,7 +130,7 @@ namespace Praticus.Disegno
             vdraw.SetCustomMousePointer(null);
             gPoint macroPoint;
             StatusCode StatusPoint = GetUserPoint(out macroPoint);
-            while (StatusPoint == StatusCode.POINTINPUT)
+            while (StatusPoint == StatusCode.POINTINPUT && automaValido)
             {
 
                 if (firstPoint == null)

@@ -68,9 +68,9 @@ namespace Praticus.Disegno
             vdraw.SetCustomMousePointer(null);
             gPoint p;
             StatusCode c = GetUserPoint(out p);
-            // The loop lasts while the user keeps supplying points; cancelling or any other status
-            // ends the state.
-            while (c == StatusCode.Success)
+            // The loop lasts while the user keeps supplying points; cancelling, any other status
+            // or ExitState having run ends the state.
+            while (c == StatusCode.Success && automaValido)
             {
                 // Primo Punto
                 if (this.firstPoint == null)

@@ -79,9 +79,9 @@ namespace Praticus.DrawState.Disegno
 
             gPoint userPoint;
             // Blocks until the user picks a point; any status other than Normal (for example a
-            // cancel) ends the loop and leaves the state.
+            // cancel), or ExitState having run, ends the loop and leaves the state.
             StatusCode getPointStatus = vdraw.ActiveDocument.ActionUtility.getUserPoint(out userPoint);
-            while (getPointStatus == StatusCode.Normal)
+            while (getPointStatus == StatusCode.Normal && automaValido)
             {
                 // The first pick is only stored as the centre; the circle itself is built on the
                 // next pass by CmdCircle.
@@ -99,8 +99,8 @@ namespace Praticus.DrawState.Disegno
                 }
                 else
                 {
-                    // If ExitState has already run and set automaValido to false, the loop never
-                    // asks for a new point and would spin while getPointStatus stays Normal.
+                    // Once ExitState has set automaValido to false, the loop condition ends the
+                    // loop, so it does not spin here without asking for a new point.
                     if (automaValido)
                     {
                         // With "USER" the radius is taken interactively from the centre; the new

@@ -77,9 +77,9 @@ namespace Praticus.DrawState.Disegno
             vdraw.ActionDraw += new ActionDrawEventHandler(vdraw_ActionDraw);
 
             gPoint userPoint;
-            // Any status other than Normal (a cancel) ends the loop.
+            // Any status other than Normal (a cancel), or ExitState having run, ends the loop.
             StatusCode getPointStatus = GetUserPoint(out userPoint);
-            while (getPointStatus == StatusCode.Normal)
+            while (getPointStatus == StatusCode.Normal && automaValido)
             {
                 if (firstPoint == null)
                 {
@@ -99,8 +99,8 @@ namespace Praticus.DrawState.Disegno
                 }
                 else
                 {
-                    // If automaValido is false, the loop does not pick a new point and keeps
-                    // running while the status stays Normal.
+                    // Once ExitState has set automaValido to false, the loop condition ends the
+                    // loop, so it does not keep running here without picking a new point.
                     if (automaValido)
                     {
                         // With "USER" the opposite corner is taken interactively; the new
