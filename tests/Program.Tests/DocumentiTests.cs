@@ -226,12 +226,14 @@ namespace Program.Tests
             using (var timer = new Timer { Interval = 100 })
             {
                 string titolo = null;
+                bool conferma = false;
                 timer.Tick += (s, e) =>
                 {
                     var form = Application.OpenForms.OfType<FrmBandaUltraLarga>().FirstOrDefault(f => f.Modal);
                     if (form == null) return;
                     timer.Stop();
                     titolo = form.Text;
+                    conferma = ((Control)Campo(form, "btnConferma", typeof(FrmBaseDialogCtrlADFPraticus))).Visible;
                     form.DialogResult = DialogResult.Cancel;
                 };
                 timer.Start();
@@ -239,6 +241,8 @@ namespace Program.Tests
                 var link = gruppo.ItemLinks.Cast<DevExpress.XtraBars.BarItemLink>().Single(l => l.Item.Name == "btnGeneraCertBanda");
                 Premi(link.Item, link);
                 Assert.Equal("Attestazione di Conformità Banda Ultra Larga", titolo);
+                // A new attestation is edited: Conferma is there.
+                Assert.True(conferma);
             }
         }
     

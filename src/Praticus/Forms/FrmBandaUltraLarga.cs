@@ -50,11 +50,8 @@ namespace Praticus.Forms
             this.documento = documento ?? DocumentoBandaUltraLarga.Nuovo();
             this.InitializeControl();
 
-            // View shows only Chiudi; Annulla and Conferma are hidden.
-            if (readOnly)
-            {
-                this.SetMode(FrmBaseDialogCtrlADFPraticus.Mode.View);
-            }
+            // View shows only Chiudi; Edit shows Annulla and Conferma instead.
+            this.SetMode(readOnly ? FrmBaseDialogCtrlADFPraticus.Mode.View : FrmBaseDialogCtrlADFPraticus.Mode.Edit);
         }
 
         public DocumentoBandaUltraLarga Documento => this.documento;
