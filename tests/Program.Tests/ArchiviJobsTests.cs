@@ -466,6 +466,19 @@ namespace Program.Tests
             Assert.Null(esportato.SelectSingleNode("//fgas_recuperato/fgas"));
         }
 
+        // An installation cloned as its page clones it for editing: an added gas changed in the
+        // clone leaves the installation's own as it was.
+        [Fact]
+        public void InstallazioneClonata_GasAggiuntoCambiatoSoloNellaCopia()
+        {
+            DataStoreManager.LoadComuni();
+            var installazione = new Installazione();
+            installazione.FgasAggiunto.Add(new FgasAggiunto { NomeImpianto = "Caldaia" });
+            var copia = (Installazione)installazione.Clone();
+            copia.FgasAggiunto[0].NomeImpianto = "Pompa di calore";
+            Assert.Equal("Caldaia", installazione.FgasAggiunto[0].NomeImpianto);
+        }
+
         // A requirement the user added to the booklet descriptions is found again after a
         // restart: the close packs it into the user archive, the next start reads it.
         [Fact]

@@ -108,9 +108,8 @@ namespace Praticus.FGas.Common
                 FgasRecuperato = null;
             }
 
-            // A new list, but it holds the same FgasAggiunto objects as the source, so edits to an
-            // item affect both.
-            FgasAggiunto = new List<FgasAggiunto>(installazione.FgasAggiunto);
+            // A new list of copies, so edits to an added gas of the copy leave the source's alone.
+            FgasAggiunto = installazione.FgasAggiunto.ConvertAll(f => f.Clone() as FgasAggiunto);
 
             InstallazioneConVendita = installazione.InstallazioneConVendita;
             GasAggiunto = installazione.GasAggiunto;
