@@ -1074,17 +1074,29 @@ namespace Program.Tests
             Assert.Equal(file, Directory.GetFiles(frm.DocManager.FolderPathTavole));
         }
 
-        // The background wizard confirmed with no sample segment warns and
-        // stays open; given up then, it adds no background.
-        [Fact]
-        public void SfondoSenzaMisuraCampione_IlWizardRestaAperto()
+        // The background wizard confirmed with no sample segment, or with one measured before a
+        // new cut (which discards it), warns and stays open; given up then, it adds no background.
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void SfondoSenzaMisuraCampione_IlWizardRestaAperto(bool misuraPrimaDelTaglio)
         {
             ApriNuovaTavola();
             bool avvisato = false, aperto = false;
-            CaricaFoto((w, vd) => dialogo = f =>
+            CaricaFoto((w, vd) =>
             {
-                if (f != w) { avvisato = true; f.DialogResult = DialogResult.OK; }
-                else if (avvisato) { aperto = w.Visible; Campo<DevExpress.XtraEditors.SimpleButton>(w, "btnAnnulla").PerformClick(); }
+                if (misuraPrimaDelTaglio)
+                {
+                    double[] punti = { 0, 0, 0.5, 0, 0.1, 0.1, 0.6, 0.6 };
+                    for (int i = 0; i < punti.Length; i += 2) Clic(vd, w.ImageVD.Width * punti[i], w.ImageVD.Height * punti[i + 1]);
+                    Premi("tbMisura", w);
+                    Premi("tbCutSfondo", w);
+                }
+                dialogo = f =>
+                {
+                    if (f != w) { avvisato = true; f.DialogResult = DialogResult.OK; }
+                    else if (avvisato) { aperto = w.Visible; Campo<DevExpress.XtraEditors.SimpleButton>(w, "btnAnnulla").PerformClick(); }
+                };
             });
             Assert.True(aperto);
             Assert.Empty(Documento.Model.Entities.OfType<vdImage>());

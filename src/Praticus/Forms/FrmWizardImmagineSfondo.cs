@@ -237,11 +237,12 @@ namespace Praticus.Forms {
       }
 
       // A new cut changes the factor that DisegnaMisura used, so any earlier reference segment is
-      // discarded as well.
+      // discarded as well, with the scale computed from it.
       if (MisuraLineVD != null)
       {
         MisuraLineVD.Deleted = true;
         MisuraLineVD = null;
+        MisuraValore = 0;
         delDrawed = true;
       }
 
