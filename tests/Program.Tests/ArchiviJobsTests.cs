@@ -605,7 +605,26 @@ namespace Program.Tests
         // the program library's symbol copied to the user library ("Copia in archivio utente") is
         // saved in the user library's drawing, with its entry in the user library.
         [Fact]
-        public void SimboloCopiatoNellaLibreriaUtenteInstallata()
+        public void SimboloCopiatoNellaLibreriaUtenteInstallata() => ConLibrerieInstallate(() =>
+        {
+            using (var frm = new Praticus.EditorArchivioSimboli.FrmArchivioSimboli())
+            {
+                frm.SetData(Praticus.Common.Enums.TipoArchivio.ELETTRICO, null);
+                frm.Show();
+                var ctrl = ArchiviJobsTests.Field<Control>(frm, "ctrlArchivioSimboli");
+                ctrl.GetType().GetField("bloccoDescrittivoCorrente", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(ctrl, DataStoreManager.ArchivioSimboliElettricoProgramma.GetBloccoByNome("Presa"));
+                Call(ctrl, "btnCopiaInArchivioUtente_ItemClick", null, null);
+            }
+            Assert.Equal("0ut", DataStoreManager.ArchivioSimboliElettricoUtente.GetBloccoByNome("Presa").ParentID);
+        });
+
+        // The same symbol copied from a drawing's symbol list (GestioneSimboliManager) is saved too.
+        [Fact]
+        public void SimboloCopiatoDalDisegnoNellaLibreriaUtente_SalvatoConIlBlocco() => ConLibrerieInstallate(() =>
+            new GestioneSimboliManager().SaveArchivioUtente(null, Praticus.Common.Enums.TipoArchivio.ELETTRICO,
+                DataStoreManager.ArchivioSimboliElettricoUtente, DataStoreManager.ArchivioSimboliElettricoProgramma.GetBloccoByNome("Presa")));
+
+        static void ConLibrerieInstallate(Action copia)
         {
             const System.Reflection.BindingFlags statico = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static;
             string dir = Path.Combine(Path.GetTempPath(), "simboli-" + Guid.NewGuid().ToString("N"));
@@ -618,15 +637,7 @@ namespace Program.Tests
                 foreach (var campo in stato.Keys.Where(f => f.FieldType == typeof(Praticus.EditorArchivioSimboli.FrmVDraw)))
                     campo.SetValue(null, null);
                 Core.Initialise();
-                using (var frm = new Praticus.EditorArchivioSimboli.FrmArchivioSimboli())
-                {
-                    frm.SetData(Praticus.Common.Enums.TipoArchivio.ELETTRICO, null);
-                    frm.Show();
-                    var ctrl = ArchiviJobsTests.Field<Control>(frm, "ctrlArchivioSimboli");
-                    ctrl.GetType().GetField("bloccoDescrittivoCorrente", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(ctrl, DataStoreManager.ArchivioSimboliElettricoProgramma.GetBloccoByNome("Presa"));
-                    Call(ctrl, "btnCopiaInArchivioUtente_ItemClick", null, null);
-                }
-                Assert.Equal("0ut", DataStoreManager.ArchivioSimboliElettricoUtente.GetBloccoByNome("Presa").ParentID);
+                copia();
                 var disegno = new VectorDraw.Professional.vdObjects.vdDocument();
                 Assert.True(disegno.Open((string)typeof(PathManager).Assembly.GetType("Praticus.Global.PathManagerArchivioUtente").GetProperty("FilePathArchivioSimboliUtenteElettricoVDCL", statico).GetValue(null)));
                 Assert.NotNull(disegno.Blocks.FindName("Presa"));

@@ -1,12 +1,9 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using Microsoft.EntityFrameworkCore;
 using Praticus.Archivi.Models;
-using Praticus.Biz;
 using Praticus.EditorArchivioSimboli;
-using Praticus.Global;
 using Xunit;
 
 namespace Program.Tests
@@ -65,37 +62,6 @@ namespace Program.Tests
             var e = Assert.Throws<Exception>(() => ArchivioBlocchiStream.Load(file));
             Assert.Equal("Nodo assente", e.Message);
             Assert.Throws<Exception>(() => ArchivioBlocchiStream.Save(new ArchivioBlocchi(), file));
-        }
-
-        // A program symbol copied into the user library from a drawing's symbol list, on a fresh
-        // install (the start unpacks the installed libraries into a new data folder): the user
-        // library's drawing saved on disk holds it.
-        [Fact]
-        public void SimboloCopiatoDalDisegnoNellaLibreriaUtente_SalvatoConIlBlocco()
-        {
-            const BindingFlags statico = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static;
-            string dir = Path.Combine(Path.GetTempPath(), "simboli-" + Guid.NewGuid().ToString("N"));
-            var stato = new[] { typeof(Core), typeof(DataStoreManager), typeof(PathManager), typeof(FrmVDraw).Assembly.GetType("Praticus.EditorArchivioSimboli.FrmVdrawManager") }
-                .SelectMany(t => t.GetFields(statico)).Where(f => !f.IsLiteral && !f.IsInitOnly).ToDictionary(f => f, f => f.GetValue(null));
-            try
-            {
-                foreach (var nome in new[] { "folderPathTemp", "folderPathZendaro", "folderPathDoc" })
-                    typeof(PathManager).GetField(nome, statico).SetValue(null, Path.Combine(dir, nome));
-                foreach (var campo in stato.Keys.Where(f => f.FieldType == typeof(FrmVDraw)))
-                    campo.SetValue(null, null);
-                Core.Initialise();
-                new GestioneSimboliManager().SaveArchivioUtente(null, Praticus.Common.Enums.TipoArchivio.ELETTRICO,
-                    DataStoreManager.ArchivioSimboliElettricoUtente, DataStoreManager.ArchivioSimboliElettricoProgramma.GetBloccoByNome("Presa"));
-
-                var disegno = new VectorDraw.Professional.vdObjects.vdDocument();
-                Assert.True(disegno.Open((string)typeof(PathManager).Assembly.GetType("Praticus.Global.PathManagerArchivioUtente").GetProperty("FilePathArchivioSimboliUtenteElettricoVDCL", statico).GetValue(null)));
-                Assert.NotNull(disegno.Blocks.FindName("Presa"));
-            }
-            finally
-            {
-                foreach (var c in stato) c.Key.SetValue(null, c.Value);
-                if (Directory.Exists(dir)) Directory.Delete(dir, true);
-            }
         }
 
         // Materials archive: a producer's SQLite archive created through DBContext and its

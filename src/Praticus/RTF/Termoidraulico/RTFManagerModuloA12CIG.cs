@@ -22,8 +22,8 @@ namespace Praticus.RTF.Termoidraulico
         }
 
         /// <summary>
-        /// The result tells the caller whether to escape the buffer as plain text: false for this
-        /// form's own tags, whose lists and table are RTF; the base's plain-text tags return true.
+        /// Unlike B12, error starts false, so an exception in a known case still reports success
+        /// with a partial or empty buffer.
         /// </summary>
         protected override bool SetVariable(string variable, out StringBuilder buffer)
         {

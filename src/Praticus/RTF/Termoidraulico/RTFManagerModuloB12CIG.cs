@@ -21,9 +21,8 @@ namespace Praticus.RTF.Termoidraulico
         }
 
         /// <summary>
-        /// The result tells the caller whether to escape the buffer as plain text: false for this
-        /// form's own tags, whose check marks and lists are RTF; the base's plain-text tags return
-        /// true.
+        /// Returns true when the placeholder is unknown or filling it threw; the catch leaves error
+        /// at its initial true, so a failure counts as unresolved.
         /// </summary>
         protected override bool SetVariable(string variable, out StringBuilder buffer)
         {
