@@ -643,6 +643,9 @@ namespace App.Archivi
                 if (MessageService.AskQuestion(ResStringheArchivio.QEliminareDataElement, false) == DialogResult.Yes)
                 {
                     var selectedRowHandles = GridView.GetSelectedRows();
+                    // With no row highlighted, the chosen element's row is the one removed.
+                    if (selectedRowHandles.Length == 0)
+                        selectedRowHandles = new[] { GetSelectedRowHandleIndex(Selezionato) };
                     // The new focus is the lower of the focused element's grid index and the
                     // smallest selected handle, so focus lands near the first removed row; when
                     // the element is not found its index is Int32.MinValue and the Min takes it.

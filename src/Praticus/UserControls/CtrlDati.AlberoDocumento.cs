@@ -424,10 +424,8 @@ namespace Praticus.UserControls
                                     PathManager.FolderPathTemp, 
                                     schema.FileName);
 
-                                // File.Copy without overwrite throws if a temp file with this name
-                                // is already there. The empty catch then skips the whole
-                                // conversion, but the drawing is still added without its file.
-                                File.Copy(sourceSchemaFile, tempFileName);
+                                // A temp file left by an earlier attempt is overwritten.
+                                File.Copy(sourceSchemaFile, tempFileName, true);
 
                                 frmLVD.FileName = tempFileName;
                                 VectorDraw.Professional.vdObjects.vdDocument doc =
@@ -450,8 +448,11 @@ namespace Praticus.UserControls
                                 File.Copy(tempFileName, filePath);
                                 File.Delete(tempFileName);
                             }
-                            catch
+                            catch (Exception exc)
                             {
+                                // Without its file the drawing is not added.
+                                MessageHelper.ShowWarning(string.Format("Impossibile creare la tavola dallo schema '{0}': {1}", schema.Titolo, exc.Message), false);
+                                return;
                             }
 
                             //associo i materiali che ho fatto corrispondere nel nuovo impianto

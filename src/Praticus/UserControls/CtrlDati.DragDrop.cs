@@ -106,9 +106,8 @@ public partial class CtrlDati : UserControl
         FrmDoc frmDoc = nodeFrom.TreeView.FindForm() as FrmDoc;
         if (nodeFrom.Data is CertificazioneImpianto)
         {
-            // The target form is reached through the node that DragOver selected. This assumes
-            // something was selected under the cursor.
-            FrmDoc frmDoc2 = selectedNode.TreeView.FindForm() as FrmDoc;
+            // The target form is this control's form, so a drop with no node selected is taken too.
+            FrmDoc frmDoc2 = FindForm() as FrmDoc;
             // Holding Ctrl skips the duplicate prompt, so a plant of the same type is then added
             // without asking.
             bool controlPressed = frmDoc2.ControlPressed;
@@ -116,7 +115,7 @@ public partial class CtrlDati : UserControl
             bool flag2 = false;
             CertificazioneImpianto certificazioneImpianto = nodeFrom.Data as CertificazioneImpianto;
             CertificazioneImpianto certificazioneImpianto2 = null;
-            List<CertificazioneImpianto> list = ((FrmDoc)selectedNode.TreeView.FindForm()).DocManager.Documento.Certificazioni;
+            List<CertificazioneImpianto> list = ((FrmDoc)FindForm()).DocManager.Documento.Certificazioni;
             for (int i = 0; i < list.Count; i++)
             {
                 // A plant counts as a duplicate only when both DescrizioneBreve and CodiceModello

@@ -104,8 +104,6 @@ namespace Praticus.Common.Termoidraulico.RTV
       this.Identificativo = app.Identificativo;
       this.Tipo = app.Tipo;
       this.TipoInstallazioneEsterno = app.TipoInstallazioneEsterno;
-      // Neither Save nor Load touches IsInstallatoEsternoEdificio, so it survives Copy and Clone
-      // but not a save and reload.
       this.IsInstallatoEsternoEdificio = app.IsInstallatoEsternoEdificio;           
     }
 
@@ -123,6 +121,7 @@ namespace Praticus.Common.Termoidraulico.RTV
       // A missing value gives 0, which is NonIndicato. Any other integer is cast without a range
       // check.
       this.TipoInstallazioneEsterno = (EnumTipoInstallazioneEsterno)XmlHelper.GetInt(node, "TipoInstallazioneEsterno", 0);
+      this.IsInstallatoEsternoEdificio = XmlHelper.GetBool(node, "IsInstallatoEsternoEdificio", false);
     }
 
     public override XmlNode Save(XmlDocument document)
@@ -142,6 +141,7 @@ namespace Praticus.Common.Termoidraulico.RTV
       XmlHelper.AddNode(nodoApp, "Tipo", this.Tipo);
       XmlHelper.AddNode(nodoApp, "Identificativo", this.Identificativo);
       XmlHelper.AddNode(nodoApp, "TipoInstallazioneEsterno", (int)this.TipoInstallazioneEsterno);
+      XmlHelper.AddNode(nodoApp, "IsInstallatoEsternoEdificio", this.IsInstallatoEsternoEdificio);
     
       return nodoApp;
     }
