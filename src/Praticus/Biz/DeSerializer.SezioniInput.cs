@@ -418,7 +418,7 @@ namespace Praticus.Biz {
         /// <param name="categoria">Categoria a cui aggiungere il gruppo di campi di input</param>
         /// <param name="nodoGruppoDati">nodo xml contente le informazioni dei campi di input</param>
         public static void LoadGruppoDati(CertificazioneImpianto impianto, SezioneInput categoria, XmlNode nodoGruppoDati) {
-            // Any exception thrown while loading a group is swallowed and the group is not added.
+            // Any exception thrown while loading a group is shown and the group is not added.
             // A field loader that fails partway through can therefore cancel the whole group.
             try {
                 string nome = XmlHelper.GetString(nodoGruppoDati, XMLConstants.NodoNome);
@@ -516,8 +516,8 @@ namespace Praticus.Biz {
 
                     gruppo.CampiDiInput.Add(input);
                 }
-            } catch (Exception) {
-
+            } catch (Exception exc) {
+                MessageHelper.ShowWarning(string.Format("Impossibile caricare il gruppo '{0}': {1}", nodoGruppoDati[XMLConstants.NodoNome]?.InnerText, exc.Message), false);
             }
         }
     }
