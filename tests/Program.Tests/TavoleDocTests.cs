@@ -658,9 +658,13 @@ namespace Program.Tests
 
         // A sheet saved as a user scheme: the scheme (named in its dialog, confirmed with OK)
         // joins the user's scheme archive and its drawing is copied into the installed archive's
-        // folder; a sheet made from that scheme (picked in the schemes' dialog) holds its figures.
-        [Fact]
-        public void Tavola_SalvataComeSchemaUtente_ETavolaDalloSchema()
+        // folder; a sheet made from that scheme (picked in the schemes' dialog) holds its figures,
+        // also when a temp copy of the scheme's drawing was left by an earlier attempt (the
+        // temp folder is under the test's folder, removed by Dispose).
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void Tavola_SalvataComeSchemaUtente_ETavolaDalloSchema(bool copiaTemporaneaRimasta)
         {
             ApriNuovaTavola();
             Linea();
@@ -674,6 +678,11 @@ namespace Program.Tests
             Assert.True(letto.Open(Path.Combine(Percorso("PathManagerArchivioUtente", "FolderPathTavoleSchemi"), schema.FileName)));
             Assert.Single(letto.Model.Entities.OfType<vdLine>());
 
+            if (copiaTemporaneaRimasta)
+            {
+                Directory.CreateDirectory(PathManager.FolderPathTemp);
+                File.WriteAllBytes(Path.Combine(PathManager.FolderPathTemp, schema.FileName), new byte[] { 1, 2, 3 });
+            }
             Seleziona(impianto.AllegatiETavole.Tavole);
             dialogo = f =>
             {
