@@ -1362,7 +1362,8 @@ namespace Program.Tests
         }
 
         // The user's surname typed in the RTV dialog is in the report added, in the print
-        // composed on its page, and back after the pratica is saved and reopened.
+        // composed on its page, and back after the pratica is saved and reopened; so is an
+        // appliance under check added there and marked as installed outside the building.
         [Fact]
         public void RapportoRTV_CognomeNellaStampaERiaperto()
         {
@@ -1373,6 +1374,12 @@ namespace Program.Tests
             passi.Enqueue(f =>
             {
                 Campo<TextEdit>(f, "txtCognomeUtilizzatore").Text = "Verdi";
+                Clic(Nodi(f).OfType<CtrlDatiRapportoTecnicoVerifica>().First(), "btnAddAV_Click");
+                Clic(f, "btnConferma_Click");
+            });
+            passi.Enqueue(f =>
+            {
+                Campo<CheckEdit>(f, "chkInstallazioneEsternoEdificio1").Checked = true;
                 Clic(f, "btnConferma_Click");
             });
 
@@ -1380,9 +1387,12 @@ namespace Program.Tests
 
             var rapporto = Assert.Single(gas.RapportiRTV);
             Assert.Equal("Verdi", rapporto.Dati.CognomeUtilizzatore);
+            Assert.True(Assert.Single(rapporto.ApparecchiAVerifica).IsInstallatoEsternoEdificio);
             Clic(Campo<Control>(Pagina<CtrlRapportoRTV>(rapporto), "ctrlStampaDocumento1"), "btnComponi_Click");
             Assert.Contains("Utilizzatore: Verdi", File.ReadAllText(Path.Combine(dm.FolderPathStampe, rapporto.Id + ".rtf")));
-            Assert.Equal("Verdi", ((CertificazioneImpiantoGAS)Riaperta().Certificazioni.Single()).RapportiRTV.Single().Dati.CognomeUtilizzatore);
+            var riaperto = ((CertificazioneImpiantoGAS)Riaperta().Certificazioni.Single()).RapportiRTV.Single();
+            Assert.Equal("Verdi", riaperto.Dati.CognomeUtilizzatore);
+            Assert.True(Assert.Single(riaperto.ApparecchiAVerifica).IsInstallatoEsternoEdificio, "the reopened appliance is no longer outside the building");
         }
 
         // An RTV report whose only document is the declaration of conformity to the rules
