@@ -542,8 +542,12 @@ namespace Program.Tests
             }
         }
 
-        [Fact]
-        public void TrascinaUnImpianto_SuUnAltraPratica_SenzaLicenzaDelModulo_NonLoCopia()
+        // A plant dropped on another pratica, with or without a node selected in its tree,
+        // is not copied without the module's licence and the licence message is shown.
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void TrascinaUnImpianto_SuUnAltraPratica_SenzaLicenzaDelModulo_NonLoCopia(bool nodoSelezionato)
         {
             using (var da = Nuova())
             using (var a = Nuova())
@@ -551,7 +555,8 @@ namespace Program.Tests
                 Rispondi(() => Impianto(da, "Dati tecnici"));
                 messaggi.Clear();
                 TreeNode impianto = Albero(da).Nodes[1].Nodes[0];
-                Albero(a).SelectedNode = Albero(a).Nodes[1];
+                Albero(a).SelectedNode = nodoSelezionato ? Albero(a).Nodes[1] : null;
+                Assert.Equal(nodoSelezionato, Albero(a).SelectedNode != null);
 
                 var trascinato = new DataObject(typeof(App.Forms.BaseTreeNode).ToString(), impianto);
                 var drop = new DragEventArgs(trascinato, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy);
