@@ -130,6 +130,7 @@ namespace Praticus.UserControls
 
             this.TabPages.Clear(); // Svuotiamo la Tabcontrol per crearne una nuova
 
+            ActionState ac = docManager.Documento.GetEventFactory().FreezeAction;
             ///Per tutti i gruppi agganciati alla categoria
             foreach (Praticus.Common.GruppoInput gruppo in sezioneDati.Gruppi)
             {
@@ -141,6 +142,8 @@ namespace Praticus.UserControls
                 }
                 catch (Exception)
                 {
+                    // LoadGruppo froze the event factory and did not reach its restore line.
+                    docManager.Documento.GetEventFactory().FreezeAction = ac;
                 }
             }
 
@@ -330,43 +333,40 @@ namespace Praticus.UserControls
             // quando creiamo la tabcontrol
             ActionState ac = docManager.Documento.GetEventFactory().FreezeAction;
             docManager.Documento.GetEventFactory().FreezeAction = ActionState.FROZEN;
-            try
+
+
+            // Popoliamo il contenitore
+            scrollableAttivo.Size = new Size(paginaAttiva.Width, paginaAttiva.Height);
+            scrollableAttivo.Dock = DockStyle.Fill;
+            paginaAttiva.Controls.Add(scrollableAttivo);
+
+
+            // Settiamo la posizione iniziale degli input nel gruppo.
+            xCoor = 20;
+            // The group header is laid out first at x = 20, and the fields start 8 pixels below
+            // it; the caller then moves x back to the field margin of 68.
+            yCoor = AddGroupBounds(gruppo).Bottom + 8;
+            xCoor = 68;
+
+
+
+            CreaInterfaccia(gruppo);
+
+            int width = 0;
+            int height = 0;
+            foreach (Control ctrl in scrollableAttivo.Controls)
             {
-
-                // Popoliamo il contenitore
-                scrollableAttivo.Size = new Size(paginaAttiva.Width, paginaAttiva.Height);
-                scrollableAttivo.Dock = DockStyle.Fill;
-                paginaAttiva.Controls.Add(scrollableAttivo);
-
-
-                // Settiamo la posizione iniziale degli input nel gruppo.
-                xCoor = 20;
-                // The group header is laid out first at x = 20, and the fields start 8 pixels below
-                // it; the caller then moves x back to the field margin of 68.
-                yCoor = AddGroupBounds(gruppo).Bottom + 8;
-                xCoor = 68;
-
-
-
-                CreaInterfaccia(gruppo);
-
-                int width = 0;
-                int height = 0;
-                foreach (Control ctrl in scrollableAttivo.Controls)
-                {
-                    width = Math.Max(ctrl.Right, width);
-                    height = Math.Max(ctrl.Bottom, height);
-                }
-                // The scroll area covers the rightmost and lowest child plus margins, 20 to the right
-                // and 240 below, so that the last field can be scrolled well into view.
-                scrollableAttivo.AutoScrollMinSize = new Size(width + 20, height + 240);
-                this.TabPages.Add(paginaAttiva);
+                width = Math.Max(ctrl.Right, width);
+                height = Math.Max(ctrl.Bottom, height);
             }
-            finally
-            {
-                // This must run even when the page adds nothing or CreaInterfaccia throws.
-                docManager.Documento.GetEventFactory().FreezeAction = ac;
-            }
+            // The scroll area covers the rightmost and lowest child plus margins, 20 to the right
+            // and 240 below, so that the last field can be scrolled well into view.
+            scrollableAttivo.AutoScrollMinSize = new Size(width + 20, height + 240);
+            this.TabPages.Add(paginaAttiva);
+
+            // This must run even when the page adds nothing; if CreaInterfaccia throws,
+            // LoadCategoria restores the state.
+            docManager.Documento.GetEventFactory().FreezeAction = ac;
 
             
 
